@@ -53,17 +53,17 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 26, 131, 146, 146, 149, 188 })]
 		private void addUsingCurve(global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment.Ifc2x3 segment)
 		{
-			// A segment's back-link set is touched only when its b("UsingCurves") returns true; a
+			// A segment's back-link set is touched only when its hasInverse("UsingCurves") returns true; a
 			// null segment is skipped without error.
-			if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).b("UsingCurves"))
+			if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).hasInverse("UsingCurves"))
 			{
 				// The back-link set is created lazily on first use, so a segment that no curve has
 				// used yet may hold null here.
-				if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") == null)
+				if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
 				{
-					((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves", (object)new global::com.solnero.step.core.SET());
+					((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).setInverseValue("UsingCurves", (object)new global::com.solnero.step.core.SET());
 				}
-				((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).add((global::com.solnero.step.core.CloneableObject)this);
+				((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).add((global::com.solnero.step.core.CloneableObject)this);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -86,11 +86,11 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 53, 131, 146, 146, 220 })]
 		private void removeUsingCurve(global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment.Ifc2x3 segment)
 		{
-			// Removal does nothing if the segment is null, if it does not answer b("UsingCurves")
+			// Removal does nothing if the segment is null, if it does not answer hasInverse("UsingCurves")
 			// with true, or if its set was never created.
-			if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).b("UsingCurves") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") != null)
+			if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).hasInverse("UsingCurves") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") != null)
 			{
-				((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).remove((object)this);
+				((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).remove((object)this);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -122,13 +122,13 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 				for (iterator = this.Segments.iterator(); iterator.hasNext(); )
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment segment;
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(segment = (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment)(object)iterator.next())).b("UsingCurves"))
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(segment = (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment)(object)iterator.next())).hasInverse("UsingCurves"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).setInverseValue("UsingCurves", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 			}
@@ -220,15 +220,15 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 123, 114, 114, 104 })]
-		internal sealed override void a(global::java.util.ArrayList parameters)
+		internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 		{
 			// Expects the parameters in declared order: index 0 is the segment LIST and index 1 is
-			// the LOGICAL, matching the order returned by b() and c().
+			// the LOGICAL, matching the order returned by getParameterTypes() and getParameterClasses().
 			this.Segments = (global::com.solnero.step.core.LIST)(object)parameters.get(0);
 			this.SelfIntersect = (global::com.solnero.step.core.LOGICAL)(object)parameters.get(1);
 			this.registerUsingCurves();
 		}
-		internal sealed override void a()
+		internal sealed override void reset()
 		{
 			// Resets every field to null, including listeners and inverse sets; back-links held by
 			// segments are left as they are.
@@ -241,7 +241,7 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 83, 109, 109, 109, 141 })]
-		internal sealed override void a(string attributeName, object value)
+		internal sealed override void setInverseValue(string attributeName, object value)
 		{
 			// Only "LayerAssignments" and "StyledByItem" are accepted; any other name throws a
 			// RuntimeException, and the value is cast to SET, so a value of another type also
@@ -262,7 +262,7 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 96, 109, 103, 109, 103 })]
-		internal sealed override object a(string attributeName)
+		internal sealed override object getInverseValue(string attributeName)
 		{
 			if (global::java.lang.String.instancehelper_equals(attributeName, (object)"LayerAssignments"))
 			{
@@ -278,9 +278,9 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 108, 109, 98, 109, 98 })]
-		internal sealed override bool b(string attributeName)
+		internal sealed override bool hasInverse(string attributeName)
 		{
-			// Reports true exactly for the two names that a(string, object) and a(string) accept,
+			// Reports true exactly for the two names that setInverseValue(string, object) and getInverseValue(string) accept,
 			// so callers can test a name before using it and avoid the exception.
 			if (global::java.lang.String.instancehelper_equals(attributeName, (object)"LayerAssignments"))
 			{
@@ -293,15 +293,15 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 			return false;
 		}
 		[global::IKVM.Attributes.LineNumberTable(253)]
-		internal sealed override string[] b()
+		internal sealed override string[] getParameterTypes()
 		{
-			// Type names in the same order as the parameters read by a(ArrayList): segments first,
+			// Type names in the same order as the parameters read by setParameterList(ArrayList): segments first,
 			// then the self-intersect flag.
 			return new string[] { "LIST<IfcCompositeCurveSegment>", "LOGICAL" };
 		}
 		[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 		[global::IKVM.Attributes.LineNumberTable(261)]
-		internal sealed override global::java.lang.Class[] c()
+		internal sealed override global::java.lang.Class[] getParameterClasses()
 		{
 			return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LOGICAL>.Value };
 		}
@@ -335,7 +335,7 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 			}
 			return global::java.lang.String.instancehelper_concat(line, ");");
 		}
-		internal sealed override void a(int lineNumber)
+		internal sealed override void setStepLineNumber(int lineNumber)
 		{
 			this.stepLineNumber = lineNumber;
 		}
@@ -348,12 +348,12 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 			return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 		}
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-		internal sealed override global::java.util.ArrayList d()
+		internal sealed override global::java.util.ArrayList getStepParameters()
 		{
 			return this.parameterObjects;
 		}
 		[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-		internal sealed override void b(global::java.util.ArrayList objects)
+		internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 		{
 			this.parameterObjects = objects;
 		}

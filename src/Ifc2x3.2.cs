@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 				public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory
 			{
-				// Filled only through b(ArrayList) and returned by d(); this class never reads or
+				// Filled only through setStepParameters(ArrayList) and returned by getStepParameters(); this class never reads or
 				// copies it, and clone() leaves it unset.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList ownedObjects;
@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// last one is removed, so null means "no listeners".
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
-				// Number of this record's "#n" entity in the STEP file. Only a(int) sets it; it
+				// Number of this record's "#n" entity in the STEP file. Only setStepLineNumber(int) sets it; it
 				// defaults to 0, and clone() does not copy it.
 				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization.Ifc2x3 OwningUser;
@@ -195,8 +195,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 173, 136, 103, 103, 103, 104, 104, 104, 104, 106 })]
 				public Instance(global::com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization ipao1, global::com.solnero.ifctoolbox.ifc.IfcApplication ia1, global::com.solnero.ifctoolbox.ifc.IfcStateEnum ise, global::com.solnero.ifctoolbox.ifc.IfcChangeActionEnum icae, global::com.solnero.ifctoolbox.ifc.IfcTimeStamp its1, global::com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization ipao2, global::com.solnero.ifctoolbox.ifc.IfcApplication ia2, global::com.solnero.ifctoolbox.ifc.IfcTimeStamp its2) 
 				{
-					// The argument order matches the STEP attribute order used by getStepLine, b()
-					// and c(); reordering the calls has no effect, but reordering the parameters
+					// The argument order matches the STEP attribute order used by getStepLine, getParameterTypes()
+					// and getParameterClasses(); reordering the calls has no effect, but reordering the parameters
 					// would.
 					this.setOwningUser(ipao1);
 					this.setOwningApplication(ia1);
@@ -242,13 +242,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Fills the attributes from a positional list, with index 0 to 7 in STEP order.
-				// The cast for each index must match the type at the same position in b() and c().
+				// The cast for each index must match the type at the same position in getParameterTypes() and getParameterClasses().
 				// A list shorter than 8 elements throws IndexOutOfBoundsException. No change
 				// events fire.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 234, 114, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Index 0 is the owning user. The indices must stay aligned with the
 					// comma-separated order written by getStepLine.
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Drops every reference this record holds: listeners, owned objects and all
 				// attributes. stepLineNumber is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clearing the listeners first means nothing is notified about the attributes
 					// being nulled, and none of the assignments below would notify anyway.
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity has no inverse attributes, so setting one by any name always throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(381)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
@@ -292,14 +292,14 @@ namespace com.solnero.ifctoolbox.ifc
 				// Reading an inverse attribute likewise always throws, whatever the name.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(389)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 				
 				// Always false, which is consistent with the two methods above that throw.
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
@@ -307,14 +307,14 @@ namespace com.solnero.ifctoolbox.ifc
 				// Type names of the eight attributes in STEP order. Both the persons and both the
 				// applications share a type name, so a name does not identify a position.
 				[global::IKVM.Attributes.LineNumberTable(409)]
-				internal sealed override string[] b() => new string[] { "IfcPersonAndOrganization", "IfcApplication", "IfcStateEnum", "IfcChangeActionEnum", "IfcTimeStamp", "IfcPersonAndOrganization", "IfcApplication", "IfcTimeStamp" };
+				internal sealed override string[] getParameterTypes() => new string[] { "IfcPersonAndOrganization", "IfcApplication", "IfcStateEnum", "IfcChangeActionEnum", "IfcTimeStamp", "IfcPersonAndOrganization", "IfcApplication", "IfcTimeStamp" };
 
 				// Runtime classes for the same eight positions. Entity attributes use their
 				// Instance classes, and enums and timestamps use the version types. The positions
-				// must stay aligned with b() and a(ArrayList).
+				// must stay aligned with getParameterTypes() and setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTable(417)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c() => new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcApplication.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcStateEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcChangeActionEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTimeStamp.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcApplication.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTimeStamp.Ifc2x3>.Value };
+				internal sealed override global::java.lang.Class[] getParameterClasses() => new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcApplication.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcStateEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcChangeActionEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTimeStamp.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcApplication.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTimeStamp.Ifc2x3>.Value };
 
 				// Writes the full STEP entity line. For example, with line number 12, a user at
 				// #5, an application at #7 and no creation date, the line starts "#12=
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the number that getStepLine and getStepParameter print; nothing here checks
 				// it for uniqueness or range.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -354,14 +354,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(492)]
 				public override string getStepParameter(bool b) => new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 
-				// Returns the stored list itself, not a copy, and returns null if b(ArrayList) has
-				// never been called or a() has cleared it.
+				// Returns the stored list itself, not a copy, and returns null if setStepParameters(ArrayList) has
+				// never been called or reset() has cleared it.
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() => this.ownedObjects;
+				internal sealed override global::java.util.ArrayList getStepParameters() => this.ownedObjects;
 
 				// Keeps the caller's list by reference.
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.ownedObjects = objects;
 				}

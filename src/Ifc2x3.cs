@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             private java.util.HashSet listeners;
             /// <summary>
-            /// Changed only through a(int). Until then it is 0, so the object renders as "#0" in
+            /// Changed only through setStepLineNumber(int). Until then it is 0, so the object renders as "#0" in
             /// references and in its own STEP line.
             /// </summary>
             private int stepLineNumber;
@@ -233,10 +233,10 @@ namespace com.solnero.ifctoolbox.ifc
             #region com.solnero.step.core.ClassInterface interface
             /// <summary>
             /// Positional fill: index 0..8 must match the STEP attribute order used by getStepLine
-            /// and b(). A list shorter than 9 entries throws on get, and an entry of the wrong type
+            /// and getParameterTypes(). A list shorter than 9 entries throws on get, and an entry of the wrong type
             /// throws on the cast.
             /// </summary>
-            internal override void a(java.util.ArrayList arrayList)
+            internal override void setParameterList(java.util.ArrayList arrayList)
             {
 				GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
 				OwnerHistory = (IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Drops every reference, including listeners and all inverse sets. The step line
             /// number is left unchanged.
             /// </summary>
-            internal override void a()
+            internal override void reset()
             {
 				listeners = null;
 				attributeObjects = null;
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Names are matched exactly and are case-sensitive. Any name other than the six listed
             /// throws a RuntimeException. The value must be a SET or null.
             /// </summary>
-            internal override void a(string text, Object o)
+            internal override void setInverseValue(string text, Object o)
             {
 				if(text.Equals("HasAssignments"))
 				{
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Uses the same six names as the setter above. A name outside them throws instead of
             /// returning null, so a null result only means the set was never assigned.
             /// </summary>
-            internal override Object a(string text)
+            internal override Object getInverseValue(string text)
             {
 				if(text.Equals("HasAssignments"))
 				{
@@ -345,10 +345,10 @@ namespace com.solnero.ifctoolbox.ifc
                 throw new java.lang.RuntimeException(text2);
 			}
             /// <summary>
-            /// True for exactly the names that a(string, Object) and a(string) accept. All three
+            /// True for exactly the names that setInverseValue(string, Object) and getInverseValue(string) accept. All three
             /// lists must change together.
             /// </summary>
-            internal override bool b(string text)
+            internal override bool hasInverse(string text)
             {
                 return text.Equals("HasAssignments") || 
 					text.Equals("IsDecomposedBy") || 
@@ -358,18 +358,18 @@ namespace com.solnero.ifctoolbox.ifc
 					text.Equals("ResourceOf");
             }
             /// <summary>
-            /// One type name per attribute position, aligned with the indexes in a(ArrayList).
+            /// One type name per attribute position, aligned with the indexes in setParameterList(ArrayList).
             /// "IfcLabel" appears three times, for Name, ObjectType and ResourceGroup.
             /// </summary>
-            internal override string[] b()
+            internal override string[] getParameterTypes()
             {
 				return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcLabel", "IfcResourceConsumptionEnum", "IfcMeasureWithUnit" };
             }
             /// <summary>
-            /// Same positions as b(). OwnerHistory and BaseQuantity are given as their entity
+            /// Same positions as getParameterTypes(). OwnerHistory and BaseQuantity are given as their entity
             /// Instance classes, the rest as the Ifc2x3 type interfaces.
             /// </summary>
-            internal override java.lang.Class[] c()
+            internal override java.lang.Class[] getParameterClasses()
             {
 				return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(IfcIdentifier.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(IfcResourceConsumptionEnum.Ifc2x3), typeof(IfcMeasureWithUnit.Ifc2x3.Instance) };
             }
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 return text + ");";
             }
-            internal override void a(int i)
+            internal override void setStepLineNumber(int i)
             {
                 stepLineNumber = i;
             }
@@ -468,11 +468,11 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 return "#" + stepLineNumber;
             }
-            internal override java.util.ArrayList d()
+            internal override java.util.ArrayList getStepParameters()
             {
                 return attributeObjects;
             }
-            internal override void b(java.util.ArrayList arrayList)
+            internal override void setStepParameters(java.util.ArrayList arrayList)
             {
                 attributeObjects = arrayList;
             }

@@ -30,7 +30,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             private java.util.HashSet listeners;
             /// <summary>
-            /// Changed only through a(int). Until then it is 0, and the object renders as "#0".
+            /// Changed only through setStepLineNumber(int). Until then it is 0, and the object renders as "#0".
             /// </summary>
             private int stepLineNumber;
             protected internal IfcGloballyUniqueId.Ifc4    GlobalId;
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Positional fill for the eleven attributes, index 0..10, in the order getStepLine
             /// writes them. A shorter list or a wrong entry type throws.
             /// </summary>
-            internal override void a(java.util.ArrayList arrayList)
+            internal override void setParameterList(java.util.ArrayList arrayList)
             {
 				GlobalId = (IfcGloballyUniqueId.Ifc4)arrayList.get(0);
 				OwnerHistory = (IfcOwnerHistory.Ifc4)arrayList.get(1);
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// <summary>
             /// Drops every attribute, listener and inverse reference. The step line number is kept.
             /// </summary>
-            internal override void a()
+            internal override void reset()
             {
 				listeners = null;
 				attributeObjects = null;
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Exact, case-sensitive match on the twelve inverse names. Any other name throws a
             /// RuntimeException. The value must be a SET or null.
             /// </summary>
-            internal override void a(string text, Object o)
+            internal override void setInverseValue(string text, Object o)
             {
 				if(text.Equals("HasAssignments"))
 				{
@@ -382,7 +382,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// Accepts the same twelve names as the setter above. An unknown name throws, so null
             /// only means the inverse was never assigned.
             /// </summary>
-            internal override Object a(string text)
+            internal override Object getInverseValue(string text)
             {
 				if(text.Equals("HasAssignments"))
 				{
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// True for exactly the names the two inverse accessors accept. All three lists must
             /// change together.
             /// </summary>
-            internal override bool b(string text)
+            internal override bool hasInverse(string text)
             {
                 return text.Equals("HasAssignments") || 
 					text.Equals("Nests") || 
@@ -455,18 +455,18 @@ namespace com.solnero.ifctoolbox.ifc
 					text.Equals("ResourceOf");
             }
             /// <summary>
-            /// One type name per attribute position, aligned with a(ArrayList). Position 8 is the
+            /// One type name per attribute position, aligned with setParameterList(ArrayList). Position 8 is the
             /// list of IfcAppliedValue that backs BaseCosts.
             /// </summary>
-            internal override string[] b()
+            internal override string[] getParameterTypes()
             {
 				return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcText", "IfcResourceTime", "LIST<IfcAppliedValue>", "IfcPhysicalQuantity", "IfcCrewResourceTypeEnum" };
             }
             /// <summary>
-            /// Same positions as b(). OwnerHistory and Usage are given as Instance classes,
+            /// Same positions as getParameterTypes(). OwnerHistory and Usage are given as Instance classes,
             /// BaseCosts as LIST and BaseQuantity as the base IfcPhysicalQuantity interface.
             /// </summary>
-            internal override java.lang.Class[] c()
+            internal override java.lang.Class[] getParameterClasses()
             {
 				return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcIdentifier.Ifc4), typeof(IfcText.Ifc4), typeof(IfcResourceTime.Ifc4.Instance), typeof(LIST), typeof(IfcPhysicalQuantity), typeof(IfcCrewResourceTypeEnum.Ifc4) };
             }
@@ -571,7 +571,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 return text + ");";
             }
-            internal override void a(int i)
+            internal override void setStepLineNumber(int i)
             {
                 stepLineNumber = i;
             }
@@ -582,11 +582,11 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 return "#" + stepLineNumber;
             }
-            internal override java.util.ArrayList d()
+            internal override java.util.ArrayList getStepParameters()
             {
                 return attributeObjects;
             }
-            internal override void b(java.util.ArrayList arrayList)
+            internal override void setStepParameters(java.util.ArrayList arrayList)
             {
                 attributeObjects = arrayList;
             }

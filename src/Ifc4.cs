@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Slots 0 to 9 follow the attribute order used by the exchange line,
-				/// getParameterTypes and getAttributeTypes, so all four must change together.
+				/// getParameterTypes and getParameterClasses, so all four must change together.
 				/// Slot 4 must hold an IfcIdentifier here. Fewer than ten entries make get throw
 				/// IndexOutOfBoundsException, and a slot of the wrong class fails its cast.
 				/// </summary>
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Index 4 is IfcIdentifier here, where the 2x3 class uses IfcLabel. Only this
-				/// array carries the element types of the two collections; getAttributeTypes
+				/// array carries the element types of the two collections; getParameterClasses
 				/// lists plain SET and LIST.
 				/// </summary>
 				internal sealed override string[] getParameterTypes()
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Slot 1 is the concrete owner history Instance class, while the other slots are
 				/// the Ifc4 interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[10]
 					{
@@ -554,12 +554,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void setList(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					parameterList = list;
 				}

@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.RequestID = iii;
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.RequestID = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3)parameters.get(5);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Controls_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -302,7 +302,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -372,12 +372,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -773,7 +773,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.LongDescription = it2i;
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.LongDescription = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.get(8);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -813,7 +813,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Controls_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -867,7 +867,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -909,7 +909,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -950,7 +950,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -965,7 +965,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -1031,7 +1031,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1041,12 +1041,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

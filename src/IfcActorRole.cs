@@ -194,9 +194,9 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	{
 				                      		160, 69, 114, 114, 146
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(global::java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Positions 0, 1 and 2 must follow the order of b(), c() and getStepLine. A
+					// Positions 0, 1 and 2 must follow the order of getParameterTypes(), getParameterClasses() and getStepLine. A
 					// list element of the wrong type throws on the cast, a list shorter than three
 					// elements throws on get, and a null element leaves that attribute unset. No
 					// change event is fired here.
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Description = (IfcText.Ifc2x3) parameters.get(2);
 				}
 
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					// After this call every getter returns null, getStepLine writes "$" for all
 					// attributes, and no listener is notified of later changes.
@@ -217,40 +217,40 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(206), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(string inverseName, object inverseValue)
+				internal sealed override void  setInverseValue(string inverseName, object inverseValue)
 				{
 					// This schema version has no inverse attributes, so every name throws. Callers
-					// should test with b(string), which always returns false here.
+					// should test with hasInverse(string), which always returns false here.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(214), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
 					// Every name throws, because this schema version keeps no inverse attributes.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(234)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The type names are in attribute order: role, custom role, description. They
-					// must line up with c() and with the list positions in a(ArrayList).
+					// must line up with getParameterClasses() and with the list positions in setParameterList(ArrayList).
 					return new string[]{"IfcRoleEnum", "IfcLabel", "IfcText"};
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(242), global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// The classes are in the same order as b(). They are the Ifc2x3 variants that
-					// the casts in a(ArrayList) expect.
+					// The classes are in the same order as getParameterTypes(). They are the Ifc2x3 variants that
+					// the casts in setParameterList(ArrayList) expect.
 					return new Class[]{ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRoleEnum.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value};
 				}
 
@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					// getStepLine and getStepParameter read this number. Changing it after other
 					// lines have been written leaves their "#n" references pointing at the old
@@ -317,13 +317,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(global::java.util.ArrayList clones)
+				internal sealed override void  setStepParameters(global::java.util.ArrayList clones)
 				{
 					// The list is stored as given and is not copied.
 					cloneList = clones;
@@ -622,9 +622,9 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	{
 				                      		161, 204, 114, 114, 146
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(global::java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Positions 0, 1 and 2 must follow the order of b(), c() and getStepLine. A
+					// Positions 0, 1 and 2 must follow the order of getParameterTypes(), getParameterClasses() and getStepLine. A
 					// list element of the wrong type throws on the cast, a list shorter than three
 					// elements throws on get, and a null element leaves that attribute unset. No
 					// change event is fired here.
@@ -633,7 +633,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Description = (IfcText.Ifc4) parameters.get(2);
 				}
 
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					// After this call every getter returns null, getStepLine writes "$" for all
 					// attributes, the inverse set is gone, and no listener is notified of later
@@ -650,7 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	{
 				                      		161, 229, 109, 141
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(string inverseName, object inverseValue)
+				internal sealed override void  setInverseValue(string inverseName, object inverseValue)
 				{
 					// Only the exact, case-sensitive name "HasExternalReference" is accepted. Any
 					// other name throws, and the value must be a SET or the cast throws.
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	{
 				                      		161, 240, 109, 103
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
 					// Only the exact, case-sensitive name "HasExternalReference" is accepted. Any
 					// other name throws instead of returning null.
@@ -683,9 +683,9 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	{
 				                      		161, 250, 109, 98
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
-					// This must agree with the names accepted by a(string, object) and a(string),
+					// This must agree with the names accepted by setInverseValue(string, object) and getInverseValue(string),
 					// or a caller may ask for an inverse that then throws.
 					if (global::java.lang.String.instancehelper_equals(inverseName, (object) "HasExternalReference"))
 					{
@@ -698,18 +698,18 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(634)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The type names are in attribute order: role, custom role, description. They
-					// must line up with c() and with the list positions in a(ArrayList).
+					// must line up with getParameterClasses() and with the list positions in setParameterList(ArrayList).
 					return new string[]{"IfcRoleEnum", "IfcLabel", "IfcText"};
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(642), global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// The classes are in the same order as b(). They are the Ifc4 variants that
-					// the casts in a(ArrayList) expect.
+					// The classes are in the same order as getParameterTypes(). They are the Ifc4 variants that
+					// the casts in setParameterList(ArrayList) expect.
 					return new Class[]{ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRoleEnum.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value};
 				}
 
@@ -725,7 +725,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The line has the form "#n= IFCACTORROLE(role,label,text);" with "$" for each
 					// unset attribute. With stepLineNumber 12 and all three attributes null the
 					// result is "#12= IFCACTORROLE($,$,$);". The order here must match the
-					// positions read in a(ArrayList) and listed by b() and c().
+					// positions read in setParameterList(ArrayList) and listed by getParameterTypes() and getParameterClasses().
 					string prefix = global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString());
 					string stepLine = global::java.lang.String.instancehelper_concat(prefix, "IFCACTORROLE(");
 					if ((global::System.Object) Role != null)
@@ -758,7 +758,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					// getStepLine and getStepParameter read this number. Changing it after other
 					// lines have been written leaves their "#n" references pointing at the old
@@ -775,13 +775,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(global::java.util.ArrayList clones)
+				internal sealed override void  setStepParameters(global::java.util.ArrayList clones)
 				{
 					// The list is stored as given and is not copied.
 					cloneList = clones;
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
 				public virtual global::com.solnero.step.core.SET getHasExternalReference_Inverse()
 				{
-					// Null is returned until an inverse value has been stored through a(string,
+					// Null is returned until an inverse value has been stored through setInverseValue(string,
 					// object). Otherwise the result is a new SET built from the stored one, not
 					// the stored object itself. The stored value must be an ArrayList or the cast
 					// throws.

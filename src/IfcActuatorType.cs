@@ -75,20 +75,20 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Adds this type to the definition's "DefinesType" set and creates that set on
-                /// first use. Null definitions and definitions for which b("DefinesType") is false
+                /// first use. Null definitions and definitions for which hasInverse("DefinesType") is false
                 /// are ignored, so it can be called on any element of a collection.
                 /// </summary>
                 private void linkDefinesType(IfcPropertySetDefinition.Ifc2x3 definition)
                 {
-                    if ((definition != null) && ((InternalAccessClass) definition).b("DefinesType"))
+                    if ((definition != null) && ((InternalAccessClass) definition).hasInverse("DefinesType"))
                     {
                         // A definition read from a file may have no "DefinesType" set yet. Without
                         // this step the cast below would yield null and add would throw.
-                        if (((InternalAccessClass) definition).a("DefinesType") == null)
+                        if (((InternalAccessClass) definition).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass) definition).a("DefinesType", new SET());
+                            ((InternalAccessClass) definition).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET) ((InternalAccessClass) definition).a("DefinesType")).add(this);
+                        ((SET) ((InternalAccessClass) definition).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -118,9 +118,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 definition)
                 {
-                    if (((definition != null) && ((InternalAccessClass) definition).b("DefinesType")) && (((InternalAccessClass) definition).a("DefinesType") != null))
+                    if (((definition != null) && ((InternalAccessClass) definition).hasInverse("DefinesType")) && (((InternalAccessClass) definition).getInverseValue("DefinesType") != null))
                     {
-                        ((SET) ((InternalAccessClass) definition).a("DefinesType")).remove(this);
+                        ((SET) ((InternalAccessClass) definition).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -157,13 +157,13 @@ namespace com.solnero.ifctoolbox.ifc
                             // then to InternalAccessClass. An element that is not both throws
                             // before later elements are linked.
                             InternalAccessClass definition = (InternalAccessClass) (IfcPropertySetDefinition) iterator.next();
-                            if (definition.b("DefinesType"))
+                            if (definition.hasInverse("DefinesType"))
                             {
-                                if (definition.a("DefinesType") == null)
+                                if (definition.getInverseValue("DefinesType") == null)
                                 {
-                                    definition.a("DefinesType", new SET());
+                                    definition.setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET) definition.a("DefinesType")).add(this);
+                                ((SET) definition.getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = null;
                     }
                     // Sets the back link on every definition now held. Definitions whose
-                    // b("DefinesType") is false are skipped by the single-item link.
+                    // hasInverse("DefinesType") is false are skipped by the single-item link.
                     this.linkDefinesType((Collection) this.HasPropertySets);
                     this.fireChangeEvent();
                 }
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// RepresentationMaps, Tag, ElementType, PredefinedType. The list must hold at
                 /// least ten entries, each of the cast type or null.
                 /// </summary>
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3) parameters.get(1);
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// step line number is kept. Property sets are not unlinked, so definitions still
                 /// list this type in their "DefinesType" set.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -433,7 +433,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// by b are valid; any other name throws RuntimeException. The value is cast to
                 /// SET, so null is allowed and clears the set.
                 /// </summary>
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (attributeName.Equals("HasAssignments"))
                     {
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// linking code in other instances can add to it in place. Unknown names throw, the
                 /// same as in the setter.
                 /// </summary>
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                     {
@@ -495,10 +495,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Lists the inverse attribute names this class accepts. Callers check it before
-                /// calling a(name) to avoid the RuntimeException for unknown names. It must be kept
+                /// calling getInverseValue(name) to avoid the RuntimeException for unknown names. It must be kept
                 /// identical to the names handled in both a overloads.
                 /// </summary>
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     return attributeName.Equals("HasAssignments")
                         || attributeName.Equals("IsDecomposedBy")
@@ -511,17 +511,17 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Schema type names of the ten explicit attributes, in file parameter order. Index
                 /// 4 is IfcLabel in this schema.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcActuatorTypeEnum" };
                 }
 
                 /// <summary>
-                /// Runtime classes matching b() position by position. OwnerHistory is given as the
+                /// Runtime classes matching getParameterTypes() position by position. OwnerHistory is given as the
                 /// concrete Instance class, while the others are interface types. Both arrays must
-                /// keep the same order as a(ArrayList).
+                /// keep the same order as setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcActuatorTypeEnum.Ifc2x3>.Value };
                 }
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Writes one exchange-file entity line. With line number 12 and only GlobalId set,
                 /// the output is "#12= IFCACTUATORTYPE('…',$,$,$,$,$,$,$,$,$);". Null attributes
                 /// become "$", and all ten parameters are separated by commas in the same order as
-                /// a(ArrayList).
+                /// setParameterList(ArrayList).
                 /// </summary>
                 public override string getStepLine()
                 {
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line.append(");").toString();
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -565,12 +565,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
 
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }
@@ -845,7 +845,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Each inverse getter returns a new SET over the stored set, or null if no set has
-                /// been stored through a(name, value).
+                /// been stored through setInverseValue(name, value).
                 /// </summary>
                 public virtual SET getHasAssignments_Inverse()
                 {
@@ -1153,13 +1153,13 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void linkDefinesType(IfcPropertySetDefinition.Ifc4 definition)
                 {
-                    if ((definition != null) && ((InternalAccessClass) definition).b("DefinesType"))
+                    if ((definition != null) && ((InternalAccessClass) definition).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass) definition).a("DefinesType") == null)
+                        if (((InternalAccessClass) definition).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass) definition).a("DefinesType", new SET());
+                            ((InternalAccessClass) definition).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET) ((InternalAccessClass) definition).a("DefinesType")).add(this);
+                        ((SET) ((InternalAccessClass) definition).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -1186,9 +1186,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 definition)
                 {
-                    if (((definition != null) && ((InternalAccessClass) definition).b("DefinesType")) && (((InternalAccessClass) definition).a("DefinesType") != null))
+                    if (((definition != null) && ((InternalAccessClass) definition).hasInverse("DefinesType")) && (((InternalAccessClass) definition).getInverseValue("DefinesType") != null))
                     {
-                        ((SET) ((InternalAccessClass) definition).a("DefinesType")).remove(this);
+                        ((SET) ((InternalAccessClass) definition).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -1217,13 +1217,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             InternalAccessClass definition = (InternalAccessClass) (IfcPropertySetDefinition) iterator.next();
-                            if (definition.b("DefinesType"))
+                            if (definition.hasInverse("DefinesType"))
                             {
-                                if (definition.a("DefinesType") == null)
+                                if (definition.getInverseValue("DefinesType") == null)
                                 {
-                                    definition.a("DefinesType", new SET());
+                                    definition.setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET) definition.a("DefinesType")).add(this);
+                                ((SET) definition.getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1423,7 +1423,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Reads the ten attributes in file order. Index 4 is cast to IfcIdentifier.Ifc4 in
                 /// this schema. Linking runs after all fields are set.
                 /// </summary>
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -1442,7 +1442,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Clears all fields, including the nine Ifc4 inverse sets, but keeps the step line
                 /// number. Property sets are not unlinked.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -1468,10 +1468,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Accepts the nine inverse names that b(string) reports. Any other name throws
+                /// Accepts the nine inverse names that hasInverse(string) reports. Any other name throws
                 /// RuntimeException, and null clears the named set.
                 /// </summary>
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (attributeName.Equals("HasAssignments"))
                     {
@@ -1520,7 +1520,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the live inverse set, not a copy, so other instances can modify it in
                 /// place. Unknown names throw.
                 /// </summary>
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                     {
@@ -1566,7 +1566,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Must list exactly the names handled by both a overloads. Nests, IsNestedBy,
                 /// HasContext, Types and ReferencedBy exist only in this schema.
                 /// </summary>
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     return attributeName.Equals("HasAssignments")
                         || attributeName.Equals("Nests")
@@ -1580,15 +1580,15 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Index 4 is IfcIdentifier here, and c() must match this array position by
+                /// Index 4 is IfcIdentifier here, and getParameterClasses() must match this array position by
                 /// position.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcActuatorTypeEnum" };
                 }
 
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcActuatorTypeEnum.Ifc4>.Value };
                 }
@@ -1613,7 +1613,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line.append(");").toString();
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1627,12 +1627,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
 
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }

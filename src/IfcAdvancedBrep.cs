@@ -152,14 +152,14 @@ namespace com.solnero.ifctoolbox.ifc
 					68,
 					146
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Only the first parameter is read; it is the outer shell, matching the single
-					// type name and class given by b() and c().
+					// type name and class given by getParameterTypes() and getParameterClasses().
 					Outer = (IfcClosedShell.Ifc4)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this instance, including listeners and the
 					// clone list, so later change events reach no one.
@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Inverse attributes are matched by exact, case-sensitive name; any other name
 					// throws instead of being ignored.
@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Returns the stored set itself, not a copy; the public getters below are the
 					// ones that copy.
@@ -231,14 +231,14 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Must name the same attributes that the setter and getter above accept.
 					return java.lang.String.instancehelper_equals(attributeName, "LayerAssignment") || java.lang.String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(181)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(189)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -304,13 +304,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					cloneList = list;
 				}

@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 106, 114, 146 })]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     // Restores the attributes from a parsed list in declaration order: index 0 is
                     // the outer shell and index 1 the voids set. The list must hold at least two
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Voids = (SET)parameters.get(1);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference the object holds, including listeners and inverse
                     // sets. The line number is kept.
@@ -210,7 +210,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 130, 109, 109, 109, 141 })]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // Inverse attributes are filled from outside, not written on this object's own
                     // line. Only "LayerAssignment" and "StyledByItem" are known; any other name
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 143, 109, 103, 109, 103 })]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (String.instancehelper_equals(attributeName, "LayerAssignment"))
                     {
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 155, 109, 98, 109, 98 })]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     // Returns true only for the two inverse attribute names that the setter and
                     // getter above accept.
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(285)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Type names of the explicit attributes in declaration order; this order must
                     // match the parameter list read back at index 0 and 1 and the order written by
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(293)]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     // Runtime classes for the same two attributes, in the same order as the names
                     // above.
@@ -312,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(s, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -327,13 +327,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return stepParameters;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList parameters)
+                internal sealed override void setStepParameters(ArrayList parameters)
                 {
                     stepParameters = parameters;
                 }

@@ -183,17 +183,17 @@ namespace com.solnero.ifctoolbox.ifc
 					SameSense = boolean;
 				}
 
-				internal sealed override void a(java.util.ArrayList e)
+				internal sealed override void setParameterList(java.util.ArrayList e)
 				{
 					// The list must hold exactly three items in attribute order, Bounds,
-					// FaceSurface and SameSense, matching the order returned by b() and c(). It
+					// FaceSurface and SameSense, matching the order returned by getParameterTypes() and getParameterClasses(). It
 					// fires no change event.
 					Bounds = (SET) e.get(0);
 					FaceSurface = (IfcSurface.Ifc4) e.get(1);
 					SameSense = (BOOLEAN) e.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Resets every field, including listeners and inverse references, without
 					// notifying listeners. The step line number is kept.
@@ -209,10 +209,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Only the three inverse names LayerAssignment, StyledByItem and HasTextureMaps
-				/// are accepted. Any other name throws, so this must stay in step with a(string)
-				/// and b(string).
+				/// are accepted. Any other name throws, so this must stay in step with getInverseValue(string)
+				/// and hasInverse(string).
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -250,10 +250,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Returns true for exactly the names that a(string, object) and a(string) accept,
+				/// Returns true for exactly the names that setInverseValue(string, object) and getInverseValue(string) accept,
 				/// and false instead of throwing for any other name.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Returns an array of String objects representing the attribute types of this entity.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The position of each entry is the attribute's position in the step line. For
 					// example, index 1 is FaceSurface.
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Returns a Class array of the attribute types of this entity.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<IfcSurface>.Value, ikvm.@internal.ClassLiteral<BOOLEAN>.Value};
 				}
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return r;
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -343,12 +343,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneReferences;
 				}
 
-				internal sealed override void b(java.util.ArrayList e)
+				internal sealed override void setStepParameters(java.util.ArrayList e)
 				{
 					cloneReferences = e;
 				}

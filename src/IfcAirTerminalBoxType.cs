@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Slots 0 to 9 follow the attribute order of the exchange line,
-				/// getParameterTypes and getAttributeTypes, so moving one entry means moving
+				/// getParameterTypes and getParameterClasses, so moving one entry means moving
 				/// it in all four places. A list shorter than ten entries makes get throw
 				/// IndexOutOfBoundsException, and a slot of the wrong class fails its cast.
 				/// </summary>
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Index 4 is IfcLabel in this schema. The element types of the two collections
-				/// appear only here, while getAttributeTypes gives plain SET and LIST.
+				/// appear only here, while getParameterClasses gives plain SET and LIST.
 				/// </summary>
 				internal sealed override string[] getParameterTypes()
 				{
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Slot 1 holds the concrete owner history Instance class, and the other slots hold
 				/// the schema interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[10]
 					{
@@ -585,12 +585,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void setList(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					parameterList = list;
 				}

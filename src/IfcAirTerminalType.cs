@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This lists the runtime classes for the same ten positions. For owner history it
 				/// names the Instance class and not the interface.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcAirTerminalTypeEnum.Ifc2x3>.Value };
 				}
@@ -660,12 +660,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(lineNumber).toString();
 				}
 
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return frefs;
 				}
 
-				internal sealed override void setList(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					frefs = arrayList;
 				}
@@ -1702,7 +1702,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcAirTerminalTypeEnum" };
 				}
 
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcAirTerminalTypeEnum.Ifc4>.Value };
 				}
@@ -1806,12 +1806,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(lineNumber).toString();
 				}
 
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return frefs;
 				}
 
-				internal sealed override void setList(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					frefs = arrayList;
 				}

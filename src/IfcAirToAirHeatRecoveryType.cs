@@ -91,13 +91,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Nothing happens for a null entry or a property set whose b check rejects
                     // "DefinesType", so sets of other kinds can sit in HasPropertySets without
                     // failing.
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType")) {
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) {
                         // The back-reference collection is created lazily on the first type that
                         // links to the property set.
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null) {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -119,8 +119,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet) {
                     // A property set with no back-reference collection yet has nothing to remove,
                     // so the call does nothing rather than creating one.
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@remove((object)this);
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@remove((object)this);
                     }
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -145,11 +145,11 @@ namespace com.solnero.ifctoolbox.ifc {
                             IfcPropertySetDefinition propertySet;
                             // Unlike linkDefinesType there is no null check here, so a null entry
                             // in HasPropertySets throws when the links are restored.
-                            if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType")) {
-                                if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null) {
-                                    ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType")) {
+                                if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null) {
+                                    ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)255, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)115, (byte)104 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.@get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.@get(1);
                     Name = (IfcLabel.Ifc2x3)(object)parameters.@get(2);
@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Clears every reference the object holds, listeners and the clone list included.
                 // Property sets are not unlinked, so any of them still referring to this object
                 // keep that reference.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     cloneList = null;
                     GlobalId = null;
@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)42, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)141 })]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (java.lang.String.instancehelper_equals(name, (object)"HasAssignments")) {
                         // The value is cast to SET, so a value of another type throws a cast
                         // exception.
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)61, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103 })]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (java.lang.String.instancehelper_equals(name, (object)"HasAssignments")) {
                         return HasAssignments_Inverse;
                     }
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)79, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98 })]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (java.lang.String.instancehelper_equals(name, (object)"HasAssignments")) {
                         return true;
                     }
@@ -434,12 +434,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)486)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcAirToAirHeatRecoveryTypeEnum"};
                 }
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)494)]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3>.Value};
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Sets the number used both for this entity's own "#n=" prefix and for every "#n"
                 // reference to it written by getStepParameter. It must be set before any line that
                 // refers to it is written.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -515,11 +515,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return cloneList;
                 }
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     cloneList = list;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1088,11 +1088,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void linkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet) {
                     // Null entries and property sets whose b check rejects "DefinesType" are
                     // skipped rather than failing.
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType")) {
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null) {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1111,8 +1111,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)166, (byte)177, (byte)131, (byte)146, (byte)146, (byte)220 })]
                 private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet) {
                     // A property set with no back-reference collection yet is left alone.
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@remove((object)this);
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@remove((object)this);
                     }
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1134,11 +1134,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         java.util.Iterator iterator = HasPropertySets.iterator();
                         while (iterator.hasNext()) {
                             IfcPropertySetDefinition propertySet;
-                            if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType")) {
-                                if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null) {
-                                    ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType")) {
+                                if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null) {
+                                    ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1305,7 +1305,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)164, (byte)203, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)115, (byte)104 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.@get(1);
                     Name = (IfcLabel.Ifc4)(object)parameters.@get(2);
@@ -1320,7 +1320,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 // Property sets are not unlinked, so any of them still referring to this object
                 // keep that reference.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     cloneList = null;
                     GlobalId = null;
@@ -1345,7 +1345,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)164, (byte)250, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)141 })]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (java.lang.String.instancehelper_equals(name, (object)"HasAssignments")) {
                         HasAssignments_Inverse = (com.solnero.step.core.SET)value;
                         return;
@@ -1387,7 +1387,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)165, (byte)21, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103 })]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (java.lang.String.instancehelper_equals(name, (object)"HasAssignments")) {
                         return HasAssignments_Inverse;
                     }
@@ -1420,7 +1420,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)165, (byte)47, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98 })]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (java.lang.String.instancehelper_equals(name, (object)"HasAssignments")) {
                         return true;
                     }
@@ -1451,13 +1451,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)1486)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // The fifth entry is IfcIdentifier here, where the Ifc2x3 list has IfcLabel.
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcAirToAirHeatRecoveryTypeEnum"};
                 }
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)1494)]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcAirToAirHeatRecoveryTypeEnum.Ifc4>.Value};
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1516,7 +1516,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return java.lang.String.instancehelper_concat(line, ");");
                 }
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1526,11 +1526,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return cloneList;
                 }
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     cloneList = list;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -138,11 +138,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -249,8 +249,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                             }
                         }
                     }
@@ -259,11 +259,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -306,11 +306,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.HasPropertySets = new global::com.solnero.step.core.SET();
                     }
                     this.HasPropertySets.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3)ipsd);
-                    if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                    if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -325,11 +325,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -342,8 +342,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                                 }
                             }
                         }
@@ -356,8 +356,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.HasPropertySets != null) {
                         this.HasPropertySets.remove((object)ipsd);
-                        if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType")).remove((object)this);
+                        if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -371,8 +371,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ObjectTypeOf_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -586,7 +586,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -668,12 +668,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -960,11 +960,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1071,8 +1071,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                             }
                         }
                     }
@@ -1081,11 +1081,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1128,11 +1128,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.HasPropertySets = new global::com.solnero.step.core.SET();
                     }
                     this.HasPropertySets.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)ipsd);
-                    if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                    if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1147,11 +1147,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -1164,8 +1164,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                                 }
                             }
                         }
@@ -1178,8 +1178,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.HasPropertySets != null) {
                         this.HasPropertySets.remove((object)ipsd);
-                        if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType")).remove((object)this);
+                        if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -1193,8 +1193,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -1289,7 +1289,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1304,7 +1304,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -1329,7 +1329,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ReferencedBy_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -1371,7 +1371,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -1404,7 +1404,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -1436,7 +1436,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -1452,7 +1452,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -1524,7 +1524,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1534,12 +1534,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

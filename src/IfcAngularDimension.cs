@@ -89,14 +89,14 @@ namespace com.solnero.ifctoolbox.ifc
 					Contents = @set;
 				}
 				
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameter 0 is the only attribute of this entity. Its type matches the
-					// single entry returned by b() and c().
+					// single entry returned by getParameterTypes() and getParameterClasses().
 					Contents = (global::com.solnero.step.core.SET)parameters.get(0);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this instance, including inverse sets and
 					// listeners. The line number is kept.
@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IsRelatedToCallout_Inverse = null;
 				}
 				
-				internal sealed override void a(global::System.String attributeName, global::System.Object value)
+				internal sealed override void setInverseValue(global::System.String attributeName, global::System.Object value)
 				{
 					if (attributeName == "LayerAssignments")
 					{
@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 				
-				internal sealed override global::System.Object a(global::System.String attributeName)
+				internal sealed override global::System.Object getInverseValue(global::System.String attributeName)
 				{
 					if (attributeName == "LayerAssignments")
 					{
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 				
-				internal sealed override bool b(global::System.String attributeName)
+				internal sealed override bool hasInverse(global::System.String attributeName)
 				{
 					if (attributeName == "LayerAssignments")
 					{
@@ -176,16 +176,16 @@ namespace com.solnero.ifctoolbox.ifc
 						return true;
 					}
 					// Answers whether a name is one of the inverse attributes accepted by
-					// a(String, Object). Both lists must be kept in step.
+					// setInverseValue(String, Object). Both lists must be kept in step.
 					return false;
 				}
 				
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "SET<IfcDraughtingCalloutElement>" };
 				}
 				
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.SET).TypeHandle) };
 				}
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -220,12 +220,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return childElements;
 				}
 				
-				internal sealed override void b(global::java.util.ArrayList elements)
+				internal sealed override void setStepParameters(global::java.util.ArrayList elements)
 				{
 					childElements = elements;
 				}

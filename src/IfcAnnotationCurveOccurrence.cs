@@ -118,14 +118,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// Adds this object to the current item's StyledByItem set, creating the set on
 					// first use. It does not remove any earlier registration, so callers must only
 					// use it when the item was not registered before, as in the copy constructor,
-					// setParameters and a(ArrayList).
-					if (Item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).b("StyledByItem"))
+					// setParameters and setParameterList(ArrayList).
+					if (Item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).hasInverse("StyledByItem"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).a("StyledByItem") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).getInverseValue("StyledByItem") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).a("StyledByItem", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).setInverseValue("StyledByItem", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).a("StyledByItem")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).getInverseValue("StyledByItem")).add(this);
 					}
 				}
 
@@ -202,9 +202,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// when the same item is set again.
 					global::com.solnero.ifctoolbox.ifc.IfcAnnotationCurveOccurrence.Ifc2x3.Instance instance = this;
 					global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3 ifc2x = Item;
-					if (ifc2x != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).b("StyledByItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).a("StyledByItem") != null)
+					if (ifc2x != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).hasInverse("StyledByItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).getInverseValue("StyledByItem") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).a("StyledByItem")).remove(instance);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).getInverseValue("StyledByItem")).remove(instance);
 					}
 					Item = (global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3)iri;
 					global::com.solnero.ifctoolbox.ifc.IfcAnnotationCurveOccurrence.Ifc2x3.Instance instance2 = this;
@@ -212,13 +212,13 @@ namespace com.solnero.ifctoolbox.ifc
 					instance = instance2;
 					// An item that does not report StyledByItem as an inverse attribute gets no
 					// back-reference. Its set is created lazily on first use.
-					if (ifc2x != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).b("StyledByItem"))
+					if (ifc2x != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).hasInverse("StyledByItem"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).a("StyledByItem") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).getInverseValue("StyledByItem") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).a("StyledByItem", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).setInverseValue("StyledByItem", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).a("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)instance);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifc2x).getInverseValue("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)instance);
 					}
 					// Listeners are notified only after both the field and the back-reference are
 					// updated, so they see a consistent state.
@@ -340,10 +340,10 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(global::java.util.ArrayList f)
+				internal override sealed void setParameterList(global::java.util.ArrayList f)
 				{
-					// Expects exactly the attribute order Item, Styles, Name, matching b() and
-					// c(). Any other order fails with a cast exception or stores the wrong value.
+					// Expects exactly the attribute order Item, Styles, Name, matching getParameterTypes() and
+					// getParameterClasses(). Any other order fails with a cast exception or stores the wrong value.
 					Item = (global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3)f.get(0);
 					Styles = (global::com.solnero.step.core.SET)f.get(1);
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)f.get(2);
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference so this object can be discarded. Items that still hold it
 				// in their StyledByItem sets are not updated here.
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					objectList = null;
@@ -373,10 +373,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string f, object g)
+				internal override sealed void setInverseValue(string f, object g)
 				{
 					// Only "LayerAssignments" and "StyledByItem" are accepted. Any other name
-					// throws, so callers should check with b(string) first.
+					// throws, so callers should check with hasInverse(string) first.
 					if (global::java.lang.String.instancehelper_equals(f, (object)"LayerAssignments"))
 					{
 						LayerAssignments_Inverse = (global::com.solnero.step.core.SET)g;
@@ -401,7 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object a(string f)
+				internal override sealed object getInverseValue(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, (object)"LayerAssignments"))
 					{
@@ -425,18 +425,18 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool b(string f)
+				internal override sealed bool hasInverse(string f)
 				{
-					// Guard used before a(string) and a(string, object) so that unknown names
+					// Guard used before getInverseValue(string) and setInverseValue(string, object) so that unknown names
 					// never reach the throwing branches.
 					return global::java.lang.String.instancehelper_equals(f, (object)"LayerAssignments") || global::java.lang.String.instancehelper_equals(f, (object)"StyledByItem");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(272)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Type names of the three explicit attributes, in record order, kept parallel
-					// to c() and a(ArrayList).
+					// to getParameterClasses() and setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcRepresentationItem",
@@ -447,9 +447,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(280)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the same three attributes, index for index with b().
+					// Runtime classes of the same three attributes, index for index with getParameterTypes().
 					return new global::java.lang.Class[]
 					{
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem>.Value,
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void a(int f)
+				internal override sealed void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -535,13 +535,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return objectList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList f)
+				internal override sealed void setStepParameters(global::java.util.ArrayList f)
 				{
 					objectList = f;
 				}
@@ -783,7 +783,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (LayerAssignments_Inverse != null)
 					{
-						// A copy of the inverse set, filled through a(string, object). It is null
+						// A copy of the inverse set, filled through setInverseValue(string, object). It is null
 						// until something registers.
 						return new global::com.solnero.step.core.SET((global::java.util.ArrayList)LayerAssignments_Inverse);
 					}

@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
       [InnerClass(null, Modifiers.Public | Modifiers.Static)]
       public class Instance : InternalAccessClass, IfcAnnotationFillArea.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcAnnotationFillArea, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
       {
-        // Set and read only through setList and getList. This class never fills it
+        // Set and read only through setStepParameters and getStepParameters. This class never fills it
         // itself.
         [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
         private ArrayList cloneList;
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(300)]
         [Signature("()[Ljava/lang/Class<*>;")]
-        internal override Class[] getAttributeTypes()
+        internal override Class[] getParameterClasses()
         {
           return new Class[2]
           {
@@ -329,13 +329,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal override ArrayList getList()
+        internal override ArrayList getStepParameters()
         {
           return this.cloneList;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override void setList(ArrayList ary)
+        internal override void setStepParameters(ArrayList ary)
         {
           this.cloneList = ary;
         }
@@ -719,7 +719,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(795)]
         [Signature("()[Ljava/lang/Class<*>;")]
-        internal override Class[] getAttributeTypes()
+        internal override Class[] getParameterClasses()
         {
           return new Class[2]
           {
@@ -759,13 +759,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal override ArrayList getList()
+        internal override ArrayList getStepParameters()
         {
           return this.cloneList;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override void setList(ArrayList ary)
+        internal override void setStepParameters(ArrayList ary)
         {
           this.cloneList = ary;
         }

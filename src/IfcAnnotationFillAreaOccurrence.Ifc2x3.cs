@@ -12,7 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// and both inverse sets, so nothing stays reachable through it. No change event is
                 /// fired and Item's StyledByItem set is left untouched.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     cloneableObjects = null;
                     Item = null;
@@ -29,7 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// "LayerAssignments" and "StyledByItem" are accepted; any other name throws a
                 /// RuntimeException that quotes the name, and nothing is stored.
                 /// </summary>
-                internal sealed override void a(string attributeName, Object value) {
+                internal sealed override void setInverseValue(string attributeName, Object value) {
                     if (java.lang.String.instancehelper_equals(attributeName, (Object)"LayerAssignments")) {
                         // Assigns the given set directly, with no copy and no change event. The
                         // owner that passed it keeps adding to the same set.
@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the live inverse set, or null if none exists yet. This is not a copy,
                 /// unlike the public getLayerAssignments_Inverse and getStyledByItem_Inverse.
                 /// </summary>
-                internal sealed override Object a(string attributeName) {
+                internal sealed override Object getInverseValue(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, (Object)"LayerAssignments")) {
                         return (Object) LayerAssignments_Inverse;
                     } else if (java.lang.String.instancehelper_equals(attributeName, (Object)"StyledByItem")) {
@@ -62,11 +62,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Tells callers which inverse names a(string) and a(string, Object) accept.
+                /// Tells callers which inverse names getInverseValue(string) and setInverseValue(string, Object) accept.
                 /// registerStyledByItem and setItem check this first, so an item without the name
                 /// is skipped rather than made to throw.
                 /// </summary>
-                internal sealed override bool b(string attributeName) {
+                internal sealed override bool hasInverse(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, (Object)"LayerAssignments")) {
                         return true;
                     } else if (java.lang.String.instancehelper_equals(attributeName, (Object)"StyledByItem")) {
@@ -77,18 +77,18 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Parameter type names in STEP order. They must stay parallel to c() and to the
-                /// indexes that a(ArrayList) reads: 0 Item, 1 Styles, 2 Name, 3 FillStyleTarget, 4
+                /// Parameter type names in STEP order. They must stay parallel to getParameterClasses() and to the
+                /// indexes that setParameterList(ArrayList) reads: 0 Item, 1 Styles, 2 Name, 3 FillStyleTarget, 4
                 /// GlobalOrLocal.
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     string[] types = new string[]{"IfcRepresentationItem", "SET<IfcPresentationStyleAssignment>", "IfcLabel", "IfcPoint", "IfcGlobalOrLocalEnum"};
                     return types;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override java.lang.Class[] c() {
-                    // Same order as b(). Styles maps to the raw SET class because the element type
+                internal sealed override java.lang.Class[] getParameterClasses() {
+                    // Same order as getParameterTypes(). Styles maps to the raw SET class because the element type
                     // is not kept at run time.
                     java.lang.Class[] classes = new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcRepresentationItem>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcPoint>.Value, ikvm.@internal.ClassLiteral<IfcGlobalOrLocalEnum.Ifc2x3>.Value};
                     return classes;
@@ -136,13 +136,13 @@ namespace com.solnero.ifctoolbox.ifc
                 /// record a distinct number before writing, or references will point at the wrong
                 /// record.
                 /// </summary>
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
 
                 /// <summary>
                 /// Other records refer to this one as "#n" no matter what the flag says, so write
-                /// references only after a(int) has assigned n.
+                /// references only after setStepLineNumber(int) has assigned n.
                 /// </summary>
                 public override string getStepParameter(bool flag) {
                     string parameter = new java.lang.StringBuilder().append((Object)"#").append((int)stepLineNumber).toString();
@@ -153,12 +153,12 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the stored list itself, not a copy.
                 /// </summary>
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     cloneableObjects = list;
                 }
             }

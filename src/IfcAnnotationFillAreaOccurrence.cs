@@ -78,17 +78,17 @@ namespace com.solnero.ifctoolbox.ifc
                 // SET.add decides what happens when this is added twice.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 210, 136, 151, 151, 154, 191, 2})]
                 private void registerStyledByItem() {
-                    if (Item != null && ((InternalAccessClass) Item).b("StyledByItem")) {
-                        if (((InternalAccessClass) Item).a("StyledByItem") == null) {
-                            ((InternalAccessClass) Item).a("StyledByItem", (object) new com.solnero.step.core.SET());
+                    if (Item != null && ((InternalAccessClass) Item).hasInverse("StyledByItem")) {
+                        if (((InternalAccessClass) Item).getInverseValue("StyledByItem") == null) {
+                            ((InternalAccessClass) Item).setInverseValue("StyledByItem", (object) new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) Item).a("StyledByItem")).@add((com.solnero.step.core.CloneableObject) this);
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) Item).getInverseValue("StyledByItem")).@add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 145, 114, 114, 114, 114, 114, 104})]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     Item = (IfcRepresentationItem.Ifc2x3) parameters.@get(0);
                     Styles = (com.solnero.step.core.SET) parameters.@get(1);
                     Name = (IfcLabel.Ifc2x3) parameters.@get(2);
@@ -148,8 +148,8 @@ namespace com.solnero.ifctoolbox.ifc
                 // from the item it was just set to whenever the old and new items are the same.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 183, 233, 163, 201, 131, 146, 146, 252, 156, 50, 108, 233, 167, 159, 131, 146, 146, 149, 252, 152, 90, 104})]
                 public virtual void setItem(IfcRepresentationItem iri) {
-                    if (Item != null && ((InternalAccessClass) Item).b("StyledByItem") && ((InternalAccessClass) Item).a("StyledByItem") != null) {
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) Item).a("StyledByItem")).@remove((Object) this);
+                    if (Item != null && ((InternalAccessClass) Item).hasInverse("StyledByItem") && ((InternalAccessClass) Item).getInverseValue("StyledByItem") != null) {
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) Item).getInverseValue("StyledByItem")).@remove((Object) this);
                     }
                     Item = (IfcRepresentationItem.Ifc2x3) iri;
                     registerStyledByItem();
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 492)]
                 public override string toString() {
-                    // Uses getStepLineNumber, which is 0 until a(int) is called, so it gives
+                    // Uses getStepLineNumber, which is 0 until setStepLineNumber(int) is called, so it gives
                     // "IfcAnnotationFillAreaOccurrence(#0)".
                     return new java.lang.StringBuilder().append("IfcAnnotationFillAreaOccurrence(#").append(getStepLineNumber()).append(")").toString();
                 }

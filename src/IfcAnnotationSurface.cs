@@ -91,13 +91,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Only registers when the coordinate type declares an "AnnotatedSurface"
 					// inverse; the set is created lazily on first use, so a null set means no
 					// surface has registered yet.
-					if (TextureCoordinates != null && ((InternalAccessClass)(object)TextureCoordinates).b("AnnotatedSurface"))
+					if (TextureCoordinates != null && ((InternalAccessClass)(object)TextureCoordinates).hasInverse("AnnotatedSurface"))
 					{
-						if (((InternalAccessClass)(object)TextureCoordinates).a("AnnotatedSurface") == null)
+						if (((InternalAccessClass)(object)TextureCoordinates).getInverseValue("AnnotatedSurface") == null)
 						{
-							((InternalAccessClass)(object)TextureCoordinates).a("AnnotatedSurface", new SET());
+							((InternalAccessClass)(object)TextureCoordinates).setInverseValue("AnnotatedSurface", new SET());
 						}
-						((SET)((InternalAccessClass)(object)TextureCoordinates).a("AnnotatedSurface")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)TextureCoordinates).getInverseValue("AnnotatedSurface")).add((CloneableObject)this);
 					}
 				}
 
@@ -130,9 +130,9 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcTextureCoordinate.Ifc2x3 previous = TextureCoordinates;
 					// The old coordinate's inverse set must drop this surface before the field
 					// moves on, or it would keep listing a surface that no longer points at it.
-					if (previous != null && ((InternalAccessClass)(object)previous).b("AnnotatedSurface") && ((InternalAccessClass)(object)previous).a("AnnotatedSurface") != null)
+					if (previous != null && ((InternalAccessClass)(object)previous).hasInverse("AnnotatedSurface") && ((InternalAccessClass)(object)previous).getInverseValue("AnnotatedSurface") != null)
 					{
-						((SET)((InternalAccessClass)(object)previous).a("AnnotatedSurface")).remove(this);
+						((SET)((InternalAccessClass)(object)previous).getInverseValue("AnnotatedSurface")).remove(this);
 					}
 					TextureCoordinates = (IfcTextureCoordinate.Ifc2x3)itc;
 					// Registration runs after the field is assigned because it reads
@@ -152,10 +152,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Expects the item at index 0 and the coordinate at index 1, the same order
-					// that b() and c() report; a list that is too short makes get throw, and a
+					// that getParameterTypes() and getParameterClasses() report; a list that is too short makes get throw, and a
 					// wrong type makes the cast throw.
 					Item = (IfcGeometricRepresentationItem.Ifc2x3)parameters.get(0);
 					TextureCoordinates = (IfcTextureCoordinate.Ifc2x3)parameters.get(1);
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and inverse sets, but does not remove
 				// this surface from its coordinate's "AnnotatedSurface" set.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneObjects = null;
@@ -175,8 +175,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Only "LayerAssignments" and "StyledByItem" are accepted; any other name throws,
-				// so b(string) should be checked first.
-				internal sealed override void a(string attributeName, object value)
+				// so hasInverse(string) should be checked first.
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName == "LayerAssignments")
 					{
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName == "LayerAssignments")
 					{
@@ -204,9 +204,9 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
-				// Tells callers which names a(string) and a(string, object) accept, so they can
+				// Tells callers which names getInverseValue(string) and setInverseValue(string, object) accept, so they can
 				// probe without catching the exception.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (attributeName == "LayerAssignments")
 					{
@@ -219,13 +219,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGeometricRepresentationItem", "IfcTextureCoordinate" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {
 						Util.getClassFromTypeHandle(typeof(IfcGeometricRepresentationItem).TypeHandle),
@@ -259,26 +259,26 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
 
 				// Other entities refer to this one only by "#" plus its line number, whatever the
-				// flag; it stays "#0" until a(int) assigns a number.
+				// flag; it stays "#0" until setStepLineNumber(int) assigns a number.
 				public override string getStepParameter(bool b)
 				{
 					return "#" + stepLineNumber;
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneObjects = objects;
 				}

@@ -53,11 +53,11 @@ namespace com.solnero.ifctoolbox.ifc{
 
 				private void registerInverseReferences() {
 					if (Item!=null) {
-						if (((InternalAccessClass)(object)Item).b("StyledByItem")) {
-							if (((InternalAccessClass)(object)Item).a("StyledByItem")==null) {
-								((InternalAccessClass)(object)Item).a("StyledByItem",new SET());
+						if (((InternalAccessClass)(object)Item).hasInverse("StyledByItem")) {
+							if (((InternalAccessClass)(object)Item).getInverseValue("StyledByItem")==null) {
+								((InternalAccessClass)(object)Item).setInverseValue("StyledByItem",new SET());
 							}
-							((SET)((InternalAccessClass)(object)Item).a("StyledByItem")).add((CloneableObject)this);
+							((SET)((InternalAccessClass)(object)Item).getInverseValue("StyledByItem")).add((CloneableObject)this);
 						}
 					}
 				}
@@ -92,9 +92,9 @@ namespace com.solnero.ifctoolbox.ifc{
 					IfcAnnotationSurfaceOccurrence.Ifc2x3.Instance instance=this;
 					IfcRepresentationItem.Ifc2x3 ifcRepresentationItem=this.Item;
 					if (ifcRepresentationItem!=null) {
-						if (((InternalAccessClass)(object)ifcRepresentationItem).b("StyledByItem")) {
-							if (((InternalAccessClass)(object)ifcRepresentationItem).a("StyledByItem")!=null) {
-								((SET)((InternalAccessClass)(object)ifcRepresentationItem).a("StyledByItem")).remove((object)instance);
+						if (((InternalAccessClass)(object)ifcRepresentationItem).hasInverse("StyledByItem")) {
+							if (((InternalAccessClass)(object)ifcRepresentationItem).getInverseValue("StyledByItem")!=null) {
+								((SET)((InternalAccessClass)(object)ifcRepresentationItem).getInverseValue("StyledByItem")).remove((object)instance);
 							}
 						}
 					}
@@ -105,13 +105,13 @@ namespace com.solnero.ifctoolbox.ifc{
 					instance=this;
 					ifcRepresentationItem=this.Item;
 					if (ifcRepresentationItem!=null) {
-						if (((InternalAccessClass)(object)ifcRepresentationItem).b("StyledByItem")) {
+						if (((InternalAccessClass)(object)ifcRepresentationItem).hasInverse("StyledByItem")) {
 							// The inverse set is created lazily, so a null StyledByItem means no
 							// styler has registered yet, not an error.
-							if (((InternalAccessClass)(object)ifcRepresentationItem).a("StyledByItem")==null) {
-								((InternalAccessClass)(object)ifcRepresentationItem).a("StyledByItem",new SET());
+							if (((InternalAccessClass)(object)ifcRepresentationItem).getInverseValue("StyledByItem")==null) {
+								((InternalAccessClass)(object)ifcRepresentationItem).setInverseValue("StyledByItem",new SET());
 							}
-							((SET)((InternalAccessClass)(object)ifcRepresentationItem).a("StyledByItem")).add((CloneableObject)instance);
+							((SET)((InternalAccessClass)(object)ifcRepresentationItem).getInverseValue("StyledByItem")).add((CloneableObject)instance);
 						}
 					}
 					// Listeners are notified only after both back-references are consistent, so a
@@ -172,9 +172,9 @@ namespace com.solnero.ifctoolbox.ifc{
 
 				/// <summary>
 				/// Fills attributes from parsed values in declaration order: index 0 item, 1
-				/// styles, 2 label. The order must match b() and c().
+				/// styles, 2 label. The order must match getParameterTypes() and getParameterClasses().
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList f) {
+				internal sealed override void setParameterList(java.util.ArrayList f) {
 					Item=(IfcRepresentationItem.Ifc2x3)f.get(0);
 					Styles=(SET)f.get(1);
 					Name=(IfcLabel.Ifc2x3)f.get(2);
@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				/// Drops every reference, including listeners and inverse sets, so the instance
 				/// holds nothing after removal from a model.
 				/// </summary>
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					listeners=null;
 					parameterList=null;
 					Item=null;
@@ -199,9 +199,9 @@ namespace com.solnero.ifctoolbox.ifc{
 
 				/// <summary>
 				/// Only LayerAssignments and StyledByItem are inverse attributes here; any other
-				/// name throws, so callers should check b(string) first.
+				/// name throws, so callers should check hasInverse(string) first.
 				/// </summary>
-				internal sealed override void a(string f, object g) {
+				internal sealed override void setInverseValue(string f, object g) {
 					if (f.Equals("LayerAssignments")) {
 						LayerAssignments_Inverse=(SET)g;
 					}
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 
-				internal sealed override object a(string f) {
+				internal sealed override object getInverseValue(string f) {
 					if (f.Equals("LayerAssignments")) {
 						return LayerAssignments_Inverse;
 					}
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 
-				internal sealed override bool b(string f) {
+				internal sealed override bool hasInverse(string f) {
 					if (f.Equals("LayerAssignments")) {
 						return true;
 					}
@@ -241,15 +241,15 @@ namespace com.solnero.ifctoolbox.ifc{
 
 
 				/// <summary>
-				/// Attribute type names, in the same order as the values read by a(ArrayList) and
+				/// Attribute type names, in the same order as the values read by setParameterList(ArrayList) and
 				/// written by getStepLine.
 				/// </summary>
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[]{"IfcRepresentationItem","SET<IfcPresentationStyleAssignment>","IfcLabel"};
 				}
 
 
-				internal sealed override java.lang.Class[] c() {
+				internal sealed override java.lang.Class[] getParameterClasses() {
 					return new java.lang.Class[]{ClassLiteral<IfcRepresentationItem>.Value,ClassLiteral<SET>.Value,ClassLiteral<IfcLabel.Ifc2x3>.Value};
 				}
 
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 
-				internal sealed override void a(int i) {
+				internal sealed override void setStepLineNumber(int i) {
 					stepLineNumber=i;
 				}
 
@@ -299,12 +299,12 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 
-				internal sealed override java.util.ArrayList d() {
+				internal sealed override java.util.ArrayList getStepParameters() {
 					return parameterList;
 				}
 
 
-				internal sealed override void b(java.util.ArrayList f) {
+				internal sealed override void setStepParameters(java.util.ArrayList f) {
 					parameterList=f;
 				}
 
@@ -435,7 +435,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 				/// <summary>
 				/// Inverse sets are copied on read; only the related objects fill them through
-				/// a(string, object).
+				/// setInverseValue(string, object).
 				/// </summary>
 				public virtual SET getLayerAssignments_Inverse() {
 					if (LayerAssignments_Inverse!=null) {

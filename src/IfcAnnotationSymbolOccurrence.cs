@@ -105,15 +105,15 @@ namespace com.solnero.ifctoolbox.ifc {
                     // This keeps the item's StyledByItem inverse in step with Item when fields are
                     // filled directly rather than through setItem. It only adds and never removes,
                     // so it is meant for a fresh object whose Item had no earlier back-link. With
-                    // a null Item, or an item whose b("StyledByItem") is false, nothing happens.
+                    // a null Item, or an item whose hasInverse("StyledByItem") is false, nothing happens.
                     if (((this.Item != null) 
-                                && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(this.Item)).b("StyledByItem"))) {
+                                && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(this.Item)).hasInverse("StyledByItem"))) {
                         // The inverse set on the target is created lazily, so it has to exist
                         // before add is called on it.
-                        if ((((com.solnero.ifctoolbox.ifc.InternalAccessClass)(this.Item)).a("StyledByItem") == null)) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(this.Item)).a("StyledByItem", new com.solnero.step.core.SET());
+                        if ((((com.solnero.ifctoolbox.ifc.InternalAccessClass)(this.Item)).getInverseValue("StyledByItem") == null)) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(this.Item)).setInverseValue("StyledByItem", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)(this.Item)).a("StyledByItem"))).add(((com.solnero.step.core.CloneableObject)(this)));
+                        ((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)(this.Item)).getInverseValue("StyledByItem"))).add(((com.solnero.step.core.CloneableObject)(this)));
                     }
                 }
                 
@@ -180,8 +180,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // supports that inverse (b returns true) and already holds a set, so a set is
                     // never read before it exists.
                     if (((instance != null) 
-                                && (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).b("StyledByItem") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).a("StyledByItem") != null)))) {
-                        ((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).a("StyledByItem"))).remove(((object)(this)));
+                                && (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).hasInverse("StyledByItem") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).getInverseValue("StyledByItem") != null)))) {
+                        ((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).getInverseValue("StyledByItem"))).remove(((object)(this)));
                     }
                     this.Item = ((com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3)(iri));
                     instance = this.Item;
@@ -189,11 +189,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // set, and the set is created on first use. A null argument just clears Item;
                     // no back-link is added and listeners are still notified.
                     if (((instance != null) 
-                                && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).b("StyledByItem"))) {
-                        if ((((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).a("StyledByItem") == null)) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).a("StyledByItem", new com.solnero.step.core.SET());
+                                && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).hasInverse("StyledByItem"))) {
+                        if ((((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).getInverseValue("StyledByItem") == null)) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).setInverseValue("StyledByItem", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).a("StyledByItem"))).add(((com.solnero.step.core.CloneableObject)(this)));
+                        ((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)(instance)).getInverseValue("StyledByItem"))).add(((com.solnero.step.core.CloneableObject)(this)));
                     }
                     this.fireChangeEvent();
                 }
@@ -304,9 +304,9 @@ namespace com.solnero.ifctoolbox.ifc {
                         114,
                         114,
                         104})]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     // Positional fill from parsed parameters: index 0 is Item, 1 is Styles and 2
-                    // is Name, matching the order in b() and c(). A list with fewer than three
+                    // is Name, matching the order in getParameterTypes() and getParameterClasses(). A list with fewer than three
                     // entries throws from get, and an element of the wrong type throws on the
                     // cast.
                     this.Item = ((com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3)(parameters.get(0)));
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // This drops every reference, listeners and inverses included. It does not detach
                 // this occurrence from the Item's StyledByItem set.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.parameterList = null;
                     this.Item = null;
@@ -335,9 +335,9 @@ namespace com.solnero.ifctoolbox.ifc {
                         109,
                         109,
                         141})]
-                internal sealed override void a(string attributeName, object value) {
+                internal sealed override void setInverseValue(string attributeName, object value) {
                     // Only LayerAssignments and StyledByItem are known inverse names, and both
-                    // a(string) and b(string) must recognise the same ones. Any other name throws
+                    // getInverseValue(string) and hasInverse(string) must recognise the same ones. Any other name throws
                     // a RuntimeException instead of being ignored.
                     if (attributeName.Equals("LayerAssignments")) {
                         this.LayerAssignments_Inverse = ((com.solnero.step.core.SET)(value));
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         103,
                         109,
                         103})]
-                internal sealed override object a(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     if (attributeName.Equals("LayerAssignments")) {
                         return this.LayerAssignments_Inverse;
                     }
@@ -376,9 +376,9 @@ namespace com.solnero.ifctoolbox.ifc {
                         98,
                         109,
                         98})]
-                internal sealed override bool b(string attributeName) {
-                    // Callers test this before calling a(name) or a(name, value), because those
-                    // two throw on an unknown name. For example, setItem checks b("StyledByItem")
+                internal sealed override bool hasInverse(string attributeName) {
+                    // Callers test this before calling getInverseValue(name) or setInverseValue(name, value), because those
+                    // two throw on an unknown name. For example, setItem checks hasInverse("StyledByItem")
                     // on the item first.
                     if (attributeName.Equals("LayerAssignments")) {
                         return true;
@@ -390,10 +390,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [IKVM.Attributes.LineNumberTableAttribute(((ushort)(272)))]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // These are the declared types of the three positional attributes, in write
-                    // order. They must line up index for index with c() and with the reading in
-                    // a(ArrayList).
+                    // order. They must line up index for index with getParameterClasses() and with the reading in
+                    // setParameterList(ArrayList).
                     string[] result = new string[3];
                     {
                         result[0] = "IfcRepresentationItem";
@@ -405,9 +405,9 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute(((ushort)(280)))]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     // Slot 0 uses the general IfcRepresentationItem class while slot 2 uses the
-                    // Ifc2x3 label type. This array must keep the same three-slot order as b().
+                    // Ifc2x3 label type. This array must keep the same three-slot order as getParameterTypes().
                     java.lang.Class[] result = new java.lang.Class[3];
                     {
                         result[0] = ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcRepresentationItem>.Value;
@@ -477,7 +477,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return (text + ");");
                 }
                 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -485,17 +485,17 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.LineNumberTableAttribute(((ushort)(330)))]
                 public override string getStepParameter(bool b) {
                     // Other lines refer to this object only by its number. The value is whatever
-                    // was last given through a(int), which is 0 until then.
+                    // was last given through setStepLineNumber(int), which is 0 until then.
                     return ("#" + this.stepLineNumber);
                 }
                 
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.parameterList;
                 }
                 
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     this.parameterList = list;
                 }
                 
@@ -699,7 +699,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         104,
                         110})]
                 public virtual com.solnero.step.core.SET getLayerAssignments_Inverse() {
-                    // Inverse sets are filled from outside through a(name, value). They stay null
+                    // Inverse sets are filled from outside through setInverseValue(name, value). They stay null
                     // until some referencing object registers, and each call returns a fresh SET
                     // wrapper.
                     if ((this.LayerAssignments_Inverse != null)) {

@@ -71,13 +71,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// set if it is null. Unlike setItem, this removes nothing from a previous item
 					// and fires no change event. It is meant for paths that set the fields
 					// directly.
-					if (this.Item != null && ((InternalAccessClass)this.Item).b("StyledByItem"))
+					if (this.Item != null && ((InternalAccessClass)this.Item).hasInverse("StyledByItem"))
 					{
-						if (((InternalAccessClass)this.Item).a("StyledByItem") == null)
+						if (((InternalAccessClass)this.Item).getInverseValue("StyledByItem") == null)
 						{
-							((InternalAccessClass)this.Item).a("StyledByItem", new SET());
+							((InternalAccessClass)this.Item).setInverseValue("StyledByItem", new SET());
 						}
-						((SET)((InternalAccessClass)this.Item).a("StyledByItem")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)this.Item).getInverseValue("StyledByItem")).add((CloneableObject)this);
 					}
 				}
 
@@ -156,22 +156,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// The removal only happens when the old item supports the StyledByItem reverse
 					// attribute and that set already exists. This keeps a.(String) from throwing
 					// on items without the attribute.
-					if (oldItem != null && ((InternalAccessClass)oldItem).b("StyledByItem") && ((InternalAccessClass)oldItem).a("StyledByItem") != null)
+					if (oldItem != null && ((InternalAccessClass)oldItem).hasInverse("StyledByItem") && ((InternalAccessClass)oldItem).getInverseValue("StyledByItem") != null)
 					{
-						((SET)((InternalAccessClass)oldItem).a("StyledByItem")).remove(this);
+						((SET)((InternalAccessClass)oldItem).getInverseValue("StyledByItem")).remove(this);
 					}
 					this.Item = (IfcRepresentationItem.Ifc2x3)iri;
 					IfcRepresentationItem.Ifc2x3 newItem = this.Item;
 					// Registers this occurrence in the new item's StyledByItem set. The set is
 					// created the first time it is needed. Items that report no such reverse
 					// attribute through b are left untouched.
-					if (newItem != null && ((InternalAccessClass)newItem).b("StyledByItem"))
+					if (newItem != null && ((InternalAccessClass)newItem).hasInverse("StyledByItem"))
 					{
-						if (((InternalAccessClass)newItem).a("StyledByItem") == null)
+						if (((InternalAccessClass)newItem).getInverseValue("StyledByItem") == null)
 						{
-							((InternalAccessClass)newItem).a("StyledByItem", new SET());
+							((InternalAccessClass)newItem).setInverseValue("StyledByItem", new SET());
 						}
-						((SET)((InternalAccessClass)newItem).a("StyledByItem")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)newItem).getInverseValue("StyledByItem")).add((CloneableObject)this);
 					}
 					// Listeners are notified only after both reverse links are consistent again.
 					this.fireChangeEvent();
@@ -290,10 +290,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// The order is fixed as Item, Styles, Name. It matches the attribute type
-					// names returned by b() and the classes returned by c(). Any list shorter than
+					// names returned by getParameterTypes() and the classes returned by getParameterClasses(). Any list shorter than
 					// three elements fails in get.
 					this.Item = (IfcRepresentationItem.Ifc2x3)parameters.get(0);
 					this.Styles = (SET)parameters.get(1);
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerWithItem();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this object, including both reverse sets. It
 					// does not remove this object from its item's StyledByItem set.
@@ -324,10 +324,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the two reverse attributes LayerAssignments and StyledByItem are known.
-					// Any other name throws, so callers should check with b(String) first.
+					// Any other name throws, so callers should check with hasInverse(String) first.
 					if (attributeName.Equals("LayerAssignments"))
 					{
 						this.LayerAssignments_Inverse = (SET)value;
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignments"))
 					{
@@ -376,15 +376,15 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// This is the guard that the reverse-link code uses before calling a(String)
+					// This is the guard that the reverse-link code uses before calling getInverseValue(String)
 					// on another object.
 					return attributeName.Equals("LayerAssignments") || attributeName.Equals("StyledByItem");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(272)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -396,9 +396,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(280)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// The declared classes follow the same order as the attribute names in b().
+					// The declared classes follow the same order as the attribute names in getParameterTypes().
 					// The first entry is the general IfcRepresentationItem type, while the third
 					// is the Ifc2x3 label type.
 					return new global::java.lang.Class[]
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -485,13 +485,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}

@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ApplicationIdentifier = iii;
 				}
 				
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameters are read by position, 0 to 3, in the same order getStepLine
 					// writes them. The list must hold at least four entries, each of the Ifc2x3
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ApplicationIdentifier = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3)parameters.get(3);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops every listener and every reference held by the object. No change
 					// event is fired.
@@ -187,27 +187,27 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so every name is rejected.
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The type names are listed in the same order as the positional parameters:
-					// developer, version, full name, identifier. Keep this array, c() and
-					// a(ArrayList) in step with one another.
+					// developer, version, full name, identifier. Keep this array, getParameterClasses() and
+					// setParameterList(ArrayList) in step with one another.
 					return new string[]{
                         "IfcOrganization", 
                         "IfcLabel", 
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
                         "IfcIdentifier"};
 				}
 				
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The first entry is the concrete Instance class of the organization, while
 					// the other three are the interface types.
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Example: with stepLineNumber 12 and every attribute null, the line is "#12=
 					// IFCAPPLICATION($,$,$,$);". Attributes are written in the order developer,
 					// version, full name, identifier, and that order must match the parameter
-					// order read back in a(ArrayList), in b() and in c().
+					// order read back in setParameterList(ArrayList), in getParameterTypes() and in getParameterClasses().
 					string stepLine = "#" + this.stepLineNumber + "= " + "IFCAPPLICATION(";
 					if (this.ApplicationDeveloper != null)
 					{
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -281,12 +281,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ApplicationIdentifier = iii;
 				}
 
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameters are read by position, 0 to 3, in the same order getStepLine
 					// writes them. The list must hold at least four entries of the Ifc4 types cast
@@ -528,7 +528,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ApplicationIdentifier = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)parameters.get(3);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops every listener and every reference held by the object. No change
 					// event is fired.
@@ -542,26 +542,26 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so every name is rejected.
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The type names are listed in the same order as the positional parameters.
-					// Keep this array, c() and a(ArrayList) in step with one another.
+					// Keep this array, getParameterClasses() and setParameterList(ArrayList) in step with one another.
 					return new string[]{
                         "IfcOrganization", 
                         "IfcLabel", 
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
                         "IfcIdentifier"};
 				}
 				
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The first entry is the concrete Instance class of the organization, while
 					// the other three are the interface types.
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Example: with stepLineNumber 12 and every attribute null, the line is "#12=
 					// IFCAPPLICATION($,$,$,$);". Attributes are written in the order developer,
 					// version, full name, identifier, and that order must match the parameter
-					// order read back in a(ArrayList), in b() and in c().
+					// order read back in setParameterList(ArrayList), in getParameterTypes() and in getParameterClasses().
 					string stepLine = "#" + this.stepLineNumber + "= " + "IFCAPPLICATION(";
 					if (this.ApplicationDeveloper != null)
 					{
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -634,12 +634,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}

@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					147
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					// Slot order is fixed: 0 Name, 1 Description, 2 AppliedValue, 3 UnitBasis, 4
 					// ApplicableDate, 5 FixedUntilDate, 6 Category, 7 Condition, 8
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					Components = (com.solnero.step.core.LIST) values.get(9);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is cleared, including listeners and the inverse set. The
 					// step line number is kept.
@@ -496,7 +496,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// "HasExternalReference" is the only inverse attribute this entity supports.
 					// Any other name throws at runtime rather than being ignored.
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This reads the stored set directly, so the result is the stored set itself
 					// and not a copy, unlike getHasExternalReference_Inverse.
@@ -537,7 +537,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// It reports whether the name is a known inverse attribute, so callers can
 					// test before calling the setter or getter that would throw.
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 				[LineNumberTable(534)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These names are in the same order as the attribute slots read from the value
 					// list. The two IfcDate entries are ApplicableDate and FixedUntilDate.
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(542)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// The UnitBasis entry is the concrete Instance class, not the interface like
 					// the other entries. Keep this array index-aligned with the type names above.
@@ -734,7 +734,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					return text;
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This number is used by both getStepLine and getStepParameter. If it is not
 					// set, both write "#0".
@@ -751,14 +751,14 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					// This returns the stored list itself, which is null unless it has been set.
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}

@@ -135,13 +135,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A null value or one without the IsComponentIn inverse is ignored, so adding
 					// a null component leaves no back-reference.
-					if (value != null && ((InternalAccessClass)(object)value).b("IsComponentIn"))
+					if (value != null && ((InternalAccessClass)(object)value).hasInverse("IsComponentIn"))
 					{
-						if (((InternalAccessClass)(object)value).a("IsComponentIn") == null)
+						if (((InternalAccessClass)(object)value).getInverseValue("IsComponentIn") == null)
 						{
-							((InternalAccessClass)(object)value).a("IsComponentIn", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)value).setInverseValue("IsComponentIn", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)value).a("IsComponentIn")).add((CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)value).getInverseValue("IsComponentIn")).add((CloneableObject)this);
 					}
 				}
 
@@ -184,9 +184,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal is skipped if the inverse set was never created, which avoids a null
 					// dereference on values that were never linked.
-					if (value != null && ((InternalAccessClass)(object)value).b("IsComponentIn") && ((InternalAccessClass)(object)value).a("IsComponentIn") != null)
+					if (value != null && ((InternalAccessClass)(object)value).hasInverse("IsComponentIn") && ((InternalAccessClass)(object)value).getInverseValue("IsComponentIn") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)value).a("IsComponentIn")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)value).getInverseValue("IsComponentIn")).remove((object)this);
 					}
 				}
 
@@ -241,13 +241,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Registers this relationship in the inverse sets of the total and of every
 					// component, creating each set on first use; it only adds, and it relies on
 					// SET.add to keep one entry per relationship when called again.
-					if (this.ComponentOfTotal != null && ((InternalAccessClass)(object)this.ComponentOfTotal).b("ValueOfComponents"))
+					if (this.ComponentOfTotal != null && ((InternalAccessClass)(object)this.ComponentOfTotal).hasInverse("ValueOfComponents"))
 					{
-						if (((InternalAccessClass)(object)this.ComponentOfTotal).a("ValueOfComponents") == null)
+						if (((InternalAccessClass)(object)this.ComponentOfTotal).getInverseValue("ValueOfComponents") == null)
 						{
-							((InternalAccessClass)(object)this.ComponentOfTotal).a("ValueOfComponents", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.ComponentOfTotal).setInverseValue("ValueOfComponents", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ComponentOfTotal).a("ValueOfComponents")).add((CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ComponentOfTotal).getInverseValue("ValueOfComponents")).add((CloneableObject)this);
 					}
 					if (this.Components != null)
 					{
@@ -258,13 +258,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Each component is checked with b before any write, so values that
 							// don't expose IsComponentIn are skipped rather than throwing through
 							// a.
-							if (((InternalAccessClass)(object)ifcAppliedValue).b("IsComponentIn"))
+							if (((InternalAccessClass)(object)ifcAppliedValue).hasInverse("IsComponentIn"))
 							{
-								if (((InternalAccessClass)(object)ifcAppliedValue).a("IsComponentIn") == null)
+								if (((InternalAccessClass)(object)ifcAppliedValue).getInverseValue("IsComponentIn") == null)
 								{
-									((InternalAccessClass)(object)ifcAppliedValue).a("IsComponentIn", (object)new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)ifcAppliedValue).setInverseValue("IsComponentIn", (object)new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcAppliedValue).a("IsComponentIn")).add((CloneableObject)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcAppliedValue).getInverseValue("IsComponentIn")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -364,22 +364,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// total's ValueOfComponents inverse set, so the old value stops listing it;
 					// skipping this would leave a stale back-reference.
 					IfcAppliedValue.Ifc2x3 previous = this.ComponentOfTotal;
-					if (previous != null && ((InternalAccessClass)(object)previous).b("ValueOfComponents") && ((InternalAccessClass)(object)previous).a("ValueOfComponents") != null)
+					if (previous != null && ((InternalAccessClass)(object)previous).hasInverse("ValueOfComponents") && ((InternalAccessClass)(object)previous).getInverseValue("ValueOfComponents") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)previous).a("ValueOfComponents")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)previous).getInverseValue("ValueOfComponents")).remove((object)this);
 					}
 					this.ComponentOfTotal = (IfcAppliedValue.Ifc2x3)iav;
 					IfcAppliedValue.Ifc2x3 current = this.ComponentOfTotal;
 					// The new total gets this relationship in its ValueOfComponents set only when
 					// it reports that attribute through b; the set is created lazily on first use,
 					// so it may be null until then.
-					if (current != null && ((InternalAccessClass)(object)current).b("ValueOfComponents"))
+					if (current != null && ((InternalAccessClass)(object)current).hasInverse("ValueOfComponents"))
 					{
-						if (((InternalAccessClass)(object)current).a("ValueOfComponents") == null)
+						if (((InternalAccessClass)(object)current).getInverseValue("ValueOfComponents") == null)
 						{
-							((InternalAccessClass)(object)current).a("ValueOfComponents", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)current).setInverseValue("ValueOfComponents", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)current).a("ValueOfComponents")).add((CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)current).getInverseValue("ValueOfComponents")).add((CloneableObject)this);
 					}
 					this.fireChangeEvent();
 				}
@@ -538,11 +538,11 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The parameter list must hold exactly five entries in the order total,
-					// components, operator, name, description, matching the order returned by b()
-					// and c(); a wrong order fails at the casts.
+					// components, operator, name, description, matching the order returned by getParameterTypes()
+					// and getParameterClasses(); a wrong order fails at the casts.
 					this.ComponentOfTotal = (IfcAppliedValue.Ifc2x3)parameters.get(0);
 					this.Components = (com.solnero.step.core.SET)parameters.get(1);
 					this.ArithmeticOperator = (IfcArithmeticOperatorEnum.Ifc2x3)parameters.get(2);
@@ -551,7 +551,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.initInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every field including listeners and clone bookkeeping; no
 					// back-references are removed from the linked values first.
@@ -566,7 +566,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(345)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This entity itself has no inverse attributes, so any name is rejected; b
 					// always answers false to match.
@@ -576,21 +576,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(353)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				// Always false, which tells callers that a and a(name, value) must not be called
+				// Always false, which tells callers that a and setInverseValue(name, value) must not be called
 				// on this type.
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(399)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -604,7 +604,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(407)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -698,7 +698,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -713,13 +713,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}

@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This fills the fields from a parsed attribute list by position. Index 0 is
 				/// Description and index 6 is Identifier, in the same order as getStepLine,
-				/// getParameterTypes and getAttributeTypes. Setters are bypassed, so no change
+				/// getParameterTypes and getParameterClasses. Setters are bypassed, so no change
 				/// event fires. A list shorter than seven entries throws from get, and an entry of
 				/// another schema version fails its cast.
 				/// </summary>
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcText", "IfcDateTimeSelect", "IfcLabel", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier" };
 				}
 				
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// This is the runtime class of each of the seven slots in the same order as
 					// getParameterTypes. The Ifc2x3 variants are used so that values from the
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 				
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneListeners;
 				}
@@ -510,7 +510,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The list is stored as given, not copied. The caller and this record share it.
 				/// </summary>
-				internal sealed override void setList(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneListeners = list;
 				}
@@ -1125,7 +1125,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcIdentifier", "IfcLabel", "IfcText", "IfcDateTime", "IfcLabel", "IfcLabel", "IfcText", "IfcActorSelect", "IfcActorSelect" };
 				}
 				
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// This is the runtime class of each of the nine Ifc4 slots, in the same order
 					// as getParameterTypes.
@@ -1239,12 +1239,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 				
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneListeners;
 				}
 				
-				internal sealed override void setList(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneListeners = list;
 				}

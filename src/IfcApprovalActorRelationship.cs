@@ -73,13 +73,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Registers this relationship in the approval's inverse Actors set. It is
 					// skipped when there is no approval or the approval does not report an Actors
 					// inverse attribute, and the set is created lazily on first use.
-					if (Approval != null && ((InternalAccessClass)(object)Approval).b("Actors"))
+					if (Approval != null && ((InternalAccessClass)(object)Approval).hasInverse("Actors"))
 					{
-						if (((InternalAccessClass)(object)Approval).a("Actors") == null)
+						if (((InternalAccessClass)(object)Approval).getInverseValue("Actors") == null)
 						{
-							((InternalAccessClass)(object)Approval).a("Actors", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)Approval).setInverseValue("Actors", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)Approval).a("Actors")).add((CloneableObject)(object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)Approval).getInverseValue("Actors")).add((CloneableObject)(object)this);
 					}
 				}
 
@@ -135,9 +135,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Unlink from the old approval's Actors set before replacing it, so an
 					// approval never keeps listing a relationship that has moved to another
 					// approval. If the set was never created there is nothing to remove.
-					if (f != null && ((InternalAccessClass)(object)f).b("Actors") && ((InternalAccessClass)(object)f).a("Actors") != null)
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("Actors") && ((InternalAccessClass)(object)f).getInverseValue("Actors") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("Actors")).remove((object)g);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("Actors")).remove((object)g);
 					}
 					Approval = (IfcApproval.Ifc2x3)ia;
 					Instance i = this;
@@ -145,13 +145,13 @@ namespace com.solnero.ifctoolbox.ifc
 					g = i;
 					// Relink into the new approval's Actors set, creating the set on first use.
 					// Setting null leaves the relationship out of every approval's set.
-					if (f != null && ((InternalAccessClass)(object)f).b("Actors"))
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("Actors"))
 					{
-						if (((InternalAccessClass)(object)f).a("Actors") == null)
+						if (((InternalAccessClass)(object)f).getInverseValue("Actors") == null)
 						{
-							((InternalAccessClass)(object)f).a("Actors", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)f).setInverseValue("Actors", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("Actors")).add((CloneableObject)(object)g);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("Actors")).add((CloneableObject)(object)g);
 					}
 					fireChangeEvent();
 				}
@@ -205,10 +205,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 69, 114, 114, 114, 104 })]
-				internal sealed override void a(java.util.ArrayList f)
+				internal sealed override void setParameterList(java.util.ArrayList f)
 				{
 					// The list holds the attributes in STEP order (actor, approval, role),
-					// matching b() and c(). A list shorter than three entries throws, and a wrong
+					// matching getParameterTypes() and getParameterClasses(). A list shorter than three entries throws, and a wrong
 					// type fails the cast.
 					Actor = (IfcActorSelect.Ifc2x3)f.get(0);
 					Approval = (IfcApproval.Ifc2x3)f.get(1);
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 					e();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including the listeners, without unlinking this
 					// object from the approval's Actors set.
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(206)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					string attName = (new java.lang.StringBuilder()).append("Unknown inverse attribute: ").append(f).toString();
                     throw new java.lang.RuntimeException(attName);
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(214)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string attName = (new java.lang.StringBuilder()).append("Unknown inverse attribute: ").append(f).toString();
                     throw new java.lang.RuntimeException(attName);
@@ -245,20 +245,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This entity has no inverse attributes of its own, so the lookup and store
 				// methods above always throw for any name.
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(246)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcActorSelect", "IfcApproval", "IfcActorRole"};
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(254)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// The approval and role entries name the concrete Instance classes, but the
 					// actor entry names the select interface, since an actor can be any of several
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					aim = f;
 				}
@@ -316,18 +316,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Whatever the flag, the reference is just "#" plus the STEP line number, for
-					// example "#12". It is "#0" until a number is assigned through a(int).
+					// example "#12". It is "#0" until a number is assigned through setStepLineNumber(int).
 					return (new java.lang.StringBuilder()).append("#").append(aim).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return aik;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList f)
+				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
 					aik = f;
 				}

@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 105, 114, 146})]
-				internal sealed override void a(global::java.util.ArrayList attributes) {
+				internal sealed override void setParameterList(global::java.util.ArrayList attributes) {
 					// Attributes arrive positionally from the file reader: index 0 is the property
 					// set and index 1 is the approval. A list shorter than two entries or with
 					// other types fails on get or on the cast.
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				// Drops listeners, back references and both attributes so the object holds
 				// nothing; the line number is left unchanged.
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					changeListeners = null;
 					referenceList = null;
 					ApprovedProperties = null;
@@ -203,8 +203,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(240)]
-				internal sealed override void a(string name, object value) {
-					// This entity has no inverse attributes, so every name is rejected; b(string)
+				internal sealed override void setInverseValue(string name, object value) {
+					// This entity has no inverse attributes, so every name is rejected; hasInverse(string)
 					// agrees by always returning false.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
@@ -213,20 +213,20 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(248)]
-				internal sealed override object a(string name) {
+				internal sealed override object getInverseValue(string name) {
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string name) {
+				internal sealed override bool hasInverse(string name) {
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(268)]
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					// Type names for the two attributes, in the same order as the values in
-					// a(ArrayList) and getStepLine.
+					// setParameterList(ArrayList) and getStepLine.
 					return new string[] {
                             "SET<IfcProperty>", 
                             "IfcApproval"};
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(276)]
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					// Expected classes, in the same order as the names above; the approval slot
 					// names the concrete Instance class.
 					return new global::java.lang.Class[] {
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					// Builds one exchange-file record, e.g. with line number 12, two properties
 					// and an approval: "#12= IFCAPPROVALPROPERTYRELATIONSHIP(<set
 					// parameter>,#7);". Attribute order is fixed: the property set first, then the
-					// approval, matching the order of b() and c().
+					// approval, matching the order of getParameterTypes() and getParameterClasses().
 					string line = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()
                     ), "IFCAPPROVALPROPERTYRELATIONSHIP(");
 					if (ApprovedProperties != null) {
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return global::java.lang.String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					stepLineNumber = lineNumber;
 				}
 				
@@ -281,18 +281,18 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(321)]
 				public override string getStepParameter(bool b) {
 					// References from other records use only "#" plus the line number, so the line
-					// number must be assigned through a(int) before any record that points here is
+					// number must be assigned through setStepLineNumber(int) before any record that points here is
 					// written.
 					return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return referenceList;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList list) {
 					referenceList = list;
 				}
 				

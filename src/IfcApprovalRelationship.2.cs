@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal override Class[] getAttributeTypes()
+				internal override Class[] getParameterClasses()
 				{
 					return new Class[4]
 					{
@@ -353,12 +353,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal override ArrayList getList()
+				internal override ArrayList getStepParameters()
 				{
 					return inverseReferencesFrom;
 				}
 
-				internal override void setList(ArrayList parameter)
+				internal override void setStepParameters(ArrayList parameter)
 				{
 					inverseReferencesFrom = parameter;
 				}

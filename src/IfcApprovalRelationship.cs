@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Parameters arrive in STEP attribute order: related, relating, description, name.
-				/// This order matches getParameterTypes and getAttributeTypes.
+				/// This order matches getParameterTypes and getParameterClasses.
 				/// </summary>
 				internal override void setParameterList(ArrayList parameter)
 				{
@@ -290,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal override Class[] getAttributeTypes()
+				internal override Class[] getParameterClasses()
 				{
 					return new Class[4]
 					{
@@ -333,12 +333,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal override ArrayList getList()
+				internal override ArrayList getStepParameters()
 				{
 					return inverseReferencesFrom;
 				}
 
-				internal override void setList(ArrayList parameter)
+				internal override void setStepParameters(ArrayList parameter)
 				{
 					inverseReferencesFrom = parameter;
 				}

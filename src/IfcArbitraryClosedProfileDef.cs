@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -255,12 +255,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::System.Text.StringBuilder().Append("#").Append(this.lineNum).ToString();
 				}
 
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.array;
 				}
 
-				internal sealed override void setList(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.array = list;
 				}
@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -615,12 +615,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::System.Text.StringBuilder().Append("#").Append(this.lineNum).ToString();
 				}
 
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.array;
 				}
 
-				internal sealed override void setList(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.array = list;
 				}

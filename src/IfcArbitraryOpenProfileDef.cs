@@ -174,13 +174,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Fills the attributes from a positional list. Index 0 is the type, 1 is the name
-                // and 2 is the curve, matching the order returned by b() and c(). Each element is
+                // and 2 is the curve, matching the order returned by getParameterTypes() and getParameterClasses(). Each element is
                 // cast to its Ifc2x3 type, so a list shorter than three entries or a wrong-typed
                 // entry throws. This path writes the fields directly and fires no change event.
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 107, 114, 114, 146 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList e)
+                internal sealed override void setParameterList(global::java.util.ArrayList e)
                 {
                     this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)e.get(0);
                     this.ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)e.get(1);
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops every reference held by this object, including the listeners and the
                 // verify list. After this call, getStepLine() writes "$" in all three slots.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.verifies = null;
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // that carries the name.
                 [global::IKVM.Attributes.LineNumberTable(180)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string e, object f)
+                internal sealed override void setInverseValue(string e, object f)
                 {
                     string target = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
                     throw new global::java.lang.RuntimeException(target);
@@ -211,22 +211,22 @@ namespace com.solnero.ifctoolbox.ifc
                 // This version has no reverse references, so every lookup throws.
                 [global::IKVM.Attributes.LineNumberTable(188)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string e)
+                internal sealed override object getInverseValue(string e)
                 {
                     string target = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
                     throw new global::java.lang.RuntimeException(target);
                 }
 
                 // This version has no reverse attributes, so the answer is always false.
-                internal sealed override bool b(string e)
+                internal sealed override bool hasInverse(string e)
                 {
                     return false;
                 }
 
-                // Attribute type names in positional order. This order must stay aligned with c(),
-                // with a(ArrayList) and with the slot order in getStepLine().
+                // Attribute type names in positional order. This order must stay aligned with getParameterClasses(),
+                // with setParameterList(ArrayList) and with the slot order in getStepLine().
                 [global::IKVM.Attributes.LineNumberTable(208)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[3]
             {
@@ -236,11 +236,11 @@ namespace com.solnero.ifctoolbox.ifc
             };
                 }
 
-                // Attribute classes in the same positional order as b(). The curve entry uses the
+                // Attribute classes in the same positional order as getParameterTypes(). The curve entry uses the
                 // version-neutral IfcBoundedCurve class, not the Ifc2x3 one.
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(216)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[3]
             {
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the record number used by getStepLine(), getStepParameter() and toString().
                 // It stays 0 until this is called.
-                internal sealed override void a(int e)
+                internal sealed override void setStepLineNumber(int e)
                 {
                     this.stepline = e;
                 }
@@ -297,15 +297,15 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Returns the stored list itself, not a copy, so changes to it are seen here. It
-                // is null until b(ArrayList) sets it.
+                // is null until setStepParameters(ArrayList) sets it.
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.verifies;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList e)
+                internal sealed override void setStepParameters(global::java.util.ArrayList e)
                 {
                     this.verifies = e;
                 }
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve.Ifc4 Curve;
 
-                // Reverse-reference sets are filled from outside through a(string, object). They
+                // Reverse-reference sets are filled from outside through setInverseValue(string, object). They
                 // stay null until then.
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
@@ -589,13 +589,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Fills the attributes from a positional list. Index 0 is the type, 1 is the name
-                // and 2 is the curve, matching the order returned by b() and c(). Each element is
+                // and 2 is the curve, matching the order returned by getParameterTypes() and getParameterClasses(). Each element is
                 // cast to its Ifc4 type, so a list shorter than three entries or a wrong-typed
                 // entry throws. This path writes the fields directly and fires no change event.
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 152, 114, 114, 146 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList e)
+                internal sealed override void setParameterList(global::java.util.ArrayList e)
                 {
                     this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)e.get(0);
                     this.ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)e.get(1);
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference held by this object, including the listeners, the verify
                 // list and both reverse-reference sets. After this call, getStepLine() writes "$"
                 // in all three slots.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.verifies = null;
@@ -621,7 +621,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // case-sensitive. Any other name throws a RuntimeException that carries the name.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 178, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string e, object f)
+                internal sealed override void setInverseValue(string e, object f)
                 {
                     if (e.Equals("HasExternalReference"))
                     {
@@ -639,10 +639,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Returns the stored reverse-reference set for the two known names, which may be
                 // null if it was never set. Any other name throws, so callers should check
-                // b(string) first.
+                // hasInverse(string) first.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 191, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string e)
+                internal sealed override object getInverseValue(string e)
                 {
                     if (e.Equals("HasExternalReference"))
                         return (object)this.HasExternalReference_Inverse;
@@ -653,10 +653,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Reports whether a name is a reverse attribute of this entity. It is true only
-                // for the same two names that a(string, object) and a(string) accept.
+                // for the same two names that setInverseValue(string, object) and getInverseValue(string) accept.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 203, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string e)
+                internal sealed override bool hasInverse(string e)
                 {
                     if (e.Equals("HasExternalReference"))
                         return true;
@@ -665,10 +665,10 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                // Attribute type names in positional order. This order must stay aligned with c(),
-                // with a(ArrayList) and with the slot order in getStepLine().
+                // Attribute type names in positional order. This order must stay aligned with getParameterClasses(),
+                // with setParameterList(ArrayList) and with the slot order in getStepLine().
                 [global::IKVM.Attributes.LineNumberTable(589)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[3]
             {
@@ -678,11 +678,11 @@ namespace com.solnero.ifctoolbox.ifc
             };
                 }
 
-                // Attribute classes in the same positional order as b(). The curve entry uses the
+                // Attribute classes in the same positional order as getParameterTypes(). The curve entry uses the
                 // version-neutral IfcBoundedCurve class, not the Ifc4 one.
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(597)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[3]
             {
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the record number used by getStepLine(), getStepParameter() and toString().
                 // It stays 0 until this is called.
-                internal sealed override void a(int e)
+                internal sealed override void setStepLineNumber(int e)
                 {
                     this.stepline = e;
                 }
@@ -738,15 +738,15 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Returns the stored list itself, not a copy, so changes to it are seen here. It
-                // is null until b(ArrayList) sets it.
+                // is null until setStepParameters(ArrayList) sets it.
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.verifies;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList e)
+                internal sealed override void setStepParameters(global::java.util.ArrayList e)
                 {
                     this.verifies = e;
                 }

@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Stays null while no listener is registered; fireChangeEvent relies on that.
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet __changeeventlisteners;
-				// Stays 0 until a(int) assigns a number.
+				// Stays 0 until setStepLineNumber(int) assigns a number.
 				private int __steplineNumber;
 				protected internal IfcLabel.Ifc2x3 ProfileName;
 				protected internal IfcCurve.Ifc2x3 OuterCurve;
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					ProfileType = (IfcProfileTypeEnum.Ifc2x3)e.get(0);
 					ProfileName = (IfcLabel.Ifc2x3)e.get(1);
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Resets every reference, listeners and attribute list included, without firing an
 				// event. The step line number is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					__changeeventlisteners = null;
 					__objectexportstepLineattributes = null;
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// RuntimeException.
 				[LineNumberTable(271)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string inverseattributename, object setcollection)
+				internal sealed override void setInverseValue(string inverseattributename, object setcollection)
 				{
 					string str = "Unknown inverse attribute: " + inverseattributename;
 					throw new java.lang.RuntimeException(str);
@@ -237,22 +237,22 @@ namespace com.solnero.ifctoolbox.ifc
 				// Rejects every name, for the same reason as the setter above.
 				[LineNumberTable(279)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseattributename)
+				internal sealed override object getInverseValue(string inverseattributename)
 				{
 					string str = "Unknown inverse attribute: " + inverseattributename;
 					throw new java.lang.RuntimeException(str);
 				}
 
 				// Reports no attribute as inverse, matching the two methods above.
-				internal sealed override global::System.Boolean b(string attributename)
+				internal sealed override global::System.Boolean hasInverse(string attributename)
 				{
 					return false;
 				}
 
 				// Type names of the four attributes, in the same order as the list read by
-				// a(ArrayList) and the fields of getStepLine.
+				// setParameterList(ArrayList) and the fields of getStepLine.
 				[LineNumberTable(299)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -263,10 +263,10 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Class objects for the same four positions as b().
+				// Class objects for the same four positions as getParameterTypes().
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(307)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepLine, getStepParameter and toString. It is 0
 				// until this is called.
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
 					__steplineNumber = number;
 				}
@@ -343,17 +343,17 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + __steplineNumber;
 				}
 
-				// Returns the stored attribute list as it is. It is null until b(ArrayList) stores
-				// one, and again after a().
+				// Returns the stored attribute list as it is. It is null until setStepParameters(ArrayList) stores
+				// one, and again after reset().
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return __objectexportstepLineattributes;
 				}
 
 				// Stores the list reference as given.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList attribs)
+				internal sealed override void setStepParameters(global::java.util.ArrayList attribs)
 				{
 					__objectexportstepLineattributes = attribs;
 				}
@@ -654,13 +654,13 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList __objectexportstepLineattributes;
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet __changeeventlisteners;
-				// Stays 0 until a(int) assigns a number.
+				// Stays 0 until setStepLineNumber(int) assigns a number.
 				private int __steplineNumber;
 				protected internal IfcLabel.Ifc4 ProfileName;
 				protected internal IfcCurve.Ifc4 OuterCurve;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET InnerCurves;
-				// Inverse links are filled only through a(string, object). getStepLine does not
+				// Inverse links are filled only through setInverseValue(string, object). getStepLine does not
 				// write them, and neither clone nor the copy constructor takes them over.
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasExternalReference_Inverse;
@@ -792,7 +792,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					ProfileType = (IfcProfileTypeEnum.Ifc4)e.get(0);
 					ProfileName = (IfcLabel.Ifc4)e.get(1);
@@ -801,7 +801,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Like the Ifc2x3 reset, and it also drops both inverse links.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					__changeeventlisteners = null;
 					__objectexportstepLineattributes = null;
@@ -821,7 +821,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 166, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string inverseattributename, object setcollection)
+				internal sealed override void setInverseValue(string inverseattributename, object setcollection)
 				{
 					bool flag = inverseattributename.Equals("HasExternalReference");
 					if (flag)
@@ -846,7 +846,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 179, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseattributename)
+				internal sealed override object getInverseValue(string inverseattributename)
 				{
 					bool flag = inverseattributename.Equals("HasExternalReference");
 					if (flag)
@@ -862,14 +862,14 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(str);
 				}
 
-				// True for exactly the two names a(string, object) accepts, so a caller can test a
+				// True for exactly the two names setInverseValue(string, object) accepts, so a caller can test a
 				// name before passing it there.
 				[LineNumberTable(new byte[]
 				{
 					162, 191, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override global::System.Boolean b(string attributename)
+				internal sealed override global::System.Boolean hasInverse(string attributename)
 				{
 					bool flag = attributename.Equals("HasExternalReference");
 					if (flag)
@@ -885,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(833)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -898,7 +898,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(841)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -955,7 +955,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
 					__steplineNumber = number;
 				}
@@ -968,13 +968,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return __objectexportstepLineattributes;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList attribs)
+				internal sealed override void setStepParameters(global::java.util.ArrayList attribs)
 				{
 					__objectexportstepLineattributes = attribs;
 				}

@@ -77,7 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcAsset, global::com.solnero.ifctoolbox.ifc.IfcGroup.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcGroup, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcRoot
 			{
-				// Only stored and returned through b(ArrayList) and d(); this class does not read
+				// Only stored and returned through setStepParameters(ArrayList) and getStepParameters(); this class does not read
 				// it itself.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPerson.Ifc2x3 ResponsiblePerson;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcCalendarDate.Ifc2x3 IncorporationDate;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcCostValue.Ifc2x3 DepreciatedValue;
-				// Reverse links are filled from outside through a(string, object); they are not
+				// Reverse links are filled from outside through setInverseValue(string, object); they are not
 				// written in this asset's own line.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positions 0 to 13 of the list follow the constructor order and the order
 					// written by getStepLine; a list shorter than 14 entries throws from get, and
@@ -544,7 +544,7 @@ namespace com.solnero.ifctoolbox.ifc
 					DepreciatedValue = (global::com.solnero.ifctoolbox.ifc.IfcCostValue.Ifc2x3)(object)parameters.get(13);
 				}
 		
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every field, including listeners, the cloneable-object list and all
 					// reverse links, so the object holds no references to others afterwards.
@@ -590,10 +590,10 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Stores a reverse-link set by its attribute name; any name not listed throws,
-					// so a new reverse link needs a branch here, in a(string) and in b(string)
+					// so a new reverse link needs a branch here, in getInverseValue(string) and in hasInverse(string)
 					// together.
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -651,9 +651,9 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
-					// Reads a reverse link by the same names used by a(string, object); an unknown
+					// Reads a reverse link by the same names used by setInverseValue(string, object); an unknown
 					// name throws rather than returning null.
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -701,7 +701,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Reports whether a name is one of the reverse links this version keeps;
 					// unlike the getter and setter by name, an unknown name returns false instead
@@ -734,10 +734,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 		
 				[global::IKVM.Attributes.LineNumberTable(588)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// One type name per attribute, in the same order as the list read by
-					// a(ArrayList) and the classes returned by c(); the two lists must stay the
+					// setParameterList(ArrayList) and the classes returned by getParameterClasses(); the two lists must stay the
 					// same length and order.
 					return new string[] {
 						"IfcGloballyUniqueId",
@@ -759,9 +759,9 @@ namespace com.solnero.ifctoolbox.ifc
 		
 				[global::IKVM.Attributes.LineNumberTable(596)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Parallel to the names returned by b(): entry i is the class expected at
+					// Parallel to the names returned by getParameterTypes(): entry i is the class expected at
 					// position i of the parameter list. Some entries name the interface and some
 					// the Instance class, so keep each one as it is when reordering.
 					return new global::java.lang.Class[] {
@@ -859,7 +859,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// no longer match this line.
 					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCASSET(");
 					// Every attribute is written in the fixed order of the constructor and of the
-					// list read by a(ArrayList); reordering any block here shifts every later
+					// list read by setParameterList(ArrayList); reordering any block here shifts every later
 					// value into the wrong position of the line. An unset attribute is written as
 					// "$".
 					if (GlobalId != null)
@@ -983,7 +983,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 		
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used both in this asset's own line and in every reference to
 					// it from other lines.
@@ -1000,15 +1000,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 		
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					// Returns the stored list itself, not a copy; it is null until b(ArrayList)
+					// Returns the stored list itself, not a copy; it is null until setStepParameters(ArrayList)
 					// sets it.
 					return cloneableObjects;
 				}
 		
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					// Keeps the caller's list by reference, so later changes to that list are
 					// visible here.
@@ -2071,7 +2071,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positions 0 to 13 follow the same order as the Ifc4 constructor and
 					// getStepLine; a list shorter than 14 throws from get, and no change event is
@@ -2092,7 +2092,7 @@ namespace com.solnero.ifctoolbox.ifc
 					DepreciatedValue = (global::com.solnero.ifctoolbox.ifc.IfcCostValue.Ifc4)(object)parameters.get(13);
 				}
 		
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every attribute, listener and reverse link of the Ifc4 asset.
 					changeListeners = null;
@@ -2154,10 +2154,10 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
-					// The Ifc4 asset keeps twelve reverse links; the names here, in a(string) and
-					// in b(string) must stay the same set.
+					// The Ifc4 asset keeps twelve reverse links; the names here, in getInverseValue(string) and
+					// in hasInverse(string) must stay the same set.
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
 						HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -2254,9 +2254,9 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
-					// Same names as a(string, object); an unknown name throws.
+					// Same names as setInverseValue(string, object); an unknown name throws.
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
 						return HasAssignments_Inverse;
@@ -2339,7 +2339,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns false, not an exception, for a name that is not one of the twelve
 					// reverse links.
@@ -2395,7 +2395,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 		
 				[global::IKVM.Attributes.LineNumberTable(1641)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Same order as the Ifc4 parameter list, with "IfcDate" at position 12 where
 					// the Ifc2x3 list has "IfcCalendarDate".
@@ -2419,9 +2419,9 @@ namespace com.solnero.ifctoolbox.ifc
 		
 				[global::IKVM.Attributes.LineNumberTable(1649)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Parallel to the names returned by b(); position 12 is IfcDate for this
+					// Parallel to the names returned by getParameterTypes(); position 12 is IfcDate for this
 					// schema version.
 					return new global::java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -2514,7 +2514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same layout and attribute order as the Ifc2x3 line, with Identification in
 					// the sixth slot and an IfcDate as the incorporation date; the position of
-					// each value has to match a(ArrayList) and the order of b() and c().
+					// each value has to match setParameterList(ArrayList) and the order of getParameterTypes() and getParameterClasses().
 					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCASSET(");
 					if (GlobalId != null)
 					{
@@ -2635,7 +2635,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 		
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2649,13 +2649,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 		
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 		
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}

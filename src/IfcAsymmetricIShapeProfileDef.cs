@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 192, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 147})]
 				
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)(object)parameters.@get(0);
 					ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(object)parameters.@get(1);
 					Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3)(object)parameters.@get(2);
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					CentreOfGravityInY = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)(object)parameters.@get(11);
 				}
 				
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					changeListeners = null;
 					cloneableObjects = null;
 					ProfileType = null;
@@ -312,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(347)]
 				
-				internal sealed override void a(global::System.String name, object value) {
+				internal sealed override void setInverseValue(global::System.String name, object value) {
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
@@ -321,26 +321,26 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(355)]
 				
-				internal sealed override object a(global::System.String name) {
+				internal sealed override object getInverseValue(global::System.String name) {
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(global::System.String name) {
+				internal sealed override bool hasInverse(global::System.String name) {
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(375)]
 				
-				internal sealed override global::System.String[] b() {
+				internal sealed override global::System.String[] getParameterTypes() {
 					return new global::System.String[]{"IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(383)]
 				
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value};
 				}
 				
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					stepLineNumber = lineNumber;
 				}
 				
@@ -426,13 +426,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				
-				internal sealed override void b(global::java.util.ArrayList objects) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
 					cloneableObjects = objects;
 				}
 				
@@ -1051,7 +1051,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 36, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 115, 147})]
 				
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)(object)parameters.@get(0);
 					ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(object)parameters.@get(1);
 					Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4)(object)parameters.@get(2);
@@ -1069,7 +1069,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					TopFlangeSlope = (global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4)(object)parameters.@get(14);
 				}
 				
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					changeListeners = null;
 					cloneableObjects = null;
 					ProfileType = null;
@@ -1094,7 +1094,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 86, 109, 109, 109, 141})]
 				
-				internal sealed override void a(global::System.String name, object value) {
+				internal sealed override void setInverseValue(global::System.String name, object value) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference")) {
 						HasExternalReference_Inverse = (global::com.solnero.step.core.SET)value;
 						return;
@@ -1111,7 +1111,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 99, 109, 103, 109, 103})]
 				
-				internal sealed override object a(global::System.String name) {
+				internal sealed override object getInverseValue(global::System.String name) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference")) {
 						return HasExternalReference_Inverse;
 					}
@@ -1126,7 +1126,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 111, 109, 98, 109, 98})]
 				
-				internal sealed override bool b(global::System.String name) {
+				internal sealed override bool hasInverse(global::System.String name) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference")) {
 						return true;
 					}
@@ -1138,14 +1138,14 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(1265)]
 				
-				internal sealed override global::System.String[] b() {
+				internal sealed override global::System.String[] getParameterTypes() {
 					return new global::System.String[]{"IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcPlaneAngleMeasure", "IfcNonNegativeLengthMeasure", "IfcPlaneAngleMeasure"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1273)]
 				
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value};
 				}
 				
@@ -1233,7 +1233,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					stepLineNumber = lineNumber;
 				}
 				
@@ -1246,13 +1246,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				
-				internal sealed override void b(global::java.util.ArrayList objects) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
 					cloneableObjects = objects;
 				}
 				

@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 				
-				// Set through a(int) and used in every "#n" this object writes. It is 0 until it
+				// Set through setStepLineNumber(int) and used in every "#n" this object writes. It is 0 until it
 				// has been assigned.
 				private int stepLineNumber;
 				
@@ -195,16 +195,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					// The b("DefinesType") check skips property sets that do not declare the
-					// inverse, because a("DefinesType") on them would throw. A null property set
+					// The hasInverse("DefinesType") check skips property sets that do not declare the
+					// inverse, because getInverseValue("DefinesType") on them would throw. A null property set
 					// is also skipped, so nulls in a collection never fail here.
-					if((propertySet != null) && ((InternalAccessClass) ((object) propertySet)).b("DefinesType")){
-						// The inverse SET is created lazily, because a("DefinesType") returns null
+					if((propertySet != null) && ((InternalAccessClass) ((object) propertySet)).hasInverse("DefinesType")){
+						// The inverse SET is created lazily, because getInverseValue("DefinesType") returns null
 						// until the first type is linked to that property set.
-						if((((InternalAccessClass) ((object) propertySet)).a("DefinesType") == null)){
-							((InternalAccessClass) ((object) propertySet)).a("DefinesType", ((object) new SET()));
+						if((((InternalAccessClass) ((object) propertySet)).getInverseValue("DefinesType") == null)){
+							((InternalAccessClass) ((object) propertySet)).setInverseValue("DefinesType", ((object) new SET()));
 						}
-						((SET)((InternalAccessClass) ((object) propertySet)).a("DefinesType")).add(((CloneableObject) this));
+						((SET)((InternalAccessClass) ((object) propertySet)).getInverseValue("DefinesType")).add(((CloneableObject) this));
 					}
 				}
 				
@@ -228,8 +228,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removes this type only when the inverse exists and is not null. Unlinking a
 					// property set that was never linked therefore does nothing.
-					if((propertySet != null) && ((InternalAccessClass) ((object) propertySet)).b("DefinesType") && (((InternalAccessClass) ((object) propertySet)).a("DefinesType") != null)){
-						((SET)((InternalAccessClass) ((object) propertySet)).a("DefinesType")).remove(((object) this));
+					if((propertySet != null) && ((InternalAccessClass) ((object) propertySet)).hasInverse("DefinesType") && (((InternalAccessClass) ((object) propertySet)).getInverseValue("DefinesType") != null)){
+						((SET)((InternalAccessClass) ((object) propertySet)).getInverseValue("DefinesType")).remove(((object) this));
 					}
 				}
 				
@@ -258,11 +258,11 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = HasPropertySets.iterator();
 						while((iterator.hasNext())){
 							IfcPropertySetDefinition propertySet = ((IfcPropertySetDefinition) iterator.next());
-							if((((InternalAccessClass) ((object) propertySet)).b("DefinesType"))){
-								if((((InternalAccessClass) ((object) propertySet)).a("DefinesType") == null)){
-									((InternalAccessClass) ((object) propertySet)).a("DefinesType", ((object) new SET()));
+							if((((InternalAccessClass) ((object) propertySet)).hasInverse("DefinesType"))){
+								if((((InternalAccessClass) ((object) propertySet)).getInverseValue("DefinesType") == null)){
+									((InternalAccessClass) ((object) propertySet)).setInverseValue("DefinesType", ((object) new SET()));
 								}
-								((SET)((InternalAccessClass) ((object) propertySet)).a("DefinesType")).add(((CloneableObject) this));
+								((SET)((InternalAccessClass) ((object) propertySet)).getInverseValue("DefinesType")).add(((CloneableObject) this));
 							}
 						}
 					}
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = ((IfcGloballyUniqueId.Ifc4) parameters.get(0));
 					OwnerHistory = ((IfcOwnerHistory.Ifc4) parameters.get(1));
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initDefinesTypeInverses();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by the instance: listeners, the parameter list,
 					// all explicit attributes and all inverse sets. The DefinesType links held by
@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					if(attribute.Equals(((object) "HasAssignments"))){
 						HasAssignments_Inverse = ((SET) value);
@@ -562,14 +562,14 @@ namespace com.solnero.ifctoolbox.ifc
 						ReferencedBy_Inverse = ((SET) value);
 						return ;
 					}
-					// The names accepted here must be the same ones for which b(string) returns
+					// The names accepted here must be the same ones for which hasInverse(string) returns
 					// true. Callers test b first and only then call a, so the two lists must
 					// change together.
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attribute);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					if(attribute.Equals(((object) "HasAssignments"))){
 						return ((object) HasAssignments_Inverse);
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					if(attribute.Equals(((object) "HasAssignments"))){
 						return true;
@@ -634,15 +634,15 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the ten explicit attributes, in the order they take in the
-					// exchange-file line and in the list given to a(ArrayList).
+					// exchange-file line and in the list given to setParameterList(ArrayList).
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcAudioVisualApplianceTypeEnum"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Classes for the same ten positions. OwnerHistory names the concrete Instance
 					// class instead of the interface, which differs from the other entries.
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used in "#n" by getStepLine, getStepParameter and toString.
 					// Until it is set it stays 0, and references are then written as "#0".
@@ -733,15 +733,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					// Returns the list stored by b(ArrayList), or null if none was stored. a()
+					// Returns the list stored by setStepParameters(ArrayList), or null if none was stored. reset()
 					// also clears it.
 					return parameterObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -826,7 +826,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
 				public override string toString()
 				{
-					// Example: after a(12), this returns "IfcAudioVisualApplianceType(#12)".
+					// Example: after setStepLineNumber(12), this returns "IfcAudioVisualApplianceType(#12)".
 					return "IfcAudioVisualApplianceType(#" + getStepLineNumber() + ")";
 				}
 				
@@ -996,7 +996,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual SET getHasAssignments_Inverse()
 				{
 					// Each inverse getter returns a new SET copy, or null when the inverse was
-					// never set through a(string, object).
+					// never set through setInverseValue(string, object).
 					if((HasAssignments_Inverse != null)){
 						return new SET(((global::java.util.ArrayList) HasAssignments_Inverse));
 					}

@@ -58,10 +58,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// The parameter list must hold the point at index 0 and the direction at index 1,
-				/// matching the order in b() and c(). A wrong element type fails the cast, and a
+				/// matching the order in getParameterTypes() and getParameterClasses(). A wrong element type fails the cast, and a
 				/// shorter list fails on get.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					Location = (IfcCartesianPoint.Ifc2x3)parameters.get(0);
 					Axis = (IfcDirection.Ifc2x3)parameters.get(1);
@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every field, including listeners and inverse sets, and the line number is
 				/// left unchanged. Getters return null afterwards, and getStepLine writes "$,$".
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only the two inverse names are accepted. Any other name throws, and a value that
 				/// is not a SET fails the cast.
 				/// </summary>
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
 				}
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -112,18 +112,18 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 				/// <summary>
-				/// This must accept exactly the same names that a(string, object) and a(string)
+				/// This must accept exactly the same names that setInverseValue(string, object) and getInverseValue(string)
 				/// handle, otherwise the lookup would pass and the access would then throw.
 				/// </summary>
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return name.Equals("LayerAssignments") || name.Equals("StyledByItem");
 				}
 				/// <summary>
 				/// Attribute type names are listed in parameter order, point then direction. Keep
-				/// this aligned with c() and a(ArrayList).
+				/// this aligned with getParameterClasses() and setParameterList(ArrayList).
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 						"IfcDirection"
 					};
 				}
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -169,10 +169,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Another entity that points to this one writes only this reference,
 					// "#<line>", and the flag is ignored. The reference is only meaningful once a
-					// line number has been assigned through a(int); until then it reads "#0".
+					// line number has been assigned through setStepLineNumber(int); until then it reads "#0".
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -191,11 +191,11 @@ namespace com.solnero.ifctoolbox.ifc
 					Location = (IfcCartesianPoint.Ifc2x3)icp;
 					fireChangeEvent();
 				}
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -355,14 +355,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// The order must be point at index 0, then direction at index 1, which is the same
-				/// order as b() and c().
+				/// order as getParameterTypes() and getParameterClasses().
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					Location = (IfcCartesianPoint.Ifc4)parameters.get(0);
 					Axis = (IfcDirection.Ifc4)parameters.get(1);
 				}
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The Ifc4 name is "LayerAssignment", singular, whereas Ifc2x3 uses
 				/// "LayerAssignments". Passing the Ifc2x3 spelling here throws.
 				/// </summary>
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
 				}
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -403,11 +403,11 @@ namespace com.solnero.ifctoolbox.ifc
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
 				}
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return name.Equals("LayerAssignment") || name.Equals("StyledByItem");
 				}
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 						"IfcDirection"
 					};
 				}
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -451,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -469,11 +469,11 @@ namespace com.solnero.ifctoolbox.ifc
 					Location = (IfcCartesianPoint.Ifc4)icp;
 					fireChangeEvent();
 				}
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

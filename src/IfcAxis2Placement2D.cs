@@ -159,9 +159,9 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
         95, 114, 146})]
-        internal override sealed void a(java.util.ArrayList e) {
+        internal override sealed void setParameterList(java.util.ArrayList e) {
             // Element 0 must be the location and element 1 the reference direction. This matches
-            // the order returned by b() and c(). A list with fewer than two elements throws. An
+            // the order returned by getParameterTypes() and getParameterClasses(). A list with fewer than two elements throws. An
             // element of the wrong version type fails the cast. No listener is notified.
             Location = ((com.solnero.ifctoolbox.ifc.IfcCartesianPoint.Ifc2x3)(e.get(0)));
             RefDirection = ((com.solnero.ifctoolbox.ifc.IfcDirection.Ifc2x3)(e.get(1)));
@@ -169,7 +169,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         
         // This drops every reference this object holds, including listeners, clone bookkeeping,
         // attributes and inverse links. Afterwards the object writes "$,$" for its attributes.
-        internal override sealed void a() {
+        internal override sealed void reset() {
             changeListeners = null;
             cloneObjects = null;
             Location = null;
@@ -181,7 +181,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
         119, 109, 109, 109, 141})]
-        internal override sealed void a(string e, object f) {
+        internal override sealed void setInverseValue(string e, object f) {
             // Only the two inverse names listed here are accepted. Any other name throws a
             // RuntimeException rather than being ignored. The names must match exactly, including
             // the plural "LayerAssignments" used by this schema version.
@@ -200,7 +200,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
         160, 68, 109, 103, 109, 103})]
-        internal override sealed object a(string e) {
+        internal override sealed object getInverseValue(string e) {
             // This reads the stored set itself, not a copy, so changes made through it affect this
             // object. An unknown name throws.
             if (global::java.lang.String.instancehelper_equals(e, "LayerAssignments")) {
@@ -216,8 +216,8 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
         160, 80, 109, 98, 109, 98})]
-        internal override sealed bool b(string e) {
-            // This reports whether a() with the same name would succeed. It lets a caller check
+        internal override sealed bool hasInverse(string e) {
+            // This reports whether reset() with the same name would succeed. It lets a caller check
             // first instead of catching the exception.
             if (global::java.lang.String.instancehelper_equals(e, "LayerAssignments")) {
                 return true;
@@ -229,9 +229,9 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(210)]
-        internal override sealed string[] b() {
-            // The order of these names must match the order in c() and the indexes read in
-            // a(ArrayList): location first, then direction.
+        internal override sealed string[] getParameterTypes() {
+            // The order of these names must match the order in getParameterClasses() and the indexes read in
+            // setParameterList(ArrayList): location first, then direction.
             return new string[] {
                     "IfcCartesianPoint", 
                     "IfcDirection"};
@@ -239,8 +239,8 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         
         [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
         [global::IKVM.Attributes.LineNumberTableAttribute(218)]
-        internal override sealed global::java.lang.Class[] c() {
-            // These classes pair by position with the names in b(). Reordering either array would
+        internal override sealed global::java.lang.Class[] getParameterClasses() {
+            // These classes pair by position with the names in getParameterTypes(). Reordering either array would
             // break that pairing.
             return new global::java.lang.Class[] {
                     ikvm.@internal.ClassLiteral<IfcCartesianPoint.Ifc2x3.Instance>.Value, 
@@ -277,7 +277,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
             return global::java.lang.String.instancehelper_concat(ab, ");");
         }
         
-        internal override sealed void a(int e) {
+        internal override sealed void setStepLineNumber(int e) {
             // This value becomes the "#n" used by getStepLine, getStepParameter and toString. It
             // is 0 until assigned.
             stepLineNumber = e;
@@ -292,12 +292,12 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         }
         
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal override sealed java.util.ArrayList d() {
+        internal override sealed java.util.ArrayList getStepParameters() {
             return cloneObjects;
         }
         
         [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override sealed void b(java.util.ArrayList e) {
+        internal override sealed void setStepParameters(java.util.ArrayList e) {
             // The list is kept by reference, not copied.
             cloneObjects = e;
         }
@@ -532,9 +532,9 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
           [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
           [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
           161, 142, 114, 146})]
-          internal override sealed void a(java.util.ArrayList e) {
+          internal override sealed void setParameterList(java.util.ArrayList e) {
               // Element 0 must be the location and element 1 the reference direction, in the order
-              // of b() and c(). A short list throws, and a wrong element type fails the cast. No
+              // of getParameterTypes() and getParameterClasses(). A short list throws, and a wrong element type fails the cast. No
               // change event is fired.
               Location = ((com.solnero.ifctoolbox.ifc.IfcCartesianPoint.Ifc4)(e.get(0)));
               RefDirection = ((com.solnero.ifctoolbox.ifc.IfcDirection.Ifc4)(e.get(1)));
@@ -542,7 +542,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
           
           // This clears every reference, so getters return null and the record is written with "$"
           // for both attributes.
-          internal override sealed void a() {
+          internal override sealed void reset() {
               changeListeners = null;
               cloneObjects = null;
               Location = null;
@@ -554,7 +554,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
           [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
           [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
           161, 166, 109, 109, 109, 141})]
-          internal override sealed void a(string e, object f) {
+          internal override sealed void setInverseValue(string e, object f) {
               // This schema version uses the singular "LayerAssignment". A caller passing the
               // plural name gets an exception here.
               if (global::java.lang.String.instancehelper_equals(e, "LayerAssignment")) {
@@ -572,7 +572,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
           [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
           [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
           161, 179, 109, 103, 109, 103})]
-          internal override sealed object a(string e) {
+          internal override sealed object getInverseValue(string e) {
               // This returns the stored set directly. Unknown names, including "LayerAssignments",
               // throw.
               if (global::java.lang.String.instancehelper_equals(e, "LayerAssignment")) {
@@ -588,7 +588,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
           [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
           [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
           161, 191, 109, 98, 109, 98})]
-          internal override sealed bool b(string e) {
+          internal override sealed bool hasInverse(string e) {
               // Only the singular "LayerAssignment" and "StyledByItem" return true.
               if (global::java.lang.String.instancehelper_equals(e, "LayerAssignment")) {
                   return true;
@@ -600,8 +600,8 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
           }
           
           [global::IKVM.Attributes.LineNumberTableAttribute(577)]
-          internal override sealed string[] b() {
-              // The order must match c() and the indexes in a(ArrayList): point first, then
+          internal override sealed string[] getParameterTypes() {
+              // The order must match getParameterClasses() and the indexes in setParameterList(ArrayList): point first, then
               // direction.
               return new string[] {
                       "IfcCartesianPoint", 
@@ -610,8 +610,8 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
           
           [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
           [global::IKVM.Attributes.LineNumberTableAttribute(585)]
-          internal override sealed global::java.lang.Class[] c() {
-              // These classes pair by position with the names in b() and must keep the same order.
+          internal override sealed global::java.lang.Class[] getParameterClasses() {
+              // These classes pair by position with the names in getParameterTypes() and must keep the same order.
               return new global::java.lang.Class[] {
                       ikvm.@internal.ClassLiteral<IfcCartesianPoint.Ifc4.Instance>.Value, 
                       ikvm.@internal.ClassLiteral<IfcDirection.Ifc4.Instance>.Value};
@@ -644,7 +644,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
               return global::java.lang.String.instancehelper_concat(ab, ");");
           }
           
-          internal override sealed void a(int e) {
+          internal override sealed void setStepLineNumber(int e) {
               // This number is used by every "#n" this object writes. It is 0 until assigned.
               stepLineNumber = e;
           }
@@ -658,12 +658,12 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
           }
           
           [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-          internal override sealed java.util.ArrayList d() {
+          internal override sealed java.util.ArrayList getStepParameters() {
               return cloneObjects;
           }
           
           [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-          internal override sealed void b(java.util.ArrayList e) {
+          internal override sealed void setStepParameters(java.util.ArrayList e) {
               // The list is kept by reference, not copied.
               cloneObjects = e;
           }

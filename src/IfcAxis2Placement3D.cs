@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 			new void setRefDirection(global::com.solnero.ifctoolbox.ifc.IfcDirection id);
 			
 			// Ifc2x3 implementation. It holds the three attributes, two inverse link sets, a
-			// listener set created on demand, and the step line number assigned through a(int).
+			// listener set created on demand, and the step line number assigned through setStepLineNumber(int).
 			[global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 			[global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D$Ifc2x3"})]
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 
-                // Stays zero until a(int) is called. getStepLine, getStepParameter and toString
+                // Stays zero until setStepLineNumber(int) is called. getStepLine, getStepParameter and toString
                 // all embed it exactly as stored.
                 private int stepLineNumber;
 
@@ -180,9 +180,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 64, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList value)
+				internal sealed override void setParameterList(global::java.util.ArrayList value)
 				{
-					// Reads positions 0, 1 and 2 as Location, Axis and RefDirection. b(), c() and
+					// Reads positions 0, 1 and 2 as Location, Axis and RefDirection. getParameterTypes(), getParameterClasses() and
 					// getStepLine use the same order, so all four must change together. A list
 					// shorter than three throws from get, and an element of another schema's type
 					// throws on the cast. The fields are assigned directly, so no change event
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RefDirection = (global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc2x3) value.get(global::System.Convert.ToInt32(2));
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including listeners and inverse
 					// links. The step line number is left unchanged.
@@ -207,11 +207,11 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 90, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Only the two inverse names below are accepted, and any other name throws a
 					// RuntimeException that includes it. The value is cast to SET, so an object of
-					// another type throws on the cast. b(string) must return true for exactly
+					// another type throws on the cast. hasInverse(string) must return true for exactly
 					// these names.
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored field itself, not the wrapper built by
 					// getLayerAssignments_Inverse. The result is null when the link was never set.
@@ -256,9 +256,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 115, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// Returns true for exactly the names that a(string, object) and a(string)
+					// Returns true for exactly the names that setInverseValue(string, object) and getInverseValue(string)
 					// accept. For any other name it returns false instead of throwing.
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -278,18 +278,18 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(245)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names in attribute order: Location, Axis, RefDirection. Index i here
-					// matches index i in c() and in the list read by a(ArrayList).
+					// matches index i in getParameterClasses() and in the list read by setParameterList(ArrayList).
 					return new string[] {"IfcCartesianPoint", "IfcDirection", "IfcDirection"};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(253)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Classes in the same attribute order as b(). All of them are Ifc2x3 instance
+					// Classes in the same attribute order as getParameterTypes(). All of them are Ifc2x3 instance
 					// classes, so entries from the other schema must not be mixed in.
 					return new global::java.lang.Class[] {global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCartesianPoint.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc2x3.Instance>.Value};
 				}
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int value)
+				internal sealed override void setStepLineNumber(int value)
 				{
 					// Sets the number written after "#" by getStepLine and getStepParameter. No
 					// range or duplicate check is made here.
@@ -348,13 +348,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList value)
+				internal sealed override void setStepParameters(global::java.util.ArrayList value)
 				{
 					this.cloneableObjects = value;
 				}
@@ -647,7 +647,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 226, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList value)
+				internal sealed override void setParameterList(global::java.util.ArrayList value)
 				{
 					// Same positional order as the Ifc2x3 variant. Elements must be Ifc4 classes,
 					// or the cast throws.
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RefDirection = (global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc4) value.get(global::System.Convert.ToInt32(2));
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears all references, including listeners. The step line number is kept.
 					this.changeListeners = null;
@@ -670,7 +670,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 252, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Accepts "LayerAssignment", not the Ifc2x3 name "LayerAssignments". Code that
 					// sets inverse links by name must use the name for the object's schema.
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 9, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Uses the same singular name as the setter above. Unknown names throw.
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
@@ -716,7 +716,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 21, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Must return true for exactly the names accepted by the two methods above.
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
@@ -737,16 +737,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(663)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {"IfcCartesianPoint", "IfcDirection", "IfcDirection"};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(671)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Ifc4 instance classes in the same order as b().
+					// Ifc4 instance classes in the same order as getParameterTypes().
 					return new global::java.lang.Class[] {global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCartesianPoint.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc4.Instance>.Value};
 				}
 				
@@ -784,7 +784,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int value)
+				internal sealed override void setStepLineNumber(int value)
 				{
 					this.stepLineNumber = value;
 				}
@@ -797,13 +797,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList value)
+				internal sealed override void setStepParameters(global::java.util.ArrayList value)
 				{
 					this.cloneableObjects = value;
 				}

@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 			private HashSet listeners;
 
-			// STEP line number; it stays 0 until assigned through a(int).
+			// STEP line number; it stays 0 until assigned through setStepLineNumber(int).
 			private int stepLineNumber;
 
 			protected internal INTEGER Degree;
@@ -370,13 +370,13 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Fills the eight attributes from positions 0 to 7 of the list, in the same order as
-			// getStepLine, b() and c(). A list with fewer than eight entries throws
+			// getStepLine, getParameterTypes() and getParameterClasses(). A list with fewer than eight entries throws
 			// IndexOutOfBoundsException, and an entry of the wrong type throws on its cast. Fields
 			// are assigned directly, so list elements get no type check and no change event fires.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			[LineNumberTable(new byte[] { 161, 98, 114, 114, 114, 114, 114, 114, 114, 146 })]
-			internal sealed override void a(ArrayList e)
+			internal sealed override void setParameterList(ArrayList e)
 			{
 				Degree = (INTEGER)e.get(0);
 				ControlPointsList = (LIST)e.get(1);
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Drops every reference this instance holds, including listeners and cached
 			// attributes. The step line number is kept.
-			internal sealed override void a()
+			internal sealed override void reset()
 			{
 				listeners = null;
 				cachedAttributes = null;
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// throws a RuntimeException that names it.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 161, 134, 109, 109, 109, 141 })]
-			internal sealed override void a(string e, object f)
+			internal sealed override void setInverseValue(string e, object f)
 			{
 				if (java.lang.String.instancehelper_equals(e, (object)"LayerAssignment"))
 				{
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// above.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 161, 147, 109, 103, 109, 103 })]
-			internal sealed override object a(string e)
+			internal sealed override object getInverseValue(string e)
 			{
 				if (java.lang.String.instancehelper_equals(e, (object)"LayerAssignment"))
 				{
@@ -451,11 +451,11 @@ namespace com.solnero.ifctoolbox.ifc
 				throw new RuntimeException(f);
 			}
 
-			// Returns true exactly for the names that a(string) and a(string, object) accept. All
+			// Returns true exactly for the names that getInverseValue(string) and setInverseValue(string, object) accept. All
 			// three must be kept in step when inverse attributes change.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 161, 159, 109, 98, 109, 98 })]
-			internal sealed override bool b(string e)
+			internal sealed override bool hasInverse(string e)
 			{
 				if (java.lang.String.instancehelper_equals(e, (object)"LayerAssignment"))
 				{
@@ -471,9 +471,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			// Type names of the eight attributes in getStepLine order. Here the list entries carry
-			// their element type, while c() below has only LIST.
+			// their element type, while getParameterClasses() below has only LIST.
 			[LineNumberTable(545)]
-			internal sealed override string[] b()
+			internal sealed override string[] getParameterTypes()
 			{
 				return new string[]
 				{
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// the bare LIST class.
 			[Signature("()[Ljava/lang/Class<*>;")]
 			[LineNumberTable(553)]
-			internal sealed override Class[] c()
+			internal sealed override Class[] getParameterClasses()
 			{
 				return new Class[]
 				{
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Sets the number used by getStepLine, getStepParameter and toString. Until this is
 			// called the number is 0, which gives "#0".
-			internal sealed override void a(int e)
+			internal sealed override void setStepLineNumber(int e)
 			{
 				stepLineNumber = e;
 			}
@@ -620,13 +620,13 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			internal sealed override ArrayList d()
+			internal sealed override ArrayList getStepParameters()
 			{
 				return cachedAttributes;
 			}
 
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void b(ArrayList e)
+			internal sealed override void setStepParameters(ArrayList e)
 			{
 				cachedAttributes = e;
 			}

@@ -226,8 +226,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			new public partial class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceWithKnots.Ifc4
 			{
-				// Owned list of cloneable objects that is set and read only through b(ArrayList)
-				// and d(). It is not copied by clone.
+				// Owned list of cloneable objects that is set and read only through setStepParameters(ArrayList)
+				// and getStepParameters(). It is not copied by clone.
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
 				
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 				
-				// Zero until a(int) assigns it.
+				// Zero until setStepLineNumber(int) assigns it.
 				private int stepLineNumber;
 				
 				protected internal global::com.solnero.step.core.INTEGER UDegree;
@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcParameterValue$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.LIST VKnots;
 				
-				// Reverse links, filled in through a(string, object) rather than by any setter;
+				// Reverse links, filled in through setInverseValue(string, object) rather than by any setter;
 				// clone and the copy constructor leave them empty.
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET LayerAssignment_Inverse;
@@ -527,9 +527,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 84, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 147})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Positions 0 to 11 follow the same order as getStepLine, b() and c().
+					// Positions 0 to 11 follow the same order as getStepLine, getParameterTypes() and getParameterClasses().
 					// Reordering any one of these breaks the others. The casts throw if the list
 					// holds a value of another type at a position, and a list shorter than twelve
 					// entries fails on get.
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.KnotSpec = (global::com.solnero.ifctoolbox.ifc.IfcKnotType.Ifc4) parameters.get(11);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the cloneable object list, every attribute and both reverse
 					// links. No change event fires, because the listener set is cleared first.
@@ -573,7 +573,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 128, 109, 109, 109, 141})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Only the two reverse links LayerAssignment and StyledByItem are accepted.
 					// Any other name throws a RuntimeException whose message includes the name.
@@ -595,7 +595,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 141, 109, 103, 109, 103})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored set itself, not the copy that the public inverse getters
 					// return.
@@ -617,9 +617,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 153, 109, 98, 109, 98})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// Lists the same two names that a(string, object) and a(string) accept; keep
+					// Lists the same two names that setInverseValue(string, object) and getInverseValue(string) accept; keep
 					// all three in step.
 					if (name == "LayerAssignment")
 					{
@@ -636,15 +636,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 795)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Twelve attribute type names in write order. This array and the class array
-					// from c() must stay index-aligned with each other and with a(ArrayList).
+					// from getParameterClasses() must stay index-aligned with each other and with setParameterList(ArrayList).
 					return new string[] { "INTEGER", "INTEGER", "LIST<LIST<IfcCartesianPoint>>", "IfcBSplineSurfaceForm", "LOGICAL", "LOGICAL", "LOGICAL", "LIST<INTEGER>", "LIST<INTEGER>", "LIST<IfcParameterValue>", "LIST<IfcParameterValue>", "IfcKnotType" };
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;"), global::IKVM.Attributes.LineNumberTableAttribute((ushort) 803)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Nested and plain lists both report the raw LIST class here, so element types
 					// are not carried by this array.
@@ -657,8 +657,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The record starts with "#", the entity's line number, "= " and the
 					// upper-case entity name, e.g. "#42= IFCBSPLINESURFACEWITHKNOTS(". Attribute
-					// order below must match the order of b() and c() and the positional indices
-					// read in a(ArrayList).
+					// order below must match the order of getParameterTypes() and getParameterClasses() and the positional indices
+					// read in setParameterList(ArrayList).
 					string s = string.Concat(new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString(), "IFCBSPLINESURFACEWITHKNOTS(");
 					// A null attribute is written as "$" so that every one of the twelve positions
 					// is still present and separated by commas.
@@ -767,7 +767,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the number used by getStepLine, getStepParameter and toString; nothing here
 				// checks for uniqueness.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -782,13 +782,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

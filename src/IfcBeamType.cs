@@ -261,21 +261,21 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Adds this type to the property set's "DefinesType" inverse set, so the property
-                // set can reach the types that use it. Property sets for which b("DefinesType") is
+                // set can reach the types that use it. Property sets for which hasInverse("DefinesType") is
                 // false get no back link, and a null argument is ignored.
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
                 private void linkPropertySet(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
                         // The inverse set is created on first use, so the first linking type finds
                         // null here and the later ones reuse the same set.
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
                     }
                 }
 
@@ -305,9 +305,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220 })]
                 private void unlinkPropertySet(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
                     }
                 }
 
@@ -344,13 +344,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)(object)iterator.next();
-                            if (((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                            if (((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                                if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+                                    ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
                                 }
-                                ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+                                ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
                             }
                         }
                     }
@@ -649,9 +649,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
-                    // The indexes follow the IFC2x3 attribute order, and so do b() and c() below:
+                    // The indexes follow the IFC2x3 attribute order, and so do getParameterTypes() and getParameterClasses() below:
                     // 0 GlobalId, 4 ApplicableOccurrence, 5 HasPropertySets, 9 PredefinedType. The
                     // list needs at least ten entries, or get throws. A wrong element type throws
                     // a cast exception.
@@ -673,7 +673,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// empties all attributes of the object for garbage collection.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference, including listeners, file lines and inverse sets. It
                     // does not remove this type from the "DefinesType" sets of its property sets,
@@ -702,10 +702,10 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // The names are compared exactly and case-sensitively. The value must be a SET
-                    // or null, or the cast throws. Any name not listed here throws, so b(name)
+                    // or null, or the cast throws. Any name not listed here throws, so hasInverse(name)
                     // should be checked first, as linkPropertySet does for property sets.
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -743,7 +743,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     // Returns the stored set itself, not a copy. Callers such as linkPropertySet
                     // add to it in place, which is how inverse links are kept. A null return means
@@ -778,9 +778,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
-                    // Lists the same five names that a(name) and a(name, value) accept. All three
+                    // Lists the same five names that getInverseValue(name) and setInverseValue(name, value) accept. All three
                     // must stay in step, or a name reported as defined will throw.
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -809,9 +809,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// returns the names of the IFC2x3 types of the attributes in their order.
                 /// </summary>
                 [LineNumberTable((ushort)486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Ten names, in the same order as the indexes read in a(ArrayList) and the
+                    // Ten names, in the same order as the indexes read in setParameterList(ArrayList) and the
                     // parameters written by getStepLine.
                     return new string[10] {
                     "IfcGloballyUniqueId",
@@ -832,10 +832,10 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable((ushort)494)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // OwnerHistory is given as the concrete Instance class, while the others are
-                    // given as interfaces. Order and count (10) must match b().
+                    // given as interfaces. Order and count (10) must match getParameterTypes().
                     return new java.lang.Class[10] {
                     ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
                     ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Builds one STEP line with ten comma-separated parameters. A null attribute
                     // is written as "$". Example with only GlobalId set, on line 12: "#12=
-                    // IFCBEAMTYPE('…',$,$,$,$,$,$,$,$,$);". The number is whatever a(int) set
+                    // IFCBEAMTYPE('…',$,$,$,$,$,$,$,$,$);". The number is whatever setStepLineNumber(int) set
                     // last, so it is 0 on objects that were never numbered.
                     string line = "#" + stepLineNumber + "= " + "IFCBEAMTYPE(";
                     line += (object)GlobalId != null ? ((RootInterface)GlobalId).getStepParameter(false) + "," : "$,";
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number used for "#n" in getStepLine, getStepParameter and toString.
                 // Nothing here checks that numbers are unique.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -892,16 +892,16 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
 
-                // Returns the stored list itself, not a copy, and null if b(ArrayList) was never
+                // Returns the stored list itself, not a copy, and null if setStepParameters(ArrayList) was never
                 // called.
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return fileLines;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList lines)
+                internal sealed override void setStepParameters(ArrayList lines)
                 {
                     fileLines = lines;
                 }
@@ -1246,7 +1246,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 164, 1, 104, 110 })]
                 public virtual SET getHasAssignments_Inverse()
                 {
-                    // Inverse sets are filled from outside through a(name, value). This getter
+                    // Inverse sets are filled from outside through setInverseValue(name, value). This getter
                     // returns a copy, or null if no relation has been linked.
                     if ((object)HasAssignments_Inverse != null)
                     {
@@ -1745,13 +1745,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
                 private void linkPropertySet(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
                     }
                 }
 
@@ -1775,9 +1775,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220 })]
                 private void unlinkPropertySet(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
                     }
                 }
 
@@ -1809,13 +1809,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)(object)iterator.next();
-                            if (((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                            if (((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                                if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+                                    ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
                                 }
-                                ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+                                ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
                             }
                         }
                     }
@@ -2096,7 +2096,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     // The order is the IFC4 attribute order, with index 4 as IfcIdentifier. The
                     // list needs at least ten entries.
@@ -2116,7 +2116,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// empties all attributes of the object for garbage collection.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Clears all attributes and the nine IFC4 inverse sets. Back links held by
                     // property sets are not removed.
@@ -2148,7 +2148,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // IFC4 has nine inverse names, including Nests, IsNestedBy, HasContext, Types
                     // and ReferencedBy, which IFC2x3 lacks. Any other name throws.
@@ -2206,7 +2206,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     // Returns the stored set itself, so callers can add to it in place, as the
                     // property set linking does.
@@ -2256,9 +2256,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
-                    // Must list exactly the names accepted by the two a(name…) methods above.
+                    // Must list exactly the names accepted by setInverseValue and getInverseValue above.
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
                         return true;
@@ -2302,7 +2302,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// returns the names of the IFC4 types of the attributes in their order.
                 /// </summary>
                 [LineNumberTable((ushort)1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Ten names in IFC4 order. The fifth is IfcIdentifier, which is where this
                     // variant differs from IFC2x3.
@@ -2325,9 +2325,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable((ushort)1494)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
-                    // Order and count must match b() and the parameter indexes.
+                    // Order and count must match getParameterTypes() and the parameter indexes.
                     return new java.lang.Class[10] {
                     ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
                     ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -2364,7 +2364,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -2379,13 +2379,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return fileLines;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList lines)
+                internal sealed override void setStepParameters(ArrayList lines)
                 {
                     fileLines = lines;
                 }
@@ -2705,7 +2705,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 167, 233, 104, 110 })]
                 public virtual SET getHasAssignments_Inverse()
                 {
-                    // Copy of an inverse set that is filled through a(name, value), or null when
+                    // Copy of an inverse set that is filled through setInverseValue(name, value), or null when
                     // nothing was linked.
                     if ((object)HasAssignments_Inverse != null)
                     {

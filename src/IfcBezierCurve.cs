@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(312)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -327,13 +327,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this._listSelEntities;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList _listSelEntities)
+				internal sealed override void setStepParameters(global::java.util.ArrayList _listSelEntities)
 				{
 					this._listSelEntities = _listSelEntities;
 				}

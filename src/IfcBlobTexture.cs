@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                internal sealed override void  a(java.util.ArrayList parameters)
+                internal sealed override void  setParameterList(java.util.ArrayList parameters)
                 {
                     this.RepeatS = (BOOLEAN)parameters.@get(0);
                     this.RepeatT = (BOOLEAN)parameters.@get(1);
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.RasterCode = (BOOLEAN)parameters.@get(5);
                 }
 
-                internal sealed override void  a()
+                internal sealed override void  reset()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -207,31 +207,31 @@ namespace com.solnero.ifctoolbox.ifc
                     this.RasterCode = null;
                 }
 
-                internal sealed override void  a(System.String name, System.Object value)
+                internal sealed override void  setInverseValue(System.String name, System.Object value)
                 {
                     System.String message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
 
-                internal sealed override System.Object a(System.String name)
+                internal sealed override System.Object getInverseValue(System.String name)
                 {
                     System.String message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(System.String name)
+                internal sealed override bool hasInverse(System.String name)
                 {
                     return false;
                 }
 
 
-                internal sealed override System.String[] b()
+                internal sealed override System.String[] getParameterTypes()
                 {
 					System.String[] parameterTypes = new System.String[]{"BOOLEAN", "BOOLEAN", "IfcSurfaceTextureEnum", "IfcCartesianTransformationOperator2D", "IfcIdentifier", "BOOLEAN"};
 					return parameterTypes;
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
 					java.lang.Class[] parameterClasses = new java.lang.Class[]{typeof(com.solnero.step.core.BOOLEAN), typeof(com.solnero.step.core.BOOLEAN), typeof(IfcSurfaceTextureEnum.Ifc2x3), typeof(IfcCartesianTransformationOperator2D.Ifc2x3.Instance), typeof(IfcIdentifier.Ifc2x3), typeof(com.solnero.step.core.BOOLEAN)};
 					return parameterClasses;
@@ -291,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return sl + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -301,12 +301,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return parameterObjects;
                 }
 
-                internal sealed override void b(java.util.ArrayList parameters)
+                internal sealed override void setStepParameters(java.util.ArrayList parameters)
                 {
                     parameterObjects = parameters;
                 }
@@ -559,7 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                internal sealed override void  a(java.util.ArrayList parameters)
+                internal sealed override void  setParameterList(java.util.ArrayList parameters)
                 {
                     this.RepeatS = (BOOLEAN)parameters.@get(0);
                     this.RepeatT = (BOOLEAN)parameters.@get(1);
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.RasterCode = (BINARY)parameters.@get(6);
                 }
 
-                internal sealed override void  a()
+                internal sealed override void  reset()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.UsedInStyles_Inverse = null;
                 }
 
-                internal sealed override void  a(System.String name, System.Object value)
+                internal sealed override void  setInverseValue(System.String name, System.Object value)
                 {
                     if (name.Equals("IsMappedBy"))
                     {
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override System.Object a(System.String name)
+                internal sealed override System.Object getInverseValue(System.String name)
                 {
                     if (name.Equals("IsMappedBy"))
                     {
@@ -619,7 +619,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override bool b(System.String name)
+                internal sealed override bool hasInverse(System.String name)
                 {
                     if (name.Equals("IsMappedBy"))
                     {
@@ -636,13 +636,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                internal sealed override System.String[] b()
+                internal sealed override System.String[] getParameterTypes()
                 {
 					System.String[] parameterTypes = new System.String[]{"BOOLEAN", "BOOLEAN", "IfcIdentifier", "IfcCartesianTransformationOperator2D", "LIST<IfcIdentifier>", "IfcIdentifier", "BINARY"};
 					return parameterTypes;
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
 					java.lang.Class[] parameterClasses = new java.lang.Class[]{typeof(com.solnero.step.core.BOOLEAN), typeof(com.solnero.step.core.BOOLEAN), typeof(IfcIdentifier.Ifc4), typeof(IfcCartesianTransformationOperator2D.Ifc4.Instance), typeof(com.solnero.step.core.LIST), typeof(IfcIdentifier.Ifc4), typeof(com.solnero.step.core.BINARY)};
 					return parameterClasses;
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return sl + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -720,12 +720,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return parameterObjects;
                 }
 
-                internal sealed override void b(java.util.ArrayList parameters)
+                internal sealed override void setStepParameters(java.util.ArrayList parameters)
                 {
                     parameterObjects = parameters;
                 }

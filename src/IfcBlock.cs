@@ -202,9 +202,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 97, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Indices 0 to 3 follow the order in b() and c(): placement, then X, Y, Z. A
+					// Indices 0 to 3 follow the order in getParameterTypes() and getParameterClasses(): placement, then X, Y, Z. A
 					// list with fewer than four entries fails here, and an entry of the other
 					// schema version fails the cast.
 					Position = (IfcAxis2Placement3D.Ifc2x3)parameters.get(0);
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every link, including listeners and inverse sets, but keeps
 				// stepLineNumber.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -229,10 +229,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 125, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object o)
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					// Keys are plural "LayerAssignments" in this version. An unknown key throws,
-					// whereas b(string) only answers false for it.
+					// whereas hasInverse(string) only answers false for it.
 					if (s.Equals("LayerAssignments"))
 					{
 						LayerAssignments_Inverse = (SET)o;
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 138, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Uses the same keys as the setter above. A value that was never assigned
 					// comes back as null.
@@ -268,9 +268,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 150, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
-					// Must list exactly the keys that a(string, object) and a(string) accept.
+					// Must list exactly the keys that setInverseValue(string, object) and getInverseValue(string) accept.
 					if (s.Equals("LayerAssignments"))
 					{
 						return true;
@@ -283,17 +283,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(280)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4] { "IfcAxis2Placement3D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(288)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Placement uses the concrete Instance class, while the lengths use the
-					// interface type. Order must match b() and a(ArrayList).
+					// interface type. Order must match getParameterTypes() and setParameterList(ArrayList).
 					return new Class[4]
 					{
 						ClassLiteral<IfcAxis2Placement3D.Ifc2x3.Instance>.Value,
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -358,18 +358,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool include_name)
 				{
 					// include_name is ignored, and the result is always a reference such as "#12".
-					// It stays 0 until a(int) assigns a line number.
+					// It stays 0 until setStepLineNumber(int) assigns a line number.
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}
@@ -696,9 +696,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 162, 54, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Indices 0 to 3 follow the order in b() and c(). Entries must be of this
+					// Indices 0 to 3 follow the order in getParameterTypes() and getParameterClasses(). Entries must be of this
 					// schema version, or the casts throw.
 					Position = (IfcAxis2Placement3D.Ifc4)parameters.get(0);
 					XLength = (IfcPositiveLengthMeasure.Ifc4)parameters.get(1);
@@ -707,7 +707,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Clears all links and listeners. The line number is left unchanged.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -721,7 +721,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 162, 82, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object o)
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					// Key is singular "LayerAssignment" in this version, unlike the plural key in
 					// the other version. An unknown key throws.
@@ -742,7 +742,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 162, 95, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// A key that is known but was never assigned returns null.
 					if (s.Equals("LayerAssignment"))
@@ -759,9 +759,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 162, 107, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
-					// Must list the same keys that the two a(string…) methods accept.
+					// Must list the same keys that setInverseValue and getInverseValue accept.
 					if (s.Equals("LayerAssignment"))
 					{
 						return true;
@@ -774,16 +774,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(749)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4] { "IfcAxis2Placement3D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(757)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Order must match b() and a(ArrayList): placement first, then the three
+					// Order must match getParameterTypes() and setParameterList(ArrayList): placement first, then the three
 					// lengths.
 					return new Class[4]
 					{
@@ -836,7 +836,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -845,18 +845,18 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool include_name)
 				{
-					// Always a "#n" reference whatever include_name is. It is 0 until a(int) runs.
+					// Always a "#n" reference whatever include_name is. It is 0 until setStepLineNumber(int) runs.
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}

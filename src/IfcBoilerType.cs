@@ -65,12 +65,12 @@ namespace com.solnero.ifctoolbox.ifc {
       [SourceFileAttribute("SourceFile")]
       public partial class Instance : InternalAccessClass, IfcBoilerType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, 
           java.lang.Cloneable.__Interface, IfcBoilerType, IfcEnergyConversionDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType {
-        // Raw parsed parameters, held through b(list) and d(); null until set.
+        // Raw parsed parameters, held through setStepParameters(list) and getStepParameters(); null until set.
         [IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
         private java.util.ArrayList rawParameters;
         [IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
         private java.util.HashSet changeListeners;
-        // Zero until a(int) assigns a number; used in getStepLine, getStepParameter and toString.
+        // Zero until setStepLineNumber(int) assigns a number; used in getStepLine, getStepParameter and toString.
         private int stepLineNumber;
         protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
         protected internal IfcOwnerHistory.Ifc2x3 OwnerHistory;
@@ -105,11 +105,11 @@ namespace com.solnero.ifctoolbox.ifc {
         // SET is created on first use.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void addDefinesType(IfcPropertySetDefinition.Ifc2x3 definition) {
-          if (definition != null && ((InternalAccessClass)(object)definition).b("DefinesType")) {
-            if (((InternalAccessClass)(object)definition).a("DefinesType") == null) {
-              ((InternalAccessClass)(object)definition).a("DefinesType", (object)new SET());
+          if (definition != null && ((InternalAccessClass)(object)definition).hasInverse("DefinesType")) {
+            if (((InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null) {
+              ((InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)new SET());
             }
-            ((SET)((InternalAccessClass)(object)definition).a("DefinesType")).add((CloneableObject)this);
+            ((SET)((InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add((CloneableObject)this);
           }
         }
 
@@ -129,8 +129,8 @@ namespace com.solnero.ifctoolbox.ifc {
         // Undoes addDefinesType. If the definition has no DefinesType set yet, nothing is done.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void removeDefinesType(IfcPropertySetDefinition.Ifc2x3 definition) {
-          if (definition != null && ((InternalAccessClass)(object)definition).b("DefinesType") && ((InternalAccessClass)(object)definition).a("DefinesType") != null) {
-            ((SET)((InternalAccessClass)(object)definition).a("DefinesType")).remove((object)this);
+          if (definition != null && ((InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null) {
+            ((SET)((InternalAccessClass)(object)definition).getInverseValue("DefinesType")).remove((object)this);
           }
         }
 
@@ -150,25 +150,25 @@ namespace com.solnero.ifctoolbox.ifc {
         // Adds this type to the DefinesType inverse set of every property set in HasPropertySets,
         // creating that set on the definition when it is still null. It is used where
         // HasPropertySets is assigned directly, not through the setter. A definition whose
-        // b("DefinesType") is false is skipped.
+        // hasInverse("DefinesType") is false is skipped.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void linkPropertySets() {
           if ((object)this.HasPropertySets != null) {
             java.util.Iterator iterator = this.HasPropertySets.iterator();
             while (iterator.hasNext()) {
               IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)(object)iterator.next();
-              if (((InternalAccessClass)(object)ipsd).b("DefinesType")) {
-                if (((InternalAccessClass)(object)ipsd).a("DefinesType") == null) {
-                  ((InternalAccessClass)(object)ipsd).a("DefinesType", (object)new SET());
+              if (((InternalAccessClass)(object)ipsd).hasInverse("DefinesType")) {
+                if (((InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null) {
+                  ((InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", (object)new SET());
                 }
-                ((SET)((InternalAccessClass)(object)ipsd).a("DefinesType")).add((CloneableObject)this);
+                ((SET)((InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).add((CloneableObject)this);
               }
             }
           }
         }
 
         // Every setter and collection mutator calls this after the field has changed, so listeners
-        // see the new value. Direct field assignments in setParameters, a(list) and the copy
+        // see the new value. Direct field assignments in setParameters, setParameterList(list) and the copy
         // constructor do not call it.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent() {
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc {
         // change event fires, and the property sets are back-linked at the end.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void a(java.util.ArrayList parameters) {
+        internal sealed override void setParameterList(java.util.ArrayList parameters) {
           this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.get(0);
           this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.get(1);
           this.Name = (IfcLabel.Ifc2x3)(object)parameters.get(2);
@@ -376,7 +376,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
         // Drops every reference the entity holds: listeners, raw parameters, attributes and
         // inverse sets. The step line number is kept.
-        internal sealed override void a() {
+        internal sealed override void reset() {
           this.changeListeners = (java.util.HashSet)null;
           this.rawParameters = (java.util.ArrayList)null;
           this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)null;
@@ -397,10 +397,10 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         // Stores an inverse set by its attribute name, written without the "_Inverse" suffix, for
-        // example "Decomposes". Any other name throws a RuntimeException, so b(name) should be
+        // example "Decomposes". Any other name throws a RuntimeException, so hasInverse(name) should be
         // checked first.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal sealed override void a(string name, object value) {
+        internal sealed override void setInverseValue(string name, object value) {
           if (java.lang.String.instancehelper_equals(name, "HasAssignments")) {
             this.HasAssignments_Inverse = (SET)value;
           }
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc {
         // Returns the stored inverse set itself, not a copy. Callers such as addDefinesType on
         // other entities rely on this to add to it in place. Unknown names throw.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal sealed override object a(string name) {
+        internal sealed override object getInverseValue(string name) {
           if (java.lang.String.instancehelper_equals(name, "HasAssignments")) {
             return this.HasAssignments_Inverse;
           }
@@ -451,10 +451,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
         }
 
-        // Reports whether the name is one of the inverse attributes that a(name) and a(name,
+        // Reports whether the name is one of the inverse attributes that getInverseValue(name) and setInverseValue(name,
         // value) accept. It never throws. "DefinesType" is not among them for this entity.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal sealed override bool b(string name) {
+        internal sealed override bool hasInverse(string name) {
           if (java.lang.String.instancehelper_equals(name, "HasAssignments")) {
             return true;
           }
@@ -480,14 +480,14 @@ namespace com.solnero.ifctoolbox.ifc {
 
         // Schema type names of the ten explicit attributes, in STEP parameter order. The fifth
         // entry, ApplicableOccurrence, is IfcLabel here.
-        internal sealed override string[] b() {
+        internal sealed override string[] getParameterTypes() {
           return new string[]{"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcLabel","SET<IfcPropertySetDefinition>","LIST<IfcRepresentationMap>","IfcLabel","IfcLabel","IfcBoilerTypeEnum"};
         }
 
-        // Runtime classes matching b() entry for entry. OwnerHistory is given as its concrete
+        // Runtime classes matching getParameterTypes() entry for entry. OwnerHistory is given as its concrete
         // Instance class, while the others are interface types.
         [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-        internal sealed override java.lang.Class[] c() {
+        internal sealed override java.lang.Class[] getParameterClasses() {
           return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcBoilerTypeEnum.Ifc2x3>.Value};
         }
 
@@ -564,27 +564,27 @@ namespace com.solnero.ifctoolbox.ifc {
 
         // Sets the number used both as the "#n=" prefix of getStepLine and in references from
         // other lines.
-        internal sealed override void a(int lineNumber) {
+        internal sealed override void setStepLineNumber(int lineNumber) {
           this.stepLineNumber = lineNumber;
         }
 
         // When this entity is used as a parameter of another line, it is written as a reference
-        // "#n", whatever the flag says. The number must be assigned through a(int) before writing,
+        // "#n", whatever the flag says. The number must be assigned through setStepLineNumber(int) before writing,
         // or every reference reads "#0".
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string getStepParameter(bool b) {
           return "#" + this.stepLineNumber;
         }
 
-        // Returns the stored raw parameter list itself; it is null until b(list) is called and
-        // again after a().
+        // Returns the stored raw parameter list itself; it is null until setStepParameters(list) is called and
+        // again after reset().
         [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override java.util.ArrayList d() {
+        internal sealed override java.util.ArrayList getStepParameters() {
           return (java.util.ArrayList)this.rawParameters;
         }
 
         [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(java.util.ArrayList list) {
+        internal sealed override void setStepParameters(java.util.ArrayList list) {
           this.rawParameters = (java.util.ArrayList)list;
         }
 
@@ -1170,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc {
         private java.util.ArrayList rawParameters;
         [IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
         private java.util.HashSet changeListeners;
-        // Zero until a(int) assigns a number; used in getStepLine, getStepParameter and toString.
+        // Zero until setStepLineNumber(int) assigns a number; used in getStepLine, getStepParameter and toString.
         private int stepLineNumber;
         protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
         protected internal IfcOwnerHistory.Ifc4 OwnerHistory;
@@ -1213,11 +1213,11 @@ namespace com.solnero.ifctoolbox.ifc {
         // SET is created on first use.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void addDefinesType(IfcPropertySetDefinition.Ifc4 definition) {
-          if (definition != null && ((InternalAccessClass)(object)definition).b("DefinesType")) {
-            if (((InternalAccessClass)(object)definition).a("DefinesType") == null) {
-              ((InternalAccessClass)(object)definition).a("DefinesType", (object)new SET());
+          if (definition != null && ((InternalAccessClass)(object)definition).hasInverse("DefinesType")) {
+            if (((InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null) {
+              ((InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)new SET());
             }
-            ((SET)((InternalAccessClass)(object)definition).a("DefinesType")).add((CloneableObject)this);
+            ((SET)((InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add((CloneableObject)this);
           }
         }
 
@@ -1237,8 +1237,8 @@ namespace com.solnero.ifctoolbox.ifc {
         // Undoes addDefinesType. If the definition has no DefinesType set yet, nothing is done.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void removeDefinesType(IfcPropertySetDefinition.Ifc4 definition) {
-          if (definition != null && ((InternalAccessClass)(object)definition).b("DefinesType") && ((InternalAccessClass)(object)definition).a("DefinesType") != null) {
-            ((SET)((InternalAccessClass)(object)definition).a("DefinesType")).remove((object)this);
+          if (definition != null && ((InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null) {
+            ((SET)((InternalAccessClass)(object)definition).getInverseValue("DefinesType")).remove((object)this);
           }
         }
 
@@ -1258,25 +1258,25 @@ namespace com.solnero.ifctoolbox.ifc {
         // Adds this type to the DefinesType inverse set of every property set in HasPropertySets,
         // creating that set on the definition when it is still null. It is used where
         // HasPropertySets is assigned directly, not through the setter. A definition whose
-        // b("DefinesType") is false is skipped.
+        // hasInverse("DefinesType") is false is skipped.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void linkPropertySets() {
           if ((object)this.HasPropertySets != null) {
             java.util.Iterator iterator = this.HasPropertySets.iterator();
             while (iterator.hasNext()) {
               IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)(object)iterator.next();
-              if (((InternalAccessClass)(object)ipsd).b("DefinesType")) {
-                if (((InternalAccessClass)(object)ipsd).a("DefinesType") == null) {
-                  ((InternalAccessClass)(object)ipsd).a("DefinesType", (object)new SET());
+              if (((InternalAccessClass)(object)ipsd).hasInverse("DefinesType")) {
+                if (((InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null) {
+                  ((InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", (object)new SET());
                 }
-                ((SET)((InternalAccessClass)(object)ipsd).a("DefinesType")).add((CloneableObject)this);
+                ((SET)((InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).add((CloneableObject)this);
               }
             }
           }
         }
 
         // Every setter and collection mutator calls this after the field has changed, so listeners
-        // see the new value. Direct field assignments in setParameters, a(list) and the copy
+        // see the new value. Direct field assignments in setParameters, setParameterList(list) and the copy
         // constructor do not call it.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent() {
@@ -1464,7 +1464,7 @@ namespace com.solnero.ifctoolbox.ifc {
         // PredefinedType. The list needs at least ten entries in this order.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void a(java.util.ArrayList parameters) {
+        internal sealed override void setParameterList(java.util.ArrayList parameters) {
           this.GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.get(0);
           this.OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.get(1);
           this.Name = (IfcLabel.Ifc4)(object)parameters.get(2);
@@ -1481,7 +1481,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
         // Drops every reference the entity holds: listeners, raw parameters, attributes and
         // inverse sets. The step line number is kept.
-        internal sealed override void a() {
+        internal sealed override void reset() {
           this.changeListeners = (java.util.HashSet)null;
           this.rawParameters = (java.util.ArrayList)null;
           this.GlobalId = (IfcGloballyUniqueId.Ifc4)null;
@@ -1510,7 +1510,7 @@ namespace com.solnero.ifctoolbox.ifc {
         // Decomposes, HasAssociations, Types and ReferencedBy. Any other name throws a
         // RuntimeException.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal sealed override void a(string name, object value) {
+        internal sealed override void setInverseValue(string name, object value) {
           if (java.lang.String.instancehelper_equals(name, "HasAssignments")) {
             this.HasAssignments_Inverse = (SET)value;
           }
@@ -1553,7 +1553,7 @@ namespace com.solnero.ifctoolbox.ifc {
         // Returns the stored inverse set itself, not a copy. Callers such as addDefinesType on
         // other entities rely on this to add to it in place. Unknown names throw.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal sealed override object a(string name) {
+        internal sealed override object getInverseValue(string name) {
           if (java.lang.String.instancehelper_equals(name, "HasAssignments")) {
             return this.HasAssignments_Inverse;
           }
@@ -1593,10 +1593,10 @@ namespace com.solnero.ifctoolbox.ifc {
                             throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
         }
 
-        // Reports whether the name is one of the inverse attributes that a(name) and a(name,
+        // Reports whether the name is one of the inverse attributes that getInverseValue(name) and setInverseValue(name,
         // value) accept. It never throws.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal sealed override bool b(string name) {
+        internal sealed override bool hasInverse(string name) {
           if (java.lang.String.instancehelper_equals(name, "HasAssignments")) {
             return true;
           }
@@ -1638,14 +1638,14 @@ namespace com.solnero.ifctoolbox.ifc {
 
         // Schema type names of the ten explicit attributes, in STEP parameter order. The fifth
         // entry, ApplicableOccurrence, is IfcIdentifier in Ifc4 where Ifc2x3 has IfcLabel.
-        internal sealed override string[] b() {
+        internal sealed override string[] getParameterTypes() {
           return new string[]{"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcIdentifier","SET<IfcPropertySetDefinition>","LIST<IfcRepresentationMap>","IfcLabel","IfcLabel","IfcBoilerTypeEnum"};
         }
 
-        // Runtime classes matching b() entry for entry. OwnerHistory is given as its concrete
+        // Runtime classes matching getParameterTypes() entry for entry. OwnerHistory is given as its concrete
         // Instance class.
         [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-        internal sealed override java.lang.Class[] c() {
+        internal sealed override java.lang.Class[] getParameterClasses() {
           return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcBoilerTypeEnum.Ifc4>.Value};
         }
 
@@ -1721,27 +1721,27 @@ namespace com.solnero.ifctoolbox.ifc {
 
         // Sets the number used both as the "#n=" prefix of getStepLine and in references from
         // other lines.
-        internal sealed override void a(int lineNumber) {
+        internal sealed override void setStepLineNumber(int lineNumber) {
           this.stepLineNumber = lineNumber;
         }
 
         // When this entity is used as a parameter of another line, it is written as a reference
-        // "#n", whatever the flag says. The number must be assigned through a(int) before writing,
+        // "#n", whatever the flag says. The number must be assigned through setStepLineNumber(int) before writing,
         // or every reference reads "#0".
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string getStepParameter(bool b) {
           return "#" + this.stepLineNumber;
         }
 
-        // Returns the stored raw parameter list itself; it is null until b(list) is called and
-        // again after a().
+        // Returns the stored raw parameter list itself; it is null until setStepParameters(list) is called and
+        // again after reset().
         [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override java.util.ArrayList d() {
+        internal sealed override java.util.ArrayList getStepParameters() {
           return (java.util.ArrayList)this.rawParameters;
         }
 
         [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(java.util.ArrayList list) {
+        internal sealed override void setStepParameters(java.util.ArrayList list) {
           this.rawParameters = (java.util.ArrayList)list;
         }
 

@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					102, 114, 114, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Index order must match the name list and type list returned further down: 0
 					// is the operator, 1 the first operand, 2 the second. A list shorter than
@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 					SecondOperand = (IfcBooleanOperand.Ifc2x3)parameters.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases every reference this entity holds. The line number is left
 					// unchanged.
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 64, 109, 109,
 					109, 141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Inverse names are matched exactly and case-sensitively. Any other name
 					// throws, so this list must stay in step with the name check and the getter
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 77, 109, 103,
 					109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 89, 109, 98,
 					109, 98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Must accept exactly the names handled by the inverse setter and getter
 					// above, otherwise callers would route a name those methods reject.
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(219)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in parameter order. Both operands share one type name,
 					// so order alone tells them apart.
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(227)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Runtime types in the same order as the names above. These types decide which
 					// casts the parameter loader performs.
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -367,13 +367,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -696,7 +696,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 174, 114, 114,
 					146
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Order must match the name and type lists below: operator first, then the
 					// first and second operand. A list with fewer than three entries throws.
@@ -705,7 +705,7 @@ namespace com.solnero.ifctoolbox.ifc
 					SecondOperand = (IfcBooleanOperand.Ifc4)parameters.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears all references but keeps the line number.
 					changeListeners = null;
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 200, 109, 109,
 					109, 141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only "LayerAssignment" and "StyledByItem" are accepted; any other name,
 					// including the plural Ifc2x3 spelling, throws.
@@ -747,7 +747,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 213, 109, 103,
 					109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -767,14 +767,14 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 225, 109, 98,
 					109, 98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Must list exactly the names accepted by the inverse setter and getter.
 					return String.instancehelper_equals(attributeName, "LayerAssignment") || String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(611)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(619)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Types parallel the name list by position; changing one list requires
 					// changing the other and the parameter loader.
@@ -839,7 +839,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -853,13 +853,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

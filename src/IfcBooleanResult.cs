@@ -167,17 +167,17 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 77, 114, 114, 146 })]
-                internal sealed override void a(java.util.ArrayList parameters)
+                internal sealed override void setParameterList(java.util.ArrayList parameters)
                 {
                     // Fills the three attributes from a positional list in the order operator,
-                    // first operand, second operand, matching the order of b() and c(); each cast
+                    // first operand, second operand, matching the order of getParameterTypes() and getParameterClasses(); each cast
                     // throws if an element has the wrong type, and no change event is fired.
                     Operator = (IfcBooleanOperator.Ifc2x3)parameters.get(0);
                     FirstOperand = (IfcBooleanOperand.Ifc2x3)parameters.get(1);
                     SecondOperand = (IfcBooleanOperand.Ifc2x3)parameters.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference this object holds, including listeners and inverses,
                     // so the object should not be used afterwards without being filled again.
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 103, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // Accepts only the two inverse names this entity has in this schema,
                     // "LayerAssignments" (plural here) and "StyledByItem"; any other name throws
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 116, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     // Reads an inverse by name with the same two accepted names as the setter; an
                     // unknown name throws instead of returning null, so a null result always means
@@ -230,7 +230,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 128, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     // Reports whether a name is an inverse of this entity without throwing, so
                     // callers can test a name before using the getter or setter that would throw
@@ -247,19 +247,19 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(258)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Type names of the attributes in exact positional order; the operand type
                     // appears twice because both operands share it, and this order must stay in
-                    // step with a(ArrayList) and getStepLine().
+                    // step with setParameterList(ArrayList) and getStepLine().
                     return new string[] { "IfcBooleanOperator", "IfcBooleanOperand", "IfcBooleanOperand" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(266)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime classes for the three attributes in the same order as b(),
+                    // Runtime classes for the three attributes in the same order as getParameterTypes(),
                     // restricted to the Ifc2x3 variants so values from the other schema are not
                     // accepted.
                     return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcBooleanOperator.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcBooleanOperand.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcBooleanOperand.Ifc2x3>.Value };
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLine + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -322,13 +322,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     cloneableObjects = list;
                 }
@@ -594,17 +594,17 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 161, 252, 114, 114, 146 })]
-                internal sealed override void a(java.util.ArrayList parameters)
+                internal sealed override void setParameterList(java.util.ArrayList parameters)
                 {
                     // Positional fill in the order operator, first operand, second operand,
-                    // matching b() and c(); wrong element types throw on the cast and listeners
+                    // matching getParameterTypes() and getParameterClasses(); wrong element types throw on the cast and listeners
                     // are not notified.
                     Operator = (IfcBooleanOperator.Ifc4)parameters.get(0);
                     FirstOperand = (IfcBooleanOperand.Ifc4)parameters.get(1);
                     SecondOperand = (IfcBooleanOperand.Ifc4)parameters.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Clears all held references, including listeners and inverse sets.
                     changeListeners = null;
@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 22, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // In this schema version the layer inverse is named "LayerAssignment"
                     // (singular), unlike the plural form used by the Ifc2x3 class; passing the
@@ -638,7 +638,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 35, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     // Same lookup as the setter, keyed on the singular "LayerAssignment"; unknown
                     // names throw, so null only means the inverse is unset.
@@ -655,7 +655,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 47, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     // Non-throwing membership test for the two inverse names of this schema
                     // version, using the singular "LayerAssignment".
@@ -671,18 +671,18 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(689)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Attribute type names in positional order, shared by both operands; keep in
-                    // step with a(ArrayList), c() and getStepLine().
+                    // step with setParameterList(ArrayList), getParameterClasses() and getStepLine().
                     return new string[] { "IfcBooleanOperator", "IfcBooleanOperand", "IfcBooleanOperand" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(697)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime classes in the same order as b(), restricted to the Ifc4 variants.
+                    // Runtime classes in the same order as getParameterTypes(), restricted to the Ifc4 variants.
                     return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcBooleanOperator.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcBooleanOperand.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcBooleanOperand.Ifc4>.Value };
                 }
 
@@ -721,7 +721,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLine + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -736,13 +736,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     cloneableObjects = list;
                 }

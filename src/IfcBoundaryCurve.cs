@@ -89,15 +89,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A segment gets a back-reference only when b accepts "UsingCurves" for it;
 					// other segments are skipped without error, as is a null segment.
-					if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).b("UsingCurves"))
+					if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).hasInverse("UsingCurves"))
 					{
 						// The segment's UsingCurves set is created lazily on first link, so a
 						// segment that was never used by any curve may hold null there.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).setInverseValue("UsingCurves", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -124,9 +124,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinking needs the set to exist already; a segment never linked to any
 					// curve is left untouched instead of being given an empty set.
-					if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).b("UsingCurves") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") != null)
+					if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).hasInverse("UsingCurves") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).@remove((object)this);
 					}
 				}
 				
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Links this curve into the UsingCurves set of every stored segment without firing
 				// a change event. Used by the paths that assign Segments directly, such as the
-				// copy constructor, setParameters and a(ArrayList).
+				// copy constructor, setParameters and setParameterList(ArrayList).
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 118, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
 				private void linkInverseAttributes()
@@ -162,13 +162,13 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment segment;
 							// Unlike addUsingCurve there is no null check on the segment, so the
 							// stored list is expected to hold no null entries here.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(segment = (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment)(object)iterator.next())).b("UsingCurves"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(segment = (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment)(object)iterator.next())).hasInverse("UsingCurves"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).setInverseValue("UsingCurves", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -265,12 +265,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Takes the attributes by position: index 0 is the segment list and index 1 the
-				// self-intersect flag, matching the order in b() and c(). A list shorter than two
+				// self-intersect flag, matching the order in getParameterTypes() and getParameterClasses(). A list shorter than two
 				// entries makes get throw.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 123, 114, 114, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					Segments = (global::com.solnero.step.core.LIST)(object)parameters.@get(0);
 					SelfIntersect = (global::com.solnero.step.core.LOGICAL)(object)parameters.@get(1);
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Resets every field, including listeners and the cloneable list, to null.
 				// Segments are not unlinked first, so their UsingCurves sets keep referring to
 				// this curve.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneableObjects = null;
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// other name throws instead of being ignored.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 83, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment"))
 					{
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// getters, so callers of this method can add to it in place.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 96, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment"))
 					{
@@ -329,10 +329,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Reports whether a name is an inverse attribute of this entity; the answer
-				// matches the names a(string) and a(string, object) accept without throwing.
+				// matches the names getInverseValue(string) and setInverseValue(string, object) accept without throwing.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 108, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment"))
 					{
@@ -346,17 +346,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Type names of the explicit attributes in schema order; the order must stay
-				// aligned with c() and with the indices read in a(ArrayList).
+				// aligned with getParameterClasses() and with the indices read in setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTableAttribute(253)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "LIST<IfcCompositeCurveSegment>", "LOGICAL" };
 				}
 				
-				// Java classes of the same two attributes, in the same order as b().
+				// Java classes of the same two attributes, in the same order as getParameterTypes().
 				[global::IKVM.Attributes.LineNumberTableAttribute(261)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LOGICAL>.Value };
 				}
@@ -392,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// The line number is assigned from outside; until then it stays 0, which
 				// getStepLine and toString will print as "#0".
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
 					stepLineNumber = number;
 				}
@@ -407,13 +407,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}

@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					this.Name = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)e.@get(0);
 					this.LinearStiffnessByLengthX = (com.solnero.ifctoolbox.ifc.IfcModulusOfLinearSubgradeReactionMeasure.Ifc2x3)e.@get(1);
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RotationalStiffnessByLengthZ = (com.solnero.ifctoolbox.ifc.IfcModulusOfRotationalSubgradeReactionMeasure.Ifc2x3)e.@get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -310,7 +310,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(249)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new global::java.lang.RuntimeException(text);
@@ -318,19 +318,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(257)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(277)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(285)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.stepLineNumber = e;
 				}
@@ -477,13 +477,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					this.cloneableObjects = e;
 				}
@@ -922,7 +922,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					this.Name = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)e.@get(0);
 					this.TranslationalStiffnessByLengthX = (com.solnero.ifctoolbox.ifc.IfcModulusOfTranslationalSubgradeReactionSelect.Ifc4)e.@get(1);
@@ -933,7 +933,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RotationalStiffnessByLengthZ = (com.solnero.ifctoolbox.ifc.IfcModulusOfRotationalSubgradeReactionSelect.Ifc4)e.@get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -948,7 +948,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(829)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new global::java.lang.RuntimeException(text);
@@ -956,19 +956,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(837)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(857)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -984,7 +984,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(865)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1102,7 +1102,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.stepLineNumber = e;
 				}
@@ -1115,13 +1115,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					this.cloneableObjects = e;
 				}

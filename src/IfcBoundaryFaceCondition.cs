@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// or the cast or get throws. It assigns the fields directly, so no change event
 				// fires.
 				[LineNumberTable(new byte[] {111, 114, 114, 114, 146}), MethodImpl(MethodImplOptions.NoInlining), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.Name = (IfcLabel.Ifc2x3) parameters.get(0);
 					this.LinearStiffnessByAreaX = (IfcModulusOfSubgradeReactionMeasure.Ifc2x3) parameters.get(1);
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops listeners, parameter objects and all attribute values, so the
 				// instance no longer reports changes or keeps references.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.parameterObjects = null;
@@ -177,14 +177,14 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity has no inverse attributes, so every name is rejected with a runtime
 				// exception.
 				[LineNumberTable(186), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(194), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -192,17 +192,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// No attribute name counts as an inverse attribute here, which matches the
 				// throwing accessors above.
-				internal sealed override bool b(string attributeName) => false;
+				internal sealed override bool hasInverse(string attributeName) => false;
 
 				// The type names follow the same order as the positional parameters read above.
 				// Keep both lists in step.
 				[LineNumberTable(214)]
-				internal sealed override string[] b() => new string[] {"IfcLabel", "IfcModulusOfSubgradeReactionMeasure", "IfcModulusOfSubgradeReactionMeasure", "IfcModulusOfSubgradeReactionMeasure"};
+				internal sealed override string[] getParameterTypes() => new string[] {"IfcLabel", "IfcModulusOfSubgradeReactionMeasure", "IfcModulusOfSubgradeReactionMeasure", "IfcModulusOfSubgradeReactionMeasure"};
 
 				// The classes are in the same order as the type names and the positional
 				// parameters, one entry per attribute.
 				[LineNumberTable(222), Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c() => new global::java.lang.Class[] {
+				internal sealed override global::java.lang.Class[] getParameterClasses() => new global::java.lang.Class[] {
 					ClassLiteral<IfcLabel.Ifc2x3>.Value, 
 					ClassLiteral<IfcModulusOfSubgradeReactionMeasure.Ifc2x3>.Value, 
 					ClassLiteral<IfcModulusOfSubgradeReactionMeasure.Ifc2x3>.Value, 
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This sets the number used both as the line's own "#n=" prefix and in references
 				// from other lines.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -269,10 +269,10 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b) => new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() => this.parameterObjects;
+				internal sealed override global::java.util.ArrayList getStepParameters() => this.parameterObjects;
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.parameterObjects = objects;
 				}
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// the cast or get throws. It assigns the fields directly, so no change event
 				// fires.
 				[LineNumberTable(new byte[] {161, 218, 114, 114, 114, 146}), MethodImpl(MethodImplOptions.NoInlining), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.Name = (IfcLabel.Ifc4) parameters.get(0);
 					this.TranslationalStiffnessByAreaX = (IfcModulusOfSubgradeReactionSelect.Ifc4) parameters.get(1);
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.TranslationalStiffnessByAreaZ = (IfcModulusOfSubgradeReactionSelect.Ifc4) parameters.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.parameterObjects = null;
@@ -514,26 +514,26 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(613), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(621), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName) => false;
+				internal sealed override bool hasInverse(string attributeName) => false;
 
 				[LineNumberTable(641)]
-				internal sealed override string[] b() => new string[] {"IfcLabel", "IfcModulusOfSubgradeReactionSelect", "IfcModulusOfSubgradeReactionSelect", "IfcModulusOfSubgradeReactionSelect"};
+				internal sealed override string[] getParameterTypes() => new string[] {"IfcLabel", "IfcModulusOfSubgradeReactionSelect", "IfcModulusOfSubgradeReactionSelect", "IfcModulusOfSubgradeReactionSelect"};
 
 				[LineNumberTable(649), Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c() => new global::java.lang.Class[] {
+				internal sealed override global::java.lang.Class[] getParameterClasses() => new global::java.lang.Class[] {
 					ClassLiteral<IfcLabel.Ifc4>.Value, 
 					ClassLiteral<IfcModulusOfSubgradeReactionSelect.Ifc4>.Value, 
 					ClassLiteral<IfcModulusOfSubgradeReactionSelect.Ifc4>.Value, 
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -594,10 +594,10 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b) => new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() => this.parameterObjects;
+				internal sealed override global::java.util.ArrayList getStepParameters() => this.parameterObjects;
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.parameterObjects = objects;
 				}

@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcBoundaryNodeCondition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBoundaryCondition.Ifc2x3, IfcBoundaryCondition, IfcBoundaryNodeCondition
 			{
-				// Held and handed out by d() and b(ArrayList), cleared by a(), and never copied by
+				// Held and handed out by getStepParameters() and setStepParameters(ArrayList), cleared by reset(), and never copied by
 				// clone or the copy constructor.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneableObjects;
@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet listeners;
 				
-				// Stays 0 until a(int) sets it.
+				// Stays 0 until setStepLineNumber(int) sets it.
 				private int stepLineNumber;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
@@ -236,14 +236,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Fills the seven attributes from a list by position: 0 is Name, 1 to 3 are the
 				// linear stiffness for X, Y and Z, and 4 to 6 are the rotational stiffness for X,
-				// Y and Z. This order must match b() and c() and the order written by getStepLine.
+				// Y and Z. This order must match getParameterTypes() and getParameterClasses() and the order written by getStepLine.
 				// A list shorter than seven throws on get. An element of the wrong type, including
 				// one from the Ifc4 classes, fails the cast. Fields are assigned directly, so no
 				// change event fires.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 104, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(java.util.ArrayList arraylist)
 				{
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)arraylist.get(0);
 					LinearStiffnessX = (global::com.solnero.ifctoolbox.ifc.IfcLinearStiffnessMeasure.Ifc2x3)arraylist.get(1);
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference held by this object, including listeners and the cloneable
 				// list. stepLineNumber is kept. Any later setter call notifies no one until a
 				// listener is added again.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneableObjects = null;
@@ -273,36 +273,36 @@ namespace com.solnero.ifctoolbox.ifc
 				// RuntimeException that names it.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)249)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				// No inverse attribute can be read. Every name throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)257)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				
 				// Reports that no attribute name is an inverse attribute, which agrees with the
 				// two methods above that always throw.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
-				// Attribute type names in the same positional order used by a(ArrayList) and
+				// Attribute type names in the same positional order used by setParameterList(ArrayList) and
 				// getStepLine. The three linear entries are repeated once per axis.
 				[global::IKVM.Attributes.LineNumberTable((ushort)277)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcLinearStiffnessMeasure", "IfcLinearStiffnessMeasure", "IfcLinearStiffnessMeasure", "IfcRotationalStiffnessMeasure", "IfcRotationalStiffnessMeasure", "IfcRotationalStiffnessMeasure" };
 				}
-				// Classes for the seven attributes, index for index with b(). They are the Ifc2x3
-				// variants that a(ArrayList) casts to.
+				// Classes for the seven attributes, index for index with getParameterTypes(). They are the Ifc2x3
+				// variants that setParameterList(ArrayList) casts to.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)285)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLinearStiffnessMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLinearStiffnessMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLinearStiffnessMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessMeasure.Ifc2x3>.Value };
 				}
@@ -356,7 +356,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Stores the number that getStepLine, getStepParameter and toString print. Until
 				// it is set, they show 0.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -370,13 +370,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}
@@ -701,12 +701,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Positional fill for the Ifc4 attributes: 0 is Name, 1 to 3 are the translational
 				// stiffness for X, Y and Z, and 4 to 6 are the rotational stiffness for X, Y and
-				// Z. It must stay in step with b(), c() and getStepLine. No listeners are
+				// Z. It must stay in step with getParameterTypes(), getParameterClasses() and getStepLine. No listeners are
 				// notified.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 172, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(java.util.ArrayList arraylist)
 				{
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)arraylist.get(0);
 					TranslationalStiffnessX = (global::com.solnero.ifctoolbox.ifc.IfcTranslationalStiffnessSelect.Ifc4)arraylist.get(1);
@@ -719,7 +719,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Clears listeners, the cloneable list and all attributes, leaving stepLineNumber
 				// untouched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneableObjects = null;
@@ -735,35 +735,35 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)829)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				// Reading any inverse attribute throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)837)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				
 				// Always false, matching the throwing accessors above.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
-				// Type names for the seven Ifc4 attributes, in the same order as a(ArrayList) and
+				// Type names for the seven Ifc4 attributes, in the same order as setParameterList(ArrayList) and
 				// the written line.
 				[global::IKVM.Attributes.LineNumberTable((ushort)857)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcTranslationalStiffnessSelect", "IfcTranslationalStiffnessSelect", "IfcTranslationalStiffnessSelect", "IfcRotationalStiffnessSelect", "IfcRotationalStiffnessSelect", "IfcRotationalStiffnessSelect" };
 				}
-				// Ifc4 classes for each attribute position, matching b() and the casts in
-				// a(ArrayList).
+				// Ifc4 classes for each attribute position, matching getParameterTypes() and the casts in
+				// setParameterList(ArrayList).
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)865)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTranslationalStiffnessSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTranslationalStiffnessSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTranslationalStiffnessSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRotationalStiffnessSelect.Ifc4>.Value };
 				}
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Sets the step line number printed as "#n". The default is 0.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -824,13 +824,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}

@@ -198,10 +198,10 @@ public Instance(IfcBoundaryNodeConditionWarping.Ifc2x3 ibncwi)
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 109, 114, 114, 114, 114, 114, 114, 114, 146 })]
-internal sealed override void a(global::java.util.ArrayList parameters)
+internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 {
 			// Fills all eight attributes from a positional list without firing change events. The
-			// positions must match the order returned by b() and c(): 0 Name, 1 to 3 linear
+			// positions must match the order returned by getParameterTypes() and getParameterClasses(): 0 Name, 1 to 3 linear
 			// stiffness X/Y/Z, 4 to 6 rotational stiffness X/Y/Z, 7 warping stiffness. A list with
 			// fewer than eight entries throws from get, an entry of the wrong type fails the cast,
 			// and a null entry leaves the attribute unset.
@@ -218,7 +218,7 @@ internal sealed override void a(global::java.util.ArrayList parameters)
 				// Drops every reference this object holds, listeners and the cloneable list
 				// included, without notifying anyone. stepLineNumber is left as it was, so
 				// getStepParameter still yields the old "#n" afterwards.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -234,11 +234,11 @@ internal sealed override void a(global::java.util.ArrayList parameters)
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(192)]
-internal sealed override void a(string attributeName, object value)
+internal sealed override void setInverseValue(string attributeName, object value)
 {
 			
 			// This entity has no inverse attributes, so setting one by name always throws;
-			// b(string) answers false for every name to match.
+			// hasInverse(string) answers false for every name to match.
 			string message = "Unknown inverse attribute: " + attributeName;
 			
 			global::java.lang.Throwable.__suppressFillInStackTrace();
@@ -247,7 +247,7 @@ internal sealed override void a(string attributeName, object value)
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(200)]
-internal sealed override object a(string attributeName)
+internal sealed override object getInverseValue(string attributeName)
 {
 			
 			// Reading an inverse attribute by name always throws, for the same reason the setter
@@ -259,26 +259,26 @@ internal sealed override object a(string attributeName)
 }
 				
 				// No attribute name counts as an inverse attribute here.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(220)]
-internal sealed override string[] b()
+internal sealed override string[] getParameterTypes()
 {
 			
 			// Declared type names of the eight attributes, in the same order as the positional
-			// list read by a(ArrayList) and the classes returned by c().
+			// list read by setParameterList(ArrayList) and the classes returned by getParameterClasses().
 			return new string[]{"IfcLabel","IfcLinearStiffnessMeasure","IfcLinearStiffnessMeasure","IfcLinearStiffnessMeasure","IfcRotationalStiffnessMeasure","IfcRotationalStiffnessMeasure","IfcRotationalStiffnessMeasure","IfcWarpingMomentMeasure"};
 }
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(228)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes of the eight attributes, index for index with the names from
-					// b().
+					// getParameterTypes().
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value,
 		global::ikvm.@internal.ClassLiteral<IfcLinearStiffnessMeasure.Ifc2x3>.Value,
 		global::ikvm.@internal.ClassLiteral<IfcLinearStiffnessMeasure.Ifc2x3>.Value,
@@ -338,7 +338,7 @@ public override string getStepLine()
 			return text;
 }
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Stores the number used in both getStepLine and getStepParameter; it must be
 					// set before writing, otherwise every reference reads "#0".
@@ -350,24 +350,24 @@ public override string getStepLine()
 public override string getStepParameter(bool b)
 {
 			// The reference form used when another entity's line points at this one, for example
-			// "#12". The flag is ignored, and the number is only meaningful after a(int) has set
+			// "#12". The flag is ignored, and the number is only meaningful after setStepLineNumber(int) has set
 			// it.
 			return ("#" + stepLineNumber);
 }
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					// Returns the stored list itself, not a copy; it is null until b(ArrayList)
-					// sets it and after a() clears it.
+					// Returns the stored list itself, not a copy; it is null until setStepParameters(ArrayList)
+					// sets it and after reset() clears it.
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					// Keeps the caller's list by reference, so later changes to that list show
-					// through d().
+					// through getStepParameters().
 					cloneableObjects = objects;
 				}
 				
@@ -717,11 +717,11 @@ public Instance(IfcBoundaryNodeConditionWarping.Ifc4 ibncwi)
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 86, 114, 114, 114, 114, 114, 114, 114, 146 })]
-internal sealed override void a(global::java.util.ArrayList parameters)
+internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 {
 			// Positional fill for the Ifc4 layout: 0 Name, 1 to 3 translational stiffness X/Y/Z, 4
 			// to 6 rotational stiffness X/Y/Z, 7 warping stiffness. The indices must stay in step
-			// with b() and c(), and no listener is told about the change.
+			// with getParameterTypes() and getParameterClasses(), and no listener is told about the change.
 			Name = (IfcLabel.Ifc4)parameters.get(0);
 			TranslationalStiffnessX = (IfcTranslationalStiffnessSelect.Ifc4)parameters.get(1);
 			TranslationalStiffnessY = (IfcTranslationalStiffnessSelect.Ifc4)parameters.get(2);
@@ -734,7 +734,7 @@ internal sealed override void a(global::java.util.ArrayList parameters)
 				
 				// Clears listeners, the cloneable list and all eight attributes silently;
 				// stepLineNumber keeps its value.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -750,7 +750,7 @@ internal sealed override void a(global::java.util.ArrayList parameters)
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(745)]
-internal sealed override void a(string attributeName, object value)
+internal sealed override void setInverseValue(string attributeName, object value)
 {
 			
 			// No inverse attributes exist on this entity, so any name is rejected with a
@@ -763,10 +763,10 @@ internal sealed override void a(string attributeName, object value)
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(753)]
-internal sealed override object a(string attributeName)
+internal sealed override object getInverseValue(string attributeName)
 {
 			
-			// Reading any inverse attribute throws; b(string) returns false for all names, which
+			// Reading any inverse attribute throws; hasInverse(string) returns false for all names, which
 			// lets callers check first.
 			string message = "Unknown inverse attribute: " + attributeName;
 			
@@ -776,25 +776,25 @@ internal sealed override object a(string attributeName)
 				
 				// Always false, in line with the two inverse-attribute accessors that always
 				// throw.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(773)]
-internal sealed override string[] b()
+internal sealed override string[] getParameterTypes()
 {
 			
-			// Type names in positional order; keep in step with c() and a(ArrayList) when
+			// Type names in positional order; keep in step with getParameterClasses() and setParameterList(ArrayList) when
 			// attributes change.
 			return new string[]{"IfcLabel","IfcTranslationalStiffnessSelect","IfcTranslationalStiffnessSelect","IfcTranslationalStiffnessSelect","IfcRotationalStiffnessSelect","IfcRotationalStiffnessSelect","IfcRotationalStiffnessSelect","IfcWarpingStiffnessSelect"};
 }
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(781)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes in positional order, matching b() entry for entry.
+					// Runtime classes in positional order, matching getParameterTypes() entry for entry.
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value,
 		global::ikvm.@internal.ClassLiteral<IfcTranslationalStiffnessSelect.Ifc4>.Value,
 		global::ikvm.@internal.ClassLiteral<IfcTranslationalStiffnessSelect.Ifc4>.Value,
@@ -849,7 +849,7 @@ public override string getStepLine()
 			return text;
 }
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the instance number that appears in this line and in every reference to
 					// it.
@@ -865,13 +865,13 @@ public override string getStepParameter(bool b)
 }
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -89,11 +89,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops all back-links, clone bookkeeping and listeners, so later inverse
 					// getters return null and no change events are sent.
@@ -112,7 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(global::System.String attributeName, global::System.Object value)
+				internal sealed override void setInverseValue(global::System.String attributeName, global::System.Object value)
 				{
 					// Only "LayerAssignments" and "StyledByItem" are accepted. Names match
 					// case-sensitively, and a null name fails both checks and reaches the throw.
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override global::System.Object a(global::System.String attributeName)
+				internal sealed override global::System.Object getInverseValue(global::System.String attributeName)
 				{
 					// Reads the raw stored field, not a new set. Unlike the public getters,
 					// callers share the stored instance.
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override global::System.Boolean b(global::System.String attributeName)
+				internal sealed override global::System.Boolean hasInverse(global::System.String attributeName)
 				{
 					// Reports whether a name is one of the two inverse attributes. Unknown names
 					// give false here, while the getter and setter throw for them.
@@ -210,7 +210,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(144)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// This entity has no explicit attribute names, so an empty array is returned.
 					return new global::System.String[0];
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(152)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Matches the empty name list, with no attribute types.
 					return new global::java.lang.Class[0];
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCBOUNDEDSURFACE("), ");");
 				}
 
-				internal sealed override void a(global::System.Int32 lineNumber)
+				internal sealed override void setStepLineNumber(global::System.Int32 lineNumber)
 				{
 					// Sets the id used by getStepLine, getStepParameter and toString. Nothing here
 					// checks it for range or uniqueness.
@@ -257,14 +257,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					// May be null, either before a list is set or after the reset method runs.
 					return this.clones;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList cloneList)
+				internal sealed override void setStepParameters(global::java.util.ArrayList cloneList)
 				{
 					// Keeps the caller's list reference as it is, so later changes to that list
 					// show up here.

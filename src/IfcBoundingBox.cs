@@ -206,10 +206,10 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 /// <summary>
                 /// The list must hold at least four entries, in the order Corner, XDim, YDim, ZDim.
-                /// This is the same order that b() and c() describe. Fewer entries make get throw,
+                /// This is the same order that getParameterTypes() and getParameterClasses() describe. Fewer entries make get throw,
                 /// and a wrongly typed entry makes the cast throw.
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList al)
+                internal sealed override void setParameterList(global::java.util.ArrayList al)
                 {
                     Corner = (IfcCartesianPoint.Ifc2x3) al.get(0);
                     XDim = (IfcPositiveLengthMeasure.Ifc2x3) al.get(1);
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops every reference this object holds, including listeners and inverse sets.
                 /// The line number is kept.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     vftblObjectChangeListenerHashSet = null;
                     vftblAllAttributesArrayList = null;
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// (plural here; Ifc4 uses "LayerAssignment") and "StyledByItem" are accepted. Any
                 /// other name throws a RuntimeException, and a non-SET value fails the cast.
                 /// </summary>
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     if (s.Equals("LayerAssignments"))
                     {
@@ -260,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Reads an inverse set by the same names as the setter above. This returns the
                 /// stored reference itself, not a copy, and it throws for unknown names.
                 /// </summary>
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     if (s.Equals("LayerAssignments"))
                     {
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Tests a name without throwing. It accepts exactly the two names the methods
                 /// above accept.
                 /// </summary>
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     if (s.Equals("LayerAssignments"))
                     {
@@ -293,20 +293,20 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Type names of the four explicit attributes, in the same order that a(ArrayList)
+                /// Type names of the four explicit attributes, in the same order that setParameterList(ArrayList)
                 /// reads them.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcCartesianPoint", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
                 }
 
                 /// <summary>
-                /// The runtime classes matching b(), one per attribute and in the same order. The
+                /// The runtime classes matching getParameterTypes(), one per attribute and in the same order. The
                 /// corner entry names the concrete Instance class, while the dimensions name the
                 /// interface.
                 /// </summary>
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]
                     {
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Sets the number used by getStepLine, getStepParameter and toString. Until it is
                 /// set, it stays 0 and the box refers to itself as "#0".
                 /// </summary>
-                internal sealed override void a(int nr)
+                internal sealed override void setStepLineNumber(int nr)
                 {
                     this.step_line_nr = nr;
                 }
@@ -389,12 +389,12 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return vftblAllAttributesArrayList;
                 }
                 
-                internal sealed override void b(global::java.util.ArrayList al)
+                internal sealed override void setStepParameters(global::java.util.ArrayList al)
                 {
                     vftblAllAttributesArrayList = al;
                 }
@@ -645,10 +645,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 /// <summary>
-                /// Expects four or more entries in the order Corner, XDim, YDim, ZDim, matching b()
-                /// and c().
+                /// Expects four or more entries in the order Corner, XDim, YDim, ZDim, matching getParameterTypes()
+                /// and getParameterClasses().
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList al)
+                internal sealed override void setParameterList(global::java.util.ArrayList al)
                 {
                     Corner = (IfcCartesianPoint.Ifc4) al.get(0);
                     XDim = (IfcPositiveLengthMeasure.Ifc4) al.get(1);
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
                     ZDim = (IfcPositiveLengthMeasure.Ifc4) al.get(3);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     vftblObjectChangeListenerHashSet = null;
                     vftblAllAttributesArrayList = null;
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Accepts only "LayerAssignment" (singular, unlike Ifc2x3) and "StyledByItem".
                 /// Other names throw a RuntimeException.
                 /// </summary>
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     if (s.Equals("LayerAssignment"))
                     {
@@ -693,7 +693,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Returns the stored set itself, not a copy. Unknown names throw.
                 /// </summary>
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     if (s.Equals("LayerAssignment"))
                     {
@@ -711,7 +711,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Tests a name without throwing. It accepts the same two names as above.
                 /// </summary>
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     if (s.Equals("LayerAssignment"))
                     {
@@ -724,12 +724,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcCartesianPoint", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]
                     {
@@ -791,7 +791,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// This number is used by getStepLine, getStepParameter and toString. It is 0 until
                 /// set.
                 /// </summary>
-                internal sealed override void a(int nr)
+                internal sealed override void setStepLineNumber(int nr)
                 {
                     this.step_line_nr = nr;
                 }
@@ -808,12 +808,12 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return vftblAllAttributesArrayList;
                 }
                 
-                internal sealed override void b(global::java.util.ArrayList al)
+                internal sealed override void setStepParameters(global::java.util.ArrayList al)
                 {
                     vftblAllAttributesArrayList = al;
                 }

@@ -238,10 +238,10 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters are read by position. Index 0 is the surface, 1 is the flag and 2
-					// is the box, matching the order of b() and c() and of the written record
+					// is the box, matching the order of getParameterTypes() and getParameterClasses() and of the written record
 					// line. A list with fewer than three entries throws, and an entry of the wrong
 					// type fails its cast.
 					this.BaseSurface = (IfcSurface.Ifc2x3)parameters.get(0);
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Enclosure = (IfcBoundingBox.Ifc2x3)parameters.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// All references are released, including listeners and inverse sets, so the
 					// object no longer holds other model objects. The step line number is left
@@ -273,12 +273,12 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string inverseName, object value)
+				internal sealed override void setInverseValue(string inverseName, object value)
 				{
 					// Names are matched exactly and are case sensitive. In this schema the layer
 					// inverse is "LayerAssignments" (plural), while the Ifc4 class uses
 					// "LayerAssignment". Any other name throws, so callers should check with
-					// b(string) first.
+					// hasInverse(string) first.
 					if (global::java.lang.String.instancehelper_equals(inverseName, "LayerAssignments"))
 					{
 						this.LayerAssignments_Inverse = (SET)value;
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
 					if (global::java.lang.String.instancehelper_equals(inverseName, "LayerAssignments"))
 					{
@@ -327,9 +327,9 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
-					// This accepts exactly the names that a(string, object) and a(string) handle,
+					// This accepts exactly the names that setInverseValue(string, object) and getInverseValue(string) handle,
 					// and it must stay in step with them.
 					if (global::java.lang.String.instancehelper_equals(inverseName, "LayerAssignments"))
 					{
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(232)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These type names are listed in the same order as the record parameters:
 					// surface, flag, box.
@@ -356,11 +356,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(240)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The third slot names the concrete Ifc2x3 bounding box instance class rather
 					// than the interface, unlike the first two slots. This array must stay
-					// index-aligned with b() and with a(ArrayList).
+					// index-aligned with getParameterTypes() and with setParameterList(ArrayList).
 					return new Class[]
 					{
 						ClassLiteral<IfcSurface>.Value,
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -444,12 +444,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(this.stepLineNumber).ToString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -800,7 +800,7 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters are read by position: 0 is the surface, 1 is the flag and 2 is
 					// the box. Each cast requires the Ifc4 variant of its type.
@@ -809,7 +809,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Enclosure = (IfcBoundingBox.Ifc4)parameters.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Only references are released here. The line number is kept.
 					this.changeListeners = null;
@@ -831,7 +831,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string inverseName, object value)
+				internal sealed override void setInverseValue(string inverseName, object value)
 				{
 					// In this schema the inverse name is the singular "LayerAssignment". The
 					// Ifc2x3 name "LayerAssignments" would throw here.
@@ -859,7 +859,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
 					if (global::java.lang.String.instancehelper_equals(inverseName, "LayerAssignment"))
 					{
@@ -883,9 +883,9 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
-					// This must accept the same names as a(string, object) and a(string).
+					// This must accept the same names as setInverseValue(string, object) and getInverseValue(string).
 					if (global::java.lang.String.instancehelper_equals(inverseName, "LayerAssignment"))
 					{
 						return true;
@@ -898,7 +898,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(637)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -909,10 +909,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(645)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The third slot names the Ifc4 bounding box instance class and must stay
-					// aligned with b() and a(ArrayList).
+					// aligned with getParameterTypes() and setParameterList(ArrayList).
 					return new Class[]
 					{
 						ClassLiteral<IfcSurface>.Value,
@@ -975,7 +975,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -987,12 +987,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(this.stepLineNumber).ToString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

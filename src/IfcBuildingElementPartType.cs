@@ -119,14 +119,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Null input is ignored. The DefinesType inverse is only touched on targets
 					// that report it as a known inverse attribute.
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
 						// The target's inverse SET is created lazily on the first link.
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -169,9 +169,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
 					// There is nothing to remove when the target has no DefinesType SET yet.
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@remove((object)this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@remove((object)this);
 					}
 				}
 
@@ -226,17 +226,17 @@ namespace com.solnero.ifctoolbox.ifc
 							// Each element is cast to IfcPropertySetDefinition without a null
 							// check, so a null entry in HasPropertySets throws here.
 							IfcPropertySetDefinition propertySet;
-							// Only targets whose b("DefinesType") returns true have the inverse
+							// Only targets whose hasInverse("DefinesType") returns true have the inverse
 							// maintained. Other targets are skipped silently.
-							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)((Iterator)(object)iterator).next())).b("DefinesType"))
+							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)((Iterator)(object)iterator).next())).hasInverse("DefinesType"))
 							{
 								// The inverse SET on the target is created the first time it is
 								// needed.
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
 								}
-								((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
+								((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The parameter list must hold exactly ten entries, in the STEP attribute
 					// order: index 0 is GlobalId and index 9 is PredefinedType. A shorter list
@@ -632,7 +632,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerDefinesType();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This nulls every attribute, every inverse set and every listener, and leaves
 					// the property sets' DefinesType links untouched. The object should not be
@@ -684,10 +684,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only these nine inverse names are accepted. Any other name throws
-					// RuntimeException. The same list appears in a(string) and in b(string) and
+					// RuntimeException. The same list appears in getInverseValue(string) and in hasInverse(string) and
 					// must stay in step with them.
 					if (String.instancehelper_equals(attributeName, (object)"HasAssignments"))
 					{
@@ -764,7 +764,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, (object)"HasAssignments"))
 					{
@@ -830,11 +830,11 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// This reports whether the name is a known inverse attribute of this entity.
 					// It returns false instead of throwing, so callers can check with it before
-					// calling a(string) or a(string, object).
+					// calling getInverseValue(string) or setInverseValue(string, object).
 					if (String.instancehelper_equals(attributeName, (object)"HasAssignments"))
 					{
 						return true;
@@ -875,10 +875,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(574)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the STEP type names of the ten explicit attributes, in the same
-					// order as the parameter list read by a(ArrayList).
+					// order as the parameter list read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -896,9 +896,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(582)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// These are the runtime classes matching b(), position by position.
+					// These are the runtime classes matching getParameterTypes(), position by position.
 					// OwnerHistory is the only entry given as a concrete Instance class rather
 					// than as an interface.
 					return new Class[]
@@ -1059,7 +1059,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1075,13 +1075,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}
@@ -1515,7 +1515,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// This gives a new SET over the stored inverse, so editing what is
 						// returned does not change the inverse. It returns null until the inverse
-						// has been set through a(string, object). The other inverse getters behave
+						// has been set through setInverseValue(string, object). The other inverse getters behave
 						// the same way.
 						return new SET((ArrayList)HasAssignments_Inverse);
 					}

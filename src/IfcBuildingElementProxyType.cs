@@ -150,11 +150,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// Linking only happens when the definition reports DefinesType as one of its
 					// inverse attributes. If its DefinesType set is still null, an empty SET is
 					// created first, so the add below always has a target.
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).@add(this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).@add(this);
 					}
 				}
 				
@@ -181,8 +181,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// All three checks are needed before the removal. A null definition, a
 					// definition without the DefinesType attribute, or one whose DefinesType set
 					// was never created is skipped silently instead of failing.
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).@remove(this);
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).@remove(this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -216,11 +216,11 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).@add(this);
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).@add(this);
 							}
 						}
 					}
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -454,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkAllPropertySets();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -477,7 +477,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -510,7 +510,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 						return HasAssignments_Inverse;
@@ -528,7 +528,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 						return true;
@@ -544,14 +544,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcBuildingElementProxyTypeEnum" };
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(494)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcBuildingElementProxyTypeEnum.Ifc2x3>.Value };
 				}
@@ -576,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -589,13 +589,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					stepParameters = objects;
 				}
@@ -1099,11 +1099,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Linking only happens when the definition reports DefinesType, and a missing
 					// DefinesType set is created before this type is added to it.
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).@add(this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).@add(this);
 					}
 				}
 				
@@ -1129,8 +1129,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A null definition, a definition without DefinesType, or one whose
 					// DefinesType set was never created is skipped silently.
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).@remove(this);
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).@remove(this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1161,11 +1161,11 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).@add(this);
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).@add(this);
 							}
 						}
 					}
@@ -1377,7 +1377,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1392,7 +1392,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkAllPropertySets();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -1419,7 +1419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1472,7 +1472,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 						return HasAssignments_Inverse;
@@ -1498,7 +1498,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 						return true;
@@ -1522,14 +1522,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcBuildingElementProxyTypeEnum" };
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(1494)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcBuildingElementProxyTypeEnum.Ifc4>.Value };
 				}
@@ -1552,7 +1552,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1564,13 +1564,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					stepParameters = objects;
 				}

@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.LongName = il3i;
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -274,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.LongName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(6);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ServicesBuildings_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -524,12 +524,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

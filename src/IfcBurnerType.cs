@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList arrayObj;
 				private global::java.util.HashSet changeListeners;
 				/// <summary>
-				/// Stays 0 until a(int) assigns it, and both getStepLine and getStepParameter print
+				/// Stays 0 until setStepLineNumber(int) assigns it, and both getStepLine and getStepParameter print
 				/// it as "#n".
 				/// </summary>
 				private int stepLineNumber;
@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 				protected internal IfcLabel.Ifc4 ElementType;
 				/// <summary>
-				/// The inverse sets are filled from outside through a(string, object) and are only
+				/// The inverse sets are filled from outside through setInverseValue(string, object) and are only
 				/// read here.
 				/// </summary>
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -139,11 +139,11 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void linkDefinesType(IfcPropertySetDefinition.Ifc4 psd)
 				{
-					if (psd != null && ((InternalAccessClass)(object) psd).b("DefinesType"))
+					if (psd != null && ((InternalAccessClass)(object) psd).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object) psd).a("DefinesType") == null)
-							((InternalAccessClass)(object) psd).a("DefinesType", new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((InternalAccessClass)(object) psd).a("DefinesType")).add(this);
+						if (((InternalAccessClass)(object) psd).getInverseValue("DefinesType") == null)
+							((InternalAccessClass)(object) psd).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((InternalAccessClass)(object) psd).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				
@@ -172,8 +172,8 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 psd)
 				{
-					if (psd != null && ((InternalAccessClass)(object) psd).b("DefinesType") && ((InternalAccessClass)(object) psd).a("DefinesType") != null)
-						((global::com.solnero.step.core.SET) ((InternalAccessClass)(object) psd).a("DefinesType")).remove(this);
+					if (psd != null && ((InternalAccessClass)(object) psd).hasInverse("DefinesType") && ((InternalAccessClass)(object) psd).getInverseValue("DefinesType") != null)
+						((global::com.solnero.step.core.SET) ((InternalAccessClass)(object) psd).getInverseValue("DefinesType")).remove(this);
 				}
 				
 				/// <summary>
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Rebuilds the DefinesType back-links from the current HasPropertySets field. The
 				/// paths that assign fields directly (the copy constructor, setParameters and
-				/// a(ArrayList)) call it afterwards because they skip setHasPropertySets. Members
+				/// setParameterList(ArrayList)) call it afterwards because they skip setHasPropertySets. Members
 				/// are not null-checked here, so the set must not hold null.
 				/// </summary>
 				private void linkHasPropertySets()
@@ -207,11 +207,11 @@ namespace com.solnero.ifctoolbox.ifc
 						while (itr.hasNext())
 						{
 							IfcPropertySetDefinition tempobj;
-							if (((InternalAccessClass)(object) (tempobj = (IfcPropertySetDefinition) itr.next())).b("DefinesType"))
+							if (((InternalAccessClass)(object) (tempobj = (IfcPropertySetDefinition) itr.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object) tempobj).a("DefinesType") == null)
-									((InternalAccessClass)(object) tempobj).a("DefinesType", new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET) ((InternalAccessClass)(object) tempobj).a("DefinesType")).add(this);
+								if (((InternalAccessClass)(object) tempobj).getInverseValue("DefinesType") == null)
+									((InternalAccessClass)(object) tempobj).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET) ((InternalAccessClass)(object) tempobj).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// STEP line: index 0 is GlobalId and index 9 is PredefinedType. The list must hold
 				/// at least ten entries, and each entry must cast to the listed type.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every attribute, every inverse set and every listener. Back-links held by
 				/// the property sets are not undone here.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					arrayObj = null;
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Stores the inverse set under its attribute name. Any name other than the nine
 				/// handled here throws a RuntimeException whose message names it.
 				/// </summary>
-				internal sealed override void a(string inverseName, object value)
+				internal sealed override void setInverseValue(string inverseName, object value)
 				{
 					if (inverseName.Equals("HasAssignments"))
 					{
@@ -521,10 +521,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Reads the inverse set for a name. Unknown names throw, so callers test b(name)
+				/// Reads the inverse set for a name. Unknown names throw, so callers test hasInverse(name)
 				/// first, as linkDefinesType does.
 				/// </summary>
-				internal sealed override object a(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
 					if (inverseName.Equals("HasAssignments"))
 						return HasAssignments_Inverse;
@@ -549,11 +549,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// True only for the nine inverse names that a(string) and a(string, object)
+				/// True only for the nine inverse names that getInverseValue(string) and setInverseValue(string, object)
 				/// accept, and false for any other name, so it is safe to use as a guard before
 				/// those calls.
 				/// </summary>
-				internal sealed override bool b(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
 					if (inverseName.Equals("HasAssignments"))
 						return true;
@@ -578,9 +578,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Type names of the ten explicit attributes in STEP order. They must stay aligned
-				/// index by index with c() and with a(ArrayList).
+				/// index by index with getParameterClasses() and with setParameterList(ArrayList).
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return (string[]) (new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcBurnerTypeEnum"});
 				}
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Runtime classes for the same ten slots. Slot 1 names the OwnerHistory Instance
 				/// class, while the other slots name interfaces or collection classes.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return (global::java.lang.Class[]) (new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcBurnerTypeEnum.Ifc4>.Value});
 				}
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Sets the number used by getStepLine, getStepParameter and toString.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -665,12 +665,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return ("#" + stepLineNumber);
 				}
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return arrayObj;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					arrayObj = objects;
 				}
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Deep copy built through the setters, so the clone links itself into the
 				/// DefinesType sets of the cloned property set collection's members. The STEP line
-				/// number and arrayObj are not copied; the clone keeps line number 0 until a(int)
+				/// number and arrayObj are not copied; the clone keeps line number 0 until setStepLineNumber(int)
 				/// sets it.
 				/// </summary>
 				public override object clone()

@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
 					146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.ProfileType = (IfcProfileTypeEnum.Ifc2x3)parameters.get(0);
 					this.ProfileName = (IfcLabel.Ifc2x3)parameters.get(1);
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.CentreOfGravityInX = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(8);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.storedObjects = null;
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(349)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object inverseValue)
+				internal sealed override void setInverseValue(string attributeName, object inverseValue)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
@@ -301,19 +301,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(357)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(377)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[9]
 					{
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(385)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[9]
 					{
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return theFirstPartOfTheMessage += ")" + ";";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -442,13 +442,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.storedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.storedObjects = objects;
 				}
@@ -856,7 +856,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{163, 71, 114, 114, 114, 114, 114, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.ProfileType = (IfcProfileTypeEnum.Ifc4)parameters.get(0);
 					this.ProfileName = (IfcLabel.Ifc4)parameters.get(1);
@@ -868,7 +868,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.InternalFilletRadius = (IfcNonNegativeLengthMeasure.Ifc4)parameters.get(7);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.storedObjects = null;
@@ -886,7 +886,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{163, 107, 109, 109, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object inverseValue)
+				internal sealed override void setInverseValue(string attributeName, object inverseValue)
 				{
 					if (attributeName.Equals("HasExternalReference"))
 					{
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{163, 120, 109, 103, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("HasExternalReference"))
 					{
@@ -921,7 +921,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{163, 132, 109, 98, 109, 98})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (attributeName.Equals("HasExternalReference"))
 					{
@@ -935,7 +935,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1030)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[8]
 					{
@@ -952,7 +952,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1038)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[8]
 					{
@@ -1041,7 +1041,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return theFirstPartOfTheMessage += ")" + ";";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1054,13 +1054,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.storedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.storedObjects = objects;
 				}

@@ -161,18 +161,18 @@ namespace com.solnero.ifctoolbox.ifc
 						})]
 					private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 					{
-						// Only property sets whose b("DefinesType") returns true get the
+						// Only property sets whose hasInverse("DefinesType") returns true get the
 						// back-link. Null is ignored, so callers can pass a field that was never
 						// set.
-						if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType"))
+						if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType"))
 						{
 							// The back-link set on the property set is created lazily, the first
 							// time any type attaches to it.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 							{
-								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 							}
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
 						}
 					}
 				
@@ -202,9 +202,9 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// All three checks must pass before removing. A property set that never
 						// received a back-link set is left as it is.
-						if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") != null)
+						if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 						{
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).remove((object)this);
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)this);
 						}
 					}
 				
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 					// Rebuilds the DefinesType back-links from HasPropertySets. It is used by the
 					// paths that assign the field directly and bypass setHasPropertySets: the copy
-					// constructor, setParameters and a(ArrayList).
+					// constructor, setParameters and setParameterList(ArrayList).
 					[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 					[global::IKVM.Attributes.LineNumberTable(new byte[] { 
 							161, 95, 139, 154, 146, 146, 149, 252, 56, 235, 
@@ -242,16 +242,16 @@ namespace com.solnero.ifctoolbox.ifc
 							while (iterator.hasNext())
 							{
 								global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next();
-								// This branch checks b("DefinesType") but has no null guard on the
+								// This branch checks hasInverse("DefinesType") but has no null guard on the
 								// element, unlike addDefinesType. A null entry in HasPropertySets
 								// therefore reaches the cast call here.
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType"))
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType"))
 								{
-									if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+									if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 									{
-										((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+										((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 									}
-									((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+									((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
 								}
 							}
 						}
@@ -527,9 +527,9 @@ namespace com.solnero.ifctoolbox.ifc
 							114, 115, 104
 						})]
 					[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-					internal sealed override void a(global::java.util.ArrayList parameters)
+					internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 					{
-						// Positional loader. Index order must match b() and c(): 0 GlobalId, 1
+						// Positional loader. Index order must match getParameterTypes() and getParameterClasses(): 0 GlobalId, 1
 						// OwnerHistory, 2 Name, 3 Description, 4 ApplicableOccurrence, 5
 						// HasPropertySets, 6 RepresentationMaps, 7 Tag, 8 ElementType, 9
 						// PredefinedType. The list must hold at least ten entries, or get throws.
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Drops every reference this object holds: listeners, cached parameters,
 					// attributes and back-links. Property sets that still list this object in
 					// their DefinesType sets are not touched.
-					internal sealed override void a()
+					internal sealed override void reset()
 					{
 						changeListeners = null;
 						cloneableParameters = null;
@@ -576,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc
 							161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 
 							109, 141
 						})]
-					internal sealed override void a(string attributeName, object value)
+					internal sealed override void setInverseValue(string attributeName, object value)
 					{
 						// Names are compared with exact, case-sensitive string equality. An
 						// unknown name throws a RuntimeException instead of being ignored.
@@ -614,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc
 							161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 
 							109, 103
 						})]
-					internal sealed override object a(string attributeName)
+					internal sealed override object getInverseValue(string attributeName)
 					{
 						// Returns the stored back-link set itself, not a copy, unlike the public
 						// get..._Inverse methods.
@@ -647,9 +647,9 @@ namespace com.solnero.ifctoolbox.ifc
 							161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 
 							109, 98
 						})]
-					internal sealed override bool b(string attributeName)
+					internal sealed override bool hasInverse(string attributeName)
 					{
-						// Answers true only for the five Ifc2x3 back-link names that a(string,
+						// Answers true only for the five Ifc2x3 back-link names that setInverseValue(string,
 						// object) accepts. Keep the three lists in step.
 						if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 						{
@@ -675,16 +675,16 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				
 					[global::IKVM.Attributes.LineNumberTable(486)]
-					internal sealed override string[] b()
+					internal sealed override string[] getParameterTypes()
 					{
 						// Type names of the ten attributes, in the same positional order as
-						// a(ArrayList) and getStepLine.
+						// setParameterList(ArrayList) and getStepLine.
 						return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCableCarrierSegmentTypeEnum" };
 					}
 					
 					[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 					[global::IKVM.Attributes.LineNumberTable(494)]
-					internal sealed override global::java.lang.Class[] c()
+					internal sealed override global::java.lang.Class[] getParameterClasses()
 					{
 						// Runtime classes for the same ten positions. Position 1 names the
 						// Instance class of the owner history, while the other positions name the
@@ -705,7 +705,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Builds one line of the exchange file, for example "#12=
 						// IFCCABLECARRIERSEGMENTTYPE('abc',#5,$,...,.NOTDEFINED.);". A null
 						// attribute is written as "$". The line number is whatever was last set
-						// through a(int), and it is 0 if it was never set.
+						// through setStepLineNumber(int), and it is 0 if it was never set.
 						string stepLine = "#" + stepLineNumber + "= " + "IFCCABLECARRIERSEGMENTTYPE(";
 						stepLine += (GlobalId != null) ? ((global::com.solnero.step.core.RootInterface)GlobalId).getStepParameter(false) + "," : "$,";
 						stepLine += (OwnerHistory != null) ? ((global::com.solnero.step.core.RootInterface)OwnerHistory).getStepParameter(false) + "," : "$,";
@@ -722,7 +722,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return stepLine + ");";
 					}
 					
-					internal sealed override void a(int lineNumber)
+					internal sealed override void setStepLineNumber(int lineNumber)
 					{
 						stepLineNumber = lineNumber;
 					}
@@ -737,13 +737,13 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					
 					[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-					internal sealed override global::java.util.ArrayList d()
+					internal sealed override global::java.util.ArrayList getStepParameters()
 					{
 						return cloneableParameters;
 					}
 					
 					[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-					internal sealed override void b(global::java.util.ArrayList parameters)
+					internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 					{
 						cloneableParameters = parameters;
 					}
@@ -1069,7 +1069,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 					public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
 					{
-						// A copy of the back-link set. Use a(string, object) to replace the stored
+						// A copy of the back-link set. Use setInverseValue(string, object) to replace the stored
 						// set itself.
 						if (HasAssignments_Inverse != null)
 						{
@@ -1494,15 +1494,15 @@ namespace com.solnero.ifctoolbox.ifc
 						})]
 					private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 					{
-						// Only property sets whose b("DefinesType") returns true get the
+						// Only property sets whose hasInverse("DefinesType") returns true get the
 						// back-link. Null is ignored.
-						if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType"))
+						if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType"))
 						{
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 							{
-								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 							}
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
 						}
 					}
 				
@@ -1532,9 +1532,9 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// All three checks must pass before removing. A property set without a
 						// back-link set is left unchanged.
-						if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") != null)
+						if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 						{
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).remove((object)this);
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)this);
 						}
 					}
 				
@@ -1557,7 +1557,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				
 					// Rebuilds the DefinesType back-links after HasPropertySets has been assigned
-					// directly, by the copy constructor, setParameters or a(ArrayList).
+					// directly, by the copy constructor, setParameters or setParameterList(ArrayList).
 					[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 					[global::IKVM.Attributes.LineNumberTable(new byte[] { 
 							165, 71, 139, 154, 146, 146, 149, 252, 56, 235, 
@@ -1571,13 +1571,13 @@ namespace com.solnero.ifctoolbox.ifc
 							while (iterator.hasNext())
 							{
 								global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next();
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType"))
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType"))
 								{
-									if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+									if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 									{
-										((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+										((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 									}
-									((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+									((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
 								}
 							}
 						}
@@ -1835,9 +1835,9 @@ namespace com.solnero.ifctoolbox.ifc
 							114, 115, 104
 						})]
 					[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-					internal sealed override void a(global::java.util.ArrayList parameters)
+					internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 					{
-						// Index order must match b() and c(). Position 4 is an IfcIdentifier in
+						// Index order must match getParameterTypes() and getParameterClasses(). Position 4 is an IfcIdentifier in
 						// this schema. The list needs at least ten entries.
 						GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
 						OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1854,7 +1854,7 @@ namespace com.solnero.ifctoolbox.ifc
 					
 					// Clears every held reference, including all nine back-link slots. Property
 					// sets still pointing here are not updated.
-					internal sealed override void a()
+					internal sealed override void reset()
 					{
 						changeListeners = null;
 						cloneableParameters = null;
@@ -1884,7 +1884,7 @@ namespace com.solnero.ifctoolbox.ifc
 							164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 
 							109, 109, 109, 109, 109, 109, 109, 109, 109, 141
 						})]
-					internal sealed override void a(string attributeName, object value)
+					internal sealed override void setInverseValue(string attributeName, object value)
 					{
 						// Exact name match on one of the nine Ifc4 back-link names. Anything else
 						// throws a RuntimeException.
@@ -1942,7 +1942,7 @@ namespace com.solnero.ifctoolbox.ifc
 							165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 
 							109, 103, 109, 103, 109, 103, 109, 103, 109, 103
 						})]
-					internal sealed override object a(string attributeName)
+					internal sealed override object getInverseValue(string attributeName)
 					{
 						// Returns the stored set itself, not a copy.
 						if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
@@ -1990,9 +1990,9 @@ namespace com.solnero.ifctoolbox.ifc
 							165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 
 							109, 98, 109, 98, 109, 98, 109, 98, 109, 98
 						})]
-					internal sealed override bool b(string attributeName)
+					internal sealed override bool hasInverse(string attributeName)
 					{
-						// Must list the same nine names as a(string) and a(string, object).
+						// Must list the same nine names as getInverseValue(string) and setInverseValue(string, object).
 						if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 						{
 							return true;
@@ -2033,16 +2033,16 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				
 					[global::IKVM.Attributes.LineNumberTable(1486)]
-					internal sealed override string[] b()
+					internal sealed override string[] getParameterTypes()
 					{
 						// Position 4 reads IfcIdentifier here, where Ifc2x3 has IfcLabel. The
-						// order is shared with a(ArrayList) and getStepLine.
+						// order is shared with setParameterList(ArrayList) and getStepLine.
 						return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCableCarrierSegmentTypeEnum" };
 					}
 					
 					[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 					[global::IKVM.Attributes.LineNumberTable(1494)]
-					internal sealed override global::java.lang.Class[] c()
+					internal sealed override global::java.lang.Class[] getParameterClasses()
 					{
 						return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCableCarrierSegmentTypeEnum.Ifc4>.Value };
 					}
@@ -2073,7 +2073,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return stepLine + ");";
 					}
 					
-					internal sealed override void a(int lineNumber)
+					internal sealed override void setStepLineNumber(int lineNumber)
 					{
 						stepLineNumber = lineNumber;
 					}
@@ -2088,13 +2088,13 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					
 					[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-					internal sealed override global::java.util.ArrayList d()
+					internal sealed override global::java.util.ArrayList getStepParameters()
 					{
 						return cloneableParameters;
 					}
 					
 					[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-					internal sealed override void b(global::java.util.ArrayList parameters)
+					internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 					{
 						cloneableParameters = parameters;
 					}

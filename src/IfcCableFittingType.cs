@@ -139,8 +139,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 				
-				// Collection handed in through b(ArrayList) and read back through d(). This class
-				// itself only stores it and clears it in a().
+				// Collection handed in through setStepParameters(ArrayList) and read back through getStepParameters(). This class
+				// itself only stores it and clears it in reset().
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
 				
@@ -148,7 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.HashSet changeListeners;
 				
 				// Number of this entity's line in the step exchange text. It is used by
-				// getStepLine, getStepParameter and toString, and it stays 0 until a(int) assigns
+				// getStepLine, getStepParameter and toString, and it stays 0 until setStepLineNumber(int) assigns
 				// it.
 				private int stepLineNumber;
 				
@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
 				
-				// The inverse sets are filled by whoever resolves relationships, through a(string,
+				// The inverse sets are filled by whoever resolves relationships, through setInverseValue(string,
 				// object). This class never adds to them on its own.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4" +
 				    ";>;")]
@@ -225,16 +225,16 @@ namespace com.solnero.ifctoolbox.ifc
 					// The link is written only when the property set reports a "DefinesType"
 					// inverse slot through b; otherwise this type is not recorded on that set at
 					// all.
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType"))
 					{
 						// The property set's back-reference collection is created on first use, so
 						// a set that has never been linked to any type holds null rather than an
 						// empty SET.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 				}
 				
@@ -270,9 +270,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// All three checks are needed: a null entry, a property set without a
 					// "DefinesType" slot, or a slot that was never filled leaves nothing to
 					// remove.
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove((object) this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove((object) this);
 					}
 				}
 				
@@ -319,13 +319,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Same rule as addDefinesTypeLink: only property sets that expose a
 							// "DefinesType" slot get this type added, and the slot is created
 							// lazily when it is still null.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
+								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -641,10 +641,10 @@ namespace com.solnero.ifctoolbox.ifc
 						114, 114, 114, 115, 104
 					})]
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				sealed override internal void a(global::java.util.ArrayList parameters)
+				sealed override internal void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// The positions 0 to 9 follow the attribute order of the step line and of the
-					// type lists returned by b() and c(). A list shorter than ten entries makes
+					// type lists returned by getParameterTypes() and getParameterClasses(). A list shorter than ten entries makes
 					// get throw, and an entry of the wrong type fails at its cast.
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -662,7 +662,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Drops every reference held by this instance so that it no longer keeps other
 				// entities or listeners reachable.
-				sealed override internal void a()
+				sealed override internal void reset()
 				{
 					// Clears every reference this instance holds: listeners, cloneable objects,
 					// the explicit attributes and all inverse sets. Links stored on property sets
@@ -697,7 +697,7 @@ namespace com.solnero.ifctoolbox.ifc
 						109, 109, 109, 141
 					})]
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				sealed override internal void a(string attributeName, object value)
+				sealed override internal void setInverseValue(string attributeName, object value)
 				{
 					// Inverse sets are matched by the attribute name without the "_Inverse"
 					// suffix, using an exact, case-sensitive string comparison.
@@ -760,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
 						109, 103, 109, 103
 					})]
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				sealed override internal object a(string attributeName)
+				sealed override internal object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -809,9 +809,9 @@ namespace com.solnero.ifctoolbox.ifc
 						109, 98, 109, 98
 					})]
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				sealed override internal bool b(string attributeName)
+				sealed override internal bool hasInverse(string attributeName)
 				{
-					// The names accepted here must match the branches of a(string) and a(string,
+					// The names accepted here must match the branches of getInverseValue(string) and setInverseValue(string,
 					// object). Callers such as addDefinesTypeLink on other entities test b before
 					// reading or writing through a.
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
@@ -856,7 +856,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)574)]
-				sealed override internal string[] b()
+				sealed override internal string[] getParameterTypes()
 				{
 					// One entry per explicit attribute, in step-line order. There are ten entries,
 					// and the three IfcLabel entries are Name, Tag and ElementType at positions 2,
@@ -878,9 +878,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)582)]
-				sealed override internal global::java.lang.Class[] c()
+				sealed override internal global::java.lang.Class[] getParameterClasses()
 				{
-					// Kept parallel to b(): the same ten positions. The owner history entry names
+					// Kept parallel to getParameterTypes(): the same ten positions. The owner history entry names
 					// the concrete Instance class, while the others name the Ifc4 interfaces or
 					// the SET and LIST classes.
 					return new global::java.lang.Class[]
@@ -1006,7 +1006,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the number used by getStepLine, getStepParameter and toString. It must be
 				// assigned before this entity or any entity that references it is written.
-				sealed override internal void a(int lineNumber)
+				sealed override internal void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1021,13 +1021,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				sealed override internal global::java.util.ArrayList d()
+				sealed override internal global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				sealed override internal void b(global::java.util.ArrayList objects)
+				sealed override internal void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -1085,7 +1085,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override object clone()
 				{
 					// The copy starts empty and has no listeners and no step line number. It gets
-					// a fresh number only when one is assigned through a(int).
+					// a fresh number only when one is assigned through setStepLineNumber(int).
 					global::com.solnero.ifctoolbox.ifc.IfcCableFittingType.Ifc4.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcCableFittingType.Ifc4.Instance();
 					// Each non-null attribute is cloned and handed to its setter, so null
 					// attributes stay null in the copy.
@@ -1383,7 +1383,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
-					// Inverse sets are filled from outside through a(string, object). This getter
+					// Inverse sets are filled from outside through setInverseValue(string, object). This getter
 					// returns a separate SET, or null when the inverse was never set.
 					if (this.HasAssignments_Inverse != null)
 					{

@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcCableSegmentType.Ifc2x3
 			{
-				// Used by the STEP reader and writer through getList and setList.
+				// Used by the STEP reader and writer through getStepParameters and setStepParameters.
 				// This class only stores the reference.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private  java.util.ArrayList _stepObjects;
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// order: index 0 is GlobalId, index 5 is HasPropertySets and index 9 is
 				// PredefinedType. A missing entry throws from get. A null entry leaves that
 				// attribute null. The order must stay in step with getParameterTypes,
-				// getAttributeTypes and getStepLine.
+				// getParameterClasses and getStepLine.
 				[LineNumberTable(new byte[]{160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override  void setParameterList(java.util.ArrayList al)
@@ -600,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// OwnerHistory, the concrete Instance class is given rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcCableSegmentTypeEnum.Ifc2x3>.Value};
 				}
@@ -720,13 +720,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return _stepObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList al)
+				internal sealed override void setStepParameters(java.util.ArrayList al)
 				{
 					_stepObjects = al;
 				}
@@ -1702,7 +1702,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// The list must hold at least 10 entries in STEP order, and index 4 must be an
 				// Ifc4 identifier. Keep this order in step with getParameterTypes,
-				// getAttributeTypes and getStepLine.
+				// getParameterClasses and getStepLine.
 				[LineNumberTable(new byte[]{164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override  void setParameterList(java.util.ArrayList al)
@@ -1903,7 +1903,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Instance class.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcCableSegmentTypeEnum.Ifc4>.Value};
 				}
@@ -2013,13 +2013,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return _stepObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList al)
+				internal sealed override void setStepParameters(java.util.ArrayList al)
 				{
 					_stepObjects = al;
 				}

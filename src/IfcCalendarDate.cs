@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void setParameterList(ArrayList attributes)
 				{
 					// Indexes 0, 1 and 2 must follow the same order as getParameterTypes and
-					// getAttributeTypes. The list needs at least three entries, and each entry
+					// getParameterClasses. The list needs at least three entries, and each entry
 					// must be the matching Ifc2x3 type or the cast throws.
 					DayComponent = (IfcDayInMonthNumber.Ifc2x3)attributes.get(0);
 					MonthComponent = (IfcMonthInYearNumber.Ifc2x3)attributes.get(1);
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(242)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -313,13 +313,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					cloneList = list;
 				}

@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 80, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Takes the coordinate list from the first entry of the parsed parameter list.
 					// Entries after the first are ignored. An empty list throws from get(0). The
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference the point holds: listeners, the clone list, coordinates
 				// and both inverse sets. The step line number is kept. Afterwards getStepLine
 				// writes "$" for the coordinates.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 102, 109, 109, 109, 141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Stores an inverse set under its attribute name. Only "LayerAssignments" and
 					// "StyledByItem" are accepted. The match is exact and case-sensitive. Any
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 115, 109, 103, 109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Reads the raw inverse set for a name. This is the stored reference itself,
 					// not a copy, and it may be null. Names are the same two accepted by the
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 127, 109, 98, 109, 98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Reports whether a name is one of this type's inverse attributes. Unlike the
 					// getter and setter, an unknown name returns false instead of throwing, so
@@ -262,11 +262,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(257)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// One parameter type name per attribute, in attribute order. This point has a
 					// single attribute, so the array has length 1. It must stay in step with the
-					// class array returned by c().
+					// class array returned by getParameterClasses().
 					return new global::System.String[]
 					{
 						"LIST<IfcLengthMeasure>"
@@ -275,10 +275,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(265)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Java class of each attribute, in the same order and with the same length as
-					// the names returned by b().
+					// the names returned by getParameterTypes().
 					return new global::java.lang.Class[]
 					{
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override global::System.String getStepLine()
 				{
 					// The line takes the form "#<n>= IFCCARTESIANPOINT(<coordinates>);", where n
-					// is the number last passed to a(int). With number 12 and no coordinates the
+					// is the number last passed to setStepLineNumber(int). With number 12 and no coordinates the
 					// result is "#12= IFCCARTESIANPOINT($);". The "$" marks the unset attribute,
 					// so a point without a list still writes a complete line.
 					global::System.String text = new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCCARTESIANPOINT(";
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Sets the number used both in this point's own line and in every reference to it.
 				// It must be assigned before getStepLine or getStepParameter is called, or both
 				// will show 0.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -325,21 +325,21 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Other lines refer to this point only by "#" plus its line number, for
 					// example "#12". The flag is ignored, so the reference is the same whatever
-					// the caller asks for. If a(int) has not been called yet, the number is 0 and
+					// the caller asks for. If setStepLineNumber(int) has not been called yet, the number is 0 and
 					// the reference reads "#0".
 					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					// Returns the stored list itself, not a copy. It is null until b(ArrayList)
-					// sets it, and it is cleared by a().
+					// Returns the stored list itself, not a copy. It is null until setStepParameters(ArrayList)
+					// sets it, and it is cleared by reset().
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					// Stores the caller's list without copying it.
 					cloneableObjects = objects;
@@ -701,7 +701,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					162, 12, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Fills the point from parsed parameters, reading only the first entry. This
 					// path skips both the element type check and the change event.
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Releases all held references but keeps the line number.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					162, 34, 109, 109, 109, 141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Ifc4 spells the layer attribute "LayerAssignment", singular, while Ifc2x3
 					// uses "LayerAssignments". A name that works on one version throws on the
@@ -747,7 +747,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					162, 47, 109, 103, 109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Accepts the same names as the setter. The singular "LayerAssignment" is the
 					// only layer name matched here.
@@ -768,7 +768,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					162, 59, 109, 98, 109, 98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Must list the same names as the getter and setter above, or a name reported
 					// true here will still throw there.
@@ -784,7 +784,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(701)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]
 					{
@@ -794,7 +794,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(709)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -822,7 +822,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -835,13 +835,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

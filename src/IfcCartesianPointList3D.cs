@@ -143,7 +143,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 86, 146 })]
-                internal sealed override void a(java.util.ArrayList parameters)
+                internal sealed override void setParameterList(java.util.ArrayList parameters)
                 {
                     // Takes the first parameter as the coordinate list, with no type check and no
                     // event; the list must hold at least one item.
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops every reference this object holds, including listeners and inverse sets;
                 // the line number is kept.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 108, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // Only the two inverse names LayerAssignment and StyledByItem are known here;
                     // any other name throws, so a new inverse attribute needs a branch in this
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 121, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
                     {
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 133, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
                     {
@@ -215,17 +215,17 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)263)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // One entry per explicit attribute, in written order, matching the classes
-                    // returned by c().
+                    // returned by getParameterClasses().
                     return new string[] { "LIST<LIST<IfcLengthMeasure>>" };
                 }
 
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;"), IKVM.Attributes.LineNumberTableAttribute((ushort)271)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
-                    // Must stay the same length and order as the type names returned by b().
+                    // Must stay the same length and order as the type names returned by getParameterTypes().
                     return new java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value };
                 }
 
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(line, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -263,13 +263,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList objects)
+                internal sealed override void setStepParameters(java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }

@@ -251,10 +251,10 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// Positions are fixed: 0 and 1 are the axes, 2 the origin, 3 the scale,
-					// matching b() and c(). Fields are set directly, so no change event fires. A
+					// matching getParameterTypes() and getParameterClasses(). Fields are set directly, so no change event fires. A
 					// list shorter than four entries or with wrong types throws.
 					this.Axis1 = (IfcDirection.Ifc2x3)arrayList.get(0);
 					this.Axis2 = (IfcDirection.Ifc2x3)arrayList.get(1);
@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Scale = (DOUBLE)arrayList.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including listeners and inverse sets. The step line
 					// number is left unchanged.
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// Only the names "LayerAssignments" and "StyledByItem" are accepted; any other
 					// name throws a RuntimeException. The object is cast to SET, so a value of
@@ -315,9 +315,9 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
-					// This reads through the same two names as the setter above, and b(string)
+					// This reads through the same two names as the setter above, and hasInverse(string)
 					// reports the same set. Keep all three in step when adding an inverse
 					// attribute.
 					if (text.Equals("LayerAssignments"))
@@ -342,15 +342,15 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return text.Equals("LayerAssignments") || text.Equals("StyledByItem");
 				}
 
 				[LineNumberTable(241)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names in parameter order, matching the indices read in a(ArrayList).
+					// Type names in parameter order, matching the indices read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcDirection",
@@ -362,9 +362,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(249)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Classes in the same parameter order as b(); both axes share the direction
+					// Classes in the same parameter order as getParameterTypes(); both axes share the direction
 					// class.
 					return new Class[]
 					{
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(toBeConverted, ");");
 				}
 
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
 					this.stepLineNumber = number;
 				}
@@ -463,13 +463,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					this.cloneableObjects = arrayList;
 				}
@@ -879,9 +879,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
-					// Same fixed order as b() and c(): axes at 0 and 1, origin at 2, scale at 3.
+					// Same fixed order as getParameterTypes() and getParameterClasses(): axes at 0 and 1, origin at 2, scale at 3.
 					// Fields are set directly, so listeners are not told.
 					this.Axis1 = (IfcDirection.Ifc4)arrayList.get(0);
 					this.Axis2 = (IfcDirection.Ifc4)arrayList.get(1);
@@ -889,7 +889,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Scale = (DOUBLE)arrayList.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears all references and listeners; the step line number is kept.
 					this.changeListeners = null;
@@ -912,7 +912,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// The Ifc4 inverse key is "LayerAssignment", singular, while the Ifc2x3 class
 					// uses "LayerAssignments"; callers must pass the exact spelling for the schema
@@ -941,7 +941,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (text.Equals("LayerAssignment"))
 					{
@@ -965,13 +965,13 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return text.Equals("LayerAssignment") || text.Equals("StyledByItem");
 				}
 
 				[LineNumberTable(671)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -984,9 +984,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(679)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Same order as b(): two directions, one point, one DOUBLE.
+					// Same order as getParameterTypes(): two directions, one point, one DOUBLE.
 					return new Class[]
 					{
 						ClassLiteral<IfcDirection.Ifc4.Instance>.Value,
@@ -1065,7 +1065,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(toBeConverted, ");");
 				}
 
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
 					this.stepLineNumber = number;
 				}
@@ -1079,13 +1079,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					this.cloneableObjects = arrayList;
 				}

@@ -158,7 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 91, 114, 114, 114, 114, 146 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.Axis1 = (global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc2x3)parameters.get(0);
                     this.Axis2 = (global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc2x3)parameters.get(1);
@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference this object holds, including listeners, the cloneable list
                 // and both reverse sets. The step number is not reset, so getStepParameter still
                 // yields the old "#n" afterwards.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 121, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
                     {
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 134, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
                     {
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 146, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
                     {
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(276)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Type names per attribute position, in the same order as the parameter list
                     // and the written line. Reordering one of these without the others shifts
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(284)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // Classes per attribute position, in the same order as the type names above.
                     // The reference positions name the 2x3 Instance classes of this edition.
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number used both in this entity's own line and in every reference to
                 // it. Change it only before lines that refer to it are written.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -339,13 +339,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -664,7 +664,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 60, 114, 114, 114, 114, 146 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.Axis1 = (global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc4)parameters.get(0);
                     this.Axis2 = (global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc4)parameters.get(1);
@@ -676,7 +676,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference this object holds, including listeners, the cloneable list
                 // and both reverse sets. The step number is not reset, so getStepParameter still
                 // yields the old "#n" afterwards.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -691,7 +691,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 90, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
                     {
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
                     {
@@ -725,7 +725,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 115, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
                     {
@@ -739,7 +739,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(757)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Type names per attribute position, in the same order as the parameter list
                     // and the written line. Reordering one of these without the others shifts
@@ -754,7 +754,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(765)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // Classes per attribute position, in the same order as the type names above.
                     // The reference positions name the Ifc4 Instance classes of this edition.
@@ -830,7 +830,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number used both in this entity's own line and in every reference to
                 // it. Change it only before lines that refer to it are written.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -845,13 +845,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }

@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         this.Axis3 = (IfcDirection.Ifc2x3) idi3;
       }
 
-      internal sealed override void a(ArrayList @class)
+      internal sealed override void setParameterList(ArrayList @class)
       {
         // Fills the attributes from a positional list in the same order as getStepLine and the two
         // type tables below. Index 3 is Scale and index 4 is Axis3, so that order must not change.
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         this.Axis3 = (IfcDirection.Ifc2x3) @class.get(4);
       }
 
-      internal sealed override void a()
+      internal sealed override void reset()
       {
         // Clears every field, listeners and inverse sets included, leaving the instance with no
         // attributes. The step line number is kept.
@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
       /// Stores an inverse relationship set by attribute name. Only "LayerAssignments" and
       /// "StyledByItem" are accepted; any other name throws a RuntimeException.
       /// </summary>
-      internal sealed override void a(string @string, object @object)
+      internal sealed override void setInverseValue(string @string, object @object)
       {
         if (@string.Equals("LayerAssignments"))
         {
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
       /// Reads an inverse set by the same two names and throws for any other name. The set itself
       /// is returned, not a copy.
       /// </summary>
-      internal sealed override object a(string @string)
+      internal sealed override object getInverseValue(string @string)
       {
         if (@string.Equals("LayerAssignments"))
           return (object) this.LayerAssignments_Inverse;
@@ -213,17 +213,17 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
       /// Tells whether a name is one of this entity's inverse attributes. It returns false for
       /// unknown names instead of throwing.
       /// </summary>
-      internal sealed override bool b(string @string)
+      internal sealed override bool hasInverse(string @string)
       {
         if (@string.Equals("LayerAssignments"))
           return true;
         return @string.Equals("StyledByItem");
       }
 
-      internal sealed override string[] b()
+      internal sealed override string[] getParameterTypes()
       {
         // Declared type names of the five explicit attributes, in file order. They must stay
-        // aligned with the positional list read above and with c().
+        // aligned with the positional list read above and with getParameterClasses().
         return new string[5]
         {
           "IfcDirection",
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         };
       }
 
-      internal sealed override java.lang.Class[] c()
+      internal sealed override java.lang.Class[] getParameterClasses()
       {
         // Runtime classes for the same five positions, in the same order as the type names.
         return new java.lang.Class[5]
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
       /// Sets the number used by getStepLine, getStepParameter and toString. It fires no change
       /// event.
       /// </summary>
-      internal sealed override void a(int @int)
+      internal sealed override void setStepLineNumber(int @int)
       {
         this.stepLineNumber = @int;
       }
@@ -297,12 +297,12 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         return new StringBuilder().append('#').append(this.stepLineNumber).toString();
       }
 
-      internal sealed override ArrayList d()
+      internal sealed override ArrayList getStepParameters()
       {
         return this.cloneableObjects;
       }
 
-      internal sealed override void b(ArrayList @class)
+      internal sealed override void setStepParameters(ArrayList @class)
       {
         this.cloneableObjects = @class;
       }
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         this.Axis3 = (IfcDirection.Ifc4) idi3;
       }
 
-      internal sealed override void a(ArrayList @class)
+      internal sealed override void setParameterList(ArrayList @class)
       {
         // The order is fixed: Axis1, Axis2, LocalOrigin, Scale, Axis3. It matches getStepLine and
         // the type tables.
@@ -563,7 +563,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         this.Axis3 = (IfcDirection.Ifc4) @class.get(4);
       }
 
-      internal sealed override void a()
+      internal sealed override void reset()
       {
         this.changeListeners = (HashSet) null;
         this.cloneableObjects = (ArrayList) null;
@@ -576,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         this.StyledByItem_Inverse = (SET) null;
       }
 
-      internal sealed override void a(string @string, object @object)
+      internal sealed override void setInverseValue(string @string, object @object)
       {
         // In this schema the inverse name is "LayerAssignment", singular. Any name other than it
         // and "StyledByItem" throws.
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         }
       }
 
-      internal sealed override object a(string @string)
+      internal sealed override object getInverseValue(string @string)
       {
         // Uses the same singular name as the store method, and throws for unknown names.
         if (@string.Equals("LayerAssignment"))
@@ -608,14 +608,14 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         throw new RuntimeException(message);
       }
 
-      internal sealed override bool b(string @string)
+      internal sealed override bool hasInverse(string @string)
       {
         if (@string.Equals("LayerAssignment"))
           return true;
         return @string.Equals("StyledByItem");
       }
 
-      internal sealed override string[] b()
+      internal sealed override string[] getParameterTypes()
       {
         return new string[5]
         {
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         };
       }
 
-      internal sealed override java.lang.Class[] c()
+      internal sealed override java.lang.Class[] getParameterClasses()
       {
         return new java.lang.Class[5]
         {
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         return str + ")" + ";";
       }
 
-      internal sealed override void a(int @int)
+      internal sealed override void setStepLineNumber(int @int)
       {
         this.stepLineNumber = @int;
       }
@@ -677,12 +677,12 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         return new StringBuilder().append('#').append(this.stepLineNumber).toString();
       }
 
-      internal sealed override ArrayList d()
+      internal sealed override ArrayList getStepParameters()
       {
         return this.cloneableObjects;
       }
 
-      internal sealed override void b(ArrayList @class)
+      internal sealed override void setStepParameters(ArrayList @class)
       {
         this.cloneableObjects = @class;
       }

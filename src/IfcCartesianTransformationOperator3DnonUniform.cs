@@ -132,12 +132,12 @@ return stepLineNumber;
 }
  [LineNumberTable( 333)]
 internal sealed override System.String[] getParameterTypes(){
-// The order of these names must stay in step with getAttributeTypes, setParameterList and
+// The order of these names must stay in step with getParameterClasses, setParameterList and
 // getStepLine, because all four are matched by index.
 return new System.String[]{"IfcDirection", "IfcDirection", "IfcCartesianPoint", "DOUBLE", "IfcDirection", "DOUBLE", "DOUBLE"};
 }
  [LineNumberTable( 341)][Signature("()[Ljava/lang/Class<*>;")]
-internal sealed override java.lang.Class[] getAttributeTypes(){
+internal sealed override java.lang.Class[] getParameterClasses(){
 // The entries are matched by index with getParameterTypes. The classes name the Ifc2x3
 // instance types, so values built from them fit the casts in setParameterList.
 return new java.lang.Class[]{ClassLiteral<IfcDirection.Ifc2x3.Instance>.Value, ClassLiteral<IfcDirection.Ifc2x3.Instance>.Value, ClassLiteral<IfcCartesianPoint.Ifc2x3.Instance>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ClassLiteral<IfcDirection.Ifc2x3.Instance>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value};
@@ -198,11 +198,11 @@ Scale3 = @double;
 fireChangeEvent();
 }
  [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList getList(){
+internal sealed override java.util.ArrayList getStepParameters(){
 return referencingObjects;
 }
  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void setList(java.util.ArrayList objects){
+internal sealed override void setStepParameters(java.util.ArrayList objects){
 referencingObjects = objects;
 }
  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
@@ -548,7 +548,7 @@ internal sealed override System.String[] getParameterTypes(){
 return new System.String[]{"IfcDirection", "IfcDirection", "IfcCartesianPoint", "DOUBLE", "IfcDirection", "DOUBLE", "DOUBLE"};
 }
  [LineNumberTable( 911)][Signature("()[Ljava/lang/Class<*>;")]
-internal sealed override java.lang.Class[] getAttributeTypes(){
+internal sealed override java.lang.Class[] getParameterClasses(){
 // The entries are matched by index with getParameterTypes, and the classes name the Ifc4
 // instance types expected by setParameterList.
 return new java.lang.Class[]{ClassLiteral<IfcDirection.Ifc4.Instance>.Value, ClassLiteral<IfcDirection.Ifc4.Instance>.Value, ClassLiteral<IfcCartesianPoint.Ifc4.Instance>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ClassLiteral<IfcDirection.Ifc4.Instance>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value};
@@ -605,11 +605,11 @@ Scale3 = @double;
 fireChangeEvent();
 }
  [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList getList(){
+internal sealed override java.util.ArrayList getStepParameters(){
 return referencingObjects;
 }
  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void setList(java.util.ArrayList objects){
+internal sealed override void setStepParameters(java.util.ArrayList objects){
 referencingObjects = objects;
 }
  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]

@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 127, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// Rebuilds the attributes from a positional list in the same order that
 					// getStepLine writes them. The list must hold at least four entries. Each
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference this object holds, including its listeners, so nothing is
 				// notified afterwards.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.bam = null;
 					this.bal = null;
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(202)]
-				internal sealed override void a(global::System.String e, object f)
+				internal sealed override void setInverseValue(global::System.String e, object f)
 				{
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -189,29 +189,29 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(210)]
-				internal sealed override object a(global::System.String e)
+				internal sealed override object getInverseValue(global::System.String e)
 				{
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				// Reports that no name is an inverse attribute of this version.
-				internal sealed override bool b(global::System.String e)
+				internal sealed override bool hasInverse(global::System.String e)
 				{
 					return false;
 				}
 
 				// Attribute type names, in the same positional order as getStepLine and
-				// a(ArrayList).
+				// setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTable(230)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new global::System.String[] { "IfcProfileTypeEnum", "IfcLabel", "IfcBoundedCurve", "IfcPositiveLengthMeasure" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(238)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value };
 				}
@@ -220,13 +220,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 132, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
 				public override string getStepLine()
 				{
-					// The line starts with the number this object was given through a(int), so it
+					// The line starts with the number this object was given through setStepLineNumber(int), so it
 					// must be set before writing. With number 12 and all four attributes unset,
 					// the result is "#12= IFCCENTERLINEPROFILEDEF($,$,$,$);".
 					global::System.String stepLine = "#" + this.ban + "= " + "IFCCENTERLINEPROFILEDEF(";
 					// Attributes are written in schema order: profile type, name, curve,
-					// thickness. This order must match the indices read in a(ArrayList) and the
-					// names returned by b(). An unset attribute is written as "$".
+					// thickness. This order must match the indices read in setParameterList(ArrayList) and the
+					// names returned by getParameterTypes(). An unset attribute is written as "$".
 					if (this.ProfileType != null)
 					{
 						stepLine = stepLine + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.ProfileType).getStepParameter(false)) + ",";
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.ban = e;
 				}
@@ -276,15 +276,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Returns the stored reference list as is, not a copy. It is null until
-				// b(ArrayList) sets it.
+				// setStepParameters(ArrayList) sets it.
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.bal;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					this.bal = e;
 				}
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 210, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// Reads the four attributes by index 0 to 3, matching getStepLine. Entries
 					// must be null or Ifc4 variants, or the cast throws.
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Also clears both inverse sets along with the attributes and listeners.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.bap = null;
 					this.bao = null;
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 238, 109, 109, 109, 141 })]
-				internal sealed override void a(global::System.String e, object f)
+				internal sealed override void setInverseValue(global::System.String e, object f)
 				{
 					if (e.Equals((object)"HasExternalReference"))
 					{
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 251, 109, 103, 109, 103 })]
-				internal sealed override object a(global::System.String e)
+				internal sealed override object getInverseValue(global::System.String e)
 				{
 					if (e.Equals((object)"HasExternalReference"))
 					{
@@ -661,7 +661,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 7, 109, 98, 109, 98 })]
-				internal sealed override bool b(global::System.String e)
+				internal sealed override bool hasInverse(global::System.String e)
 				{
 					if (e.Equals((object)"HasExternalReference"))
 					{
@@ -675,14 +675,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(649)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new global::System.String[] { "IfcProfileTypeEnum", "IfcLabel", "IfcBoundedCurve", "IfcPositiveLengthMeasure" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(657)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value };
 				}
@@ -730,7 +730,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.baq = e;
 				}
@@ -743,13 +743,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.bao;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					this.bao = e;
 				}

@@ -114,17 +114,17 @@ namespace com.solnero.ifctoolbox.ifc
                     // Adds this type to the property set's "DefinesType" back-reference set, so
                     // the link can be followed from the property set back to every type that uses
                     // it. Property sets that don't report that attribute are skipped.
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
                         // The back-reference set is created lazily on the first link, so a
                         // property set never linked to a type holds null here rather than an empty
                         // set.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                         }
 
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -151,9 +151,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // This is the mirror of linkPropertySet. All three checks must pass before
                     // removal, so a null entry, a property set without "DefinesType", or one whose
                     // set was never created is ignored rather than raising an error.
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
                     }
                 }
 
@@ -188,14 +188,14 @@ namespace com.solnero.ifctoolbox.ifc
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
                             // Unlike linkPropertySet, this loop has no null check, so
                             // HasPropertySets must not contain null entries when it runs.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                                 }
 
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Tells every registered listener that this object changed, passing the object
                 // itself. Every setter and every collection mutator ends with this call; direct
-                // field assignment in the constructors, setParameters and a(ArrayList) does not
+                // field assignment in the constructors, setParameters and setParameterList(ArrayList) does not
                 // call it.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{162, 9, 136, 122, 39, 168})]
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // The indices follow the attribute order of the exchange-file entity: 0
                     // GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4 ApplicableOccurrence, 5
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops every reference this object holds, including listeners and reverse links.
                 // Nothing is unlinked from the property sets first.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // Stores a reverse-link set by its attribute name. Only the five names tested
                     // here are accepted; any other name throws a RuntimeException that names the
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     // Reads a reverse-link set by name, using the same five names as the setter
                     // above. It returns the field itself, not a new SET object, and null when
@@ -552,10 +552,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     // Reports whether the name is one of this object's reverse-link attributes.
-                    // The list must stay in step with the two a(...) methods above.
+                    // The list must stay in step with setInverseValue and getInverseValue above.
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                         return true;
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"IsDecomposedBy"))
@@ -570,16 +570,16 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Schema type names of the ten attributes, in the same order as the parameter
-                    // indices used by a(ArrayList).
+                    // indices used by setParameterList(ArrayList).
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcChillerTypeEnum"};
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(494)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;" )]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // Expected classes of the ten attributes, in the same order. OwnerHistory is
                     // given as the concrete Instance class, while the other attributes use the
@@ -691,7 +691,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return global::java.lang.String.instancehelper_concat(str, ");");
                 }
 
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -706,13 +706,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;" )]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     cloneableObjects = list;
                 }
@@ -1505,14 +1505,14 @@ namespace com.solnero.ifctoolbox.ifc
                 private void linkPropertySet(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
                     // Same linking as the 2x3 variant, applied to Ifc4 property sets.
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                         }
 
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -1536,9 +1536,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{166, 177, 131, 146, 146, 220})]
                 private void unlinkPropertySet(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
                     }
                 }
 
@@ -1568,14 +1568,14 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                                 }
 
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1795,7 +1795,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Same ten-slot order as 2x3. Slot 4 must be an Ifc4 IfcIdentifier.
                     GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)parameters.get(0);
@@ -1812,7 +1812,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Clears all nine Ifc4 reverse-link fields as well as the attributes.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -1839,7 +1839,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // The Ifc4 variant accepts nine reverse-link names. The names added beyond the
                     // 2x3 set are Nests, IsNestedBy, HasContext, Types and ReferencedBy;
@@ -1914,7 +1914,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     // Returns the field itself for the names above. Any other name throws.
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
@@ -1942,9 +1942,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[]{165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
-                    // Must list exactly the names handled by both a(...) methods above.
+                    // Must list exactly the names handled by setInverseValue and getInverseValue above.
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                         return true;
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"Nests"))
@@ -1967,14 +1967,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcChillerTypeEnum"};
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1494)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;" )]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum.Ifc4>.Value};
                 }
@@ -2079,7 +2079,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return global::java.lang.String.instancehelper_concat(str, ");");
                 }
 
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -2092,13 +2092,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;" )]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     cloneableObjects = list;
                 }

@@ -162,17 +162,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 95, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(j.util.ArrayList parameters)
+				internal sealed override void setParameterList(j.util.ArrayList parameters)
 				{
 					// Positional load from a parsed parameter list: index 0 must be the placement
-					// and index 1 the radius, matching the order returned by b() and c(). A list
+					// and index 1 the radius, matching the order returned by getParameterTypes() and getParameterClasses(). A list
 					// shorter than two entries or holding other types throws. No change event is
 					// fired here.
 					this.Position = (IfcAxis2Placement.Ifc2x3)parameters.get(0);
 					this.Radius = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference held by this object. The line number is left as it
 					// is.
@@ -186,12 +186,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 119, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only two inverse names are accepted here, and this schema spells the first
 					// one with a trailing "s". Any other name throws instead of being ignored, so
 					// these names must stay in step with the getter, the lookup below and
-					// b(string).
+					// hasInverse(string).
 					if (j.lang.String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
 						this.LayerAssignments_Inverse = (SET)value;
@@ -208,10 +208,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 68, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Uses the same two names as the setter above and throws on an unknown name;
-					// callers can check b(string) first to avoid the exception.
+					// callers can check hasInverse(string) first to avoid the exception.
 					if (j.lang.String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
 						return this.LayerAssignments_Inverse;
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 80, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Non-throwing check for the inverse names that the two methods above accept.
 					if (j.lang.String.instancehelper_equals(attributeName, "LayerAssignments"))
@@ -241,10 +241,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(210)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names in declaration order; this order must match c() and the
-					// indices read in a(ArrayList).
+					// Attribute type names in declaration order; this order must match getParameterClasses() and the
+					// indices read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcAxis2Placement",
@@ -254,9 +254,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(218)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override j.lang.Class[] c()
+				internal sealed override j.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes for the same two attributes, in the same order as b().
+					// Runtime classes for the same two attributes, in the same order as getParameterTypes().
 					return new j.lang.Class[]
 					{
 						ikvm.@internal.ClassLiteral<IfcAxis2Placement.Ifc2x3>.Value,
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return j.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -310,13 +310,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override j.util.ArrayList d()
+				internal sealed override j.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(j.util.ArrayList parameters)
+				internal sealed override void setStepParameters(j.util.ArrayList parameters)
 				{
 					this.parameterList = parameters;
 				}
@@ -573,17 +573,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 142, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(j.util.ArrayList parameters)
+				internal sealed override void setParameterList(j.util.ArrayList parameters)
 				{
 					// Positional load from a parsed parameter list: index 0 must be the placement
-					// and index 1 the radius, matching the order returned by b() and c(). A list
+					// and index 1 the radius, matching the order returned by getParameterTypes() and getParameterClasses(). A list
 					// shorter than two entries or holding other types throws. No change event is
 					// fired here.
 					this.Position = (IfcAxis2Placement.Ifc4)parameters.get(0);
 					this.Radius = (IfcPositiveLengthMeasure.Ifc4)parameters.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference held by this object. The line number is left as it
 					// is.
@@ -597,11 +597,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 166, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// In this schema the layer inverse is named "LayerAssignment" with no trailing
 					// "s", unlike the other schema. Any other name throws, so these names must
-					// stay in step with the getter, the lookup below and b(string).
+					// stay in step with the getter, the lookup below and hasInverse(string).
 					if (j.lang.String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
 						this.LayerAssignment_Inverse = (SET)value;
@@ -618,10 +618,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 179, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Uses the same two names as the setter above and throws on an unknown name;
-					// callers can check b(string) first to avoid the exception.
+					// callers can check hasInverse(string) first to avoid the exception.
 					if (j.lang.String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
 						return this.LayerAssignment_Inverse;
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 191, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Non-throwing check for the inverse names that the two methods above accept.
 					if (j.lang.String.instancehelper_equals(attributeName, "LayerAssignment"))
@@ -651,10 +651,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(577)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names in declaration order; this order must match c() and the
-					// indices read in a(ArrayList).
+					// Attribute type names in declaration order; this order must match getParameterClasses() and the
+					// indices read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcAxis2Placement",
@@ -664,9 +664,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(585)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override j.lang.Class[] c()
+				internal sealed override j.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes for the same two attributes, in the same order as b().
+					// Runtime classes for the same two attributes, in the same order as getParameterTypes().
 					return new j.lang.Class[]
 					{
 						ikvm.@internal.ClassLiteral<IfcAxis2Placement.Ifc4>.Value,
@@ -705,7 +705,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return j.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -720,13 +720,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override j.util.ArrayList d()
+				internal sealed override j.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(j.util.ArrayList parameters)
+				internal sealed override void setStepParameters(j.util.ArrayList parameters)
 				{
 					this.parameterList = parameters;
 				}

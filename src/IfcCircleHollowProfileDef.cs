@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal override sealed void a(global::java.util.ArrayList @e)
+				internal override sealed void setParameterList(global::java.util.ArrayList @e)
 				{
 					// Fills the five attributes by position from a parsed parameter list: 0
 					// profile type, 1 name, 2 position, 3 radius, 4 wall thickness. The list must
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.WallThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3) @e.@get(4);
 				}
 				
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Drops every reference held, including listeners and the list kept by the
 					// list setter, so the object keeps nothing it was linked to. The step line
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(224)]
-				internal override sealed void a(string e, object f)
+				internal override sealed void setInverseValue(string e, object f)
 				{
 					// This schema version declares no inverse attributes, so every name is
 					// rejected with a runtime exception.
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(232)]
-				internal override sealed object a(string e)
+				internal override sealed object getInverseValue(string e)
 				{
 					// There are no inverse attributes to read in this version, so every lookup
 					// throws rather than returning null.
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(inverseAttribute);
 				}
 				
-				internal override sealed bool b(string e)
+				internal override sealed bool hasInverse(string e)
 				{
 					// Reports that no name is an inverse attribute here. This agrees with the two
 					// throwing accessors above.
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(252)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Type names of the five attributes in positional order. They must stay
 					// aligned index for index with the class array and with the loader above.
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(260)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					// Expected runtime class for each positional attribute. Position names the
 					// concrete Instance class and not the interface, unlike the other entries.
@@ -418,7 +418,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 				
-				internal override sealed void a(int e)
+				internal override sealed void setStepLineNumber(int e)
 				{
 					// Sets the number used both in this object's own line and in every reference
 					// to it from other lines.
@@ -435,13 +435,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return this.bcr;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList e)
+				internal override sealed void setStepParameters(global::java.util.ArrayList e)
 				{
 					this.bcr = e;
 				}
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal override sealed void a(global::java.util.ArrayList @e)
+				internal override sealed void setParameterList(global::java.util.ArrayList @e)
 				{
 					// Positional load with the same layout as the other schema version: indexes 0
 					// to 4 map to type, name, position, radius and wall thickness. Direct
@@ -938,7 +938,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.WallThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4) @e.@get(4);
 				}
 				
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Besides the attributes and listeners, this also clears both inverse sets, so
 					// no stale back-links survive.
@@ -962,7 +962,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string e, object f)
+				internal override sealed void setInverseValue(string e, object f)
 				{
 					// Inverse names are compared with ==, which on C# strings compares by value.
 					// Only these two names are accepted, and anything else throws. The cast
@@ -994,7 +994,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object a(string e)
+				internal override sealed object getInverseValue(string e)
 				{
 					// Returns the stored set itself, not a copy, unlike the public inverse
 					// getters, so the caller receives the live set.
@@ -1025,7 +1025,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool b(string e)
+				internal override sealed bool hasInverse(string e)
 				{
 					// Must list exactly the names accepted by the two inverse accessors above, so
 					// that a caller checking first never triggers their exception.
@@ -1047,7 +1047,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(709)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[]{
 						"IfcProfileTypeEnum",
@@ -1060,7 +1060,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(717)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					// Same positional class table for this schema version, with Position given as
 					// its concrete Instance class.
@@ -1152,7 +1152,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 				
-				internal override sealed void a(int e)
+				internal override sealed void setStepLineNumber(int e)
 				{
 					// Same role: the number that getStepLine and getStepParameter emit.
 					this.bcw = e;
@@ -1167,13 +1167,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return this.bcu;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList e)
+				internal override sealed void setStepParameters(global::java.util.ArrayList e)
 				{
 					this.bcu = e;
 				}

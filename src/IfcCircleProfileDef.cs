@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(java.util.ArrayList arraylist)
 				{
 					// Fills the attributes by position: 0 type, 1 name, 2 position, 3 radius. The
 					// list must hold at least four entries of the matching types, or get or the
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Radius = (IfcPositiveLengthMeasure.Ifc2x3)arraylist.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including the listeners and the clone list, so the
 					// object holds nothing afterwards.
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(202), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object flag)
+				internal sealed override void setInverseValue(string text, object flag)
 				{
 					// This schema version has no inverse attributes, so every name is rejected
 					// with a RuntimeException.
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(210), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// This schema version has no inverse attributes, so every name is rejected
 					// with a RuntimeException.
@@ -255,14 +255,14 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// No inverse attribute name is ever known here.
 					return false;
 				}
 
 				[LineNumberTable(230)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The attribute type names are listed in the same order as the writer and
 					// positional loader use. Reordering one of these lists without the others
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(238)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Position is listed by its concrete Instance class, while the other entries
 					// are listed by their interface types.
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one exchange line such as "#12=
 					// IFCCIRCLEPROFILEDEF(.AREA.,'Pipe',#7,25.0);". Each attribute is written in
 					// the fixed order type, name, position, radius, and that order must match the
-					// order used by b(), c() and a(ArrayList).
+					// order used by getParameterTypes(), getParameterClasses() and setParameterList(ArrayList).
 					string text = new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCCIRCLEPROFILEDEF(";
 					if (this.ProfileType != null)
 					{
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -375,13 +375,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(java.util.ArrayList arraylist)
 				{
 					this.cloneableObjects = arraylist;
 				}
@@ -760,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(java.util.ArrayList arraylist)
 				{
 					// Fills the attributes by position: 0 type, 1 name, 2 position, 3 radius. The
 					// list must hold at least four entries of the matching types, or get or the
@@ -771,7 +771,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Radius = (IfcPositiveLengthMeasure.Ifc4)arraylist.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including the listeners and the clone list, and in
 					// this version also the inverse sets.
@@ -794,7 +794,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object flag)
+				internal sealed override void setInverseValue(string text, object flag)
 				{
 					// Only "HasExternalReference" and "HasProperties" are accepted; the value must
 					// be a SET or the cast throws. Any other name throws a RuntimeException.
@@ -821,7 +821,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Returns the stored set itself rather than a copy, unlike the public inverse
 					// getters. A name other than the two known ones throws.
@@ -846,15 +846,15 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// The match is exact and case-sensitive, and it agrees with the names accepted
-					// by a(string, object).
+					// by setInverseValue(string, object).
 					return text.Equals("HasExternalReference") || text.Equals("HasProperties");
 				}
 
 				[LineNumberTable(649)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The attribute type names are listed in the same order as the writer and
 					// positional loader use. Reordering one of these lists without the others
@@ -869,7 +869,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(657)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Position is listed by its concrete Instance class, while the other entries
 					// are listed by their interface types.
@@ -912,7 +912,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one exchange line such as "#12=
 					// IFCCIRCLEPROFILEDEF(.AREA.,'Pipe',#7,25.0);". Each attribute is written in
 					// the fixed order type, name, position, radius, and that order must match the
-					// order used by b(), c() and a(ArrayList).
+					// order used by getParameterTypes(), getParameterClasses() and setParameterList(ArrayList).
 					string text = new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCCIRCLEPROFILEDEF(";
 					if (this.ProfileType != null)
 					{
@@ -953,7 +953,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -967,13 +967,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(java.util.ArrayList arraylist)
 				{
 					this.cloneableObjects = arraylist;
 				}

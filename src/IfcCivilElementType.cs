@@ -74,12 +74,12 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 		private void addDefinesType(IfcPropertySetDefinition.Ifc4 propertySet) {
 			// Only property sets that report DefinesType through b gain a back link. Others are
 			// silently skipped, as is null.
-			if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType")) {
+			if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) {
 				// The DefinesType collection is created lazily on first use.
-				if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null) {
-					((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+				if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null) {
+					((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 				}
-				((global::com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+				((global::com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 			}
 		}
 		/// <summary>
@@ -96,11 +96,11 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 			}
 		}
 		private void removeDefinesType(IfcPropertySetDefinition.Ifc4 propertySet) {
-			if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType")) {
+			if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) {
 				// A property set whose DefinesType collection was never created has nothing to
 				// unlink.
-				if (((InternalAccessClass)(object)propertySet).a("DefinesType") != null) {
-					((global::com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+				if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null) {
+					((global::com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
 				}
 			}
 		}
@@ -123,11 +123,11 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 				java.util.Iterator i = HasPropertySets.iterator();
 				while (i.hasNext()) {
 					IfcPropertySetDefinition propertySet;
-					if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)i.next())).b("DefinesType")) {
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null) {
-							((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+					if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)i.next())).hasInverse("DefinesType")) {
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null) {
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 			}
@@ -272,10 +272,10 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 			this.ElementType = ili3;
 			linkPropertySets();
 		}
-		internal override sealed void a(java.util.ArrayList parameters) {
+		internal override sealed void setParameterList(java.util.ArrayList parameters) {
 			// The parameters are positional: 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4
 			// ApplicableOccurrence, 5 HasPropertySets, 6 RepresentationMaps, 7 Tag, 8 ElementType.
-			// This order matches b() and c() and must stay in step with them. A list with fewer
+			// This order matches getParameterTypes() and getParameterClasses() and must stay in step with them. A list with fewer
 			// than nine entries throws on get.
 			this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
 			this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -290,7 +290,7 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 			// to a fully filled instance.
 			linkPropertySets();
 		}
-		internal override sealed void a() {
+		internal override sealed void reset() {
 			// Clears every attribute, the inverse collections, the listeners and the stored
 			// cloneable list. Property sets are not unlinked here, so any DefinesType collection
 			// that holds this instance keeps it.
@@ -316,10 +316,10 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 			this.ReferencedBy_Inverse = null;
 		}
 		/// <summary>
-		/// Stores an inverse collection by name. The names must match b(string) and a(string)
+		/// Stores an inverse collection by name. The names must match hasInverse(string) and getInverseValue(string)
 		/// exactly. An unknown name throws a RuntimeException instead of being ignored.
 		/// </summary>
-		internal override sealed void a(string name, object value) {
+		internal override sealed void setInverseValue(string name, object value) {
 			// Comparing with == on two strings in C# compares their content, so a name built at
 			// runtime still matches.
 			if ("HasAssignments" == name) {
@@ -366,7 +366,7 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 		/// addDefinesType on other entities can add to it in place. It returns null while nothing
 		/// has been set.
 		/// </summary>
-		internal override sealed object a(string name) {
+		internal override sealed object getInverseValue(string name) {
 			if ("HasAssignments" == name) {
 				return this.HasAssignments_Inverse;
 			}
@@ -398,10 +398,10 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 			throw new java.lang.RuntimeException(message);
 		}
 		/// <summary>
-		/// Reports whether this entity has an inverse attribute with this name. Unlike a(string),
+		/// Reports whether this entity has an inverse attribute with this name. Unlike getInverseValue(string),
 		/// an unknown name returns false and does not throw.
 		/// </summary>
-		internal override sealed bool b(string name) {
+		internal override sealed bool hasInverse(string name) {
 			if ("HasAssignments" == name) {
 				return true;
 			}
@@ -431,13 +431,13 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 			}
 			return false;
 		}
-		internal override sealed string[] b() {
+		internal override sealed string[] getParameterTypes() {
 			// Type names per attribute position, in the same order as getStepLine and
-			// a(ArrayList). Both IfcLabel entries at the end stand for Tag and ElementType.
+			// setParameterList(ArrayList). Both IfcLabel entries at the end stand for Tag and ElementType.
 			return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel" };
 		}
-		internal override sealed java.lang.Class[] c() {
-			// Expected classes per position, in the same order as b(). Position 1 names the
+		internal override sealed java.lang.Class[] getParameterClasses() {
+			// Expected classes per position, in the same order as getParameterTypes(). Position 1 names the
 			// concrete OwnerHistory instance class, while the others name interfaces or collection
 			// classes.
 			return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value };
@@ -497,7 +497,7 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 			}
 			return line + ");";
 		}
-		internal override sealed void a(int lineNumber) {
+		internal override sealed void setStepLineNumber(int lineNumber) {
 			// Sets the number used by getStepLine, getStepParameter and toString.
 			this.stepLineNumber = lineNumber;
 		}
@@ -507,10 +507,10 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 			// number gives "#0".
 			return "#" + this.stepLineNumber;
 		}
-		internal override sealed java.util.ArrayList d() {
+		internal override sealed java.util.ArrayList getStepParameters() {
 			return this.cloneableObjects;
 		}
-		internal override sealed void b(java.util.ArrayList list) {
+		internal override sealed void setStepParameters(java.util.ArrayList list) {
 			this.cloneableObjects = list;
 		}
 		public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl) {
@@ -684,7 +684,7 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 		}
 		/// <summary>
 		/// The inverse getters return copies, so the sets cannot be changed through these methods.
-		/// Only a(string, object) and the reference returned by a(string) change them.
+		/// Only setInverseValue(string, object) and the reference returned by getInverseValue(string) change them.
 		/// </summary>
 		public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse() {
 			if (this.HasAssignments_Inverse != null) {

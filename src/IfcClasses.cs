@@ -60,14 +60,14 @@ com.solnero.step.core.SET getHasCoverings_Inverse();
 [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcSpace$Ifc2x3" })]
 [IKVM.Attributes.SourceFileAttribute("SourceFile")]
 public partial class Instance : InternalAccessClass, IfcSpace.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcSpace, IfcSpatialStructureElement.Ifc2x3, IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProduct, IfcSpatialStructureElement {
-// This list is stored and handed back through d() and b(list). Nothing in this class reads it.
+// This list is stored and handed back through getStepParameters() and setStepParameters(list). Nothing in this class reads it.
 [IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 private java.util.ArrayList objectList;
 // This set is created lazily and set back to null when it empties. A null set therefore means no
 // listeners, and fireChangeEvent can skip the loop.
 [IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 private java.util.HashSet changeListeners;
-// This is the number written as "#n" in the exchange file. It stays 0 until a(int) assigns it, and
+// This is the number written as "#n" in the exchange file. It stays 0 until setStepLineNumber(int) assigns it, and
 // clone() never copies it.
 private int stepLineNumber;
 protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -81,7 +81,7 @@ protected internal IfcLabel.Ifc2x3 LongName;
 protected internal IfcLengthMeasure.Ifc2x3 ElevationWithFlooring;
 protected internal IfcInternalOrExternalEnum.Ifc2x3 InteriorOrExteriorSpace;
 protected internal IfcElementCompositionEnum.Ifc2x3 CompositionType;
-// Each inverse set is filled from the other side of a relationship through a(name, value). The
+// Each inverse set is filled from the other side of a relationship through setInverseValue(name, value). The
 // public getters only hand out copies of these sets.
 [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -112,20 +112,20 @@ public Instance() {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)147, (byte)136, (byte)151, (byte)151, (byte)154, (byte)191, (byte)2, (byte)136, (byte)151, (byte)151, (byte)154, (byte)191, (byte)2 })]
 private void linkInverseRelations() {
-// A placement that does not report a "PlacesObject" inverse is left untouched. Calling a(name) on
+// A placement that does not report a "PlacesObject" inverse is left untouched. Calling getInverseValue(name) on
 // it could throw for an unknown attribute name.
-if (ObjectPlacement != null && ((InternalAccessClass)(object)ObjectPlacement).b("PlacesObject")) {
+if (ObjectPlacement != null && ((InternalAccessClass)(object)ObjectPlacement).hasInverse("PlacesObject")) {
 // The set on the other object is created on first use, so the add below never hits null.
-if (((InternalAccessClass)(object)ObjectPlacement).a("PlacesObject") == null) {
-((InternalAccessClass)(object)ObjectPlacement).a("PlacesObject", (object)new com.solnero.step.core.SET());
+if (((InternalAccessClass)(object)ObjectPlacement).getInverseValue("PlacesObject") == null) {
+((InternalAccessClass)(object)ObjectPlacement).setInverseValue("PlacesObject", (object)new com.solnero.step.core.SET());
 }
-((com.solnero.step.core.SET)((InternalAccessClass)(object)ObjectPlacement).a("PlacesObject")).@add((com.solnero.step.core.CloneableObject)this);
+((com.solnero.step.core.SET)((InternalAccessClass)(object)ObjectPlacement).getInverseValue("PlacesObject")).@add((com.solnero.step.core.CloneableObject)this);
 }
-if (Representation != null && ((InternalAccessClass)(object)Representation).b("ShapeOfProduct")) {
-if (((InternalAccessClass)(object)Representation).a("ShapeOfProduct") == null) {
-((InternalAccessClass)(object)Representation).a("ShapeOfProduct", (object)new com.solnero.step.core.SET());
+if (Representation != null && ((InternalAccessClass)(object)Representation).hasInverse("ShapeOfProduct")) {
+if (((InternalAccessClass)(object)Representation).getInverseValue("ShapeOfProduct") == null) {
+((InternalAccessClass)(object)Representation).setInverseValue("ShapeOfProduct", (object)new com.solnero.step.core.SET());
 }
-((com.solnero.step.core.SET)((InternalAccessClass)(object)Representation).a("ShapeOfProduct")).@add((com.solnero.step.core.CloneableObject)this);
+((com.solnero.step.core.SET)((InternalAccessClass)(object)Representation).getInverseValue("ShapeOfProduct")).@add((com.solnero.step.core.CloneableObject)this);
 }
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -168,7 +168,7 @@ return OwnerHistory;
 public virtual IfcProductRepresentation.Ifc2x3 getRepresentation() {
 return Representation;
 }
-// This is 0 until a(int) has been called.
+// This is 0 until setStepLineNumber(int) has been called.
 public override int getStepLineNumber() {
 return stepLineNumber;
 }
@@ -224,8 +224,8 @@ IfcObjectPlacement.Ifc2x3 placement = ObjectPlacement;
 IfcSpace.Ifc2x3.Instance owner = self;
 // The old placement may have no set yet. Removing from a null set would throw, so this case is
 // skipped.
-if (placement != null && ((InternalAccessClass)(object)placement).b("PlacesObject") && ((InternalAccessClass)(object)placement).a("PlacesObject") != null) {
-((com.solnero.step.core.SET)((InternalAccessClass)(object)placement).a("PlacesObject")).@remove((object)owner);
+if (placement != null && ((InternalAccessClass)(object)placement).hasInverse("PlacesObject") && ((InternalAccessClass)(object)placement).getInverseValue("PlacesObject") != null) {
+((com.solnero.step.core.SET)((InternalAccessClass)(object)placement).getInverseValue("PlacesObject")).@remove((object)owner);
 }
 // A null argument clears the placement. In that case the linking block below is skipped, and only
 // the unlink above and the change event take effect.
@@ -235,11 +235,11 @@ placement = ObjectPlacement;
 owner = current;
 // Setting the same placement again removes the space and then adds it back, so that set ends up
 // unchanged.
-if (placement != null && ((InternalAccessClass)(object)placement).b("PlacesObject")) {
-if (((InternalAccessClass)(object)placement).a("PlacesObject") == null) {
-((InternalAccessClass)(object)placement).a("PlacesObject", (object)new com.solnero.step.core.SET());
+if (placement != null && ((InternalAccessClass)(object)placement).hasInverse("PlacesObject")) {
+if (((InternalAccessClass)(object)placement).getInverseValue("PlacesObject") == null) {
+((InternalAccessClass)(object)placement).setInverseValue("PlacesObject", (object)new com.solnero.step.core.SET());
 }
-((com.solnero.step.core.SET)((InternalAccessClass)(object)placement).a("PlacesObject")).@add((com.solnero.step.core.CloneableObject)owner);
+((com.solnero.step.core.SET)((InternalAccessClass)(object)placement).getInverseValue("PlacesObject")).@add((com.solnero.step.core.CloneableObject)owner);
 }
 // The event fires after both sides are consistent, so listeners see the new links.
 fireChangeEvent();
@@ -262,18 +262,18 @@ public virtual void setRepresentation(IfcProductRepresentation ipr) {
 IfcSpace.Ifc2x3.Instance self = this;
 IfcProductRepresentation.Ifc2x3 representation = Representation;
 IfcSpace.Ifc2x3.Instance owner = self;
-if (representation != null && ((InternalAccessClass)(object)representation).b("ShapeOfProduct") && ((InternalAccessClass)(object)representation).a("ShapeOfProduct") != null) {
-((com.solnero.step.core.SET)((InternalAccessClass)(object)representation).a("ShapeOfProduct")).@remove((object)owner);
+if (representation != null && ((InternalAccessClass)(object)representation).hasInverse("ShapeOfProduct") && ((InternalAccessClass)(object)representation).getInverseValue("ShapeOfProduct") != null) {
+((com.solnero.step.core.SET)((InternalAccessClass)(object)representation).getInverseValue("ShapeOfProduct")).@remove((object)owner);
 }
 Representation = (IfcProductRepresentation.Ifc2x3)(object)ipr;
 IfcSpace.Ifc2x3.Instance current = this;
 representation = Representation;
 owner = current;
-if (representation != null && ((InternalAccessClass)(object)representation).b("ShapeOfProduct")) {
-if (((InternalAccessClass)(object)representation).a("ShapeOfProduct") == null) {
-((InternalAccessClass)(object)representation).a("ShapeOfProduct", (object)new com.solnero.step.core.SET());
+if (representation != null && ((InternalAccessClass)(object)representation).hasInverse("ShapeOfProduct")) {
+if (((InternalAccessClass)(object)representation).getInverseValue("ShapeOfProduct") == null) {
+((InternalAccessClass)(object)representation).setInverseValue("ShapeOfProduct", (object)new com.solnero.step.core.SET());
 }
-((com.solnero.step.core.SET)((InternalAccessClass)(object)representation).a("ShapeOfProduct")).@add((com.solnero.step.core.CloneableObject)owner);
+((com.solnero.step.core.SET)((InternalAccessClass)(object)representation).getInverseValue("ShapeOfProduct")).@add((com.solnero.step.core.CloneableObject)owner);
 }
 fireChangeEvent();
 }
@@ -327,7 +327,7 @@ linkInverseRelations();
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)7, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)115, (byte)115, (byte)104 })]
-internal sealed override void a(java.util.ArrayList parameters) {
+internal sealed override void setParameterList(java.util.ArrayList parameters) {
 GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.@get(0);
 OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.@get(1);
 Name = (IfcLabel.Ifc2x3)(object)parameters.@get(2);
@@ -344,7 +344,7 @@ linkInverseRelations();
 // This clears every reference, including listeners and inverse sets, without firing events and
 // without unlinking from the placement or representation. After this call every getter returns
 // null.
-internal sealed override void a() {
+internal sealed override void reset() {
 changeListeners = null;
 objectList = null;
 GlobalId = null;
@@ -372,7 +372,7 @@ BoundedBy_Inverse = null;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)58, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)141 })]
-internal sealed override void a(string attributeName, object value) {
+internal sealed override void setInverseValue(string attributeName, object value) {
 if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
 HasAssignments_Inverse = (com.solnero.step.core.SET)value;
 return;
@@ -417,7 +417,7 @@ if (java.lang.String.instancehelper_equals(attributeName, (object)"BoundedBy")) 
 BoundedBy_Inverse = (com.solnero.step.core.SET)value;
 return;
 }
-// An unknown name always throws. Callers are expected to check b(name) first, as
+// An unknown name always throws. Callers are expected to check hasInverse(name) first, as
 // linkInverseRelations does on the other object.
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 java.lang.Throwable.__suppressFillInStackTrace();
@@ -425,7 +425,7 @@ throw new java.lang.RuntimeException(message);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)89, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103 })]
-internal sealed override object a(string attributeName) {
+internal sealed override object getInverseValue(string attributeName) {
 if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
 return HasAssignments_Inverse;
 }
@@ -465,7 +465,7 @@ throw new java.lang.RuntimeException(message);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)119, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98 })]
-internal sealed override bool b(string attributeName) {
+internal sealed override bool hasInverse(string attributeName) {
 if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
 return true;
 }
@@ -502,12 +502,12 @@ return true;
 return false;
 }
 [IKVM.Attributes.LineNumberTableAttribute((ushort)546)]
-internal sealed override string[] b() {
+internal sealed override string[] getParameterTypes() {
 return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcObjectPlacement", "IfcProductRepresentation", "IfcLabel", "IfcElementCompositionEnum", "IfcInternalOrExternalEnum", "IfcLengthMeasure"};
 }
 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 [IKVM.Attributes.LineNumberTableAttribute((ushort)554)]
-internal sealed override java.lang.Class[] c() {
+internal sealed override java.lang.Class[] getParameterClasses() {
 return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcObjectPlacement>.Value, ikvm.@internal.ClassLiteral<IfcProductRepresentation.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcElementCompositionEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcInternalOrExternalEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLengthMeasure.Ifc2x3>.Value};
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -573,7 +573,7 @@ line = java.lang.String.instancehelper_concat(line, "$");
 }
 return java.lang.String.instancehelper_concat(line, ");");
 }
-internal sealed override void a(int lineNumber) {
+internal sealed override void setStepLineNumber(int lineNumber) {
 stepLineNumber = lineNumber;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -583,11 +583,11 @@ public override string getStepParameter(bool flag) {
 return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 }
 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList d() {
+internal sealed override java.util.ArrayList getStepParameters() {
 return objectList;
 }
 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void b(java.util.ArrayList list) {
+internal sealed override void setStepParameters(java.util.ArrayList list) {
 objectList = list;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1074,17 +1074,17 @@ public Instance() {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)165, (byte)164, (byte)136, (byte)151, (byte)151, (byte)154, (byte)191, (byte)2, (byte)136, (byte)151, (byte)151, (byte)154, (byte)191, (byte)2 })]
 private void linkInverseRelations() {
-if (ObjectPlacement != null && ((InternalAccessClass)(object)ObjectPlacement).b("PlacesObject")) {
-if (((InternalAccessClass)(object)ObjectPlacement).a("PlacesObject") == null) {
-((InternalAccessClass)(object)ObjectPlacement).a("PlacesObject", (object)new com.solnero.step.core.SET());
+if (ObjectPlacement != null && ((InternalAccessClass)(object)ObjectPlacement).hasInverse("PlacesObject")) {
+if (((InternalAccessClass)(object)ObjectPlacement).getInverseValue("PlacesObject") == null) {
+((InternalAccessClass)(object)ObjectPlacement).setInverseValue("PlacesObject", (object)new com.solnero.step.core.SET());
 }
-((com.solnero.step.core.SET)((InternalAccessClass)(object)ObjectPlacement).a("PlacesObject")).@add((com.solnero.step.core.CloneableObject)this);
+((com.solnero.step.core.SET)((InternalAccessClass)(object)ObjectPlacement).getInverseValue("PlacesObject")).@add((com.solnero.step.core.CloneableObject)this);
 }
-if (Representation != null && ((InternalAccessClass)(object)Representation).b("ShapeOfProduct")) {
-if (((InternalAccessClass)(object)Representation).a("ShapeOfProduct") == null) {
-((InternalAccessClass)(object)Representation).a("ShapeOfProduct", (object)new com.solnero.step.core.SET());
+if (Representation != null && ((InternalAccessClass)(object)Representation).hasInverse("ShapeOfProduct")) {
+if (((InternalAccessClass)(object)Representation).getInverseValue("ShapeOfProduct") == null) {
+((InternalAccessClass)(object)Representation).setInverseValue("ShapeOfProduct", (object)new com.solnero.step.core.SET());
 }
-((com.solnero.step.core.SET)((InternalAccessClass)(object)Representation).a("ShapeOfProduct")).@add((com.solnero.step.core.CloneableObject)this);
+((com.solnero.step.core.SET)((InternalAccessClass)(object)Representation).getInverseValue("ShapeOfProduct")).@add((com.solnero.step.core.CloneableObject)this);
 }
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1175,18 +1175,18 @@ public virtual void setObjectPlacement(IfcObjectPlacement iop) {
 IfcSpace.Ifc4.Instance self = this;
 IfcObjectPlacement.Ifc4 placement = ObjectPlacement;
 IfcSpace.Ifc4.Instance owner = self;
-if (placement != null && ((InternalAccessClass)(object)placement).b("PlacesObject") && ((InternalAccessClass)(object)placement).a("PlacesObject") != null) {
-((com.solnero.step.core.SET)((InternalAccessClass)(object)placement).a("PlacesObject")).@remove((object)owner);
+if (placement != null && ((InternalAccessClass)(object)placement).hasInverse("PlacesObject") && ((InternalAccessClass)(object)placement).getInverseValue("PlacesObject") != null) {
+((com.solnero.step.core.SET)((InternalAccessClass)(object)placement).getInverseValue("PlacesObject")).@remove((object)owner);
 }
 ObjectPlacement = (IfcObjectPlacement.Ifc4)(object)iop;
 IfcSpace.Ifc4.Instance current = this;
 placement = ObjectPlacement;
 owner = current;
-if (placement != null && ((InternalAccessClass)(object)placement).b("PlacesObject")) {
-if (((InternalAccessClass)(object)placement).a("PlacesObject") == null) {
-((InternalAccessClass)(object)placement).a("PlacesObject", (object)new com.solnero.step.core.SET());
+if (placement != null && ((InternalAccessClass)(object)placement).hasInverse("PlacesObject")) {
+if (((InternalAccessClass)(object)placement).getInverseValue("PlacesObject") == null) {
+((InternalAccessClass)(object)placement).setInverseValue("PlacesObject", (object)new com.solnero.step.core.SET());
 }
-((com.solnero.step.core.SET)((InternalAccessClass)(object)placement).a("PlacesObject")).@add((com.solnero.step.core.CloneableObject)owner);
+((com.solnero.step.core.SET)((InternalAccessClass)(object)placement).getInverseValue("PlacesObject")).@add((com.solnero.step.core.CloneableObject)owner);
 }
 fireChangeEvent();
 }
@@ -1215,18 +1215,18 @@ public virtual void setRepresentation(IfcProductRepresentation ipr) {
 IfcSpace.Ifc4.Instance self = this;
 IfcProductRepresentation.Ifc4 representation = Representation;
 IfcSpace.Ifc4.Instance owner = self;
-if (representation != null && ((InternalAccessClass)(object)representation).b("ShapeOfProduct") && ((InternalAccessClass)(object)representation).a("ShapeOfProduct") != null) {
-((com.solnero.step.core.SET)((InternalAccessClass)(object)representation).a("ShapeOfProduct")).@remove((object)owner);
+if (representation != null && ((InternalAccessClass)(object)representation).hasInverse("ShapeOfProduct") && ((InternalAccessClass)(object)representation).getInverseValue("ShapeOfProduct") != null) {
+((com.solnero.step.core.SET)((InternalAccessClass)(object)representation).getInverseValue("ShapeOfProduct")).@remove((object)owner);
 }
 Representation = (IfcProductRepresentation.Ifc4)(object)ipr;
 IfcSpace.Ifc4.Instance current = this;
 representation = Representation;
 owner = current;
-if (representation != null && ((InternalAccessClass)(object)representation).b("ShapeOfProduct")) {
-if (((InternalAccessClass)(object)representation).a("ShapeOfProduct") == null) {
-((InternalAccessClass)(object)representation).a("ShapeOfProduct", (object)new com.solnero.step.core.SET());
+if (representation != null && ((InternalAccessClass)(object)representation).hasInverse("ShapeOfProduct")) {
+if (((InternalAccessClass)(object)representation).getInverseValue("ShapeOfProduct") == null) {
+((InternalAccessClass)(object)representation).setInverseValue("ShapeOfProduct", (object)new com.solnero.step.core.SET());
 }
-((com.solnero.step.core.SET)((InternalAccessClass)(object)representation).a("ShapeOfProduct")).@add((com.solnero.step.core.CloneableObject)owner);
+((com.solnero.step.core.SET)((InternalAccessClass)(object)representation).getInverseValue("ShapeOfProduct")).@add((com.solnero.step.core.CloneableObject)owner);
 }
 fireChangeEvent();
 }
@@ -1280,7 +1280,7 @@ linkInverseRelations();
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)164, (byte)238, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)115, (byte)115, (byte)104 })]
-internal sealed override void a(java.util.ArrayList parameters) {
+internal sealed override void setParameterList(java.util.ArrayList parameters) {
 GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
 OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.@get(1);
 Name = (IfcLabel.Ifc4)(object)parameters.@get(2);
@@ -1296,7 +1296,7 @@ linkInverseRelations();
 }
 // This nulls every field and inverse set without events and without removing this space from other
 // objects' back-reference sets.
-internal sealed override void a() {
+internal sealed override void reset() {
 changeListeners = null;
 objectList = null;
 GlobalId = null;
@@ -1330,7 +1330,7 @@ BoundedBy_Inverse = null;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)165, (byte)39, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)141 })]
-internal sealed override void a(string attributeName, object value) {
+internal sealed override void setInverseValue(string attributeName, object value) {
 if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
 HasAssignments_Inverse = (com.solnero.step.core.SET)value;
 return;
@@ -1399,14 +1399,14 @@ if (java.lang.String.instancehelper_equals(attributeName, (object)"BoundedBy")) 
 BoundedBy_Inverse = (com.solnero.step.core.SET)value;
 return;
 }
-// An unknown name always throws. Check it with b(name) first.
+// An unknown name always throws. Check it with hasInverse(name) first.
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)165, (byte)82, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103 })]
-internal sealed override object a(string attributeName) {
+internal sealed override object getInverseValue(string attributeName) {
 if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
 return HasAssignments_Inverse;
 }
@@ -1464,7 +1464,7 @@ throw new java.lang.RuntimeException(message);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)165, (byte)124, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98 })]
-internal sealed override bool b(string attributeName) {
+internal sealed override bool hasInverse(string attributeName) {
 if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
 return true;
 }
@@ -1519,12 +1519,12 @@ return true;
 return false;
 }
 [IKVM.Attributes.LineNumberTableAttribute((ushort)1587)]
-internal sealed override string[] b() {
+internal sealed override string[] getParameterTypes() {
 return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcObjectPlacement", "IfcProductRepresentation", "IfcLabel", "IfcElementCompositionEnum", "IfcSpaceTypeEnum", "IfcLengthMeasure"};
 }
 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 [IKVM.Attributes.LineNumberTableAttribute((ushort)1595)]
-internal sealed override java.lang.Class[] c() {
+internal sealed override java.lang.Class[] getParameterClasses() {
 return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcObjectPlacement>.Value, ikvm.@internal.ClassLiteral<IfcProductRepresentation>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcElementCompositionEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcSpaceTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLengthMeasure.Ifc4>.Value};
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1589,7 +1589,7 @@ line = java.lang.String.instancehelper_concat(line, "$");
 }
 return java.lang.String.instancehelper_concat(line, ");");
 }
-internal sealed override void a(int lineNumber) {
+internal sealed override void setStepLineNumber(int lineNumber) {
 stepLineNumber = lineNumber;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1599,11 +1599,11 @@ public override string getStepParameter(bool flag) {
 return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 }
 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList d() {
+internal sealed override java.util.ArrayList getStepParameters() {
 return objectList;
 }
 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void b(java.util.ArrayList list) {
+internal sealed override void setStepParameters(java.util.ArrayList list) {
 objectList = list;
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 90, 114, 114, 114, 146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Fills the attributes by position from the parsed parameter list: 0 Source, 1
 					// Edition, 2 EditionDate, 3 Name. The list must hold at least four entries of
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Releases every reference, including listeners and inverse sets. After this call
 				// the object holds no attribute values.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 117, 109, 141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// "Contains" is the only inverse attribute. Any other name throws a
 					// RuntimeException.
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 128, 109, 103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "Contains"))
 					{
@@ -272,15 +272,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 138, 109, 98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Reports whether name is an inverse attribute of this schema variant,
-					// matching the names accepted by a(string, object).
+					// matching the names accepted by setInverseValue(string, object).
 					return java.lang.String.instancehelper_equals(name, "Contains");
 				}
 
 				[LineNumberTable(266)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the direct attributes, in the same order as the STEP line.
 					return new string[]
@@ -294,9 +294,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(274)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Classes for the direct attributes, in the same order as b(). The date slot
+					// Classes for the direct attributes, in the same order as getParameterTypes(). The date slot
 					// names the Instance class rather than the interface.
 					return new java.lang.Class[]
 					{
@@ -319,8 +319,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one STEP data line, for example "#7=
 					// IFCCLASSIFICATION('src','2',#9,'name');". An unset attribute is written as
 					// "$". EditionDate is written as a reference produced by its own
-					// getStepParameter. The attribute order must match b(), c() and the indices
-					// read in a(ArrayList).
+					// getStepParameter. The attribute order must match getParameterTypes(), getParameterClasses() and the indices
+					// read in setParameterList(ArrayList).
 					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCCLASSIFICATION(");
 					text = ((this.Source == null) ? java.lang.String.instancehelper_concat(text, "$,") : java.lang.String.instancehelper_concat(text, new java.lang.StringBuilder().append(java.lang.String.valueOf(this.Source.getStepParameter(false))).append(",").toString()));
 					text = ((this.Edition == null) ? java.lang.String.instancehelper_concat(text, "$,") : java.lang.String.instancehelper_concat(text, new java.lang.StringBuilder().append(java.lang.String.valueOf(this.Edition.getStepParameter(false))).append(",").toString()));
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -346,13 +346,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					this.parameterList = parameters;
 				}
@@ -775,7 +775,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 135, 114, 114, 114, 114, 114, 114, 146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Fills the attributes by position: 0 Source, 1 Edition, 2 EditionDate, 3
 					// Name, 4 Description, 5 Location, 6 ReferenceTokens. The list must hold at
@@ -791,7 +791,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Releases every reference, including listeners, tokens and both inverse sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -811,7 +811,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					162, 169, 109, 109, 109, 141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Only "ClassificationForObjects" and "HasReferences" are accepted. Any other
 					// name throws.
@@ -835,7 +835,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					162, 182, 109, 103, 109, 103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Uses the same two names as the setter above. Any other name throws.
 					if (java.lang.String.instancehelper_equals(name, "ClassificationForObjects"))
@@ -855,9 +855,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					162, 194, 109, 98, 109, 98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// Reports true only for the two inverse names that a(string, object) accepts.
+					// Reports true only for the two inverse names that setInverseValue(string, object) accepts.
 					if (java.lang.String.instancehelper_equals(name, "ClassificationForObjects"))
 					{
 						return true;
@@ -870,7 +870,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(836)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the direct attributes, in the same order as the STEP line. The
 					// last one is a list.
@@ -888,9 +888,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(844)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Classes for the direct attributes, in the same order as b(). The token slot
+					// Classes for the direct attributes, in the same order as getParameterTypes(). The token slot
 					// is the raw list class.
 					return new java.lang.Class[]
 					{
@@ -917,8 +917,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one STEP data line, for example "#12=
 					// IFCCLASSIFICATION('src','1.0',$,'name',$,$,$);". Each unset attribute is
 					// written as "$". Every attribute except the last is followed by a comma, so
-					// the attribute order here must match the order in b() and c() and the index
-					// order read by a(ArrayList).
+					// the attribute order here must match the order in getParameterTypes() and getParameterClasses() and the index
+					// order read by setParameterList(ArrayList).
 					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCCLASSIFICATION(");
 					text = ((this.Source == null) ? java.lang.String.instancehelper_concat(text, "$,") : java.lang.String.instancehelper_concat(text, new java.lang.StringBuilder().append(java.lang.String.valueOf(this.Source.getStepParameter(false))).append(",").toString()));
 					text = ((this.Edition == null) ? java.lang.String.instancehelper_concat(text, "$,") : java.lang.String.instancehelper_concat(text, new java.lang.StringBuilder().append(java.lang.String.valueOf(this.Edition.getStepParameter(false))).append(",").toString()));
@@ -933,7 +933,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -948,13 +948,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					this.parameterList = parameters;
 				}

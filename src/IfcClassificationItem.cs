@@ -116,13 +116,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Shared by the copy constructor and the parameter setters, which assign
 					// ItemOf directly and so bypass setItemOf. Only the add half is done here: no
 					// previous owner is unlinked and no change event is fired.
-					if (ItemOf != null && ((InternalAccessClass)ItemOf).b("Contains"))
+					if (ItemOf != null && ((InternalAccessClass)ItemOf).hasInverse("Contains"))
 					{
-						if (((InternalAccessClass)ItemOf).a("Contains") == null)
+						if (((InternalAccessClass)ItemOf).getInverseValue("Contains") == null)
 						{
-							((InternalAccessClass)ItemOf).a("Contains", new SET());
+							((InternalAccessClass)ItemOf).setInverseValue("Contains", new SET());
 						}
-						((SET)((InternalAccessClass)ItemOf).a("Contains")).add(this);
+						((SET)((InternalAccessClass)ItemOf).getInverseValue("Contains")).add(this);
 					}
 				}
 
@@ -203,9 +203,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// had its set created.
 					IfcClassification.Ifc2x3 classification = ItemOf;
 					object self = this;
-					if (classification != null && ((InternalAccessClass)classification).b("Contains") && ((InternalAccessClass)classification).a("Contains") != null)
+					if (classification != null && ((InternalAccessClass)classification).hasInverse("Contains") && ((InternalAccessClass)classification).getInverseValue("Contains") != null)
 					{
-						((SET)((InternalAccessClass)classification).a("Contains")).remove(self);
+						((SET)((InternalAccessClass)classification).getInverseValue("Contains")).remove(self);
 					}
 					ItemOf = (IfcClassification.Ifc2x3)ic;
 					classification = ItemOf;
@@ -213,13 +213,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The Contains set on the owner is created lazily, so the first item to join a
 					// classification creates an empty SET before adding itself. Passing null
 					// detaches the item and adds it nowhere.
-					if (classification != null && ((InternalAccessClass)classification).b("Contains"))
+					if (classification != null && ((InternalAccessClass)classification).hasInverse("Contains"))
 					{
-						if (((InternalAccessClass)classification).a("Contains") == null)
+						if (((InternalAccessClass)classification).getInverseValue("Contains") == null)
 						{
-							((InternalAccessClass)classification).a("Contains", new SET());
+							((InternalAccessClass)classification).setInverseValue("Contains", new SET());
 						}
-						((SET)((InternalAccessClass)classification).a("Contains")).add((CloneableObject)self);
+						((SET)((InternalAccessClass)classification).getInverseValue("Contains")).add((CloneableObject)self);
 					}
 					// Listeners are notified only after both reverse links are updated, so a
 					// listener sees a consistent owner and Contains set.
@@ -323,10 +323,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters are positional in file order: 0 notation, 1 owner, 2 title,
-					// matching the names from b() and the types from c(). Fewer than three entries
+					// matching the names from getParameterTypes() and the types from getParameterClasses(). Fewer than three entries
 					// makes get throw.
 					Notation = (IfcClassificationNotationFacet.Ifc2x3)parameters.get(0);
 					ItemOf = (IfcClassification.Ifc2x3)parameters.get(1);
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 					addToItemOfContains();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including the inverse sets, but does not remove this
 					// item from its owner's Contains set.
@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Only the two relationship inverses are accepted; any other name, including
 					// "Contains", throws a RuntimeException.
@@ -384,7 +384,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "IsClassifiedItemIn"))
 					{
@@ -407,13 +407,13 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "IsClassifiedItemIn") || String.instancehelper_equals(name, "IsClassifyingItemIn");
 				}
 
 				[LineNumberTable(278)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in the order the file line writes them and the
 					// positional setter reads them.
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(286)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Same order as the names above. The label entry is the interface type, while
 					// the other two are the Instance classes.
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -510,13 +510,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					cloneObjects = list;
 				}

@@ -88,13 +88,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addClassifiedInverse(IfcClassificationItem.Ifc2x3 item)
 				{
-					if (item != null && ((InternalAccessClass)item).b("IsClassifiedItemIn"))
+					if (item != null && ((InternalAccessClass)item).hasInverse("IsClassifiedItemIn"))
 					{
-						if (((InternalAccessClass)item).a("IsClassifiedItemIn") == null)
+						if (((InternalAccessClass)item).getInverseValue("IsClassifiedItemIn") == null)
 						{
-							((InternalAccessClass)item).a("IsClassifiedItemIn", new SET());
+							((InternalAccessClass)item).setInverseValue("IsClassifiedItemIn", new SET());
 						}
-						((SET)((InternalAccessClass)item).a("IsClassifiedItemIn")).add(this);
+						((SET)((InternalAccessClass)item).getInverseValue("IsClassifiedItemIn")).add(this);
 					}
 				}
 
@@ -118,9 +118,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeClassifiedInverse(IfcClassificationItem.Ifc2x3 item)
 				{
-					if (item != null && ((InternalAccessClass)item).b("IsClassifiedItemIn") && ((InternalAccessClass)item).a("IsClassifiedItemIn") != null)
+					if (item != null && ((InternalAccessClass)item).hasInverse("IsClassifiedItemIn") && ((InternalAccessClass)item).getInverseValue("IsClassifiedItemIn") != null)
 					{
-						((SET)((InternalAccessClass)item).a("IsClassifiedItemIn")).remove(this);
+						((SET)((InternalAccessClass)item).getInverseValue("IsClassifiedItemIn")).remove(this);
 					}
 				}
 
@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Adds this relationship to the inverse sets of the current relating and related
 				// items without removing it from any earlier ones. It serves the paths that assign
-				// both fields directly (copy constructor, setParameters, a(ArrayList)), so it
+				// both fields directly (copy constructor, setParameters, setParameterList(ArrayList)), so it
 				// assumes the fields held no earlier registered items.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 148, 136, 151, 151, 154, 191, 2, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
@@ -150,15 +150,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// b reports whether the item carries this inverse attribute at all. Items
 					// without it are skipped rather than failing.
-					if (RelatingItem != null && ((InternalAccessClass)RelatingItem).b("IsClassifyingItemIn"))
+					if (RelatingItem != null && ((InternalAccessClass)RelatingItem).hasInverse("IsClassifyingItemIn"))
 					{
 						// The inverse set is created on first use, so an item that was never
 						// linked holds null here, not an empty set.
-						if (((InternalAccessClass)RelatingItem).a("IsClassifyingItemIn") == null)
+						if (((InternalAccessClass)RelatingItem).getInverseValue("IsClassifyingItemIn") == null)
 						{
-							((InternalAccessClass)RelatingItem).a("IsClassifyingItemIn", new SET());
+							((InternalAccessClass)RelatingItem).setInverseValue("IsClassifyingItemIn", new SET());
 						}
-						((SET)((InternalAccessClass)RelatingItem).a("IsClassifyingItemIn")).add(this);
+						((SET)((InternalAccessClass)RelatingItem).getInverseValue("IsClassifyingItemIn")).add(this);
 					}
 					if (RelatedItems != null)
 					{
@@ -168,13 +168,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcClassificationItem item;
 							// Unlike addClassifiedInverse, there is no null check here, so a null
 							// element in RelatedItems fails at this cast-and-call.
-							if (((InternalAccessClass)(item = (IfcClassificationItem)iterator.next())).b("IsClassifiedItemIn"))
+							if (((InternalAccessClass)(item = (IfcClassificationItem)iterator.next())).hasInverse("IsClassifiedItemIn"))
 							{
-								if (((InternalAccessClass)item).a("IsClassifiedItemIn") == null)
+								if (((InternalAccessClass)item).getInverseValue("IsClassifiedItemIn") == null)
 								{
-									((InternalAccessClass)item).a("IsClassifiedItemIn", new SET());
+									((InternalAccessClass)item).setInverseValue("IsClassifiedItemIn", new SET());
 								}
-								((SET)((InternalAccessClass)item).a("IsClassifiedItemIn")).add(this);
+								((SET)((InternalAccessClass)item).getInverseValue("IsClassifiedItemIn")).add(this);
 							}
 						}
 					}
@@ -236,21 +236,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old relating item loses its back-reference before the field changes.
 					// Skipping this would leave it listing a relationship that no longer names it.
 					IfcClassificationItem.Ifc2x3 item = RelatingItem;
-					if (item != null && ((InternalAccessClass)item).b("IsClassifyingItemIn") && ((InternalAccessClass)item).a("IsClassifyingItemIn") != null)
+					if (item != null && ((InternalAccessClass)item).hasInverse("IsClassifyingItemIn") && ((InternalAccessClass)item).getInverseValue("IsClassifyingItemIn") != null)
 					{
-						((SET)((InternalAccessClass)item).a("IsClassifyingItemIn")).remove(this);
+						((SET)((InternalAccessClass)item).getInverseValue("IsClassifyingItemIn")).remove(this);
 					}
 					// A non-null argument that is not an Ifc2x3 item fails at this cast before any
 					// new back-reference is added. By then the old back-reference is already gone.
 					RelatingItem = (IfcClassificationItem.Ifc2x3)ici;
 					item = RelatingItem;
-					if (item != null && ((InternalAccessClass)item).b("IsClassifyingItemIn"))
+					if (item != null && ((InternalAccessClass)item).hasInverse("IsClassifyingItemIn"))
 					{
-						if (((InternalAccessClass)item).a("IsClassifyingItemIn") == null)
+						if (((InternalAccessClass)item).getInverseValue("IsClassifyingItemIn") == null)
 						{
-							((InternalAccessClass)item).a("IsClassifyingItemIn", new SET());
+							((InternalAccessClass)item).setInverseValue("IsClassifyingItemIn", new SET());
 						}
-						((SET)((InternalAccessClass)item).a("IsClassifyingItemIn")).add(this);
+						((SET)((InternalAccessClass)item).getInverseValue("IsClassifyingItemIn")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -290,16 +290,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 105, 114, 114, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Index 0 is the relating item and index 1 the related set, matching the order
-					// of the names in b() and the types in c().
+					// of the names in getParameterTypes() and the types in getParameterClasses().
 					RelatingItem = (IfcClassificationItem.Ifc2x3)parameters.get(0);
 					RelatedItems = (SET)parameters.get(1);
 					registerInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this instance. It does not touch the
 					// back-references that items hold to it.
@@ -311,23 +311,23 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)240)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity declares no inverse attributes of its own, so every inverse
-					// lookup is rejected. b(string) returns false for every name, to match.
+					// lookup is rejected. hasInverse(string) returns false for every name, to match.
 					string str = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(str);
 				}
 
 				[LineNumberTable((ushort)248)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string str = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(str);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
@@ -335,11 +335,11 @@ namespace com.solnero.ifctoolbox.ifc
 				// One entry per exchange-file parameter, in the order the parameters are written
 				// and read.
 				[LineNumberTable((ushort)294)]
-				internal sealed override string[] b() => new string[2] { "IfcClassificationItem", "SET<IfcClassificationItem>" };
+				internal sealed override string[] getParameterTypes() => new string[2] { "IfcClassificationItem", "SET<IfcClassificationItem>" };
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)302)]
-				internal sealed override Class[] c() => new Class[2]
+				internal sealed override Class[] getParameterClasses() => new Class[2]
 				{
 					ClassLiteral<IfcClassificationItem.Ifc2x3.Instance>.Value,
 					ClassLiteral<SET>.Value
@@ -379,7 +379,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -389,13 +389,13 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool flag) => new StringBuilder().append("#").append(stepLineNumber).toString();
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void removeAllNotationFacets(Collection c);
 
 			// Instance stores its facets in a SET that is null until something is set or added.
-			// The file line number is given to it from outside through a(int).
+			// The file line number is given to it from outside through setStepLineNumber(int).
 			[InnerClass(null, Modifiers.Static | Modifiers.Public)]
 			[Implements(new string[] {
 				"com.solnero.ifctoolbox.ifc.IfcClassificationNotation$Ifc2x3"
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 72, 146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameter 0 must be a SET, or the cast throws. Nothing is checked about the
 					// element type here.
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This resets the object: listeners, the raw parameters and the facets are all
 				// dropped, and no event fires.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					stepParameters = null;
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(205)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so any name given here is refused
 					// with a runtime exception. The same holds for the getter below.
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(213)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string s = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
@@ -219,16 +219,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Always false, because no inverse attribute exists to report.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(233)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The single attribute type name lines up by index with the Class returned by
-					// c() and with parameter 0 read in a(ArrayList).
+					// getParameterClasses() and with parameter 0 read in setParameterList(ArrayList).
 					return new string[1]
 					{
 						"SET<IfcClassificationNotationFacet>"
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(241)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(s, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -284,13 +284,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

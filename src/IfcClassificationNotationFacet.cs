@@ -139,13 +139,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					67, 146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameter 0 must be an Ifc2x3 label or null, otherwise the cast throws.
 					NotationValue = (IfcLabel.Ifc2x3)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					stepParameters = null;
@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(136)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// A facet has no inverse attributes, so every name given here is refused.
 					string s = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
@@ -164,20 +164,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(144)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string s = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(164)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[1]
 					{
@@ -187,7 +187,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(172)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(s, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -230,13 +230,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

@@ -112,10 +112,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Fills the fields from parsed parameters in STEP order: Location, ItemReference,
-                /// Name, ReferencedSource. The list must hold at least four entries typed as c()
+                /// Name, ReferencedSource. The list must hold at least four entries typed as getParameterClasses()
                 /// lists them.
                 /// </summary>
-                internal override sealed void a(ArrayList parameters)
+                internal override sealed void setParameterList(ArrayList parameters)
                 {
                     this.Location = (IfcLabel.Ifc2x3) parameters.get(0);
                     this.ItemReference = (IfcIdentifier.Ifc2x3) parameters.get(1);
@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.ReferencedSource = (IfcClassification.Ifc2x3) parameters.get(3);
                 }
 
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -135,27 +135,27 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// This version declares no inverse attributes, so any name is rejected, matching
-                /// b(string) always returning false.
+                /// hasInverse(string) always returning false.
                 /// </summary>
-                internal override sealed void a(string name, object value)
+                internal override sealed void setInverseValue(string name, object value)
                 {
                     string str = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new RuntimeException(str);
                 }
 
-                internal override sealed object a(string name)
+                internal override sealed object getInverseValue(string name)
                 {
                     string str = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new RuntimeException(str);
                 }
 
-                internal override sealed bool b(string name) => 
+                internal override sealed bool hasInverse(string name) => 
                     false;
 
-                internal override sealed string[] b() => 
+                internal override sealed string[] getParameterTypes() => 
                     new string[] { "IfcLabel", "IfcIdentifier", "IfcLabel", "IfcClassification" };
 
-                internal override sealed Class[] c() => 
+                internal override sealed Class[] getParameterClasses() => 
                     new Class[] { ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcClassification.Ifc2x3.Instance>.Value };
 
                 /// <summary>
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Sets the number used both for this object's own record and for every "#n"
                 /// reference to it. Call it before writing any record that points here.
                 /// </summary>
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -213,10 +213,10 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b) => 
                     "#" + this.stepLineNumber;
 
-                internal override sealed ArrayList d() => 
+                internal override sealed ArrayList getStepParameters() => 
                     this.parameterObjects;
 
-                internal override sealed void b(ArrayList parameters)
+                internal override sealed void setStepParameters(ArrayList parameters)
                 {
                     this.parameterObjects = parameters;
                 }
@@ -336,13 +336,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Skips sources that do not declare a HasReferences inverse attribute; asking
                     // such a source for the set would throw "Unknown inverse attribute".
-                    if ((this.ReferencedSource != null) && ((InternalAccessClass) this.ReferencedSource).b("HasReferences"))
+                    if ((this.ReferencedSource != null) && ((InternalAccessClass) this.ReferencedSource).hasInverse("HasReferences"))
                     {
-                        if (((InternalAccessClass) this.ReferencedSource).a("HasReferences") == null)
+                        if (((InternalAccessClass) this.ReferencedSource).getInverseValue("HasReferences") == null)
                         {
-                            ((InternalAccessClass) this.ReferencedSource).a("HasReferences", new SET());
+                            ((InternalAccessClass) this.ReferencedSource).setInverseValue("HasReferences", new SET());
                         }
-                        ((SET)(((InternalAccessClass) this.ReferencedSource).a("HasReferences"))).add(this);
+                        ((SET)(((InternalAccessClass) this.ReferencedSource).getInverseValue("HasReferences"))).add(this);
                     }
                 }
 
@@ -397,21 +397,21 @@ namespace com.solnero.ifctoolbox.ifc
                     // The null check on the set matters: a source that declares HasReferences but
                     // never had a reference attached holds null, and calling remove on it would
                     // fail.
-                    if ((source != null) && ((InternalAccessClass) source).b("HasReferences") && (((InternalAccessClass) source).a("HasReferences") != null))
+                    if ((source != null) && ((InternalAccessClass) source).hasInverse("HasReferences") && (((InternalAccessClass) source).getInverseValue("HasReferences") != null))
                     {
-                        ((SET)((InternalAccessClass) source).a("HasReferences")).remove(this);
+                        ((SET)((InternalAccessClass) source).getInverseValue("HasReferences")).remove(this);
                     }
                     // Passing null clears the link. The old back-reference is already gone, and
                     // the block below does nothing for a null source.
                     this.ReferencedSource = (IfcClassificationReferenceSelect.Ifc4) icrs;
                     source = this.ReferencedSource;
-                    if ((source != null) && ((InternalAccessClass) source).b("HasReferences"))
+                    if ((source != null) && ((InternalAccessClass) source).hasInverse("HasReferences"))
                     {
-                        if (((InternalAccessClass) source).a("HasReferences") == null)
+                        if (((InternalAccessClass) source).getInverseValue("HasReferences") == null)
                         {
-                            ((InternalAccessClass) source).a("HasReferences", new SET());
+                            ((InternalAccessClass) source).setInverseValue("HasReferences", new SET());
                         }
-                        ((SET)((InternalAccessClass) source).a("HasReferences")).add(this);
+                        ((SET)((InternalAccessClass) source).getInverseValue("HasReferences")).add(this);
                     }
                     // Listeners are told only after both back-reference sets are updated, so a
                     // listener that reads the model sees a consistent state.
@@ -474,10 +474,10 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Fills the fields from parsed parameters in STEP attribute order: Location,
                 /// Identification, Name, ReferencedSource, Description, Sort. The list must hold at
-                /// least six entries, and each must have the type listed by c() at the same index,
+                /// least six entries, and each must have the type listed by getParameterClasses() at the same index,
                 /// or get or the casts throw.
                 /// </summary>
-                internal override sealed void a(ArrayList parameters)
+                internal override sealed void setParameterList(ArrayList parameters)
                 {
                     this.Location = (IfcURIReference.Ifc4) parameters.get(0);
                     this.Identification = (IfcIdentifier.Ifc4) parameters.get(1);
@@ -493,7 +493,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// the object can be discarded. It does not remove this object from the
                 /// ReferencedSource's HasReferences set.
                 /// </summary>
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -510,11 +510,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Stores an inverse set under its attribute name. Only the three names that
-                /// b(string) reports are accepted, and any other name throws.
+                /// hasInverse(string) reports are accepted, and any other name throws.
                 /// registerReferencedSource on other references reaches this through the
                 /// "HasReferences" case.
                 /// </summary>
-                internal override sealed void a(string name, object value)
+                internal override sealed void setInverseValue(string name, object value)
                 {
                     if (name.Equals("ExternalReferenceForResources"))
                     {
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the live inverse set, not a copy, so callers in this library can add to
                 /// it directly. The public get..._Inverse methods return copies instead.
                 /// </summary>
-                internal override sealed object a(string name)
+                internal override sealed object getInverseValue(string name)
                 {
                     if (name.Equals("ExternalReferenceForResources"))
                     {
@@ -558,11 +558,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Must list the same names that a(string) and a(string, object) accept. Callers
+                /// Must list the same names that getInverseValue(string) and setInverseValue(string, object) accept. Callers
                 /// check it before reading or writing an inverse set, so a missing name would make
                 /// those reads throw.
                 /// </summary>
-                internal override sealed bool b(string name)
+                internal override sealed bool hasInverse(string name)
                 {
                     if (name.Equals("ExternalReferenceForResources"))
                     {
@@ -581,12 +581,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Type names of the six explicit attributes in STEP order. These must stay
-                /// index-aligned with c() and with the parameter order used in a(ArrayList).
+                /// index-aligned with getParameterClasses() and with the parameter order used in setParameterList(ArrayList).
                 /// </summary>
-                internal override sealed string[] b() => 
+                internal override sealed string[] getParameterTypes() => 
                     new string[] { "IfcURIReference", "IfcIdentifier", "IfcLabel", "IfcClassificationReferenceSelect", "IfcText", "IfcIdentifier" };
 
-                internal override sealed Class[] c() => 
+                internal override sealed Class[] getParameterClasses() => 
                     new Class[] { ikvm.@internal.ClassLiteral<IfcURIReference.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcClassificationReferenceSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value };
 
                 /// <summary>
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return (str + ");");
                 }
 
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -663,10 +663,10 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b) => 
                     "#" + this.stepLineNumber;
 
-                internal override sealed ArrayList d() => 
+                internal override sealed ArrayList getStepParameters() => 
                     this.parameterObjects;
 
-                internal override sealed void b(ArrayList parameters)
+                internal override sealed void setStepParameters(ArrayList parameters)
                 {
                     this.parameterObjects = parameters;
                 }

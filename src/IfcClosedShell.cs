@@ -145,15 +145,15 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 97, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// This is the positional counterpart of b() and c(). Index 0 must be the face
+					// This is the positional counterpart of getParameterTypes() and getParameterClasses(). Index 0 must be the face
 					// set. A value of another type makes this cast throw, and an empty list makes
 					// get(0) throw.
 					this.CfsFaces = (global::com.solnero.step.core.SET)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops every reference the object holds, including listeners, so later
 					// changes notify no one. It leaves stepLineNumber untouched.
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 119, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Inverse keys are matched case-sensitively against the exact strings below.
 					// Any other name throws a RuntimeException, so a caller can tell a missing
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 68, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// This getter returns the stored inverse itself, not a new SET as
 					// getLayerAssignments_Inverse does. A null result means not set. An unknown
@@ -210,10 +210,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 80, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// This check must accept exactly the names that a(string, object) and
-					// a(string) accept, so that a true answer here never leads to a throw there.
+					// This check must accept exactly the names that setInverseValue(string, object) and
+					// getInverseValue(string) accept, so that a true answer here never leads to a throw there.
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
 						return true;
@@ -226,10 +226,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(210)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// This holds one entry per explicit attribute, in step order. It runs parallel
-					// to c() and to the list read by a(ArrayList), so all three must change
+					// to getParameterClasses() and to the list read by setParameterList(ArrayList), so all three must change
 					// together.
 					return new string[1] {
 						"SET<IfcFace>"
@@ -238,9 +238,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(218)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// The runtime type for each entry of b(), in the same order.
+					// The runtime type for each entry of getParameterTypes(), in the same order.
 					return new global::java.lang.Class[1] {
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value
 					};
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(obj, ");");
 				}
 
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
 					// This assigns the step line number that getStepLine, getStepParameter and
 					// toString print.
@@ -282,13 +282,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -568,14 +568,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 174, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Index 0 must hold the face SET, matching the one entry in b() and c(). Other
+					// Index 0 must hold the face SET, matching the one entry in getParameterTypes() and getParameterClasses(). Other
 					// types fail the cast, and an empty list fails get(0).
 					this.CfsFaces = (global::com.solnero.step.core.SET)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases all held references, listeners included. stepLineNumber keeps its
 					// value.
@@ -588,7 +588,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 196, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// The key is "LayerAssignment" here, not the Ifc2x3 "LayerAssignments".
 					// Passing the plural form throws.
@@ -609,7 +609,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 209, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored field itself. A null result means not set. An unknown
 					// name throws.
@@ -628,7 +628,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 221, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Must list the same names as the two inverse accessors above.
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
@@ -643,9 +643,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(607)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Parallel to c() and to a(ArrayList): one explicit attribute, at index 0.
+					// Parallel to getParameterClasses() and to setParameterList(ArrayList): one explicit attribute, at index 0.
 					return new string[1] {
 						"SET<IfcFace>"
 					};
@@ -653,7 +653,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(615)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[1] {
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value
@@ -675,7 +675,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(obj, ");");
 				}
 
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
 					this.stepLineNumber = num;
 				}
@@ -689,13 +689,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -155,11 +155,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Only a definition that itself reports a DefinesType inverse is linked back;
                     // the back-reference SET is created lazily on first use, so a definition that
                     // has never been linked may still hold null there.
-                    if (definition != null && ((InternalAccessClass)definition).b("DefinesType")) {
-                        if (((InternalAccessClass)definition).a("DefinesType") == null) {
-                            ((InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+                    if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -189,9 +189,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void removeFromDefinesType(IfcPropertySetDefinition.Ifc2x3 definition) {
                     // The three checks run in order and short-circuit, so the inverse SET is only
                     // read after it is known to exist.
-                    if (definition != null && ((InternalAccessClass)definition).b("DefinesType") && ((InternalAccessClass)definition).a("DefinesType") != null)
+                    if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType") && ((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
                     {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).remove(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -227,13 +227,13 @@ namespace com.solnero.ifctoolbox.ifc {
                             IfcPropertySetDefinition definition;
                             // Unlike addToDefinesType, no null check is made here, so
                             // HasPropertySets must not contain null entries when this runs.
-                            if (((InternalAccessClass)(definition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(definition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)definition).a("DefinesType") == null)
+                                if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     114, 114, 114, 115,
                     104
                 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
                     this.Name = (IfcLabel.Ifc2x3)parameters.get(2);
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Drops every reference held by this object, including listeners, cloned-object
                 // bookkeeping and all inverse sets. It does not unlink this type from the
                 // DefinesType sets of its property set definitions.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.clonedObjects = null;
                     GlobalId = null;
@@ -515,14 +515,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 // Stores an inverse relation set by its schema name, without the _Inverse suffix.
-                // Any other name throws, so the name list here must stay in step with a(string)
-                // and b(string).
+                // Any other name throws, so the name list here must stay in step with getInverseValue(string)
+                // and hasInverse(string).
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     161, 42, 109, 109,
                     109, 109, 109, 109,
                     109, 109, 109, 141
                 })]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (name.Equals("HasAssignments")) {
                         HasAssignments_Inverse = (com.solnero.step.core.SET)value;
                         return;
@@ -554,7 +554,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 103, 109, 103,
                     109, 103, 109, 103
                 })]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (name.Equals("HasAssignments")) {
                         return HasAssignments_Inverse;
                     }
@@ -574,21 +574,21 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new java.lang.RuntimeException(text);
                 }
 
-                // True exactly for the five inverse names accepted by a(string) and a(string,
+                // True exactly for the five inverse names accepted by getInverseValue(string) and setInverseValue(string,
                 // object) in this schema version.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     161, 79, 109, 98,
                     109, 98, 109, 98,
                     109, 98, 109, 98
                 })]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     return name.Equals("HasAssignments") || name.Equals("IsDecomposedBy") || name.Equals("Decomposes") || name.Equals("HasAssociations") || name.Equals("ObjectTypeOf");
                 }
 
                 // Schema type names of the ten explicit attributes, in step line order; index 4 is
                 // IfcLabel here and IfcIdentifier in the Ifc4 version.
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)486)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new String[] {
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // concrete Instance class rather than the interface.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)494)]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                         ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
                         ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -704,7 +704,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Sets the number used both in this object's step line and whenever other entries
                 // refer to it.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
 
@@ -716,12 +716,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.clonedObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     this.clonedObjects = list;
                 }
 
@@ -1429,11 +1429,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void addToDefinesType(IfcPropertySetDefinition.Ifc4 definition) {
                     // Only a definition that itself reports a DefinesType inverse is linked back;
                     // that SET is created lazily, so it may be null before the first link.
-                    if (definition != null && ((InternalAccessClass)definition).b("DefinesType")) {
-                        if (((InternalAccessClass)definition).a("DefinesType") == null) {
-                            ((InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+                    if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -1459,9 +1459,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     166, 177, 131, 146, 146, 220
                 })]
                 private void removeFromDefinesType(IfcPropertySetDefinition.Ifc4 definition) {
-                    if (definition != null && ((InternalAccessClass)definition).b("DefinesType") && ((InternalAccessClass)definition).a("DefinesType") != null)
+                    if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType") && ((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
                     {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).remove(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -1494,13 +1494,13 @@ namespace com.solnero.ifctoolbox.ifc {
                             IfcPropertySetDefinition definition;
                             // No null check is made on the element, so HasPropertySets must hold
                             // no null entries here.
-                            if (((InternalAccessClass)(definition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(definition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)definition).a("DefinesType") == null)
+                                if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1734,7 +1734,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     114, 114, 114, 115,
                     104
                 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
                     this.Name = (IfcLabel.Ifc4)parameters.get(2);
@@ -1750,7 +1750,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Drops every reference, listeners and all nine inverse sets included. It leaves
                 // this type in the DefinesType sets of its definitions.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.clonedObjects = null;
                     GlobalId = null;
@@ -1775,7 +1775,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 // Stores one of the nine Ifc4 inverse sets by schema name; unknown names throw.
-                // Keep this list matched with a(string) and b(string).
+                // Keep this list matched with getInverseValue(string) and hasInverse(string).
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     164, 250, 109, 109,
                     109, 109, 109, 109,
@@ -1783,7 +1783,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 109, 109, 109,
                     109, 109, 109, 141
                 })]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (name.Equals("HasAssignments")) {
                         HasAssignments_Inverse = (com.solnero.step.core.SET)value;
                         return;
@@ -1833,7 +1833,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 103, 109, 103,
                     109, 103, 109, 103
                 })]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (name.Equals("HasAssignments")) {
                         return HasAssignments_Inverse;
                     }
@@ -1873,14 +1873,14 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 98, 109, 98,
                     109, 98, 109, 98
                 })]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     return name.Equals("HasAssignments") || name.Equals("Nests") || name.Equals("IsNestedBy") || name.Equals("HasContext") || name.Equals("IsDecomposedBy") || name.Equals("Decomposes") || name.Equals("HasAssociations") || name.Equals("Types") || name.Equals("ReferencedBy");
                 }
 
                 // Schema type names of the ten attributes in step line order; slot 4 is
                 // IfcIdentifier in this version.
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1486)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new String[] {
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -1899,7 +1899,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // class.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1494)]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                         ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
                         ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -1992,7 +1992,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return string.Concat(text, ");");
                 }
 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
 
@@ -2004,12 +2004,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.clonedObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     this.clonedObjects = list;
                 }
 

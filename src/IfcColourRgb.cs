@@ -275,10 +275,10 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// The list must hold at least four entries in the order Name, Red, Green,
-					// Blue, matching b() and c(). A shorter list makes ArrayList.get throw
+					// Blue, matching getParameterTypes() and getParameterClasses(). A shorter list makes ArrayList.get throw
 					// IndexOutOfBoundsException. An entry of another schema's type fails the cast.
 					// Null entries are kept as unset attributes. No change event is fired.
 					this.Name = (IfcLabel.Ifc2x3)arrayList.get(0);
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Blue = (IfcNormalisedRatioMeasure.Ifc2x3)arrayList.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases every reference the object holds, including listeners and the
 					// parameter list. stepLineNumber is left as it is.
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(228)]
-				internal sealed override void a(string text, object o)
+				internal sealed override void setInverseValue(string text, object o)
 				{
 					// This entity has no inverse attributes, so any name is rejected with a
 					// RuntimeException.
@@ -311,23 +311,23 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(236)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// No inverse attribute name is ever recognised here.
 					return false;
 				}
 
 				[LineNumberTable(256)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Lists the parameter type names in STEP order: Name, Red, Green, Blue. It
-					// must stay aligned with c() and with the indexes read in a(ArrayList).
+					// must stay aligned with getParameterClasses() and with the indexes read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcLabel",
@@ -339,9 +339,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(264)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Lists the same four positions as b(), using the Ifc2x3 classes.
+					// Lists the same four positions as getParameterTypes(), using the Ifc2x3 classes.
 					return new Class[]
 					{
 						ClassLiteral<IfcLabel.Ifc2x3>.Value,
@@ -423,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int stepLineNumber)
+				internal sealed override void setStepLineNumber(int stepLineNumber)
 				{
 					// Sets the number that getStepLine and getStepParameter write after "#".
 					this.stepLineNumber = stepLineNumber;
@@ -439,13 +439,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameterList)
+				internal sealed override void setStepParameters(ArrayList parameterList)
 				{
 					this.parameterList = parameterList;
 				}
@@ -818,7 +818,7 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// Needs four entries of the Ifc4 types in the order Name, Red, Green, Blue. No
 					// change event is fired.
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Blue = (IfcNormalisedRatioMeasure.Ifc4)arrayList.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -840,7 +840,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(655)]
-				internal sealed override void a(string text, object o)
+				internal sealed override void setInverseValue(string text, object o)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new RuntimeException(message);
@@ -848,21 +848,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(663)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
 
 				[LineNumberTable(683)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Must stay aligned with c() and a(ArrayList): Name, Red, Green, Blue.
+					// Must stay aligned with getParameterClasses() and setParameterList(ArrayList): Name, Red, Green, Blue.
 					return new string[]
 					{
 						"IfcLabel",
@@ -874,7 +874,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(691)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -952,7 +952,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int stepLineNumber)
+				internal sealed override void setStepLineNumber(int stepLineNumber)
 				{
 					this.stepLineNumber = stepLineNumber;
 				}
@@ -965,13 +965,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameterList)
+				internal sealed override void setStepParameters(ArrayList parameterList)
 				{
 					this.parameterList = parameterList;
 				}

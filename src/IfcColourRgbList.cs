@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet listeners;
 
-                // Stays zero until a(int) assigns it, so a fresh or cloned instance writes itself
+                // Stays zero until setStepLineNumber(int) assigns it, so a fresh or cloned instance writes itself
                 // as #0 until it is numbered.
                 private int stepLineNumber;
 
@@ -164,13 +164,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     160, 72, 146
                 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList e) {
+                internal sealed override void setParameterList(ArrayList e) {
                     // The entity has a single attribute, so only element 0 of the parameter list
-                    // is read. The order must match b() and c().
+                    // is read. The order must match getParameterTypes() and getParameterClasses().
                     ColourList = (LIST) e.get(0);
                 }
 
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     // Drops listeners, clone bookkeeping and data. The line number is kept.
                     listeners = null;
                     cloneableObjects = null;
@@ -179,8 +179,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(205)]
-                internal sealed override void a(string revAttribute, object obj) {
-                    // This entity has no inverse attributes, so every name is rejected. b(string)
+                internal sealed override void setInverseValue(string revAttribute, object obj) {
+                    // This entity has no inverse attributes, so every name is rejected. hasInverse(string)
                     // agrees by returning false.
                     string str2 = new StringBuilder("Unknown inverse attribute: ").append(revAttribute).toString();
                     throw new RuntimeException(str2);
@@ -188,19 +188,19 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(213)]
-                internal sealed override object a(string revAttribute) {
+                internal sealed override object getInverseValue(string revAttribute) {
                     string str2 = new StringBuilder("Unknown inverse attribute: ").append(revAttribute).toString();
                     throw new RuntimeException(str2);
                 }
 
-                internal sealed override bool b(string revAttribute) {
+                internal sealed override bool hasInverse(string revAttribute) {
                     return false;
                 }
 
                 [LineNumberTable(233)]
-                internal sealed override string[] b() {
-                    // Names of the attribute types, parallel to c() and to the order that
-                    // a(ArrayList) reads. One entry per attribute.
+                internal sealed override string[] getParameterTypes() {
+                    // Names of the attribute types, parallel to getParameterClasses() and to the order that
+                    // setParameterList(ArrayList) reads. One entry per attribute.
                     return new string[1] {
                         "LIST<LIST<IfcNormalisedRatioMeasure>>"
                     };
@@ -208,8 +208,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(241)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c() {
-                    // Runtime class for each attribute, in the same order as b().
+                internal sealed override Class[] getParameterClasses() {
+                    // Runtime class for each attribute, in the same order as getParameterTypes().
                     return new Class[1] {
                         ClassLiteral<LIST>.Value
                     };
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return String.instancehelper_concat(obj, ");");
                 }
 
-                internal sealed override void a(int stepLineNumber) {
+                internal sealed override void setStepLineNumber(int stepLineNumber) {
                     this.stepLineNumber = stepLineNumber;
                 }
 
@@ -248,12 +248,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d() {
+                internal sealed override ArrayList getStepParameters() {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList al) {
+                internal sealed override void setStepParameters(ArrayList al) {
                     cloneableObjects = al;
                 }
 

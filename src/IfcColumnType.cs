@@ -67,20 +67,20 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Adds this type to the DefinesType reverse set of one property set. The set is
 				/// created on first use. A null argument is skipped, and so is an object whose
-				/// b("DefinesType") reports that it keeps no such inverse.
+				/// hasInverse("DefinesType") reports that it keeps no such inverse.
 				/// </summary>
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// An object that supports the inverse may still hold null there, because
-						// a() clears every inverse to null, so the SET has to be created before it
+						// reset() clears every inverse to null, so the SET has to be created before it
 						// is added to.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 				
@@ -104,9 +104,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Links every held property set back to this type without first unlinking
 				/// anything. It is used on the paths that assign fields directly, such as the copy
-				/// constructor, setParameters and a(ArrayList), where no earlier links of this
+				/// constructor, setParameters and setParameterList(ArrayList), where no earlier links of this
 				/// object exist yet.
 				/// </summary>
 				private void linkPropertySetsToType()
@@ -140,13 +140,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Unlike addDefinesTypeInverse, this loop casts straight to
 							// InternalAccessClass with no null check, so a null member in
 							// HasPropertySets fails here.
-							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)propertySet).a("DefinesType", new SET());
+									((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)propertySet).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -373,11 +373,11 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Fills the ten explicit attributes by position from a parameter list; index 0 is
-				/// GlobalId and index 9 is PredefinedType, the same order as b(), c() and
+				/// GlobalId and index 9 is PredefinedType, the same order as getParameterTypes(), getParameterClasses() and
 				/// getStepLine. The list must hold at least ten entries, and each cast fails if an
 				/// entry has another type.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Resets the instance: listeners, attached objects, every explicit attribute and
 				/// every inverse set become null. The stored step line number is kept.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.attachedObjects = null;
@@ -420,9 +420,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Stores an inverse set under its attribute name. Matching is exact and
 				/// case-sensitive, and any name other than the five handled here throws a
-				/// RuntimeException, so a caller should check the name with b(String) first.
+				/// RuntimeException, so a caller should check the name with hasInverse(String) first.
 				/// </summary>
-				internal sealed override void a(global::System.String attributeName, global::System.Object value)
+				internal sealed override void setInverseValue(global::System.String attributeName, global::System.Object value)
 				{
 					if (string.Equals(attributeName, "HasAssignments"))
 					{
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Reads an inverse set by name. It returns null when the set has not yet been
 				/// created, and it throws for a name this edition does not know.
 				/// </summary>
-				internal sealed override global::System.Object a(global::System.String attributeName)
+				internal sealed override global::System.Object getInverseValue(global::System.String attributeName)
 				{
 					if (string.Equals(attributeName, "HasAssignments"))
 					{
@@ -485,9 +485,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Reports whether this edition keeps an inverse of the given name. The five names
-				/// must stay the same as those handled by a(String) and a(String, Object).
+				/// must stay the same as those handled by getInverseValue(String) and setInverseValue(String, Object).
 				/// </summary>
-				internal sealed override bool b(global::System.String attributeName)
+				internal sealed override bool hasInverse(global::System.String attributeName)
 				{
 					if (string.Equals(attributeName, "HasAssignments"))
 					{
@@ -516,16 +516,16 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Gives the schema type name of each explicit attribute, in STEP parameter order.
 				/// Index 4 is IfcLabel in this edition, whereas the Ifc4 class uses IfcIdentifier.
 				/// </summary>
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcColumnTypeEnum"};
 				}
 				
 				/// <summary>
 				/// Gives the runtime class for each of the ten parameters, in the same order as
-				/// b(). The owner history entry names the Instance class, not the interface.
+				/// getParameterTypes(). The owner history entry names the Instance class, not the interface.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcColumnTypeEnum.Ifc2x3>.Value};
 				}
@@ -630,14 +630,14 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Sets the number used both in getStepLine and in every reference to this object;
 				/// it is assigned from outside this class.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 				
 				/// <summary>
 				/// When this type is referenced from another line, it is written as "#" plus its
-				/// line number; the flag argument is ignored. The number is 0 until a(int) assigns
+				/// line number; the flag argument is ignored. The number is 0 until setStepLineNumber(int) assigns
 				/// one.
 				/// </summary>
 				public override global::System.String getStepParameter(bool b)
@@ -645,12 +645,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::System.Text.StringBuilder().Append("#").Append(this.stepLineNumber).ToString();
 				}
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.attachedObjects;
 				}
 				
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.attachedObjects = list;
 				}
@@ -1201,13 +1201,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 				
@@ -1230,9 +1230,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -1261,13 +1261,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition propertySet;
-							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)propertySet).a("DefinesType", new SET());
+									((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)propertySet).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -1458,10 +1458,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Reads ten parameters by position, in the same order as b(), c() and getStepLine;
+				/// Reads ten parameters by position, in the same order as getParameterTypes(), getParameterClasses() and getStepLine;
 				/// index 4 must be an Ifc4 IfcIdentifier.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1480,7 +1480,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears listeners, attached objects, all attributes and all nine inverses; the
 				/// step line number is kept.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.attachedObjects = null;
@@ -1509,7 +1509,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Ifc4 keeps nine inverse sets. Names are matched exactly, and an unknown name
 				/// throws.
 				/// </summary>
-				internal sealed override void a(global::System.String attributeName, global::System.Object value)
+				internal sealed override void setInverseValue(global::System.String attributeName, global::System.Object value)
 				{
 					if (string.Equals(attributeName, "HasAssignments"))
 					{
@@ -1560,7 +1560,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override global::System.Object a(global::System.String attributeName)
+				internal sealed override global::System.Object getInverseValue(global::System.String attributeName)
 				{
 					if (string.Equals(attributeName, "HasAssignments"))
 					{
@@ -1605,7 +1605,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This list of names must match the names handled by the two a overloads above it.
 				/// </summary>
-				internal sealed override bool b(global::System.String attributeName)
+				internal sealed override bool hasInverse(global::System.String attributeName)
 				{
 					if (string.Equals(attributeName, "HasAssignments"))
 					{
@@ -1650,12 +1650,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Index 4 is IfcIdentifier in this edition, in line with the ApplicableOccurrence
 				/// field.
 				/// </summary>
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcColumnTypeEnum"};
 				}
 				
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcColumnTypeEnum.Ifc4>.Value};
 				}
@@ -1750,7 +1750,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(it, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1764,12 +1764,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::System.Text.StringBuilder().Append("#").Append(this.stepLineNumber).ToString();
 				}
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.attachedObjects;
 				}
 				
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.attachedObjects = list;
 				}

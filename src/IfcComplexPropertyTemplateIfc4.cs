@@ -541,7 +541,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Fills the attributes from the parsed list in schema order: index 0 is GlobalId
                 /// through index 6, which is HasPropertyTemplates. This order must stay in step
-                /// with getParameterTypes, getAttributeTypes and getStepLine. A list with fewer
+                /// with getParameterTypes, getParameterClasses and getStepLine. A list with fewer
                 /// than 7 entries throws on get.
                 /// </summary>
                 internal sealed override void setParameterList(ArrayList currentAttribute) 
@@ -675,7 +675,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Index 1 names the concrete Instance class for OwnerHistory, while the other
                 /// entries name the interfaces.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     java.lang.Class[] classes =  {typeof(IfcGloballyUniqueId.Ifc4),typeof(IfcOwnerHistory.Ifc4.Instance),typeof(IfcLabel.Ifc4),typeof(IfcText.Ifc4),typeof(IfcLabel.Ifc4),typeof(IfcComplexPropertyTemplateTypeEnum.Ifc4),typeof(SET)};
                     return classes;
@@ -769,12 +769,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override ArrayList getList()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return currentAttribute;
                 }
  		
-                internal sealed override void setList(ArrayList al)
+                internal sealed override void setStepParameters(ArrayList al)
                 {
                     currentAttribute = al;
                 }

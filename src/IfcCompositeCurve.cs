@@ -131,15 +131,15 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The back-link is stored in the segment's UsingCurves inverse set. That set
                     // is created lazily the first time a curve attaches to the segment.
-                    if (segment != null && ((InternalAccessClass)(object)segment).b("UsingCurves"))
+                    if (segment != null && ((InternalAccessClass)(object)segment).hasInverse("UsingCurves"))
                     {
                         // A segment that supports UsingCurves may still hold null there, so the
                         // set is created before this curve is added.
-                        if (((InternalAccessClass)(object)segment).a("UsingCurves") == null)
+                        if (((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
                         {
-                            ((InternalAccessClass)(object)segment).a("UsingCurves", new SET());
+                            ((InternalAccessClass)(object)segment).setInverseValue("UsingCurves", new SET());
                         }
-                        ((SET) ((InternalAccessClass)(object)segment).a("UsingCurves")).add(this);
+                        ((SET) ((InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).add(this);
                     }
                 }
 
@@ -177,9 +177,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // This does nothing when the segment has no UsingCurves set yet, so removing a
                     // segment that was never linked is harmless.
-                    if (segment != null && ((InternalAccessClass)(object)segment).b("UsingCurves") && ((InternalAccessClass)(object)segment).a("UsingCurves") != null)
+                    if (segment != null && ((InternalAccessClass)(object)segment).hasInverse("UsingCurves") && ((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") != null)
                     {
-                        ((SET) ((InternalAccessClass)(object)segment).a("UsingCurves")).remove(this);
+                        ((SET) ((InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).remove(this);
                     }
                 }
 
@@ -224,13 +224,13 @@ namespace com.solnero.ifctoolbox.ifc
                             // Elements are cast to the base segment interface, so a segment of
                             // either schema is linked here.
                             if (((InternalAccessClass)(object)(segment =
-                                    (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment) iterator.next())).b("UsingCurves"))
+                                    (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment) iterator.next())).hasInverse("UsingCurves"))
                             {
-                                if (((InternalAccessClass)(object)segment).a("UsingCurves") == null)
+                                if (((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
                                 {
-                                    ((InternalAccessClass)(object)segment).a("UsingCurves", new SET());
+                                    ((InternalAccessClass)(object)segment).setInverseValue("UsingCurves", new SET());
                                 }
-                                ((SET) ((InternalAccessClass)(object)segment).a("UsingCurves")).add(this);
+                                ((SET) ((InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).add(this);
                             }
                         }
                     }
@@ -365,11 +365,11 @@ namespace com.solnero.ifctoolbox.ifc
             160, 113, 114, 114, 104
         })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // The order is fixed: index 0 is the segment list and index 1 is the
-                    // self-intersect flag. This matches the order of the type names in b() and the
-                    // classes in c().
+                    // self-intersect flag. This matches the order of the type names in getParameterTypes() and the
+                    // classes in getParameterClasses().
                     Segments = (LIST) parameters.get(0);
                     SelfIntersect = (LOGICAL) parameters.get(1);
                     // Back-links are created for the loaded segments. This is the only link step
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
                     initUsingCurves();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Every reference is dropped, including listeners and both inverse sets.
                     // Afterwards the object behaves as if it were freshly constructed, except that
@@ -395,7 +395,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             160, 137, 109, 109, 109, 141
         })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 
                 {
                     // Ifc2x3 names this inverse attribute "LayerAssignments" in the plural. The
@@ -422,7 +422,7 @@ namespace com.solnero.ifctoolbox.ifc
             160, 150, 109, 103, 109, 103
         })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     // This is the read side of the named inverse attributes and uses the same two
                     // names as the setter. It returns null if the set was never assigned.
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             160, 162, 109, 98, 109, 98
         })]
-                internal sealed override global::System.Boolean b(string name)
+                internal sealed override global::System.Boolean hasInverse(string name)
                 {
                     // This reports whether a name is a known inverse attribute of this class
                     // without throwing. Segments use the same kind of test for "UsingCurves"
@@ -460,11 +460,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 307)]
-                internal sealed override global::System.String[] b()
+                internal sealed override global::System.String[] getParameterTypes()
                 {
                     // The textual parameter types are listed in exchange-file attribute order.
-                    // They must stay aligned index for index with c() and with the parameter list
-                    // read in a(ArrayList).
+                    // They must stay aligned index for index with getParameterClasses() and with the parameter list
+                    // read in setParameterList(ArrayList).
                     return new[]
                     {
                         "LIST<IfcCompositeCurveSegment>",
@@ -474,10 +474,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 315)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // These are the runtime classes for the same two parameters, in the same order
-                    // as b().
+                    // as getParameterTypes().
                     return new[]
                     {
                         ClassLiteral<LIST>.Value,
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(line, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -546,13 +546,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return (cloneableObjects);
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     cloneableObjects = list;
                 }
@@ -874,13 +874,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // A segment's UsingCurves set is created lazily the first time a curve
                     // attaches to it.
-                    if (segment != null && ((InternalAccessClass)(object)segment).b("UsingCurves"))
+                    if (segment != null && ((InternalAccessClass)(object)segment).hasInverse("UsingCurves"))
                     {
-                        if (((InternalAccessClass)(object)segment).a("UsingCurves") == null)
+                        if (((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
                         {
-                            ((InternalAccessClass)(object)segment).a("UsingCurves", new SET());
+                            ((InternalAccessClass)(object)segment).setInverseValue("UsingCurves", new SET());
                         }
-                        ((SET) ((InternalAccessClass)(object)segment).a("UsingCurves")).add(this);
+                        ((SET) ((InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).add(this);
                     }
                 }
 
@@ -914,9 +914,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // This does nothing when the segment has no UsingCurves set, so unlinking a
                     // segment that was never linked is harmless.
-                    if (segment != null && ((InternalAccessClass)(object)segment).b("UsingCurves") && ((InternalAccessClass)(object)segment).a("UsingCurves") != null)
+                    if (segment != null && ((InternalAccessClass)(object)segment).hasInverse("UsingCurves") && ((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") != null)
                     {
-                        ((SET) ((InternalAccessClass)(object)segment).a("UsingCurves")).remove(this);
+                        ((SET) ((InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).remove(this);
                     }
                 }
 
@@ -956,13 +956,13 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment segment;
                             if (((InternalAccessClass)(object)(segment =
-                                    (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment) iterator.next())).b("UsingCurves"))
+                                    (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment) iterator.next())).hasInverse("UsingCurves"))
                             {
-                                if (((InternalAccessClass)(object)segment).a("UsingCurves") == null)
+                                if (((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
                                 {
-                                    ((InternalAccessClass)(object)segment).a("UsingCurves", new SET());
+                                    ((InternalAccessClass)(object)segment).setInverseValue("UsingCurves", new SET());
                                 }
-                                ((SET) ((InternalAccessClass)(object)segment).a("UsingCurves")).add(this);
+                                ((SET) ((InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).add(this);
                             }
                         }
                     }
@@ -1086,16 +1086,16 @@ namespace com.solnero.ifctoolbox.ifc
             162, 173, 114, 114, 104
         })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // The fixed order is index 0 for segments and index 1 for the self-intersect
-                    // flag, matching b() and c().
+                    // flag, matching getParameterTypes() and getParameterClasses().
                     Segments = (LIST) parameters.get(0);
                     SelfIntersect = (LOGICAL) parameters.get(1);
                     initUsingCurves();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     listeners = (null);
                     cloneableObjects = (null);
@@ -1110,7 +1110,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             162, 197, 109, 109, 109, 141
         })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // Ifc4 uses the singular name "LayerAssignment". The Ifc2x3 class expects
                     // "LayerAssignments", so the two schemas do not accept each other's name.
@@ -1134,7 +1134,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             162, 210, 109, 103, 109, 103
         })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
                     {
@@ -1153,9 +1153,9 @@ namespace com.solnero.ifctoolbox.ifc
         {
             162, 222, 109, 98, 109, 98
         })]
-                internal sealed override global::System.Boolean b(string name)
+                internal sealed override global::System.Boolean hasInverse(string name)
                 {
-                    // The names must match those accepted by a(string, object) and a(string).
+                    // The names must match those accepted by setInverseValue(string, object) and getInverseValue(string).
                     // Otherwise a caller could pass this check and still hit the exception.
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
                     {
@@ -1169,10 +1169,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 879)]
-                internal sealed override global::System.String[] b()
+                internal sealed override global::System.String[] getParameterTypes()
                 {
                     // The textual types are listed in attribute order and must stay aligned with
-                    // c() and a(ArrayList).
+                    // getParameterClasses() and setParameterList(ArrayList).
                     return new[]
                     {
                         "LIST<IfcCompositeCurveSegment>",
@@ -1182,7 +1182,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 887)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new[]
                     {
@@ -1233,7 +1233,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(line, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -1247,13 +1247,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return (cloneableObjects);
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     cloneableObjects = list;
                 }

@@ -72,11 +72,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Null segments are skipped. The segment's UsingCurves set is created on
                     // demand before this curve is added to it.
                     if (((segment != null) 
-                                && ((InternalAccessClass)(object)segment).b("UsingCurves"))) {
-                        if ((((InternalAccessClass)(object)segment).a("UsingCurves") == null)) {
-                            ((InternalAccessClass)(object)segment).a("UsingCurves", new com.solnero.step.core.SET());
+                                && ((InternalAccessClass)(object)segment).hasInverse("UsingCurves"))) {
+                        if ((((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)) {
+                            ((InternalAccessClass)(object)segment).setInverseValue("UsingCurves", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)(((InternalAccessClass)(object)segment).a("UsingCurves"))).add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)(((InternalAccessClass)(object)segment).getInverseValue("UsingCurves"))).add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 
@@ -105,9 +105,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Nothing is done when the segment has no UsingCurves set yet, so removal
                     // never creates one.
                     if (((segment != null) 
-                                && (((InternalAccessClass)(object)segment).b("UsingCurves") 
-                                && (((InternalAccessClass)(object)segment).a("UsingCurves") != null)))) {
-                        ((com.solnero.step.core.SET)(((InternalAccessClass)(object)segment).a("UsingCurves"))).remove((object)this);
+                                && (((InternalAccessClass)(object)segment).hasInverse("UsingCurves") 
+                                && (((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") != null)))) {
+                        ((com.solnero.step.core.SET)(((InternalAccessClass)(object)segment).getInverseValue("UsingCurves"))).remove((object)this);
                     }
                 }
                 
@@ -143,11 +143,11 @@ namespace com.solnero.ifctoolbox.ifc {
                             IfcCompositeCurveSegment segment;
                             // Unlike addUsingCurvesReference, this has no null check, so a null
                             // element in Segments fails here.
-                            if (((InternalAccessClass)(object)(segment = ((IfcCompositeCurveSegment)(iterator.next())))).b("UsingCurves")) {
-                                if ((((InternalAccessClass)(object)segment).a("UsingCurves") == null)) {
-                                    ((InternalAccessClass)(object)segment).a("UsingCurves", new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(segment = ((IfcCompositeCurveSegment)(iterator.next())))).hasInverse("UsingCurves")) {
+                                if ((((InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)) {
+                                    ((InternalAccessClass)(object)segment).setInverseValue("UsingCurves", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)(((InternalAccessClass)(object)segment).a("UsingCurves"))).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)(((InternalAccessClass)(object)segment).getInverseValue("UsingCurves"))).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -252,9 +252,9 @@ namespace com.solnero.ifctoolbox.ifc {
                             123, 114, 114, 104})]
                 [IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     // Parameter order is fixed: index 0 is Segments and index 1 is SelfIntersect,
-                    // the same order as the names from b() and the classes from c().
+                    // the same order as the names from getParameterTypes() and the classes from getParameterClasses().
                     this.Segments = ((com.solnero.step.core.LIST)(parameters.get(0)));
                     this.SelfIntersect = ((com.solnero.step.core.LOGICAL)(parameters.get(1)));
                     // Back-references are built only after both fields are set, because
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Clears every attribute, listener and clone parameter but keeps stepLineNumber.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.cloneParameters = null;
                     this.Segments = null;
@@ -276,9 +276,9 @@ namespace com.solnero.ifctoolbox.ifc {
                             160, 83, 109, 109, 
                             109, 141})]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     // Only the inverse names LayerAssignment and StyledByItem are accepted. Any
-                    // other name throws a RuntimeException, and b(name) reports the same two
+                    // other name throws a RuntimeException, and hasInverse(name) reports the same two
                     // names.
                     if (name.Equals("LayerAssignment")) {
                         this.LayerAssignment_Inverse = ((com.solnero.step.core.SET)(value));
@@ -298,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             160, 96, 109, 103, 
                             109, 103})]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (name.Equals("LayerAssignment")) {
                         return this.LayerAssignment_Inverse;
                     }
@@ -317,8 +317,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             160, 108, 109, 98, 
                             109, 98})]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
-                    // Returns true exactly for the names that a(name) and a(name, value) accept,
+                internal sealed override bool hasInverse(string name) {
+                    // Returns true exactly for the names that getInverseValue(name) and setInverseValue(name, value) accept,
                     // so callers can test first instead of catching the exception.
                     if (name.Equals("LayerAssignment")) {
                         return true;
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [IKVM.Attributes.LineNumberTable(253)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Type names follow attribute order: segments first, then the
                     // self-intersection flag.
                     return new string[] {
@@ -342,8 +342,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [IKVM.Attributes.LineNumberTable(261)]
                 [IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c() {
-                    // Classes follow the same order as the names in b(), one entry per attribute.
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
+                    // Classes follow the same order as the names in getParameterTypes(), one entry per attribute.
                     return new global::java.lang.Class[] {
                             typeof(com.solnero.step.core.LIST),
                             typeof(com.solnero.step.core.LOGICAL)};
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + ");";
                 }
                 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -390,12 +390,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.cloneParameters;
                 }
                 
                 [IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList parameters) {
+                internal sealed override void setStepParameters(java.util.ArrayList parameters) {
                     this.cloneParameters = parameters;
                 }
                 

@@ -150,7 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ParentCurve = c;
 				}
 
-				internal override void a(java.util.ArrayList l)
+				internal override void setParameterList(java.util.ArrayList l)
 				{
 					this.Transition = (IfcTransitionCode.Ifc2x3)l.get(0);
 					this.SameSense = (com.solnero.step.core.BOOLEAN)l.get(1);
@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference this object holds, including listeners and inverse sets.
 				/// The line number is left unchanged.
 				/// </summary>
-				internal override void a()
+				internal override void reset()
 				{
 					this.changeListeners = null;
 					this.objectList = null;
@@ -175,10 +175,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Stores an inverse set by attribute name. The names accepted here must match
-				/// those in a(string) and b(string); any other name throws rather than being
+				/// those in getInverseValue(string) and hasInverse(string); any other name throws rather than being
 				/// ignored.
 				/// </summary>
-				internal override void a(string fn, object x)
+				internal override void setInverseValue(string fn, object x)
 				{
 					if (fn.Equals("LayerAssignments"))
 					{
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + fn);
 				}
 
-				internal override object a(string fn)
+				internal override object getInverseValue(string fn)
 				{
 					if (fn.Equals("LayerAssignments"))
 					{
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + fn);
 				}
 
-				internal override bool b(string attributeName)
+				internal override bool hasInverse(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignments"))
 					{
@@ -233,16 +233,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The order of these type names, and of the classes returned by c(), must match
-				/// the slot order read in a(ArrayList) and written in getStepLine: transition, same
+				/// The order of these type names, and of the classes returned by getParameterClasses(), must match
+				/// the slot order read in setParameterList(ArrayList) and written in getStepLine: transition, same
 				/// sense, parent curve.
 				/// </summary>
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[] { "IfcTransitionCode", "BOOLEAN", "IfcCurve" };
 				}
 
-				internal override java.lang.Class[] c()
+				internal override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTransitionCode.Ifc2x3>.Value,
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return result + ");";
 				}
 
-				internal override void a(int x)
+				internal override void setStepLineNumber(int x)
 				{
 					this.stepLineNumber = x;
 				}
@@ -301,12 +301,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new System.Text.StringBuilder("#").Append(this.stepLineNumber).ToString();
 				}
 
-				internal override java.util.ArrayList d()
+				internal override java.util.ArrayList getStepParameters()
 				{
 					return this.objectList;
 				}
 
-				internal override void b(java.util.ArrayList l)
+				internal override void setStepParameters(java.util.ArrayList l)
 				{
 					this.objectList = l;
 				}
@@ -547,14 +547,14 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ParentCurve = c;
 				}
 
-				internal override void a(java.util.ArrayList l)
+				internal override void setParameterList(java.util.ArrayList l)
 				{
 					this.Transition = (IfcTransitionCode.Ifc4)l.get(0);
 					this.SameSense = (com.solnero.step.core.BOOLEAN)l.get(1);
 					this.ParentCurve = (IfcCurve.Ifc4)l.get(2);
 				}
 
-				internal override void a()
+				internal override void reset()
 				{
 					this.changeListeners = null;
 					this.objectList = null;
@@ -571,7 +571,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Ifc2x3 class spells it "LayerAssignments". Callers must pass the spelling of the
 				/// schema in use, or the call throws.
 				/// </summary>
-				internal override void a(string fn, object x)
+				internal override void setInverseValue(string fn, object x)
 				{
 					if (fn.Equals("LayerAssignment"))
 					{
@@ -591,7 +591,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + fn);
 				}
 
-				internal override object a(string fn)
+				internal override object getInverseValue(string fn)
 				{
 					if (fn.Equals("LayerAssignment"))
 					{
@@ -608,7 +608,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + fn);
 				}
 
-				internal override bool b(string attributeName)
+				internal override bool hasInverse(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -625,12 +625,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[] { "IfcTransitionCode", "BOOLEAN", "IfcCurve" };
 				}
 
-				internal override java.lang.Class[] c()
+				internal override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTransitionCode.Ifc4>.Value,
@@ -675,7 +675,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return result + ");";
 				}
 
-				internal override void a(int x)
+				internal override void setStepLineNumber(int x)
 				{
 					this.stepLineNumber = x;
 				}
@@ -685,12 +685,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new System.Text.StringBuilder("#").Append(this.stepLineNumber).ToString();
 				}
 
-				internal override java.util.ArrayList d()
+				internal override java.util.ArrayList getStepParameters()
 				{
 					return this.objectList;
 				}
 
-				internal override void b(java.util.ArrayList l)
+				internal override void setStepParameters(java.util.ArrayList l)
 				{
 					this.objectList = l;
 				}

@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet listeners;
 
-				// This stays -1 until a(int) assigns a number.
+				// This stays -1 until setStepLineNumber(int) assigns a number.
 				private int stepLineNumber = -1;
 
 				protected internal IfcLabel.Ifc2x3 ProfileName;
@@ -300,10 +300,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Slots 0 to 3 are filled in the same order as the names in b() and the
-					// classes in c(). Changing one of them without the others assigns values to
+					// Slots 0 to 3 are filled in the same order as the names in getParameterTypes() and the
+					// classes in getParameterClasses(). Changing one of them without the others assigns values to
 					// the wrong fields or fails the casts. Fields are set directly, so no change
 					// event is fired.
 					this.ProfileType = (IfcProfileTypeEnum.Ifc2x3)parameters.get(0);
@@ -313,9 +313,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This drops every reference the instance holds, including listeners and
-				// referencedBy. Afterwards getStepLine writes "$" for all attributes, and d()
+				// referencedBy. Afterwards getStepLine writes "$" for all attributes, and getStepParameters()
 				// returns null.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.referencedBy = null;
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(284)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(text);
@@ -335,24 +335,24 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(292)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(text);
 				}
 
 				// This always returns false because the Ifc2x3 entity has no inverse attributes.
-				// That keeps it consistent with both a(string) overloads throwing.
-				internal sealed override bool b(string name)
+				// That keeps it consistent with both getInverseValue(string) overloads throwing.
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(312)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These names follow the attribute order of a(ArrayList) and getStepLine, and
-					// they line up index for index with c().
+					// These names follow the attribute order of setParameterList(ArrayList) and getStepLine, and
+					// they line up index for index with getParameterClasses().
 					return new string[]
 					{
 						"IfcProfileTypeEnum",
@@ -364,9 +364,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(320)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// There is one class per attribute, in the same order as b(). The labels and
+					// There is one class per attribute, in the same order as getParameterTypes(). The labels and
 					// type are checked against the Ifc2x3 variants, but the set is checked only as
 					// SET.
 					return new Class[]
@@ -437,8 +437,8 @@ namespace com.solnero.ifctoolbox.ifc
 						text = text + "$,";
 					}
 					// Label is the last attribute, so no trailing comma follows it. The order
-					// ProfileType, ProfileName, Profiles, Label must stay the same as in b() and
-					// c().
+					// ProfileType, ProfileName, Profiles, Label must stay the same as in getParameterTypes() and
+					// getParameterClasses().
 					if (this.Label != null)
 					{
 						text = text + new StringBuilder().append(((RootInterface)this.Label).getStepParameter(false)).toString();
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -465,13 +465,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.referencedBy;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.referencedBy = objects;
 				}
@@ -806,7 +806,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet listeners;
 
-				// This stays -1 until a(int) assigns a number.
+				// This stays -1 until setStepLineNumber(int) assigns a number.
 				private int stepLineNumber = -1;
 
 				protected internal IfcLabel.Ifc4 ProfileName;
@@ -1014,10 +1014,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Slots 0 to 3 are filled in the same order as the names in b() and the
-					// classes in c(). Changing one of them without the others assigns values to
+					// Slots 0 to 3 are filled in the same order as the names in getParameterTypes() and the
+					// classes in getParameterClasses(). Changing one of them without the others assigns values to
 					// the wrong fields or fails the casts. Fields are set directly, so no change
 					// event is fired.
 					this.ProfileType = (IfcProfileTypeEnum.Ifc4)parameters.get(0);
@@ -1027,8 +1027,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This drops every reference the instance holds, including the two inverse sets.
-				// Afterwards getStepLine writes "$" for all attributes, and d() returns null.
-				internal sealed override void a()
+				// Afterwards getStepLine writes "$" for all attributes, and getStepParameters() returns null.
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.referencedBy = null;
@@ -1050,7 +1050,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Only "HasExternalReference" and "HasProperties" are accepted, and matching
 					// is exact and case-sensitive. The value is cast to SET, so any other type
@@ -1080,7 +1080,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// This returns the stored set itself, not a copy, unlike the public getters
 					// below. Unknown names throw.
@@ -1106,18 +1106,18 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// This must list exactly the names that a(string, object) and a(string)
+					// This must list exactly the names that setInverseValue(string, object) and getInverseValue(string)
 					// accept.
 					return name.Equals("HasExternalReference") || name.Equals("HasProperties");
 				}
 
 				[LineNumberTable(859)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These names follow the attribute order of a(ArrayList) and getStepLine, and
-					// they line up index for index with c().
+					// These names follow the attribute order of setParameterList(ArrayList) and getStepLine, and
+					// they line up index for index with getParameterClasses().
 					return new string[]
 					{
 						"IfcProfileTypeEnum",
@@ -1129,9 +1129,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(867)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// There is one class per attribute, in the same order as b(). The labels and
+					// There is one class per attribute, in the same order as getParameterTypes(). The labels and
 					// type are checked against the Ifc4 variants, but the set is checked only as
 					// SET.
 					return new Class[]
@@ -1202,8 +1202,8 @@ namespace com.solnero.ifctoolbox.ifc
 						text = text + "$,";
 					}
 					// Label is the last attribute, so no trailing comma follows it. The order
-					// ProfileType, ProfileName, Profiles, Label must stay the same as in b() and
-					// c().
+					// ProfileType, ProfileName, Profiles, Label must stay the same as in getParameterTypes() and
+					// getParameterClasses().
 					if (this.Label != null)
 					{
 						text = text + new StringBuilder().append(((RootInterface)this.Label).getStepParameter(false)).toString();
@@ -1215,7 +1215,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1230,13 +1230,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.referencedBy;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.referencedBy = objects;
 				}

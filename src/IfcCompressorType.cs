@@ -462,13 +462,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet) != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet) != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)(this)));
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)(this)));
                     }
                     return;
                 }
@@ -495,11 +495,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet) != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet) != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                         {
-                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).remove(((object)(this)));
+                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(((object)(this)));
                         }
                     }
                     return;
@@ -534,13 +534,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next());
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)(this)));
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)(this)));
                             }
                         }
                     }
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
 114, 114, 114, 115, 104 })]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1));
@@ -844,7 +844,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return;
                 }
                 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.objectList = null;
@@ -869,7 +869,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 
 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (java.lang.@String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 
 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.@String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -936,7 +936,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 
 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (java.lang.@String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -962,7 +962,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDef" +
                         "inition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCompressorTypeEnum" };
@@ -970,7 +970,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTable(494)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum.Ifc2x3>.Value };
                 }
@@ -1065,7 +1065,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.@String.instancehelper_concat(line, ");");
                 }
                 
-                internal sealed override void a(int value)
+                internal sealed override void setStepLineNumber(int value)
                 {
                     this.stepLineNumber = value;
                     return;
@@ -1079,13 +1079,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -1776,13 +1776,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet) != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet) != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)(this)));
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)(this)));
                     }
                     return;
                 }
@@ -1809,11 +1809,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet) != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet) != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                         {
-                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).remove(((object)(this)));
+                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(((object)(this)));
                         }
                     }
                     return;
@@ -1848,13 +1848,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next());
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)(this)));
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)(this)));
                             }
                         }
                     }
@@ -2121,7 +2121,7 @@ namespace com.solnero.ifctoolbox.ifc
 114, 114, 114, 115, 104 })]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1));
@@ -2137,7 +2137,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return;
                 }
                 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.objectList = null;
@@ -2166,7 +2166,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 
 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (java.lang.@String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -2221,7 +2221,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 
 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.@String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -2267,7 +2267,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 
 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (java.lang.@String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -2309,7 +2309,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDef" +
                         "inition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCompressorTypeEnum" };
@@ -2317,7 +2317,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTable(1494)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum.Ifc4>.Value };
                 }
@@ -2412,7 +2412,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.@String.instancehelper_concat(line, ");");
                 }
                 
-                internal sealed override void a(int line)
+                internal sealed override void setStepLineNumber(int line)
                 {
                     this.stepLineNumber = line;
                     return;
@@ -2426,13 +2426,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -120,14 +120,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
                     // Nothing happens for a null property set, or when the property set answers
-                    // false to b("DefinesType").
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType")) {
+                    // false to hasInverse("DefinesType").
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType")) {
                         // The DefinesType collection on the property set is created lazily, so the
                         // first type to link to it creates the empty SET before adding itself.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", (object) new global::com.solnero.step.core.SET());
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", (object) new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
+                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
                     }
                 }
                 
@@ -155,10 +155,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
                     // Removal is skipped when the property set is null, answers false to
-                    // b("DefinesType"), or has no DefinesType collection yet, so unlinking
+                    // hasInverse("DefinesType"), or has no DefinesType collection yet, so unlinking
                     // something never linked does nothing.
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null) {
-                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove((object) this);
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null) {
+                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove((object) this);
                     }
                 }
                 
@@ -191,11 +191,11 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ips;
                             // Unlike addDefinesTypeInverse, a null element is not checked here, so
                             // a null inside HasPropertySets throws when b is called on it.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (ips = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType")) {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).a("DefinesType") == null) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).a("DefinesType", (object) new global::com.solnero.step.core.SET());
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (ips = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType")) {
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).getInverseValue("DefinesType") == null) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).setInverseValue("DefinesType", (object) new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
+                                ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
                             }
                         }
                     }
@@ -439,12 +439,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Fills the attributes from a positional list whose indexes 0 to 9 match the order
-                // of b() and c() and of the exported line.
+                // of getParameterTypes() and getParameterClasses() and of the exported line.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     // Each element is cast to the Ifc2x3 type for its slot, so a list with a value
                     // of the wrong type or fewer than 10 elements throws.
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
@@ -466,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Drops every attribute, inverse collection, listener and the reference list,
                 // leaving the object as after the no-argument constructor except for its line
                 // number.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.referenceList = null;
                     this.GlobalId = null;
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (global::java.lang.String.instancehelper_equals(name, (object) "HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET) value;
                     } else if (global::java.lang.String.instancehelper_equals(name, (object) "IsDecomposedBy")) {
@@ -515,7 +515,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     // A name that is known but never filled returns null, which callers treat as
                     // not yet created.
                     if (global::java.lang.String.instancehelper_equals(name, (object) "HasAssignments")) {
@@ -535,11 +535,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Answers whether a name is one of this type's inverse attributes; unknown names
-                // give false here rather than the exception thrown by a(name) and a(name, value).
+                // give false here rather than the exception thrown by getInverseValue(name) and setInverseValue(name, value).
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, (object) "HasAssignments")) {
                         return true;
                     } else if (global::java.lang.String.instancehelper_equals(name, (object) "IsDecomposedBy")) {
@@ -555,10 +555,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
                 
-                // Schema type names of the ten explicit attributes, in the same positions as c()
-                // and the list read by a(ArrayList).
+                // Schema type names of the ten explicit attributes, in the same positions as getParameterClasses()
+                // and the list read by setParameterList(ArrayList).
                 [global::IKVM.Attributes.LineNumberTable(486)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[10] {
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -576,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // owner history Instance class while the other slots name interfaces.
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(494)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[10] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Sets the number used by getStepLine, getStepParameter and toString.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -671,12 +671,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Returns the stored reference list itself, or null when none was set.
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.referenceList;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList references) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList references) {
                     this.referenceList = references;
                 }
                 
@@ -1316,14 +1316,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
                     // Nothing happens for a null property set or when the property set answers
-                    // false to b("DefinesType").
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType")) {
+                    // false to hasInverse("DefinesType").
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType")) {
                         // The DefinesType collection on the property set is created lazily by the
                         // first type that links to it.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", (object) new global::com.solnero.step.core.SET());
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", (object) new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
+                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
                     }
                 }
                 
@@ -1349,9 +1349,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
                     // Removal is skipped for a null property set, a false answer to
-                    // b("DefinesType"), or a missing DefinesType collection.
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null) {
-                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove((object) this);
+                    // hasInverse("DefinesType"), or a missing DefinesType collection.
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null) {
+                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove((object) this);
                     }
                 }
                 
@@ -1381,11 +1381,11 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ips;
                             // A null element is not checked here, so a null inside HasPropertySets
                             // throws when b is called on it.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (ips = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType")) {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).a("DefinesType") == null) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).a("DefinesType", (object) new global::com.solnero.step.core.SET());
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (ips = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType")) {
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).getInverseValue("DefinesType") == null) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).setInverseValue("DefinesType", (object) new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
+                                ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) ips).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject) this);
                             }
                         }
                     }
@@ -1609,12 +1609,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.initDefinesTypeInverses();
                 }
                 
-                // Reads ten positional values whose indexes match b(), c() and the exported line.
+                // Reads ten positional values whose indexes match getParameterTypes(), getParameterClasses() and the exported line.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     // Each element is cast to the Ifc4 type for its slot; a wrong type or a list
                     // shorter than 10 throws.
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) parameters.get(0);
@@ -1633,7 +1633,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Drops every attribute, all nine inverse collections, listeners and the reference
                 // list; the line number stays.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.referenceList = null;
                     this.GlobalId = null;
@@ -1661,7 +1661,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (global::java.lang.String.instancehelper_equals(name, (object) "HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET) value;
                     } else if (global::java.lang.String.instancehelper_equals(name, (object) "Nests")) {
@@ -1693,7 +1693,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, (object) "HasAssignments")) {
                         return (object) this.HasAssignments_Inverse;
                     } else if (global::java.lang.String.instancehelper_equals(name, (object) "Nests")) {
@@ -1723,7 +1723,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, (object) "HasAssignments")) {
                         return true;
                     } else if (global::java.lang.String.instancehelper_equals(name, (object) "Nests")) {
@@ -1750,7 +1750,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Schema type names of the ten explicit attributes in line order; index 4 is
                 // IfcIdentifier in this version.
                 [global::IKVM.Attributes.LineNumberTable(1486)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[10] {
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -1768,7 +1768,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // while the others name interfaces.
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(1494)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[10] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -1843,7 +1843,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return global::java.lang.String.instancehelper_concat(line, ");");
                 }
                 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -1855,12 +1855,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.referenceList;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList references) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList references) {
                     this.referenceList = references;
                 }
                 

@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// line: 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4 ObjectType. No change event
         /// is fired.
         /// </summary>
-        internal sealed override void a(java.util.ArrayList parameters)
+        internal sealed override void setParameterList(java.util.ArrayList parameters)
         {
           this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
           this.OwnerHistory = (IfcOwnerHistory.Ifc2x3) parameters.get(1);
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Clears every attribute, inverse relation, listener and the cloneable list, but leaves
         /// the step line number as it is.
         /// </summary>
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           changeListeners = null;
           this.cloneableObjects = null;
@@ -233,9 +233,9 @@ namespace com.solnero.ifctoolbox.ifc
 
         /// <summary>
         /// Only the six names below are accepted, and any other name throws. Keep this list matched
-        /// with a(string) and b(string).
+        /// with getInverseValue(string) and hasInverse(string).
         /// </summary>
-        internal sealed override void a(string name, object value)
+        internal sealed override void setInverseValue(string name, object value)
         {
           if (name.Equals("HasAssignments"))
           {
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
             throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
         }
 
-        internal sealed override object a(string name)
+        internal sealed override object getInverseValue(string name)
         {
           if (name.Equals("HasAssignments"))
           {
@@ -296,10 +296,10 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         /// <summary>
-        /// Reports whether the name is one of the six inverse attributes handled by a(string,
-        /// object) and a(string).
+        /// Reports whether the name is one of the six inverse attributes handled by setInverseValue(string,
+        /// object) and getInverseValue(string).
         /// </summary>
-        internal sealed override bool b(string name)
+        internal sealed override bool hasInverse(string name)
         {
           if (name.Equals("HasAssignments"))
           {
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Lists one type name per attribute in STEP order, so IfcLabel appears twice, for Name and
         /// ObjectType.
         /// </summary>
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
           return new string[] {
             "IfcGloballyUniqueId",
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Lists one class per attribute in STEP order. The OwnerHistory entry uses the Instance
         /// class, while the other entries use the interface types.
         /// </summary>
-        internal sealed override java.lang.Class[] c()
+        internal sealed override java.lang.Class[] getParameterClasses()
         {
           return new java.lang.Class[] {
             ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcGloballyUniqueId.Ifc2x3).TypeHandle),
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// <summary>
         /// Writes this entity as one STEP line; a null attribute becomes "$". With line number 12
         /// and only Name set to 'A' this gives "#12= IFCCONDITION($,$,'A',$,$);". The attribute
-        /// order must match a(list), b() and c().
+        /// order must match setParameterList(list), getParameterTypes() and getParameterClasses().
         /// </summary>
         public override string getStepLine()
         {
@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
           return ret + ");";
         }
 
-        internal sealed override void a(int ln)
+        internal sealed override void setStepLineNumber(int ln)
         {
           this.stepLineNumber = ln;
         }
@@ -401,12 +401,12 @@ namespace com.solnero.ifctoolbox.ifc
           return "#"+stepLineNumber;
         }
 
-        internal sealed override java.util.ArrayList d()
+        internal sealed override java.util.ArrayList getStepParameters()
         {
           return cloneableObjects;
         }
 
-        internal sealed override void b(java.util.ArrayList objects)
+        internal sealed override void setStepParameters(java.util.ArrayList objects)
         {
           this.cloneableObjects = objects;
         }

@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcConditionCriterion$Ifc2x3" })]
 			public class Instance : InternalAccessClass, IfcConditionCriterion.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConditionCriterion, IfcControl.Ifc2x3, IfcControl, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot
 			{
-				// Set through b(ArrayList) and cleared by a(). No other code here reads or writes
+				// Set through setStepParameters(ArrayList) and cleared by reset(). No other code here reads or writes
 				// it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterList;
@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Defaults to 0 and is set only by a(int).
+				// Defaults to 0 and is set only by setStepLineNumber(int).
 				private int stepLineNumber;
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
 				protected internal IfcOwnerHistory.Ifc2x3 OwnerHistory;
@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcDateTimeSelect.Ifc2x3 CriterionDateTime;
 
 				// The inverse relation fields start as null. They are filled only by name through
-				// a(string, object).
+				// setInverseValue(string, object).
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;
 				
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return this.OwnerHistory;
 				}
 
-				// Stays 0 until a(int) assigns a number.
+				// Stays 0 until setStepLineNumber(int) assigns a number.
 				public override int getStepLineNumber()
 				{
 					return this.stepLineNumber;
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 178, 114, 114, 114, 114, 114, 114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Fills the seven attributes from a positional list, index 0 to 6, in the same
 					// order as the STEP line. A list shorter than seven entries makes get throw.
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.CriterionDateTime = (IfcDateTimeSelect.Ifc2x3)parameters.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, the parameter list and all
 					// inverses. stepLineNumber is kept, so getStepLine still works afterwards and
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 216, 109, 109, 109, 109, 109, 109,
 					109, 109, 109, 109, 109, 109, 141
 				})]
-				internal sealed override void a(string inverseName, object value)
+				internal sealed override void setInverseValue(string inverseName, object value)
 				{
 					// Stores an inverse relation by its exact, case-sensitive name. An unknown
 					// name throws a RuntimeException naming it. No change event fires. The value
@@ -428,10 +428,10 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 237, 109, 103, 109, 103, 109, 103,
 					109, 103, 109, 103, 109, 103
 				})]
-				internal sealed override object a(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
-					// Reads an inverse by the same six names as a(string, object). An unknown name
-					// throws, so check with b(string) first.
+					// Reads an inverse by the same six names as setInverseValue(string, object). An unknown name
+					// throws, so check with hasInverse(string) first.
 					if (String.instancehelper_equals(inverseName, "HasAssignments"))
 					{
 						return this.HasAssignments_Inverse;
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 1, 109, 98, 109, 98, 109, 98,
 					109, 98, 109, 98, 109, 98
 				})]
-				internal sealed override bool b(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
 					// Returns true only for the six inverse names accepted above and false for
 					// anything else, without throwing. Any name added or removed there must be
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(395)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the seven attributes, by position. IfcLabel appears twice,
 					// once for Name and once for ObjectType, so a lookup by type name cannot tell
@@ -522,10 +522,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(403)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Classes for the same seven positions. This array must stay the same length
-					// and order as the names in b().
+					// and order as the names in getParameterTypes().
 					return new Class[]
 					{
 						ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one STEP data line. Each attribute is written in declaration order,
 					// and a null attribute is written as "$". With stepLineNumber 12 and every
 					// attribute null, the result is "#12= IFCCONDITIONCRITERION($,$,$,$,$,$,$);".
-					// The attribute order here must match a(ArrayList), b() and c().
+					// The attribute order here must match setParameterList(ArrayList), getParameterTypes() and getParameterClasses().
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append('#').append(this.stepLineNumber).append("= ").toString()), "IFCCONDITIONCRITERION(");
 					if (this.GlobalId != null)
 					{
@@ -620,7 +620,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in "#n" references and in the line prefix. It does not fire
 				// a change event.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -630,20 +630,20 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool isSelectType)
 				{
 					// Another line refers to this entity by its line number only, e.g. "#12",
-					// whatever isSelectType is. Until a(int) is called the number is 0, which
+					// whatever isSelectType is. Until setStepLineNumber(int) is called the number is 0, which
 					// gives "#0".
 					return new StringBuilder().append('#').append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
-					// Returns the same list that was passed to b(ArrayList), or null after a().
+					// Returns the same list that was passed to setStepParameters(ArrayList), or null after reset().
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					// The list is kept as passed in, so later changes the caller makes to it show
 					// up here.
@@ -760,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (this.HasAssignments_Inverse != null)
 					{
 						// Returns null, not an empty set, when no relation of this kind has been
-						// stored through a(string, object). Callers must check for null.
+						// stored through setInverseValue(string, object). Callers must check for null.
 						result = new SET((ArrayList)this.HasAssignments_Inverse);
 					}
 					else

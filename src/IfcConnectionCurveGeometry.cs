@@ -34,7 +34,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcConnectionCurveGeometry.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcConnectionCurveGeometry, IfcConnectionGeometry.Ifc2x3, IfcConnectionGeometry
 			{
-				// Backing store for d() and b(ArrayList); this class only keeps the list, it never
+				// Backing store for getStepParameters() and setStepParameters(ArrayList); this class only keeps the list, it never
 				// reads or changes it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -42,7 +42,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Line number used in "#n" references; set only through a(int), so it stays 0
+				// Line number used in "#n" references; set only through setStepLineNumber(int), so it stays 0
 				// until then.
 				private int stepLineNumber;
 
@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 100, 114, 146 })]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// Fills the two attributes from parsed values by position: index 0 is the
 					// relating curve and index 1 the related curve, the same order getStepLine
@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
 					CurveOnRelatedElement = (IfcCurveOrEdgeCurve.Ifc2x3)(object)e.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -166,10 +166,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(171)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// This entity has no inverse attributes, so any name is rejected with a
-					// RuntimeException naming it; b(string) answers false for the same reason.
+					// RuntimeException naming it; hasInverse(string) answers false for the same reason.
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
@@ -177,29 +177,29 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(179)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(199)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the two explicit attributes in written order; the length 2
-					// must stay equal to the attribute count in getStepLine and a(ArrayList).
+					// must stay equal to the attribute count in getStepLine and setParameterList(ArrayList).
 					return new string[2] { "IfcCurveOrEdgeCurve", "IfcCurveOrEdgeCurve" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(207)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Runtime classes of the same two attributes, in the same order; both are
 					// limited to the curve type of this standard version.
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// both curves set to lines #5 and #7 gives "#12=
 					// IFCCONNECTIONCURVEGEOMETRY(#5,#7);". The attribute order is relating curve
 					// first, then related curve, and it must match the order read back in
-					// a(ArrayList) and declared in b() and c().
+					// setParameterList(ArrayList) and declared in getParameterTypes() and getParameterClasses().
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCCONNECTIONCURVEGEOMETRY(");
 					// A null relating curve is written as "$", the format's marker for an unset
 					// attribute, so the line stays well formed, e.g. "#12=
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -246,13 +246,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					cloneableObjects = e;
 				}
@@ -445,7 +445,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 118, 114, 146 })]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// Same positional order as the other version: index 0 relating, index 1
 					// related, each cast to this version's curve type.
@@ -453,7 +453,7 @@ namespace com.solnero.ifctoolbox.ifc
 					CurveOnRelatedElement = (IfcCurveOrEdgeCurve.Ifc4)(object)e.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -463,7 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(509)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
@@ -472,27 +472,27 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(517)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(537)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[2] { "IfcCurveOrEdgeCurve", "IfcCurveOrEdgeCurve" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(545)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[2]
 					{
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -526,13 +526,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					cloneableObjects = e;
 				}

@@ -63,14 +63,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcConnectionPointEccentricity.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcConnectionPointEccentricity, IfcConnectionPointGeometry.Ifc2x3, IfcConnectionGeometry.Ifc2x3, IfcConnectionGeometry, IfcConnectionPointGeometry
 			{
-				// Kept only for d() and b(ArrayList). This class itself never reads the list.
+				// Kept only for getStepParameters() and setStepParameters(ArrayList). This class itself never reads the list.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// The int default of 0 stands until a(int) sets the line number.
+				// The int default of 0 stands until setStepLineNumber(int) sets the line number.
 				private int stepLineNumber;
 
 				protected internal IfcPointOrVertexPoint.Ifc2x3 PointOnRelatingElement;
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Index order 0 to 4 is the attribute order of the exchange line. The list
 					// must have at least five entries, or ArrayList.get throws. An entry of the
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.EccentricityInZ = (IfcLengthMeasure.Ifc2x3)parameters.get(4);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, so no further events go out. The
 					// line number is left as it is.
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(250)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -317,14 +317,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(258)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// The lookup side also fails for any name, for the same reason.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// No inverse attributes, so the answer is false for every name, including
 					// null.
@@ -332,9 +332,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(278)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names by position, in the same order as a(ArrayList) and getStepLine.
+					// Type names by position, in the same order as setParameterList(ArrayList) and getStepLine.
 					// Keep the three lists aligned when you change one.
 					return new string[]
 					{
@@ -348,9 +348,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(286)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Runtime classes by position, parallel to b(). They are the Ifc2x3 variants,
+					// Runtime classes by position, parallel to getParameterTypes(). They are the Ifc2x3 variants,
 					// so values of another schema version do not match.
 					return new Class[]
 					{
@@ -396,8 +396,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one exchange-file line. An unset attribute is written as "$", and
 					// only the last value has no trailing comma. With line number 7 and nothing
 					// set, the result is "#7= IFCCONNECTIONPOINTECCENTRICITY($,$,$,$,$);". The
-					// order of the five values must match the order used by a(ArrayList), b() and
-					// c().
+					// order of the five values must match the order used by setParameterList(ArrayList), getParameterTypes() and
+					// getParameterClasses().
 					string text = string.Concat(new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString(), "IFCCONNECTIONPOINTECCENTRICITY(");
 					if (this.PointOnRelatingElement != null)
 					{
@@ -445,7 +445,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This number is what getStepLine, getStepParameter and toString write after
 					// "#".
@@ -461,13 +461,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(427)]
 				public override string toString()
 				{
-					// Shows line number 0 until a(int) has assigned one.
+					// Shows line number 0 until setStepLineNumber(int) has assigned one.
 					return new StringBuilder().append("IfcConnectionPointEccentricity(#").append(this.getStepLineNumber()).append(")").toString();
 				}
 
@@ -868,9 +868,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Index order 0 to 4 must match b(), c() and getStepLine. Casts require the
+					// Index order 0 to 4 must match getParameterTypes(), getParameterClasses() and getStepLine. Casts require the
 					// Ifc4 types, and the list must hold five entries. No event fires.
 					this.PointOnRelatingElement = (IfcPointOrVertexPoint.Ifc4)parameters.get(0);
 					this.PointOnRelatedElement = (IfcPointOrVertexPoint.Ifc4)parameters.get(1);
@@ -879,7 +879,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.EccentricityInZ = (IfcLengthMeasure.Ifc4)parameters.get(4);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears all references except the line number.
 					this.changeListeners = null;
@@ -892,7 +892,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(715)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// No inverse attributes exist, so every name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
@@ -900,19 +900,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(723)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(743)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -926,9 +926,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(751)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Ifc4 classes by position, parallel to b().
+					// Ifc4 classes by position, parallel to getParameterTypes().
 					return new Class[]
 					{
 						ClassLiteral<IfcPointOrVertexPoint.Ifc4>.Value,
@@ -1016,7 +1016,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1029,13 +1029,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 100, 114, 146 })]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Fills both attributes from a parsed list, with the relating point at index 0
 					// and the related point at index 1, the same order as in the text line. No
@@ -148,7 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops listeners, the stored parameter list and both points, so this object no
 				// longer holds anything it referenced.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterList = null;
@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// with a runtime exception, and the query below always answers false.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(171)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
@@ -168,13 +168,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(179)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// The attribute type names, listed in the same order as the parameters: the
 				// relating point first, then the related point.
 				[LineNumberTable(199)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[2] { "IfcPointOrVertexPoint", "IfcPointOrVertexPoint" };
 				}
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// type, which matches the casts used when parameters are applied.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(207)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[2]
 					{
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used both as the line label and as the reference other lines use
 				// to point here.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -250,13 +250,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 161, 118, 114, 146 })]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// The index order matches the written line: relating point at 0, related point
 					// at 1. The assignment is silent, with no change event.
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 					PointOnRelatedElement = (IfcPointOrVertexPoint.Ifc4)(object)parameters.@get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterList = null;
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(509)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
@@ -512,26 +512,26 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(517)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(537)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[2] { "IfcPointOrVertexPoint", "IfcPointOrVertexPoint" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(545)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[2]
 					{
@@ -566,7 +566,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -579,13 +579,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}

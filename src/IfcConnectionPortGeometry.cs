@@ -115,18 +115,18 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 69, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(ArrayList attributes)
+				internal override sealed void setParameterList(ArrayList attributes)
 				{
 					// Positional load: index 0 is the relating placement, 1 the related one, 2 the
-					// profile, matching the order written by getStepLine and listed by b() and
-					// c(). Fewer than three entries throws, and an entry of another type throws a
+					// profile, matching the order written by getStepLine and listed by getParameterTypes() and
+					// getParameterClasses(). Fewer than three entries throws, and an entry of another type throws a
 					// cast exception. No change event is fired.
 					LocationAtRelatingElement = (IfcAxis2Placement.Ifc2x3)attributes.get(0);
 					LocationAtRelatedElement = (IfcAxis2Placement.Ifc2x3)attributes.get(1);
 					ProfileOfPort = (IfcProfileDef.Ifc2x3)attributes.get(2);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Clears the object: all attributes, the listeners and the parameter list. The
 					// step line number is kept.
@@ -257,16 +257,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(234)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Declared type names of the three attributes in positional order; they must
-					// stay aligned with c() and the loader a(ArrayList).
+					// stay aligned with getParameterClasses() and the loader setParameterList(ArrayList).
 					return new string[3] { "IfcAxis2Placement", "IfcAxis2Placement", "IfcProfileDef" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(242)]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					// The profile entry uses the version-neutral IfcProfileDef class, whereas the
 					// placements use their Ifc2x3 forms.
@@ -280,14 +280,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(214)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string role)
+				internal override sealed object getInverseValue(string role)
 				{
 					// This entity has no inverse attributes, so every role name is rejected.
 					string str = new StringBuilder().append("Unknown inverse attribute: ").append(role).toString();
 					throw new RuntimeException(str);
 				}
 
-				internal override sealed bool b(string objectName)
+				internal override sealed bool hasInverse(string objectName)
 				{
 					// No inverse attributes exist, so no name matches.
 					return false;
@@ -295,20 +295,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(206)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string role, object value)
+				internal override sealed void setInverseValue(string role, object value)
 				{
 					string str = new StringBuilder().append("Unknown inverse attribute: ").append(role).toString();
 					throw new RuntimeException(str);
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList argList)
+				internal override sealed void setStepParameters(ArrayList argList)
 				{
 					parameterList = argList;
 				}
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc
 					changeListeners = null;
 				}
 
-				internal sealed override void a(int pLineNumber)
+				internal sealed override void setStepLineNumber(int pLineNumber)
 				{
 					stepLineNumber = pLineNumber;
 				}

@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
                 SurfaceOnRelatedElement = isofsi2;
             }
 
-            internal sealed override void a(ArrayList arraylist1)
+            internal sealed override void setParameterList(ArrayList arraylist1)
             {
                 // Element 0 fills the relating surface and element 1 the related surface, the same
                 // order the exchange line writes them; a list shorter than two throws from get,
@@ -149,9 +149,9 @@ namespace com.solnero.ifctoolbox.ifc
                 SurfaceOnRelatedElement = (IfcSurfaceOrFaceSurface.Ifc2x3)(object)arraylist1.@get(1);
             }
 
-            internal sealed override void a()
+            internal sealed override void reset()
             {
-                // Drops listeners and the d() list and unsets both surfaces; after this the object
+                // Drops listeners and the getStepParameters() list and unsets both surfaces; after this the object
                 // writes "$,$" as its arguments.
                 changeListeners = null;
                 cloneableObjects = null;
@@ -159,7 +159,7 @@ namespace com.solnero.ifctoolbox.ifc
                 SurfaceOnRelatedElement = null;
             }
 
-            internal sealed override void a(string s, object obj)
+            internal sealed override void setInverseValue(string s, object obj)
             {
                 // This type accepts no attribute name here; every call throws with the name in the
                 // message.
@@ -167,26 +167,26 @@ namespace com.solnero.ifctoolbox.ifc
                 throw new RuntimeException(s1);
             }
 			
-            internal sealed override object a(string s)
+            internal sealed override object getInverseValue(string s)
             {
                 string s1 = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
                 throw new RuntimeException(s1);
             }
 			
-            internal sealed override bool b(string s)
+            internal sealed override bool hasInverse(string s)
             {
                 // Returns false for every name, consistent with the two throwing members above.
                 return false;
             }
 
-            internal sealed override string[] b()
+            internal sealed override string[] getParameterTypes()
             {
                 // Two names, one per attribute, in the same order as the values consumed from the
                 // list and written to the exchange line.
                 return new string[] { "IfcSurfaceOrFaceSurface", "IfcSurfaceOrFaceSurface" };
             }
 			
-            internal sealed override java.lang.Class[] c()
+            internal sealed override java.lang.Class[] getParameterClasses()
             {
                 // One class per attribute, in attribute order; both attributes take the
                 // edition-specific surface type.
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
                 return s + (");");
             }
 
-            internal sealed override void a(int i)
+            internal sealed override void setStepLineNumber(int i)
             {
                 // Sets the number used by both the exchange line and the reference form.
                 stepLineNumber = i;
@@ -239,12 +239,12 @@ namespace com.solnero.ifctoolbox.ifc
                 return new StringBuilder().append("#").append(stepLineNumber).toString();
             }
 			
-            internal sealed override ArrayList d()
+            internal sealed override ArrayList getStepParameters()
             {
                 return cloneableObjects;
             }
 			
-            internal sealed override void b(ArrayList arraylist)
+            internal sealed override void setStepParameters(ArrayList arraylist)
             {
                 cloneableObjects = arraylist;
             }
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
                     SurfaceOnRelatedElement = isofsi2;
                 }
 
-                internal sealed override void a(ArrayList arraylist1)
+                internal sealed override void setParameterList(ArrayList arraylist1)
                 {
                     // Element 0 fills the relating surface and element 1 the related surface,
                     // matching the written order; a shorter list or a wrong element type throws.
@@ -438,40 +438,40 @@ namespace com.solnero.ifctoolbox.ifc
                     SurfaceOnRelatedElement = (IfcSurfaceOrFaceSurface.Ifc4)(object)arraylist1.@get(1);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
-                    // Drops listeners and the d() list and unsets both surfaces.
+                    // Drops listeners and the getStepParameters() list and unsets both surfaces.
                     changeListeners = null;
                     cloneableObjects = null;
                     SurfaceOnRelatingElement = null;
                     SurfaceOnRelatedElement = null;
                 }
 
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     // Every name is rejected with an exception.
                     string s1 = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
                     throw new RuntimeException(s1);
                 }
 				
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     string s1 = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
                     throw new RuntimeException(s1);
                 }
 				
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Two type names, one per attribute, in relating-then-related order.
                     return new string[] { "IfcSurfaceOrFaceSurface", "IfcSurfaceOrFaceSurface" };
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // One class per attribute, in relating-then-related order, both the
                     // edition-specific surface type.
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return s + (");");
                 }
 
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -514,12 +514,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
-                internal sealed override void b(ArrayList arraylist)
+                internal sealed override void setStepParameters(ArrayList arraylist)
                 {
                     cloneableObjects = arraylist;
                 }

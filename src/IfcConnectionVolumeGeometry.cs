@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 					100, 114, 146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(ArrayList arrayList)
+				internal override sealed void setParameterList(ArrayList arrayList)
 				{
 					// Fills the volumes from a list by position: index 0 is the relating volume
 					// and index 1 the related one, matching the order written by getStepLine. The
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 					@VolumeOnRelatedElement = (IfcSolidOrShell.Ifc4)arrayList.get(1);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Clears all references this object holds, including listeners and the list
 					// held in Array. Notification stops after this call.
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(171)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string inverseAttributeName, object o)
+				internal override sealed void setInverseValue(string inverseAttributeName, object o)
 				{
 					// This entity declares no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -187,23 +187,23 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(179)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string inverseAttributeName)
+				internal override sealed object getInverseValue(string inverseAttributeName)
 				{
 					string s = new StringBuilder().append("Unknown inverse attribute: ").append(inverseAttributeName).toString();
 					throw new RuntimeException(s);
 				}
 
-				internal override sealed bool b(string s)
+				internal override sealed bool hasInverse(string s)
 				{
 					// Always false for any name, because no inverse attributes exist here.
 					return false;
 				}
 
 				[LineNumberTable(199)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// The attribute type names are listed in STEP parameter order and must stay
-					// aligned with c() and with the positions read by a(ArrayList).
+					// aligned with getParameterClasses() and with the positions read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcSolidOrShell", "IfcSolidOrShell"
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(207)]
-				internal override sealed java.lang.Class[] c()
+				internal override sealed java.lang.Class[] getParameterClasses()
 				{
 					java.lang.Class[] array = new java.lang.Class[2];
 					array[0] = ClassLiteral<IfcSolidOrShell.Ifc4>.Value;
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used by both getStepLine and getStepParameter. It stays 0
 					// until assigned.
@@ -271,13 +271,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return @Array;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList array)
+				internal override sealed void setStepParameters(ArrayList array)
 				{
 					@Array = array;
 				}

@@ -118,13 +118,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// inverse attribute through b; constraints that report none are left
 					// unchanged. The set is created on first use, and because it is a SET, adding
 					// the same relationship twice still leaves a single entry.
-					if (constraint != null && ((InternalAccessClass)constraint).b("IsAggregatedIn"))
+					if (constraint != null && ((InternalAccessClass)constraint).hasInverse("IsAggregatedIn"))
 					{
-						if (((InternalAccessClass)constraint).a("IsAggregatedIn") == null)
+						if (((InternalAccessClass)constraint).getInverseValue("IsAggregatedIn") == null)
 						{
-							((InternalAccessClass)constraint).a("IsAggregatedIn", new com.solnero.step.core.SET());
+							((InternalAccessClass)constraint).setInverseValue("IsAggregatedIn", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)constraint).a("IsAggregatedIn")).add((CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)constraint).getInverseValue("IsAggregatedIn")).add((CloneableObject)this);
 					}
 				}
 
@@ -144,9 +144,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinking does nothing when the constraint has no IsAggregatedIn set yet, so
 					// a constraint that was never linked causes no error.
-					if (constraint != null && ((InternalAccessClass)constraint).b("IsAggregatedIn") && ((InternalAccessClass)constraint).a("IsAggregatedIn") != null)
+					if (constraint != null && ((InternalAccessClass)constraint).hasInverse("IsAggregatedIn") && ((InternalAccessClass)constraint).getInverseValue("IsAggregatedIn") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)constraint).a("IsAggregatedIn")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)constraint).getInverseValue("IsAggregatedIn")).remove(this);
 					}
 				}
 
@@ -170,13 +170,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void linkInverseAttributes()
 				{
-					if (RelatingConstraint != null && ((InternalAccessClass)RelatingConstraint).b("Aggregates"))
+					if (RelatingConstraint != null && ((InternalAccessClass)RelatingConstraint).hasInverse("Aggregates"))
 					{
-						if (((InternalAccessClass)RelatingConstraint).a("Aggregates") == null)
+						if (((InternalAccessClass)RelatingConstraint).getInverseValue("Aggregates") == null)
 						{
-							((InternalAccessClass)RelatingConstraint).a("Aggregates", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingConstraint).setInverseValue("Aggregates", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)RelatingConstraint).a("Aggregates")).add((CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)RelatingConstraint).getInverseValue("Aggregates")).add((CloneableObject)this);
 					}
 					if (RelatedConstraints != null)
 					{
@@ -187,13 +187,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// element in RelatedConstraints fails on the cast to
 							// InternalAccessClass.
 							IfcConstraint constraint = (IfcConstraint)iterator.next();
-							if (((InternalAccessClass)constraint).b("IsAggregatedIn"))
+							if (((InternalAccessClass)constraint).hasInverse("IsAggregatedIn"))
 							{
-								if (((InternalAccessClass)constraint).a("IsAggregatedIn") == null)
+								if (((InternalAccessClass)constraint).getInverseValue("IsAggregatedIn") == null)
 								{
-									((InternalAccessClass)constraint).a("IsAggregatedIn", new com.solnero.step.core.SET());
+									((InternalAccessClass)constraint).setInverseValue("IsAggregatedIn", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)constraint).a("IsAggregatedIn")).add((CloneableObject)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)constraint).getInverseValue("IsAggregatedIn")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -276,11 +276,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old parent must drop this relationship from its Aggregates set before
 					// the field is overwritten. Otherwise the old parent would keep pointing at a
 					// relationship that no longer points back to it.
-					if (RelatingConstraint != null && ((InternalAccessClass)RelatingConstraint).b("Aggregates"))
+					if (RelatingConstraint != null && ((InternalAccessClass)RelatingConstraint).hasInverse("Aggregates"))
 					{
-						if (((InternalAccessClass)RelatingConstraint).a("Aggregates") != null)
+						if (((InternalAccessClass)RelatingConstraint).getInverseValue("Aggregates") != null)
 						{
-							((com.solnero.step.core.SET)((InternalAccessClass)RelatingConstraint).a("Aggregates")).remove(this);
+							((com.solnero.step.core.SET)((InternalAccessClass)RelatingConstraint).getInverseValue("Aggregates")).remove(this);
 						}
 					}
 					// A null argument just detaches the relationship from any parent, and
@@ -288,13 +288,13 @@ namespace com.solnero.ifctoolbox.ifc
 					RelatingConstraint = (IfcConstraint.Ifc2x3)ic;
 					if (RelatingConstraint != null)
 					{
-						if (((InternalAccessClass)RelatingConstraint).b("Aggregates"))
+						if (((InternalAccessClass)RelatingConstraint).hasInverse("Aggregates"))
 						{
-							if (((InternalAccessClass)RelatingConstraint).a("Aggregates") == null)
+							if (((InternalAccessClass)RelatingConstraint).getInverseValue("Aggregates") == null)
 							{
-								((InternalAccessClass)RelatingConstraint).a("Aggregates", new com.solnero.step.core.SET());
+								((InternalAccessClass)RelatingConstraint).setInverseValue("Aggregates", new com.solnero.step.core.SET());
 							}
-							((com.solnero.step.core.SET)((InternalAccessClass)RelatingConstraint).a("Aggregates")).add(this);
+							((com.solnero.step.core.SET)((InternalAccessClass)RelatingConstraint).getInverseValue("Aggregates")).add(this);
 						}
 					}
 					fireChangeEvent();
@@ -341,10 +341,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// element type: <see cref="CloneableObject"/> </summary>
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Positions 0 to 4 follow the STEP attribute order, which also sets the order
-					// of b(), c() and getStepLine. A change here has to be made in all four
+					// of getParameterTypes(), getParameterClasses() and getStepLine. A change here has to be made in all four
 					// places.
 					Name = (IfcLabel.Ifc2x3)parameters.get(0);
 					Description = (IfcText.Ifc2x3)parameters.get(1);
@@ -354,7 +354,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Resets everything, including listeners and linked objects, without removing
 					// back-links held by other constraints.
@@ -369,31 +369,31 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// This entity has no inverse attributes of its own. Every name is rejected here,
-				/// and b(name) always returns false to match.
+				/// and hasInverse(name) always returns false to match.
 				/// </summary>
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string s = new StringBuilder().append("Unknown inverse attribute: ").append(name).ToString();
 					throw new java.lang.RuntimeException(s);
 				}
 
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string s = new StringBuilder().append("Unknown inverse attribute: ").append(name).ToString();
 					throw new java.lang.RuntimeException(s);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcLabel", "IfcText", "IfcConstraint", "LIST<IfcConstraint>", "IfcLogicalOperatorEnum"};
 				}
 
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcConstraint), typeof(com.solnero.step.core.LIST), typeof(IfcLogicalOperatorEnum.Ifc2x3)};
 				}
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.Concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -462,14 +462,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// element type: <see cref="CloneableObject"/> </summary>
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 
 				/// <summary>
 				/// element type: <see cref="CloneableObject"/> </summary>
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					linkedObjects = objects;
 				}

@@ -80,13 +80,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Only constraints that report a ClassifiedAs inverse attribute are touched.
 					// Others keep no back-reference.
-					if (this.ClassifiedConstraint != null && ((InternalAccessClass)(object)this.ClassifiedConstraint).b("ClassifiedAs"))
+					if (this.ClassifiedConstraint != null && ((InternalAccessClass)(object)this.ClassifiedConstraint).hasInverse("ClassifiedAs"))
 					{
-						if (((InternalAccessClass)(object)this.ClassifiedConstraint).a("ClassifiedAs") == null)
+						if (((InternalAccessClass)(object)this.ClassifiedConstraint).getInverseValue("ClassifiedAs") == null)
 						{
-							((InternalAccessClass)(object)this.ClassifiedConstraint).a("ClassifiedAs", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.ClassifiedConstraint).setInverseValue("ClassifiedAs", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ClassifiedConstraint).a("ClassifiedAs")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ClassifiedConstraint).getInverseValue("ClassifiedAs")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -126,9 +126,9 @@ namespace com.solnero.ifctoolbox.ifc
 					com.solnero.step.core.CloneableObject cloneableObject = (com.solnero.step.core.CloneableObject)(object)this;
 					com.solnero.step.core.CloneableObject cloneableObject2 = (com.solnero.step.core.CloneableObject)(object)this.ClassifiedConstraint;
 					com.solnero.step.core.CloneableObject cloneableObject3 = cloneableObject;
-					if (cloneableObject2 != null && ((InternalAccessClass)(object)cloneableObject2).b("ClassifiedAs") && ((InternalAccessClass)(object)cloneableObject2).a("ClassifiedAs") != null)
+					if (cloneableObject2 != null && ((InternalAccessClass)(object)cloneableObject2).hasInverse("ClassifiedAs") && ((InternalAccessClass)(object)cloneableObject2).getInverseValue("ClassifiedAs") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)cloneableObject2).a("ClassifiedAs")).remove((object)cloneableObject3);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)cloneableObject2).getInverseValue("ClassifiedAs")).remove((object)cloneableObject3);
 					}
 					// A null argument is allowed. It only detaches this object from the old
 					// constraint.
@@ -136,13 +136,13 @@ namespace com.solnero.ifctoolbox.ifc
 					com.solnero.step.core.CloneableObject cloneableObject4 = (com.solnero.step.core.CloneableObject)(object)this;
 					com.solnero.step.core.CloneableObject cloneableObject5 = (com.solnero.step.core.CloneableObject)(object)this.ClassifiedConstraint;
 					com.solnero.step.core.CloneableObject cloneableObject6 = cloneableObject4;
-					if (cloneableObject5 != null && ((InternalAccessClass)(object)cloneableObject5).b("ClassifiedAs"))
+					if (cloneableObject5 != null && ((InternalAccessClass)(object)cloneableObject5).hasInverse("ClassifiedAs"))
 					{
-						if (((InternalAccessClass)(object)cloneableObject5).a("ClassifiedAs") == null)
+						if (((InternalAccessClass)(object)cloneableObject5).getInverseValue("ClassifiedAs") == null)
 						{
-							((InternalAccessClass)(object)cloneableObject5).a("ClassifiedAs", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)cloneableObject5).setInverseValue("ClassifiedAs", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)cloneableObject5).a("ClassifiedAs")).add(cloneableObject6);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)cloneableObject5).getInverseValue("ClassifiedAs")).add(cloneableObject6);
 					}
 					this.fireChangeEvent();
 				}
@@ -201,16 +201,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 105, 114, 114, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					// Index 0 must hold the constraint and index 1 the SET, in the order listed by
-					// b() and c(). A shorter list or other types makes the get or cast throw.
+					// getParameterTypes() and getParameterClasses(). A shorter list or other types makes the get or cast throw.
 					this.ClassifiedConstraint = (IfcConstraint.Ifc2x3)(object)arrayList.get(0);
 					this.RelatedClassifications = (com.solnero.step.core.SET)(object)arrayList.get(1);
 					this.addToInverseClassifiedAs();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held here. This object is not taken out of the
 					// constraint's ClassifiedAs set.
@@ -222,9 +222,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(240)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
-					// This entity has no inverse attributes, which b(string) confirms by always
+					// This entity has no inverse attributes, which hasInverse(string) confirms by always
 					// answering false. Any name is rejected.
 					string text2 = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new java.lang.RuntimeException(text2);
@@ -232,19 +232,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(248)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string text2 = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
 
 				[LineNumberTable(280)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the two explicit attributes, in STEP parameter order.
 					return new string[]
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(288)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -303,18 +303,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool flag)
 				{
 					// Other lines refer to this entity by its line number, for example "#12",
-					// whatever the flag. The number stays 0 until a(int) assigns it.
+					// whatever the flag. The number stays 0 until setStepLineNumber(int) assigns it.
 					return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					this.parameterList = arrayList;
 				}
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private int stepLineNumber;
 
-				// Set directly by constructors, setParameters and a(ArrayList). Only
+				// Set directly by constructors, setParameters and setParameterList(ArrayList). Only
 				// setClassifiedConstraint also removes the old back-reference.
 				protected internal IfcConstraint.Ifc2x3 ClassifiedConstraint;
 

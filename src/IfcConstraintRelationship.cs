@@ -105,13 +105,13 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public class Instance : InternalAccessClass, IfcConstraintRelationship.Ifc2x3
             {
-                // Set through b(ArrayList) and read by d(). a() sets it back to null.
+                // Set through setStepParameters(ArrayList) and read by getStepParameters(). reset() sets it back to null.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList parameterList;
                 // Null whenever there are no listeners. It is never left as an empty set.
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet changeListeners;
-                // Line number of this instance in the exchange file. It defaults to 0 until a(int)
+                // Line number of this instance in the exchange file. It defaults to 0 until setStepLineNumber(int)
                 // is called.
                 private int stepLineNumber;
                 protected internal IfcLabel.Ifc2x3 Name;
@@ -173,13 +173,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 161, 253, 131, 146, 146, 149, 188 })]
                 private void addRelatedLink(IfcConstraint.Ifc2x3 constraint)
                 {
-                    if (constraint != null && ((InternalAccessClass)constraint).b("IsRelatedWith"))
+                    if (constraint != null && ((InternalAccessClass)constraint).hasInverse("IsRelatedWith"))
                     {
-                        if (((InternalAccessClass)constraint).a("IsRelatedWith") == null)
+                        if (((InternalAccessClass)constraint).getInverseValue("IsRelatedWith") == null)
                         {
-                            ((InternalAccessClass)constraint).a("IsRelatedWith", (object)new SET());
+                            ((InternalAccessClass)constraint).setInverseValue("IsRelatedWith", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)constraint).a("IsRelatedWith")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)constraint).getInverseValue("IsRelatedWith")).add((CloneableObject)this);
                     }
                 }
 
@@ -207,9 +207,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 162, 24, 131, 146, 146, 220 })]
                 private void removeRelatedLink(IfcConstraint.Ifc2x3 constraint)
                 {
-                    if (constraint != null && ((InternalAccessClass)constraint).b("IsRelatedWith") && ((InternalAccessClass)constraint).a("IsRelatedWith") != null)
+                    if (constraint != null && ((InternalAccessClass)constraint).hasInverse("IsRelatedWith") && ((InternalAccessClass)constraint).getInverseValue("IsRelatedWith") != null)
                     {
-                        ((SET)((InternalAccessClass)constraint).a("IsRelatedWith")).remove((object)this);
+                        ((SET)((InternalAccessClass)constraint).getInverseValue("IsRelatedWith")).remove((object)this);
                     }
                 }
                 // Null-tolerant bulk form of removeRelatedLink. Every element must cast to
@@ -239,13 +239,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 160, 218, 136, 151, 151, 154, 191, 2, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
                 private void initInverseLinks()
                 {
-                    if (RelatingConstraint != null && ((InternalAccessClass)RelatingConstraint).b("RelatesConstraints"))
+                    if (RelatingConstraint != null && ((InternalAccessClass)RelatingConstraint).hasInverse("RelatesConstraints"))
                     {
-                        if (((InternalAccessClass)RelatingConstraint).a("RelatesConstraints") == null)
+                        if (((InternalAccessClass)RelatingConstraint).getInverseValue("RelatesConstraints") == null)
                         {
-                            ((InternalAccessClass)RelatingConstraint).a("RelatesConstraints", (object)new SET());
+                            ((InternalAccessClass)RelatingConstraint).setInverseValue("RelatesConstraints", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)RelatingConstraint).a("RelatesConstraints")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)RelatingConstraint).getInverseValue("RelatesConstraints")).add((CloneableObject)this);
                     }
                     if (RelatedConstraints != null)
                     {
@@ -253,13 +253,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcConstraint constraint;
-                            if (((InternalAccessClass)(constraint = (IfcConstraint)iterator.next())).b("IsRelatedWith"))
+                            if (((InternalAccessClass)(constraint = (IfcConstraint)iterator.next())).hasInverse("IsRelatedWith"))
                             {
-                                if (((InternalAccessClass)constraint).a("IsRelatedWith") == null)
+                                if (((InternalAccessClass)constraint).getInverseValue("IsRelatedWith") == null)
                                 {
-                                    ((InternalAccessClass)constraint).a("IsRelatedWith", (object)new SET());
+                                    ((InternalAccessClass)constraint).setInverseValue("IsRelatedWith", (object)new SET());
                                 }
-                                ((SET)((InternalAccessClass)constraint).a("IsRelatedWith")).add((CloneableObject)this);
+                                ((SET)((InternalAccessClass)constraint).getInverseValue("IsRelatedWith")).add((CloneableObject)this);
                             }
                         }
                     }
@@ -351,25 +351,25 @@ namespace com.solnero.ifctoolbox.ifc
                     // below rejects implementations that are not Ifc2x3.
                     IfcConstraint.Ifc2x3 oldConstraint = RelatingConstraint;
                     if (oldConstraint != null
-                        && ((InternalAccessClass)oldConstraint).b("RelatesConstraints")
-                        && ((InternalAccessClass)oldConstraint).a("RelatesConstraints") != null)
+                        && ((InternalAccessClass)oldConstraint).hasInverse("RelatesConstraints")
+                        && ((InternalAccessClass)oldConstraint).getInverseValue("RelatesConstraints") != null)
                     {
                         ((SET)((InternalAccessClass)oldConstraint).
-                            a("RelatesConstraints")).remove((object)this);
+                            getInverseValue("RelatesConstraints")).remove((object)this);
                     }
                     RelatingConstraint = (IfcConstraint.Ifc2x3)ic;
                     IfcConstraint.Ifc2x3 newConstraint = RelatingConstraint;
                     if (newConstraint != null
-                        && ((InternalAccessClass)newConstraint).b("RelatesConstraints"))
+                        && ((InternalAccessClass)newConstraint).hasInverse("RelatesConstraints"))
                     {
                         if (((InternalAccessClass)newConstraint).
-                               a("RelatesConstraints") == null)
+                               getInverseValue("RelatesConstraints") == null)
                         {
                             ((InternalAccessClass)newConstraint).
-                               a("RelatesConstraints", (object)new SET());
+                               setInverseValue("RelatesConstraints", (object)new SET());
                         }
                         ((SET)((InternalAccessClass)newConstraint).
-                            a("RelatesConstraints")).add((CloneableObject)this);
+                            getInverseValue("RelatesConstraints")).add((CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -418,13 +418,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Slot order is fixed: 0 Name, 1 Description, 2 RelatingConstraint, 3
-                // RelatedConstraints. It must match the order in b(), c() and getStepLine. Like
+                // RelatedConstraints. It must match the order in getParameterTypes(), getParameterClasses() and getStepLine. Like
                 // setParameters, this assigns fields without firing events and then builds the
                 // back-links.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 171, 114, 114, 114, 114, 104 })]
-                internal override sealed void a(ArrayList parameters)
+                internal override sealed void setParameterList(ArrayList parameters)
                 {
                     Name = (IfcLabel.Ifc2x3)parameters.get(0);
                     Description = (IfcText.Ifc2x3)parameters.get(1);
@@ -435,7 +435,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Resets references and listeners, but stepLineNumber is kept. Back-links stored
                 // in the constraints are not removed.
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     changeListeners = null;
                     parameterList = null;
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Every name is rejected, matching b returning false for all names.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(310)]
-                internal override sealed void a(string attributeName, object value)
+                internal override sealed void setInverseValue(string attributeName, object value)
                 {
                     string str = new java.lang.StringBuilder("Unknown inverse attribute: ")
                         .append(attributeName).toString();
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(318)]
-                internal override sealed object a(string attributeName)
+                internal override sealed object getInverseValue(string attributeName)
                 {
                     string str = new java.lang.StringBuilder("Unknown inverse attribute: ")
                         .append(attributeName).toString();
@@ -465,16 +465,16 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // This entity has no inverse attributes, so b is false for every name. Code that
-                // checks b before calling a(name) or a(name, value) therefore never reaches the
+                // checks b before calling getInverseValue(name) or setInverseValue(name, value) therefore never reaches the
                 // throwing overloads below.
-                internal override sealed bool b(string attributeName)
+                internal override sealed bool hasInverse(string attributeName)
                 {
                     return false;
                 }
 
-                // Type names by parameter position, in the same order as a(ArrayList) and c().
+                // Type names by parameter position, in the same order as setParameterList(ArrayList) and getParameterClasses().
                 [LineNumberTable(364)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[4]
                     {
@@ -486,11 +486,11 @@ namespace com.solnero.ifctoolbox.ifc
                        ;
                 }
 
-                // Expected classes by parameter position, aligned with b(). Slot 2 is the general
+                // Expected classes by parameter position, aligned with getParameterTypes(). Slot 2 is the general
                 // IfcConstraint and slot 3 is SET.
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(372)]
-                internal override sealed java.lang.Class[] c()
+                internal override sealed java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[4]
                     {
@@ -556,7 +556,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Sets the number used by getStepLine, getStepParameter and toString.
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -569,13 +569,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return parameterList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList parameters)
+                internal override sealed void setStepParameters(ArrayList parameters)
                 {
                     parameterList = parameters;
                 }

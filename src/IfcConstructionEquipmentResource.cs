@@ -51,13 +51,13 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		[SourceFileAttribute("SourceFile")]
 		public partial class Instance : InternalAccessClass, IfcConstructionEquipmentResource.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstructionEquipmentResource, IfcConstructionResource.Ifc2x3, IfcConstructionResource, IfcResource.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcResource
 	{
-		// This holds parameter objects handed over with b(ArrayList), and it is cleared by a(). It
+		// This holds parameter objects handed over with setStepParameters(ArrayList), and it is cleared by reset(). It
 		// is not used when writing the step line.
 		[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 		private ArrayList parameterObjects;
 		[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 		private HashSet changeListeners;
-		// This is the "#<n>" number of the entity in the exchange file. It stays 0 until a(int)
+		// This is the "#<n>" number of the entity in the exchange file. It stays 0 until setStepLineNumber(int)
 		// assigns it, and it is not copied by clone.
 		private int stepLineNumber;
 		protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -68,7 +68,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		protected internal IfcIdentifier.Ifc2x3 ResourceIdentifier;
 		protected internal IfcLabel.Ifc2x3 ResourceGroup;
 		protected internal IfcMeasureWithUnit.Ifc2x3 BaseQuantity;
-		// Inverse sets are filled from outside through a(string, object); no setter in this class
+		// Inverse sets are filled from outside through setInverseValue(string, object); no setter in this class
 		// changes them.
 		[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 		protected internal SET HasAssignments_Inverse;
@@ -235,7 +235,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 160, 118, 114, 114, 114, 114, 114, 114, 114, 114, 114, 146 })]
-		internal sealed override void a(ArrayList parameters)
+		internal sealed override void setParameterList(ArrayList parameters)
 		{
 			GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.@get(0);
 			OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.@get(1);
@@ -250,7 +250,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		// This drops every attribute, every listener, the stored parameter objects and all inverse
 		// sets, which leaves the instance empty. After this call, getStepLine writes "$" for every
 		// parameter, and the inverse getters return null.
-		internal sealed override void a()
+		internal sealed override void reset()
 		{
 			changeListeners = null;
 			parameterObjects = null;
@@ -272,7 +272,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 160, 160, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-		internal sealed override void a(string attributeName, object value)
+		internal sealed override void setInverseValue(string attributeName, object value)
 		{
 			if (attributeName.Equals("HasAssignments"))
 			{
@@ -309,7 +309,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 160, 181, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-		internal sealed override object a(string attributeName)
+		internal sealed override object getInverseValue(string attributeName)
 		{
 			if (attributeName.Equals("HasAssignments"))
 			{
@@ -340,15 +340,15 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 160, 201, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-		internal sealed override bool b(string attributeName)
+		internal sealed override bool hasInverse(string attributeName)
 		{
 			return attributeName.Equals("HasAssignments") || attributeName.Equals("IsDecomposedBy") || attributeName.Equals("Decomposes") || attributeName.Equals("HasAssociations") || attributeName.Equals("IsDefinedBy") || attributeName.Equals("ResourceOf");
 		}
 		[LineNumberTable(339)]
-		internal sealed override string[] b()
+		internal sealed override string[] getParameterTypes()
 		{
 			// These are the schema type names for the nine positional parameters, in the same
-			// order as getStepLine and a(ArrayList). Index 2 and index 4 are both labels.
+			// order as getStepLine and setParameterList(ArrayList). Index 2 and index 4 are both labels.
 			string[] array = new string[9];
 			array[0] = "IfcGloballyUniqueId";
 			array[1] = "IfcOwnerHistory";
@@ -363,9 +363,9 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		}
 		[Signature("()[Ljava/lang/Class<*>;")]
 		[LineNumberTable(347)]
-		internal sealed override Class[] c()
+		internal sealed override Class[] getParameterClasses()
 		{
-			// These are the runtime classes for each positional parameter, index-aligned with b().
+			// These are the runtime classes for each positional parameter, index-aligned with getParameterTypes().
 			// For owner history and the measure, the concrete Instance class is listed rather than
 			// the interface.
 			Class[] array = new Class[9];
@@ -388,7 +388,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 			// parameters in schema order. An unset attribute is written as "$". Every parameter
 			// except the last is followed by a comma. For example, line 7 with nothing set gives
 			// "#7= IFCCONSTRUCTIONEQUIPMENTRESOURCE($,$,$,$,$,$,$,$,$);". The order here must
-			// match a(ArrayList), b() and c().
+			// match setParameterList(ArrayList), getParameterTypes() and getParameterClasses().
 			string text = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCCONSTRUCTIONEQUIPMENTRESOURCE(";
 			if (GlobalId != null)
 			{
@@ -470,7 +470,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		}
 		// This sets the number used for "#<n>" in getStepLine, getStepParameter and toString.
 		// Until it is set, the number is 0.
-		internal sealed override void a(int lineNumber)
+		internal sealed override void setStepLineNumber(int lineNumber)
 		{
 			stepLineNumber = lineNumber;
 		}
@@ -481,12 +481,12 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 			return new StringBuilder().append("#").append(stepLineNumber).toString();
 		}
 		[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-		internal sealed override ArrayList d()
+		internal sealed override ArrayList getStepParameters()
 		{
 			return parameterObjects;
 		}
 		[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-		internal sealed override void b(ArrayList objects)
+		internal sealed override void setStepParameters(ArrayList objects)
 		{
 			parameterObjects = objects;
 		}
@@ -1043,7 +1043,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 163, 82, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
-		internal sealed override void a(ArrayList parameters)
+		internal sealed override void setParameterList(ArrayList parameters)
 		{
 			GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.@get(0);
 			OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.@get(1);
@@ -1059,7 +1059,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		}
 		// This drops every attribute, every listener, the stored parameter objects and all twelve
 		// inverse sets. After this call, getStepLine writes "$" for every parameter.
-		internal sealed override void a()
+		internal sealed override void reset()
 		{
 			changeListeners = null;
 			parameterObjects = null;
@@ -1089,7 +1089,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 163, 134, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-		internal sealed override void a(string attributeName, object value)
+		internal sealed override void setInverseValue(string attributeName, object value)
 		{
 			if (attributeName.Equals("HasAssignments"))
 			{
@@ -1156,7 +1156,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 163, 167, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-		internal sealed override object a(string attributeName)
+		internal sealed override object getInverseValue(string attributeName)
 		{
 			if (attributeName.Equals("HasAssignments"))
 			{
@@ -1211,12 +1211,12 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 163, 199, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-		internal sealed override bool b(string attributeName)
+		internal sealed override bool hasInverse(string attributeName)
 		{
 			return attributeName.Equals("HasAssignments") || attributeName.Equals("Nests") || attributeName.Equals("IsNestedBy") || attributeName.Equals("HasContext") || attributeName.Equals("IsDecomposedBy") || attributeName.Equals("Decomposes") || attributeName.Equals("HasAssociations") || attributeName.Equals("IsDeclaredBy") || attributeName.Equals("Declares") || attributeName.Equals("IsTypedBy") || attributeName.Equals("IsDefinedBy") || attributeName.Equals("ResourceOf");
 		}
 		[LineNumberTable(1117)]
-		internal sealed override string[] b()
+		internal sealed override string[] getParameterTypes()
 		{
 			// These are the schema type names for the eleven positional parameters. Index 8 is
 			// spelled as an aggregate, "LIST<IfcAppliedValue>", rather than as a single entity
@@ -1237,9 +1237,9 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		}
 		[Signature("()[Ljava/lang/Class<*>;")]
 		[LineNumberTable(1125)]
-		internal sealed override Class[] c()
+		internal sealed override Class[] getParameterClasses()
 		{
-			// These are the runtime classes for each positional parameter, index-aligned with b().
+			// These are the runtime classes for each positional parameter, index-aligned with getParameterTypes().
 			// Index 8 is the raw LIST class, so the element type is not expressed here. Index 9 is
 			// the version-neutral quantity interface.
 			Class[] array = new Class[11];
@@ -1264,7 +1264,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 			// parameters in schema order. An unset attribute is written as "$". Every parameter
 			// except the last is followed by a comma. For example, line 42 with only a name set
 			// gives "#42= IFCCONSTRUCTIONEQUIPMENTRESOURCE($,$,'x',$,$,$,$,$,$,$,$);". The order
-			// here must match a(ArrayList), b() and c(), because those three read and describe the
+			// here must match setParameterList(ArrayList), getParameterTypes() and getParameterClasses(), because those three read and describe the
 			// same positions.
 			string text = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCCONSTRUCTIONEQUIPMENTRESOURCE(";
 			if (GlobalId != null)
@@ -1363,7 +1363,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		}
 		// This sets the step line number used by getStepLine, references and toString. It defaults
 		// to 0.
-		internal sealed override void a(int lineNumber)
+		internal sealed override void setStepLineNumber(int lineNumber)
 		{
 			stepLineNumber = lineNumber;
 		}
@@ -1374,12 +1374,12 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 			return new StringBuilder().append("#").append(stepLineNumber).toString();
 		}
 		[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-		internal sealed override ArrayList d()
+		internal sealed override ArrayList getStepParameters()
 		{
 			return parameterObjects;
 		}
 		[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-		internal sealed override void b(ArrayList objects)
+		internal sealed override void setStepParameters(ArrayList objects)
 		{
 			parameterObjects = objects;
 		}

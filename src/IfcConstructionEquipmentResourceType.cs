@@ -285,13 +285,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void a(IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (((object)(f)) != null && ((InternalAccessClass)(f)).b("DefinesType") == true)
+					if (((object)(f)) != null && ((InternalAccessClass)(f)).hasInverse("DefinesType") == true)
 					{
-						if (((InternalAccessClass)(f)).a("DefinesType") == null)
+						if (((InternalAccessClass)(f)).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(f)).a("DefinesType", new SET());
+							((InternalAccessClass)(f)).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)(f)).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)(f)).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -326,9 +326,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void b(IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (((object)(f)) != null && ((InternalAccessClass)(f)).b("DefinesType") == true && ((InternalAccessClass)(f)).a("DefinesType") != null)
+					if (((object)(f)) != null && ((InternalAccessClass)(f)).hasInverse("DefinesType") == true && ((InternalAccessClass)(f)).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(f)).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)(f)).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -368,13 +368,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (f.hasNext())
 						{
 							IfcPropertySetDefinition g = (IfcPropertySetDefinition)f.next();
-							if (((InternalAccessClass)(g)).b("DefinesType") == true)
+							if (((InternalAccessClass)(g)).hasInverse("DefinesType") == true)
 							{
-								if (((InternalAccessClass)(g)).a("DefinesType") == null)
+								if (((InternalAccessClass)(g)).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(g)).a("DefinesType", new SET());
+									((InternalAccessClass)(g)).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(g)).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)(g)).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// through and leaves earlier fields assigned. No change event fires here.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList f)
+				internal sealed override void setParameterList(java.util.ArrayList f)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)f.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)f.get(1);
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every attribute, listener and inverse reference, along with bou. It does
 				/// not unlink the property sets' DefinesType back-references to this object.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					bov = null;
 					bou = null;
@@ -693,11 +693,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Stores a whole inverse set by name. The name must be one of the nine that
-				/// b(string) reports as true, or a RuntimeException is thrown. The SET is stored as
+				/// hasInverse(string) reports as true, or a RuntimeException is thrown. The SET is stored as
 				/// given, not copied.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -772,7 +772,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// directly. An unknown name throws a RuntimeException.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -816,10 +816,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Reports whether the name is one of this type's inverse attributes. This check
-				/// comes before the a(string) calls, which would throw on unknown names.
+				/// comes before the getInverseValue(string) calls, which would throw on unknown names.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -863,9 +863,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// STEP type names of the twelve explicit attributes. They are in the same order as
-				/// the list read by a(ArrayList) and the parameters written by getStepLine.
+				/// the list read by setParameterList(ArrayList) and the parameters written by getStepLine.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcIdentifier","SET<IfcPropertySetDefinition>","IfcIdentifier","IfcText","IfcLabel","LIST<IfcAppliedValue>","IfcPhysicalQuantity","IfcConstructionEquipmentResourceTypeEnum" };
 				}
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// OwnerHistory instance class, and entry 10 is the base quantity interface, not
 				/// its Ifc4 form.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<SET>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcPhysicalQuantity>.Value, global::ikvm.@internal.ClassLiteral<IfcConstructionEquipmentResourceTypeEnum.Ifc4>.Value };
 				}
@@ -998,7 +998,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Sets the STEP line number used by getStepLine, getStepParameter and toString.
 				/// Until it is set, the number is 0.
 				/// </summary>
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					bow = f;
 				}
@@ -1015,13 +1015,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return bou;
 				}
 
 
-				internal sealed override void b(java.util.ArrayList f)
+				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
 					bou = f;
 				}
@@ -1227,7 +1227,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				/// <summary>
-				/// removeAll runs before b(c), so property sets that were never members also lose
+				/// removeAll runs before hasInverse(c), so property sets that were never members also lose
 				/// this object from their back-reference.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

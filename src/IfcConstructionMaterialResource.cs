@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 191, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)e.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)e.get(1);
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This drops every reference the object holds, including the listener set, the bpi
 				// list and all inverse links. Afterwards no change events reach former listeners.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					bpj = null;
 					bpi = null;
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 237, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						HasAssignments_Inverse = (global::com.solnero.step.core.SET)f;
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 2, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						return HasAssignments_Inverse;
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 22, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						return true;
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(416)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// There are eleven type names in attribute order. Entries 2, 4 and 6 all read
 					// "IfcLabel" for Name, ObjectType and ResourceGroup. Only the position tells
@@ -453,9 +453,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(424)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// These classes are parallel to b(), one per attribute, in the same order.
+					// These classes are parallel to getParameterTypes(), one per attribute, in the same order.
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure.Ifc2x3>.Value };
 				}
 				
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// The line starts with the entity reference and keyword, then lists the
-					// attributes in the same order as the constructor, a(ArrayList) and b(). With
+					// attributes in the same order as the constructor, setParameterList(ArrayList) and getParameterTypes(). With
 					// line number 12 and every attribute null, the result is "#12=
 					// IFCCONSTRUCTIONMATERIALRESOURCE($,$,$,$,$,$,$,$,$,$,$);", which has eleven
 					// placeholders.
@@ -535,7 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This sets the entity number used in "#n" references, in getStepLine and in
 				// toString. It fires no change event.
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					bpk = e;
 				}
@@ -548,13 +548,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return bpi;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					bpi = e;
 				}
@@ -1268,7 +1268,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 164, 43, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)e.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)e.get(1);
@@ -1285,7 +1285,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// All attributes, the twelve inverse links, the bpl list and the listener set are
 				// released.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					bpm = null;
 					bpl = null;
@@ -1316,7 +1316,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 95, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						HasAssignments_Inverse = (global::com.solnero.step.core.SET)f;
@@ -1372,7 +1372,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 128, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						return HasAssignments_Inverse;
@@ -1416,7 +1416,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 160, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						return true;
@@ -1458,7 +1458,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(1334)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Entries 3 and 6 are both "IfcText", for Description and LongDescription, and
 					// only their position separates them.
@@ -1467,7 +1467,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1342)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResourceTypeEnum.Ifc4>.Value };
 				}
@@ -1540,7 +1540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					bpn = e;
 				}
@@ -1553,13 +1553,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return bpl;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					bpl = e;
 				}

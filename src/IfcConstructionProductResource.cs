@@ -259,10 +259,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 118, 114, 114,
 			114, 114, 114, 114, 114, 114,
 			146 })]
-                internal override sealed void a(global::java.util.ArrayList parameters)
+                internal override sealed void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Fills the attributes by position. Index 0 to 8 must stay in the same order
-                    // as the type names in b(), the classes in c() and the columns of getStepLine.
+                    // as the type names in getParameterTypes(), the classes in getParameterClasses() and the columns of getStepLine.
                     // A list shorter than nine throws, and an element of the wrong type fails its
                     // cast. No change event is fired here.
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.@get(0);
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
                     BaseQuantity = (IfcMeasureWithUnit.Ifc2x3)(object)parameters.@get(8);
                 }
 
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     // Returns the object to an empty state. Listeners, the cloneable list, every
                     // attribute and every inverse set become null. stepLineNumber is left
@@ -305,11 +305,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 160, 109, 109,
 			109, 109, 109, 109, 109, 109,
 			109, 109, 109, 141 })]
-                internal override sealed void a(string name, object value)
+                internal override sealed void setInverseValue(string name, object value)
                 {
                     // Stores an inverse relationship set by its attribute name. Matching is exact
                     // and case-sensitive. A name that is not listed throws a RuntimeException, so
-                    // callers can test it first with b(string). A null name throws before any
+                    // callers can test it first with hasInverse(string). A null name throws before any
                     // comparison.
                     if (name.Equals("HasAssignments"))
                     {
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 181, 109, 103,
 			109, 103, 109, 103, 109, 103,
 			109, 103, 109, 103 })]
-                internal override sealed object a(string name)
+                internal override sealed object getInverseValue(string name)
                 {
                     // Reads an inverse set by name and returns the stored reference itself, not a
                     // copy. It may be null if the set was never assigned. An unknown name throws,
@@ -379,7 +379,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 201, 109, 98,
 			109, 98, 109, 98, 109, 98,
 			109, 98, 109, 98 })]
-                internal override sealed bool b(string name)
+                internal override sealed bool hasInverse(string name)
                 {
                     // Reports whether a name is an inverse attribute of this entity. It answers
                     // false rather than throwing, and this list must name the same attributes as
@@ -406,11 +406,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(339)]
-                internal override sealed string[] b() => new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcLabel", "IfcResourceConsumptionEnum", "IfcMeasureWithUnit" };
+                internal override sealed string[] getParameterTypes() => new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcLabel", "IfcResourceConsumptionEnum", "IfcMeasureWithUnit" };
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(347)]
-                internal override sealed global::java.lang.Class[] c() => new java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3.Instance>.Value };
+                internal override sealed global::java.lang.Class[] getParameterClasses() => new java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3.Instance>.Value };
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 241, 127, 11,
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return global::java.lang.String.instancehelper_concat(line, ");");
                 }
 
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     // Sets the number used in "#n" both by getStepLine and in references from
                     // other entities. It stays 0 until this method is called.
@@ -523,13 +523,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed global::java.util.ArrayList d()
+                internal override sealed global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(global::java.util.ArrayList objects)
+                internal override sealed void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -1235,10 +1235,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 82, 114, 114,
 			114, 114, 114, 114, 114, 114,
 			114, 115, 147 })]
-                internal override sealed void a(global::java.util.ArrayList parameters)
+                internal override sealed void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Fills the attributes by position. Index 0 to 10 must stay in the same order
-                    // as the type names in b(), the classes in c() and the columns of getStepLine.
+                    // as the type names in getParameterTypes(), the classes in getParameterClasses() and the columns of getStepLine.
                     // Index 8 is taken as a raw LIST without the element type check that
                     // setBaseCosts performs. No change event is fired here.
                     GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
@@ -1254,7 +1254,7 @@ namespace com.solnero.ifctoolbox.ifc
                     PredefinedType = (IfcConstructionProductResourceTypeEnum.Ifc4)(object)parameters.@get(10);
                 }
 
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     // Returns the object to an empty state. Listeners, the cloneable list, every
                     // attribute and every inverse set become null. stepLineNumber is left
@@ -1293,7 +1293,7 @@ namespace com.solnero.ifctoolbox.ifc
 			109, 109, 109, 109, 109, 109,
 			109, 109, 109, 109, 109, 109,
 			109, 109, 109, 141 })]
-                internal override sealed void a(string name, object value)
+                internal override sealed void setInverseValue(string name, object value)
                 {
                     // Stores an inverse relationship set by its attribute name. Ifc4 adds Nests,
                     // IsNestedBy, HasContext, IsDeclaredBy, Declares and IsTypedBy to the Ifc2x3
@@ -1367,7 +1367,7 @@ namespace com.solnero.ifctoolbox.ifc
 			109, 103, 109, 103, 109, 103,
 			109, 103, 109, 103, 109, 103,
 			109, 103, 109, 103 })]
-                internal override sealed object a(string name)
+                internal override sealed object getInverseValue(string name)
                 {
                     // Reads an inverse set by name and returns the stored reference itself, not a
                     // copy. It may be null if the set was never assigned. An unknown name throws,
@@ -1418,7 +1418,7 @@ namespace com.solnero.ifctoolbox.ifc
 			109, 98, 109, 98, 109, 98,
 			109, 98, 109, 98, 109, 98,
 			109, 98, 109, 98 })]
-                internal override sealed bool b(string name)
+                internal override sealed bool hasInverse(string name)
                 {
                     // Reports whether a name is an inverse attribute of this entity. It answers
                     // false rather than throwing, and this list must name the same attributes as
@@ -1463,11 +1463,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(1117)]
-                internal override sealed string[] b() => new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcText", "IfcResourceTime", "LIST<IfcAppliedValue>", "IfcPhysicalQuantity", "IfcConstructionProductResourceTypeEnum" };
+                internal override sealed string[] getParameterTypes() => new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcText", "IfcResourceTime", "LIST<IfcAppliedValue>", "IfcPhysicalQuantity", "IfcConstructionProductResourceTypeEnum" };
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1125)]
-                internal override sealed global::java.lang.Class[] c() => new java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcConstructionProductResourceTypeEnum.Ifc4>.Value };
+                internal override sealed global::java.lang.Class[] getParameterClasses() => new java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcConstructionProductResourceTypeEnum.Ifc4>.Value };
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 251, 127, 11,
@@ -1585,7 +1585,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return global::java.lang.String.instancehelper_concat(line, ");");
                 }
 
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     // Sets the number used in "#n" both by getStepLine and in references from
                     // other entities. It stays 0 until this method is called.
@@ -1602,13 +1602,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed global::java.util.ArrayList d()
+                internal override sealed global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(global::java.util.ArrayList objects)
+                internal override sealed void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }

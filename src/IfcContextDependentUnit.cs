@@ -178,9 +178,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					107, 114, 114, 146
 				})]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
-					// Positions 0, 1 and 2 must match the order given by b() and c() and the order
+					// Positions 0, 1 and 2 must match the order given by getParameterTypes() and getParameterClasses() and the order
 					// written by getStepLine. A list shorter than three items, or one holding
 					// another type at a position, throws here. Fields are set directly, so
 					// listeners are not notified.
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Name = (IfcLabel.Ifc2x3)arrayList.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears listeners, back references and every attribute; afterwards
 					// getStepLine writes "$" for each position.
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(180)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This schema version has no inverse attributes, so any name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(188)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// This schema version has no inverse attributes, so any name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
@@ -220,15 +220,15 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(208)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names, in the same order as c() and a(ArrayList).
+					// Attribute type names, in the same order as getParameterClasses() and setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcDimensionalExponents",
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(216)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -304,19 +304,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool flag)
 				{
 					// Other records refer to this object only by its record number, for example
-					// "#12", so the flag has no effect here. The number is 0 until a(int) assigns
+					// "#12", so the flag has no effect here. The number is 0 until setStepLineNumber(int) assigns
 					// one.
 					return new StringBuilder().append('#').append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.backReferences;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					this.backReferences = arrayList;
 				}
@@ -635,9 +635,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
-					// Positions 0, 1 and 2 must match the order given by b() and c() and the order
+					// Positions 0, 1 and 2 must match the order given by getParameterTypes() and getParameterClasses() and the order
 					// written by getStepLine. A list shorter than three items, or one holding
 					// another type at a position, throws here. Fields are set directly, so
 					// listeners are not notified.
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Name = (IfcLabel.Ifc4)arrayList.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.objectChangeListeners = null;
 					this.backReferences = null;
@@ -661,7 +661,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					161, 177, 109, 141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// "HasExternalReference" is the only inverse attribute here; any other name
 					// throws.
@@ -682,7 +682,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					161, 188, 109, 103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "HasExternalReference"))
 					{
@@ -698,7 +698,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					161, 198, 109,  98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (String.instancehelper_equals(name, "HasExternalReference"))
 					{
@@ -708,9 +708,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(582)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names, in the same order as c() and a(ArrayList).
+					// Attribute type names, in the same order as getParameterClasses() and setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcDimensionalExponents",
@@ -721,7 +721,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(590)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -776,7 +776,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -786,19 +786,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool flag)
 				{
 					// Other records refer to this object only by its record number, for example
-					// "#12", so the flag has no effect here. The number is 0 until a(int) assigns
+					// "#12", so the flag has no effect here. The number is 0 until setStepLineNumber(int) assigns
 					// one.
 					return new StringBuilder().append('#').append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.backReferences;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					this.backReferences = arrayList;
 				}

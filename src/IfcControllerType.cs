@@ -110,7 +110,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			[SourceFile("IfcControllerType.java")]
 			public partial class Instance : InternalAccessClass, IfcControllerType.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcControllerType, IfcDistributionControlElementType.Ifc2x3, IfcDistributionControlElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct {
 				
-				// Stored and returned as given through b(ArrayList) and d(). Nothing else in this
+				// Stored and returned as given through setStepParameters(ArrayList) and getStepParameters(). Nothing else in this
 				// class reads it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList stepParameters;
@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet listeners;
 				
-				// Set only through a(int). It is 0 until then and is used in getStepLine,
+				// Set only through setStepLineNumber(int). It is 0 until then and is used in getStepLine,
 				// getStepParameter and toString.
 				private int stepLineNumber;
 				
@@ -181,13 +181,13 @@ namespace com.solnero.ifctoolbox.ifc {
 					// This adds this type to the property set's "DefinesType" inverse set, but
 					// only when that property set reports it supports that inverse. A null
 					// argument or a property set without it is skipped silently.
-					if (psd != null && ((InternalAccessClass)(object)psd).b("DefinesType")) {
+					if (psd != null && ((InternalAccessClass)(object)psd).hasInverse("DefinesType")) {
 						// The inverse set is created lazily on the property set, so the first type
 						// to link creates it.
-						if (((InternalAccessClass)(object)psd).a("DefinesType") == null) {
-							((InternalAccessClass)(object)psd).a("DefinesType", (object)(new com.solnero.step.core.SET()));
+						if (((InternalAccessClass)(object)psd).getInverseValue("DefinesType") == null) {
+							((InternalAccessClass)(object)psd).setInverseValue("DefinesType", (object)(new com.solnero.step.core.SET()));
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)psd).a("DefinesType")).add(
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)psd).getInverseValue("DefinesType")).add(
 							(com.solnero.step.core.CloneableObject)this);
 					}
 				}
@@ -222,8 +222,8 @@ namespace com.solnero.ifctoolbox.ifc {
 					// This is the mirror of addDefinesTypeInverse. It also does nothing when the
 					// inverse set was never created, so removing an unlinked property set is
 					// harmless.
-					if (psd != null && ((InternalAccessClass)(object)psd).b("DefinesType") && ((InternalAccessClass)(object)psd).a("DefinesType") != null) {
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)psd).a("DefinesType")).remove(
+					if (psd != null && ((InternalAccessClass)(object)psd).hasInverse("DefinesType") && ((InternalAccessClass)(object)psd).getInverseValue("DefinesType") != null) {
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)psd).getInverseValue("DefinesType")).remove(
 							(object)this);
 					}
 				}
@@ -255,18 +255,18 @@ namespace com.solnero.ifctoolbox.ifc {
 				private void linkPropertySets() {
 					// This re-creates the DefinesType back-references after HasPropertySets was
 					// assigned directly rather than through setHasPropertySets. It is used by the
-					// copy constructor, setParameters and a(ArrayList).
+					// copy constructor, setParameters and setParameterList(ArrayList).
 					if (HasPropertySets != null) {
 						global::java.util.Iterator iterator = HasPropertySets.iterator();
 						while (iterator.hasNext()) {
 							IfcPropertySetDefinition ipsd;
 							// Unlike addDefinesTypeInverse there is no null check on the element,
 							// so a null member of HasPropertySets makes this throw.
-							if (((InternalAccessClass)(object)(ipsd = (IfcPropertySetDefinition) iterator.next())).b("DefinesType")) {
-								if (((InternalAccessClass)(object)ipsd).a("DefinesType") == null) {
-									((InternalAccessClass)(object)ipsd).a("DefinesType", (object)(new com.solnero.step.core.SET()));
+							if (((InternalAccessClass)(object)(ipsd = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType")) {
+								if (((InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null) {
+									((InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", (object)(new com.solnero.step.core.SET()));
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsd).a("DefinesType")).add(
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).add(
 									(com.solnero.step.core.CloneableObject)this);
 							}
 						}
@@ -536,11 +536,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					// The list must hold at least ten entries, in the order GlobalId,
 					// OwnerHistory, Name, Description, ApplicableOccurrence, HasPropertySets,
-					// RepresentationMaps, Tag, ElementType, PredefinedType. This matches b() and
-					// c(). A shorter list throws at the first missing index, and a wrongly typed
+					// RepresentationMaps, Tag, ElementType, PredefinedType. This matches getParameterTypes() and
+					// getParameterClasses(). A shorter list throws at the first missing index, and a wrongly typed
 					// entry throws on its cast.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -557,7 +557,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					this.linkPropertySets();
 				}
 				
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					// This drops every attribute, every inverse set and all listeners at once. It
 					// takes no DefinesType back-references off property sets and fires no event.
 					listeners = null;
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 109, 109, 141
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value) {
+				internal sealed override void setInverseValue(string attributeName, object value) {
 					// The inverse name is given without the "_Inverse" suffix the field carries.
 					// The Ifc2x3 names accepted are HasAssignments, IsDecomposedBy, Decomposes,
 					// HasAssociations and ObjectTypeOf.
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 103, 109, 103
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName) {
+				internal sealed override object getInverseValue(string attributeName) {
 					// This accepts the same five names as the setter above and returns the stored
 					// SET, which may be null.
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
@@ -632,7 +632,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						return ObjectTypeOf_Inverse;
 					}
 					// An unknown name throws the same exception as the setter. Callers can ask
-					// b(string) first to avoid it.
+					// hasInverse(string) first to avoid it.
 					string s = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(s);
 				}
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 98, 109, 98
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName) {
+				internal sealed override bool hasInverse(string attributeName) {
 					// Returns true only for the five Ifc2x3 inverse names, and the comparison is
 					// case-sensitive. It returns false for null, because instancehelper_equals
 					// with a null first argument is not reached on a constant match.
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[LineNumberTable((ushort)486)]
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					// The type names follow the step parameter order. Entry 4 is IfcLabel for
 					// Ifc2x3, where Ifc4 uses IfcIdentifier.
 					return new string[] {
@@ -662,8 +662,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)494)]
-				internal sealed override global::java.lang.Class[] c() {
-					// The classes follow the same ten positions as b(). Position 1 names the
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
+					// The classes follow the same ten positions as getParameterTypes(). Position 1 names the
 					// concrete Instance class of the owner history, not its interface.
 					return new global::java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -695,11 +695,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine() {
-					// Builds the line header from the number assigned by a(int). With number 12 it
+					// Builds the line header from the number assigned by setStepLineNumber(int). With number 12 it
 					// starts as "#12= IFCCONTROLLERTYPE(".
 					string str = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString(), "IFCCONTROLLERTYPE(");
-					// The ten attributes are written in the same order as a(ArrayList), b() and
-					// c() list them. A null attribute is written as "$". With nothing set and
+					// The ten attributes are written in the same order as setParameterList(ArrayList), getParameterTypes() and
+					// getParameterClasses() list them. A null attribute is written as "$". With nothing set and
 					// number 12 the whole line is "#12= IFCCONTROLLERTYPE($,$,$,$,$,$,$,$,$,$);".
 					if (GlobalId != null) {
 						// Each attribute writes itself through getStepParameter(false) and is then
@@ -766,7 +766,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return global::java.lang.String.instancehelper_concat(str, ");");
 				}
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					this.stepLineNumber = lineNumber;
 				}
 				
@@ -774,18 +774,18 @@ namespace com.solnero.ifctoolbox.ifc {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b) {
 					// Other lines refer to this entity by its line number, so a value of 12 gives
-					// "#12". The flag is ignored. This stays correct only after a(int) has
+					// "#12". The flag is ignored. This stays correct only after setStepLineNumber(int) has
 					// assigned the number; before that the field is 0.
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return this.stepParameters;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters) {
 					this.stepParameters = parameters;
 				}
 				
@@ -1086,7 +1086,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse() {
 					// Each inverse getter returns null when the inverse was never set through
-					// a(string, object). Otherwise it returns a new SET built from the stored one.
+					// setInverseValue(string, object). Otherwise it returns a new SET built from the stored one.
 					if (HasAssignments_Inverse == null) return null;
 					return new com.solnero.step.core.SET((global::java.util.ArrayList) HasAssignments_Inverse);
 				}
@@ -1448,11 +1448,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 psd) {
-					if (psd != null && ((InternalAccessClass)(object)psd).b("DefinesType")) {
-						if (((InternalAccessClass)(object)psd).a("DefinesType") == null) {
-							((InternalAccessClass)(object)psd).a("DefinesType", (object)(new com.solnero.step.core.SET()));
+					if (psd != null && ((InternalAccessClass)(object)psd).hasInverse("DefinesType")) {
+						if (((InternalAccessClass)(object)psd).getInverseValue("DefinesType") == null) {
+							((InternalAccessClass)(object)psd).setInverseValue("DefinesType", (object)(new com.solnero.step.core.SET()));
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)psd).a("DefinesType")).add(
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)psd).getInverseValue("DefinesType")).add(
 							(com.solnero.step.core.CloneableObject)this);
 					}
 				}
@@ -1479,8 +1479,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 psd) {
-					if (psd != null && ((InternalAccessClass)(object)psd).b("DefinesType") && ((InternalAccessClass)(object)psd).a("DefinesType") != null) {
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)psd).a("DefinesType")).remove(
+					if (psd != null && ((InternalAccessClass)(object)psd).hasInverse("DefinesType") && ((InternalAccessClass)(object)psd).getInverseValue("DefinesType") != null) {
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)psd).getInverseValue("DefinesType")).remove(
 							(object)this);
 					}
 				}
@@ -1514,11 +1514,11 @@ namespace com.solnero.ifctoolbox.ifc {
 						global::java.util.Iterator iterator = HasPropertySets.iterator();
 						while (iterator.hasNext()) {
 							IfcPropertySetDefinition ipsd;
-							if (((InternalAccessClass)(object)(ipsd = (IfcPropertySetDefinition) iterator.next())).b("DefinesType")) {
-								if (((InternalAccessClass)(object)ipsd).a("DefinesType") == null) {
-									((InternalAccessClass)(object)ipsd).a("DefinesType", (object)(new com.solnero.step.core.SET()));
+							if (((InternalAccessClass)(object)(ipsd = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType")) {
+								if (((InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null) {
+									((InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", (object)(new com.solnero.step.core.SET()));
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsd).a("DefinesType")).add(
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).add(
 									(com.solnero.step.core.CloneableObject)this);
 							}
 						}
@@ -1766,7 +1766,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					// The same ten positions as in Ifc2x3, except that position 4 must be an
 					// IfcIdentifier.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
@@ -1784,7 +1784,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				// This clears all attributes, the nine Ifc4 inverse sets and the listeners,
 				// without touching the property sets' back-references.
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					listeners = null;
 					stepParameters = null;
 					GlobalId = null;
@@ -1816,7 +1816,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 109, 109, 141
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value) {
+				internal sealed override void setInverseValue(string attributeName, object value) {
 					// Ifc4 accepts nine inverse names, four more than Ifc2x3: Nests, IsNestedBy,
 					// HasContext and ReferencedBy, with Types in place of ObjectTypeOf.
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
@@ -1852,7 +1852,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 103, 109, 103
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName) {
+				internal sealed override object getInverseValue(string attributeName) {
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments")) {
 						return HasAssignments_Inverse;
 					}
@@ -1893,14 +1893,14 @@ namespace com.solnero.ifctoolbox.ifc {
                     109, 98, 109, 98
                 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName) {
-					// This must list exactly the names handled by both a(string, object) and
-					// a(string). Otherwise a caller that checks first can still hit the exception.
+				internal sealed override bool hasInverse(string attributeName) {
+					// This must list exactly the names handled by both setInverseValue(string, object) and
+					// getInverseValue(string). Otherwise a caller that checks first can still hit the exception.
 					return global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments") || global::java.lang.String.instancehelper_equals(attributeName, (object)"Nests") || global::java.lang.String.instancehelper_equals(attributeName, (object)"IsNestedBy") || global::java.lang.String.instancehelper_equals(attributeName, (object)"HasContext") || global::java.lang.String.instancehelper_equals(attributeName, (object)"IsDecomposedBy") || global::java.lang.String.instancehelper_equals(attributeName, (object)"Decomposes") || global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssociations") || global::java.lang.String.instancehelper_equals(attributeName, (object)"Types") || global::java.lang.String.instancehelper_equals(attributeName, (object)"ReferencedBy");
 				}
 				
 				[LineNumberTable((ushort)1486)]
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					// Position 4 reads IfcIdentifier here, matching the Ifc4 ApplicableOccurrence
 					// field.
 					return new string[] {
@@ -1911,7 +1911,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)1494)]
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					return new global::java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
 						ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -2004,7 +2004,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return global::java.lang.String.instancehelper_concat(str, ");");
 				}
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					this.stepLineNumber = lineNumber;
 				}
 				
@@ -2017,12 +2017,12 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return this.stepParameters;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters) {
 					this.stepParameters = parameters;
 				}
 				

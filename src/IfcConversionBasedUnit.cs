@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcConversionBasedUnit.Ifc2x3, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcConversionBasedUnit, com.solnero.ifctoolbox.ifc.IfcNamedUnit.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcNamedUnit, com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcUnit
 			{
-				// Handed in and read back through setList and getList.
+				// Handed in and read back through setStepParameters and getStepParameters.
 				// This class never reads or fills it itself.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Positional load. Index 0 is dimensions, 1 is unit type, 2 is name and 3 is
 				// conversion factor. This order must match getParameterTypes,
-				// getAttributeTypes and the field order in getStepLine. The list needs at least
+				// getParameterClasses and the field order in getStepLine. The list needs at least
 				// four entries, otherwise get throws.
 				[LineNumberTable(new byte[]{160, 76, 114, 114, 114, 146})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Schema type names in attribute order. Keep them aligned with setParameterList and
-				// getAttributeTypes.
+				// getParameterClasses.
 				[LineNumberTable((ushort) 243)]
 				internal sealed override string[] getParameterTypes()
 				{
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// while unit type and label map to the version interfaces.
 				[LineNumberTable((ushort) 251)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDimensionalExponents.Ifc2x3.Instance>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3.Instance>.Value};
 				}
@@ -324,13 +324,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -684,7 +684,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable((ushort) 676)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDimensionalExponents.Ifc4.Instance>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc4.Instance>.Value};
 				}
@@ -746,13 +746,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

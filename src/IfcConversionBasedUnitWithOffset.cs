@@ -48,14 +48,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcConversionBasedUnitWithOffset.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConversionBasedUnit.Ifc4, IfcConversionBasedUnit, IfcNamedUnit.Ifc4, IfcNamedUnit, IfcUnit.Ifc4, IfcUnit, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcConversionBasedUnitWithOffset
 			{
-				// Holds whatever list b(ArrayList) assigns; this class only stores and returns it.
+				// Holds whatever list setStepParameters(ArrayList) assigns; this class only stores and returns it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Stays 0 until a(int) assigns it; it is used in getStepLine, getStepParameter and
+				// Stays 0 until setStepLineNumber(int) assigns it; it is used in getStepLine, getStepParameter and
 				// toString.
 				private int stepLineNumber;
 
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 90, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The parameters are read by position: index 0 is Dimensions and index 4 is
 					// ConversionOffset. The list must hold at least five entries of the matching
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference this object holds, including listeners and the inverse
 				// set, leaving the object empty.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 119, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// HasExternalReference is the only inverse attribute; any other name throws a
 					// RuntimeException rather than being ignored.
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 130, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Same name rule as the setter: only HasExternalReference is known, and other
 					// names throw.
@@ -268,13 +268,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 140, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return attributeName == "HasExternalReference";
 				}
 
 				[LineNumberTable(268)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the five explicit attributes, listed in STEP parameter order.
 					return new string[5] { "IfcDimensionalExponents", "IfcUnitEnum", "IfcLabel", "IfcMeasureWithUnit", "IfcReal" };
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(276)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Runtime classes for the same five attributes, in the same order as the type
 					// names above.
@@ -310,8 +310,8 @@ namespace com.solnero.ifctoolbox.ifc
 					string text = new StringBuilder().append("#").append(this.stepLineNumber).append("= ")
 						.toString() + "IFCCONVERSIONBASEDUNITWITHOFFSET(";
 					// Attributes are written in the order Dimensions, UnitType, Name,
-					// ConversionFactor, ConversionOffset, the same order that a(ArrayList), b()
-					// and c() use; a null attribute is written as "$". Changing one of these
+					// ConversionFactor, ConversionOffset, the same order that setParameterList(ArrayList), getParameterTypes()
+					// and getParameterClasses() use; a null attribute is written as "$". Changing one of these
 					// orders without the others misaligns the positional parameters.
 					text = ((this.Dimensions == null) ? text + "$," : text + new StringBuilder().append(((RootInterface)this.Dimensions).getStepParameter(false)).append(",").toString());
 					text = ((this.UnitType == null) ? text + "$," : text + new StringBuilder().append(((RootInterface)this.UnitType).getStepParameter(false)).append(",").toString());
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -340,13 +340,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

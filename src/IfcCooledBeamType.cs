@@ -154,16 +154,16 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
                 private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    // Only a property set whose b("DefinesType") is true gets this type added
+                    // Only a property set whose hasInverse("DefinesType") is true gets this type added
                     // under "DefinesType"; a null property set is skipped.
-                    if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
                     {
                         var access = (InternalAccessClass)propertySet;
                         // The "DefinesType" set is created on first use, so the add below never
                         // works on null.
-                        if (access.a("DefinesType") == null)
-                            access.a("DefinesType", new SET());
-                        ((SET)access.a("DefinesType")).add(this);
+                        if (access.getInverseValue("DefinesType") == null)
+                            access.setInverseValue("DefinesType", new SET());
+                        ((SET)access.getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -185,9 +185,9 @@ namespace com.solnero.ifctoolbox.ifc
                 private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
                     // Removal is skipped when the property set is null, answers false to
-                    // b("DefinesType"), or holds no "DefinesType" set yet.
-                    if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
-                        ((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+                    // hasInverse("DefinesType"), or holds no "DefinesType" set yet.
+                    if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
+                        ((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -217,11 +217,11 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
                             var access = (InternalAccessClass)propertySet;
-                            if (access.b("DefinesType"))
+                            if (access.hasInverse("DefinesType"))
                             {
-                                if (access.a("DefinesType") == null)
-                                    access.a("DefinesType", new SET());
-                                ((SET)access.a("DefinesType")).add(this);
+                                if (access.getInverseValue("DefinesType") == null)
+                                    access.setInverseValue("DefinesType", new SET());
+                                ((SET)access.getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -438,13 +438,13 @@ namespace com.solnero.ifctoolbox.ifc
                     initDefinesTypeInverses();
                 }
 
-                // Reads the ten attributes by position 0 to 9, in the order that b() and c() list
+                // Reads the ten attributes by position 0 to 9, in the order that getParameterTypes() and getParameterClasses() list
                 // their types; the list must hold at least ten entries and each entry must match
                 // its cast.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(j.util.ArrayList parameters)
+                internal sealed override void setParameterList(j.util.ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Resets every attribute, inverse set, listener set and the cloneableObjects list
                 // to null. Property sets that list this type under "DefinesType" keep that entry.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (attributeName.Equals("HasAssignments"))
                     {
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // other name throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -535,11 +535,11 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
                 }
 
-                // Answers true for exactly the names that a(string) and a(string, object) accept,
+                // Answers true for exactly the names that getInverseValue(string) and setInverseValue(string, object) accept,
                 // so callers can test before calling them without an exception.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                         return true;
@@ -557,13 +557,13 @@ namespace com.solnero.ifctoolbox.ifc
                 // Type names of the ten attributes in written order; the fifth is IfcLabel here
                 // but IfcIdentifier in the Ifc4 form.
                 [LineNumberTable(486)]
-                internal sealed override string[] b() => new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCooledBeamTypeEnum"};
+                internal sealed override string[] getParameterTypes() => new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCooledBeamTypeEnum"};
 
-                // Classes of the ten attributes, index for index with b(); owner history uses the
+                // Classes of the ten attributes, index for index with getParameterTypes(); owner history uses the
                 // Instance class, not the interface.
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(494)]
-                internal sealed override j.lang.Class[] c() => new j.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcCooledBeamTypeEnum.Ifc2x3>.Value};
+                internal sealed override j.lang.Class[] getParameterClasses() => new j.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcCooledBeamTypeEnum.Ifc2x3>.Value};
 
                 // Writes one line as "#n= IFCCOOLEDBEAMTYPE(a1,...,a10);" with "$" for each null
                 // attribute. For line 12 with only GlobalId set this gives "#12=
@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(f, ");");
                 }
 
-                internal sealed override void a(int lineNumber) => this.stepLineNumber = lineNumber;
+                internal sealed override void setStepLineNumber(int lineNumber) => this.stepLineNumber = lineNumber;
 
                 // Other lines refer to this object by its line number, for example "#12"; the flag
                 // is ignored.
@@ -627,10 +627,10 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b) => new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override j.util.ArrayList d() => this.cloneableObjects;
+                internal sealed override j.util.ArrayList getStepParameters() => this.cloneableObjects;
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(j.util.ArrayList objects) => this.cloneableObjects = objects;
+                internal sealed override void setStepParameters(j.util.ArrayList objects) => this.cloneableObjects = objects;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 234, 104, 113, 109 })]
@@ -1182,16 +1182,16 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
                 private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    // Only a property set whose b("DefinesType") is true gets this type added
+                    // Only a property set whose hasInverse("DefinesType") is true gets this type added
                     // under "DefinesType"; a null property set is skipped.
-                    if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
                     {
                         var access = (InternalAccessClass)propertySet;
                         // The "DefinesType" set is created on first use, so the add below never
                         // works on null.
-                        if (access.a("DefinesType") == null)
-                            access.a("DefinesType", new SET());
-                        ((SET)access.a("DefinesType")).add(this);
+                        if (access.getInverseValue("DefinesType") == null)
+                            access.setInverseValue("DefinesType", new SET());
+                        ((SET)access.getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -1213,9 +1213,9 @@ namespace com.solnero.ifctoolbox.ifc
                 private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
                     // Removal is skipped when the property set is null, answers false to
-                    // b("DefinesType"), or holds no "DefinesType" set yet.
-                    if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
-                        ((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+                    // hasInverse("DefinesType"), or holds no "DefinesType" set yet.
+                    if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
+                        ((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1245,11 +1245,11 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
                             var access = (InternalAccessClass)propertySet;
-                            if (access.b("DefinesType"))
+                            if (access.hasInverse("DefinesType"))
                             {
-                                if (access.a("DefinesType") == null)
-                                    access.a("DefinesType", new SET());
-                                ((SET)access.a("DefinesType")).add(this);
+                                if (access.getInverseValue("DefinesType") == null)
+                                    access.setInverseValue("DefinesType", new SET());
+                                ((SET)access.getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1466,13 +1466,13 @@ namespace com.solnero.ifctoolbox.ifc
                     initDefinesTypeInverses();
                 }
 
-                // Reads the ten attributes by position 0 to 9, in the order that b() and c() list
+                // Reads the ten attributes by position 0 to 9, in the order that getParameterTypes() and getParameterClasses() list
                 // their types; the list must hold at least ten entries and each entry must match
                 // its cast.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(j.util.ArrayList parameters)
+                internal sealed override void setParameterList(j.util.ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1489,7 +1489,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Resets every attribute, inverse set, listener set and the cloneableObjects list
                 // to null. Property sets that list this type under "DefinesType" keep that entry.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -1518,7 +1518,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (attributeName.Equals("HasAssignments"))
                     {
@@ -1572,7 +1572,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // other name throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -1595,11 +1595,11 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
                 }
 
-                // Answers true for exactly the names that a(string) and a(string, object) accept,
+                // Answers true for exactly the names that getInverseValue(string) and setInverseValue(string, object) accept,
                 // so callers can test before calling them without an exception.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                         return true;
@@ -1625,13 +1625,13 @@ namespace com.solnero.ifctoolbox.ifc
                 // Type names of the ten attributes in written order; the fifth is IfcIdentifier
                 // here but IfcLabel in the Ifc2x3 form.
                 [LineNumberTable(1486)]
-                internal sealed override string[] b() => new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCooledBeamTypeEnum"};
+                internal sealed override string[] getParameterTypes() => new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCooledBeamTypeEnum"};
 
-                // Classes of the ten attributes, index for index with b(); owner history uses the
+                // Classes of the ten attributes, index for index with getParameterTypes(); owner history uses the
                 // Instance class, not the interface.
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(1494)]
-                internal sealed override j.lang.Class[] c() => new j.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcCooledBeamTypeEnum.Ifc4>.Value};
+                internal sealed override j.lang.Class[] getParameterClasses() => new j.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcCooledBeamTypeEnum.Ifc4>.Value};
 
                 // Writes one line as "#n= IFCCOOLEDBEAMTYPE(a1,...,a10);" with "$" for each null
                 // attribute. For line 12 with only GlobalId set this gives "#12=
@@ -1686,7 +1686,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(f, ");");
                 }
 
-                internal sealed override void a(int lineNumber) => this.stepLineNumber = lineNumber;
+                internal sealed override void setStepLineNumber(int lineNumber) => this.stepLineNumber = lineNumber;
 
                 // Other lines refer to this object by its line number, for example "#12"; the flag
                 // is ignored.
@@ -1695,10 +1695,10 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b) => new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override j.util.ArrayList d() => this.cloneableObjects;
+                internal sealed override j.util.ArrayList getStepParameters() => this.cloneableObjects;
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(j.util.ArrayList objects) => this.cloneableObjects = objects;
+                internal sealed override void setStepParameters(j.util.ArrayList objects) => this.cloneableObjects = objects;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 165, 210, 104, 113, 109 })]

@@ -145,13 +145,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Only property sets that accept a "DefinesType" inverse get this type added.
 					// On first use an empty SET is created, so the inverse never stays null once a
 					// link exists.
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 
@@ -177,9 +177,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A missing or null "DefinesType" inverse is skipped silently, so removing a
 					// link that was never added does nothing.
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -213,15 +213,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							// Elements are cast only to the shared interface, so a set filled
-							// through a(ArrayList) or setParameters is not version-checked here.
+							// through setParameterList(ArrayList) or setParameters is not version-checked here.
 							IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
-							if (((InternalAccessClass)(object)propertySet).b("DefinesType"))
+							if (((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -455,9 +455,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// The list is read by position 0 to 9 in the same order as b() and c(). A list
+					// The list is read by position 0 to 9 in the same order as getParameterTypes() and getParameterClasses(). A list
 					// shorter than ten entries fails on get(), and a wrong element type fails on
 					// the cast.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, the clone list and all inverse
 					// sets, so nothing is notified after this. No back-links are removed from
@@ -499,10 +499,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This accepts only the five inverse names of the Ifc2x3 schema. Any other
-					// name throws, and this method, a(string) and b(string) must list the same
+					// name throws, and this method, getInverseValue(string) and hasInverse(string) must list the same
 					// names.
 					if (String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -536,7 +536,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored SET itself, not a copy, so callers such as
 					// addDefinesTypeInverse change this object's inverse in place.
@@ -567,10 +567,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Reports whether the name is an inverse this type holds. Callers test this
-					// before calling a(string), which throws on unknown names.
+					// before calling getInverseValue(string), which throws on unknown names.
 					if (String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
 						return true;
@@ -595,10 +595,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the attribute type names, one per slot and in the same order as
-					// a(ArrayList) and getStepLine.
+					// setParameterList(ArrayList) and getStepLine.
 					return new string[10]
 					{
 						"IfcGloballyUniqueId",
@@ -616,9 +616,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// These are the runtime classes for the ten slots, in the same order as b().
+					// These are the runtime classes for the ten slots, in the same order as getParameterTypes().
 					// Slot 1 names the concrete owner history Instance class instead of the
 					// interface.
 					return new Class[10]
@@ -734,7 +734,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -744,19 +744,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// When another entity refers to this one, it writes "#" plus this line number.
-					// The flag is ignored. The number has to be set through a(int) before output,
+					// The flag is ignored. The number has to be set through setStepLineNumber(int) before output,
 					// or every reference reads "#0".
 					return new StringBuilder("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -1049,7 +1049,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 164, 1, 104, 110 })]
 				public virtual SET getHasAssignments_Inverse()
 				{
-					// Returns a copy of the inverse. Only a(string, object) and the link helpers
+					// Returns a copy of the inverse. Only setInverseValue(string, object) and the link helpers
 					// change the stored set.
 					if (HasAssignments_Inverse != null)
 					{
@@ -1541,13 +1541,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 
@@ -1571,9 +1571,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220 })]
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -1605,15 +1605,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							// Elements are cast only to the shared interface, so a set filled
-							// through a(ArrayList) or setParameters is not version-checked here.
+							// through setParameterList(ArrayList) or setParameters is not version-checked here.
 							IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
-							if (((InternalAccessClass)(object)propertySet).b("DefinesType"))
+							if (((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -1844,9 +1844,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// The list is read by position 0 to 9 in the same order as b() and c(). A list
+					// The list is read by position 0 to 9 in the same order as getParameterTypes() and getParameterClasses(). A list
 					// shorter than ten entries fails on get(), and a wrong element type fails on
 					// the cast.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
@@ -1862,7 +1862,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, the clone list and all inverse
 					// sets, so nothing is notified after this. No back-links are removed from
@@ -1892,10 +1892,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This accepts the nine Ifc4 inverse names. Any other name throws, and this
-					// method, a(string) and b(string) must list the same names.
+					// method, getInverseValue(string) and hasInverse(string) must list the same names.
 					if (String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
 						HasAssignments_Inverse = (SET)value;
@@ -1948,7 +1948,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored SET itself, not a copy, so callers such as
 					// addDefinesTypeInverse change this object's inverse in place.
@@ -1995,10 +1995,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Reports whether the name is an inverse this type holds. Callers test this
-					// before calling a(string), which throws on unknown names.
+					// before calling getInverseValue(string), which throws on unknown names.
 					if (String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
 						return true;
@@ -2039,7 +2039,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the attribute type names for the Ifc4 slots. Slot 4 is
 					// IfcIdentifier here, where Ifc2x3 uses IfcLabel.
@@ -2060,9 +2060,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// These are the runtime classes for the ten slots, in the same order as b().
+					// These are the runtime classes for the ten slots, in the same order as getParameterTypes().
 					// Slot 1 names the concrete owner history Instance class instead of the
 					// interface.
 					return new Class[10]
@@ -2169,7 +2169,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2182,13 +2182,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -2468,7 +2468,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 167, 233, 104, 110 })]
 				public virtual SET getHasAssignments_Inverse()
 				{
-					// Returns a copy of the inverse. Only a(string, object) and the link helpers
+					// Returns a copy of the inverse. Only setInverseValue(string, object) and the link helpers
 					// change the stored set.
 					if (HasAssignments_Inverse != null)
 					{

@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public partial class Instance : InternalAccessClass, IfcCoordinatedUniversalTimeOffset.Ifc2x3
             {
-                // List of cloneable objects set by b(ArrayList) and returned by d(); a() clears
+                // List of cloneable objects set by setStepParameters(ArrayList) and returned by getStepParameters(); reset() clears
                 // it.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList btu;
@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet btv;
 
-                // Step line number used in "#N" references. It is 0 until a(int) assigns it.
+                // Step line number used in "#N" references. It is 0 until setStepLineNumber(int) assigns it.
                 private int btw;
 
                 protected internal IfcHourInDay.Ifc2x3 HourOffset;
@@ -193,16 +193,16 @@ namespace com.solnero.ifctoolbox.ifc
 			    {
 				    160, 69, 114, 114, 146
 			    })]
-                internal sealed override void a(ArrayList e)
+                internal sealed override void setParameterList(ArrayList e)
                 {
-                    // Positions 0, 1 and 2 must follow the order of b() and c(). The casts throw
+                    // Positions 0, 1 and 2 must follow the order of getParameterTypes() and getParameterClasses(). The casts throw
                     // if an element has another type. No change event is fired.
                     HourOffset = (IfcHourInDay.Ifc2x3)e.get(0);
                     MinuteOffset = (IfcMinuteInHour.Ifc2x3)e.get(1);
                     this.Sense = (IfcAheadOrBehind.Ifc2x3)e.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops the listeners, the list and all attributes without notifying anyone.
                     btv = null;
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(206)]
-                internal sealed override void a(string e, object f)
+                internal sealed override void setInverseValue(string e, object f)
                 {
                     // This entity has no inverse attributes, so every name is rejected.
                     string exceptionText = new StringBuilder("Unknown inverse attribute: ").append(e).toString();
@@ -223,22 +223,22 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(214)]
-                internal sealed override object a(string e)
+                internal sealed override object getInverseValue(string e)
                 {
                     string exceptionText = new StringBuilder("Unknown inverse attribute: ").append(e).toString();
                     throw new RuntimeException(exceptionText);
                 }
 
-                internal sealed override bool b(string e)
+                internal sealed override bool hasInverse(string e)
                 {
                     // No name is an inverse attribute here.
                     return false;
                 }
 
                 [LineNumberTable(234)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Attribute type names in the same order as c(), a(ArrayList) and the fields
+                    // Attribute type names in the same order as getParameterClasses(), setParameterList(ArrayList) and the fields
                     // written by getStepLine.
                     return new string[3]
                     {
@@ -250,9 +250,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(242)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
-                    // Must stay parallel to b(): element i is the class expected at position i.
+                    // Must stay parallel to getParameterTypes(): element i is the class expected at position i.
                     return new java.lang.Class[3]
                     {
                         ClassLiteral<IfcHourInDay.Ifc2x3>.Value,
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(exception, ");");
                 }
 
-                internal sealed override void a(int e)
+                internal sealed override void setStepLineNumber(int e)
                 {
                     btw = e;
                 }
@@ -324,13 +324,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return btu;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList e)
+                internal sealed override void setStepParameters(ArrayList e)
                 {
                     btu = e;
                 }

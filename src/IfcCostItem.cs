@@ -60,12 +60,12 @@ namespace com.solnero.ifctoolbox.ifc
 				private ArrayList btx;
 
 				// Null whenever no listener is registered. addObjectChangeListener creates it;
-				// removing the last listener, removeAllObjectChangeListeners and a() set it back
+				// removing the last listener, removeAllObjectChangeListeners and reset() set it back
 				// to null.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet bty;
 
-				// Line number written after "#"; 0 until a(int) sets it.
+				// Line number written after "#"; 0 until setStepLineNumber(int) sets it.
 				private int btz;
 
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -78,8 +78,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcLabel.Ifc2x3 ObjectType;
 
-				// Inverse link sets are filled only through a(string, object) and read through
-				// a(string) or the get..._Inverse methods.
+				// Inverse link sets are filled only through setInverseValue(string, object) and read through
+				// getInverseValue(string) or the get..._Inverse methods.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;
 
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 94, 114, 114, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)e.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)e.get(1);
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds: listeners, the btx list, all attributes
 				// and all inverse link sets. btz is left alone, so getStepLineNumber still returns
 				// the old number afterwards.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					bty = null;
 					btx = null;
@@ -276,13 +276,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Stores an inverse link set under its attribute name. The six names accepted here
-				// are the same six that a(string) and b(string) know, and the three must stay in
+				// are the same six that getInverseValue(string) and hasInverse(string) know, and the three must stay in
 				// step. Any other name throws a RuntimeException reading "Unknown inverse
-				// attribute: " followed by the name, so callers can test with b(string) first. f
+				// attribute: " followed by the name, so callers can test with hasInverse(string) first. f
 				// must be a SET or null; anything else fails the cast.
 				[LineNumberTable(new byte[] { 160, 128, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					if (java.lang.String.instancehelper_equals(e, "HasAssignments"))
 					{
@@ -318,11 +318,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Returns the stored set for a name, or null if that link was never set. An
-				// unknown name throws as in a(string, object). Unlike the public get..._Inverse
+				// unknown name throws as in setInverseValue(string, object). Unlike the public get..._Inverse
 				// methods, this returns the stored SET object itself.
 				[LineNumberTable(new byte[] { 160, 149, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (java.lang.String.instancehelper_equals(e, "HasAssignments"))
 					{
@@ -352,11 +352,11 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text);
 				}
 
-				// True exactly for the six names that a(string) and a(string, object) accept, so
+				// True exactly for the six names that getInverseValue(string) and setInverseValue(string, object) accept, so
 				// it can guard those calls without catching the exception.
 				[LineNumberTable(new byte[] { 160, 169, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if (java.lang.String.instancehelper_equals(e, "HasAssignments"))
 					{
@@ -388,24 +388,24 @@ namespace com.solnero.ifctoolbox.ifc
 				// Attribute type names in getStepLine order. Name and ObjectType are both
 				// IfcLabel, hence the repeat.
 				[LineNumberTable((ushort)307)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel" };
 				}
 				
-				// Attribute classes in the same order as b(). The OwnerHistory entry names
+				// Attribute classes in the same order as getParameterTypes(). The OwnerHistory entry names
 				// IfcOwnerHistory.Ifc2x3.Instance, while the other entries name the Ifc2x3 types.
 				[LineNumberTable((ushort)315)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value };
 				}
 				
 				// Writes this item as one exchange-file line of the form "#n= IFCCOSTITEM(...);",
 				// where n is btz. The five attributes go in the order GlobalId, OwnerHistory,
-				// Name, Description, ObjectType. a(ArrayList) reads by index in the same order,
-				// and b() and c() list it too. Changing one of these orders without the others
+				// Name, Description, ObjectType. setParameterList(ArrayList) reads by index in the same order,
+				// and getParameterTypes() and getParameterClasses() list it too. Changing one of these orders without the others
 				// misaligns reading and writing. With btz = 12 and nothing set, the result is
 				// "#12= IFCCOSTITEM($,$,$,$,$);".
 				[LineNumberTable(new byte[] { 160, 209, 127, 11, 140, 104, 159, 15, 140, 104, 
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepLine, getStepParameter and toString; until this
 				// is called it is 0.
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					btz = e;
 				}
@@ -478,16 +478,16 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(btz).toString();
 				}
 
-				// d() and b(ArrayList) only read and replace btx; apart from a(), which clears it,
+				// getStepParameters() and setStepParameters(ArrayList) only read and replace btx; apart from reset(), which clears it,
 				// nothing else in this class uses it.
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return btx;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					btx = e;
 				}
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Builds a new instance and gives it clones of each non-null attribute through its
 				// setters. The new item has no listeners, so those setter calls notify nobody.
 				// Inverse links, btx and the line number are not carried over. The clone therefore
-				// answers getStepParameter with "#0" until a(int) is called on it.
+				// answers getStepParameter with "#0" until setStepLineNumber(int) is called on it.
 				[LineNumberTable(new byte[] { 161, 70, 102, 104, 118, 104, 118, 104, 118, 104, 
 					118, 104, 118 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -851,7 +851,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet bub;
 
-				// Line number written after "#"; 0 until a(int) sets it.
+				// Line number written after "#"; 0 until setStepLineNumber(int) sets it.
 				private int buc;
 
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -1056,7 +1056,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Goes through the setters, so the two lists pass through
-				// CollectionUtils.checkType here. setParameters and a(ArrayList) store lists as
+				// CollectionUtils.checkType here. setParameters and setParameterList(ArrayList) store lists as
 				// given. The nine parameters follow getStepLine order. No listener exists yet, so
 				// the notifications reach nobody.
 				[Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lcom/solnero/ifctoolbox/ifc/IfcText;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier;Lcom/solnero/ifctoolbox/ifc/IfcCostItemTypeEnum;Lcom/solnero/step/core/LIST<+Lcom/solnero/ifctoolbox/ifc/IfcCostValue;>;Lcom/solnero/step/core/LIST<+Lcom/solnero/ifctoolbox/ifc/IfcPhysicalQuantity;>;)V")]
@@ -1121,7 +1121,7 @@ namespace com.solnero.ifctoolbox.ifc
 					146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)e.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)e.get(1);
@@ -1136,7 +1136,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Same as the Ifc2x3 reset, covering nine attributes and twelve inverse sets. buc
 				// is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					bub = null;
 					bua = null;
@@ -1163,13 +1163,13 @@ namespace com.solnero.ifctoolbox.ifc
 					Controls_Inverse = null;
 				}
 
-				// Accepts the same twelve names as a(string) and b(string); any other name throws
+				// Accepts the same twelve names as getInverseValue(string) and hasInverse(string); any other name throws
 				// RuntimeException with "Unknown inverse attribute: " and the name.
 				[LineNumberTable(new byte[] { 163, 60, 109, 109, 109, 109, 109, 109, 109, 109, 
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 
 					109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					if (java.lang.String.instancehelper_equals(e, "HasAssignments"))
 					{
@@ -1231,7 +1231,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 163, 93, 109, 103, 109, 103, 109, 103, 109, 103, 
 					109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 
 					109, 103, 109, 103 })]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (java.lang.String.instancehelper_equals(e, "HasAssignments"))
 					{
@@ -1290,7 +1290,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 163, 125, 109, 98, 109, 98, 109, 98, 109, 98, 
 					109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 
 					109, 98, 109, 98 })]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if (java.lang.String.instancehelper_equals(e, "HasAssignments"))
 					{
@@ -1346,23 +1346,23 @@ namespace com.solnero.ifctoolbox.ifc
 				// Nine type names in getStepLine order. The two lists carry their element type in
 				// the name, as in "LIST<IfcCostValue>".
 				[LineNumberTable((ushort)1043)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcCostItemTypeEnum", "LIST<IfcCostValue>", "LIST<IfcPhysicalQuantity>" };
 				}
 
 				// The two list entries are the bare LIST class, so their element types appear only
-				// in the names from b().
+				// in the names from getParameterTypes().
 				[LineNumberTable((ushort)1051)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<IfcCostItemTypeEnum.Ifc4>.Value, ClassLiteral<LIST>.Value, ClassLiteral<LIST>.Value };
 				}
 
 				// Same layout as the Ifc2x3 line but with nine attributes: the five shared ones,
 				// then Identification, PredefinedType, CostValues and CostQuantities. This matches
-				// positions 0 to 8 in a(ArrayList). With buc = 12 and nothing set, the result is
+				// positions 0 to 8 in setParameterList(ArrayList). With buc = 12 and nothing set, the result is
 				// "#12= IFCCOSTITEM($,$,$,$,$,$,$,$,$);".
 				[LineNumberTable(new byte[] { 163, 177, 127, 11, 140, 104, 159, 15, 140, 104, 
 					159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 
@@ -1451,7 +1451,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					buc = e;
 				}
@@ -1465,13 +1465,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return bua;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					bua = e;
 				}

@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
 
-                // Stays 0 until a(int) assigns it. getStepLine, getStepParameter and toString all
+                // Stays 0 until setStepLineNumber(int) assigns it. getStepLine, getStepParameter and toString all
                 // use it.
                 private int stepLineNumber;
 
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // new instance has no listeners yet, so none are delivered.
                     com.solnero.ifctoolbox.ifc.IfcCostSchedule.Ifc2x3.Instance e = this;
                     // The setter order matches the order of the attributes in the exchange line
-                    // and in the parameter list read by a(ArrayList).
+                    // and in the parameter list read by setParameterList(ArrayList).
                     this.setGlobalId(igui);
                     this.setOwnerHistory(ioh);
                     this.setName(il1);
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 53, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 147 })]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a (global::java.util.ArrayList e)
+                internal sealed override void setParameterList (global::java.util.ArrayList e)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(object)e.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)(object)e.get(1);
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops every reference held by this object, including listeners, the parameter
                 // list and all inverse sets. The step line number is left as it was.
-                internal sealed override void a ()
+                internal sealed override void reset ()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 103, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a (string e, object f)
+                internal sealed override void setInverseValue (string e, object f)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -477,7 +477,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 124, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a (string e)
+                internal sealed override object getInverseValue (string e)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -510,7 +510,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 144, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b (string e)
+                internal sealed override bool hasInverse (string e)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -540,14 +540,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(538)]
-                internal sealed override string[] b ()
+                internal sealed override string[] getParameterTypes ()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcActorSelect", "IfcActorSelect", "IfcDateTimeSelect", "IfcLabel", "SET<IfcActorSelect>", "IfcDateTimeSelect", "IfcIdentifier", "IfcCostScheduleTypeEnum" };
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(546)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c ()
+                internal sealed override global::java.lang.Class[] getParameterClasses ()
                 {
                     return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum.Ifc2x3>.Value };
                 }
@@ -556,7 +556,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 184, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
                 public override string getStepLine()
                 {
-                    // The "#n" prefix uses stepLineNumber, which stays 0 until a(int) assigns it.
+                    // The "#n" prefix uses stepLineNumber, which stays 0 until setStepLineNumber(int) assigns it.
                     string e = new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString() + "IFCCOSTSCHEDULE(";
                     if ((object)this.GlobalId != null)
                     {
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Sets the step line number used by getStepLine, getStepParameter and toString.
-                internal sealed override void a (int e)
+                internal sealed override void setStepLineNumber (int e)
                 {
                     this.stepLineNumber = e;
                 }
@@ -685,13 +685,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d ()
+                internal sealed override global::java.util.ArrayList getStepParameters ()
                 {
                     return this.parameterObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b (global::java.util.ArrayList e)
+                internal sealed override void setStepParameters (global::java.util.ArrayList e)
                 {
                     this.parameterObjects = e;
                 }
@@ -1501,7 +1501,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 1, 114, 114, 114, 114, 114, 114, 114, 114, 114, 147 })]
-                internal sealed override void a (global::java.util.ArrayList e)
+                internal sealed override void setParameterList (global::java.util.ArrayList e)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)e.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)e.get(1);
@@ -1517,7 +1517,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Releases all held references, including the twelve IFC4 inverse sets. The step
                 // line number is kept.
-                internal sealed override void a ()
+                internal sealed override void reset ()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -1547,7 +1547,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 51, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a (string e, object f)
+                internal sealed override void setInverseValue (string e, object f)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -1616,7 +1616,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 84, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a (string e)
+                internal sealed override object getInverseValue (string e)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -1673,7 +1673,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 116, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b (string e)
+                internal sealed override bool hasInverse (string e)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -1727,14 +1727,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1546)]
-                internal sealed override string[] b ()
+                internal sealed override string[] getParameterTypes ()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcCostScheduleTypeEnum", "IfcLabel", "IfcDateTime", "IfcDateTime" };
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1554)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c ()
+                internal sealed override global::java.lang.Class[] getParameterClasses ()
                 {
                     return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4>.Value };
                 }
@@ -1830,7 +1830,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return e + ");";
                 }
 
-                internal sealed override void a (int e)
+                internal sealed override void setStepLineNumber (int e)
                 {
                     this.stepLineNumber = e;
                 }
@@ -1843,13 +1843,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d ()
+                internal sealed override global::java.util.ArrayList getStepParameters ()
                 {
                     return this.parameterObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b (global::java.util.ArrayList e)
+                internal sealed override void setStepParameters (global::java.util.ArrayList e)
                 {
                     this.parameterObjects = e;
                 }

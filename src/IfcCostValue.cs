@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     this.Name = (IfcLabel.Ifc2x3)parameters.get(0);
                     this.Description = (IfcText.Ifc2x3)parameters.get(1);
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Condition = (IfcText.Ifc2x3)parameters.get(7);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.stepParameterList = null;
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.IsComponentIn_Inverse = null;
                 }
 
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (attributeName.Equals("ValuesReferenced"))
                     {
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName.Equals("ValuesReferenced"))
                     {
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (attributeName.Equals("ValuesReferenced"))
                     {
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     string[] array;
                     array = new string[8];
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(stepLine, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -437,13 +437,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.stepParameterList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList list)
+                internal sealed override void setStepParameters(ArrayList list)
                 {
                     this.stepParameterList = list;
                 }
@@ -850,7 +850,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     this.Name = (IfcLabel.Ifc4)parameters.get(0);
                     this.Description = (IfcText.Ifc4)parameters.get(1);
@@ -864,7 +864,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Components = (LIST)parameters.get(9);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.stepParameterList = null;
@@ -881,7 +881,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.HasExternalReference_Inverse = null;
                 }
 
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (attributeName.Equals("HasExternalReference"))
                     {
@@ -896,7 +896,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName.Equals("HasExternalReference"))
                     {
@@ -910,12 +910,12 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     return attributeName.Equals("HasExternalReference");
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -933,7 +933,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -1057,7 +1057,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(stepLine, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1068,13 +1068,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.stepParameterList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList list)
+                internal sealed override void setStepParameters(ArrayList list)
                 {
                     this.stepParameterList = list;
                 }

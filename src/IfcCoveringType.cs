@@ -59,7 +59,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
         void setPredefinedType(IfcCoveringTypeEnum icte);
         public partial class Instance : InternalAccessClass, IfcCoveringType.Ifc2x3 {
             /// <summary>
-            /// Filled by b(ArrayList) and returned by d(); this class never reads it otherwise.
+            /// Filled by setStepParameters(ArrayList) and returned by getStepParameters(); this class never reads it otherwise.
             /// </summary>
             private java.util.ArrayList predecessorList;
             private java.util.HashSet changeListeners;
@@ -78,7 +78,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             protected internal IfcLabel.Ifc2x3 Tag;
             protected internal IfcLabel.Ifc2x3 ElementType;
             /// <summary>
-            /// Inverse relations, set by name through a(string, object) and returned as copies by
+            /// Inverse relations, set by name through setInverseValue(string, object) and returned as copies by
             /// their getters.
             /// </summary>
             protected internal SET HasAssignments_Inverse;
@@ -170,13 +170,13 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
                         IfcPropertySetDefinition definition = (IfcPropertySetDefinition) iterator.next();
                         // Only definitions whose DefinesType check passes get the back-reference;
                         // others are left untouched.
-                        if (((InternalAccessClass) definition).b("DefinesType")) {
+                        if (((InternalAccessClass) definition).hasInverse("DefinesType")) {
                             // A null DefinesType set is replaced by an empty SET before adding, so
                             // the first registration never fails on null.
-                            if (((InternalAccessClass) definition).a("DefinesType") == null) {
-                                ((InternalAccessClass) definition).a("DefinesType", new SET());
+                            if (((InternalAccessClass) definition).getInverseValue("DefinesType") == null) {
+                                ((InternalAccessClass) definition).setInverseValue("DefinesType", new SET());
                             }
-                            ((SET) ((InternalAccessClass) definition).a("DefinesType")).add(this);
+                            ((SET) ((InternalAccessClass) definition).getInverseValue("DefinesType")).add(this);
                         }
                     }
                 }
@@ -184,11 +184,11 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             private void postRestrictionIfc2x3(IfcPropertySetDefinition.Ifc2x3 f) {
-                if (f != null && ((InternalAccessClass) f).b("DefinesType")) {
-                    if (((InternalAccessClass) f).a("DefinesType") == null) {
-                        ((InternalAccessClass) f).a("DefinesType", new SET());
+                if (f != null && ((InternalAccessClass) f).hasInverse("DefinesType")) {
+                    if (((InternalAccessClass) f).getInverseValue("DefinesType") == null) {
+                        ((InternalAccessClass) f).setInverseValue("DefinesType", new SET());
                     }
-                    ((SET) ((InternalAccessClass) f).a("DefinesType")).add(this);
+                    ((SET) ((InternalAccessClass) f).getInverseValue("DefinesType")).add(this);
                 }
             }
 
@@ -205,8 +205,8 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             private void unpostRestrictionIfc2x3(IfcPropertySetDefinition.Ifc2x3 f) {
-                if (f != null && ((InternalAccessClass) f).b("DefinesType") && ((InternalAccessClass) f).a("DefinesType") != null) {
-                    ((SET) ((InternalAccessClass) f).a("DefinesType")).remove(this);
+                if (f != null && ((InternalAccessClass) f).hasInverse("DefinesType") && ((InternalAccessClass) f).getInverseValue("DefinesType") != null) {
+                    ((SET) ((InternalAccessClass) f).getInverseValue("DefinesType")).remove(this);
                 }
             }
 
@@ -224,11 +224,11 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
             /// <summary>
             /// Fills all ten explicit attributes from a positional list, in the order also used by
-            /// b(), c() and getStepLine(): 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4
+            /// getParameterTypes(), getParameterClasses() and getStepLine(): 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4
             /// ApplicableOccurrence, 5 HasPropertySets, 6 RepresentationMaps, 7 Tag, 8 ElementType,
             /// 9 PredefinedType. Reordering any of these four places alone breaks the mapping.
             /// </summary>
-            internal sealed override void a(java.util.ArrayList parameters) {
+            internal sealed override void setParameterList(java.util.ArrayList parameters) {
                 this.GlobalId = ((IfcGloballyUniqueId.Ifc2x3) parameters.get(0));
                 this.OwnerHistory = ((IfcOwnerHistory.Ifc2x3) parameters.get(1));
                 this.Name = ((IfcLabel.Ifc2x3) parameters.get(2));
@@ -249,7 +249,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             /// Drops every reference the instance holds, including listeners, the predecessor list
             /// and all inverse sets. The line number is kept.
             /// </summary>
-            internal sealed override void a() {
+            internal sealed override void reset() {
                 this.changeListeners = null;
                 this.predecessorList = null;
                 this.GlobalId = null;
@@ -272,10 +272,10 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
             /// <summary>
             /// Stores an inverse relation by its name without the _Inverse suffix. Any name outside
-            /// the five listed throws a RuntimeException, so callers should check with b(string)
+            /// the five listed throws a RuntimeException, so callers should check with hasInverse(string)
             /// first.
             /// </summary>
-            internal sealed override void a(string name, object value) {
+            internal sealed override void setInverseValue(string name, object value) {
                 if (name.Equals("HasAssignments")) {
                     this.HasAssignments_Inverse = ((SET) value);
                     return;
@@ -304,7 +304,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             /// Returns the stored inverse set by name, which may be null when nothing was ever set;
             /// an unknown name throws instead of returning null.
             /// </summary>
-            internal sealed override object a(string name) {
+            internal sealed override object getInverseValue(string name) {
                 if (name.Equals("HasAssignments")) {
                     return this.HasAssignments_Inverse;
                 }
@@ -325,10 +325,10 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             /// <summary>
-            /// Reports whether the name is one of the five inverse attributes a(string) and
-            /// a(string, object) accept; this is the guard that lets callers avoid their exception.
+            /// Reports whether the name is one of the five inverse attributes getInverseValue(string) and
+            /// setInverseValue(string, object) accept; this is the guard that lets callers avoid their exception.
             /// </summary>
-            internal sealed override bool b(string name) {
+            internal sealed override bool hasInverse(string name) {
                 if (name.Equals("HasAssignments")) {
                     return true;
                 }
@@ -350,10 +350,10 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
             /// <summary>
             /// Schema type names of the ten explicit attributes, in the same positional order as
-            /// a(ArrayList). ApplicableOccurrence is listed as IfcLabel here, in line with its 2x3
+            /// setParameterList(ArrayList). ApplicableOccurrence is listed as IfcLabel here, in line with its 2x3
             /// field type.
             /// </summary>
-            internal sealed override string[] b() {
+            internal sealed override string[] getParameterTypes() {
                 return new string[]{
                 "IfcGloballyUniqueId",
                 "IfcOwnerHistory",
@@ -370,10 +370,10 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             /// <summary>
-            /// Runtime classes for the ten attributes in the same order as b(). OwnerHistory is
+            /// Runtime classes for the ten attributes in the same order as getParameterTypes(). OwnerHistory is
             /// given as the Instance class rather than the interface.
             /// </summary>
-            internal sealed override java.lang.Class[] c() {
+            internal sealed override java.lang.Class[] getParameterClasses() {
                 return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcCoveringTypeEnum.Ifc2x3>.Value};
             }
 
@@ -446,7 +446,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             /// Sets the number used after # both in this entity's own STEP line and wherever other
             /// entities reference it.
             /// </summary>
-            internal sealed override void a(int number) {
+            internal sealed override void setStepLineNumber(int number) {
                 this.lineNumber = number;
             }
 
@@ -461,12 +461,12 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             }
 
 
-            internal sealed override java.util.ArrayList d() {
+            internal sealed override java.util.ArrayList getStepParameters() {
                 return this.predecessorList;
             }
 
 
-            internal sealed override void b(java.util.ArrayList list) {
+            internal sealed override void setStepParameters(java.util.ArrayList list) {
                 this.predecessorList = list;
             }
 
@@ -1130,7 +1130,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             protected internal IfcLabel.Ifc4 Tag;
             protected internal IfcLabel.Ifc4 ElementType;
             /// <summary>
-            /// The nine Ifc4 inverse relations, set by name through a(string, object).
+            /// The nine Ifc4 inverse relations, set by name through setInverseValue(string, object).
             /// </summary>
             protected internal SET HasAssignments_Inverse;
             protected internal SET Nests_Inverse;
@@ -1218,11 +1218,11 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
                     java.util.Iterator iterator = HasPropertySets.iterator();
                     while (iterator.hasNext()) {
                         IfcPropertySetDefinition definition = (IfcPropertySetDefinition) iterator.next();
-                        if (((InternalAccessClass) definition).b("DefinesType")) {
-                            if (((InternalAccessClass) definition).a("DefinesType") == null) {
-                                ((InternalAccessClass) definition).a("DefinesType", new SET());
+                        if (((InternalAccessClass) definition).hasInverse("DefinesType")) {
+                            if (((InternalAccessClass) definition).getInverseValue("DefinesType") == null) {
+                                ((InternalAccessClass) definition).setInverseValue("DefinesType", new SET());
                             }
-                            ((SET) ((InternalAccessClass) definition).a("DefinesType")).add(this);
+                            ((SET) ((InternalAccessClass) definition).getInverseValue("DefinesType")).add(this);
                         }
                     }
                 }
@@ -1230,11 +1230,11 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             private void postRestrictionIfc4(IfcPropertySetDefinition.Ifc4 f) {
-                if (f != null && ((InternalAccessClass) f).b("DefinesType")) {
-                    if (((InternalAccessClass) f).a("DefinesType") == null) {
-                        ((InternalAccessClass) f).a("DefinesType", new SET());
+                if (f != null && ((InternalAccessClass) f).hasInverse("DefinesType")) {
+                    if (((InternalAccessClass) f).getInverseValue("DefinesType") == null) {
+                        ((InternalAccessClass) f).setInverseValue("DefinesType", new SET());
                     }
-                    ((SET) ((InternalAccessClass) f).a("DefinesType")).add(this);
+                    ((SET) ((InternalAccessClass) f).getInverseValue("DefinesType")).add(this);
                 }
             }
 
@@ -1251,8 +1251,8 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             private void unpostRestrictionIfc4(IfcPropertySetDefinition.Ifc4 f) {
-                if (f != null && ((InternalAccessClass) f).b("DefinesType") && ((InternalAccessClass) f).a("DefinesType") != null) {
-                    ((SET) ((InternalAccessClass) f).a("DefinesType")).remove(this);
+                if (f != null && ((InternalAccessClass) f).hasInverse("DefinesType") && ((InternalAccessClass) f).getInverseValue("DefinesType") != null) {
+                    ((SET) ((InternalAccessClass) f).getInverseValue("DefinesType")).remove(this);
                 }
             }
 
@@ -1270,9 +1270,9 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
             /// <summary>
             /// Same ten positional slots as the 2x3 version, except slot 4 is read as an Ifc4
-            /// IfcIdentifier. This order must match b(), c() and getStepLine().
+            /// IfcIdentifier. This order must match getParameterTypes(), getParameterClasses() and getStepLine().
             /// </summary>
-            internal sealed override void a(java.util.ArrayList parameters) {
+            internal sealed override void setParameterList(java.util.ArrayList parameters) {
                 this.GlobalId = ((IfcGloballyUniqueId.Ifc4) parameters.get(0));
                 this.OwnerHistory = ((IfcOwnerHistory.Ifc4) parameters.get(1));
                 this.Name = ((IfcLabel.Ifc4) parameters.get(2));
@@ -1293,7 +1293,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             /// Clears listeners, the predecessor list, all attributes and the nine inverse sets;
             /// the line number is kept.
             /// </summary>
-            internal sealed override void a() {
+            internal sealed override void reset() {
                 this.changeListeners = null;
                 this.predecessorList = null;
                 this.GlobalId = null;
@@ -1319,10 +1319,10 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             /// <summary>
-            /// Accepts the nine Ifc4 inverse names; any other name throws, so check with b(string)
+            /// Accepts the nine Ifc4 inverse names; any other name throws, so check with hasInverse(string)
             /// first.
             /// </summary>
-            internal sealed override void a(string name, object value) {
+            internal sealed override void setInverseValue(string name, object value) {
                 if (name.Equals("HasAssignments")) {
                     this.HasAssignments_Inverse = ((SET) value);
                     return;
@@ -1366,7 +1366,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             /// <summary>
             /// Returns the stored inverse set, possibly null; an unknown name throws.
             /// </summary>
-            internal sealed override object a(string name) {
+            internal sealed override object getInverseValue(string name) {
                 if (name.Equals("HasAssignments")) {
                     return this.HasAssignments_Inverse;
                 }
@@ -1399,9 +1399,9 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             /// <summary>
-            /// True exactly for the nine names that a(string) and a(string, object) accept.
+            /// True exactly for the nine names that getInverseValue(string) and setInverseValue(string, object) accept.
             /// </summary>
-            internal sealed override bool b(string name) {
+            internal sealed override bool hasInverse(string name) {
                 if (name.Equals("HasAssignments")) {
                     return true;
                 }
@@ -1437,7 +1437,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             /// ApplicableOccurrence is IfcIdentifier in this version, where 2x3 lists IfcLabel; the
             /// rest of the order is unchanged.
             /// </summary>
-            internal sealed override string[] b() {
+            internal sealed override string[] getParameterTypes() {
                 return new string[]{
                 "IfcGloballyUniqueId",
                 "IfcOwnerHistory",
@@ -1454,9 +1454,9 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
 
 
             /// <summary>
-            /// Same order as b(); OwnerHistory is given as its Instance class.
+            /// Same order as getParameterTypes(); OwnerHistory is given as its Instance class.
             /// </summary>
-            internal sealed override java.lang.Class[] c() {
+            internal sealed override java.lang.Class[] getParameterClasses() {
                 return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcCoveringTypeEnum.Ifc4>.Value};
             }
 
@@ -1522,7 +1522,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             }
 
 
-            internal sealed override void a(int number) {
+            internal sealed override void setStepLineNumber(int number) {
                 this.lineNumber = number;
             }
 
@@ -1536,12 +1536,12 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             }
 
 
-            internal sealed override java.util.ArrayList d() {
+            internal sealed override java.util.ArrayList getStepParameters() {
                 return this.predecessorList;
             }
 
 
-            internal sealed override void b(java.util.ArrayList list) {
+            internal sealed override void setStepParameters(java.util.ArrayList list) {
                 this.predecessorList = list;
             }
 

@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
                     161, 170, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 115,
                     147
                 })]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// Fills the fields from a parsed parameter list by position: index 0 is the
 					// profile type, 1 the name, 2 the placement and 3 to 14 the twelve length
@@ -563,7 +563,7 @@ namespace com.solnero.ifctoolbox.ifc
 					CentreOfGravityInY = (IfcPositiveLengthMeasure.Ifc2x3)e.get(14);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, pointers and every attribute, leaving the object with no
 					// references; any later getter returns null and getStepLine writes all slots
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(587)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This entity has no inverse attributes, so any name is rejected with a
 					// RuntimeException, both for setting here and for reading below.
@@ -599,23 +599,23 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(595)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string str = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(str);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Reports false for every name, since this entity has no inverse attributes.
 					return false;
 				}
 
 				[LineNumberTable(615)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names for the fifteen attributes in STEP order; the length and order
-					// must match c() and a(ArrayList).
+					// must match getParameterClasses() and setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcProfileTypeEnum",
@@ -638,7 +638,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(623)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Classes for the fifteen attributes in the same order. The placement entry
 					// names the concrete Instance class, while the others name the interface
@@ -677,8 +677,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds the STEP entity line; for example, with stepLineNumber 42 and every
 					// attribute null, the result is "#42=
 					// IFCCRANERAILASHAPEPROFILEDEF($,$,$,$,$,$,$,$,$,$,$,$,$,$,$);". The fifteen
-					// slots follow the same order as the parameter list read in a(ArrayList), the
-					// type names in b() and the classes in c(), so reordering any one of these
+					// slots follow the same order as the parameter list read in setParameterList(ArrayList), the
+					// type names in getParameterTypes() and the classes in getParameterClasses(), so reordering any one of these
 					// breaks round-tripping.
 					string str = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCCRANERAILASHAPEPROFILEDEF(";
 					// A null attribute is written as "$", the STEP marker for an unset value, so
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					// Sets the number used both as the "#n" label in getStepLine and in references
 					// from other entities through getStepParameter.
@@ -828,13 +828,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return objectPointers;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList pointers)
+				internal sealed override void setStepParameters(ArrayList pointers)
 				{
 					objectPointers = pointers;
 				}

@@ -119,16 +119,16 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Only property sets that report a DefinesType inverse attribute get a
                     // back-link. For any other object, nothing happens and no exception is thrown.
-                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).b("DefinesType"))
+                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).hasInverse("DefinesType"))
                     {
                         // The inverse set on the property set is created lazily. The first type
                         // that links to it allocates the SET, and later types add to that same
                         // set.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType")).add(
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).getInverseValue("DefinesType")).add(
                         this);
                     }
                 }
@@ -172,9 +172,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Removal needs the attribute to be known and its set to exist. A property set
                     // that was never linked is skipped, so removing it does nothing.
-                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType") != null)
+                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType")).remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -229,13 +229,13 @@ namespace com.solnero.ifctoolbox.ifc
                             // Each element is cast while iterating. An element that is not a
                             // property set definition fails here with a cast exception, and
                             // property sets before it stay linked.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(
                                 this);
                             }
                         }
@@ -679,11 +679,11 @@ namespace com.solnero.ifctoolbox.ifc
                     115,
                     107
                 })]
-                internal sealed override void a(global::java.util.ArrayList f)
+                internal sealed override void setParameterList(global::java.util.ArrayList f)
                 {
                     // Fills the attributes from a list in file attribute order, with index 0 for
-                    // GlobalId through index 11 for PredefinedType. The order must match b() and
-                    // c(). If the list has fewer than 12 entries, get throws, and fields already
+                    // GlobalId through index 11 for PredefinedType. The order must match getParameterTypes() and
+                    // getParameterClasses(). If the list has fewer than 12 entries, get throws, and fields already
                     // assigned stay set.
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)f.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)f.get(1);
@@ -707,7 +707,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Releases every reference this object holds, including listeners, the clone list
                 // and all inverse sets. The DefinesType entries held by property sets are not
                 // removed here, so those property sets can still point at this object.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneList = null;
@@ -759,10 +759,10 @@ namespace com.solnero.ifctoolbox.ifc
                     113,
                     130
                 })]
-                internal sealed override void a(string f, object g)
+                internal sealed override void setInverseValue(string f, object g)
                 {
                     // Inverse attributes are set by name. The accepted names are the same nine
-                    // that b(string) reports and a(string) reads, and all three methods must be
+                    // that hasInverse(string) reports and getInverseValue(string) reads, and all three methods must be
                     // kept in step.
                     if (global::java.lang.String.instancehelper_equals(f, "HasAssignments"))
                     {
@@ -839,7 +839,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     97
                 })]
-                internal sealed override object a(string f)
+                internal sealed override object getInverseValue(string f)
                 {
                     // Returns the live inverse set itself, not a copy, so callers of this internal
                     // accessor can add to it in place. addDefinesType relies on this for the
@@ -909,18 +909,18 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     66
                 })]
-                internal sealed override bool b(string f)
+                internal sealed override bool hasInverse(string f)
                 {
                     // True only for the nine inverse attribute names of this type. For example,
-                    // b("DefinesType") is false here, while a property set answers true for it.
+                    // hasInverse("DefinesType") is false here, while a property set answers true for it.
                     return global::java.lang.String.instancehelper_equals(f, "HasAssignments") || global::java.lang.String.instancehelper_equals(f, "Nests") || global::java.lang.String.instancehelper_equals(f, "IsNestedBy") || global::java.lang.String.instancehelper_equals(f, "HasContext") || global::java.lang.String.instancehelper_equals(f, "IsDecomposedBy") || global::java.lang.String.instancehelper_equals(f, "Decomposes") || global::java.lang.String.instancehelper_equals(f, "HasAssociations") || global::java.lang.String.instancehelper_equals(f, "Types") || global::java.lang.String.instancehelper_equals(f, "ResourceOf");
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(618)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Type names of the twelve explicit attributes, in the same order as the
-                    // constructor parameters and the list indices in a(ArrayList).
+                    // constructor parameters and the list indices in setParameterList(ArrayList).
                     return new string[]
                     {
                         "IfcGloballyUniqueId", 
@@ -940,7 +940,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(626)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // Runtime classes for the same twelve attribute positions. Positions 5 and 9
                     // give only the raw SET and LIST classes, because element types are not kept
@@ -1135,7 +1135,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // The line number is assigned from outside. Both the line prefix and references
                 // from other entities use it, so it must be set before any writing.
-                internal sealed override void a(int f)
+                internal sealed override void setStepLineNumber(int f)
                 {
                     this.stepLineNumber = f;
                 }
@@ -1150,13 +1150,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneList;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList f)
+                internal sealed override void setStepParameters(global::java.util.ArrayList f)
                 {
                     this.cloneList = f;
                 }

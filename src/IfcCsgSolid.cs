@@ -133,13 +133,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 75, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					TreeRootExpression = (IfcCsgSelect.Ifc2x3)(object)parameters.get(0);
 				}
 
 				// Drops every reference the instance holds. stepLineNumber is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterObjects = null;
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// other than the two inverse attributes throw.
 				[LineNumberTable(new byte[] { 97, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName.Equals("LayerAssignments"))
 					{
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// as in the setter above.
 				[LineNumberTable(new byte[] { 110, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignments"))
 					{
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// True exactly for the names that the two methods above accept.
 				[LineNumberTable(new byte[] { 122, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignments"))
 					{
@@ -202,17 +202,17 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				// One entry, matching the single attribute read from index 0 in a(ArrayList).
+				// One entry, matching the single attribute read from index 0 in setParameterList(ArrayList).
 				[LineNumberTable(188)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[1] { "IfcCsgSelect" };
 				}
 
-				// The class at each position pairs with the type name at the same position in b().
+				// The class at each position pairs with the type name at the same position in getParameterTypes().
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(196)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 #pragma warning disable 0618
 					return new global::java.lang.Class[1] { ClassLiteral<IfcCsgSelect.Ifc2x3>.Value };
@@ -238,13 +238,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Sets the number written after "#" by getStepLine, getStepParameter and toString.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
 
 				// The flag is ignored, and the result is always a reference to this entity's line.
-				// Until a line number is assigned through a(int), this writes "#0".
+				// Until a line number is assigned through setStepLineNumber(int), this writes "#0".
 				[LineNumberTable(236)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool flag)
@@ -253,13 +253,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}
@@ -481,12 +481,12 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 161, 84, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					TreeRootExpression = (IfcCsgSelect.Ifc4)(object)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterObjects = null;
@@ -500,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// same holds in the two methods below.
 				[LineNumberTable(new byte[] { 161, 106, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 119, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 131, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -548,14 +548,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(517)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[1] { "IfcCsgSelect" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(525)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 #pragma warning disable 0618
 					return new global::java.lang.Class[1] { ClassLiteral<IfcCsgSelect.Ifc4>.Value };
@@ -582,7 +582,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -595,13 +595,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}

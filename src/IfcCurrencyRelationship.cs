@@ -199,12 +199,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override string[] getParameterTypes()
 				{
-					// Entries run parallel to setParameterList's slots and to getAttributeTypes; a
+					// Entries run parallel to setParameterList's slots and to getParameterClasses; a
 					// change to one of the three must be made in all of them.
 					return new string[] { "IfcMonetaryUnit", "IfcMonetaryUnit", "IfcPositiveRatioMeasure", "IfcDateAndTime", "IfcLibraryInformation" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The monetary unit, date and library entries name concrete Instance classes,
 					// while the ratio measure names only its version interface.
@@ -249,9 +249,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList getList() { return references; }
+				internal sealed override global::java.util.ArrayList getStepParameters() { return references; }
 
-				internal sealed override void setList(global::java.util.ArrayList list) { references = list; }
+				internal sealed override void setStepParameters(global::java.util.ArrayList list) { references = list; }
 
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcLabel", "IfcText", "IfcMonetaryUnit", "IfcMonetaryUnit", "IfcPositiveRatioMeasure", "IfcDateTime", "IfcLibraryInformation" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -576,9 +576,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList getList() { return references; }
+				internal sealed override global::java.util.ArrayList getStepParameters() { return references; }
 
-				internal sealed override void setList(global::java.util.ArrayList list) { references = list; }
+				internal sealed override void setStepParameters(global::java.util.ArrayList list) { references = list; }
 
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{

@@ -65,13 +65,13 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType
             {
-                // Set and read through b(ArrayList) and d(). This class only stores the list and
+                // Set and read through setStepParameters(ArrayList) and getStepParameters(). This class only stores the list and
                 // never changes it.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjects;
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
-                // Zero until a(int) assigns a number. getStepLine and getStepParameter emit it as
+                // Zero until setStepLineNumber(int) assigns a number. getStepLine and getStepParameter emit it as
                 // "#n", so it must be set before writing, or every reference reads "#0".
                 private int stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -90,7 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
                 // The inverse sets below are never filled by this class's setters. They are
-                // assigned from outside through a(string, object) and read back through a(string).
+                // assigned from outside through setInverseValue(string, object) and read back through getInverseValue(string).
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -113,16 +113,16 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 definition)
                 {
-                    // b(string) reports whether the definition has the named inverse, so
+                    // hasInverse(string) reports whether the definition has the named inverse, so
                     // definitions without DefinesType are skipped instead of hitting the
-                    // unknown-attribute exception in a(string).
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+                    // unknown-attribute exception in getInverseValue(string).
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
                     {
                         // The inverse set is created lazily on the definition, the first time any
                         // type links to it.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null)
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", (object)new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 
@@ -149,8 +149,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 definition)
                 {
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)
-                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).remove((object)this);
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
+                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove((object)this);
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;)V")]
@@ -181,11 +181,11 @@ namespace com.solnero.ifctoolbox.ifc
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition;
                             // Casts to the version-neutral interface rather than the Ifc2x3 one,
                             // so elements loaded from a file are not type-checked at this point.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", (object)new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0));
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1));
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Resets every attribute, inverse set, listener set and stored list to null.
                 // stepLineNumber is left unchanged. No back-links are removed and no event fires.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = (global::java.util.HashSet)null;
                     this.cloneableObjects = (global::java.util.ArrayList)null;
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         this.HasAssignments_Inverse = (com.solnero.step.core.SET)value;
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         return true;
@@ -490,14 +490,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[10]{ "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCurtainWallTypeEnum" };
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(494)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[10]{ global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc2x3>.Value };
                 }
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return str2;
                 }
                 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -566,13 +566,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }
@@ -1170,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private global::java.util.ArrayList cloneableObjects;
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
-                // Zero until a(int) assigns it. The written line and every "#n" reference to this
+                // Zero until setStepLineNumber(int) assigns it. The written line and every "#n" reference to this
                 // entity use it.
                 private int stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -1178,7 +1178,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
                 // IfcIdentifier here, where Ifc2x3 uses IfcLabel. Values of the wrong type fail
-                // the cast in setApplicableOccurrence and a(ArrayList).
+                // the cast in setApplicableOccurrence and setParameterList(ArrayList).
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
                 // Each member should also hold this entity in its DefinesType inverse set. The
                 // collection methods maintain that link.
@@ -1188,7 +1188,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.LIST RepresentationMaps;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
-                // Inverse sets are filled only through a(string, object). The accepted names are
+                // Inverse sets are filled only through setInverseValue(string, object). The accepted names are
                 // listed there.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -1220,11 +1220,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
                 {
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null)
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", (object)new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 
@@ -1248,8 +1248,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
                 {
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)
-                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).remove((object)this);
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
+                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove((object)this);
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
@@ -1278,11 +1278,11 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition;
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", (object)new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1487,7 +1487,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0));
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1));
@@ -1504,7 +1504,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Clears every field except stepLineNumber. Back-links held by property set
                 // definitions stay in place.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = (global::java.util.HashSet)null;
                     this.cloneableObjects = (global::java.util.ArrayList)null;
@@ -1531,7 +1531,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         this.HasAssignments_Inverse = (com.solnero.step.core.SET)value;
@@ -1557,7 +1557,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -1582,7 +1582,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         return true;
@@ -1607,14 +1607,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[10]{ "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCurtainWallTypeEnum" };
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1494)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[10]{ global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc4>.Value };
                 }
@@ -1668,7 +1668,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return str2;
                 }
                 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1681,13 +1681,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }

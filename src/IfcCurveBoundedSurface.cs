@@ -206,11 +206,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 152, 114, 114, 146 })]
-				internal override sealed void a(global::java.util.ArrayList arrayList)
+				internal override sealed void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					// The list is read by position: 0 is the basis surface, 1 is the boundary SET
 					// and 2 is the implicit-outer flag. This is the same order as the type names
-					// in b() and the classes in c(). A shorter list throws from get, and a wrong
+					// in getParameterTypes() and the classes in getParameterClasses(). A shorter list throws from get, and a wrong
 					// element type throws at the cast.
 					BasisSurface = (IfcSurface.Ifc4)arrayList.get(0);
 					Boundaries = (com.solnero.step.core.SET)arrayList.get(1);
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ImplicitOuter = (com.solnero.step.core.BOOLEAN)arrayList.get(2);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Every reference this object holds is dropped, including listeners and
 					// inverse sets. Afterwards each getter returns null until the object is filled
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 178, 109, 109, 109, 141 })]
-				internal override sealed void a(string attributeName, object value)
+				internal override sealed void setInverseValue(string attributeName, object value)
 				{
 					// Only LayerAssignment and StyledByItem are accepted as inverse attributes,
 					// and the names are case-sensitive. Any other name throws a RuntimeException
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 191, 109, 103, 109, 103 })]
-				internal override sealed object a(string attributeName)
+				internal override sealed object getInverseValue(string attributeName)
 				{
 					// This uses the same two names as the setter above. It returns the stored set
 					// itself, not a copy.
@@ -274,10 +274,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 203, 109, 98, 109, 98 })]
-				internal override sealed bool b(string attributeName)
+				internal override sealed bool hasInverse(string attributeName)
 				{
 					// This reports whether a name is one of the two inverse attributes handled by
-					// a(string) and a(string, object). Any other name, including a differently
+					// getInverseValue(string) and setInverseValue(string, object). Any other name, including a differently
 					// cased one, gives false.
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -291,19 +291,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(333)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
-					// There is one entry per explicit attribute, in STEP order. This array, c()
-					// and the positional list in a(ArrayList) must stay aligned.
+					// There is one entry per explicit attribute, in STEP order. This array, getParameterClasses()
+					// and the positional list in setParameterList(ArrayList) must stay aligned.
 					return new string[3] { "IfcSurface", "SET<IfcBoundaryCurve>", "BOOLEAN" };
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(341)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					// These are the runtime classes of the same three attributes, in the same
-					// order as the names in b().
+					// order as the names in getParameterTypes().
 					return new global::java.lang.Class[3]
 					{
 						ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSurface>.Value,
@@ -354,7 +354,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal override sealed void a(int i)
+				internal override sealed void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -369,13 +369,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList arrayList)
+				internal override sealed void setStepParameters(global::java.util.ArrayList arrayList)
 				{
 					cloneList = arrayList;
 				}
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (LayerAssignment_Inverse != null)
 					{
 						// A copy is returned, so callers cannot change the stored inverse set
-						// through it. The value is null until the inverse is set via a(string,
+						// through it. The value is null until the inverse is set via setInverseValue(string,
 						// object).
 						return new global::com.solnero.step.core.SET((global::java.util.ArrayList)LayerAssignment_Inverse);
 					}

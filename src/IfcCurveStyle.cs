@@ -152,9 +152,9 @@ namespace com.solnero.ifctoolbox.ifc
 					this.CurveColour = ici;
 				}
 
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Positions 0 to 3 must match the order of b() and c() and the order written
+					// Positions 0 to 3 must match the order of getParameterTypes() and getParameterClasses() and the order written
 					// by getStepLine. A list shorter than four entries fails on get, and an entry
 					// of another schema's type fails the cast. Fields are set directly, so no
 					// change event fires.
@@ -168,7 +168,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops the listeners, the cloneList and every attribute reference. The step line
 				/// number is left as it was.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneList = null;
@@ -179,36 +179,36 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// This entity declares no inverse attributes, so any name is rejected. b(string)
+				/// This entity declares no inverse attributes, so any name is rejected. hasInverse(string)
 				/// correspondingly returns false for every name.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are type names in attribute order, one per positional parameter. They
-					// must stay aligned with c() and with a(ArrayList).
+					// must stay aligned with getParameterClasses() and with setParameterList(ArrayList).
 					return new string[] { "IfcLabel", "IfcCurveFontOrScaledCurveFontSelect", "IfcSizeSelect", "IfcColour" } ;
 				}
 
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// These are the class objects of the expected attribute types in attribute
 					// order. Each one matches the cast applied to the same position in
-					// a(ArrayList).
+					// setParameterList(ArrayList).
 					return new global::java.lang.Class[] {
 					global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
 					global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurveFontOrScaledCurveFontSelect.Ifc2x3>.Value,
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Attribute order here is the positional order of the exchange record: Name,
 					// CurveFont, CurveWidth, CurveColour. Reordering these blocks changes the
 					// meaning of every written record, and it must stay in step with the indexes
-					// read in a(ArrayList) and the names in b().
+					// read in setParameterList(ArrayList) and the names in getParameterTypes().
 					string line = new global::java.lang.StringBuilder().append(("#" + stepLineNumber + "= ")).toString() + "IFCCURVESTYLE(";
 					if (Name != null)
 						line = line + global::System.Convert.ToString((object)Name.getStepParameter(false)) + ",";
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This is the only place the line number is assigned. Until it is called,
 				/// getStepLine, getStepParameter and toString all use 0.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -266,15 +266,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// This returns the list stored by b(ArrayList), or null until one is stored or
-				/// after a() clears it.
+				/// This returns the list stored by setStepParameters(ArrayList), or null until one is stored or
+				/// after reset() clears it.
 				/// </summary>
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneList = list;
 				}
@@ -503,9 +503,9 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ModelOrDraughting = boolean;
 				}
 
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Positions 0 to 4 must match b(), c() and getStepLine. The fifth entry is
+					// Positions 0 to 4 must match getParameterTypes(), getParameterClasses() and getStepLine. The fifth entry is
 					// required here, so a four-entry list built for the Ifc2x3 form fails.
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0);
 					this.CurveFont = (global::com.solnero.ifctoolbox.ifc.IfcCurveFontOrScaledCurveFontSelect.Ifc4)parameters.get(1);
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Also clears ModelOrDraughting, which the Ifc2x3 form does not have.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneList = null;
@@ -528,27 +528,27 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ModelOrDraughting = null;
 				}
 
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcCurveFontOrScaledCurveFontSelect", "IfcSizeSelect", "IfcColour", "BOOLEAN" } ;
 				}
 
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {
 					global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
@@ -592,7 +592,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line;
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -602,12 +602,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneList = list;
 				}

@@ -190,17 +190,17 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {
                         160, 105, 114, 146
                     })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Positional load: index 0 must be the Ifc2x3 label and index 1 the pattern
-                    // LIST, in the order given by b() and c(). A shorter list or a wrong type
+                    // LIST, in the order given by getParameterTypes() and getParameterClasses(). A shorter list or a wrong type
                     // throws. Fields are set directly, with no type check of the list elements and
                     // no change event.
                     Name = (IfcLabel.Ifc2x3)parameters.get(0);
                     PatternList = (LIST)parameters.get(1);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops listeners, the cloneable object list and both attributes. The step
                     // line number is kept.
@@ -212,17 +212,17 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(240)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // This entity has no inverse attributes, so every name is rejected. This
-                    // matches b(string) always returning false.
+                    // matches hasInverse(string) always returning false.
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(248)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     // Every inverse attribute lookup throws for the same reason as the setter
                     // above.
@@ -230,16 +230,16 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     return false;
                 }
 
                 [LineNumberTable(268)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Attribute type names in parameter order. They must stay aligned with c() and
-                    // with the indexes read in a(ArrayList).
+                    // Attribute type names in parameter order. They must stay aligned with getParameterClasses() and
+                    // with the indexes read in setParameterList(ArrayList).
                     return new string[] {
                 "IfcLabel",
                 "LIST<IfcCurveStyleFontPattern>"};
@@ -247,9 +247,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(276)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
-                    // Attribute classes in the same order as b(). The list slot is the raw LIST
+                    // Attribute classes in the same order as getParameterTypes(). The list slot is the raw LIST
                     // class, so element types are not checked through this array.
                     return new global::java.lang.Class[] {
                 ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return s + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -302,13 +302,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -637,17 +637,17 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {
                         162, 46, 114, 146
                     })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Positional load: index 0 must be the Ifc4 label and index 1 the pattern
-                    // LIST, in the order given by b() and c(). A shorter list or a wrong type
+                    // LIST, in the order given by getParameterTypes() and getParameterClasses(). A shorter list or a wrong type
                     // throws. Fields are set directly, with no type check of the list elements and
                     // no change event.
                     Name = (IfcLabel.Ifc4)parameters.get(0);
                     PatternList = (LIST)parameters.get(1);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops listeners, the cloneable object list and both attributes. The step
                     // line number is kept.
@@ -659,17 +659,17 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(693)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // This entity has no inverse attributes, so every name is rejected. This
-                    // matches b(string) always returning false.
+                    // matches hasInverse(string) always returning false.
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new java.lang.RuntimeException(message);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(701)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     // Every inverse attribute lookup throws for the same reason as the setter
                     // above.
@@ -677,16 +677,16 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     return false;
                 }
 
                 [LineNumberTable(721)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Attribute type names in parameter order. They must stay aligned with c() and
-                    // with the indexes read in a(ArrayList).
+                    // Attribute type names in parameter order. They must stay aligned with getParameterClasses() and
+                    // with the indexes read in setParameterList(ArrayList).
                     return new string[] {
                 "IfcLabel",
                 "LIST<IfcCurveStyleFontPattern>"};
@@ -694,9 +694,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(729)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
-                    // Attribute classes in the same order as b(). The list slot is the raw LIST
+                    // Attribute classes in the same order as getParameterTypes(). The list slot is the raw LIST
                     // class, so element types are not checked through this array.
                     return new global::java.lang.Class[] {
                 ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
@@ -734,7 +734,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return s + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -749,13 +749,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }

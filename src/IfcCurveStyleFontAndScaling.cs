@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 69, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)arraylist.get(0);
 					this.CurveFont = (global::com.solnero.ifctoolbox.ifc.IfcCurveStyleFontSelect.Ifc2x3)arraylist.get(1);
@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops listeners, the cloneable list and all three attributes. The line number is
 				// kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(206)]
-				internal sealed override void a(string text, object value)
+				internal sealed override void setInverseValue(string text, object value)
 				{
 					string text2 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
 					throw new global::java.lang.RuntimeException(text2);
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(214)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string text2 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
 					throw new global::java.lang.RuntimeException(text2);
@@ -213,13 +213,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always false, consistent with lines 182 and 190 rejecting every inverse
 				// attribute name.
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(234)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The order must match the positional loader at line 164 and the classes at
 					// line 216.
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(242)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[3]
 					{
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Assigns the number used by getStepLine and getStepParameter. Assign it before
 				// writing, or both emit "#0".
-				internal sealed override void a(int code)
+				internal sealed override void setStepLineNumber(int code)
 				{
 					this.stepLineNumber = code;
 				}
@@ -297,13 +297,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					this.cloneableObjects = arraylist;
 				}
@@ -543,7 +543,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 202, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)arraylist.get(0);
 					this.CurveFont = (global::com.solnero.ifctoolbox.ifc.IfcCurveStyleFontSelect.Ifc4)arraylist.get(1);
@@ -551,7 +551,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Clears references but keeps the line number.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -562,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(595)]
-				internal sealed override void a(string text, object value)
+				internal sealed override void setInverseValue(string text, object value)
 				{
 					string text2 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
 					throw new global::java.lang.RuntimeException(text2);
@@ -570,19 +570,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(603)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string text2 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
 					throw new global::java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(623)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[3]
 					{
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(631)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[3]
 					{
@@ -640,7 +640,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Must be set before writing, or references come out as "#0".
-				internal sealed override void a(int code)
+				internal sealed override void setStepLineNumber(int code)
 				{
 					this.stepLineNumber = code;
 				}
@@ -653,13 +653,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					this.cloneableObjects = arraylist;
 				}

@@ -121,13 +121,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal override sealed global::System.String[] getParameterTypes()
 				{
-					// The order must match getAttributeTypes and the argument order in
+					// The order must match getParameterClasses and the argument order in
 					// setParameterList and getStepLine.
 					global::System.String[] s = {"IfcLengthMeasure","IfcPositiveLengthMeasure"};
 					return s;
 				}
 
-				internal override sealed global::java.lang.Class[] getAttributeTypes()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4).TypeHandle)};
 				}
@@ -169,12 +169,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal override sealed global::java.util.ArrayList getList()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return invAttributes;
 				}
 
-				internal override sealed void setList(global::java.util.ArrayList attributes)
+				internal override sealed void setStepParameters(global::java.util.ArrayList attributes)
 				{
 					this.invAttributes = attributes;
 				}
@@ -370,13 +370,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal override sealed global::System.String[] getParameterTypes()
 				{
-					// The order must match getAttributeTypes and the argument order in
+					// The order must match getParameterClasses and the argument order in
 					// setParameterList and getStepLine.
 					global::System.String[] s = {"IfcLengthMeasure","IfcPositiveLengthMeasure"};
 					return s;
 				}
 
-				internal override sealed global::java.lang.Class[] getAttributeTypes()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3).TypeHandle)};
 				}
@@ -415,12 +415,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal override sealed global::java.util.ArrayList getList()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return invAttributes;
 				}
 
-				internal override sealed void setList(global::java.util.ArrayList attributes)
+				internal override sealed void setStepParameters(global::java.util.ArrayList attributes)
 				{
 					this.invAttributes = attributes;
 				}

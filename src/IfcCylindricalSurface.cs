@@ -129,9 +129,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 101, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Parameter order follows b() and c(): index 0 is the placement and index 1
+					// Parameter order follows getParameterTypes() and getParameterClasses(): index 0 is the placement and index 1
 					// the radius. The casts throw if the list holds other types, and no change
 					// event fires here.
 					Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc4)parameters.get(0);
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds, including listeners and
 				// back-references, so a later event or inverse lookup sees null rather than stale
 				// links.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					linkedObjects = null;
@@ -153,11 +153,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 125, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the two inverse names below are accepted; any other name fails loudly
 					// rather than being ignored, so adding an inverse attribute means updating
-					// this method, a(string) and b(string) together.
+					// this method, getInverseValue(string) and hasInverse(string) together.
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"LayerAssignment"))
 					{
 						LayerAssignment_Inverse = (global::com.solnero.step.core.SET)value;
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 74, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"LayerAssignment"))
 					{
@@ -190,9 +190,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 86, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Must list the same names that a(string, object) and a(string) accept, or
+					// Must list the same names that setInverseValue(string, object) and getInverseValue(string) accept, or
 					// callers would be told an attribute exists and then get an exception.
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"LayerAssignment"))
 					{
@@ -206,16 +206,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort)216)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Names the attribute types in the order a(ArrayList) reads them; keep this
-					// array, c() and that method in step.
+					// Names the attribute types in the order setParameterList(ArrayList) reads them; keep this
+					// array, getParameterClasses() and that method in step.
 					return (string[])new string[]{"IfcAxis2Placement3D", "IfcPositiveLengthMeasure"};
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)224)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The placement entry names the concrete Instance class while the radius names
 					// the interface; callers may build objects from these entries, so keep the
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(line, (string)");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -270,13 +270,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					linkedObjects = objects;
 				}

@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcDamperType.Ifc2x3
 			{
 				// Raw parsed values for this line, held apart from the typed attributes; see
-				// getList and setList.
+				// getStepParameters and setStepParameters.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList stepData = null;
 
@@ -1546,7 +1546,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Parallel to getParameterTypes: entry i is the class expected for attribute i. The
 					// owner-history slot names the Instance class, while the value slots name the
@@ -1569,16 +1569,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
-					// stepData is kept apart from the attributes. setList stores the list only,
+					// stepData is kept apart from the attributes. setStepParameters stores the list only,
 					// setParameterList copies values from a list into the fields, and neither updates
 					// the other.
 					return stepData;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList data)
+				internal sealed override void setStepParameters(java.util.ArrayList data)
 				{
 					stepData = data;
 				}
@@ -2414,7 +2414,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc4;>;")]
 				public virtual SET getTypes_Inverse()
 				{
-					// Not to be confused with getAttributeTypes, which lists the classes of the ten
+					// Not to be confused with getParameterClasses, which lists the classes of the ten
 					// attributes.
 					if (Types_Inverse != null)
 						return new SET((java.util.ArrayList)Types_Inverse);
@@ -2975,7 +2975,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Parallel to getParameterTypes; position 4 expects IfcIdentifier.Ifc4 and position
 					// 1 names the owner-history Instance class.
@@ -2996,13 +2996,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return stepData;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList data)
+				internal sealed override void setStepParameters(java.util.ArrayList data)
 				{
 					stepData = data;
 				}

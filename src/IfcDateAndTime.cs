@@ -153,15 +153,15 @@ namespace com.solnero.ifctoolbox.ifc
 			    [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {100, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-			    internal sealed override void a(global::java.util.ArrayList arraylist)
+			    internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 			    {
-			        // Element 0 is the date and element 1 the time, the same order used by b() and
-			        // c(). The list needs at least two elements.
+			        // Element 0 is the date and element 1 the time, the same order used by getParameterTypes() and
+			        // getParameterClasses(). The list needs at least two elements.
 			        this.DateComponent = (IfcCalendarDate.Ifc2x3)arraylist.get(0);
 			        this.TimeComponent = (IfcLocalTime.Ifc2x3)arraylist.get(1);
 			    }
 
-			    internal sealed override void a()
+			    internal sealed override void reset()
 			    {
 			        // Resets every reference field. stepLineNumber is left unchanged.
 			        this.changeListeners = null;
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			    [LineNumberTable(171)]
 			    [MethodImpl(MethodImplOptions.NoInlining)]
-			    internal sealed override void a(string s, object obj)
+			    internal sealed override void setInverseValue(string s, object obj)
 			    {
 			        // This entity accepts no inverse attribute names. Every name throws.
 			        string s1 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(s).toString();
@@ -181,22 +181,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 			    [LineNumberTable(179)]
 			    [MethodImpl(MethodImplOptions.NoInlining)]
-			    internal sealed override object a(string s)
+			    internal sealed override object getInverseValue(string s)
 			    {
 			        string s1 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(s).toString();
 			        throw new global::java.lang.RuntimeException(s1);
 			    }
 
-			    internal sealed override bool b(string s)
+			    internal sealed override bool hasInverse(string s)
 			    {
 			        // Returns false for any name, consistent with the throwing overloads above.
 			        return false;
 			    }
 
 			    [LineNumberTable(199)]
-			    internal sealed override string[] b()
+			    internal sealed override string[] getParameterTypes()
 			    {
-			        // Same order as c() and the ArrayList overload of a: date first, then time.
+			        // Same order as getParameterClasses() and the ArrayList overload of a: date first, then time.
 			        return new string[2] {
 			            "IfcCalendarDate", 
 			            "IfcLocalTime"
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			    [Signature("()[Ljava/lang/Class<*>;")]
 			    [LineNumberTable(207)]
-			    internal sealed override global::java.lang.Class[] c()
+			    internal sealed override global::java.lang.Class[] getParameterClasses()
 			    {
 			        global::java.lang.Class[] classes = new global::java.lang.Class[2];
 			        classes[0] = ikvm.@internal.ClassLiteral<IfcCalendarDate.Ifc2x3.Instance>.Value;
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(s, ");");
 				}
 				
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -255,13 +255,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					this.cloneableObjects = arraylist;
 				}

@@ -155,16 +155,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]{114, 114, 146})]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					// Positional load: index 0 is Definition and index 1 is Target, matching the
-					// order of b() and c(). Fields are assigned directly, so no change event
+					// order of getParameterTypes() and getParameterClasses(). Fields are assigned directly, so no change event
 					// fires. A wrong type at either index throws on the cast.
 					Definition = (global::com.solnero.ifctoolbox.ifc.IfcDefinedSymbolSelect.Ifc2x3)arraylist.get(0);
 					Target = (global::com.solnero.ifctoolbox.ifc.IfcCartesianTransformationOperator2D.Ifc2x3)arraylist.get(1);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference held by the item, including listeners and inverse
 					// sets. The line number is left unchanged.
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{160, 74, 109, 109, 109, 141})]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					// Only "LayerAssignments" and "StyledByItem" are accepted. Any other name,
 					// including null, does not match and throws a RuntimeException naming it.
@@ -199,10 +199,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{160, 87, 109, 103, 109, 103})]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Same two names as the setter above. An unknown name throws rather than
-					// returning null, so callers should check b(string) first.
+					// returning null, so callers should check hasInverse(string) first.
 					if (global::java.lang.String.instancehelper_equals(s, "LayerAssignments"))
 					{
 						return LayerAssignments_Inverse;
@@ -217,9 +217,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{160, 99, 109, 98, 109, 98})]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
-					// True only for the two inverse attribute names that a(string) and a(string,
+					// True only for the two inverse attribute names that getInverseValue(string) and setInverseValue(string,
 					// object) accept.
 					if (global::java.lang.String.instancehelper_equals(s, "LayerAssignments"))
 					{
@@ -233,16 +233,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable((ushort)229)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in STEP parameter order. They must stay aligned with
-					// c() and with the indices read in a(ArrayList).
+					// getParameterClasses() and with the indices read in setParameterList(ArrayList).
 					return new string[2]{"IfcDefinedSymbolSelect", "IfcCartesianTransformationOperator2D"};
 				}
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)237)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The second entry is the Instance class rather than the interface, unlike the
 					// first entry.
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds "#n= IFCDEFINEDSYMBOL(" and then both attributes in order, with "$"
 					// standing for an unset one. With stepLineNumber 12 and both unset the result
-					// is "#12= IFCDEFINEDSYMBOL($,$);". stepLineNumber stays 0 until a(int)
+					// is "#12= IFCDEFINEDSYMBOL($,$);". stepLineNumber stays 0 until setStepLineNumber(int)
 					// assigns it.
 					string text = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCDEFINEDSYMBOL(");
 					if (Definition != null)
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -295,13 +295,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}

@@ -181,10 +181,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Fills the attributes by position from a parsed parameter list. Index 0..4 must
-				/// match the order in b() and c(). The list must hold at least five entries. A
+				/// match the order in getParameterTypes() and getParameterClasses(). The list must hold at least five entries. A
 				/// value of the wrong type fails the cast here.
 				/// </summary>
-				internal override sealed void a(ArrayList arraylist)
+				internal override sealed void setParameterList(ArrayList arraylist)
 				{
 					// These assignments bypass the setters, so no change event fires while the
 					// list is being loaded.
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Resets the instance: listeners, the cloneable list and all attributes go back to
 				/// null. The step line number is left as it is.
 				/// </summary>
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -212,30 +212,30 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// The Ifc2x3 entity has no inverse attributes, so every name is rejected.
-				/// b(string) returns false for all names to match.
+				/// hasInverse(string) returns false for all names to match.
 				/// </summary>
-				internal override sealed void a(string s, object obj)
+				internal override sealed void setInverseValue(string s, object obj)
 				{
 					string s1 = (new StringBuilder()).append("Unknown inverse attribute: ").append(s).toString();
 					throw new RuntimeException(s1);
 				}
 
-				internal override sealed object a(string s)
+				internal override sealed object getInverseValue(string s)
 				{
 					string s1 = (new StringBuilder()).append("Unknown inverse attribute: ").append(s).toString();
 					throw new RuntimeException(s1);
 				}
 
-				internal override sealed bool b(string s)
+				internal override sealed bool hasInverse(string s)
 				{
 					return false;
 				}
 
 				/// <summary>
-				/// Attribute type names in record order. a(ArrayList), c() and getStepLine all rely
+				/// Attribute type names in record order. setParameterList(ArrayList), getParameterClasses() and getStepLine all rely
 				/// on this same order.
 				/// </summary>
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[] {"IfcProfileTypeEnum", "IfcLabel", "IfcProfileDef", "IfcCartesianTransformationOperator2D", "IfcLabel"};
 				}
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// profile, Ifc2x3 lists the general IfcProfileDef interface while Ifc4 lists the
 				/// Ifc4 instance class.
 				/// </summary>
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new Class[] {ikvm.@internal.ClassLiteral<IfcProfileTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcProfileDef>.Value, ikvm.@internal.ClassLiteral<IfcCartesianTransformationOperator2D.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value};
 				}
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Builds one STEP record of the form "#<n>= IFCDERIVEDPROFILEDEF(a,b,c,d,e);".
-					// The five attributes are written in the same order as the names in b().
+					// The five attributes are written in the same order as the names in getParameterTypes().
 					// Example: with stepLineNumber 12, every attribute null except ParentProfile
 					// at line 7, the output is "#12= IFCDERIVEDPROFILEDEF($,$,#7,$,$);".
 					string s = (new StringBuilder()).append("#").append(stepLineNumber).append("= ").toString() + "IFCDERIVEDPROFILEDEF(";
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return s + ");";
 				}
 
-				internal override sealed void a(int i)
+				internal override sealed void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -326,12 +326,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return (new StringBuilder()).append("#").append(stepLineNumber).toString();
 				}
 
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
-				internal override sealed void b(ArrayList arraylist)
+				internal override sealed void setStepParameters(ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}
@@ -601,7 +601,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Label = ili2;
 				}
 
-				internal override sealed void a(ArrayList arraylist)
+				internal override sealed void setParameterList(ArrayList arraylist)
 				{
 					ProfileType = (IfcProfileTypeEnum.Ifc4) arraylist.get(0);
 					ProfileName = (IfcLabel.Ifc4) arraylist.get(1);
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Besides the plain attributes, this also clears both inverse link sets.
 				/// </summary>
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -631,7 +631,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// "HasProperties" are accepted, and any other name throws. The matching is exact
 				/// and case-sensitive.
 				/// </summary>
-				internal override sealed void a(string s, object obj)
+				internal override sealed void setInverseValue(string s, object obj)
 				{
 					if (s.Equals("HasExternalReference"))
 					{
@@ -652,7 +652,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored set itself, not a copy, unlike the public getters further
 				/// down.
 				/// </summary>
-				internal override sealed object a(string s)
+				internal override sealed object getInverseValue(string s)
 				{
 					if (s.Equals("HasExternalReference"))
 					{
@@ -667,10 +667,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Reports whether the name is one of the two inverse attributes that a(string) and
-				/// a(string, object) accept.
+				/// Reports whether the name is one of the two inverse attributes that getInverseValue(string) and
+				/// setInverseValue(string, object) accept.
 				/// </summary>
-				internal override sealed bool b(string s)
+				internal override sealed bool hasInverse(string s)
 				{
 					if (s.Equals("HasExternalReference"))
 					{
@@ -683,12 +683,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[] {"IfcProfileTypeEnum", "IfcLabel", "IfcProfileDef", "IfcCartesianTransformationOperator2D", "IfcLabel"};
 				}
 
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new Class[] {ikvm.@internal.ClassLiteral<IfcProfileTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcProfileDef.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcCartesianTransformationOperator2D.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value};
 				}
@@ -745,7 +745,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return s + ");";
 				}
 
-				internal override sealed void a(int i)
+				internal override sealed void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -755,12 +755,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return (new StringBuilder()).append("#").append(stepLineNumber).toString();
 				}
 
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
-				internal override sealed void b(ArrayList arraylist)
+				internal override sealed void setStepParameters(ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}

@@ -203,17 +203,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 162, 130, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// Indexes 0, 1 and 2 must keep the order of the names from b() and the classes
-					// from c(). The fields are assigned directly, so there is no type check on the
+					// Indexes 0, 1 and 2 must keep the order of the names from getParameterTypes() and the classes
+					// from getParameterClasses(). The fields are assigned directly, so there is no type check on the
 					// set and no change event.
 					Elements = (com.solnero.step.core.SET)parameters.get(0);
 					UnitType = (IfcDerivedUnitEnum.Ifc4)parameters.get(1);
 					UserDefinedType = (IfcLabel.Ifc4)parameters.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners and the cloneable list. After
 					// this, getStepLine writes "$" for all three attributes.
@@ -226,9 +226,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(779)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
-					// Rejects every name, matching b(name), which reports no inverse attribute for
+					// Rejects every name, matching hasInverse(name), which reports no inverse attribute for
 					// this entity.
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
@@ -236,22 +236,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(787)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Rejects every name for the same reason as the setter above.
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(807)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These are the attribute names in file order. c() and a(ArrayList) depend on
+					// These are the attribute names in file order. getParameterClasses() and setParameterList(ArrayList) depend on
 					// the same positions, so the three must change together.
 					return new string[]
 					{
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(815)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This number is used by getStepLine, getStepParameter and toString.
 					stepLineNumber = lineNumber;
@@ -329,13 +329,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override object clone()
 				{
 					// The copy gets each set attribute through its setters but takes no listeners
-					// and no line number. Until a(int) numbers it, getStepLine on the copy starts
+					// and no line number. Until setStepLineNumber(int) numbers it, getStepLine on the copy starts
 					// with "#0=" and getStepParameter returns "#0".
 					IfcDerivedUnit.Ifc4.Instance copy = new IfcDerivedUnit.Ifc4.Instance();
 
@@ -670,16 +670,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 138, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// Positions follow b() and c(). As in the Ifc4 variant, there is no type check
+					// Positions follow getParameterTypes() and getParameterClasses(). As in the Ifc4 variant, there is no type check
 					// and no event.
 					Elements = (com.solnero.step.core.SET)parameters.get(0);
 					UnitType = (IfcDerivedUnitEnum.Ifc2x3)parameters.get(1);
 					UserDefinedType = (IfcLabel.Ifc2x3)parameters.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// After this, every attribute is written as "$".
 					listeners = null;
@@ -691,28 +691,28 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(275)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
-					// Rejects every name, since b(name) reports no inverse attribute.
+					// Rejects every name, since hasInverse(name) reports no inverse attribute.
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(283)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(303)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -724,7 +724,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(311)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -772,7 +772,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -786,13 +786,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}
@@ -834,7 +834,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override object clone()
 				{
-					// The copy has no listeners and line number 0 until a(int) is called on it.
+					// The copy has no listeners and line number 0 until setStepLineNumber(int) is called on it.
 					IfcDerivedUnit.Ifc2x3.Instance copy = new IfcDerivedUnit.Ifc2x3.Instance();
 
 					if (Elements != null)

@@ -99,13 +99,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Exponent = i;
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.Unit = (global::com.solnero.ifctoolbox.ifc.IfcNamedUnit.Ifc2x3)parameters.get(0);
                     this.Exponent = (global::com.solnero.step.core.INTEGER)parameters.get(1);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -113,24 +113,24 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Exponent = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcNamedUnit",
@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNamedUnit>.Value,
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -172,12 +172,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -319,13 +319,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Exponent = i;
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.Unit = (global::com.solnero.ifctoolbox.ifc.IfcNamedUnit.Ifc4)parameters.get(0);
                     this.Exponent = (global::com.solnero.step.core.INTEGER)parameters.get(1);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -333,24 +333,24 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Exponent = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcNamedUnit",
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNamedUnit>.Value,
@@ -382,7 +382,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -392,12 +392,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.IfcDiameterDimension, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDimensionCurveDirectedCallout.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDimensionCurveDirectedCallout, global::com.solnero.ifctoolbox.ifc.IfcDraughtingCallout.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDraughtingCallout, global::com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem
 		{
 			// This is the concrete entity for the older schema. It holds one explicit attribute,
-			// Contents, and four inverse sets that are filled in by name through a(string,
+			// Contents, and four inverse sets that are filled in by name through setInverseValue(string,
 			// object).
 			[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
             [global::IKVM.Attributes.ImplementsAttribute(new string[]
@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDiameterDimension.Ifc2x3
 			{
-                // These are held for the cloning machinery through d() and b(ArrayList). This
+                // These are held for the cloning machinery through getStepParameters() and setStepParameters(ArrayList). This
                 // class only stores them.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneObjects;
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
                     117,
                     146
                 })]
-				internal sealed override void a(global::java.util.ArrayList list)
+				internal sealed override void setParameterList(global::java.util.ArrayList list)
 				{
 					// The list must hold the Contents set at index 0, and the cast assumes it is a
 					// SET. An empty list throws from get(0).
@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This drops every reference this instance holds, including listeners and inverse
 				// sets. The line number is left as it is. Any later add call recreates Contents
 				// from an empty set.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneObjects = null;
@@ -231,10 +231,10 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     141
                 })]
-				internal sealed override void a(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
 					// Inverse attributes are matched by their exact, case-sensitive schema name,
-					// without the "_Inverse" suffix. b(string) must accept the same four names, or
+					// without the "_Inverse" suffix. hasInverse(string) must accept the same four names, or
 					// callers that check first and then call this method will disagree.
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     103
                 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// This reads the stored inverse set itself, not a copy. Changes made to the
 					// returned set therefore change this instance.
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     98
                 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -334,11 +334,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(244)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the declared types of the explicit attributes, in order. There is
 					// one entry, matching the single value in the written line and the single
-					// class that c() returns.
+					// class that getParameterClasses() returns.
 					return new string[]
 					{
 						"SET<IfcDraughtingCalloutElement>"
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(252)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -395,7 +395,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This is the only place stepLineNumber is set. It stays 0 until it is assigned,
 				// so getStepLine and getStepParameter give "#0" for an entity that was never
 				// numbered.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -411,13 +411,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}

@@ -74,21 +74,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// "IsRelatedToCallout" set and the related callout in "IsRelatedFromCallout".
 					// A null callout, or one whose b check fails, is skipped. The set is created
 					// on first use.
-					if (RelatingDraughtingCallout != null && ((InternalAccessClass)RelatingDraughtingCallout).b("IsRelatedToCallout"))
+					if (RelatingDraughtingCallout != null && ((InternalAccessClass)RelatingDraughtingCallout).hasInverse("IsRelatedToCallout"))
 					{
-						if (((InternalAccessClass)RelatingDraughtingCallout).a("IsRelatedToCallout") == null)
+						if (((InternalAccessClass)RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") == null)
 						{
-							((InternalAccessClass)RelatingDraughtingCallout).a("IsRelatedToCallout", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)RelatingDraughtingCallout).a("IsRelatedToCallout")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout")).add(this);
 					}
-					if (RelatedDraughtingCallout != null && ((InternalAccessClass)RelatedDraughtingCallout).b("IsRelatedFromCallout"))
+					if (RelatedDraughtingCallout != null && ((InternalAccessClass)RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout"))
 					{
-						if (((InternalAccessClass)RelatedDraughtingCallout).a("IsRelatedFromCallout") == null)
+						if (((InternalAccessClass)RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") == null)
 						{
-							((InternalAccessClass)RelatedDraughtingCallout).a("IsRelatedFromCallout", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)RelatedDraughtingCallout).a("IsRelatedFromCallout")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout")).add(this);
 					}
 				}
 
@@ -169,19 +169,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// "IsRelatedFromCallout" set. Keep the two setters in step, or the back-links
 					// of a callout will disagree with this object.
 					IfcDraughtingCallout.Ifc2x3 callout = RelatedDraughtingCallout;
-					if (callout != null && ((InternalAccessClass)callout).b("IsRelatedFromCallout") && ((InternalAccessClass)callout).a("IsRelatedFromCallout") != null)
+					if (callout != null && ((InternalAccessClass)callout).hasInverse("IsRelatedFromCallout") && ((InternalAccessClass)callout).getInverseValue("IsRelatedFromCallout") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)callout).a("IsRelatedFromCallout")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)callout).getInverseValue("IsRelatedFromCallout")).remove(this);
 					}
 					RelatedDraughtingCallout = (IfcDraughtingCallout.Ifc2x3)idc;
 					callout = RelatedDraughtingCallout;
-					if (callout != null && ((InternalAccessClass)callout).b("IsRelatedFromCallout"))
+					if (callout != null && ((InternalAccessClass)callout).hasInverse("IsRelatedFromCallout"))
 					{
-						if (((InternalAccessClass)callout).a("IsRelatedFromCallout") == null)
+						if (((InternalAccessClass)callout).getInverseValue("IsRelatedFromCallout") == null)
 						{
-							((InternalAccessClass)callout).a("IsRelatedFromCallout", new com.solnero.step.core.SET());
+							((InternalAccessClass)callout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)callout).a("IsRelatedFromCallout")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)callout).getInverseValue("IsRelatedFromCallout")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -199,22 +199,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// callout that is already set removes this relationship from its set and then
 					// adds it back, so the link stays in place. Passing null only unlinks.
 					IfcDraughtingCallout.Ifc2x3 callout = RelatingDraughtingCallout;
-					if (callout != null && ((InternalAccessClass)callout).b("IsRelatedToCallout") && ((InternalAccessClass)callout).a("IsRelatedToCallout") != null)
+					if (callout != null && ((InternalAccessClass)callout).hasInverse("IsRelatedToCallout") && ((InternalAccessClass)callout).getInverseValue("IsRelatedToCallout") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)callout).a("IsRelatedToCallout")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)callout).getInverseValue("IsRelatedToCallout")).remove(this);
 					}
 					RelatingDraughtingCallout = (IfcDraughtingCallout.Ifc2x3)idc;
 					callout = RelatingDraughtingCallout;
 					// Unlike the removal above, a missing set is created here, so the first
 					// relationship pointing at a callout is recorded. Nothing is written when the
 					// callout's b check fails.
-					if (callout != null && ((InternalAccessClass)callout).b("IsRelatedToCallout"))
+					if (callout != null && ((InternalAccessClass)callout).hasInverse("IsRelatedToCallout"))
 					{
-						if (((InternalAccessClass)callout).a("IsRelatedToCallout") == null)
+						if (((InternalAccessClass)callout).getInverseValue("IsRelatedToCallout") == null)
 						{
-							((InternalAccessClass)callout).a("IsRelatedToCallout", new com.solnero.step.core.SET());
+							((InternalAccessClass)callout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)callout).a("IsRelatedToCallout")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)callout).getInverseValue("IsRelatedToCallout")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -270,9 +270,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					114, 114, 114, 114, 114, 104
 				})]
-				internal sealed override void a(java.util.ArrayList f)
+				internal sealed override void setParameterList(java.util.ArrayList f)
 				{
-					// The list positions must match the order returned by b() and c(): 0 is Name,
+					// The list positions must match the order returned by getParameterTypes() and getParameterClasses(): 0 is Name,
 					// 1 is Description, 2 is the relating callout and 3 is the related callout. A
 					// list shorter than four entries fails on get, and a wrong type fails on the
 					// cast.
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference so the object holds nothing. The callouts' sets are
 				// not updated here.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(189)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// This entity declares no inverse attributes, so any name requested here is
 					// rejected with an exception.
@@ -307,13 +307,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(197)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					// This always returns false, which tells callers this entity has none of the
 					// named inverse attributes.
@@ -321,16 +321,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(240)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These names correspond position by position to the classes from c() and to
-					// the list indices read in a(ArrayList).
+					// These names correspond position by position to the classes from getParameterClasses() and to
+					// the list indices read in setParameterList(ArrayList).
 					return new String[] { "IfcLabel", "IfcText", "IfcDraughtingCallout", "IfcDraughtingCallout" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(248)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(line, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -390,13 +390,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList f)
+				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
 					cloneableObjects = f;
 				}
@@ -465,7 +465,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(382)]
 				public override string toString()
 				{
-					// The text uses the line number, which stays 0 until a(int) sets it.
+					// The text uses the line number, which stays 0 until setStepLineNumber(int) sets it.
 					return new java.lang.StringBuilder().append("IfcDimensionCalloutRelationship(#").append(getStepLineNumber()).append(")").toString();
 				}
 

@@ -96,15 +96,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// This builds the back-link from the item to this curve for the paths that set
 					// Item directly (copy constructor, setParameters and the list loader). Unlike
 					// setItem, it never removes this curve from a previous item's set.
-					if (Item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Item).b("StyledByItem"))
+					if (Item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Item).hasInverse("StyledByItem"))
 					{
 						// When the item has a StyledByItem inverse but no set yet, an empty set is
 						// created first, so the add below never runs on null.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Item).a("StyledByItem") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Item).getInverseValue("StyledByItem") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Item).a("StyledByItem", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Item).setInverseValue("StyledByItem", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Item).a("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)Item).getInverseValue("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -147,9 +147,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The curve is removed from the old item's StyledByItem back-link set before
 					// the field changes. Without this, the old item would keep listing this curve
 					// as styling it.
-					if (i != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).b("StyledByItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).a("StyledByItem") != null)
+					if (i != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).hasInverse("StyledByItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).getInverseValue("StyledByItem") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).a("StyledByItem")).remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).getInverseValue("StyledByItem")).remove((object)this);
 					}
 					// The cast to the Ifc2x3 item type throws if the argument belongs to another
 					// schema version. A null argument simply clears the item.
@@ -158,13 +158,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The back-link is added only when the new item reports a StyledByItem inverse
 					// through b. The set is created on first use, so an item that had no stylers
 					// gets a one-element set.
-					if (i != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).b("StyledByItem"))
+					if (i != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).hasInverse("StyledByItem"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).a("StyledByItem") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).getInverseValue("StyledByItem") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).a("StyledByItem", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).setInverseValue("StyledByItem", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).a("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)i).getInverseValue("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					// Listeners are notified only after both back-link updates have run, so they
 					// see a consistent model.
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 87, 114, 114, 114, 104})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					// The list positions follow the exchange-file attribute order: 0 is the item,
 					// 1 is the styles and 2 is the name. A shorter list throws, and a wrong
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This drops every reference the instance holds, including listeners and all three
 				// inverse sets. It does not remove the curve from its item's StyledByItem set.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepParameterObjects = null;
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 114, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// Only the three inverse names LayerAssignments, StyledByItem and
 					// AnnotatedBySymbols are stored. Any other name throws, so callers should
@@ -302,7 +302,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 129, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					// This returns the stored inverse set itself, not a copy, so callers that add
 					// to it change this curve's back-links directly. It may return null when
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 143, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					// Unlike the getter and setter, this never throws. It answers true for exactly
 					// the three inverse names handled above and false for anything else.
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(287)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The three type names match the parameter order of the exchange line and the
 					// list loader: item, styles, name.
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(295)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The label entry uses the Ifc2x3 label type, while the item entry uses the
 					// version-independent interface.
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// The number set here is used both in the line header and in every reference to
 				// this curve.
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -436,13 +436,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameterObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					stepParameterObjects = f;
 				}

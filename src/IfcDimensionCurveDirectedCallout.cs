@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 117, 146 })]
-				internal sealed override void a(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
 					// Only the first value in the list is read, as the contents set. The list must
 					// have at least one entry whose value is a SET or null, or the get or the cast
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears the listeners, clone bookkeeping, contents and all four inverse links.
 				// The step line number is left unchanged.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneObjects = null;
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 77, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(global::System.String name, global::System.Object value)
+				internal sealed override void setInverseValue(global::System.String name, global::System.Object value)
 				{
 					// Inverse links are looked up by attribute name, which must be exactly one of
 					// the four names below. Matching is case-sensitive.
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 94, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override global::System.Object a(global::System.String name)
+				internal sealed override global::System.Object getInverseValue(global::System.String name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 110, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override global::System.Boolean b(global::System.String name)
+				internal sealed override global::System.Boolean hasInverse(global::System.String name)
 				{
 					// Answers whether a name is one of the four inverse attributes. Unknown names
 					// return false rather than throwing, so this can be used to test a name before
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(244)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// Declares one explicit attribute type. This entry, the single class in the
 					// next method and the single value read from the list must stay aligned in
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(252)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// There is one entry, matching the one type name above.
 					return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value };
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(global::System.Int32 lineNumber)
+				internal sealed override void setStepLineNumber(global::System.Int32 lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -303,13 +303,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}

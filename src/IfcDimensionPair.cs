@@ -313,13 +313,13 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override string[] getParameterTypes()
 				{
 					// Entries are type names, not attribute names, and line up index for index
-					// with getAttributeTypes and with setParameterList.
+					// with getParameterClasses and with setParameterList.
 					return new string[] {"IfcLabel", "IfcText", "IfcDraughtingCallout", "IfcDraughtingCallout"};
 				}
 
 				[LineNumberTable(248)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					       	{
@@ -396,13 +396,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return localChildren;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList indata)
+				internal sealed override void setStepParameters(java.util.ArrayList indata)
 				{
 					localChildren = indata;
 				}

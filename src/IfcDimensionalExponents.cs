@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet objectChangeListeners;
 
-				// Stays 0 until a(int) assigns it.
+				// Stays 0 until setStepLineNumber(int) assigns it.
 				private int stepLineNumber;
                 protected internal INTEGER LengthExponent;
                 protected internal INTEGER MassExponent;
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
                 // Fills all seven exponents by position, in the same order that getStepLine writes
-                // them and that b() and c() list their types: 0 length, 1 mass, 2 time, 3 electric
+                // them and that getParameterTypes() and getParameterClasses() list their types: 0 length, 1 mass, 2 time, 3 electric
                 // current, 4 temperature, 5 amount of substance, 6 luminous intensity. The list
                 // must hold at least seven entries or get throws IndexOutOfBoundsException. An
                 // entry that is not an INTEGER fails the cast. Fields are assigned directly, so no
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 201, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(ArrayList arraylist)
+				internal sealed override void setParameterList(ArrayList arraylist)
 				{
 					LengthExponent = (INTEGER)(object)arraylist.get(0);
 					MassExponent = (INTEGER)(object)arraylist.get(1);
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets every reference to null, including listeners and the clone list. No change
                 // event is fired, and the step line number is kept.
-                internal sealed override void a()
+                internal sealed override void reset()
 				{
 					objectChangeListeners = null;
 					cloneableObjects = null;
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(346)]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					StringBuilder stringbuilder = new StringBuilder("Unknown inverse attribute: ").append(s);
 					throw new RuntimeException(stringbuilder.toString());
@@ -258,31 +258,31 @@ namespace com.solnero.ifctoolbox.ifc
                 // Reading any inverse attribute by name always throws, for the same reason.
                 [MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(354)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					StringBuilder stringbuilder = new StringBuilder("Unknown inverse attribute: ").append(s);
 					throw new RuntimeException(stringbuilder.toString());
 				}
 
 				// Always false, since this type has no inverse attributes.
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					return false;
 				}
 
-                // One type name per attribute, in the same seven-slot order used by a(ArrayList)
+                // One type name per attribute, in the same seven-slot order used by setParameterList(ArrayList)
                 // and getStepLine.
                 [LineNumberTable(374)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "INTEGER", "INTEGER", "INTEGER", "INTEGER", "INTEGER", "INTEGER", "INTEGER" };
 				}
 
-                // Class objects matching b() slot for slot; the two lists must stay the same
+                // Class objects matching getParameterTypes() slot for slot; the two lists must stay the same
                 // length and order.
                 [Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(382)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Stores the number used for "#n" in getStepLine, getStepParameter and toString.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -389,14 +389,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Returns the stored list reference itself, which may be null.
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
                 // Keeps the caller's list by reference; later changes to that list are seen here.
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arraylist)
+				internal sealed override void setStepParameters(ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}
@@ -562,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet objectChangeListeners;
 
-				// Stays 0 until a(int) sets it.
+				// Stays 0 until setStepLineNumber(int) sets it.
 				private int stepLineNumber;
                 protected internal INTEGER LengthExponent;
                 protected internal INTEGER MassExponent;
@@ -711,7 +711,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 163, 26, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(ArrayList arraylist)
+				internal sealed override void setParameterList(ArrayList arraylist)
 				{
 					LengthExponent = (INTEGER)(object)arraylist.get(0);
 					MassExponent = (INTEGER)(object)arraylist.get(1);
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
                 // Clears all references but keeps the step line number, without firing events.
-                internal sealed override void a()
+                internal sealed override void reset()
 				{
 					objectChangeListeners = null;
 					cloneableObjects = null;
@@ -739,7 +739,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // This type has no inverse attributes, so any name throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(939)]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					StringBuilder stringbuilder = new StringBuilder("Unknown inverse attribute: ").append(s);
 					throw new RuntimeException(stringbuilder.toString());
@@ -748,20 +748,20 @@ namespace com.solnero.ifctoolbox.ifc
                 // Any inverse attribute lookup throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(947)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					StringBuilder stringbuilder = new StringBuilder("Unknown inverse attribute: ").append(s);
 					throw new RuntimeException(stringbuilder.toString());
 				}
 
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					return false;
 				}
 
-                // Type names in the same slot order as c() and a(ArrayList).
+                // Type names in the same slot order as getParameterClasses() and setParameterList(ArrayList).
                 [LineNumberTable(967)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
                         { "INTEGER", "INTEGER", "INTEGER", "INTEGER", "INTEGER", "INTEGER", "INTEGER" };
@@ -769,7 +769,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(975)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return s + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -872,14 +872,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Returns the stored reference, possibly null.
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
                 // Stores the caller's list by reference.
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arraylist)
+				internal sealed override void setStepParameters(ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}

@@ -83,14 +83,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// unlike setDirectionRatios.
 					DirectionRatios = list;
 				}
-				internal override sealed void a(java.util.ArrayList e)
+				internal override sealed void setParameterList(java.util.ArrayList e)
 				{
 					// Takes the first element as the ratios list with an unchecked cast and no
 					// element type check and no change event, unlike setDirectionRatios. An empty
 					// argument list throws from get(0).
 					DirectionRatios = (LIST)e.get(0);
 				}
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Clears every field, including listeners and inverse links, but not the step
 					// line number.
@@ -100,11 +100,11 @@ namespace com.solnero.ifctoolbox.ifc
 					LayerAssignments_Inverse = null;
 					StyledByItem_Inverse = null;
 				}
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
                 {
 					// Inverse attribute names are matched exactly and are case sensitive. Any
-					// other name throws, so the names here must stay in step with b(string) and
-					// a(string).
+					// other name throws, so the names here must stay in step with hasInverse(string) and
+					// getInverseValue(string).
 					if (e.Equals("LayerAssignments"))
 					{
 						LayerAssignments_Inverse = (SET)f;
@@ -120,7 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string g = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new java.lang.RuntimeException(g);
 				}
-				internal override sealed object a(string e)
+				internal override sealed object getInverseValue(string e)
 				{
 					if (e.Equals("LayerAssignments"))
 					{
@@ -135,10 +135,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
     			/// <summary>
-    			/// Must answer true for exactly the names that a(string, object) and a(string)
+    			/// Must answer true for exactly the names that setInverseValue(string, object) and getInverseValue(string)
     			/// accept.
     			/// </summary>
-    			internal override sealed bool b(string e)
+    			internal override sealed bool hasInverse(string e)
 				{
 					if (e.Equals("LayerAssignments"))
 					{
@@ -152,10 +152,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
     			/// <summary>
-    			/// One entry per explicit attribute, in order. It must line up with c() and with
-    			/// the list read in a(ArrayList).
+    			/// One entry per explicit attribute, in order. It must line up with getParameterClasses() and with
+    			/// the list read in setParameterList(ArrayList).
     			/// </summary>
-    			internal override sealed string[] b()
+    			internal override sealed string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 				
-    			internal override sealed java.lang.Class[] c()
+    			internal override sealed java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -185,24 +185,24 @@ namespace com.solnero.ifctoolbox.ifc
 					return str2 + ");";
 				}
 				
-				internal override sealed void a(int e)
+				internal override sealed void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
 				
 				/// <summary>
 				/// Other lines refer to this object only by "#" and its line number, so the number
-				/// has to be set through a(int) before any line that refers to it is written.
+				/// has to be set through setStepLineNumber(int) before any line that refers to it is written.
 				/// </summary>
 				public override string getStepParameter(bool b)
 				{
 					return "#" + stepLineNumber;
 				}
-				internal override sealed java.util.ArrayList d()
+				internal override sealed java.util.ArrayList getStepParameters()
 				{
 					return referencedObjects;
 				}
-				internal override sealed void b(java.util.ArrayList e)
+				internal override sealed void setStepParameters(java.util.ArrayList e)
 				{
 					referencedObjects = e;
 				}
@@ -399,13 +399,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					DirectionRatios = list;
 				}
-				internal override sealed void a(java.util.ArrayList e)
+				internal override sealed void setParameterList(java.util.ArrayList e)
 				{
 					// Same unchecked cast and no change event as the Ifc2x3 version. An empty list
 					// throws.
 					DirectionRatios = (LIST)e.get(0);
 				}
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					listeners = null;
 					referencedObjects = null;
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 					LayerAssignment_Inverse = null;
 					StyledByItem_Inverse = null;
 				}
-				internal override sealed void a(string e, object f)
+				internal override sealed void setInverseValue(string e, object f)
 				{
 					// Unlike Ifc2x3, the Ifc4 inverse attribute is named "LayerAssignment", in the
 					// singular. Passing the Ifc2x3 name here throws.
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string g = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new java.lang.RuntimeException(g);
 				}
-				internal override sealed object a(string e)
+				internal override sealed object getInverseValue(string e)
 				{
 					if (e.Equals("LayerAssignment"))
 					{
@@ -444,7 +444,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(f);
 				}
 				
-    			internal override sealed bool b(string e)
+    			internal override sealed bool hasInverse(string e)
 				{
 					if (e.Equals("LayerAssignment"))
 					{
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				
-    			internal override sealed string[] b()
+    			internal override sealed string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -465,7 +465,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 				
-    			internal override sealed java.lang.Class[] c()
+    			internal override sealed java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -485,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str2 + ");";
 				}
 				
-				internal override sealed void a(int e)
+				internal override sealed void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -494,11 +494,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return "#" + stepLineNumber;
 				}
-				internal override sealed java.util.ArrayList d()
+				internal override sealed java.util.ArrayList getStepParameters()
 				{
 					return referencedObjects;
 				}
-				internal override sealed void b(java.util.ArrayList e)
+				internal override sealed void setStepParameters(java.util.ArrayList e)
 				{
 					referencedObjects = e;
 				}

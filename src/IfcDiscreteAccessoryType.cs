@@ -95,13 +95,13 @@ namespace com.solnero.ifctoolbox.ifc
 			// This is the Ifc2x3 form of the accessory type. It has nine explicit attributes, held
 			// in the order they are written and read: GlobalId, OwnerHistory, Name, Description,
 			// ApplicableOccurrence, HasPropertySets, RepresentationMaps, Tag, ElementType. The
-			// *_Inverse sets are never written; they are filled only through a(string, object).
+			// *_Inverse sets are never written; they are filled only through setInverseValue(string, object).
 			[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 			[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType$Ifc2x3"})]
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType.Ifc2x3
 			{
-				// This field is read and written only through d() and b(ArrayList), and a() clears
+				// This field is read and written only through getStepParameters() and setStepParameters(ArrayList), and reset() clears
 				// it.
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList stepParameters;
@@ -112,7 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 				
-				// The value stays 0 until a(int) assigns it. getStepLine, getStepParameter and
+				// The value stays 0 until setStepLineNumber(int) assigns it. getStepLine, getStepParameter and
 				// toString print it as is, so an unnumbered object shows as "#0".
 				private int stepLineNumber;
 				
@@ -165,21 +165,21 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Adds this type to one property set's DefinesType collection. A null argument is
-				// ignored. Nothing is done unless the property set's b("DefinesType") returns
-				// true. When that property set's a("DefinesType") is still null, a new empty SET
+				// ignored. Nothing is done unless the property set's hasInverse("DefinesType") returns
+				// true. When that property set's getInverseValue("DefinesType") is still null, a new empty SET
 				// is passed to its two-argument a first, and the collection is then read again for
 				// the add.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 132, 131, 146, 146, 149, 188})]
 				private void  addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				
@@ -206,15 +206,15 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This is the counterpart of addDefinesTypeInverse and drops this type from one
 				// property set's DefinesType. It does nothing for a null argument, for a property
-				// set whose b("DefinesType") returns false, or when that property set's collection
+				// set whose hasInverse("DefinesType") returns false, or when that property set's collection
 				// was never created.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 159, 131, 146, 146, 220})]
 				private void  removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Links this type into DefinesType for every property set currently held in
 				// HasPropertySets. It is used after fields are assigned directly, in the copy
-				// constructor, setParameters and a(ArrayList), where setHasPropertySets is
+				// constructor, setParameters and setParameterList(ArrayList), where setHasPropertySets is
 				// bypassed. Elements are cast only to the schema-neutral IfcPropertySetDefinition,
 				// not to the Ifc2x3 form.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -253,13 +253,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This is the positional load. Indexes 0 to 8 must stay in the same order as
-				// getStepLine, b() and c(). A list with fewer than nine entries throws from get,
+				// getStepLine, getParameterTypes() and getParameterClasses(). A list with fewer than nine entries throws from get,
 				// and an element of the wrong class throws on its cast. Fields assigned before the
 				// failing index keep their new values. No casts to the setter types, no checkType
 				// and no change event apply here. The method ends by linking the loaded property
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 222, 114, 114, 114, 114, 114, 114, 114, 114, 114, 104})]
-				internal sealed override void  a(global::java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3) parameters.get(1);
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// all inverse sets. No event is fired, and the property sets' DefinesType entries
 				// that point here are not removed. stepLineNumber is left unchanged, so
 				// getStepParameter still returns the old "#n".
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -554,12 +554,12 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Stores an inverse set under its attribute name. Names are matched exactly and
 				// are case-sensitive. Any other name, "DefinesType" included, throws
-				// RuntimeException. b(string) accepts the same five names, so a caller can test
+				// RuntimeException. hasInverse(string) accepts the same five names, so a caller can test
 				// with b before calling this, as addDefinesTypeInverse does on the property-set
 				// side.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 7, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void  a(string name, object value)
+				internal sealed override void  setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// stored returns null. That is different from an unknown name, which throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 26, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -620,12 +620,12 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				// Reports whether a name is one of the five inverse attributes that a(string) and
-				// a(string, object) handle. It returns false rather than throwing, so it can guard
+				// Reports whether a name is one of the five inverse attributes that getInverseValue(string) and
+				// setInverseValue(string, object) handle. It returns false rather than throwing, so it can guard
 				// those two calls.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 44, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -650,19 +650,19 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				
-				// Gives the type names for the nine positions, in the same order as c(),
-				// a(ArrayList) and getStepLine. IfcLabel appears at positions 2, 4, 7 and 8, so a
+				// Gives the type names for the nine positions, in the same order as getParameterClasses(),
+				// setParameterList(ArrayList) and getStepLine. IfcLabel appears at positions 2, 4, 7 and 8, so a
 				// position cannot be identified from its type name alone.
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel"};
 				}
 				
-				// Gives the class for each of the nine positions, parallel to b(). Position 1
+				// Gives the class for each of the nine positions, parallel to getParameterTypes(). Position 1
 				// names the OwnerHistory Instance class. The collection positions name only SET
 				// and LIST, not their element classes.
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value};
 				}
@@ -756,7 +756,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 				
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -770,13 +770,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(global::java.util.ArrayList parameters)
+				internal sealed override void  setStepParameters(global::java.util.ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}
@@ -1074,7 +1074,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// The inverse getters return a new SET built from the stored set, or null when
-				// nothing has been stored through a(string, object). This class never fills these
+				// nothing has been stored through setInverseValue(string, object). This class never fills these
 				// sets itself.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
@@ -1391,7 +1391,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType.Ifc4
 			{
-				// This field is read and written only through d() and b(ArrayList), and a() clears
+				// This field is read and written only through getStepParameters() and setStepParameters(ArrayList), and reset() clears
 				// it.
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList stepParameters;
@@ -1401,7 +1401,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 				
-				// The default is 0 until a(int) sets it, and every text form of this object prints
+				// The default is 0 until setStepLineNumber(int) sets it, and every text form of this object prints
 				// it unchanged.
 				private int stepLineNumber;
 				
@@ -1466,19 +1466,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This is the Ifc4 form of the DefinesType link. Null is ignored, nothing happens
-				// unless b("DefinesType") returns true, and an empty SET is handed over first when
-				// a("DefinesType") is still null.
+				// unless hasInverse("DefinesType") returns true, and an empty SET is handed over first when
+				// getInverseValue("DefinesType") is still null.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {166, 85, 131, 146, 146, 149, 188})]
 				private void  addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				
@@ -1501,15 +1501,15 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				
-				// Unlinks one Ifc4 property set. It skips null, a false b("DefinesType"), and a
+				// Unlinks one Ifc4 property set. It skips null, a false hasInverse("DefinesType"), and a
 				// collection that was never created.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {166, 112, 131, 146, 146, 220})]
 				private void  removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -1534,7 +1534,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This links the Ifc4 type into DefinesType for each property set it holds. It
 				// runs after direct field assignment in the copy constructor, setParameters and
-				// a(ArrayList).
+				// setParameterList(ArrayList).
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 6, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
 				private void  linkPropertySetInverses()
@@ -1545,13 +1545,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1801,7 +1801,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 138, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void  a(global::java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -1818,7 +1818,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This is the Ifc4 form. It clears PredefinedType and the nine Ifc4 inverse sets
 				// as well, fires no event and keeps stepLineNumber.
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -1849,7 +1849,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// here.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 185, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void  a(string name, object value)
+				internal sealed override void  setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1904,7 +1904,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// and throws for any name outside the nine.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 212, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1946,11 +1946,11 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				// This is the Ifc4 check over the same nine names that the Ifc4 a(string) accepts.
+				// This is the Ifc4 check over the same nine names that the Ifc4 getInverseValue(string) accepts.
 				// It never throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 238, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1993,15 +1993,15 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Gives the Ifc4 type names for ten positions. Position 4 is IfcIdentifier here,
 				// IfcLabel is at 2, 7 and 8, and the enum is at 9.
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcDiscreteAccessoryTypeEnum"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Gives the Ifc4 classes for ten positions, parallel to the Ifc4 b(). Position
+					// Gives the Ifc4 classes for ten positions, parallel to the Ifc4 getParameterTypes(). Position
 					// 4 is IfcIdentifier and position 9 is the Ifc4 enum.
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryTypeEnum.Ifc4>.Value};
 				}
@@ -2101,7 +2101,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 				
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2115,13 +2115,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(global::java.util.ArrayList parameters)
+				internal sealed override void  setStepParameters(global::java.util.ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

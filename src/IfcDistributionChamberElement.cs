@@ -158,17 +158,17 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 private void registerInverses()
                 {
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).setInverseValue("PlacesObject", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).setInverseValue("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -247,15 +247,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop)
                 {
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).remove((object)this);
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).remove((object)this);
                     }
                     this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc2x3)iop;
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).setInverseValue("PlacesObject", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -274,15 +274,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr)
                 {
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).remove((object)this);
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).remove((object)this);
                     }
                     this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3)ipr;
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).setInverseValue("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -344,7 +344,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.HasControlElements_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -598,7 +598,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -668,12 +668,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -1116,17 +1116,17 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 private void registerInverses()
                 {
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).setInverseValue("PlacesObject", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).setInverseValue("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -1210,15 +1210,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop)
                 {
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).remove((object)this);
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).remove((object)this);
                     }
                     this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)iop;
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).setInverseValue("PlacesObject", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1243,15 +1243,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr)
                 {
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).remove((object)this);
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).remove((object)this);
                     }
                     this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)ipr;
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).setInverseValue("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1303,7 +1303,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1317,7 +1317,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -1358,7 +1358,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.HasControlElements_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -1468,7 +1468,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -1552,7 +1552,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -1635,7 +1635,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -1650,7 +1650,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -1716,7 +1716,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1726,12 +1726,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -96,13 +96,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;)V")]
                 private void addTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass) (object) propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass) (object) propertySet).a("DefinesType", new SET());
+                            ((InternalAccessClass) (object) propertySet).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).add(this);
+                        ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -123,9 +123,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;)V")]
                 private void removeTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).b("DefinesType") && ((InternalAccessClass) (object) propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).hasInverse("DefinesType") && ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).remove(this);
+                        ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -151,13 +151,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySet;
-                            if (((InternalAccessClass) (object) (propertySet = (IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass) (object) (propertySet = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass) (object) propertySet).a("DefinesType") == null)
+                                if (((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass) (object) propertySet).a("DefinesType", new SET());
+                                    ((InternalAccessClass) (object) propertySet).setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).add(this);
+                                ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList values)
+                internal sealed override void setParameterList(ArrayList values)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) values.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3) values.get(1);
@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.restoreTypeInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneObjects = null;
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.ObjectTypeOf_Inverse = null;
                 }
 
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -446,7 +446,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -601,7 +601,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(line, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -612,13 +612,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.cloneObjects = objects;
                 }
@@ -1275,13 +1275,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;)V")]
                 private void addTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass) (object) propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass) (object) propertySet).a("DefinesType", new SET());
+                            ((InternalAccessClass) (object) propertySet).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).add(this);
+                        ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -1302,9 +1302,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;)V")]
                 private void removeTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).b("DefinesType") && ((InternalAccessClass) (object) propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).hasInverse("DefinesType") && ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).remove(this);
+                        ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -1330,13 +1330,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySet;
-                            if (((InternalAccessClass) (object) (propertySet = (IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass) (object) (propertySet = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass) (object) propertySet).a("DefinesType") == null)
+                                if (((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass) (object) propertySet).a("DefinesType", new SET());
+                                    ((InternalAccessClass) (object) propertySet).setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).add(this);
+                                ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1531,7 +1531,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList values)
+                internal sealed override void setParameterList(ArrayList values)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4) values.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4) values.get(1);
@@ -1546,7 +1546,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.restoreTypeInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneObjects = null;
@@ -1571,7 +1571,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.ReferencedBy_Inverse = null;
                 }
 
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1623,7 +1623,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1666,7 +1666,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1707,7 +1707,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -1718,7 +1718,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -1840,7 +1840,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(line, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1851,13 +1851,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.cloneObjects = objects;
                 }

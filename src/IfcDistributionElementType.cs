@@ -54,12 +54,12 @@ namespace com.solnero.ifctoolbox.ifc
             // Concrete entity for the older schema version. It holds nine explicit attributes in
             // exchange-file order, and five inverse sets that only the named-inverse accessors
             // below fill. Every public setter and collection mutator notifies change listeners.
-            // Bulk loading through setParameters or a(ArrayList) does not notify them.
+            // Bulk loading through setParameters or setParameterList(ArrayList) does not notify them.
             [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
             [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcDistributionElementType$Ifc2x3" })]
             public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct
             {
-                // Read and written only through d() and b(ArrayList). Nothing else in this class
+                // Read and written only through getStepParameters() and setStepParameters(ArrayList). Nothing else in this class
                 // uses it.
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjects;
@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
                 // Entity number used both for this object's own line ("#n= ...") and for
-                // references to it from other lines. It is assigned only through a(int), and stays
+                // references to it from other lines. It is assigned only through setStepLineNumber(int), and stays
                 // 0 until then.
                 private int stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
                 // Leaves every attribute null and stepLineNumber at 0. This is used by clone() and
-                // presumably by loaders that then call a(ArrayList) or setParameters.
+                // presumably by loaders that then call setParameterList(ArrayList) or setParameters.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 138, 136 })]
                 public Instance()
@@ -106,13 +106,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 132, 131, 146, 146, 149, 188 })]
                 private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (null != propertySet && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType"))
+                    if (null != propertySet && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
                     }
                 }
                 // Registers this type on every property set in the collection. A null collection
@@ -142,9 +142,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 159, 131, 146, 146, 220 })]
                 private void removeDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (null != propertySet && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") != null)
+                    if (null != propertySet && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).remove((object)(object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)(object)this);
                     }
                 }
                 // Unregisters this type from each property set in the collection. A null
@@ -168,7 +168,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // Rebuilds the back-links after fields were assigned directly, bypassing
                 // setHasPropertySets. Callers are the copy constructor, setParameters and
-                // a(ArrayList). Without it, property sets loaded this way would not list this
+                // setParameterList(ArrayList). Without it, property sets loaded this way would not list this
                 // type. Unlike addDefinesType it does not skip null elements.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 60, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
@@ -183,13 +183,13 @@ namespace com.solnero.ifctoolbox.ifc
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
                             // The element is cast straight away, so a null entry in
                             // HasPropertySets throws here.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
                             }
                         }
                     }
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     return OwnerHistory;
                 }
-                // Returns 0 until a(int) has assigned a number.
+                // Returns 0 until setStepLineNumber(int) has assigned a number.
                 public override int getStepLineNumber()
                 {
                     return stepLineNumber;
@@ -397,7 +397,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 222, 114, 114, 114, 114, 114, 114, 114, 114, 114, 104 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // Drops every reference this object holds, including listeners and inverses. It
                 // does not remove this type from the "DefinesType" sets of its property sets.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -432,11 +432,11 @@ namespace com.solnero.ifctoolbox.ifc
                     ObjectTypeOf_Inverse = null;
                 }
                 // Stores an inverse set by its schema name, without the "_Inverse" suffix. Any
-                // other name throws a RuntimeException, so names must match b(string) exactly,
+                // other name throws a RuntimeException, so names must match hasInverse(string) exactly,
                 // case included.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 7, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -482,11 +482,11 @@ namespace com.solnero.ifctoolbox.ifc
                         }
                     }
                 }
-                // Reads an inverse set by name. Accepted names are the same five as in a(string,
+                // Reads an inverse set by name. Accepted names are the same five as in setInverseValue(string,
                 // object), and any other name throws instead of returning null.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 26, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -513,12 +513,12 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException(message);
                 }
                 // Reports whether the name is one of this entity's five inverse attributes.
-                // Callers use it to avoid the exceptions thrown by a(string) and a(string,
+                // Callers use it to avoid the exceptions thrown by getInverseValue(string) and setInverseValue(string,
                 // object). This is how addDefinesType checks a property set before touching its
                 // back-link.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 44, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -543,19 +543,19 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
                 // Schema type names of the nine explicit attributes in file order. They line up
-                // index for index with c() and with a(ArrayList). For example, index 4 is
+                // index for index with getParameterClasses() and with setParameterList(ArrayList). For example, index 4 is
                 // "IfcLabel" here and "IfcIdentifier" in the newer version.
                 [global::IKVM.Attributes.LineNumberTable(451)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel"};
                 }
-                // Runtime classes matching b() position for position. Index 1 is the concrete
+                // Runtime classes matching getParameterTypes() position for position. Index 1 is the concrete
                 // owner-history Instance class rather than its interface, and the collections are
                 // given only as raw SET and LIST.
                 [global::IKVM.Attributes.LineNumberTable(459)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value};
                 }
@@ -563,7 +563,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // attribute is written as "$". Every value but the last is followed by a comma.
                 // Example: number 12 with all attributes null gives "#12=
                 // IFCDISTRIBUTIONELEMENTTYPE($,$,$,$,$,$,$,$,$);". Adding or reordering attributes
-                // here must match a(ArrayList), b() and c().
+                // here must match setParameterList(ArrayList), getParameterTypes() and getParameterClasses().
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 97, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
                 public override string getStepLine()
@@ -650,7 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // Sets the entity number used by getStepLine, getStepParameter and toString. It
                 // should be called before the model is written, or references come out as "#0".
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -663,12 +663,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -937,7 +937,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
                 // Inverse getters return a new SET copy or null. They never create the inverse,
-                // which is filled only through a(string, object).
+                // which is filled only through setInverseValue(string, object).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 192, 104, 110 })]
@@ -1157,21 +1157,21 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcDistributionElementType$Ifc4" })]
             public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct
             {
-                // Read and written only through d() and b(ArrayList).
+                // Read and written only through getStepParameters() and setStepParameters(ArrayList).
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjects;
                 // Null until the first listener is added, and null again after the last is
                 // removed.
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
-                // Entity number for "#n" lines and references. It stays 0 until a(int) assigns it.
+                // Entity number for "#n" lines and references. It stays 0 until setStepLineNumber(int) assigns it.
                 private int stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 OwnerHistory;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
                 // This is IfcIdentifier here, whereas the older version uses IfcLabel. Setters,
-                // a(ArrayList), b() and c() all follow that difference at index 4.
+                // setParameterList(ArrayList), getParameterTypes() and getParameterClasses() all follow that difference at index 4.
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasPropertySets;
@@ -1211,13 +1211,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 57, 131, 146, 146, 149, 188 })]
                 private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (null != propertySet && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType"))
+                    if (null != propertySet && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
                     }
                 }
                 // Registers this type on each property set. A null collection is a no-op, and a
@@ -1244,9 +1244,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 84, 131, 146, 146, 220 })]
                 private void removeDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (null != propertySet && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") != null)
+                    if (null != propertySet && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).remove((object)(object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)(object)this);
                     }
                 }
                 // Unregisters this type from every property set in the collection. Null is a
@@ -1269,7 +1269,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
                 // Rebuilds back-links after direct field assignment in the copy constructor,
-                // setParameters and a(ArrayList). A null element in HasPropertySets throws at the
+                // setParameters and setParameterList(ArrayList). A null element in HasPropertySets throws at the
                 // cast below.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 241, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
@@ -1282,13 +1282,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
                             }
                         }
                     }
@@ -1485,7 +1485,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 119, 114, 114, 114, 114, 114, 114, 114, 114, 114, 104 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1500,7 +1500,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // Drops every reference held by this object, including all nine inverse sets. The
                 // property sets' back-links to it are left untouched.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -1524,10 +1524,10 @@ namespace com.solnero.ifctoolbox.ifc
                     ReferencedBy_Inverse = null;
                 }
                 // Stores an inverse set by its schema name without the suffix. Unknown names
-                // throw, and the accepted names must match b(string) here.
+                // throw, and the accepted names must match hasInverse(string) here.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 164, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1608,7 +1608,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Returns the named inverse set. Unknown names throw rather than returning null.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 191, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1653,7 +1653,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // True only for the nine inverse names handled by the two a overloads above.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 217, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1693,10 +1693,10 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                     return false;
                 }
-                // Type names of the nine explicit attributes in file order, matching c() and
-                // a(ArrayList) position for position.
+                // Type names of the nine explicit attributes in file order, matching getParameterClasses() and
+                // setParameterList(ArrayList) position for position.
                 [global::IKVM.Attributes.LineNumberTable(1400)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel"};
                 }
@@ -1704,7 +1704,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // and position 4 is the identifier type.
                 [global::IKVM.Attributes.LineNumberTable(1408)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value};
                 }
@@ -1795,7 +1795,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // The entity number must be assigned before writing, or lines and references use
                 // "#0".
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -1807,12 +1807,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -2066,7 +2066,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
                 // Inverse getters return a copy or null. The sets are only filled through
-                // a(string, object).
+                // setInverseValue(string, object).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 167, 117, 104, 110 })]

@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 69, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Expects at least three entries in attribute order: extension, content type,
 					// subtype. Each entry must be an IfcLabel.Ifc2x3 or null. A shorter list
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Clears listeners, links and all three attributes. The line number is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.linkedObjects = null;
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(206)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so any name is rejected.
 					string text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(214)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override global::System.Object a(string attributeName)
+				internal sealed override global::System.Object getInverseValue(string attributeName)
 				{
 					string text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(text);
@@ -233,13 +233,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Reports that no name is an inverse attribute, which agrees with the throwing
 				// accessors above.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(234)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names for the three attributes, in the same order used by the parameter
 					// list and the step line.
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(242)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Runtime classes for the three attributes, in the same order as the type
 					// names.
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in "#n" by getStepLine and getStepParameter. Nothing checks
 				// that it is unique or positive.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -312,13 +312,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.linkedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.linkedObjects = objects;
 				}

@@ -216,11 +216,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.DocumentReferences).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("ReferenceToDocument")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("ReferenceToDocument")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("ReferenceToDocument", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -368,8 +368,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.DocumentReferences).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("ReferenceToDocument") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("ReferenceToDocument") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument")).remove((object)this);
                             }
                         }
                     }
@@ -378,11 +378,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.DocumentReferences).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("ReferenceToDocument")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("ReferenceToDocument")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("ReferenceToDocument", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -461,11 +461,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.DocumentReferences = new global::com.solnero.step.core.SET();
                     }
                     this.DocumentReferences.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcDocumentReference.Ifc2x3)idr);
-                    if (idr != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).b("ReferenceToDocument")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).a("ReferenceToDocument") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).a("ReferenceToDocument", (object)new global::com.solnero.step.core.SET());
+                    if (idr != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).hasInverse("ReferenceToDocument")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).getInverseValue("ReferenceToDocument") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).setInverseValue("ReferenceToDocument", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).a("ReferenceToDocument")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).getInverseValue("ReferenceToDocument")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -480,11 +480,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("ReferenceToDocument")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("ReferenceToDocument")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("ReferenceToDocument", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -497,8 +497,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.DocumentReferences).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("ReferenceToDocument") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("ReferenceToDocument") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument")).remove((object)this);
                                 }
                             }
                         }
@@ -511,8 +511,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.DocumentReferences != null) {
                         this.DocumentReferences.remove((object)idr);
-                        if (idr != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).b("ReferenceToDocument") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).a("ReferenceToDocument") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).a("ReferenceToDocument")).remove((object)this);
+                        if (idr != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).hasInverse("ReferenceToDocument") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).getInverseValue("ReferenceToDocument") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)idr).getInverseValue("ReferenceToDocument")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -526,8 +526,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("ReferenceToDocument") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("ReferenceToDocument")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("ReferenceToDocument") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("ReferenceToDocument")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.DocumentId = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3)parameters.get(0);
                     this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(1);
@@ -665,7 +665,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -690,7 +690,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.IsPointer_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsPointedTo")) {
                         this.IsPointedTo_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -704,7 +704,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsPointedTo")) {
                         return this.IsPointedTo_Inverse;
@@ -716,7 +716,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsPointedTo")) {
                         return true;
@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcIdentifier",
@@ -750,7 +750,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value,
@@ -864,7 +864,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -874,12 +874,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -1477,7 +1477,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Status = idsei;
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.Identification = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)parameters.get(0);
                     this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(1);
@@ -1498,7 +1498,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Status = (global::com.solnero.ifctoolbox.ifc.IfcDocumentStatusEnum.Ifc4)parameters.get(16);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -1525,7 +1525,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.IsPointer_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DocumentInfoForObjects")) {
                         this.DocumentInfoForObjects_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -1547,7 +1547,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DocumentInfoForObjects")) {
                         return this.DocumentInfoForObjects_Inverse;
@@ -1565,7 +1565,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DocumentInfoForObjects")) {
                         return true;
@@ -1582,7 +1582,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcIdentifier",
@@ -1605,7 +1605,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value,
@@ -1719,7 +1719,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1729,12 +1729,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -115,13 +115,13 @@ namespace com.solnero.ifctoolbox.ifc
                 })]
                 private void addInverseReference(IfcDocumentInformation.Ifc2x3 document)
 				{
-					if (document != null && ((InternalAccessClass)(object)document).b("IsPointedTo"))
+					if (document != null && ((InternalAccessClass)(object)document).hasInverse("IsPointedTo"))
 					{
-						if (((InternalAccessClass)(object)document).a("IsPointedTo") == null)
+						if (((InternalAccessClass)(object)document).getInverseValue("IsPointedTo") == null)
 						{
-							((InternalAccessClass)(object)document).a("IsPointedTo", (object)new SET());
+							((InternalAccessClass)(object)document).setInverseValue("IsPointedTo", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)document).a("IsPointedTo")).add((CloneableObject)(object)this);
+						((SET)((InternalAccessClass)(object)document).getInverseValue("IsPointedTo")).add((CloneableObject)(object)this);
 					}
 				}
                 
@@ -147,9 +147,9 @@ namespace com.solnero.ifctoolbox.ifc
                 })]
                 private void removeInverseReference(IfcDocumentInformation.Ifc2x3 document)
 				{
-					if (document != null && ((InternalAccessClass)(object)document).b("IsPointedTo") && ((InternalAccessClass)(object)document).a("IsPointedTo") != null)
+					if (document != null && ((InternalAccessClass)(object)document).hasInverse("IsPointedTo") && ((InternalAccessClass)(object)document).getInverseValue("IsPointedTo") != null)
 					{
-						((SET)((InternalAccessClass)(object)document).a("IsPointedTo")).remove((object)(object)this);
+						((SET)((InternalAccessClass)(object)document).getInverseValue("IsPointedTo")).remove((object)(object)this);
 					}
 				}
 
@@ -182,13 +182,13 @@ namespace com.solnero.ifctoolbox.ifc
                 })]
                 private void registerInverseReferences()
 				{
-					if (this.RelatingDocument != null && ((InternalAccessClass)(object)this.RelatingDocument).b("IsPointer"))
+					if (this.RelatingDocument != null && ((InternalAccessClass)(object)this.RelatingDocument).hasInverse("IsPointer"))
 					{
-						if (((InternalAccessClass)(object)this.RelatingDocument).a("IsPointer") == null)
+						if (((InternalAccessClass)(object)this.RelatingDocument).getInverseValue("IsPointer") == null)
 						{
-							((InternalAccessClass)(object)this.RelatingDocument).a("IsPointer", (object)new SET());
+							((InternalAccessClass)(object)this.RelatingDocument).setInverseValue("IsPointer", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)this.RelatingDocument).a("IsPointer")).add((CloneableObject)(object)this);
+						((SET)((InternalAccessClass)(object)this.RelatingDocument).getInverseValue("IsPointer")).add((CloneableObject)(object)this);
 					}
 					if (this.RelatedDocuments != null)
 					{
@@ -199,13 +199,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Unlike addInverseReference, there is no null check on the element
 							// here, so a null entry in RelatedDocuments would fail on the cast
 							// call.
-							if (((InternalAccessClass)(object)(ifcDocumentInformation = (IfcDocumentInformation)iterator.next())).b("IsPointedTo"))
+							if (((InternalAccessClass)(object)(ifcDocumentInformation = (IfcDocumentInformation)iterator.next())).hasInverse("IsPointedTo"))
 							{
-								if (((InternalAccessClass)(object)ifcDocumentInformation).a("IsPointedTo") == null)
+								if (((InternalAccessClass)(object)ifcDocumentInformation).getInverseValue("IsPointedTo") == null)
 								{
-									((InternalAccessClass)(object)ifcDocumentInformation).a("IsPointedTo", (object)new SET());
+									((InternalAccessClass)(object)ifcDocumentInformation).setInverseValue("IsPointedTo", (object)new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcDocumentInformation).a("IsPointedTo")).add((CloneableObject)(object)this);
+								((SET)((InternalAccessClass)(object)ifcDocumentInformation).getInverseValue("IsPointedTo")).add((CloneableObject)(object)this);
 							}
 						}
 					}
@@ -282,9 +282,9 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcDocumentInformationRelationship.Ifc2x3.Instance owner = (IfcDocumentInformationRelationship.Ifc2x3.Instance)(object)oldOwner;
                     // The removal runs only when the old document already has an IsPointer set. A
                     // missing set means there is nothing to detach.
-                    if (document != null && ((InternalAccessClass)(object)document).b("IsPointer") && ((InternalAccessClass)(object)document).a("IsPointer") != null)
+                    if (document != null && ((InternalAccessClass)(object)document).hasInverse("IsPointer") && ((InternalAccessClass)(object)document).getInverseValue("IsPointer") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)document).a("IsPointer")).remove((object)(object)owner);
+                        ((SET)((InternalAccessClass)(object)document).getInverseValue("IsPointer")).remove((object)(object)owner);
                     }
                     // The argument is cast to the Ifc2x3 document type, so an Ifc4 or other
                     // implementation fails here with InvalidCastException. By then the old
@@ -293,14 +293,14 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcDocumentInformationRelationship.Ifc2x3.Instance newOwner = (IfcDocumentInformationRelationship.Ifc2x3.Instance)(object)this;
                     document = this.RelatingDocument;
                     owner = (IfcDocumentInformationRelationship.Ifc2x3.Instance)(object)newOwner;
-                    if (document != null && ((InternalAccessClass)(object)document).b("IsPointer"))
+                    if (document != null && ((InternalAccessClass)(object)document).hasInverse("IsPointer"))
                     {
                         // The IsPointer set on the new document is created lazily on first use.
-                        if (((InternalAccessClass)(object)document).a("IsPointer") == null)
+                        if (((InternalAccessClass)(object)document).getInverseValue("IsPointer") == null)
                         {
-                            ((InternalAccessClass)(object)document).a("IsPointer", (object)new SET());
+                            ((InternalAccessClass)(object)document).setInverseValue("IsPointer", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)document).a("IsPointer")).add((CloneableObject)(object)owner);
+                        ((SET)((InternalAccessClass)(object)document).getInverseValue("IsPointer")).add((CloneableObject)(object)owner);
                     }
                     this.fireChangeEvent();
                 }
@@ -360,13 +360,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
                 // Loads the three STEP attributes by position: 0 is the relating document, 1 the
-                // related set, 2 the relationship type. The order must match b() and c() below.
+                // related set, 2 the relationship type. The order must match getParameterTypes() and getParameterClasses() below.
                 // The list needs at least three entries or get throws.
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] {
                     160, 138, 114, 114, 114, 104
                 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.RelatingDocument = (IfcDocumentInformation.Ifc2x3)(object)parameters.get(0);
 					this.RelatedDocuments = (SET)(object)parameters.get(1);
@@ -376,7 +376,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops listeners, the stored parameter list and all attribute references.
 				// Documents that still list this object in IsPointer or IsPointedTo are left
 				// unchanged.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.stepParameters = null;
@@ -385,29 +385,29 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RelationshipType = null;
 				}
 
-				// This entity declares no inverse attributes of its own: b(name) is always false,
+				// This entity declares no inverse attributes of its own: hasInverse(name) is always false,
 				// and both accessors throw RuntimeException for every name.
 				[LineNumberTable((ushort)275)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
 				[LineNumberTable((ushort)283)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				// Schema type names of the STEP attributes in positional order, matching the
-				// indices read in a(ArrayList).
+				// indices read in setParameterList(ArrayList).
 				[LineNumberTable((ushort)329)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcDocumentInformation", "SET<IfcDocumentInformation>", "IfcLabel" };
 				}
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// document Instance class, not the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)337)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {
 						ClassLiteral<IfcDocumentInformation.Ifc2x3.Instance>.Value,
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Stores the number used both as this object's own "#n" label and in references to
 				// it from other lines, so it has to be set before any line that mentions this
 				// object is written.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -481,13 +481,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}
@@ -786,13 +786,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addInverseReference(IfcDocumentInformation.Ifc4 document)
 				{
-					if (document != null && ((InternalAccessClass)(object)document).b("IsPointedTo"))
+					if (document != null && ((InternalAccessClass)(object)document).hasInverse("IsPointedTo"))
 					{
-						if (((InternalAccessClass)(object)document).a("IsPointedTo") == null)
+						if (((InternalAccessClass)(object)document).getInverseValue("IsPointedTo") == null)
 						{
-							((InternalAccessClass)(object)document).a("IsPointedTo", (object)new SET());
+							((InternalAccessClass)(object)document).setInverseValue("IsPointedTo", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)document).a("IsPointedTo")).add((CloneableObject)(object)this);
+						((SET)((InternalAccessClass)(object)document).getInverseValue("IsPointedTo")).add((CloneableObject)(object)this);
 					}
 				}
 
@@ -820,9 +820,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void removeInverseReference(IfcDocumentInformation.Ifc4 document)
 				{
-					if (document != null && ((InternalAccessClass)(object)document).b("IsPointedTo") && ((InternalAccessClass)(object)document).a("IsPointedTo") != null)
+					if (document != null && ((InternalAccessClass)(object)document).hasInverse("IsPointedTo") && ((InternalAccessClass)(object)document).getInverseValue("IsPointedTo") != null)
 					{
-						((SET)((InternalAccessClass)(object)document).a("IsPointedTo")).remove((object)(object)this);
+						((SET)((InternalAccessClass)(object)document).getInverseValue("IsPointedTo")).remove((object)(object)this);
 					}
 				}
 
@@ -853,13 +853,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void registerInverseReferences()
 				{
-					if (this.RelatingDocument != null && ((InternalAccessClass)(object)this.RelatingDocument).b("IsPointer"))
+					if (this.RelatingDocument != null && ((InternalAccessClass)(object)this.RelatingDocument).hasInverse("IsPointer"))
 					{
-						if (((InternalAccessClass)(object)this.RelatingDocument).a("IsPointer") == null)
+						if (((InternalAccessClass)(object)this.RelatingDocument).getInverseValue("IsPointer") == null)
 						{
-							((InternalAccessClass)(object)this.RelatingDocument).a("IsPointer", (object)new SET());
+							((InternalAccessClass)(object)this.RelatingDocument).setInverseValue("IsPointer", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)this.RelatingDocument).a("IsPointer")).add((CloneableObject)(object)this);
+						((SET)((InternalAccessClass)(object)this.RelatingDocument).getInverseValue("IsPointer")).add((CloneableObject)(object)this);
 					}
 					if (this.RelatedDocuments != null)
 					{
@@ -867,13 +867,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcDocumentInformation ifcDocumentInformation;
-							if (((InternalAccessClass)(object)(ifcDocumentInformation = (IfcDocumentInformation)iterator.next())).b("IsPointedTo"))
+							if (((InternalAccessClass)(object)(ifcDocumentInformation = (IfcDocumentInformation)iterator.next())).hasInverse("IsPointedTo"))
 							{
-								if (((InternalAccessClass)(object)ifcDocumentInformation).a("IsPointedTo") == null)
+								if (((InternalAccessClass)(object)ifcDocumentInformation).getInverseValue("IsPointedTo") == null)
 								{
-									((InternalAccessClass)(object)ifcDocumentInformation).a("IsPointedTo", (object)new SET());
+									((InternalAccessClass)(object)ifcDocumentInformation).setInverseValue("IsPointedTo", (object)new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcDocumentInformation).a("IsPointedTo")).add((CloneableObject)(object)this);
+								((SET)((InternalAccessClass)(object)ifcDocumentInformation).getInverseValue("IsPointedTo")).add((CloneableObject)(object)this);
 							}
 						}
 					}
@@ -967,21 +967,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcDocumentInformationRelationship.Ifc4.Instance oldOwner = (IfcDocumentInformationRelationship.Ifc4.Instance)(object)this;
 					IfcDocumentInformation.Ifc4 document = this.RelatingDocument;
 					IfcDocumentInformationRelationship.Ifc4.Instance owner = (IfcDocumentInformationRelationship.Ifc4.Instance)(object)oldOwner;
-					if (document != null && ((InternalAccessClass)(object)document).b("IsPointer") && ((InternalAccessClass)(object)document).a("IsPointer") != null)
+					if (document != null && ((InternalAccessClass)(object)document).hasInverse("IsPointer") && ((InternalAccessClass)(object)document).getInverseValue("IsPointer") != null)
 					{
-						((SET)((InternalAccessClass)(object)document).a("IsPointer")).remove((object)(object)owner);
+						((SET)((InternalAccessClass)(object)document).getInverseValue("IsPointer")).remove((object)(object)owner);
 					}
 					this.RelatingDocument = (IfcDocumentInformation.Ifc4)(object)idi;
 					IfcDocumentInformationRelationship.Ifc4.Instance newOwner = (IfcDocumentInformationRelationship.Ifc4.Instance)(object)this;
 					document = this.RelatingDocument;
 					owner = (IfcDocumentInformationRelationship.Ifc4.Instance)(object)newOwner;
-					if (document != null && ((InternalAccessClass)(object)document).b("IsPointer"))
+					if (document != null && ((InternalAccessClass)(object)document).hasInverse("IsPointer"))
 					{
-						if (((InternalAccessClass)(object)document).a("IsPointer") == null)
+						if (((InternalAccessClass)(object)document).getInverseValue("IsPointer") == null)
 						{
-							((InternalAccessClass)(object)document).a("IsPointer", (object)new SET());
+							((InternalAccessClass)(object)document).setInverseValue("IsPointer", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)document).a("IsPointer")).add((CloneableObject)(object)owner);
+						((SET)((InternalAccessClass)(object)document).getInverseValue("IsPointer")).add((CloneableObject)(object)owner);
 					}
 					this.fireChangeEvent();
 				}
@@ -1044,12 +1044,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Positional load for Ifc4: 0 Name, 1 Description, 2 relating document, 3 related
 				// set, 4 relationship type. The list needs at least five entries, and the order
-				// must match b() and c().
+				// must match getParameterTypes() and getParameterClasses().
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {
 					163, 7, 114, 114, 114, 114, 114, 104
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.Name = (IfcLabel.Ifc4)(object)parameters.get(0);
 					this.Description = (IfcText.Ifc4)(object)parameters.get(1);
@@ -1061,7 +1061,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears every attribute and the listener set without unlinking this object from
 				// the documents that reference it.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.stepParameters = null;
@@ -1073,18 +1073,18 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)916)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
 				[LineNumberTable((ushort)924)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
@@ -1092,14 +1092,14 @@ namespace com.solnero.ifctoolbox.ifc
 				// Five type names in positional order. The first and last positions are both
 				// IfcLabel.
 				[LineNumberTable((ushort)970)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcText", "IfcDocumentInformation", "SET<IfcDocumentInformation>", "IfcLabel" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)978)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {
 						ClassLiteral<IfcLabel.Ifc4>.Value,
@@ -1164,7 +1164,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1176,13 +1176,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}

@@ -71,11 +71,11 @@ namespace com.solnero.ifctoolbox.ifc
                     // Adds this instance to the referenced document's "HasDocumentReferences" set,
                     // creating the set if it is still null. Nothing happens when no document is
                     // referenced or the document does not report that inverse name through b.
-                    if (ReferencedDocument != null && ((InternalAccessClass) ReferencedDocument).b("HasDocumentReferences"))
+                    if (ReferencedDocument != null && ((InternalAccessClass) ReferencedDocument).hasInverse("HasDocumentReferences"))
                     {
-                        if (((InternalAccessClass) ReferencedDocument).a("HasDocumentReferences") == null)
-                            ((InternalAccessClass) ReferencedDocument).a("HasDocumentReferences", (object) new SET());
-                        ((SET) ((InternalAccessClass) ReferencedDocument).a("HasDocumentReferences")).add((CloneableObject) this);
+                        if (((InternalAccessClass) ReferencedDocument).getInverseValue("HasDocumentReferences") == null)
+                            ((InternalAccessClass) ReferencedDocument).setInverseValue("HasDocumentReferences", (object) new SET());
+                        ((SET) ((InternalAccessClass) ReferencedDocument).getInverseValue("HasDocumentReferences")).add((CloneableObject) this);
                     }
                 }
 
@@ -139,9 +139,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // Detach this instance from the old document's "HasDocumentReferences" set
                     // before the field is overwritten; once the field points at the new document,
                     // the old one can no longer be reached and would keep a stale back-reference.
-                    if (accessClass != null && ((InternalAccessClass) accessClass).b("HasDocumentReferences") &&
-                        ((InternalAccessClass) accessClass).a("HasDocumentReferences") != null)
-                        ((SET) ((InternalAccessClass) accessClass).a("HasDocumentReferences")).remove((object)
+                    if (accessClass != null && ((InternalAccessClass) accessClass).hasInverse("HasDocumentReferences") &&
+                        ((InternalAccessClass) accessClass).getInverseValue("HasDocumentReferences") != null)
+                        ((SET) ((InternalAccessClass) accessClass).getInverseValue("HasDocumentReferences")).remove((object)
                             internalAccessClass);
                     this.ReferencedDocument = (IfcDocumentInformation.Ifc4) idi;
                     instance = this;
@@ -150,11 +150,11 @@ namespace com.solnero.ifctoolbox.ifc
                     // Attach to the new document's inverse set, creating the set on first use. A
                     // null argument clears the link and adds nothing. The change event fires only
                     // after both sides agree.
-                    if (accessClass != null && ((InternalAccessClass) accessClass).b("HasDocumentReferences"))
+                    if (accessClass != null && ((InternalAccessClass) accessClass).hasInverse("HasDocumentReferences"))
                     {
-                        if (((InternalAccessClass) accessClass).a("HasDocumentReferences") == null)
-                            ((InternalAccessClass) accessClass).a("HasDocumentReferences", (object) new SET());
-                        ((SET) ((InternalAccessClass) accessClass).a("HasDocumentReferences")).add((CloneableObject)
+                        if (((InternalAccessClass) accessClass).getInverseValue("HasDocumentReferences") == null)
+                            ((InternalAccessClass) accessClass).setInverseValue("HasDocumentReferences", (object) new SET());
+                        ((SET) ((InternalAccessClass) accessClass).getInverseValue("HasDocumentReferences")).add((CloneableObject)
                             internalAccessClass);
                     }
                     this.fireChangeEvent();
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] {161, 160, 114, 114, 114, 114, 114, 104})]
-                internal sealed override void a(ArrayList arr)
+                internal sealed override void setParameterList(ArrayList arr)
                 {
                     this.Location = (IfcURIReference.Ifc4) arr.get(0);
                     this.Identification = (IfcIdentifier.Ifc4) arr.get(1);
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops every field, including listeners and inverse sets, without touching the
                 // back-reference held by the referenced document.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.cloneableObjectList = null;
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] {161, 190, 109, 109, 109, 141})]
-                internal sealed override void a(string name, object obj)
+                internal sealed override void setInverseValue(string name, object obj)
                 {
                     if (name == "ExternalReferenceForResources")
                     {
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] {161, 203, 109, 103, 109, 103})]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (name == "ExternalReferenceForResources")
                         return (object) this.ExternalReferenceForResources_Inverse;
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] {161, 215, 109, 98, 109, 98})]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (name == "ExternalReferenceForResources")
                         return true;
@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(613)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[5]
                     {
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(621)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[5]
                     {
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return text + ");";
                 }
 
-                internal sealed override void a(int stepLine)
+                internal sealed override void setStepLineNumber(int stepLine)
                 {
                     this.stepLineNumber = stepLine;
                 }
@@ -329,13 +329,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneableObjectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList araylst)
+                internal sealed override void setStepParameters(ArrayList araylst)
                 {
                     this.cloneableObjectList = araylst;
                 }
@@ -564,14 +564,14 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] {68, 114, 114, 146})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(ArrayList arr)
+                internal sealed override void setParameterList(ArrayList arr)
                 {
                     this.Location = (IfcLabel.Ifc2x3) arr.get(0);
                     this.ItemReference = (IfcIdentifier.Ifc2x3) arr.get(1);
                     this.Name = (IfcLabel.Ifc2x3) arr.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = (HashSet) null;
                     this.cloneableObjectList = (ArrayList) null;
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {93, 109, 141})]
-                internal sealed override void a(string name, object obj)
+                internal sealed override void setInverseValue(string name, object obj)
                 {
                     if (name == "ReferenceToDocument")
                     {
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] {104, 109, 103})]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (name == "ReferenceToDocument")
                         return (object) this.ReferenceToDocument_Inverse;
@@ -606,7 +606,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] {114, 109, 98})]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (name == "ReferenceToDocument")
                         return true;
@@ -614,14 +614,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(178)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[3] {"IfcLabel", "IfcIdentifier", "IfcLabel"};
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(186)]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[3]
                     {
@@ -653,7 +653,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return text + ");";
                 }
 
-                internal sealed override void a(int stepLine)
+                internal sealed override void setStepLineNumber(int stepLine)
                 {
                     this.stepLineNumber = stepLine;
                 }
@@ -666,13 +666,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneableObjectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList araylst)
+                internal sealed override void setStepParameters(ArrayList araylst)
                 {
                     this.cloneableObjectList = araylst;
                 }

@@ -119,16 +119,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Adds this style to the definition's DefinesType inverse set, creating that set
-				/// on first use. Definitions for which b("DefinesType") is false are skipped, and
+				/// on first use. Definitions for which hasInverse("DefinesType") is false are skipped, and
 				/// so is null.
 				/// </summary>
 				private void  addDefinesType(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					if (definition != null && ((InternalAccessClass) (object) definition).b("DefinesType")) {
-						if (((InternalAccessClass) (object) definition).a("DefinesType") == null) {
-							((InternalAccessClass) (object) definition).a("DefinesType", new com.solnero.step.core.SET());
+					if (definition != null && ((InternalAccessClass) (object) definition).hasInverse("DefinesType")) {
+						if (((InternalAccessClass) (object) definition).getInverseValue("DefinesType") == null) {
+							((InternalAccessClass) (object) definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -153,8 +153,8 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void  removeDefinesType(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					if (definition != null && ((InternalAccessClass) (object) definition).b("DefinesType") && ((InternalAccessClass) (object) definition).a("DefinesType") != null) {
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).a("DefinesType")).remove(this);
+					if (definition != null && ((InternalAccessClass) (object) definition).hasInverse("DefinesType") && ((InternalAccessClass) (object) definition).getInverseValue("DefinesType") != null) {
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -181,11 +181,11 @@ namespace com.solnero.ifctoolbox.ifc
 					if ((HasPropertySets) != null) {
 						for (java.util.Iterator iterator = HasPropertySets.iterator(); iterator.hasNext(); ) {
 							IfcPropertySetDefinition definition;
-							if (((InternalAccessClass) (object) (definition = (IfcPropertySetDefinition) iterator.next())).b("DefinesType")) {
-								if ((((InternalAccessClass) (object) definition).a("DefinesType")) == null) {
-									((InternalAccessClass) (object) definition).a("DefinesType", new com.solnero.step.core.SET());
+							if (((InternalAccessClass) (object) (definition = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType")) {
+								if ((((InternalAccessClass) (object) definition).getInverseValue("DefinesType")) == null) {
+									((InternalAccessClass) (object) definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -416,10 +416,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Fills the attributes from a positional list. Index 0 to 11 must follow the same
-				/// order as b(), c() and getStepLine. A list shorter than 12 entries fails, and so
+				/// order as getParameterTypes(), getParameterClasses() and getStepLine. A list shorter than 12 entries fails, and so
 				/// does an entry of the wrong type. No change event is fired.
 				/// </summary>
-				internal sealed override void  a(java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3) parameters.get(1);
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Resets every field to null, listeners and inverse sets included. Back-links held
 				/// by property set definitions are not removed, and stepLineNumber keeps its value.
 				/// </summary>
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -465,9 +465,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Stores an inverse set by attribute name. The value must be a SET or null. Any
-				/// name not listed throws, unlike b(name), which returns false for it.
+				/// name not listed throws, unlike hasInverse(name), which returns false for it.
 				/// </summary>
-				internal sealed override void  a(System.String name, System.Object value)
+				internal sealed override void  setInverseValue(System.String name, System.Object value)
 				{
 					if (((System.Object) name).Equals("HasAssignments")) {
 						HasAssignments_Inverse = (com.solnero.step.core.SET) value;
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse set itself, not a copy, so callers such as
 				/// addDefinesType can add to it in place. Unknown names throw.
 				/// </summary>
-				internal sealed override System.Object a(System.String name)
+				internal sealed override System.Object getInverseValue(System.String name)
 				{
 					if (((System.Object) name).Equals("HasAssignments")) {
 						return HasAssignments_Inverse;
@@ -518,10 +518,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// True only for the five inverse names accepted by a(name, value). Callers test
+				/// True only for the five inverse names accepted by setInverseValue(name, value). Callers test
 				/// this first, so an unknown name never reaches the throwing accessors.
 				/// </summary>
-				internal sealed override bool b(System.String name)
+				internal sealed override bool hasInverse(System.String name)
 				{
 					if (((System.Object) name).Equals("HasAssignments")) {
 						return true;
@@ -545,16 +545,16 @@ namespace com.solnero.ifctoolbox.ifc
 				/// STEP type names of the 12 explicit attributes, in parameter order. Entry 4 is
 				/// IfcLabel here and IfcIdentifier in the Ifc4 class.
 				/// </summary>
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcDoorStyleOperationEnum", "IfcDoorStyleConstructionEnum", "BOOLEAN", "BOOLEAN"};
 				}
 
 				/// <summary>
-				/// Runtime classes for the same 12 positions. They must stay index-aligned with b()
-				/// and with a(ArrayList).
+				/// Runtime classes for the same 12 positions. They must stay index-aligned with getParameterTypes()
+				/// and with setParameterList(ArrayList).
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					       {
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override System.String getStepLine()
 				{
-					// stepLineNumber is 0 until a(int) has set it, so a fresh or cloned instance
+					// stepLineNumber is 0 until setStepLineNumber(int) has set it, so a fresh or cloned instance
 					// prints "#0=".
 					System.Text.StringBuilder line = new System.Text.StringBuilder("#").Append(stepLineNumber).Append("= ").Append("IFCDOORSTYLE(");
 					appendStepParameter(line, GlobalId, ",");
@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc
 					line.Append(separator);
 				}
 
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -617,12 +617,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + (stepLineNumber);
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
-				internal sealed override void  b(java.util.ArrayList objects)
+				internal sealed override void  setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -870,7 +870,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Inverse getters return a copy, or null when the relation was never set through
-				/// a(name, value).
+				/// setInverseValue(name, value).
 				/// </summary>
 				public  virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
@@ -1084,16 +1084,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Adds this style to the definition's DefinesType inverse set, creating that set
-				/// on first use. Definitions for which b("DefinesType") is false are skipped, and
+				/// on first use. Definitions for which hasInverse("DefinesType") is false are skipped, and
 				/// so is null.
 				/// </summary>
 				private void  addDefinesType(IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((InternalAccessClass) (object) definition).b("DefinesType")) {
-						if (((InternalAccessClass) (object) definition).a("DefinesType") == null) {
-							((InternalAccessClass) (object) definition).a("DefinesType", new com.solnero.step.core.SET());
+					if (definition != null && ((InternalAccessClass) (object) definition).hasInverse("DefinesType")) {
+						if (((InternalAccessClass) (object) definition).getInverseValue("DefinesType") == null) {
+							((InternalAccessClass) (object) definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -1118,8 +1118,8 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void  removeDefinesType(IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((InternalAccessClass) (object) definition).b("DefinesType") && ((InternalAccessClass) (object) definition).a("DefinesType") != null) {
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).a("DefinesType")).remove(this);
+					if (definition != null && ((InternalAccessClass) (object) definition).hasInverse("DefinesType") && ((InternalAccessClass) (object) definition).getInverseValue("DefinesType") != null) {
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -1146,11 +1146,11 @@ namespace com.solnero.ifctoolbox.ifc
 					if ((HasPropertySets) != null) {
 						for (java.util.Iterator iterator = HasPropertySets.iterator(); iterator.hasNext(); ) {
 							IfcPropertySetDefinition definition;
-							if (((InternalAccessClass) (object) (definition = (IfcPropertySetDefinition) iterator.next())).b("DefinesType")) {
-								if ((((InternalAccessClass) (object) definition).a("DefinesType")) == null) {
-									((InternalAccessClass) (object) definition).a("DefinesType", new com.solnero.step.core.SET());
+							if (((InternalAccessClass) (object) (definition = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType")) {
+								if ((((InternalAccessClass) (object) definition).getInverseValue("DefinesType")) == null) {
+									((InternalAccessClass) (object) definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET) ((InternalAccessClass) (object) definition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1379,10 +1379,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Fills the attributes from a positional list. Index 0 to 11 must follow the same
-				/// order as b(), c() and getStepLine. A list shorter than 12 entries fails, and so
+				/// order as getParameterTypes(), getParameterClasses() and getStepLine. A list shorter than 12 entries fails, and so
 				/// does an entry of the wrong type. No change event is fired.
 				/// </summary>
-				internal sealed override void  a(java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -1403,7 +1403,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Resets every field to null, listeners and inverse sets included. Back-links held
 				/// by property set definitions are not removed, and stepLineNumber keeps its value.
 				/// </summary>
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -1432,10 +1432,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Stores an inverse set by attribute name. The value must be a SET or null. Any
-				/// name not listed throws, unlike b(name), which returns false for it. The Ifc4
+				/// name not listed throws, unlike hasInverse(name), which returns false for it. The Ifc4
 				/// names differ from those of 2x3.
 				/// </summary>
-				internal sealed override void  a(System.String name, System.Object value)
+				internal sealed override void  setInverseValue(System.String name, System.Object value)
 				{
 					if (((System.Object) name).Equals("HasAssignments")) {
 						HasAssignments_Inverse = (com.solnero.step.core.SET) value;
@@ -1474,7 +1474,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse set itself, not a copy, so callers such as
 				/// addDefinesType can add to it in place. Unknown names throw.
 				/// </summary>
-				internal sealed override System.Object a(System.String name)
+				internal sealed override System.Object getInverseValue(System.String name)
 				{
 					if (((System.Object) name).Equals("HasAssignments")) {
 						return HasAssignments_Inverse;
@@ -1510,10 +1510,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// True only for the nine inverse names accepted by a(name, value). Callers test
+				/// True only for the nine inverse names accepted by setInverseValue(name, value). Callers test
 				/// this first, so an unknown name never reaches the throwing accessors.
 				/// </summary>
-				internal sealed override bool b(System.String name)
+				internal sealed override bool hasInverse(System.String name)
 				{
 					if (((System.Object) name).Equals("HasAssignments")) {
 						return true;
@@ -1549,16 +1549,16 @@ namespace com.solnero.ifctoolbox.ifc
 				/// STEP type names of the 12 explicit attributes, in parameter order. Entry 4 is
 				/// IfcIdentifier here and IfcLabel in the 2x3 class.
 				/// </summary>
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcDoorStyleOperationEnum", "IfcDoorStyleConstructionEnum", "BOOLEAN", "BOOLEAN"};
 				}
 
 				/// <summary>
-				/// Runtime classes for the same 12 positions. They must stay index-aligned with b()
-				/// and with a(ArrayList).
+				/// Runtime classes for the same 12 positions. They must stay index-aligned with getParameterTypes()
+				/// and with setParameterList(ArrayList).
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					       {
@@ -1573,7 +1573,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override System.String getStepLine()
 				{
-					// stepLineNumber is 0 until a(int) has set it, so a fresh or cloned instance
+					// stepLineNumber is 0 until setStepLineNumber(int) has set it, so a fresh or cloned instance
 					// prints "#0=".
 					System.Text.StringBuilder line = new System.Text.StringBuilder("#").Append(stepLineNumber).Append("= ").Append("IFCDOORSTYLE(");
 					appendStepParameter(line, GlobalId, ",");
@@ -1607,7 +1607,7 @@ namespace com.solnero.ifctoolbox.ifc
 					line.Append(separator);
 				}
 
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1621,12 +1621,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + (stepLineNumber);
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
-				internal sealed override void  b(java.util.ArrayList objects)
+				internal sealed override void  setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -1874,7 +1874,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Inverse getters return a copy, or null when the relation was never set through
-				/// a(name, value).
+				/// setInverseValue(name, value).
 				/// </summary>
 				public  virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{

@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 "com.solnero.ifctoolbox.ifc.IfcDoorType$Ifc4"})]
             [SourceFile("SourceFile")]
             public class Instance : InternalAccessClass, IfcDoorType.Ifc4, ClassInterface_Ifc4 {
-                // Only read and written through d() and b(ArrayList), and cleared by a(); nothing
+                // Only read and written through getStepParameters() and setStepParameters(ArrayList), and cleared by reset(); nothing
                 // else here touches it.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneReferences;
@@ -167,11 +167,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private java.util.HashSet changeListeners;
                 
-                // Stays 0 until a(int) assigns the line number used in every "#n" reference.
+                // Stays 0 until setStepLineNumber(int) assigns the line number used in every "#n" reference.
                 private int stepLineNumber;
                 
-                // Attributes, in the order shared by the constructor, setParameters, a(ArrayList),
-                // b(), c() and getStepLine. Changing the order in one place requires the same
+                // Attributes, in the order shared by the constructor, setParameters, setParameterList(ArrayList),
+                // getParameterTypes(), getParameterClasses() and getStepLine. Changing the order in one place requires the same
                 // change in all of them.
                 protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
                 
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 protected internal IfcLabel.Ifc4 UserDefinedOperationType;
                 
-                // Inverse links are filled only through a(string, object) by name, and are read
+                // Inverse links are filled only through setInverseValue(string, object) by name, and are read
                 // back as new SET objects by the getters.
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -245,11 +245,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void addDefinesTypeReference(IfcPropertySetDefinition.Ifc4 propertySet) {
                     if ((propertySet != null) 
-                                && ((InternalAccessClass)(propertySet)).b("DefinesType")) {
-                        if (((InternalAccessClass)(propertySet)).a("DefinesType") == null) {
-                            ((InternalAccessClass)(propertySet)).a("DefinesType", new com.solnero.step.core.SET());
+                                && ((InternalAccessClass)(propertySet)).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)(propertySet)).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)(propertySet)).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(propertySet)).a("DefinesType")).add(((com.solnero.step.core.CloneableObject)(this)));
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(propertySet)).getInverseValue("DefinesType")).add(((com.solnero.step.core.CloneableObject)(this)));
                     }
                 }
                 
@@ -274,9 +274,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void removeDefinesTypeReference(IfcPropertySetDefinition.Ifc4 propertySet) {
                     if (((propertySet != null) 
-                                && ((InternalAccessClass)(propertySet)).b("DefinesType")) 
-                                && (((InternalAccessClass)(propertySet)).a("DefinesType") != null)) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(propertySet)).a("DefinesType")).remove(this);
+                                && ((InternalAccessClass)(propertySet)).hasInverse("DefinesType")) 
+                                && (((InternalAccessClass)(propertySet)).getInverseValue("DefinesType") != null)) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(propertySet)).getInverseValue("DefinesType")).remove(this);
                     }
                 }
                 
@@ -306,11 +306,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         for (
                         ; iterator.hasNext(); ) {
                             IfcPropertySetDefinition propertySet;
-                            if (((InternalAccessClass)(object)(propertySet = ((IfcPropertySetDefinition)(iterator.next())))).b("DefinesType")) {
-                                if (((InternalAccessClass)(object)(propertySet)).a("DefinesType") == null) {
-                                    ((InternalAccessClass)(object)(propertySet)).a("DefinesType", new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(propertySet = ((IfcPropertySetDefinition)(iterator.next())))).hasInverse("DefinesType")) {
+                                if (((InternalAccessClass)(object)(propertySet)).getInverseValue("DefinesType") == null) {
+                                    ((InternalAccessClass)(object)(propertySet)).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)(propertySet)).a("DefinesType")).add(((com.solnero.step.core.CloneableObject)(this)));
+                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)(propertySet)).getInverseValue("DefinesType")).add(((com.solnero.step.core.CloneableObject)(this)));
                             }
                         }
                     }
@@ -597,8 +597,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.restoreDefinesTypeReferences();
                 }
                 
-                // Fills the attributes by position, with indices 0 to 12 in the same order as b()
-                // and c(). A list shorter than thirteen entries fails on get, and a value of the
+                // Fills the attributes by position, with indices 0 to 12 in the same order as getParameterTypes()
+                // and getParameterClasses(). A list shorter than thirteen entries fails on get, and a value of the
                 // wrong type at an index fails its cast. Collections are stored as given and no
                 // change event fires; back-links are rebuilt at the end.
                 [LineNumberTable( new byte[] {
@@ -606,7 +606,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         114, 114, 115, 115, 115, 115, 104})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     this.GlobalId = ((IfcGloballyUniqueId.Ifc4)(parameters.get(0)));
                     this.OwnerHistory = ((IfcOwnerHistory.Ifc4)(parameters.get(1)));
                     this.Name = ((IfcLabel.Ifc4)(parameters.get(2)));
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Drops every reference, including listeners, clone references and all nine
                 // inverse sets. The step number is kept. DefinesType links held by property sets
                 // are not removed.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.cloneReferences = null;
                     this.GlobalId = null;
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         161, 211, 109, 109, 109, 109, 109, 109, 109,
                         109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (name.Equals("HasAssignments")) {
                         this.HasAssignments_Inverse = ((com.solnero.step.core.SET)(value));
                         return;
@@ -702,7 +702,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         161, 238, 109, 103, 109, 103, 109, 103, 109,
                         103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (name.Equals("HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -738,7 +738,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         162, 8, 109, 98, 109, 98, 109, 98, 109,
                         98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (name.Equals("HasAssignments")) {
                         return true;
                     }
@@ -770,7 +770,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(679)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcGloballyUniqueId", 
                             "IfcOwnerHistory", 
@@ -789,7 +789,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(687)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                             ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, 
                             ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, 
@@ -901,7 +901,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // The only place the step number is set. Both getStepLine and getStepParameter
                 // depend on it being assigned before output.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -912,12 +912,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.cloneReferences;
                 }
                 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList references) {
+                internal sealed override void setStepParameters(java.util.ArrayList references) {
                     this.cloneReferences = references;
                 }
                 

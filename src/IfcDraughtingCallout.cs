@@ -80,14 +80,14 @@ namespace com.solnero.ifctoolbox.ifc
 			global::com.solnero.step.core.SET getIsRelatedToCallout_Inverse();
 			
 			// Contents is the only explicit attribute. The inverse sets are filled only through
-			// a(string, object), and listeners and referencedObjects are created only on demand.
+			// setInverseValue(string, object), and listeners and referencedObjects are created only on demand.
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDraughtingCallout$Ifc2x3" })]
 			[SourceFile("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDraughtingCallout.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcDraughtingCallout, global::com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem
 			{
 				
-				// Read only through d() and assigned only through b(ArrayList).
+				// Read only through getStepParameters() and assigned only through setStepParameters(ArrayList).
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList referencedObjects;
 				
@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				
-				// Stays 0 until a(int) assigns a number.
+				// Stays 0 until setStepLineNumber(int) assigns a number.
 				public override int getStepLineNumber()
 				{
 					return this.stepLineNumber;
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 102, 146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Element 0 is taken as Contents with an unchecked cast. An empty list throws
 					// from get(0).
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Drops every reference this object holds, including listeners. Later changes then
 				// notify no one.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.referencedObjects = null;
@@ -232,11 +232,11 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Names are compared exactly and carry no "_Inverse" suffix. Any other name
 					// throws a RuntimeException. This list must stay the same as the ones in
-					// a(string) and b(string).
+					// getInverseValue(string) and hasInverse(string).
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
 						this.LayerAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Reads the same four inverse attributes the setter above writes. An unknown
 					// name throws instead of returning null.
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					bool result;
 					// Returns true only for the four inverse attribute names the two methods above
@@ -327,10 +327,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(293)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// One entry per explicit attribute, in STEP order. Contents is the only one,
-					// so this array and the class array from c() must keep the same length and
+					// so this array and the class array from getParameterClasses() must keep the same length and
 					// order.
 					return new string[]
 					{
@@ -340,9 +340,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(301)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Parallel to b(): index 0 is the class of Contents.
+					// Parallel to getParameterTypes(): index 0 is the class of Contents.
 					global::java.lang.Class[] array = new global::java.lang.Class[1];
 					int num = 0;
 					global::java.lang.Class value = global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value;
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This number is used by getStepLine, getStepParameter and toString.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -391,13 +391,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.referencedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.referencedObjects = objects;
 				}
@@ -591,7 +591,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public virtual global::com.solnero.step.core.SET getLayerAssignments_Inverse()
 				{
-					// Null until the inverse attribute is set through a(string, object).
+					// Null until the inverse attribute is set through setInverseValue(string, object).
 					if (this.LayerAssignments_Inverse != null)
 					{
 						return new SET((global::java.util.ArrayList)this.LayerAssignments_Inverse);

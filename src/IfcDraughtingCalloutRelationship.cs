@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
             public class Instance : InternalAccessClass, Ifc2x3
             {
-                // Only held here and handed out through get/setList. clone
+                // Only held here and handed out through get/setStepParameters. clone
                 // does not copy it.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList fAids;
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(300)]
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // The callout slots name the concrete Instance class, while the label and text
                     // slots name the Ifc2x3 interfaces.
@@ -375,13 +375,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this.fAids;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setList(java.util.ArrayList paramArrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList paramArrayList)
                 {
                     this.fAids = paramArrayList;
                 }

@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// One colour entity of the older schema. It holds one optional label, a lazily created
 			// listener set and its own line number. A fresh instance has line number 0 until
-			// a(int) sets it.
+			// setStepLineNumber(int) sets it.
 			[InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcDraughtingPreDefinedColour$Ifc2x3"}), SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcDraughtingPreDefinedColour.Ifc2x3, IfcDraughtingPreDefinedColour, IfcPreDefinedColour.Ifc2x3, IfcColour.Ifc2x3, IfcColour, IfcFillStyleSelect.Ifc2x3, IfcFillStyleSelect, IfcSymbolStyleSelect.Ifc2x3, IfcSymbolStyleSelect, IfcPreDefinedColour, IfcPreDefinedItem.Ifc2x3, IfcPreDefinedItem
 			{
@@ -103,14 +103,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(ArrayList parameters)
+				internal override sealed void setParameterList(ArrayList parameters)
 				{
 					// Element 0 must be a label of this schema, or the cast throws. This matches
-					// the single entry reported by b() and c().
+					// the single entry reported by getParameterTypes() and getParameterClasses().
 					Name = (IfcLabel.Ifc2x3)(object)parameters.get(0);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// The line number is left unchanged.
 					changeListeners = null;
@@ -119,29 +119,29 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					// This entity has no inverse attributes, so any name fails here and in the
-					// getter below. b(string) always answers false to match.
+					// getter below. hasInverse(string) always answers false to match.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).ToString();
 					throw new RuntimeException(message);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).ToString();
 					throw new RuntimeException(message);
 				}
 
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					return false;
 				}
 
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
-					// This array and c() are parallel, one entry per attribute in file order.
+					// This array and getParameterClasses() are parallel, one entry per attribute in file order.
 					return new string[1]
 					{
 "IfcLabel"
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -176,7 +176,7 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value
 					return text + ");";
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -190,13 +190,13 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList objects)
+				internal override sealed void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -361,13 +361,13 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(ArrayList parameters)
+				internal override sealed void setParameterList(ArrayList parameters)
 				{
-					// Element 0 must be a label of this schema, matching c().
+					// Element 0 must be a label of this schema, matching getParameterClasses().
 					Name = (IfcLabel.Ifc4)(object)parameters.get(0);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -375,25 +375,25 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).ToString();
 					throw new RuntimeException(message);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).ToString();
 					throw new RuntimeException(message);
 				}
 
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					return false;
 				}
 
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[1]
 					{
@@ -402,7 +402,7 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -427,7 +427,7 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value
 					return text + ");";
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -439,13 +439,13 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList objects)
+				internal override sealed void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Name = ili;
                 }
 
-                internal sealed override void a(ArrayList obj0)
+                internal sealed override void setParameterList(ArrayList obj0)
                 {
                     // Reads exactly one element. An empty list makes get(0) throw
                     // IndexOutOfBoundsException, and extra elements are ignored. No change event
@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Name = (IfcLabel.Ifc4)obj0.@get(0);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops listeners, related objects and the label together, so the instance
                     // keeps only its line number.
@@ -100,33 +100,33 @@ namespace com.solnero.ifctoolbox.ifc
                     Name = null;
                 }
 
-                internal sealed override void a(string obj0, object obj1)
+                internal sealed override void setInverseValue(string obj0, object obj1)
                 {
                     // This entity accepts no inverse attribute name. Every name throws, matching
-                    // b(string) always returning false.
+                    // hasInverse(string) always returning false.
                     string message = new StringBuilder("Unknown inverse attribute: ").append(obj0).toString();
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object a(string obj0)
+                internal sealed override object getInverseValue(string obj0)
                 {
                     string message = new StringBuilder("Unknown inverse attribute: ").append(obj0).toString();
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool b(string obj0)
+                internal sealed override bool hasInverse(string obj0)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // This array and the one from c() must keep the same length and order as the
-                    // list read in a(ArrayList), which here is one label at index 0.
+                    // This array and the one from getParameterClasses() must keep the same length and order as the
+                    // list read in setParameterList(ArrayList), which here is one label at index 0.
                     return new string[] { "IfcLabel" };
                 }
 
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<IfcLabel.Ifc4>.Value };
                 }
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(text, ");");
                 }
 
-                internal sealed override void a(int obj0)
+                internal sealed override void setStepLineNumber(int obj0)
                 {
                     stepLineNumber = obj0;
                 }
@@ -163,12 +163,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return relatedObjects;
                 }
 
-                internal sealed override void b(ArrayList obj0)
+                internal sealed override void setStepParameters(ArrayList obj0)
                 {
                     relatedObjects = obj0;
                 }
@@ -314,44 +314,44 @@ namespace com.solnero.ifctoolbox.ifc
                     Name = ili;
                 }
 
-                internal sealed override void a(ArrayList obj0)
+                internal sealed override void setParameterList(ArrayList obj0)
                 {
                     // Same single-element rule as in Ifc4. An empty list throws
                     // IndexOutOfBoundsException.
                     Name = (IfcLabel.Ifc2x3)obj0.@get(0);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     relatedObjects = null;
                     Name = null;
                 }
 
-                internal sealed override void a(string obj0, object obj1)
+                internal sealed override void setInverseValue(string obj0, object obj1)
                 {
                     string message = new StringBuilder("Unknown inverse attribute: ").append(obj0).toString();
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object a(string obj0)
+                internal sealed override object getInverseValue(string obj0)
                 {
                     string message = new StringBuilder("Unknown inverse attribute: ").append(obj0).toString();
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool b(string obj0)
+                internal sealed override bool hasInverse(string obj0)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Must stay aligned with c() and with index 0 in a(ArrayList).
+                    // Must stay aligned with getParameterClasses() and with index 0 in setParameterList(ArrayList).
                     return new string[] { "IfcLabel" };
                 }
 
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<IfcLabel.Ifc2x3>.Value };
                 }
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(text, ");");
                 }
 
-                internal sealed override void a(int obj0)
+                internal sealed override void setStepLineNumber(int obj0)
                 {
                     stepLineNumber = obj0;
                 }
@@ -387,12 +387,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return relatedObjects;
                 }
 
-                internal sealed override void b(ArrayList obj0)
+                internal sealed override void setStepParameters(ArrayList obj0)
                 {
                     relatedObjects = obj0;
                 }

@@ -92,14 +92,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 54, 146 })]
-				internal sealed override void a(java.util.ArrayList e)
+				internal sealed override void setParameterList(java.util.ArrayList e)
 				{
 					// Takes the name from the first list element and ignores any others. The list
 					// must hold an Ifc2x3 label or null at index 0.
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)e.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, linked objects and the name together. After this,
 					// fireChangeEvent does nothing until a listener is added again.
@@ -109,34 +109,34 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(123)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so every name is rejected.
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(131)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(151)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names are listed in declaration order and must stay aligned
-					// with c() and getStepLine.
+					// with getParameterClasses() and getStepLine.
 					return new string[] { "IfcLabel" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(159)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value };
 				}
@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Output has the form "#<stepLineNumber>=
 					// IFCDRAUGHTINGPREDEFINEDTEXTFONT(<name>);", e.g. line 12 named 'ISO3098'
 					// gives "#12= IFCDRAUGHTINGPREDEFINEDTEXTFONT('ISO3098');" when the label
-					// renders itself quoted. The number is whatever a(int) last set, and is 0
+					// renders itself quoted. The number is whatever setStepLineNumber(int) last set, and is 0
 					// before that.
 					string text = "#" + stepLineNumber + "= " + "IFCDRAUGHTINGPREDEFINEDTEXTFONT(";
 					if (Name != null)
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text;
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -178,13 +178,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList text)
+				internal sealed override void setStepParameters(global::java.util.ArrayList text)
 				{
 					linkedObjects = text;
 				}

@@ -144,16 +144,16 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Links this type back into the definition's "DefinesType" set, so the
 					// relation can be walked from either end. Nothing happens for a null
-					// definition or for one where b("DefinesType") is false.
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType"))
+					// definition or for one where hasInverse("DefinesType") is false.
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType"))
 					{
 						// The definition's set is created lazily here, so the first type to
 						// register also allocates it.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -181,12 +181,12 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void unregisterDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					// All three conditions are needed: a null definition, b("DefinesType") being
+					// All three conditions are needed: a null definition, hasInverse("DefinesType") being
 					// false, or a set that was never created each skip the removal rather than
 					// throw.
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") != null)
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@remove((object)this);
 					}
 				}
 
@@ -224,13 +224,13 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition definition;
 							// Unlike the single-item overload, there is no null check on the
 							// element here, so the set is expected to hold no nulls.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this instance holds: listeners, the cached parameter list,
 				// the attributes and the inverse sets. The step line number is kept. Property sets
 				// are not unlinked here, so their DefinesType sets may still name this type.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -529,10 +529,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Stores an inverse relation set by its schema name. The five accepted names must
-				// match b(string) and a(string) exactly; any other name throws.
+				// match hasInverse(string) and getInverseValue(string) exactly; any other name throws.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attribute, (object)"HasAssignments"))
 					{
@@ -567,7 +567,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// copy, which lets callers add to it in place. An unknown name throws.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					if (global::java.lang.String.instancehelper_equals(attribute, (object)"HasAssignments"))
 					{
@@ -593,12 +593,12 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				// True exactly for the five names that a(string) and a(string, object) accept for
+				// True exactly for the five names that getInverseValue(string) and setInverseValue(string, object) accept for
 				// Ifc2x3. Callers such as registerDefinesType use this check to avoid the
 				// exception those methods throw.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					return global::java.lang.String.instancehelper_equals(attribute, (object)"HasAssignments") || global::java.lang.String.instancehelper_equals(attribute, (object)"IsDecomposedBy") || global::java.lang.String.instancehelper_equals(attribute, (object)"Decomposes") || global::java.lang.String.instancehelper_equals(attribute, (object)"HasAssociations") || global::java.lang.String.instancehelper_equals(attribute, (object)"ObjectTypeOf");
 				}
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// parameter indices and the fields written by getStepLine. The entries at index 2
 				// and index 4 are both "IfcLabel".
 				[global::IKVM.Attributes.LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcDuctFittingTypeEnum" };
 				}
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// concrete Instance class, because it is an entity rather than a value type.
 				[global::IKVM.Attributes.LineNumberTable(494)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDuctFittingTypeEnum.Ifc2x3>.Value };
 				}
@@ -629,7 +629,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					// The line number must have been assigned through a(int) first; an unassigned
+					// The line number must have been assigned through setStepLineNumber(int) first; an unassigned
 					// instance writes "#0= ".
 					string line = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCDUCTFITTINGTYPE(");
 					if (this.GlobalId != null)
@@ -722,7 +722,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in "#n" references. It must be called before getStepLine or
 				// getStepParameter for the output to point at the right line.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -736,16 +736,16 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				// Returns the cached parameter list as stored, which may be null. b(ArrayList) is
+				// Returns the cached parameter list as stored, which may be null. setStepParameters(ArrayList) is
 				// what fills it.
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.parameterList = parameters;
 				}
@@ -1033,7 +1033,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Returns a copy of the inverse set; to change the stored set, use a(string,
+				// Returns a copy of the inverse set; to change the stored set, use setInverseValue(string,
 				// object) instead.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 1, 104, 110 })]
 				[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
@@ -1545,19 +1545,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Ifc4 counterpart of the back-link registration. It is skipped for a null
-				// definition or when b("DefinesType") is false.
+				// definition or when hasInverse("DefinesType") is false.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void registerDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType"))
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType"))
 					{
 						// The first registering type creates the definition's set.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1584,9 +1584,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void unregisterDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") != null)
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@remove((object)this);
 					}
 				}
 
@@ -1619,13 +1619,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition definition;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -1861,7 +1861,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1879,7 +1879,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Releases all references, including the nine Ifc4 inverse sets. The step line
 				// number is kept, and definitions are not unlinked.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -1905,10 +1905,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Stores an inverse set by name. The nine accepted names must stay in step with
-				// b(string) and a(string).
+				// hasInverse(string) and getInverseValue(string).
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attribute, (object)"HasAssignments"))
 					{
@@ -1958,7 +1958,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Returns the stored inverse set itself, not a copy. An unknown name throws.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					if (global::java.lang.String.instancehelper_equals(attribute, (object)"HasAssignments"))
 					{
@@ -2004,7 +2004,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// calling the throwing accessors.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					return global::java.lang.String.instancehelper_equals(attribute, (object)"HasAssignments") || global::java.lang.String.instancehelper_equals(attribute, (object)"Nests") || global::java.lang.String.instancehelper_equals(attribute, (object)"IsNestedBy") || global::java.lang.String.instancehelper_equals(attribute, (object)"HasContext") || global::java.lang.String.instancehelper_equals(attribute, (object)"IsDecomposedBy") || global::java.lang.String.instancehelper_equals(attribute, (object)"Decomposes") || global::java.lang.String.instancehelper_equals(attribute, (object)"HasAssociations") || global::java.lang.String.instancehelper_equals(attribute, (object)"Types") || global::java.lang.String.instancehelper_equals(attribute, (object)"ReferencedBy");
 				}
@@ -2012,7 +2012,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// STEP type names in parameter order. Position 4 is IfcIdentifier here, where the
 				// Ifc2x3 class has IfcLabel.
 				[global::IKVM.Attributes.LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcDuctFittingTypeEnum" };
 				}
@@ -2021,7 +2021,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// class.
 				[global::IKVM.Attributes.LineNumberTable(1494)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDuctFittingTypeEnum.Ifc4>.Value };
 				}
@@ -2119,7 +2119,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Must be called before writing, or every reference and the line itself use 0.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -2133,13 +2133,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.parameterList = parameters;
 				}

@@ -144,15 +144,15 @@ namespace com.solnero.ifctoolbox.ifc
                 private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
                     // A back-link is written only when the property set itself answers true to
-                    // b("DefinesType"); an object that does not declare that inverse is left
+                    // hasInverse("DefinesType"); an object that does not declare that inverse is left
                     // untouched, and a null argument does nothing.
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
                         // The inverse set on the property set is created lazily, so the first type
                         // to link to it must create the empty SET before adding itself.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -188,9 +188,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // All three conditions must hold: a non-null argument, an object that declares
                     // DefinesType, and an inverse set that already exists; otherwise nothing
                     // happens.
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
                     }
                 }
 
@@ -229,11 +229,11 @@ namespace com.solnero.ifctoolbox.ifc
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
                             // Unlike addDefinesTypeInverse there is no null check here, so a null
                             // member of the set throws when b is called on it.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-                internal sealed override void a(
+                internal sealed override void setParameterList(
                     global::java.util.ArrayList parameters)
                 {
                     // A list shorter than ten entries throws at the first missing index, after the
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Clears every reference this object holds, listeners and inverse sets included;
                 // the property sets keep their DefinesType links to this object because nothing
                 // here removes them.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Dropping the listener set means no later change event reaches any earlier
                     // listener.
@@ -557,7 +557,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // Names are compared with exact, case-sensitive string equality.
                     if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
                         return (object)this.HasAssignments_Inverse;
@@ -599,7 +599,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
                         return true;
@@ -618,10 +618,10 @@ namespace com.solnero.ifctoolbox.ifc
                 // both IfcLabel, since Name and ApplicableOccurrence share that type in this
                 // schema version.
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // The array length and order must match c() and the indices used by
-                    // a(ArrayList).
+                    // The array length and order must match getParameterClasses() and the indices used by
+                    // setParameterList(ArrayList).
                     return new string[10]
                     {
                         "IfcGloballyUniqueId",
@@ -637,11 +637,11 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
 
-                // Runtime classes of the ten attributes in the same order as b(); the SET and LIST
+                // Runtime classes of the ten attributes in the same order as getParameterTypes(); the SET and LIST
                 // entries carry no element type.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)494)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[10]
                     {
@@ -662,7 +662,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 132, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108})]
                 public override string getStepLine()
                 {
-                    // The line number comes from stepLineNumber, which is 0 until a(int) has set
+                    // The line number comes from stepLineNumber, which is 0 until setStepLineNumber(int) has set
                     // it; for example 42 gives "#42= IFCDUCTSEGMENTTYPE(".
                     var line = new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString() + "IFCDUCTSEGMENTTYPE(";
                     // A null attribute is written as "$"; every value but the last is followed by
@@ -686,7 +686,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Sets the number used in "#n" by getStepLine, getStepParameter and toString.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -700,13 +700,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.parameterObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(
+                internal sealed override void setStepParameters(
                     global::java.util.ArrayList objects)
                 {
                     this.parameterObjects = objects;
@@ -1369,13 +1369,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {166, 150, 131, 146, 146, 149, 188})]
                 private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
                         // The inverse set on the property set is created by whichever type links
                         // to it first.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -1404,9 +1404,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {166, 177, 131, 146, 146, 220})]
                 private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
                     }
                 }
 
@@ -1440,11 +1440,11 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
                             // A null member throws here, as no null check guards the call to b.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1700,7 +1700,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-                internal sealed override void a(
+                internal sealed override void setParameterList(
                     global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
@@ -1719,7 +1719,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Clears every reference, including the nine Ifc4 inverse sets; property sets keep
                 // their links to this object.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -1746,7 +1746,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -1775,7 +1775,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
                         return (object)this.HasAssignments_Inverse;
@@ -1801,7 +1801,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
                         return true;
@@ -1823,10 +1823,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Ten type names in file order; the fifth is IfcIdentifier, unlike Ifc2x3, and
-                    // the order must match c() and a(ArrayList).
+                    // the order must match getParameterClasses() and setParameterList(ArrayList).
                     return new string[10]
                     {
                         "IfcGloballyUniqueId",
@@ -1844,9 +1844,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1494)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime classes in the same order as b(); the owner history entry is the
+                    // Runtime classes in the same order as getParameterTypes(); the owner history entry is the
                     // concrete Instance class.
                     return new global::java.lang.Class[10]
                     {
@@ -1867,7 +1867,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 108, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108})]
                 public override string getStepLine()
                 {
-                    // stepLineNumber is 0 until a(int) sets it, giving "#0= " in that case.
+                    // stepLineNumber is 0 until setStepLineNumber(int) sets it, giving "#0= " in that case.
                     var line = new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString() + "IFCDUCTSEGMENTTYPE(";
                     line += this.GlobalId != null ? global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.GlobalId).getStepParameter(false)) + "," : "$,";
                     line += this.OwnerHistory != null ? global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.OwnerHistory).getStepParameter(false)) + "," : "$,";
@@ -1883,7 +1883,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Sets the number used in "#n" by getStepLine, getStepParameter and toString.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1897,13 +1897,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.parameterObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(
+                internal sealed override void setStepParameters(
                     global::java.util.ArrayList objects)
                 {
                     this.parameterObjects = objects;

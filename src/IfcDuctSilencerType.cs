@@ -176,15 +176,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// The link is added only when the definition answers true for "DefinesType";
 					// for any other answer it is left untouched. A null definition is skipped, so
 					// adding null to the set never reaches the definition's side.
-					if (definition != null && ((InternalAccessClass)definition).b("DefinesType"))
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
 						// The definition's "DefinesType" set is created on first use, so the first
 						// type to link supplies an empty SET before adding itself.
-						if (((InternalAccessClass)definition).a("DefinesType") == null)
+						if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -233,9 +233,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					if (definition != null && ((InternalAccessClass)definition).b("DefinesType") && ((InternalAccessClass)definition).a("DefinesType") != null)
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType") && ((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -294,13 +294,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Unlike the single-item linkDefinesType, this loop has no null check
 							// on the element. A null entry in HasPropertySets therefore fails on
 							// the cast call rather than being skipped.
-							if (((InternalAccessClass)(definition = (IfcPropertySetDefinition)it.next())).b("DefinesType"))
+							if (((InternalAccessClass)(definition = (IfcPropertySetDefinition)it.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)definition).a("DefinesType") == null)
+								if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -688,7 +688,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -708,7 +708,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds: listeners, the clone list, all explicit
 				// attributes and all inverse sets. Other objects are not unlinked here, so
 				// definitions can still list this type in "DefinesType".
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneList = null;
@@ -730,7 +730,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Stores an inverse set by its schema name. Only the five names answered true by
-				// b(string) are accepted. Any other name throws a RuntimeException naming it, so a
+				// hasInverse(string) are accepted. Any other name throws a RuntimeException naming it, so a
 				// typo fails loudly instead of being ignored.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -748,7 +748,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -782,7 +782,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Returns the inverse set stored under the given name, which may be null if none
-				// was stored. The names match a(string, object) exactly, and unknown names throw
+				// was stored. The names match setInverseValue(string, object) exactly, and unknown names throw
 				// the same RuntimeException.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -800,7 +800,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -827,7 +827,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reports whether a name is one of this schema's inverse attributes. It returns
-				// false instead of throwing, so callers can test a name before using a(string).
+				// false instead of throwing, so callers can test a name before using getInverseValue(string).
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
 				{
@@ -844,7 +844,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -870,10 +870,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Schema type names of the ten explicit attributes, in parameter order. The
-				// entries must stay aligned index by index with c() and with the list read in
-				// a(ArrayList).
+				// entries must stay aligned index by index with getParameterClasses() and with the list read in
+				// setParameterList(ArrayList).
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -890,12 +890,12 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Runtime classes of the ten explicit attributes, in the same order as b().
+				// Runtime classes of the ten explicit attributes, in the same order as getParameterTypes().
 				// OwnerHistory is given as the concrete Instance class, while the other attributes
 				// use their interface types.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -1062,7 +1062,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Records the number used as "#n" in both the written line and references to this
 				// object. Until this is called, the number stays at the int default of 0.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1077,13 +1077,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					cloneList = objects;
 				}
@@ -2072,13 +2072,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same rule as in Ifc2x3: the definition is linked only when it answers true
 					// for "DefinesType". Null is skipped.
-					if (definition != null && ((InternalAccessClass)definition).b("DefinesType"))
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)definition).a("DefinesType") == null)
+						if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -2123,9 +2123,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// All three checks must pass before this type is removed from the definition's
 					// set.
-					if (definition != null && ((InternalAccessClass)definition).b("DefinesType") && ((InternalAccessClass)definition).a("DefinesType") != null)
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType") && ((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -2179,13 +2179,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (it.hasNext())
 						{
 							IfcPropertySetDefinition definition;
-							if (((InternalAccessClass)(definition = (IfcPropertySetDefinition)it.next())).b("DefinesType"))
+							if (((InternalAccessClass)(definition = (IfcPropertySetDefinition)it.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)definition).a("DefinesType") == null)
+								if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2554,7 +2554,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -2571,7 +2571,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all fields, including the nine Ifc4 inverse sets, without unlinking any
 				// other object.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneList = null;
@@ -2597,7 +2597,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Stores an Ifc4 inverse set by name. The accepted names are exactly those
-				// b(string) answers true for; any other name throws.
+				// hasInverse(string) answers true for; any other name throws.
 				[LineNumberTable(new byte[]
 				{
 					164,
@@ -2622,7 +2622,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2699,7 +2699,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2767,7 +2767,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2809,9 +2809,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// The fifth entry is IfcIdentifier in this schema. The order must stay aligned
-				// with c() and the parameter list.
+				// with getParameterClasses() and the parameter list.
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2828,11 +2828,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// The runtime classes follow the order of b(). OwnerHistory is the concrete
+				// The runtime classes follow the order of getParameterTypes(). OwnerHistory is the concrete
 				// Instance class here too.
 				[LineNumberTable(1494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -2992,7 +2992,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -3006,13 +3006,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					cloneList = objects;
 				}

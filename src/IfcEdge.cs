@@ -149,15 +149,15 @@ namespace com.solnero.ifctoolbox.ifc{
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {108, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
-					// Index 0 is the start and index 1 the end, matching the order in b() and c().
+					// Index 0 is the start and index 1 the end, matching the order in getParameterTypes() and getParameterClasses().
 					// The list needs at least two entries, and no change event is fired.
 					this.EdgeStart = (IfcVertex.Ifc2x3) values.get(0);
 					this.EdgeEnd = (IfcVertex.Ifc2x3) values.get(1);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including the listeners, without notifying them. The
 					// line number is kept.
@@ -171,11 +171,11 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[LineNumberTable(new byte[] {160, 68, 109, 109, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Names are compared exactly and case-sensitively. An unknown name throws
-					// RuntimeException here and in a(string), whereas b(string) answers false, so
-					// callers can check with b(string) first.
+					// RuntimeException here and in getInverseValue(string), whereas hasInverse(string) answers false, so
+					// callers can check with hasInverse(string) first.
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
 						this.LayerAssignments_Inverse = (SET) value;
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[LineNumberTable(new byte[] {160, 81, 109, 103, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[LineNumberTable(new byte[] {160, 93, 109, 98, 109, 98})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -220,16 +220,16 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 				
 				[LineNumberTable(223)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Holds one entry per written attribute, in the order start, end. Keep it in
-					// step with c(), a(ArrayList) and getStepLine.
+					// step with getParameterClasses(), setParameterList(ArrayList) and getStepLine.
 					return new string[]{"IfcVertex", "IfcVertex"};
 				}
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(231)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]{ClassLiteral<IfcVertex.Ifc2x3.Instance>.Value, ClassLiteral<IfcVertex.Ifc2x3.Instance>.Value};
 				}
@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					return String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used by getStepLine, getStepParameter and toString. Other
 					// lines reference this edge by it.
@@ -274,19 +274,19 @@ namespace com.solnero.ifctoolbox.ifc{
 				public override string getStepParameter(bool b)
 				{
 					// The bool argument is ignored, and an edge is always referenced by its line
-					// number, e.g. "#12". The number stays 0 until a(int) sets it, so numbers must
+					// number, e.g. "#12". The number stays 0 until setStepLineNumber(int) sets it, so numbers must
 					// be assigned before any line that points at this edge is written.
 					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.cloneList = list;
 				}
@@ -511,14 +511,14 @@ namespace com.solnero.ifctoolbox.ifc{
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {161, 168, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
-					// Index 0 is the start and index 1 the end, as in b() and c().
+					// Index 0 is the start and index 1 the end, as in getParameterTypes() and getParameterClasses().
 					this.EdgeStart = (IfcVertex.Ifc4) values.get(0);
 					this.EdgeEnd = (IfcVertex.Ifc4) values.get(1);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneList = null;
@@ -530,11 +530,11 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[LineNumberTable(new byte[] {161, 192, 109, 109, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// The Ifc4 key is "LayerAssignment" (singular), while Ifc2x3 uses
-					// "LayerAssignments". The same spelling must be used here, in a(string) and in
-					// b(string), or the lookup throws.
+					// "LayerAssignments". The same spelling must be used here, in getInverseValue(string) and in
+					// hasInverse(string), or the lookup throws.
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
 						this.LayerAssignment_Inverse = (SET) value;
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[LineNumberTable(new byte[] {161, 205, 109, 103, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -565,7 +565,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[LineNumberTable(new byte[] {161, 217, 109, 98, 109, 98})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -579,14 +579,14 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 				
 				[LineNumberTable(603)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcVertex", "IfcVertex"};
 				}
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(611)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]{ClassLiteral<IfcVertex.Ifc4.Instance>.Value, ClassLiteral<IfcVertex.Ifc4.Instance>.Value};
 				}
@@ -617,7 +617,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					return String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -630,13 +630,13 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.cloneList = list;
 				}

@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcEdgeCurve.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcCurveOrEdgeCurve.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcCurveOrEdgeCurve, global::com.solnero.ifctoolbox.ifc.IfcEdge.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcEdge, global::com.solnero.ifctoolbox.ifc.IfcTopologicalRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcTopologicalRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcEdgeCurve
 			{
-				// Stored by b(ArrayList), returned by d() and cleared by a().
+				// Stored by setStepParameters(ArrayList), returned by getStepParameters() and cleared by reset().
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneableObjects;
 				
@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 				
-				// The number written after "#" for this entity. It is 0 until a(int) assigns it,
+				// The number written after "#" for this entity. It is 0 until setStepLineNumber(int) assigns it,
 				// so an unnumbered object writes "#0".
 				private int stepLineNumber;
 				
@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Null is written as "$" and left null by clone.
 				protected internal com.solnero.step.core.BOOLEAN SameSense;
 				
-				// Filled only through a(string, object) under the name "LayerAssignments", with
+				// Filled only through setInverseValue(string, object) under the name "LayerAssignments", with
 				// the trailing s; the Ifc4 class uses "LayerAssignment".
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET LayerAssignments_Inverse;
@@ -219,14 +219,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Fills the attributes by position: 0 start, 1 end, 2 geometry, 3 sense, the same
-				// order that b() names and c() lists. A list shorter than four throws
+				// order that getParameterTypes() names and getParameterClasses() lists. A list shorter than four throws
 				// IndexOutOfBoundsException. An element of the wrong type fails its cast after the
 				// earlier fields are already set. No change events fire.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 160, 84, 114, 114, 114, 146})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.EdgeStart = (global::com.solnero.ifctoolbox.ifc.IfcVertex.Ifc2x3) parameters.get(0);
 					this.EdgeEnd = (global::com.solnero.ifctoolbox.ifc.IfcVertex.Ifc2x3) parameters.get(1);
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Drops every reference this object holds, listeners and inverse sets included.
 				// Afterwards all getters return null, while the line number is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -249,11 +249,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Stores an inverse set by its exact, case-sensitive name. Any other name throws
 				// RuntimeException("Unknown inverse attribute: " + name). Keep the names here, in
-				// a(string) and in b(string) the same.
+				// getInverseValue(string) and in hasInverse(string) the same.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 160, 112, 109, 109, 109, 141})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object) "LayerAssignments"))
 					{
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 160, 125, 109, 103, 109, 103})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object) "LayerAssignments"))
 					{
@@ -296,7 +296,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 160, 137, 109, 98, 109, 98})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object) "LayerAssignments"))
 					{
@@ -309,19 +309,19 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				
-				// Type names of the four explicit attributes, in the order a(ArrayList) reads
+				// Type names of the four explicit attributes, in the order setParameterList(ArrayList) reads
 				// them.
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 267)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{ "IfcVertex", "IfcVertex", "IfcCurve", "BOOLEAN" };
 				}
 				
-				// Classes for the same four positions; entries must stay aligned with b() and
-				// a(ArrayList).
+				// Classes for the same four positions; entries must stay aligned with getParameterTypes() and
+				// setParameterList(ArrayList).
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 275)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcVertex.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcVertex.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurve>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value };
 				}
@@ -376,7 +376,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepLine, getStepParameter and toString; clone does
 				// not carry it over.
-				internal sealed override void a(int n)
+				internal sealed override void setStepLineNumber(int n)
 				{
 					this.stepLineNumber = n;
 				}
@@ -391,13 +391,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Deep copy: each non-null referenced item is cloned and set on a fresh instance,
 				// so the copy shares no vertex, curve or BOOLEAN with this one. The fresh instance
 				// has no listeners, so its setters notify nobody. The line number (0 in the copy),
-				// listeners, inverse sets and the list from b(ArrayList) are not copied. Each
+				// listeners, inverse sets and the list from setStepParameters(ArrayList) are not copied. Each
 				// cloned item passes through the setter casts, so it must clone to the 2x3 type.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Builds a new SET from the stored one on each call. Returns null if
-				// "LayerAssignments" was never set through a(string, object).
+				// "LayerAssignments" was never set through setInverseValue(string, object).
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -746,20 +746,20 @@ namespace com.solnero.ifctoolbox.ifc
 					this.SameSense = boolean;
 				}
 				
-				// Same positional order as b() and c(): start, end, geometry, sense. Fewer than
+				// Same positional order as getParameterTypes() and getParameterClasses(): start, end, geometry, sense. Fewer than
 				// four elements throws.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 162, 28, 114, 114, 114, 146})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.EdgeStart = (global::com.solnero.ifctoolbox.ifc.IfcVertex.Ifc4) parameters.get(0);
 					this.EdgeEnd = (global::com.solnero.ifctoolbox.ifc.IfcVertex.Ifc4) parameters.get(1);
 					this.EdgeGeometry = (global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc4) parameters.get(2);
 					this.SameSense = (com.solnero.step.core.BOOLEAN) parameters.get(3);
 				}
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -776,7 +776,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 162, 56, 109, 109, 109, 141})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object) "LayerAssignment"))
 					{
@@ -796,7 +796,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 162, 69, 109, 103, 109, 103})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object) "LayerAssignment"))
 					{
@@ -815,7 +815,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 162, 81, 109, 98, 109, 98})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object) "LayerAssignment"))
 					{
@@ -829,14 +829,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 723)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{ "IfcVertex", "IfcVertex", "IfcCurve", "BOOLEAN" };
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 731)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcVertex.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcVertex.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurve>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value };
 				}
@@ -885,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int n)
+				internal sealed override void setStepLineNumber(int n)
 				{
 					this.stepLineNumber = n;
 				}
@@ -898,13 +898,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}

@@ -156,16 +156,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 80, 146 })]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Index 0 is the only explicit attribute, matching the single entry returned
-					// by b() and c(). The cast fails if the parsed value is not a LIST.
+					// by getParameterTypes() and getParameterClasses(). The cast fails if the parsed value is not a LIST.
 					EdgeList = (LIST)parameters.get(0);
 				}
 
 				// Drops every reference, including listeners and inverse sets, so after this call
 				// the object carries no attribute values and notifies no one.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 160, 102, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// The inverse names here are the 2x3 ones, with a plural "LayerAssignments".
 					// The Ifc4 class below uses "LayerAssignment". Callers must pass the name that
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 160, 115, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -212,9 +212,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 160, 127, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Must accept exactly the names handled by a(string, object) and a(string).
+					// Must accept exactly the names handled by setInverseValue(string, object) and getInverseValue(string).
 					// Otherwise a caller could ask for an attribute that the setter or getter then
 					// rejects.
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
@@ -229,10 +229,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(257)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// One entry per explicit attribute, in the same order as c() and the parameter
-					// list read by a(ArrayList).
+					// One entry per explicit attribute, in the same order as getParameterClasses() and the parameter
+					// list read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"LIST<IfcOrientedEdge>"
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(265)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Writes one data line such as "#12= IFCEDGELOOP(#5,#6);" when this item is
 					// line 12 and its list renders its edges as "#5,#6". The line number must be
-					// assigned through a(int) before writing, or it reads "#0=".
+					// assigned through setStepLineNumber(int) before writing, or it reads "#0=".
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCEDGELOOP(");
 					if (EdgeList != null)
 					{
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -289,13 +289,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					parameterList = list;
 				}
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (LayerAssignments_Inverse != null)
 					{
-						// Inverse sets are filled by the reader through a(string, object). The
+						// Inverse sets are filled by the reader through setInverseValue(string, object). The
 						// getter returns a copy, so callers cannot change them here.
 						return new SET((ArrayList)LayerAssignments_Inverse);
 					}
@@ -573,12 +573,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 162, 12, 146 })]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					EdgeList = (LIST)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -588,7 +588,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 162, 34, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// The Ifc4 inverse name is singular "LayerAssignment". This differs from the
 					// 2x3 class above.
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 162, 47, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -622,7 +622,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 162, 59, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(701)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(709)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -674,7 +674,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -686,13 +686,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					parameterList = list;
 				}

@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		
 		/// <summary>
 		/// Positions 0 to 9 follow the attribute order of the exchange-file line. They must stay in
-		/// step with getParameterTypes, getAttributeTypes and getStepLine. The fields are
+		/// step with getParameterTypes, getParameterClasses and getStepLine. The fields are
 		/// assigned directly, so no change event fires during parsing.
 		/// </summary>
 		internal sealed override void setParameterList(ArrayList /* <CloneableObject> */ v) {
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// <summary>
 		/// Position 1 names the concrete owner-history class rather than its interface.
 		/// </summary>
-		internal sealed override Class[] getAttributeTypes() {
+		internal sealed override Class[] getParameterClasses() {
 			return new Class[]{typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(IfcElectricApplianceTypeEnum.Ifc2x3)};
 		}
 		
@@ -496,11 +496,11 @@ namespace com.solnero.ifctoolbox.ifc {
 			return (new StringBuilder("#" + _lineNr)).ToString();
 		}
 		
-		internal sealed override ArrayList /* <CloneableObject> */ getList() {
+		internal sealed override ArrayList /* <CloneableObject> */ getStepParameters() {
 			return _stepAttributes;
 		}
 		
-		internal sealed override void setList(ArrayList /* <CloneableObject> */ al) {
+		internal sealed override void setStepParameters(ArrayList /* <CloneableObject> */ al) {
 			_stepAttributes = al;
 		}
 		
@@ -1199,7 +1199,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		/// <summary>
-		/// Positions 0 to 9 must match getParameterTypes, getAttributeTypes and getStepLine.
+		/// Positions 0 to 9 must match getParameterTypes, getParameterClasses and getStepLine.
 		/// Position 4 is cast to IfcIdentifier.
 		/// </summary>
 		internal sealed override void setParameterList(ArrayList /* <CloneableObject> */ v) {
@@ -1322,7 +1322,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricApplianceTypeEnum"};
 		}
 		
-		internal sealed override Class[] getAttributeTypes() {
+		internal sealed override Class[] getParameterClasses() {
 			return new Class[]{typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcIdentifier.Ifc4), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcElectricApplianceTypeEnum.Ifc4)};
 		}
 		
@@ -1392,11 +1392,11 @@ namespace com.solnero.ifctoolbox.ifc {
 			return (new StringBuilder("#" + _lineNr)).ToString();
 		}
 		
-		internal sealed override ArrayList /* <CloneableObject> */ getList() {
+		internal sealed override ArrayList /* <CloneableObject> */ getStepParameters() {
 			return _stepAttributes;
 		}
 		
-		internal sealed override void setList(ArrayList /* <CloneableObject> */ al) {
+		internal sealed override void setStepParameters(ArrayList /* <CloneableObject> */ al) {
 			_stepAttributes = al;
 		}
 		

@@ -207,13 +207,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition) {
                     if (definition != null)
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
                         {
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null)
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
                             {
-                                ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", new global::com.solnero.step.core.SET());
+                                ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)this));
+                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)this));
                         }
                     }
                 }
@@ -255,11 +255,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition) {
                     if (definition != null)
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
                         {
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
                             {
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).remove(((object)this));
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove(((object)this));
                             }
                         }
                     }
@@ -311,13 +311,13 @@ namespace com.solnero.ifctoolbox.ifc {
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition definition;
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next()))).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next()))).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)this));
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add(((global::com.solnero.step.core.CloneableObject)this));
                             }
                         }
                     }
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)parameters.get(1));
                     this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(object)parameters.get(2));
@@ -670,7 +670,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.initDefinesTypeInverses();
                 }
                 
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.stepParameterList = null;
                     this.GlobalId = null;
@@ -719,7 +719,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     141
                 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
                         this.HasAssignments_Inverse = ((global::com.solnero.step.core.SET)value);
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     103
                 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
                         return this.HasAssignments_Inverse;
@@ -874,7 +874,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     98
                 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
                         return true;
@@ -915,7 +915,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(574)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[]
                     {
                         "IfcGloballyUniqueId",
@@ -933,7 +933,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTable(582)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[]
                     {
                         ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -1084,7 +1084,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return global::java.lang.String.instancehelper_concat(line, ");");
                 }
                 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -1095,12 +1095,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.stepParameterList;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList list) {
                     this.stepParameterList = list;
                 }
                 

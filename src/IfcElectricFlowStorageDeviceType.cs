@@ -151,17 +151,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188})]
 				private void a(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
 				{
-					// Only a property set that answers true to b("DefinesType") takes the back
+					// Only a property set that answers true to hasInverse("DefinesType") takes the back
 					// link; a null entry is skipped quietly.
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).b("DefinesType"))
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType"))
 					{
 						// The reverse set is created on first use, so a property set never linked
 						// before starts with an empty SET holding only this type.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType", new com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 					}
 				}
 				
@@ -190,9 +190,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removing the back link needs an existing DefinesType set; when none exists
 					// there is nothing to undo and the call does nothing.
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType") != null)
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -230,13 +230,13 @@ namespace com.solnero.ifctoolbox.ifc
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
 							// Each entry is cast to the common property set type and to
 							// InternalAccessClass, so every stored element has to support both.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (g = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) f.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (g = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) f.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType", new com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+								((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					// The list is read by position in schema attribute order, indices 0 to 9. It
 					// must hold exactly this layout, with nulls for absent values, or a cast fails
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 					e();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the interfaces list, every attribute and every inverse set.
 					// Nothing is unlinked from the property sets first.
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void a(global::System.String f, object g)
+				internal sealed override void setInverseValue(global::System.String f, object g)
 				{
 					// Inverse attribute names are matched exactly, case included. Any other name
 					// throws, so callers must use only the five names listed here.
@@ -565,7 +565,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(global::System.String f)
+				internal sealed override object getInverseValue(global::System.String f)
 				{
 					// Gives the raw inverse set stored in the field, not a copy, so the caller can
 					// change it in place. The public getters return copies instead.
@@ -597,10 +597,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(global::System.String f)
+				internal sealed override bool hasInverse(global::System.String f)
 				{
 					// Reports whether the name is one of this type's inverse attributes. Other
-					// classes check this before calling the a(String) overloads, so the names must
+					// classes check this before calling the getInverseValue(String) overloads, so the names must
 					// match those methods exactly.
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x1E6)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// Schema type names of the ten explicit attributes in file order. Both
 					// ApplicableOccurrence at index 4 and Tag and ElementType at 7 and 8 are
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x1EE)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes in the same order as the names above. Index 1 names the
 					// concrete OwnerHistory Instance class, not the interface.
@@ -740,7 +740,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(f, ");");
 				}
 				
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					// Sets the number that getStepLine, getStepParameter and toString print. It is
 					// 0 until this is called.
@@ -757,13 +757,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return interfaces;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					interfaces = f;
 				}
@@ -1064,8 +1064,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 1, 104, 110})]
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
-					// Gives a copy; the inverse set itself is changed only through the a(String,
-					// object) path, or in place through the set a(String) returns.
+					// Gives a copy; the inverse set itself is changed only through the setInverseValue(String,
+					// object) path, or in place through the set getInverseValue(String) returns.
 					if (HasAssignments_Inverse != null)
 					{
 						return new com.solnero.step.core.SET((global::java.util.ArrayList) HasAssignments_Inverse);
@@ -1514,7 +1514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
 				
 				// In Ifc4 ApplicableOccurrence is an IfcIdentifier, not an IfcLabel; the
-				// constructor, setParameters, a(ArrayList) and clone all use this type.
+				// constructor, setParameters, setParameterList(ArrayList) and clone all use this type.
 				protected internal com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$If" +
@@ -1570,13 +1570,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188})]
 				private void a(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).b("DefinesType"))
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType", new com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 					}
 				}
 				
@@ -1601,9 +1601,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220})]
 				private void b(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType") != null)
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -1634,13 +1634,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (f.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (g = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) f.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (g = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) f.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType", new com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+								((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -1870,7 +1870,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					// Reads the positional layout 0 to 9 in schema order; index 4 must hold an
 					// IfcIdentifier.Ifc4.
@@ -1887,7 +1887,7 @@ namespace com.solnero.ifctoolbox.ifc
 					e();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					ocl_Renamed_Field = null;
 					interfaces = null;
@@ -1914,7 +1914,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void a(global::System.String f, object g)
+				internal sealed override void setInverseValue(global::System.String f, object g)
 				{
 					// Ifc4 has nine inverse names. Nests, IsNestedBy, HasContext, Types and
 					// ReferencedBy exist only in this version, and an unknown name throws.
@@ -1968,7 +1968,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(global::System.String f)
+				internal sealed override object getInverseValue(global::System.String f)
 				{
 					// Gives the stored inverse set, not a copy.
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
@@ -2013,9 +2013,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(global::System.String f)
+				internal sealed override bool hasInverse(global::System.String f)
 				{
-					// Must list exactly the names accepted by the two a(String...) overloads
+					// Must list exactly the names accepted by setInverseValue and getInverseValue
 					// above.
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -2057,7 +2057,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x5CE)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// Index 4 is IfcIdentifier in this schema; the other names match the Ifc2x3
 					// list.
@@ -2066,7 +2066,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x5D6)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc4>.Value };
 				}
@@ -2162,7 +2162,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(f, ");");
 				}
 				
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					this.line_Renamed_Field = f;
 				}
@@ -2175,13 +2175,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return interfaces;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					interfaces = f;
 				}

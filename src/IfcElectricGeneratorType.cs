@@ -132,15 +132,15 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void linkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 definition) {
-                    // Only a definition that answers true to b("DefinesType") is linked. A null
+                    // Only a definition that answers true to hasInverse("DefinesType") is linked. A null
                     // definition or one without that inverse is skipped without error.
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType")) {
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType")) {
                         // The DefinesType set is created lazily on first use so that a definition
                         // never linked to a type keeps a null set.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", new global::com.solnero.step.core.SET());
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 
@@ -164,8 +164,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void unlinkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 definition) {
                     // Unlinking has the same guards as linking plus a null check on the set, so a
                     // definition that was never linked is left untouched.
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).remove((object)this);
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove((object)this);
                     }
                 }
                 
@@ -195,11 +195,11 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition definition;
                             // Each element is cast to InternalAccessClass before b is called, so
                             // every member of the set has to be an InternalAccessClass.
-                            if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next()))).b("DefinesType")) {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", new global::com.solnero.step.core.SET());
+                            if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next()))).hasInverse("DefinesType")) {
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -415,11 +415,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     // The list is read by position: 0 GlobalId, 1 OwnerHistory, 2 Name, 3
                     // Description, 4 ApplicableOccurrence, 5 HasPropertySets, 6
                     // RepresentationMaps, 7 Tag, 8 ElementType, 9 PredefinedType. It has to hold
-                    // at least ten entries in that order, the same order as b() and c().
+                    // at least ten entries in that order, the same order as getParameterTypes() and getParameterClasses().
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1));
                     this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(2));
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Drops every reference this object holds, including listeners, clone bookkeeping
                 // and all inverse sets, without firing a change event.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.listeners = null;
                     this.cloneObjects = null;
                     this.GlobalId = null;
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     // Only the five inverse names for this schema version are accepted. Any other
                     // name throws, so a caller cannot add a new inverse by name.
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
@@ -490,7 +490,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     // The raw field is returned, not a copy, so changes made through the result
                     // show up in this object.
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
@@ -509,15 +509,15 @@ namespace com.solnero.ifctoolbox.ifc {
                         return this.ObjectTypeOf_Inverse;
                     }
                     // Reading an unknown inverse throws just as writing one does. Callers ask
-                    // b(name) first to avoid this.
+                    // hasInverse(name) first to avoid this.
                     global::java.lang.RuntimeException exception = new global::java.lang.RuntimeException(new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString());
                     throw exception;
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
-                    // Returns true exactly for the names that a(name) and a(name, value) accept,
+                internal sealed override bool hasInverse(string name) {
+                    // Returns true exactly for the names that getInverseValue(name) and setInverseValue(name, value) accept,
                     // so the three lists have to be kept in step.
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         return true;
@@ -538,7 +538,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(486)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Attribute type names in file order. Entry 4 is IfcLabel in this schema
                     // version and IfcIdentifier in the other.
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricGeneratorTypeEnum" };
@@ -546,8 +546,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(494)]
-                internal sealed override global::java.lang.Class[] c() {
-                    // Classes in the same positional order as b(). Positions 5 and 6 name only SET
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
+                    // Classes in the same positional order as getParameterTypes(). Positions 5 and 6 name only SET
                     // and LIST, with no element type.
                     return new global::java.lang.Class[] { ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc2x3>.Value) };
                 }
@@ -622,7 +622,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Sets the number used both for this object's own line and for references from
                 // other lines.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -630,17 +630,17 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool b) {
                     // Other lines refer to this object as "#" plus its line number, for example
-                    // "#42". The number has to be set through a(int) before output.
+                    // "#42". The number has to be set through setStepLineNumber(int) before output.
                     return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.cloneObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
                     this.cloneObjects = objects;
                 }
                 
@@ -1392,14 +1392,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void linkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition) {
-                    // Only a definition that answers true to b("DefinesType") is linked. A null
+                    // Only a definition that answers true to hasInverse("DefinesType") is linked. A null
                     // definition or one without that inverse is skipped without error.
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType")) {
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType")) {
                         // The DefinesType set is created lazily on first use.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", new global::com.solnero.step.core.SET());
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 
@@ -1421,8 +1421,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void unlinkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition) {
                     // Unlinking has the same guards as linking plus a null check on the set, so a
                     // definition that was never linked is left untouched.
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).remove((object)this);
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove((object)this);
                     }
                 }
                 
@@ -1448,11 +1448,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = this.HasPropertySets.iterator();
                         while (iterator.hasNext()) {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition definition;
-                            if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next()))).b("DefinesType")) {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", new global::com.solnero.step.core.SET());
+                            if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next()))).hasInverse("DefinesType")) {
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1665,8 +1665,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 
                             114, 114, 115, 104 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters) {
-                    // The list is read by position, in the same order as b() and c(). It has to
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
+                    // The list is read by position, in the same order as getParameterTypes() and getParameterClasses(). It has to
                     // hold at least ten entries; entry 4 has to be an IfcIdentifier.
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1));
@@ -1681,7 +1681,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.linkAllDefinesType();
                 }
                 
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.listeners = null;
                     this.cloneObjects = null;
                     this.GlobalId = null;
@@ -1708,7 +1708,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 
                             109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     // This schema version accepts nine inverse names. Any other name throws.
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         this.HasAssignments_Inverse = ((global::com.solnero.step.core.SET)value);
@@ -1753,7 +1753,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 
                             103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -1788,8 +1788,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 
                             109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
-                    // Returns true exactly for the names that a(name) and a(name, value) accept;
+                internal sealed override bool hasInverse(string name) {
+                    // Returns true exactly for the names that getInverseValue(name) and setInverseValue(name, value) accept;
                     // the three lists have to stay in step.
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         return true;
@@ -1822,14 +1822,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(1486)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Attribute type names in file order. Entry 4 is IfcIdentifier here.
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricGeneratorTypeEnum" };
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1494)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] { ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value), ((global::java.lang.Class)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4>.Value) };
                 }
                 
@@ -1898,7 +1898,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return global::java.lang.String.instancehelper_concat(line, ");");
                 }
                 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -1911,12 +1911,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.cloneObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
                     this.cloneObjects = objects;
                 }
                 

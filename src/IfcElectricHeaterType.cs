@@ -177,14 +177,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// Only a property set that reports a DefinesType inverse through b gets the
 					// back link. The SET is created lazily on first use. Adding this type again is
 					// absorbed by the set.
-					if (f != null && ((InternalAccessClass)f).b("DefinesType"))
+					if (f != null && ((InternalAccessClass)f).hasInverse("DefinesType"))
 					{
-						bool flag = ((InternalAccessClass)f).a("DefinesType") == null;
+						bool flag = ((InternalAccessClass)f).getInverseValue("DefinesType") == null;
 						if (flag)
 						{
-							((InternalAccessClass)f).a("DefinesType", new SET());
+							((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)f).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -217,10 +217,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal is skipped when the property set has no DefinesType SET yet, so a
 					// set that was never linked is left untouched.
-					bool flag = f != null && ((InternalAccessClass)f).b("DefinesType") && ((InternalAccessClass)f).a("DefinesType") != null;
+					bool flag = f != null && ((InternalAccessClass)f).hasInverse("DefinesType") && ((InternalAccessClass)f).getInverseValue("DefinesType") != null;
 					if (flag)
 					{
-						((SET)((InternalAccessClass)f).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -262,15 +262,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition f;
-							bool flag2 = ((InternalAccessClass)(f = (IfcPropertySetDefinition)iterator.next())).b("DefinesType");
+							bool flag2 = ((InternalAccessClass)(f = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType");
 							if (flag2)
 							{
-								bool flag3 = ((InternalAccessClass)f).a("DefinesType") == null;
+								bool flag3 = ((InternalAccessClass)f).getInverseValue("DefinesType") == null;
 								if (flag3)
 								{
-									((InternalAccessClass)f).a("DefinesType", new SET());
+									((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)f).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Tag = ili3;
 					ElementType = ili4;
 					PredefinedType = iehtei;
-					// Like a(ArrayList), this assigns the fields without firing change events. It
+					// Like setParameterList(ArrayList), this assigns the fields without firing change events. It
 					// then restores the DefinesType back link on every property set that now
 					// belongs to this type.
 					initDefinesTypeInverse();
@@ -566,9 +566,9 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 31, 114, 114, 114, 114, 114, 114, 114,
 					114, 114, 115, 104
 				})]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
-					// The list must hold exactly ten values, in the same order as b() and c().
+					// The list must hold exactly ten values, in the same order as getParameterTypes() and getParameterClasses().
 					// Index 5 is the property set SET and index 9 is the predefined type. A
 					// shorter list fails in get, and a value of the wrong type fails at the cast.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference, including listeners and inverses. It does not detach
 				// the DefinesType back links held by property sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -616,10 +616,10 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 74, 109, 109, 109, 109, 109, 109, 109,
 					109, 109, 141
 				})]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					// This stores one of the five inverse sets by name. The names must match
-					// b(string) and a(string) exactly, case included. Any other name throws
+					// hasInverse(string) and getInverseValue(string) exactly, case included. Any other name throws
 					// RuntimeException instead of being ignored.
 					bool flag = s.Equals("HasAssignments");
 					if (flag)
@@ -671,7 +671,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 93, 109, 103, 109, 103, 109, 103, 109,
 					103, 109, 103
 				})]
-				internal sealed override object a(string obj)
+				internal sealed override object getInverseValue(string obj)
 				{
 					// This is the read side of the same five inverse names. The live set is
 					// returned here rather than a copy, and an unknown name throws.
@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 111, 109, 98, 109, 98, 109, 98, 109,
 					98, 109, 98
 				})]
-				internal sealed override bool b(string obj)
+				internal sealed override bool hasInverse(string obj)
 				{
 					// This reports which inverse attribute names this type supports.
 					// addToDefinesType asks the same question of property sets before touching
@@ -736,11 +736,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(518)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the schema type names of the ten parameters, in STEP order. Index
-					// i here corresponds to arrayList index i in a(ArrayList) and to entry i of
-					// c().
+					// i here corresponds to arrayList index i in setParameterList(ArrayList) and to entry i of
+					// getParameterClasses().
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -758,10 +758,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(526)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// These are the runtime classes of the ten parameters, in the same order as
-					// b(). OwnerHistory is given as the Instance class, while the other entries
+					// getParameterTypes(). OwnerHistory is given as the Instance class, while the other entries
 					// are interfaces.
 					return new global::java.lang.Class[]
 					{
@@ -795,8 +795,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// IFCELECTRICHEATERTYPE($,$,$,$,$,$,$,$,$,$);".
 					string text = string.Concat(new StringBuilder().append("#").append(stepLineNumber).append("= ").ToString(), "IFCELECTRICHEATERTYPE(");
 					// Parameters are written in declaration order, GlobalId first and
-					// PredefinedType last. That order must match the type names from b() and the
-					// classes from c(). An unset attribute is written as "$" so that the position
+					// PredefinedType last. That order must match the type names from getParameterTypes() and the
+					// classes from getParameterClasses(). An unset attribute is written as "$" so that the position
 					// count stays at ten.
 					bool flag = GlobalId != null;
 					if (flag)
@@ -898,7 +898,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This assigns the number used in both getStepLine and getStepParameter. Until it
 				// is called the number is 0.
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
 					stepLineNumber = num;
 				}
@@ -913,15 +913,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
-					// This holds the list of cloneable objects set through b(ArrayList). This
+					// This holds the list of cloneable objects set through setStepParameters(ArrayList). This
 					// class only stores it and hands it back.
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					cloneableObjects = arrayList;
 				}
@@ -1298,7 +1298,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (flag)
 					{
 						// The inverse getters return a copy of the inverse set, and null when no
-						// inverse has been set through a(string, object).
+						// inverse has been set through setInverseValue(string, object).
 						result = new com.solnero.step.core.SET(HasAssignments_Inverse);
 					}
 					else

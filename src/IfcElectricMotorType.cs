@@ -55,21 +55,21 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Adds this type to the property set's "DefinesType" collection, which keeps the
                 /// reverse direction of HasPropertySets in step. It does nothing for a null set or
-                /// for a set whose b("DefinesType") answers false. The collection is created on
+                /// for a set whose hasInverse("DefinesType") answers false. The collection is created on
                 /// first use.
                 /// </summary>
                 private void addDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).b("DefinesType"))
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).hasInverse("DefinesType"))
                     {
                         // The property set may not have a "DefinesType" collection yet, so an
                         // empty SET is stored before the add.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                         }
                     
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 
                 }
@@ -91,14 +91,14 @@ namespace com.solnero.ifctoolbox.ifc
             
                 /// <summary>
                 /// Removes this type from the property set's "DefinesType" collection. Null sets,
-                /// sets that answer false to b("DefinesType") and sets with no collection yet are
+                /// sets that answer false to hasInverse("DefinesType") and sets with no collection yet are
                 /// all skipped without error.
                 /// </summary>
                 private void removeDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType") != null)
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType")).remove((object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType")).remove((object)this);
                     }
                 
                 }
@@ -133,14 +133,14 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)((object)iterator.next());
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                                 }
                             
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         
                         }
@@ -377,12 +377,12 @@ namespace com.solnero.ifctoolbox.ifc
             
                 /// <summary>
                 /// Loads attributes from a parameter list by position. The order 0 to 9 must match
-                /// the order used in getStepLine and in the lists returned by b() and c():
+                /// the order used in getStepLine and in the lists returned by getParameterTypes() and getParameterClasses():
                 /// GlobalId, OwnerHistory, Name, Description, ApplicableOccurrence,
                 /// HasPropertySets, RepresentationMaps, Tag, ElementType, PredefinedType. A shorter
                 /// list throws on get, and an element of the wrong type throws on its cast.
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)((object)parameters.get(0));
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)((object)parameters.get(1));
@@ -404,7 +404,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// the inverse collections. The step line number is left as it is, and no
                 /// back-links are removed from property sets.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -438,10 +438,10 @@ namespace com.solnero.ifctoolbox.ifc
             
                 /// <summary>
                 /// Stores an inverse collection by its attribute name. The names accepted here must
-                /// stay the same as those in a(string) and b(string). Any other name throws a
+                /// stay the same as those in getInverseValue(string) and hasInverse(string). Any other name throws a
                 /// RuntimeException, and a null name throws before any comparison is made.
                 /// </summary>
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (name.Equals("HasAssignments"))
                     {
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// callers such as addDefinesTypeLink change it in place. An unknown name throws in
                 /// the same way as the setter.
                 /// </summary>
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     object result;
                     if (name.Equals("HasAssignments"))
@@ -541,11 +541,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
             
                 /// <summary>
-                /// Answers whether the name is one of the inverse attributes handled by a(string)
-                /// and a(string, object). It returns false instead of throwing, so callers can test
+                /// Answers whether the name is one of the inverse attributes handled by getInverseValue(string)
+                /// and setInverseValue(string, object). It returns false instead of throwing, so callers can test
                 /// a name before reading it.
                 /// </summary>
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     bool result;
                     if (name.Equals("HasAssignments"))
@@ -596,16 +596,16 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Schema type names of the ten explicit attributes, in file order. In this schema
                 /// version ApplicableOccurrence is an IfcLabel.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricMotorTypeEnum"};
                 }
             
                 /// <summary>
-                /// Runtime classes in the same positions as b(). OwnerHistory is given as the
+                /// Runtime classes in the same positions as getParameterTypes(). OwnerHistory is given as the
                 /// concrete Instance class, while the other entries are interfaces.
                 /// </summary>
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3>.Value};
                 }
@@ -713,7 +713,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(line, ");");
                 }
             
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -727,12 +727,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new global::java.lang.StringBuilder().append((object)"#").append((int)this.stepLineNumber).toString();
                 }
             
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
             
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }
@@ -1041,7 +1041,7 @@ namespace com.solnero.ifctoolbox.ifc
             
                 /// <summary>
                 /// Each inverse getter returns a new SET, or null if the inverse was never filled.
-                /// The stored collection itself is reached only through a(string).
+                /// The stored collection itself is reached only through getInverseValue(string).
                 /// </summary>
                 public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
                 {
@@ -1390,14 +1390,14 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void addDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).b("DefinesType"))
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                         }
                     
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 
                 }
@@ -1419,9 +1419,9 @@ namespace com.solnero.ifctoolbox.ifc
             
                 private void removeDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType") != null)
+                    if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType")).remove((object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType")).remove((object)this);
                     }
                 
                 }
@@ -1453,14 +1453,14 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)((object)iterator.next());
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                                 }
                             
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)((object)propertySet)).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         
                         }
@@ -1680,9 +1680,9 @@ namespace com.solnero.ifctoolbox.ifc
             
                 /// <summary>
                 /// Positional load. Index 4 is an IfcIdentifier in this schema version, and the
-                /// order of the indices must match getStepLine, b() and c().
+                /// order of the indices must match getStepLine, getParameterTypes() and getParameterClasses().
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)((object)parameters.get(0));
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)((object)parameters.get(1));
@@ -1701,7 +1701,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Clears all fields, including the nine inverse collections of this schema
                 /// version. The step line number and existing back-links are left alone.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -1747,10 +1747,10 @@ namespace com.solnero.ifctoolbox.ifc
             
                 /// <summary>
                 /// The Ifc4 inverse names are Nests, IsNestedBy, HasContext, Types and ReferencedBy
-                /// in addition to the shared ones. This list must stay the same as in a(string) and
-                /// b(string). An unknown name throws.
+                /// in addition to the shared ones. This list must stay the same as in getInverseValue(string) and
+                /// hasInverse(string). An unknown name throws.
                 /// </summary>
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (name.Equals("HasAssignments"))
                     {
@@ -1832,7 +1832,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the live inverse field so callers can change it in place. An unknown
                 /// name throws.
                 /// </summary>
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     object result;
                     if (name.Equals("HasAssignments"))
@@ -1915,7 +1915,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Gives false instead of throwing for names outside the nine inverse attributes.
                 /// </summary>
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     bool result;
                     if (name.Equals("HasAssignments"))
@@ -1997,12 +1997,12 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Same order as Ifc2x3, except that ApplicableOccurrence is an IfcIdentifier here.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricMotorTypeEnum"};
                 }
             
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4>.Value};
                 }
@@ -2107,7 +2107,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(line, ");");
                 }
             
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -2117,12 +2117,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new global::java.lang.StringBuilder().append((object)"#").append((int)this.stepLineNumber).toString();
                 }
             
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
             
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }

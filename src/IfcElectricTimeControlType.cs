@@ -112,14 +112,14 @@ namespace com.solnero.ifctoolbox.ifc
 				#region fields_settings_constructors
 				// Ifc2x3 form of the type. It holds ten explicit attributes in exchange-file order
 				// and five inverse sets, and all of them start as null. _details is only stored
-				// and handed back by b(ArrayList) and d().
+				// and handed back by setStepParameters(ArrayList) and getStepParameters().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList _details;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet _objectChangeListeners;
 
-				// Stays 0 until a(int) assigns it.
+				// Stays 0 until setStepLineNumber(int) assigns it.
 				private int _stepLineNumber;
 
 				// Explicit attributes, in the order they take on the exchange-file line.
@@ -143,7 +143,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
 
-				// Inverse attributes. They are set only through a(string, object) and never
+				// Inverse attributes. They are set only through setInverseValue(string, object) and never
 				// written by getStepLine.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -170,20 +170,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Keeps the property set link two-way: once this type holds a property set, that
 				// set's DefinesType inverse lists this type. Nothing happens for null or for a
-				// property set whose b("DefinesType") is false. The inverse SET is created on
+				// property set whose hasInverse("DefinesType") is false. The inverse SET is created on
 				// first use.
 				[LineNumberTable(new byte[] {
 					162, 174, 131, 146, 146, 149, 188
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -213,9 +213,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Links the property sets now held without unlinking anything first. It serves the
 				// paths that assign the field directly: the copy constructor, setParameters and
-				// a(ArrayList). Elements are cast only to the common property set interface, not
+				// setParameterList(ArrayList). Elements are cast only to the common property set interface, not
 				// to the Ifc2x3 form.
 				[LineNumberTable(new byte[] {
 					161, 95, 139, 154, 146, 146, 149, 252, 56, 
@@ -253,13 +253,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (it.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.InternalAccessClass ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) it.next();
-							if (ifcPropertySetDefinition.b("DefinesType"))
+							if (ifcPropertySetDefinition.hasInverse("DefinesType"))
 							{
-								if (ifcPropertySetDefinition.a("DefinesType") == null)
+								if (ifcPropertySetDefinition.getInverseValue("DefinesType") == null)
 								{
-									ifcPropertySetDefinition.a("DefinesType", new global::com.solnero.step.core.SET());
+									ifcPropertySetDefinition.setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ifcPropertySetDefinition.a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET) ifcPropertySetDefinition.getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Fills the ten attributes by position from f. Index 0 is GlobalId and index 9 is
-				// PredefinedType, the same order as b() and c(). f needs at least ten elements, or
+				// PredefinedType, the same order as getParameterTypes() and getParameterClasses(). f needs at least ten elements, or
 				// get throws IndexOutOfBoundsException. An element of another type makes its cast
 				// throw, and the fields before it are already assigned by then. No change event
 				// fires. The DefinesType links are made for the property sets just read.
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 255, 114, 114, 114, 114, 114, 114, 114, 
 					114, 114, 115, 104
 				}), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)f.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)f.get(1);
@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this instance holds, including listeners, details and the
 				// inverse sets, and fires no event. The step line number keeps its value. Property
 				// sets that list this type in their DefinesType inverse are not changed here.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this._objectChangeListeners = null;
 					this._details = null;
@@ -582,13 +582,13 @@ namespace com.solnero.ifctoolbox.ifc
 				// Stores one inverse attribute by its name without the "_Inverse" suffix, for
 				// example "HasAssignments". obj must be a SET or null, or the cast throws. Any
 				// other name throws a RuntimeException reading "Unknown inverse attribute: " plus
-				// the name. A new inverse therefore needs a branch here, in a(string) and in
-				// b(string).
+				// the name. A new inverse therefore needs a branch here, in getInverseValue(string) and in
+				// hasInverse(string).
 				[LineNumberTable(new byte[] {
 					161, 42, 109, 109, 109, 109, 109, 109, 109, 
 					109, 109, 141
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					if (text.Equals("HasAssignments"))
 					{
@@ -625,7 +625,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 61, 109, 103, 109, 103, 109, 103, 109, 
 					103, 109, 103
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (text.Equals("HasAssignments"))
 					{
@@ -651,14 +651,14 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(text2);
 				}
 				
-				// True exactly for the five names that a(string, object) and a(string) accept. The
+				// True exactly for the five names that setInverseValue(string, object) and getInverseValue(string) accept. The
 				// DefinesType code in this class asks b before calling a on a property set, which
 				// avoids the throw for classes that lack that inverse.
 				[LineNumberTable(new byte[] {
 					161, 79, 109, 98, 109, 98, 109, 98, 109, 
 					98, 109, 98
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return text.Equals("HasAssignments") || text.Equals("IsDecomposedBy") || text.Equals("Decomposes") || text.Equals("HasAssociations") || text.Equals("ObjectTypeOf");
 				}
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// appears four times because Name, ApplicableOccurrence, Tag and ElementType share
 				// it.
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -689,7 +689,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// recorded here. The owner history entry names its Instance class, while the other
 				// entries name Ifc2x3 interfaces.
 				[LineNumberTable(494), Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				#region step_export
 				// Writes this entity as one line of the exchange file. The ten attributes go out
-				// in the same order as b(), c() and the indices read by a(ArrayList), and a null
+				// in the same order as getParameterTypes(), getParameterClasses() and the indices read by setParameterList(ArrayList), and a null
 				// attribute becomes "$". For example, instance number 12 with every attribute null
 				// gives "#12= IFCELECTRICTIMECONTROLTYPE($,$,$,$,$,$,$,$,$,$);". Inverse
 				// attributes and listeners are never written.
@@ -822,7 +822,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the number used in "#n" by getStepLine, getStepParameter and toString.
 				// Until this is called the number is 0.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this._stepLineNumber = i;
 				}
@@ -837,9 +837,9 @@ namespace com.solnero.ifctoolbox.ifc
 				#endregion
 
 				#region details_objectChangeListeners
-				// Returns the stored details list itself, or null until b(ArrayList) sets it.
+				// Returns the stored details list itself, or null until setStepParameters(ArrayList) sets it.
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this._details;
 				}
@@ -847,7 +847,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Keeps the caller's list by reference, so later changes the caller makes to it
 				// are seen here.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this._details = list;
 				}
@@ -1165,7 +1165,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				
-				// Inverse sets are filled only through a(string, object). This returns a new SET
+				// Inverse sets are filled only through setInverseValue(string, object). This returns a new SET
 				// built from one, or null when it was never set, and editing the result does not
 				// change the relationship.
 				[LineNumberTable(new byte[] {
@@ -1180,7 +1180,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 				
-				// Returns a new SET or null, and is filled only through a(string, object).
+				// Returns a new SET or null, and is filled only through setInverseValue(string, object).
 				[LineNumberTable(new byte[] {
 					164, 13, 104, 110
 				}), Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;"), MethodImpl(MethodImplOptions.NoInlining)]
@@ -1193,7 +1193,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 				
-				// Returns a new SET or null, and is filled only through a(string, object).
+				// Returns a new SET or null, and is filled only through setInverseValue(string, object).
 				[LineNumberTable(new byte[] {
 					164, 25, 104, 110
 				}), Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;"), MethodImpl(MethodImplOptions.NoInlining)]
@@ -1206,7 +1206,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 				
-				// Returns a new SET or null, and is filled only through a(string, object).
+				// Returns a new SET or null, and is filled only through setInverseValue(string, object).
 				[LineNumberTable(new byte[] {
 					164, 37, 104, 110
 				}), Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc2x3;>;"), MethodImpl(MethodImplOptions.NoInlining)]
@@ -1219,7 +1219,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 				
-				// Returns a new SET or null, and is filled only through a(string, object).
+				// Returns a new SET or null, and is filled only through setInverseValue(string, object).
 				[LineNumberTable(new byte[] {
 					164, 49, 104, 110
 				}), Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;"), MethodImpl(MethodImplOptions.NoInlining)]
@@ -1622,14 +1622,14 @@ namespace com.solnero.ifctoolbox.ifc
 				#region fields_settings_constructors
 				// Ifc4 form of the type. The layout matches Ifc2x3, except that
 				// ApplicableOccurrence is an IfcIdentifier and there are nine inverse sets.
-				// _details is only stored and handed back by b(ArrayList) and d().
+				// _details is only stored and handed back by setStepParameters(ArrayList) and getStepParameters().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList _details;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet _objectChangeListeners;
 
-				// Stays 0 until a(int) assigns it.
+				// Stays 0 until setStepLineNumber(int) assigns it.
 				private int _stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -1640,7 +1640,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
 
-				// An IfcIdentifier here where Ifc2x3 uses IfcLabel, so b(), c(), a(ArrayList) and
+				// An IfcIdentifier here where Ifc2x3 uses IfcLabel, so getParameterTypes(), getParameterClasses(), setParameterList(ArrayList) and
 				// clone all use IfcIdentifier at index 4.
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
 
@@ -1654,7 +1654,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
 
-				// Nine inverse sets. a(string, object) knows them by these names without
+				// Nine inverse sets. setInverseValue(string, object) knows them by these names without
 				// "_Inverse", and getStepLine never writes them.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -1692,20 +1692,20 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Makes the property set's DefinesType inverse list this type. It skips null and
-				// any property set whose b("DefinesType") is false, and creates the inverse SET on
+				// any property set whose hasInverse("DefinesType") is false, and creates the inverse SET on
 				// first use.
 				[LineNumberTable(new byte[] {
 					166, 150, 131, 146, 146, 149, 188
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -1734,9 +1734,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -1758,7 +1758,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Links the property sets now held without unlinking first. It serves the copy
-				// constructor, setParameters and a(ArrayList).
+				// constructor, setParameters and setParameterList(ArrayList).
 				[LineNumberTable(new byte[] {
 					165, 71, 139, 154, 146, 146, 149, 252, 56, 
 					235, 76
@@ -1771,13 +1771,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (it.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.InternalAccessClass ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) it.next();
-							if (ifcPropertySetDefinition.b("DefinesType"))
+							if (ifcPropertySetDefinition.hasInverse("DefinesType"))
 							{
-								if (ifcPropertySetDefinition.a("DefinesType") == null)
+								if (ifcPropertySetDefinition.getInverseValue("DefinesType") == null)
 								{
-									ifcPropertySetDefinition.a("DefinesType", new global::com.solnero.step.core.SET());
+									ifcPropertySetDefinition.setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ifcPropertySetDefinition.a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET) ifcPropertySetDefinition.getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2035,7 +2035,7 @@ namespace com.solnero.ifctoolbox.ifc
 					164, 203, 114, 114, 114, 114, 114, 114, 114, 
 					114, 114, 115, 104
 				}), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)f.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)f.get(1);
@@ -2052,7 +2052,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every held reference, including the nine inverses, listeners and details,
 				// and fires no event. The step line number keeps its value.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this._objectChangeListeners = null;
 					this._details = null;
@@ -2085,7 +2085,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 
 					109, 141
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					if (text.Equals("HasAssignments"))
 					{
@@ -2142,7 +2142,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103, 109, 103, 109, 103, 109, 103, 109, 103, 
 					109, 103
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (text.Equals("HasAssignments"))
 					{
@@ -2190,14 +2190,14 @@ namespace com.solnero.ifctoolbox.ifc
 					98, 109, 98, 109, 98, 109, 98, 109, 98, 
 					109, 98
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return text.Equals("HasAssignments") || text.Equals("Nests") || text.Equals("IsNestedBy") || text.Equals("HasContext") || text.Equals("IsDecomposedBy") || text.Equals("Decomposes") || text.Equals("HasAssociations") || text.Equals("Types") || text.Equals("ReferencedBy");
 				}
 
 				// Type names in file order. Index 4 is "IfcIdentifier", unlike the Ifc2x3 list.
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2217,7 +2217,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Runtime classes in the same order. The owner history entry names its Instance
 				// class, and SET and LIST carry no element type.
 				[LineNumberTable(1494), Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -2346,7 +2346,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Sets the number behind "#n" in the step line, in references and in toString.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this._stepLineNumber = i;
 				}
@@ -2362,14 +2362,14 @@ namespace com.solnero.ifctoolbox.ifc
 				#region details_objectChangeListeners
 				// Returns the details list itself, or null.
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this._details;
 				}
 
 				// Keeps the caller's list by reference.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this._details = list;
 				}
@@ -2666,7 +2666,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Inverse getters return a new SET or null and are filled only through a(string,
+				// Inverse getters return a new SET or null and are filled only through setInverseValue(string,
 				// object).
 				[LineNumberTable(new byte[] {
 					167, 233, 104, 110

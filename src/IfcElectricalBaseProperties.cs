@@ -532,10 +532,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Modifiers(Modifiers.Final)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The list is read by position, so index 0 to 13 must follow the attribute
-					// order that b() and c() list and that getStepLine() writes; a shorter list
+					// order that getParameterTypes() and getParameterClasses() list and that getStepLine() writes; a shorter list
 					// throws on get, and an element of the wrong type throws on its cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.InputPhase = (com.solnero.step.core.INTEGER)parameters.get(13);
 				}
 				[Modifiers(Modifiers.Final)]
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Dropping the listeners and clone references first means nothing is notified
 					// while the rest is cleared; after this call every attribute and inverse set
@@ -586,7 +586,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 141
 				})]
 				[Modifiers(Modifiers.Final)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the three inverse names are accepted; any other name throws a
 					// RuntimeException naming the attribute, rather than being ignored.
@@ -617,7 +617,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 183, 
 					109, 103, 109, 103, 109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Unlike the public inverse getters, this returns the stored set itself, so
 					// changes made through it change the record.
@@ -644,16 +644,16 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98, 109, 98
 				})]
 				[Modifiers(Modifiers.Final)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Lists the same three names that a(string, object) and a(string) accept; keep
+					// Lists the same three names that setInverseValue(string, object) and getInverseValue(string) accept; keep
 					// the three in step.
 					return attributeName.Equals("HasAssociations") || attributeName.Equals("PropertyDefinitionOf") || attributeName.Equals("DefinesType");
 				}
 
 [LineNumberTable(585)]
 				[Modifiers(Modifiers.Final)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names in attribute order; the two IfcLabel and the two measure pairs
 					// line up with Name and UserDefinedEnergySequence, the two currents and the
@@ -680,9 +680,9 @@ namespace com.solnero.ifctoolbox.ifc
 [LineNumberTable(593)]
 				[Modifiers(Modifiers.Final)]
 [Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Classes in the same order as b(), used with a(ArrayList); both arrays must
+					// Classes in the same order as getParameterTypes(), used with setParameterList(ArrayList); both arrays must
 					// have fourteen entries.
 					return new java.lang.Class[]
 					{
@@ -716,7 +716,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// The array order is the attribute order of the written record; it must match
-					// the constructor, setParameters, a(ArrayList), b() and c(), or values land in
+					// the constructor, setParameters, setParameterList(ArrayList), getParameterTypes() and getParameterClasses(), or values land in
 					// the wrong slots when the line is read back.
 					object[] parameters = new object[]
 					{
@@ -726,7 +726,7 @@ namespace com.solnero.ifctoolbox.ifc
 						this.MinimumCircuitCurrent, this.MaximumPowerInput, this.RatedPowerInput,
 						this.InputPhase
 					};
-					// The record is keyed by stepLineNumber, which stays 0 until a(int) assigns
+					// The record is keyed by stepLineNumber, which stays 0 until setStepLineNumber(int) assigns
 					// it, so a record written before numbering shows "#0=".
 					StringBuilder text = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").append("IFCELECTRICALBASEPROPERTIES(");
 					for (int i = 0; i < parameters.Length; i++)
@@ -755,7 +755,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text.append(");").toString();
 				}
 				[Modifiers(Modifiers.Final)]
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used both in the "#n=" of this record's line and in every
 					// "#n" reference to it.
@@ -772,13 +772,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[Modifiers(Modifiers.Final)]
 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneReferences;
 				}
 				[Modifiers(Modifiers.Final)]
 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList references)
+				internal sealed override void setStepParameters(ArrayList references)
 				{
 					// The list is stored as given, not copied.
 					this.cloneReferences = references;

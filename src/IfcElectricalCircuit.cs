@@ -39,7 +39,7 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                 private java.util.ArrayList stepParameters;
                 private java.util.HashSet listeners;
                 /// <summary>
-                /// Stays 0 until a(int) assigns it, and both getStepLine and getStepParameter print
+                /// Stays 0 until setStepLineNumber(int) assigns it, and both getStepLine and getStepParameter print
                 /// it as is.
                 /// </summary>
                 private int stepLineNumber;
@@ -49,7 +49,7 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                 protected internal IfcText.Ifc2x3 Description;
                 protected internal IfcLabel.Ifc2x3 ObjectType;
                 /// <summary>
-                /// The inverse links are filled only through a(name, value) and are never written
+                /// The inverse links are filled only through setInverseValue(name, value) and are never written
                 /// by getStepLine.
                 /// </summary>
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -179,7 +179,7 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                 /// an entry of the wrong type fails its cast. It assigns fields directly and fires
                 /// no change event.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList list)
+                internal sealed override void setParameterList(java.util.ArrayList list)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)list.@get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3)list.@get(1);
@@ -191,7 +191,7 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                 /// Clears every reference, including listeners and stored parameters. The line
                 /// number is kept.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     listeners = null;
                     stepParameters = null;
@@ -212,9 +212,9 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                 /// Matches the name without the "_Inverse" suffix, exactly and case-sensitively.
                 /// IsGroupedBy takes a single IfcRelAssignsToGroup.Ifc2x3, and every other name
                 /// takes a SET. Any other name throws a RuntimeException, so callers can test with
-                /// b(name) first.
+                /// hasInverse(name) first.
                 /// </summary>
-                internal sealed override void a(string attributename, object attributevalue)
+                internal sealed override void setInverseValue(string attributename, object attributevalue)
                 {
                     if (java.lang.String.instancehelper_equals(attributename, "HasAssignments"))
                         HasAssignments_Inverse = (com.solnero.step.core.SET)attributevalue;
@@ -243,7 +243,7 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                 /// Uses the same seven names as the setter above and throws the same exception for
                 /// any other name.
                 /// </summary>
-                internal sealed override object a(string attributename)
+                internal sealed override object getInverseValue(string attributename)
                 {
                     if (java.lang.String.instancehelper_equals(attributename, "HasAssignments"))
                         return HasAssignments_Inverse;
@@ -269,10 +269,10 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                                                 throw new java.lang.RuntimeException(new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributename).toString());
                 }
                 /// <summary>
-                /// Returns true exactly for the names that a(name) and a(name, value) accept, so it
+                /// Returns true exactly for the names that getInverseValue(name) and setInverseValue(name, value) accept, so it
                 /// can be checked before calling them.
                 /// </summary>
-                internal sealed override bool b(string attributename)
+                internal sealed override bool hasInverse(string attributename)
                 {
                     if (java.lang.String.instancehelper_equals(attributename, "HasAssignments"))
                         return true;
@@ -299,23 +299,23 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                 }
                 /// <summary>
                 /// "IfcLabel" appears twice because Name and ObjectType share that type. The order
-                /// must stay aligned with a(list) and c().
+                /// must stay aligned with setParameterList(list) and getParameterClasses().
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel" };
                 }
                 /// <summary>
-                /// Gives one class per attribute position, in the same order as b().
+                /// Gives one class per attribute position, in the same order as getParameterTypes().
                 /// </summary>
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value };
                 }
                 public override string getStepLine()
                 {
                     // Builds "#n= IFCELECTRICALCIRCUIT(" and then the five attributes in the same
-                    // order as a(list), b() and c(). A null attribute is written as "$". Commas go
+                    // order as setParameterList(list), getParameterTypes() and getParameterClasses(). A null attribute is written as "$". Commas go
                     // after the first four only, so the line number is 12 and all attributes null
                     // gives "#12= IFCELECTRICALCIRCUIT($,$,$,$,$);".
                     string line = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder().append('#').append(stepLineNumber).append("= ").toString()), "IFCELECTRICALCIRCUIT(");
@@ -343,7 +343,7 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                         line = java.lang.String.instancehelper_concat(line, "$");
                     return java.lang.String.instancehelper_concat(line, ");");
                 }
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -355,11 +355,11 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                 {
                     return new java.lang.StringBuilder().append('#').append(stepLineNumber).toString();
                 }
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return stepParameters;
                 }
-                internal sealed override void b(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     stepParameters = list;
                 }

@@ -198,13 +198,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesTypeLink(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 
@@ -231,9 +231,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesTypeLink(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -266,13 +266,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition propertySet;
-							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 115, 104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.get(1);
@@ -535,7 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference held by the entity: listeners, raw parameters,
 				// attributes and inverse sets. Nothing is unlinked from related entities first.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -566,7 +566,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (string.Equals(name, "HasAssignments"))
 					{
@@ -617,7 +617,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103, 109, 103, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (string.Equals(name, "HasAssignments"))
 					{
@@ -665,7 +665,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98, 109, 98, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (string.Equals(name, "HasAssignments"))
 					{
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// These are the attribute type names in parameter order. Both entries at positions
 				// 7 and 8, Tag and ElementType, are IfcLabel.
 				[LineNumberTable(574)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -727,11 +727,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// These are the expected classes per parameter position, which must line up
-				// one-to-one with the names from b(). Owner history is listed by its Instance
+				// one-to-one with the names from getParameterTypes(). Owner history is listed by its Instance
 				// class.
 				[LineNumberTable(582)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -787,7 +787,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text.append('$');
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -803,13 +803,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
         [LineNumberTable(new byte[] {160, 64, 114, 114, 146})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override void a(ArrayList parameters)
+        internal override void setParameterList(ArrayList parameters)
         {
             this.Position = (IfcAxis2Placement.Ifc2x3) parameters.get(0);
             this.SemiAxis1 = (IfcPositiveLengthMeasure.Ifc2x3) parameters.get(1);
@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
         // Drops every reference held by this instance: listeners, parameter list, attributes and
         // reverse links. stepLineNumber is kept, so getStepParameter still returns the old
         // reference.
-        internal override void a()
+        internal override void reset()
         {
             this.listeners = (HashSet) null;
             this.parameterObjects = (ArrayList) null;
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {160, 90, 109, 109, 109, 141})]
-        internal override void a(string attributeName, object value)
+        internal override void setInverseValue(string attributeName, object value)
         {
             // Stores a reverse-link set by attribute name. Only "LayerAssignments" and
             // "StyledByItem" are accepted; any other name throws RuntimeException.
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {160, 103, 109, 103, 109, 103})]
-        internal override object a(string attributeName)
+        internal override object getInverseValue(string attributeName)
         {
             // Returns the raw stored set, not a copy. An unknown name throws instead of returning
             // null, so null means the link is known but unset.
@@ -218,19 +218,19 @@ namespace com.solnero.ifctoolbox.ifc
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {160, 115, 109, 98, 109, 98})]
-        internal override bool b(string attributeName)
+        internal override bool hasInverse(string attributeName)
         {
             // Reports whether the name is a reverse link of this entity. It must accept exactly
-            // the names that a(string, object) accepts.
+            // the names that setInverseValue(string, object) accepts.
             if (String.instancehelper_equals(attributeName, "LayerAssignments"))
                 return true;
             return String.instancehelper_equals(attributeName, "StyledByItem");
         }
 
         [LineNumberTable(245)]
-        internal override string[] b()
+        internal override string[] getParameterTypes()
         {
-            // Type names of the three explicit parameters, in the same order that a(ArrayList)
+            // Type names of the three explicit parameters, in the same order that setParameterList(ArrayList)
             // reads them and getStepLine writes them. Reordering one of these without the others
             // misaligns parameters.
             return new string[3]{ "IfcAxis2Placement", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
@@ -238,10 +238,10 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(253)]
         [Signature("()[Ljava/lang/Class<*>;")]
-        internal override Class[] c()
+        internal override Class[] getParameterClasses()
         {
             // Expected runtime classes for the three parameters. This array must stay
-            // index-aligned with b() and with a(ArrayList).
+            // index-aligned with getParameterTypes() and with setParameterList(ArrayList).
             return new Class[3]{ ClassLiteral<IfcAxis2Placement.Ifc2x3>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value };
         }
 
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
             return String.instancehelper_concat(str, ");");
         }
 
-        internal override void a(int lineNumber)
+        internal override void setStepLineNumber(int lineNumber)
         {
             this.stepLineNumber = lineNumber;
         }
@@ -287,13 +287,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal override ArrayList d()
+        internal override ArrayList getStepParameters()
         {
             return this.parameterObjects;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override void b(ArrayList parameters)
+        internal override void setStepParameters(ArrayList parameters)
         {
             this.parameterObjects = parameters;
         }
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {161, 226, 114, 114, 146})]
-        internal override void a(ArrayList parameters)
+        internal override void setParameterList(ArrayList parameters)
         {
             // Same order and rules as the Ifc2x3 variant: entries 0, 1 and 2 become Position,
             // SemiAxis1 and SemiAxis2. A shorter list throws IndexOutOfBoundsException, a wrong
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         // Drops all references, as in the Ifc2x3 variant, and leaves stepLineNumber unchanged.
-        internal override void a()
+        internal override void reset()
         {
             this.listeners = (HashSet) null;
             this.parameterObjects = (ArrayList) null;
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(new byte[] {161, 252, 109, 109, 109, 141})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override void a(string attributeName, object value)
+        internal override void setInverseValue(string attributeName, object value)
         {
             // The Ifc4 name accepted here is "LayerAssignment" (singular), unlike the Ifc2x3
             // "LayerAssignments". Callers must use the name for the matching schema version, or
@@ -595,7 +595,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(new byte[] {162, 9, 109, 103, 109, 103})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override object a(string attributeName)
+        internal override object getInverseValue(string attributeName)
         {
             // Uses the Ifc4 spelling "LayerAssignment". Any other name throws RuntimeException.
             if (String.instancehelper_equals(attributeName, "LayerAssignment"))
@@ -609,9 +609,9 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(new byte[] {162, 21, 109, 98, 109, 98})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool b(string attributeName)
+        internal override bool hasInverse(string attributeName)
         {
-            // Must stay in step with the names accepted by a(string, object) in this class,
+            // Must stay in step with the names accepted by setInverseValue(string, object) in this class,
             // including the singular "LayerAssignment".
             if (String.instancehelper_equals(attributeName, "LayerAssignment"))
                 return true;
@@ -619,17 +619,17 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [LineNumberTable(663)]
-        internal override string[] b()
+        internal override string[] getParameterTypes()
         {
             return new string[3]{ "IfcAxis2Placement", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
         }
 
         [Signature("()[Ljava/lang/Class<*>;")]
         [LineNumberTable(671)]
-        internal override Class[] c()
+        internal override Class[] getParameterClasses()
         {
-            // Expected Ifc4 classes for the three parameters, index-aligned with b() and with
-            // a(ArrayList).
+            // Expected Ifc4 classes for the three parameters, index-aligned with getParameterTypes() and with
+            // setParameterList(ArrayList).
             return new Class[3]{ ClassLiteral<IfcAxis2Placement.Ifc4>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value };
         }
 
@@ -655,7 +655,7 @@ namespace com.solnero.ifctoolbox.ifc
             return String.instancehelper_concat(str, ");");
         }
 
-        internal override void a(int lineNumber)
+        internal override void setStepLineNumber(int lineNumber)
         {
             this.stepLineNumber = lineNumber;
         }
@@ -670,13 +670,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal override ArrayList d()
+        internal override ArrayList getStepParameters()
         {
             return this.parameterObjects;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override void b(ArrayList parameters)
+        internal override void setStepParameters(ArrayList parameters)
         {
             this.parameterObjects = parameters;
         }

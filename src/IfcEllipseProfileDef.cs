@@ -276,11 +276,11 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// The list is read by position: index 0 is the type, 1 the name, 2 the
-					// placement, 3 and 4 the two semi-axes. This must match the order in b() and
-					// c() and in the written step line. A shorter list fails at get, and an
+					// placement, 3 and 4 the two semi-axes. This must match the order in getParameterTypes() and
+					// getParameterClasses() and in the written step line. A shorter list fails at get, and an
 					// element of another type fails at the cast. No change event is fired here.
 					ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)e.get(0);
 					ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)e.get(1);
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 					SemiAxis2 = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)e.get(4);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This releases every reference the object holds: listeners, the cloneable
 					// list and all attribute fields. Afterwards getStepLine writes "$" for every
@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(237)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// This entity has no inverse attributes in the Ifc2x3 variant, so every name
 					// is rejected with a RuntimeException naming it.
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(245)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// For the same reason, every read of an inverse attribute throws, whatever
 					// name is given.
@@ -325,7 +325,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// No name is an inverse attribute here. This stays consistent with the two
 					// methods above, which throw for every name.
@@ -333,10 +333,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(265)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These type names are listed in the same order as the fields are read from
-					// the list in a(ArrayList) and written by getStepLine. Both semi-axes share
+					// the list in setParameterList(ArrayList) and written by getStepLine. Both semi-axes share
 					// one type name, so entries four and five can only be told apart by their
 					// position.
 					return new string[5]
@@ -351,9 +351,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(273)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// This holds the same order as b(), one class per field. For the placement it
+					// This holds the same order as getParameterTypes(), one class per field. For the placement it
 					// lists the concrete Instance class rather than the interface used for the
 					// field itself.
 					return new global::java.lang.Class[5]
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					// This sets the number used both as the line label in getStepLine and as the
 					// reference in getStepParameter. Changing it after other lines were written
@@ -468,13 +468,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					cloneableObjects = e;
 				}
@@ -954,10 +954,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// The positions are the same as in the Ifc2x3 variant, and they must stay
-					// aligned with b(), c() and getStepLine.
+					// aligned with getParameterTypes(), getParameterClasses() and getStepLine.
 					ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)e.get(0);
 					ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)e.get(1);
 					Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4)e.get(2);
@@ -965,7 +965,7 @@ namespace com.solnero.ifctoolbox.ifc
 					SemiAxis2 = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)e.get(4);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -988,7 +988,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// Only two inverse names are accepted. The value is stored as given, without a
 					// copy, and any other name throws a RuntimeException.
@@ -1017,10 +1017,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					object result;
-					// These are the same two names accepted by a(string, object). The stored set
+					// These are the same two names accepted by setInverseValue(string, object). The stored set
 					// is returned itself, not a copy, unlike the public getters below. Any other
 					// name throws.
 					if (e.Equals("HasExternalReference"))
@@ -1049,7 +1049,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					bool result;
 					// This returns true exactly for the two names that the get and set methods
@@ -1070,7 +1070,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(735)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[5]
 					{
@@ -1084,7 +1084,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(743)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[5]
 					{
@@ -1173,7 +1173,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -1186,13 +1186,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					cloneableObjects = e;
 				}

@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Every public setter casts its argument to the matching Ifc2x3 type. An argument
 				// of another schema therefore throws InvalidCast, while null is accepted. The
-				// setter then notifies the listeners, unlike setParameters and a(ArrayList).
+				// setter then notifies the listeners, unlike setParameters and setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 216, 108, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
@@ -240,13 +240,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Fills the attributes from a positional list. Indexes 0 to 5 must follow the same
-				// order that getStepLine writes them in, and that b() and c() describe. A list
+				// order that getStepLine writes them in, and that getParameterTypes() and getParameterClasses() describe. A list
 				// with fewer than six entries fails on get. An entry of the wrong type fails on
 				// the cast. Setting the fields directly means no listeners are notified.
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 137, 114, 114, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference held by this record, including its listeners, its clone
 				// list and its inverse sets. After this call the record writes all attributes as
 				// "$".
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneList = null;
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws. A null name throws on Equals.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 170, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::System.String name, object value)
+				internal sealed override void setInverseValue(global::System.String name, object value)
 				{
 					if (name.Equals("HasAssociations"))
 					{
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 185, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(global::System.String name)
+				internal sealed override object getInverseValue(global::System.String name)
 				{
 					if (name.Equals("HasAssociations"))
 					{
@@ -325,11 +325,11 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				// Reports whether the name is one of the three inverse attributes that a(String,
+				// Reports whether the name is one of the three inverse attributes that setInverseValue(String,
 				// object) accepts. The two methods must be kept in agreement.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 199, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(global::System.String name)
+				internal sealed override bool hasInverse(global::System.String name)
 				{
 					if (name.Equals("HasAssociations"))
 					{
@@ -347,9 +347,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Gives the type name of each of the six positional attributes, in the order used
-				// by a(ArrayList) and getStepLine. Index 2 and index 5 are both "IfcLabel".
+				// by setParameterList(ArrayList) and getStepLine. Index 2 and index 5 are both "IfcLabel".
 				[global::IKVM.Attributes.LineNumberTable((ushort)331)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					string[] array = new string[6];
 					array[0] = "IfcGloballyUniqueId";
@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// other entries are interface types.
 				[global::IKVM.Attributes.LineNumberTable((ushort)339)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					global::java.lang.Class[] array = new global::java.lang.Class[6];
 					array[0] = ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.@Value;
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Builds one exchange-file line, for example "#12=
 				// IFCENERGYPROPERTIES('abc',#5,$,$,.PRIMARYENERGY.,$);". The six attributes are
-				// written in the same order as the parameters of a(ArrayList), b() and c(). Each
+				// written in the same order as the parameters of setParameterList(ArrayList), getParameterTypes() and getParameterClasses(). Each
 				// attribute that is null is written as "$". Every attribute except the last one is
 				// followed by a comma, so the argument list never ends with a trailing separator.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 233, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
@@ -455,14 +455,14 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
 
 				// This is the form used when another record points at this one. It is always "#"
 				// followed by the line number, for example "#12", and the flag is ignored. Until
-				// a(int) has been called, the number is still 0.
+				// setStepLineNumber(int) has been called, the number is still 0.
 				[global::IKVM.Attributes.LineNumberTable((ushort)404)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override global::System.String getStepParameter(bool flag)
@@ -472,13 +472,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneList = list;
 				}

@@ -102,14 +102,14 @@ public partial interface Ifc4 :
     public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcEngineType.Ifc4
     {
         /// <summary>
-        /// Set and read only through b(ArrayList) and d(), and cleared by a().
+        /// Set and read only through setStepParameters(ArrayList) and getStepParameters(), and cleared by reset().
         /// </summary>
         private java.util.ArrayList referencedObjects;
 
         private java.util.HashSet changeListeners;
 
         /// <summary>
-        /// Assigned by a(int). It is used in the "#n" references and the line prefix.
+        /// Assigned by setStepLineNumber(int). It is used in the "#n" references and the line prefix.
         /// </summary>
         private int stepLineNumber;
 
@@ -136,7 +136,7 @@ public partial interface Ifc4 :
         protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
 
         /// <summary>
-        /// The inverse sets are filled only through a(string, object), by name.
+        /// The inverse sets are filled only through setInverseValue(string, object), by name.
         /// </summary>
         protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -171,11 +171,11 @@ public partial interface Ifc4 :
         /// </summary>
         private void addDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
         {
-            if (f != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).b("DefinesType"))
+            if (f != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).hasInverse("DefinesType"))
             {
-                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).a("DefinesType") == null)
+                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).getInverseValue("DefinesType") == null)
                 {
-                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).a
+                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).setInverseValue
                     (
                         "DefinesType",
                         new com.solnero.step.core.SET()
@@ -183,7 +183,7 @@ public partial interface Ifc4 :
                 }
 
                 ((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object)
-                                             f).a("DefinesType")).add((com.solnero.step.core.CloneableObject) (object)
+                                             f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) (object)
                                                                       this);
             }
         }
@@ -217,11 +217,11 @@ public partial interface Ifc4 :
         private void removeDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
         {
             if (f != null &&
-                ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).b("DefinesType") &&
-                ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).a("DefinesType") != null)
+                ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).hasInverse("DefinesType") &&
+                ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) f).getInverseValue("DefinesType") != null)
             {
                 ((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object)
-                                             f).a("DefinesType")).remove(this);
+                                             f).getInverseValue("DefinesType")).remove(this);
             }
         }
 
@@ -261,11 +261,11 @@ public partial interface Ifc4 :
                     com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g
                         = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) (object) f.next();
 
-                    if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) g).b("DefinesType"))
+                    if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) g).hasInverse("DefinesType"))
                     {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) g).a("DefinesType") == null)
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) g).getInverseValue("DefinesType") == null)
                         {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) g).a
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) g).setInverseValue
                             (
                                 "DefinesType",
                                 new com.solnero.step.core.SET()
@@ -273,7 +273,7 @@ public partial interface Ifc4 :
                         }
 
                         ((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) (object)
-                                                     g).a("DefinesType")).add((com.solnero.step.core.CloneableObject) (object)
+                                                     g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) (object)
                                                                               this);
                     }
                 }
@@ -336,7 +336,7 @@ public partial interface Ifc4 :
         }
 
         /// <summary>
-        /// Stays 0 until a(int) assigns a number. toString and the STEP output embed this value.
+        /// Stays 0 until setStepLineNumber(int) assigns a number. toString and the STEP output embed this value.
         /// </summary>
         public override int getStepLineNumber()
         {
@@ -544,10 +544,10 @@ public partial interface Ifc4 :
 
         /// <summary>
         /// Fills the fields from a positional list of ten values. The index order 0 to 9 must match
-        /// the type names returned by b() and the classes returned by c(), and the order of the
+        /// the type names returned by getParameterTypes() and the classes returned by getParameterClasses(), and the order of the
         /// parameters written by getStepLine.
         /// </summary>
-        internal override void a(java.util.ArrayList f)
+        internal override void setParameterList(java.util.ArrayList f)
         {
             this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) (object) f.get(0);
             this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) (object) f.get(1);
@@ -568,7 +568,7 @@ public partial interface Ifc4 :
         /// Resets every field to null, including listeners and referenced objects. The step line
         /// number is not reset.
         /// </summary>
-        internal override void a()
+        internal override void reset()
         {
             this.changeListeners = null;
             this.referencedObjects = null;
@@ -595,9 +595,9 @@ public partial interface Ifc4 :
 
         /// <summary>
         /// Stores an inverse attribute by name. Exactly nine names are accepted. Any other name
-        /// throws a RuntimeException, so callers should check the name with b(string) first.
+        /// throws a RuntimeException, so callers should check the name with hasInverse(string) first.
         /// </summary>
-        internal override void a(string f, object g)
+        internal override void setInverseValue(string f, object g)
         {
             if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
             {
@@ -651,7 +651,7 @@ public partial interface Ifc4 :
         /// throws for any other name. It returns the stored set itself, not a copy, unlike the
         /// public getters.
         /// </summary>
-        internal override object a(string f)
+        internal override object getInverseValue(string f)
         {
             if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
             {
@@ -701,10 +701,10 @@ public partial interface Ifc4 :
         }
 
         /// <summary>
-        /// Reports true only for the nine inverse names handled by a(string) and a(string, object).
+        /// Reports true only for the nine inverse names handled by getInverseValue(string) and setInverseValue(string, object).
         /// Any name added to those two methods must also be added here.
         /// </summary>
-        internal override bool b(string f)
+        internal override bool hasInverse(string f)
         {
             if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
             {
@@ -754,7 +754,7 @@ public partial interface Ifc4 :
         /// Type names for the ten explicit attributes, in STEP parameter order. The two collection
         /// entries carry their element types in angle brackets.
         /// </summary>
-        internal override string[] b()
+        internal override string[] getParameterTypes()
         {
             return (new string[] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier",
                                  "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel",
@@ -765,7 +765,7 @@ public partial interface Ifc4 :
         /// Runtime classes for the same ten positions. OwnerHistory is listed by its Instance
         /// class, while the other entries use the Ifc4 interface types.
         /// </summary>
-        internal override java.lang.Class[] c()
+        internal override java.lang.Class[] getParameterClasses()
         {
             return (new java.lang.Class[] {
                 ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -784,7 +784,7 @@ public partial interface Ifc4 :
         /// <summary>
         /// Builds one exchange-file line. For example, with stepLineNumber 12 and only GlobalId
         /// set, the result is "#12= IFCENGINETYPE(&lt;id&gt;,$,$,$,$,$,$,$,$,$);". The parameters
-        /// appear in the same order as in b(), and each unset one is written as $.
+        /// appear in the same order as in getParameterTypes(), and each unset one is written as $.
         /// </summary>
         public override string getStepLine()
         {
@@ -945,7 +945,7 @@ public partial interface Ifc4 :
         /// Sets the number used by getStepLine, getStepParameter and toString. It should be
         /// assigned before those methods are called, or they write 0.
         /// </summary>
-        internal override void a(int f)
+        internal override void setStepLineNumber(int f)
         {
             this.stepLineNumber = f;
         }
@@ -959,12 +959,12 @@ public partial interface Ifc4 :
             return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
         }
 
-        internal override java.util.ArrayList d()
+        internal override java.util.ArrayList getStepParameters()
         {
             return this.referencedObjects;
         }
 
-        internal override void b(java.util.ArrayList f)
+        internal override void setStepParameters(java.util.ArrayList f)
         {
             this.referencedObjects = f;
         }

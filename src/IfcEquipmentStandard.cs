@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet objectChangeListeners;
 				
-				// Stays 0 until a(int) assigns it.
+				// Stays 0 until setStepLineNumber(int) assigns it.
 				private int stepLineNumber;
 				
 				// Each attribute is typed to its Ifc2x3 variant, which the setters enforce by
@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ObjectType;
 				
-				// Each inverse set is null until a(string, object) stores it by name.
+				// Each inverse set is null until setInverseValue(string, object) stores it by name.
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				
@@ -221,10 +221,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 112, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList e) {
+				internal sealed override void setParameterList(global::java.util.ArrayList e) {
 					// Fills the five attributes from a positional list. Index 0 is GlobalId, 1
-					// OwnerHistory, 2 Name, 3 Description and 4 ObjectType, the same order as b()
-					// and c(). A list with fewer than five entries throws from get, and an entry
+					// OwnerHistory, 2 Name, 3 Description and 4 ObjectType, the same order as getParameterTypes()
+					// and getParameterClasses(). A list with fewer than five entries throws from get, and an entry
 					// of the wrong type throws on the cast. No change event is fired.
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)e.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)e.get(1);
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)e.get(4);
 				}
 				
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					// Drops every reference this object holds: listeners, clone list, the five
 					// attributes and all six inverse sets. stepLineNumber is left unchanged.
 					this.objectChangeListeners = null;
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 146, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string e, object f) {
+				internal sealed override void setInverseValue(string e, object f) {
 					// Stores an inverse set under its attribute name. Names must match exactly and
 					// are case-sensitive, and an unknown name throws RuntimeException instead of
 					// being ignored. A null name throws on Equals, and a value that is not a SET
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 167, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string e) {
+				internal sealed override object getInverseValue(string e) {
 					// Returns the stored inverse set itself, not the fresh SET the public
 					// get..._Inverse methods build. It accepts the same six names as the setter
 					// above and throws on any other.
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 187, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string e) {
+				internal sealed override bool hasInverse(string e) {
 					// True for exactly the six names the two methods above accept. A new inverse
 					// attribute must be added to all three methods or lookups and stores will
 					// disagree.
@@ -342,17 +342,17 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(325)]
-				internal sealed override string[] b() {
-					// Attribute type names in the same positional order as a(ArrayList) and c().
+				internal sealed override string[] getParameterTypes() {
+					// Attribute type names in the same positional order as setParameterList(ArrayList) and getParameterClasses().
 					// IfcLabel appears twice because both Name and ObjectType use it.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel" };
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(333)]
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					// Runtime classes for the five attributes, in the same order as the names in
-					// b(). Reordering one array without the others misaligns parsing.
+					// getParameterTypes(). Reordering one array without the others misaligns parsing.
 					return new java.lang.Class[] { global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3).TypeHandle) };
 				}
 				
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					// comma-separated, each unset one written as "$". For example, line number 42
 					// with only Name set gives #42= IFCEQUIPMENTSTANDARD($,$,<name
 					// parameter>,$,$); and the order must match the positions read back by
-					// a(ArrayList).
+					// setParameterList(ArrayList).
 					var line = new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCEQUIPMENTSTANDARD(";
 					if (this.GlobalId != null) {
 						line = line + new global::java.lang.StringBuilder().append(((com.solnero.step.core.RootInterface)this.GlobalId).getStepParameter(false)).append(",").toString();
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				// Sets the number used by getStepLine, getStepParameter and toString. Until it is
 				// set those all write 0.
-				internal sealed override void a(int e) {
+				internal sealed override void setStepLineNumber(int e) {
 					this.stepLineNumber = e;
 				}
 				
@@ -416,14 +416,14 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
-					// Returns whatever list was last passed to b(ArrayList), or null after a() or
+				internal sealed override global::java.util.ArrayList getStepParameters() {
+					// Returns whatever list was last passed to setStepParameters(ArrayList), or null after reset() or
 					// before any call.
 					return this.cloneObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList e) {
 					this.cloneObjects = e;
 				}
 				

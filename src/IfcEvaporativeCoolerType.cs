@@ -176,15 +176,15 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					bool flag = propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType");
+					bool flag = propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType");
 					if (flag)
 					{
-						bool flag2 = ((InternalAccessClass)propertySet).a("DefinesType") == null;
+						bool flag2 = ((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null;
 						if (flag2)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -226,10 +226,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					bool flag = propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null;
+					bool flag = propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null;
 					if (flag)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -283,15 +283,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)iterator.next();
-							bool flag2 = ((InternalAccessClass)ipsd).b("DefinesType");
+							bool flag2 = ((InternalAccessClass)ipsd).hasInverse("DefinesType");
 							if (flag2)
 							{
-								bool flag3 = ((InternalAccessClass)ipsd).a("DefinesType") == null;
+								bool flag3 = ((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null;
 								if (flag3)
 								{
-									((InternalAccessClass)ipsd).a("DefinesType", new SET());
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ipsd).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -642,7 +642,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkPropertySets();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterObjects = null;
@@ -695,7 +695,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					bool flag = name.Equals("HasAssignments");
 					if (flag)
@@ -757,7 +757,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					bool flag = name.Equals("HasAssignments");
 					object result;
@@ -821,7 +821,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					bool result;
 					if (!name.Equals("HasAssignments"))
@@ -864,7 +864,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -883,7 +883,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -1046,7 +1046,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1059,13 +1059,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.parameterObjects = list;
 				}
@@ -2058,15 +2058,15 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					bool flag = propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType");
+					bool flag = propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType");
 					if (flag)
 					{
-						bool flag2 = ((InternalAccessClass)propertySet).a("DefinesType") == null;
+						bool flag2 = ((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null;
 						if (flag2)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -2108,10 +2108,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					bool flag = propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null;
+					bool flag = propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null;
 					if (flag)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -2165,15 +2165,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)iterator.next();
-							bool flag2 = ((InternalAccessClass)ipsd).b("DefinesType");
+							bool flag2 = ((InternalAccessClass)ipsd).hasInverse("DefinesType");
 							if (flag2)
 							{
-								bool flag3 = ((InternalAccessClass)ipsd).a("DefinesType") == null;
+								bool flag3 = ((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null;
 								if (flag3)
 								{
-									((InternalAccessClass)ipsd).a("DefinesType", new SET());
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ipsd).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2524,7 +2524,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -2539,7 +2539,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkPropertySets();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterObjects = null;
@@ -2589,7 +2589,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					bool flag = name.Equals("HasAssignments");
 					if (flag)
@@ -2691,7 +2691,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					bool flag = name.Equals("HasAssignments");
 					object result;
@@ -2795,7 +2795,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					bool result;
 					if (!name.Equals("HasAssignments"))
@@ -2866,7 +2866,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2885,7 +2885,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -3048,7 +3048,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -3061,13 +3061,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.parameterObjects = list;
 				}

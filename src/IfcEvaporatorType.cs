@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcEvaporatorType.Ifc2x3, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcDistributionElementType, com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcElementType, com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcTypeObject, com.solnero.ifctoolbox.ifc.IfcTypeProduct, com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType, com.solnero.ifctoolbox.ifc.IfcEvaporatorType {
                 
-                // Holds the list set through b(ArrayList) and read through d(); a() clears it.
+                // Holds the list set through setStepParameters(ArrayList) and read through getStepParameters(); reset() clears it.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneableObjects;
                 
@@ -148,13 +148,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
                 private void linkPropertySet(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
-                    if ((propertySet != null) && ((InternalAccessClass)(propertySet)).b("DefinesType")) {
+                    if ((propertySet != null) && ((InternalAccessClass)(propertySet)).hasInverse("DefinesType")) {
                         // The back reference set starts out null, so it is created here before the
                         // first add; without this the add would throw on a fresh property set.
-                        if ((((InternalAccessClass)(propertySet)).a("DefinesType") == null)) {
-                            ((InternalAccessClass)(propertySet)).a("DefinesType", new com.solnero.step.core.SET());
+                        if ((((InternalAccessClass)(propertySet)).getInverseValue("DefinesType") == null)) {
+                            ((InternalAccessClass)(propertySet)).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)(((InternalAccessClass)(propertySet)).a("DefinesType"))).add(((com.solnero.step.core.CloneableObject)(this)));
+                        ((com.solnero.step.core.SET)(((InternalAccessClass)(propertySet)).getInverseValue("DefinesType"))).add(((com.solnero.step.core.CloneableObject)(this)));
                     }
                 }
                 
@@ -182,9 +182,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 201, 131, 146, 146, 220 })]
                 private void unlinkPropertySet(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
                     if (((propertySet != null) 
-                                && ((InternalAccessClass)(propertySet)).b("DefinesType")) 
-                                && (((InternalAccessClass)(propertySet)).a("DefinesType") != null)) {
-                        ((com.solnero.step.core.SET)(((InternalAccessClass)(propertySet)).a("DefinesType"))).remove(this);
+                                && ((InternalAccessClass)(propertySet)).hasInverse("DefinesType")) 
+                                && (((InternalAccessClass)(propertySet)).getInverseValue("DefinesType") != null)) {
+                        ((com.solnero.step.core.SET)(((InternalAccessClass)(propertySet)).getInverseValue("DefinesType"))).remove(this);
                     }
                 }
                 
@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Rebuilds the DefinesType back references from the current HasPropertySets field.
                 // It is used where fields are assigned directly and no setter has linked them,
-                // such as the copy constructor, setParameters and a(ArrayList).
+                // such as the copy constructor, setParameters and setParameterList(ArrayList).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 95, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
                 private void linkCurrentPropertySets() {
@@ -216,11 +216,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         ; iterator.hasNext(); 
                         ) {
                             InternalAccessClass propertySet = ((InternalAccessClass)(((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(iterator.next()))));
-                            if (propertySet.b("DefinesType")) {
-                                if ((propertySet.a("DefinesType") == null)) {
-                                    propertySet.a("DefinesType", new com.solnero.step.core.SET());
+                            if (propertySet.hasInverse("DefinesType")) {
+                                if ((propertySet.getInverseValue("DefinesType") == null)) {
+                                    propertySet.setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)(propertySet.a("DefinesType"))).add(((com.solnero.step.core.CloneableObject)(this)));
+                                ((com.solnero.step.core.SET)(propertySet.getInverseValue("DefinesType"))).add(((com.solnero.step.core.CloneableObject)(this)));
                             }
                         }
                     }
@@ -437,11 +437,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Fills the attributes from a list in file order: index 0 is GlobalId through
                 // index 9 PredefinedType. The list must hold at least ten entries, and each entry
-                // must cast to the class listed at the same index in c().
+                // must cast to the class listed at the same index in getParameterClasses().
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-                internal sealed override void a(java.util.ArrayList values) {
+                internal sealed override void setParameterList(java.util.ArrayList values) {
                     this.GlobalId = ((com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(values.get(0)));
                     this.OwnerHistory = ((com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)(values.get(1)));
                     this.Name = ((com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(values.get(2)));
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Drops every reference this object holds: listeners, the cloneable object list,
                 // all attributes and all inverse sets. Property sets linked earlier are not
                 // unlinked here, and stepLineNumber is kept.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
                     this.GlobalId = null;
@@ -481,11 +481,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Stores an inverse set by its attribute name. The name must be one of the five
-                // accepted by b(string), matched case-sensitively; any other name throws a
+                // accepted by hasInverse(string), matched case-sensitively; any other name throws a
                 // RuntimeException naming it.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         this.HasAssignments_Inverse = ((com.solnero.step.core.SET)(value));
                         return;
@@ -513,10 +513,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Returns the stored inverse set by name, which may be null if nothing has been
                 // stored. Unknown names throw instead of returning null, so callers should check
-                // b(string) first, as the link methods do.
+                // hasInverse(string) first, as the link methods do.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -539,10 +539,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Reports whether a name is one of the five inverse attributes of this edition. It
                 // is the only one of the three name lookups that does not throw, and its list must
-                // stay in step with a(string) and a(string, object).
+                // stay in step with getInverseValue(string) and setInverseValue(string, object).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         return true;
                     }
@@ -562,9 +562,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Attribute type names in file order, one per parameter; position i here matches
-                // index i in a(ArrayList) and the i-th value written by getStepLine.
+                // index i in setParameterList(ArrayList) and the i-th value written by getStepLine.
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(486)))]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcGloballyUniqueId",
                             "IfcOwnerHistory",
@@ -578,11 +578,11 @@ namespace com.solnero.ifctoolbox.ifc {
                             "IfcEvaporatorTypeEnum"};
                 }
                 
-                // Attribute classes in file order, matching b() position for position. The owner
+                // Attribute classes in file order, matching getParameterTypes() position for position. The owner
                 // history entry names the Instance class while the others name the interface.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(494)))]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     string line = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString(), "IFCEVAPORATORTYPE(");
                     // Each set attribute is written through its own step parameter followed by a
                     // comma, and each unset one as "$,". The order here must match the attribute
-                    // order used by a(ArrayList), b() and c().
+                    // order used by setParameterList(ArrayList), getParameterTypes() and getParameterClasses().
                     if ((this.GlobalId != null)) {
                         line = global::java.lang.String.instancehelper_concat(line, new global::java.lang.StringBuilder().append((this.GlobalId.getStepParameter(false))).append(",").toString());
                     }
@@ -678,7 +678,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Sets the number used for this object's reference; it should be assigned before
                 // getStepLine or getStepParameter is called.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -691,12 +691,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.cloneableObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(java.util.ArrayList objects) {
                     this.cloneableObjects = objects;
                 }
                 
@@ -937,7 +937,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Inverse getters return a new SET over the stored elements, or null when none has
-                // been stored through a(string, object).
+                // been stored through setInverseValue(string, object).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 1, 104, 110 })]
@@ -1303,7 +1303,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcEvaporatorType.Ifc4, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.Ifc4, com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcDistributionElementType, com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcElementType, com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcProductSelect, com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcTypeObject, com.solnero.ifctoolbox.ifc.IfcTypeProduct, com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType, com.solnero.ifctoolbox.ifc.IfcEvaporatorType {
                 
-                // Holds the list set through b(ArrayList) and read through d(); a() clears it.
+                // Holds the list set through setStepParameters(ArrayList) and read through getStepParameters(); reset() clears it.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneableObjects;
                 
@@ -1374,13 +1374,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
                 private void linkPropertySet(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
-                    if ((propertySet != null) && ((InternalAccessClass)(propertySet)).b("DefinesType")) {
+                    if ((propertySet != null) && ((InternalAccessClass)(propertySet)).hasInverse("DefinesType")) {
                         // The back reference set starts out null, so it is created here before the
                         // first add.
-                        if ((((InternalAccessClass)(propertySet)).a("DefinesType") == null)) {
-                            ((InternalAccessClass)(propertySet)).a("DefinesType", new com.solnero.step.core.SET());
+                        if ((((InternalAccessClass)(propertySet)).getInverseValue("DefinesType") == null)) {
+                            ((InternalAccessClass)(propertySet)).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)(((InternalAccessClass)(propertySet)).a("DefinesType"))).add(((com.solnero.step.core.CloneableObject)(this)));
+                        ((com.solnero.step.core.SET)(((InternalAccessClass)(propertySet)).getInverseValue("DefinesType"))).add(((com.solnero.step.core.CloneableObject)(this)));
                     }
                 }
                 
@@ -1408,9 +1408,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 177, 131, 146, 146, 220 })]
                 private void unlinkPropertySet(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
                     if (((propertySet != null) 
-                                && ((InternalAccessClass)(propertySet)).b("DefinesType")) 
-                                && (((InternalAccessClass)(propertySet)).a("DefinesType") != null)) {
-                        ((com.solnero.step.core.SET)(((InternalAccessClass)(propertySet)).a("DefinesType"))).remove(this);
+                                && ((InternalAccessClass)(propertySet)).hasInverse("DefinesType")) 
+                                && (((InternalAccessClass)(propertySet)).getInverseValue("DefinesType") != null)) {
+                        ((com.solnero.step.core.SET)(((InternalAccessClass)(propertySet)).getInverseValue("DefinesType"))).remove(this);
                     }
                 }
                 
@@ -1441,11 +1441,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         ; iterator.hasNext(); 
                         ) {
                             InternalAccessClass propertySet = ((InternalAccessClass)(((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(iterator.next()))));
-                            if (propertySet.b("DefinesType")) {
-                                if ((propertySet.a("DefinesType") == null)) {
-                                    propertySet.a("DefinesType", new com.solnero.step.core.SET());
+                            if (propertySet.hasInverse("DefinesType")) {
+                                if ((propertySet.getInverseValue("DefinesType") == null)) {
+                                    propertySet.setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)(propertySet.a("DefinesType"))).add(((com.solnero.step.core.CloneableObject)(this)));
+                                ((com.solnero.step.core.SET)(propertySet.getInverseValue("DefinesType"))).add(((com.solnero.step.core.CloneableObject)(this)));
                             }
                         }
                     }
@@ -1661,11 +1661,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Fills the attributes from a list in file order: index 0 is GlobalId through
                 // index 9 PredefinedType. The list must hold at least ten entries, and each entry
-                // must cast to the class listed at the same index in c().
+                // must cast to the class listed at the same index in getParameterClasses().
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-                internal sealed override void a(java.util.ArrayList values) {
+                internal sealed override void setParameterList(java.util.ArrayList values) {
                     this.GlobalId = ((com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(values.get(0)));
                     this.OwnerHistory = ((com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(values.get(1)));
                     this.Name = ((com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(values.get(2)));
@@ -1684,7 +1684,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Drops every reference this object holds: listeners, the cloneable object list,
                 // all attributes and all inverse sets. Property sets linked earlier are not
                 // unlinked here, and stepLineNumber is kept.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
                     this.GlobalId = null;
@@ -1709,11 +1709,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Stores an inverse set by its attribute name. The name must be one of the nine
-                // accepted by b(string), matched case-sensitively; any other name throws a
+                // accepted by hasInverse(string), matched case-sensitively; any other name throws a
                 // RuntimeException naming it.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         this.HasAssignments_Inverse = ((com.solnero.step.core.SET)(value));
                         return;
@@ -1756,10 +1756,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Returns the stored inverse set by name, which may be null if nothing has been
-                // stored. Unknown names throw, so callers should check b(string) first.
+                // stored. Unknown names throw, so callers should check hasInverse(string) first.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -1793,10 +1793,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Reports whether a name is one of the nine inverse attributes of this edition. It
-                // must stay in step with a(string) and a(string, object).
+                // must stay in step with getInverseValue(string) and setInverseValue(string, object).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "HasAssignments")) {
                         return true;
                     }
@@ -1830,7 +1830,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Attribute type names in file order. In this edition the fifth entry is
                 // IfcIdentifier rather than IfcLabel, matching the ApplicableOccurrence field.
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1486)))]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcGloballyUniqueId",
                             "IfcOwnerHistory",
@@ -1844,11 +1844,11 @@ namespace com.solnero.ifctoolbox.ifc {
                             "IfcEvaporatorTypeEnum"};
                 }
                 
-                // Attribute classes in file order, matching b() position for position. The owner
+                // Attribute classes in file order, matching getParameterTypes() position for position. The owner
                 // history entry names the Instance class while the others name the interface.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1494)))]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -1870,8 +1870,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // before this is called or the reference will read "#0".
                     string line = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString(), "IFCEVAPORATORTYPE(");
                     // Each set attribute is written through its own step parameter followed by a
-                    // comma, and each unset one as "$,". The order must match a(ArrayList), b()
-                    // and c().
+                    // comma, and each unset one as "$,". The order must match setParameterList(ArrayList), getParameterTypes()
+                    // and getParameterClasses().
                     if ((this.GlobalId != null)) {
                         line = global::java.lang.String.instancehelper_concat(line, new global::java.lang.StringBuilder().append((this.GlobalId.getStepParameter(false))).append(",").toString());
                     }
@@ -1944,7 +1944,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Sets the number used for this object's reference; it should be assigned before
                 // getStepLine or getStepParameter is called.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -1957,12 +1957,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.cloneableObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(java.util.ArrayList objects) {
                     this.cloneableObjects = objects;
                 }
                 
@@ -2198,7 +2198,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Inverse getters return a new SET over the stored elements, or null when none has
-                // been stored through a(string, object).
+                // been stored through setInverseValue(string, object).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 167, 233, 104, 110 })]

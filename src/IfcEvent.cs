@@ -120,8 +120,8 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcEvent.Ifc4
             {
-                // Holds whatever list is handed to b(ArrayList) and is returned unchanged by d().
-                // It is cleared by a() and is not copied by clone.
+                // Holds whatever list is handed to setStepParameters(ArrayList) and is returned unchanged by getStepParameters().
+                // It is cleared by reset() and is not copied by clone.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjects;
                 
@@ -436,14 +436,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Loads the attributes by position from a list of parsed parameters. Index 0 is
-                // GlobalId and index 10 is EventOccurenceTime, in the same order as b(), c() and
+                // GlobalId and index 10 is EventOccurenceTime, in the same order as getParameterTypes(), getParameterClasses() and
                 // getStepLine. The list must hold at least 11 entries, or get throws for an index
                 // out of range. An entry of the wrong type throws on the cast. The fields are
                 // assigned directly, so no change event is fired while loading.
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 84, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // attributes and all inverse sets. stepLineNumber is left unchanged. After this
                 // call every getter returns null, and fireChangeEvent does nothing until a
                 // listener is added again.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -499,7 +499,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // of another type fails on the cast. A null value clears that inverse.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 138, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if(global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // public getters do. An unknown name throws, as in the setter.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 175, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if(global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -699,7 +699,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                                         else
                                                                         {
                                                                             // The set of accepted names must stay identical to
-                                                                            // those in the setter and in b(string). Otherwise a
+                                                                            // those in the setter and in hasInverse(string). Otherwise a
                                                                             // name could be stored but not read back, or the
                                                                             // reverse.
                                                                             string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
@@ -725,7 +725,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // the exception from the lookups above.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 211, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if(global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -830,20 +830,20 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Lists the STEP type name of each of the 11 attributes, in positional order.
                 // IfcLabel appears three times because Name, ObjectType and
-                // UserDefinedEventTriggerType share that type. Keep this array aligned with c()
+                // UserDefinedEventTriggerType share that type. Keep this array aligned with getParameterClasses()
                 // and with the positional loader.
                 [global::IKVM.Attributes.LineNumberTableAttribute(621)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcText", "IfcEventTypeEnum", "IfcEventTriggerTypeEnum", "IfcLabel", "IfcEventTime"};
                 }
                 
                 // Lists the runtime class expected at each of the 11 positions, in the same order
-                // as b(). OwnerHistory and EventOccurenceTime name the Instance classes, because
+                // as getParameterTypes(). OwnerHistory and EventOccurenceTime name the Instance classes, because
                 // they are entity references. The other positions name the Ifc4 value interfaces.
                 [global::IKVM.Attributes.LineNumberTableAttribute(629)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcEventTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcEventTriggerTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcEventTime.Ifc4.Instance>.Value
                     };
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // 42 and every attribute null the result is "#42=
                     // IFCEVENT($,$,$,$,$,$,$,$,$,$,$);", which is ten "$," entries followed by one
                     // final "$". The attributes must be written in the same order used by the
-                    // positional loader, by b() and by c(). If that order changes in one place,
+                    // positional loader, by getParameterTypes() and by getParameterClasses(). If that order changes in one place,
                     // readers will take each value for the wrong attribute.
                     string line = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString(), "IFCEVENT(");
                     // A null attribute is written as "$", which is the STEP mark for an unset
@@ -961,7 +961,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Sets the number used for "#n" in getStepLine, getStepParameter and toString. The
                 // number is not checked, so zero or a negative value is written as given.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -976,13 +976,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.cloneableObjects = list;
                 }

@@ -67,15 +67,15 @@ namespace com.solnero.ifctoolbox.ifc {
                     "com.solnero.ifctoolbox.ifc.IfcEventTime$Ifc4"})]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcEventTime.Ifc4 {
 
-                // This list is only stored and returned here, through d() and b(ArrayList). It is
-                // null until it is set, and a() sets it back to null.
+                // This list is only stored and returned here, through getStepParameters() and setStepParameters(ArrayList). It is
+                // null until it is set, and reset() sets it back to null.
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList referencingObjects;
 
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
 
-                // This stays 0 until a(int) assigns a number, so until then getStepLine and
+                // This stays 0 until setStepLineNumber(int) assigns a number, so until then getStepLine and
                 // getStepParameter write "#0".
                 private int stepLineNumber;
 
@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         160, 162, 114, 114, 114, 114, 114, 114, 146})]
-                internal override sealed void a(global::java.util.ArrayList parameters) {
+                internal override sealed void setParameterList(global::java.util.ArrayList parameters) {
                     // Index i holds the i-th attribute in write order, so the list needs at least
                     // seven entries. A shorter list makes get throw. A wrong element type throws
                     // InvalidCastException when cast to its Ifc4 type. The fields are set
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ScheduleDate = ((com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4)(object)parameters.get(6));
                 }
 
-                internal override sealed void a() {
+                internal override sealed void reset() {
                     // This drops the listeners, the referencing objects and all attributes. The
                     // line number is kept. After this, getStepLine writes "$" in every slot.
                     this.changeListeners = null;
@@ -296,8 +296,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(307)]
-                internal override sealed void a(string attributeName, object value) {
-                    // This entity has no inverse attributes (b(string) always returns false), so
+                internal override sealed void setInverseValue(string attributeName, object value) {
+                    // This entity has no inverse attributes (hasInverse(string) always returns false), so
                     // any name is rejected with a RuntimeException.
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(
                                 attributeName).toString();
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(315)]
-                internal override sealed object a(string attributeName) {
+                internal override sealed object getInverseValue(string attributeName) {
                     // This reads an inverse attribute by name. It always throws, for the same
                     // reason as the setter above it.
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(
@@ -316,13 +316,13 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // This always returns false because the entity declares no inverse attributes. It
                 // is consistent with the two methods that throw.
-                internal override sealed bool b(string attributeName) {
+                internal override sealed bool hasInverse(string attributeName) {
                     return false;
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(335)]
-                internal override sealed string[] b() {
-                    // The entries are in the same order as the parameter indexes in a(ArrayList)
+                internal override sealed string[] getParameterTypes() {
+                    // The entries are in the same order as the parameter indexes in setParameterList(ArrayList)
                     // and the slots in getStepLine. Both labels use "IfcLabel", and all four dates
                     // use "IfcDateTime", so position is what tells them apart.
                     return new string[] {
@@ -337,9 +337,9 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(343)]
-                internal override sealed global::java.lang.Class[] c() {
+                internal override sealed global::java.lang.Class[] getParameterClasses() {
                     // These are the Ifc4 classes of the seven attributes, in the same order as the
-                    // type names from b(). The two lists must stay the same length and line up
+                    // type names from getParameterTypes(). The two lists must stay the same length and line up
                     // entry by entry.
                     return new global::java.lang.Class[] {
                             global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
@@ -360,8 +360,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override string getStepLine() {
                     // Every field is written in a fixed order: Name, DataOrigin,
                     // UserDefinedDataOrigin, ActualDate, EarlyDate, LateDate, ScheduleDate. This
-                    // order matches the index order read in a(ArrayList) and the type lists from
-                    // b() and c(). A null field is written as "$". For example, with line number
+                    // order matches the index order read in setParameterList(ArrayList) and the type lists from
+                    // getParameterTypes() and getParameterClasses(). A null field is written as "$". For example, with line number
                     // 12, a name and nothing else set, the result is "#12=
                     // IFCEVENTTIME(<name>,$,$,$,$,$,$);".
                     string line = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(
@@ -492,7 +492,7 @@ else
 
                 // This sets the number used both for this entity's own "#n=" line and for
                 // references to it from other lines.
-                internal override sealed void a(int lineNumber) {
+                internal override sealed void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
 
@@ -500,18 +500,18 @@ else
                 [global::IKVM.Attributes.LineNumberTable(413)]
                 public override string getStepParameter(bool b) {
                     // A reference to this entity from another line is just "#" plus its line
-                    // number, for example "#12". It stays correct only if a(int) has set the
+                    // number, for example "#12". It stays correct only if setStepLineNumber(int) has set the
                     // number before any line that refers to it is written.
                     return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed global::java.util.ArrayList d() {
+                internal override sealed global::java.util.ArrayList getStepParameters() {
                     return this.referencingObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(global::java.util.ArrayList objects) {
+                internal override sealed void setStepParameters(global::java.util.ArrayList objects) {
                     this.referencingObjects = objects;
                 }
 

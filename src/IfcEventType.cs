@@ -129,7 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcEventType.Ifc4
 			{
-				// Holds whatever list b(arraylist) stored. d() returns it, and a() clears it.
+				// Holds whatever list hasInverse(arraylist) stored. getStepParameters() returns it, and reset() clears it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList drb;
 				
@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet drc;
 
-				// The STEP line number, used for "#n" references. It stays 0 until a(int) is
+				// The STEP line number, used for "#n" references. It stays 0 until setStepLineNumber(int) is
 				// called.
 				private int drd;
 
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 UserDefinedEventTriggerType;
 
-				// The inverse sets below are stored through a(s, obj) by name and are never
+				// The inverse sets below are stored through setInverseValue(s, obj) by name and are never
 				// written to the STEP line.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -207,16 +207,16 @@ namespace com.solnero.ifctoolbox.ifc
 				private void a(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
 					// Adds this entity to f's DefinesType set, creating that set on first use. A
-					// null f is skipped, and so is any f whose b("DefinesType") returns false.
-					if ((f != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("DefinesType"))
+					// null f is skipped, and so is any f whose hasInverse("DefinesType") returns false.
+					if ((f != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("DefinesType"))
 					{
 						// The DefinesType set on the property set is created lazily. A null value
 						// here means no type has been linked yet, not an error.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 				
@@ -243,10 +243,10 @@ namespace com.solnero.ifctoolbox.ifc
 				private void b(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
 					// This is the reverse of a(f). Nothing happens when f is null, when f's
-					// b("DefinesType") returns false, or when f has no DefinesType set yet.
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType") != null)
+					// hasInverse("DefinesType") returns false, or when f has no DefinesType set yet.
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -283,13 +283,13 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
 							// Unlike a(f), this loop has no null check on the element itself. It
 							// relies on HasPropertySets holding no null entries.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(g = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)f.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(g = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)f.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(this));
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(this));
 							}
 						}
 					}
@@ -573,17 +573,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepParameter, getStepLine and toString. It must be
 				// assigned before writing, or every reference reads "#0".
-				internal sealed override void a(int i) {
+				internal sealed override void setStepLineNumber(int i) {
 					this.drd = i;
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return drb;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					// Stores the list by reference, with no copy.
 					drb = arraylist;
@@ -812,7 +812,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Like every inverse getter below, this returns a new SET over the stored
 					// inverse, or null if none has been recorded. The stored inverse is filled
-					// through a(s, obj).
+					// through setInverseValue(s, obj).
 					if (HasAssignments_Inverse != null)
 					{
 						return new global::com.solnero.step.core.SET((global::java.util.ArrayList)HasAssignments_Inverse);
@@ -1107,9 +1107,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Drops every reference held by this entity: listeners, the list kept by
-				// b(arraylist), all twelve explicit attributes and all nine inverse sets. The step
+				// hasInverse(arraylist), all twelve explicit attributes and all nine inverse sets. The step
 				// line number in drd is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					drc = null;
 					drb = null;
@@ -1138,7 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, (byte)142, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, (byte)141})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					// Stores a named inverse set. Only the nine names below are accepted; any
 					// other name throws a RuntimeException naming the attribute.
@@ -1193,10 +1193,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, (byte)169, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Reads a named inverse set. It accepts the same nine names as the setter and
-					// throws on any other name, so callers must check b(s) first, as a(f) and b(f)
+					// throws on any other name, so callers must check hasInverse(s) first, as a(f) and hasInverse(f)
 					// do.
 					if (String.Equals(s, "HasAssignments"))
 					{
@@ -1240,10 +1240,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, (byte)195, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					// Returns true only for the nine inverse attribute names this entity stores.
-					// Property-set code uses this check before calling a(s) or a(s, obj).
+					// Property-set code uses this check before calling getInverseValue(s) or setInverseValue(s, obj).
 					if (String.Equals(s, "HasAssignments"))
 					{
 						return true;
@@ -1284,7 +1284,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)610)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the twelve explicit attributes, in STEP order. Entries 5 and 6
 					// and entries 8 and 12 share a name, so position, not name, picks the
@@ -1294,9 +1294,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)618)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// These are runtime classes for the same twelve positions as b(). OwnerHistory
+					// These are runtime classes for the same twelve positions as getParameterTypes(). OwnerHistory
 					// uses its concrete Instance class, while the others use the Ifc4 interface
 					// types.
 					return new java.lang.Class[] {ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcEventTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcEventTriggerTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value};
@@ -1416,10 +1416,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, 91, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 104})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					// Indices 0 to 11 follow the attribute order written by getStepLine and listed
-					// by b() and c(). Reordering any one of the four breaks the round trip.
+					// by getParameterTypes() and getParameterClasses(). Reordering any one of the four breaks the round trip.
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)arraylist.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)arraylist.get(1);
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(object)arraylist.get(2);

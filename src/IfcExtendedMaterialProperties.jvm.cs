@@ -230,11 +230,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{160, 158, 114, 114, 114, 146})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// The indexes here are positional. 0 is the material, 1 the property set, 2
 					// the description and 3 the name. This order must match the type names
-					// returned by b() and the classes returned by c(). The list must hold at least
+					// returned by getParameterTypes() and the classes returned by getParameterClasses(). The list must hold at least
 					// four entries, and each entry must cast to the type at its position. No
 					// change event is fired.
 					this.Material = (global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3)parameters.get(0);
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, clone bookkeeping and all four attributes. stepLineNumber
 					// is left unchanged.
@@ -257,31 +257,31 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(297)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so every name is rejected with a
-					// RuntimeException. b(string) returns false for the same reason.
+					// RuntimeException. hasInverse(string) returns false for the same reason.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(305)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(325)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names in the same positional order as a(ArrayList) and
+					// Attribute type names in the same positional order as setParameterList(ArrayList) and
 					// getStepLine. Reordering one of these without the others mismatches the
 					// attributes.
 					return new string[]
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(333)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Expected classes per attribute, in the same order as the type names above.
 					// The material slot expects the concrete Instance class, not the interface.
@@ -355,7 +355,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -370,15 +370,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
-					// b(ArrayList) and d() store and return the list as given.
+					// setStepParameters(ArrayList) and getStepParameters() store and return the list as given.
 					this.cloneableObjects = objects;
 				}
 

@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 private java.util.HashSet changeListeners;
                 /// <summary>
-                /// Assigned through a(int); stays 0 until then, which the written line and toString
+                /// Assigned through setStepLineNumber(int); stays 0 until then, which the written line and toString
                 /// show as #0.
                 /// </summary>
                 private int stepLineNumber;
@@ -57,21 +57,21 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (f != null)
                     {
-                        if (((InternalAccessClass)f).b("HasExternalReference"))
+                        if (((InternalAccessClass)f).hasInverse("HasExternalReference"))
                         {
-                            if (((InternalAccessClass)f).a("HasExternalReference") == null)
+                            if (((InternalAccessClass)f).getInverseValue("HasExternalReference") == null)
                             {
-                                ((InternalAccessClass)f).a("HasExternalReference", new com.solnero.step.core.SET());
+                                ((InternalAccessClass)f).setInverseValue("HasExternalReference", new com.solnero.step.core.SET());
                             }
-                            ((com.solnero.step.core.SET)((InternalAccessClass)f).a("HasExternalReference")).add((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.SET)((InternalAccessClass)f).getInverseValue("HasExternalReference")).add((com.solnero.step.core.CloneableObject)this);
                         }
-                        if (((InternalAccessClass)f).b("HasExternalReferences"))
+                        if (((InternalAccessClass)f).hasInverse("HasExternalReferences"))
                         {
-                            if (((InternalAccessClass)f).a("HasExternalReferences") == null)
+                            if (((InternalAccessClass)f).getInverseValue("HasExternalReferences") == null)
                             {
-                                ((InternalAccessClass)f).a("HasExternalReferences", new com.solnero.step.core.SET());
+                                ((InternalAccessClass)f).setInverseValue("HasExternalReferences", new com.solnero.step.core.SET());
                             }
-                            ((com.solnero.step.core.SET)((InternalAccessClass)f).a("HasExternalReferences")).add((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.SET)((InternalAccessClass)f).getInverseValue("HasExternalReferences")).add((com.solnero.step.core.CloneableObject)this);
                         }
                     }
                 }
@@ -93,18 +93,18 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (f != null)
                     {
-                        if (((InternalAccessClass)f).b("HasExternalReference"))
+                        if (((InternalAccessClass)f).hasInverse("HasExternalReference"))
                         {
-                            if (((InternalAccessClass)f).a("HasExternalReference") != null)
+                            if (((InternalAccessClass)f).getInverseValue("HasExternalReference") != null)
                             {
-                                ((com.solnero.step.core.SET)((InternalAccessClass)f).a("HasExternalReference")).remove((object)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)f).getInverseValue("HasExternalReference")).remove((object)this);
                             }
                         }
-                        if (((InternalAccessClass)f).b("HasExternalReferences"))
+                        if (((InternalAccessClass)f).hasInverse("HasExternalReferences"))
                         {
-                            if (((InternalAccessClass)f).a("HasExternalReferences") != null)
+                            if (((InternalAccessClass)f).getInverseValue("HasExternalReferences") != null)
                             {
-                                ((com.solnero.step.core.SET)((InternalAccessClass)f).a("HasExternalReferences")).remove((object)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)f).getInverseValue("HasExternalReferences")).remove((object)this);
                             }
                         }
                     }
@@ -132,13 +132,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (RelatingReference != null)
                     {
-                        if (((InternalAccessClass)RelatingReference).b("ExternalReferenceForResources"))
+                        if (((InternalAccessClass)RelatingReference).hasInverse("ExternalReferenceForResources"))
                         {
-                            if (((InternalAccessClass)RelatingReference).a("ExternalReferenceForResources") == null)
+                            if (((InternalAccessClass)RelatingReference).getInverseValue("ExternalReferenceForResources") == null)
                             {
-                                ((InternalAccessClass)RelatingReference).a("ExternalReferenceForResources", new com.solnero.step.core.SET());
+                                ((InternalAccessClass)RelatingReference).setInverseValue("ExternalReferenceForResources", new com.solnero.step.core.SET());
                             }
-                            ((com.solnero.step.core.SET)((InternalAccessClass)RelatingReference).a("ExternalReferenceForResources")).add((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.SET)((InternalAccessClass)RelatingReference).getInverseValue("ExternalReferenceForResources")).add((com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     if (RelatedResourceObjects != null)
@@ -147,21 +147,21 @@ namespace com.solnero.ifctoolbox.ifc
                         while (f.hasNext())
                         {
                             IfcResourceObjectSelect g = (IfcResourceObjectSelect)f.next();
-                            if (((InternalAccessClass)g).b("HasExternalReference"))
+                            if (((InternalAccessClass)g).hasInverse("HasExternalReference"))
                             {
-                                if (((InternalAccessClass)g).a("HasExternalReference") == null)
+                                if (((InternalAccessClass)g).getInverseValue("HasExternalReference") == null)
                                 {
-                                    ((InternalAccessClass)g).a("HasExternalReference", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)g).setInverseValue("HasExternalReference", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)g).a("HasExternalReference")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)g).getInverseValue("HasExternalReference")).add((com.solnero.step.core.CloneableObject)this);
                             }
-                            if (((InternalAccessClass)g).b("HasExternalReferences"))
+                            if (((InternalAccessClass)g).hasInverse("HasExternalReferences"))
                             {
-                                if (((InternalAccessClass)g).a("HasExternalReferences") == null)
+                                if (((InternalAccessClass)g).getInverseValue("HasExternalReferences") == null)
                                 {
-                                    ((InternalAccessClass)g).a("HasExternalReferences", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)g).setInverseValue("HasExternalReferences", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)g).a("HasExternalReferences")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)g).getInverseValue("HasExternalReferences")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -239,22 +239,22 @@ namespace com.solnero.ifctoolbox.ifc
                     // The old reference is detached before reassignment, so this relationship is
                     // listed under only one reference's ExternalReferenceForResources at a time.
                     IfcExternalReference.Ifc4 f = RelatingReference;
-                    if (f != null && ((InternalAccessClass)f).b("ExternalReferenceForResources")
-                        && ((InternalAccessClass)f).a("ExternalReferenceForResources") != null)
+                    if (f != null && ((InternalAccessClass)f).hasInverse("ExternalReferenceForResources")
+                        && ((InternalAccessClass)f).getInverseValue("ExternalReferenceForResources") != null)
                     {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)f).a("ExternalReferenceForResources")).remove((object)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)f).getInverseValue("ExternalReferenceForResources")).remove((object)this);
                     }
                     RelatingReference = (IfcExternalReference.Ifc4)ier;
                     f = RelatingReference;
                     // The inverse set on the new reference is created on first use. A reference
                     // for which b rejects the name is stored but not linked back.
-                    if (f != null && ((InternalAccessClass)f).b("ExternalReferenceForResources"))
+                    if (f != null && ((InternalAccessClass)f).hasInverse("ExternalReferenceForResources"))
                     {
-                        if (((InternalAccessClass)f).a("ExternalReferenceForResources") == null)
+                        if (((InternalAccessClass)f).getInverseValue("ExternalReferenceForResources") == null)
                         {
-                            ((InternalAccessClass)f).a("ExternalReferenceForResources", new com.solnero.step.core.SET());
+                            ((InternalAccessClass)f).setInverseValue("ExternalReferenceForResources", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)f).a("ExternalReferenceForResources")).add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)f).getInverseValue("ExternalReferenceForResources")).add((com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -299,10 +299,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Slot order is fixed as Name, Description, RelatingReference,
-                /// RelatedResourceObjects. It matches b(), c() and the written line. Values are
+                /// RelatedResourceObjects. It matches getParameterTypes(), getParameterClasses() and the written line. Values are
                 /// cast without a type check on the set, and no change event fires.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList f)
+                internal sealed override void setParameterList(java.util.ArrayList f)
                 {
                     Name = (IfcLabel.Ifc4)f.get(0);
                     Description = (IfcText.Ifc4)f.get(1);
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops listeners, the parameter list and all attributes. Inverse sets on related
                 /// objects are left as they are.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     parameterList = null;
@@ -325,13 +325,13 @@ namespace com.solnero.ifctoolbox.ifc
                     RelatedResourceObjects = null;
                 }
 
-                internal sealed override void a(string f, object g)
+                internal sealed override void setInverseValue(string f, object g)
                 {
                     string h = "Unknown inverse attribute: " + f;
                     throw new java.lang.RuntimeException(h);
                 }
 
-                internal sealed override object a(string f)
+                internal sealed override object getInverseValue(string f)
                 {
                     string g = "Unknown inverse attribute: " + f;
                     throw new java.lang.RuntimeException(g);
@@ -341,15 +341,15 @@ namespace com.solnero.ifctoolbox.ifc
                 /// This entity has no inverse attributes of its own, so b answers false for every
                 /// name and both a accessors below throw.
                 /// </summary>
-                internal sealed override bool b(string f)
+                internal sealed override bool hasInverse(string f)
                 {
                     return false;
                 }
 
                 /// <summary>
-                /// Type names in slot order; they must stay aligned with c() and a(ArrayList).
+                /// Type names in slot order; they must stay aligned with getParameterClasses() and setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[]
                     {
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return f + ");";
                 }
 
-                internal sealed override void a(int f)
+                internal sealed override void setStepLineNumber(int f)
                 {
                     stepLineNumber = f;
                 }
@@ -426,12 +426,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return parameterList;
                 }
 
-                internal sealed override void b(java.util.ArrayList f)
+                internal sealed override void setStepParameters(java.util.ArrayList f)
                 {
                     parameterList = f;
                 }

@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameters are read by position: 0 is Location, 1 is ItemReference, 2 is
 					// Name. The list must hold at least three entries of these exact types, or get
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears listeners, the cloneable list and all attributes. The line number is
 					// left unchanged, so getStepLine still prints the old number with "$" in every
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[IKVM.Attributes.LineNumberTable(139)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// The Ifc2x3 variant has no inverse attributes, so every name is rejected.
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
@@ -199,20 +199,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[IKVM.Attributes.LineNumberTable(147)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Every lookup throws, because this variant defines no inverse attribute.
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Always false, since this variant declares no inverse attributes.
 					return false;
 				}
 
 				[IKVM.Attributes.LineNumberTable(167)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These type names follow the same order as the positional reads and the
 					// written line. Reordering one list without the others misaligns every
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[IKVM.Attributes.LineNumberTable(175)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The classes are index-aligned with the type-name array above and with the
 					// parameter positions read by the list overload.
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Both the written line and every reference to this entity take their number
 					// from here, so it must be set before export.
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored list itself, which is null until one is set or after
 					// clearing.
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positions 0, 1 and 2 map to Location, Identification and Name. The casts
 					// require the Ifc4 value types, so a list built for Ifc2x3 fails here.
@@ -593,7 +593,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Also drops the inverse set. stepLineNumber keeps its value.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneableObjects = null;
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 122, 109, 141
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// ExternalReferenceForResources is the only inverse attribute this Ifc4 entity
 					// accepts. Any other name throws, and so does a value that is not a SET.
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 133, 109, 103
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This returns the stored set itself, not a copy, unlike
 					// getExternalReferenceForResources_Inverse. The name match is case-sensitive.
@@ -638,14 +638,14 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 143, 109, 98
 				})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns true only for the one inverse attribute name handled above.
 					return global::java.lang.String.instancehelper_equals(attributeName, "ExternalReferenceForResources");
 				}
 
 				[IKVM.Attributes.LineNumberTable(527)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Index-aligned with the class array below and with positions 0 to 2 in the
 					// list overload. Location is a URI reference in this schema, not a label.
@@ -659,7 +659,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[IKVM.Attributes.LineNumberTable(535)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The order must match the type names above. The first entry is the Ifc4 URI
 					// reference class.
@@ -711,7 +711,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -726,13 +726,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

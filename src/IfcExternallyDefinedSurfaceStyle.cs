@@ -134,9 +134,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {66, 114, 114, 146})]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override void a(ArrayList parameters) {
+                internal override void setParameterList(ArrayList parameters) {
                     // This relies on the parameter list holding exactly three entries, in the
-                    // order that b() and c() report. A shorter list throws from get, and a wrong
+                    // order that getParameterTypes() and getParameterClasses() report. A shorter list throws from get, and a wrong
                     // element type throws on the cast.
                     Location = (IfcLabel.Ifc2x3)parameters.get(0);
                     ItemReference = (IfcIdentifier.Ifc2x3)parameters.get(1);
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Resets every field, including listeners and the cached parameter list. The line
                 // number is kept.
-                internal override void a() {
+                internal override void reset() {
                     changeListeners = null;
                     parameterList = null;
                     Location = null;
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(139)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override void a(string attributeName, object value) {
+                internal override void setInverseValue(string attributeName, object value) {
                     // Ifc2x3 declares no inverse attributes here, so every name is rejected.
                     string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new RuntimeException(text);
@@ -163,29 +163,29 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(147)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override object a(string attributeName) {
+                internal override object getInverseValue(string attributeName) {
                     string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new RuntimeException(text);
                 }
 
                 // No inverse attributes exist for Ifc2x3, so this always answers false.
-                internal override bool b(string attributeName) {
+                internal override bool hasInverse(string attributeName) {
                     return false;
                 }
 
                 [LineNumberTable(167)]
-                internal override string[] b() {
+                internal override string[] getParameterTypes() {
                     // These are the schema type names of the three attributes, in the positional
-                    // order used by a(ArrayList) and getStepLine. Length and order must stay in
+                    // order used by setParameterList(ArrayList) and getStepLine. Length and order must stay in
                     // step with them.
                     return new string[3] { "IfcLabel", "IfcIdentifier", "IfcLabel" };
                 }
 
                 [LineNumberTable(175)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal override Class[] c() {
+                internal override Class[] getParameterClasses() {
                     // These are the runtime classes for the same three positions. They must be the
-                    // Ifc2x3 variants so the casts in a(ArrayList) succeed.
+                    // Ifc2x3 variants so the casts in setParameterList(ArrayList) succeed.
                     return new Class[3] {
                         ClassLiteral<IfcLabel.Ifc2x3>.Value,
                         ClassLiteral<IfcIdentifier.Ifc2x3>.Value,
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return text + ");";
                 }
 
-                internal override void a(int lineNumber) {
+                internal override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
 
@@ -226,12 +226,12 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override ArrayList d() {
+                internal override ArrayList getStepParameters() {
                     return parameterList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override void b(ArrayList parameters) {
+                internal override void setStepParameters(ArrayList parameters) {
                     parameterList = parameters;
                 }
 
@@ -429,8 +429,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {161, 97, 114, 114, 146})]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override void a(ArrayList parameters) {
-                    // The index order must match b() and c() below (URI reference, identifier,
+                internal override void setParameterList(ArrayList parameters) {
+                    // The index order must match getParameterTypes() and getParameterClasses() below (URI reference, identifier,
                     // label). Reordering any one of these three places breaks reading.
                     Location = (IfcURIReference.Ifc4)parameters.get(0);
                     Identification = (IfcIdentifier.Ifc4)parameters.get(1);
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Also clears the inverse relationship set, which only the Ifc4 form has.
-                internal override void a() {
+                internal override void reset() {
                     changeListeners = null;
                     parameterList = null;
                     Location = null;
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] {161, 122, 109, 141})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override void a(string attributeName, object value) {
+                internal override void setInverseValue(string attributeName, object value) {
                     // The only inverse attribute accepted is "ExternalReferenceForResources". The
                     // value must be a SET, or the cast throws.
                     if (java.lang.String.instancehelper_equals(attributeName, "ExternalReferenceForResources")) {
@@ -463,7 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] {161, 133, 109, 103})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override object a(string attributeName) {
+                internal override object getInverseValue(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, "ExternalReferenceForResources")) {
                         return ExternalReferenceForResources_Inverse;
                     }
@@ -474,8 +474,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] {161, 143, 109, 98})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override bool b(string attributeName) {
-                    // This must name the same attributes that a(string, object) and a(string)
+                internal override bool hasInverse(string attributeName) {
+                    // This must name the same attributes that setInverseValue(string, object) and getInverseValue(string)
                     // accept.
                     if (java.lang.String.instancehelper_equals(attributeName, "ExternalReferenceForResources")) {
                         return true;
@@ -484,14 +484,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(527)]
-                internal override string[] b() {
+                internal override string[] getParameterTypes() {
                     return new string[3] { "IfcURIReference", "IfcIdentifier", "IfcLabel" };
                 }
 
                 [LineNumberTable(535)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal override Class[] c() {
-                    // These are the Ifc4 variants, in the same order as b(). Location here is a
+                internal override Class[] getParameterClasses() {
+                    // These are the Ifc4 variants, in the same order as getParameterTypes(). Location here is a
                     // URI reference, not a label as in Ifc2x3.
                     return new Class[3] {
                         ClassLiteral<IfcURIReference.Ifc4>.Value,
@@ -515,7 +515,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return text + ");";
                 }
 
-                internal override void a(int lineNumber) {
+                internal override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
 
@@ -526,12 +526,12 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override ArrayList d() {
+                internal override ArrayList getStepParameters() {
                     return parameterList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override void b(ArrayList parameters) {
+                internal override void setStepParameters(ArrayList parameters) {
                     parameterList = parameters;
                 }
 

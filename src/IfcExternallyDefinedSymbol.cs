@@ -21,7 +21,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 global::java.util.HashSet changeListeners;
-                // Stays 0 until a(int) assigns a number, and clone does not copy it.
+                // Stays 0 until setStepLineNumber(int) assigns a number, and clone does not copy it.
                 global::System.Int32 stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Location;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 ItemReference;
@@ -122,7 +122,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 94, 114, 114, 146 })]
-                internal sealed override void a(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     // The parameter list is read by position: index 0 is Location, 1 is
                     // ItemReference and 2 is Name. The list must hold at least three entries of
                     // the matching types, otherwise get or the casts throw. Unlike the public
@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Drops listeners, the parameter list and all attribute references. Nothing is
                 // notified, and the step line number is kept.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     parameterObjects = null;
                     Location = null;
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(167)]
-                internal sealed override void a(global::System.String attributeName, global::System.Object value) {
+                internal sealed override void setInverseValue(global::System.String attributeName, global::System.Object value) {
                     // This type has no inverse attributes, so any name given here is rejected with
                     // a RuntimeException.
                     global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
@@ -153,20 +153,20 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(175)]
-                internal sealed override global::System.Object a(global::System.String attributeName) {
-                    // Reading an inverse attribute fails for every name, matching b(String), which
+                internal sealed override global::System.Object getInverseValue(global::System.String attributeName) {
+                    // Reading an inverse attribute fails for every name, matching hasInverse(String), which
                     // always returns false.
                     global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
                 // Always false: no attribute name counts as an inverse attribute for this type.
-                internal sealed override global::System.Boolean b(global::System.String attributeName) {
+                internal sealed override global::System.Boolean hasInverse(global::System.String attributeName) {
                     return false;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(195)]
-                internal sealed override global::System.String[] b() {
+                internal sealed override global::System.String[] getParameterTypes() {
                     // Type names of the three attributes in written order: Location,
                     // ItemReference, Name.
                     return new global::System.String[] { "IfcLabel", "IfcIdentifier", "IfcLabel" };
@@ -174,9 +174,9 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(203)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     // Runtime classes for the same three positions. They must stay in step with
-                    // b() and with a(ArrayList).
+                    // getParameterTypes() and with setParameterList(ArrayList).
                     return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value };
                 }
 
@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override global::System.String getStepLine() {
                     // Builds "#<stepLineNumber>= IFCEXTERNALLYDEFINEDSYMBOL(...);". The attributes
                     // are written in the fixed order Location, ItemReference, Name, and that order
-                    // must match b(), c() and the index order read by a(ArrayList). For
+                    // must match getParameterTypes(), getParameterClasses() and the index order read by setParameterList(ArrayList). For
                     // stepLineNumber 12 with all three attributes null the result is "#12=
                     // IFCEXTERNALLYDEFINEDSYMBOL($,$,$);".
                     global::System.String line = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper((new global::java.lang.StringBuilder("#").append(stepLineNumber)).append("= ").toString()), "IFCEXTERNALLYDEFINEDSYMBOL(");
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Sets the number used both in the "#n=" prefix of getStepLine and in
                 // getStepParameter.
-                internal sealed override void a(global::System.Int32 lineNumber) {
+                internal sealed override void setStepLineNumber(global::System.Int32 lineNumber) {
                     stepLineNumber = lineNumber;
                 }
 
@@ -228,12 +228,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return parameterObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
                     parameterObjects = objects;
                 }
 

@@ -200,10 +200,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// The list is read by position. Index 0 is Location, 1 is ItemReference and 2
-					// is Name, the same order that b() and c() report. Fewer than three entries
+					// is Name, the same order that getParameterTypes() and getParameterClasses() report. Fewer than three entries
 					// throws, and an element of the wrong type fails its cast. No change event is
 					// fired here.
 					this.Location = (IfcLabel.Ifc2x3)e.get(0);
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Name = (IfcLabel.Ifc2x3)e.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the stored object list and all attributes. The step line
 					// number is kept.
@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(139)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// The 2x3 entity declares no inverse attributes, so every name is rejected.
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
@@ -233,23 +233,23 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(147)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new RuntimeException(text);
 				}
 
 				// No inverse attribute is known under any name in this schema version.
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
 
 				[LineNumberTable(167)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the three attributes, in the same order as they are written on
-					// the exchange line and read by a(ArrayList).
+					// the exchange line and read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcLabel",
@@ -260,10 +260,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(175)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Runtime classes of the three attributes, in the same order as b(). Keep both
-					// lists in step with a(ArrayList) and getStepLine.
+					// Runtime classes of the three attributes, in the same order as getParameterTypes(). Keep both
+					// lists in step with setParameterList(ArrayList) and getStepLine.
 					return new Class[]
 					{
 						ClassLiteral<IfcLabel.Ifc2x3>.Value,
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.dsr = e;
 				}
@@ -347,13 +347,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.dsp;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					this.dsp = e;
 				}
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(302)]
 				public override string toString()
 				{
-					// Shows only the step line number, which is 0 until a(int) assigns one.
+					// Shows only the step line number, which is 0 until setStepLineNumber(int) assigns one.
 					return new StringBuilder().append("IfcExternallyDefinedTextFont(#").append(((ClassInterface)this).getStepLineNumber()).append(")").toString();
 				}
 
@@ -668,17 +668,17 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// The list is read by position. Index 0 is Location, 1 is Identification and 2
-					// is Name, matching b() and c(). Fewer than three entries throws, and an
+					// is Name, matching getParameterTypes() and getParameterClasses(). Fewer than three entries throws, and an
 					// element of the wrong type fails its cast. No listeners are notified.
 					this.Location = (IfcURIReference.Ifc4)e.get(0);
 					this.Identification = (IfcIdentifier.Ifc4)e.get(1);
 					this.Name = (IfcLabel.Ifc4)e.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Also clears the inverse relationship set. The step line number is kept.
 					this.dst = null;
@@ -697,7 +697,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// The only inverse attribute accepted is "ExternalReferenceForResources". The
 					// value is cast to SET without further checks, and any other name throws.
@@ -721,7 +721,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// Returns the stored set itself rather than a copy. Any other name throws.
 					bool flag = String.instancehelper_equals(e, "ExternalReferenceForResources");
@@ -746,7 +746,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// True only for the single inverse attribute name this schema defines.
 					bool flag = String.instancehelper_equals(e, "ExternalReferenceForResources");
@@ -754,7 +754,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(527)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in write order. In this schema the first slot is a URI
 					// reference rather than a label.
@@ -768,9 +768,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(535)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Attribute classes in the same order as b() and a(ArrayList).
+					// Attribute classes in the same order as getParameterTypes() and setParameterList(ArrayList).
 					return new Class[]
 					{
 						ClassLiteral<IfcURIReference.Ifc4>.Value,
@@ -835,7 +835,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.dsu = e;
 				}
@@ -849,13 +849,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.dss;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					this.dss = e;
 				}

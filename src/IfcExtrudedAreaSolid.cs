@@ -233,9 +233,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// The positions 0 to 3 must match the order returned by b() and c(), and the
+					// The positions 0 to 3 must match the order returned by getParameterTypes() and getParameterClasses(), and the
 					// order written by getStepLine. Reordering one without the others would put
 					// values into the wrong fields. A list shorter than four entries, or an entry
 					// of the wrong type, throws.
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This clears every reference, including the listeners and the inverse sets. The
 				// line number is left unchanged.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// In this schema version the inverse attribute name is "LayerAssignments", in
 					// the plural. Any name other than the two handled here throws a
@@ -296,10 +296,10 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 125, 109, 103, 109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
-					// This reads the same two names that a(string, object) accepts. An unknown
-					// name throws here, whereas b(string) returns false for it.
+					// This reads the same two names that setInverseValue(string, object) accepts. An unknown
+					// name throws here, whereas hasInverse(string) returns false for it.
 					bool flag = String.Equals(name, "LayerAssignments");
 					object result;
 					if (flag)
@@ -328,11 +328,11 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// This returns true only for the two inverse names this version handles. It
-					// never throws, so callers can test a name before calling a(string) or
-					// a(string, object).
+					// never throws, so callers can test a name before calling getInverseValue(string) or
+					// setInverseValue(string, object).
 					bool flag = String.Equals(name, "LayerAssignments");
 					bool result;
 					if (flag)
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(267)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These type names are in attribute order: profile, placement, direction,
 					// depth. The same order is used for the parameter list and for the written
@@ -364,10 +364,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(275)]
 				[SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// The class at each index matches the attribute at the same index in
-					// a(ArrayList) and b(). Index 0 names the interface IfcProfileDef, whereas the
+					// setParameterList(ArrayList) and getParameterTypes(). Index 0 names the interface IfcProfileDef, whereas the
 					// other entries name a concrete or version-specific type.
 					return new java.lang.Class[]
 					{
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.Concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -446,18 +446,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override String getStepParameter(bool b)
 				{
 					// Other lines refer to this object by its line number, for example "#12". The
-					// line number must be assigned through a(int) before any output is written.
+					// line number must be assigned through setStepLineNumber(int) before any output is written.
 					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.SweptArea = (IfcProfileDef.Ifc4)parameters.@get(0);
 					this.Position = (IfcAxis2Placement3D.Ifc4)parameters.@get(1);
@@ -865,7 +865,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Depth = (IfcPositiveLengthMeasure.Ifc4)parameters.@get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -883,7 +883,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 56, 109, 109, 109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// In this schema version the inverse attribute name is "LayerAssignment", in
 					// the singular. It differs from the other version's name, so the name passed
@@ -915,7 +915,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					bool flag = String.Equals(name, "LayerAssignment");
 					object result;
@@ -945,7 +945,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					bool flag = String.Equals(name, "LayerAssignment");
 					bool result;
@@ -962,7 +962,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(723)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -975,7 +975,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(731)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -1037,7 +1037,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.Concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1050,13 +1050,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

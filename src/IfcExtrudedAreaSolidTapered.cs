@@ -278,9 +278,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// The indices 0..4 must match the order returned by b() and c() and the order
+					// The indices 0..4 must match the order returned by getParameterTypes() and getParameterClasses() and the order
 					// written by getStepLine. A list shorter than five elements throws on get, and
 					// an element of the wrong type throws on the cast.
 					this.SweptArea = (IfcProfileDef.Ifc4)parameters.get(0);
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears every reference the instance holds, including listeners and inverse sets.
 				// The line number is left as it was.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.stepParameters = null;
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the two inverse attributes LayerAssignment and StyledByItem are
 					// accepted. Any other name throws, and value must be a SET or the cast throws.
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Returns the stored set itself, not a copy. The public getters below wrap it
 					// in a new SET instead.
@@ -369,18 +369,18 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Must name the same attributes that the two a(...) overloads above accept, or
+					// Must name the same attributes that setInverseValue and getInverseValue above accept, or
 					// a caller may be told an attribute exists and then get an exception.
 					return java.lang.String.instancehelper_equals(attributeName, "LayerAssignment") || java.lang.String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(282)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names of the five explicit attributes, in the same order as c() and the
-					// indices used in a(ArrayList). Profile types appear twice because the start
+					// Type names of the five explicit attributes, in the same order as getParameterClasses() and the
+					// indices used in setParameterList(ArrayList). Profile types appear twice because the start
 					// and end areas share a type.
 					return new string[]
 					{
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(290)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Depth is listed as the Ifc4 interface, not an Instance class, while the
 					// other four entries are concrete Instance classes.
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(line, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -505,18 +505,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool isSelectType)
 				{
 					// A reference to this entity is always "#<line number>", whatever isSelectType
-					// says. It is only meaningful once a(int) has assigned the number.
+					// says. It is only meaningful once setStepLineNumber(int) has assigned the number.
 					return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}

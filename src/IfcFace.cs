@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(265)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -243,13 +243,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return deps;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList deps)
+				internal sealed override void setStepParameters(java.util.ArrayList deps)
 				{
 					this.deps = deps;
 				}
@@ -596,7 +596,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(718)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -648,13 +648,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return depz;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList deps)
+				internal sealed override void setStepParameters(java.util.ArrayList deps)
 				{
 					depz = deps;
 				}

@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcConnectedFaceSet$Ifc2x3;>;")]
 				protected internal SET FbsmFaces;
 
-				// The line number is assigned through a(int). It stays 0 until then, so the output
+				// The line number is assigned through setStepLineNumber(int). It stays 0 until then, so the output
 				// starts "#0=".
 				private int __ifcModelLineNumber;
 
@@ -218,14 +218,14 @@ namespace com.solnero.ifctoolbox.ifc
 					80,
 					146
 				})]
-				internal override sealed void a(ArrayList arrayList)
+				internal override sealed void setParameterList(ArrayList arrayList)
 				{
 					// Attribute values arrive positionally, and index 0 is the face set. The value
 					// is cast to SET with no element-type check and no change event.
 					FbsmFaces = (SET)arrayList.get(0);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Drops every reference held by this entity, including listeners and inverse
 					// sets. Afterwards getters return null and no change events are delivered.
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string text, object newValue)
+				internal override sealed void setInverseValue(string text, object newValue)
 				{
 					// Accepts only the inverse names "LayerAssignments" and "StyledByItem". Any
 					// other name throws, so a caller's names must match these strings exactly.
@@ -274,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object @a(string text)
+				internal override sealed object @getInverseValue(string text)
 				{
 					// Lookup by inverse name, using the same two names as the setter above. An
 					// unknown name throws rather than returning null.
@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool @b(string text)
+				internal override sealed bool @hasInverse(string text)
 				{
 					// True only for the two inverse names this Ifc2x3 entity stores. This must
 					// stay in step with the setter and getter above.
@@ -308,10 +308,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(257)]
-				internal override sealed string[] @b()
+				internal override sealed string[] @getParameterTypes()
 				{
 					// One entry per explicit attribute, in attribute order. The single entry here
-					// must stay in step with c() and with the index read in a(ArrayList).
+					// must stay in step with getParameterClasses() and with the index read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"SET<IfcConnectedFaceSet>"
@@ -320,9 +320,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(265)]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
-					// Parallel to b(): entry 0 is the runtime class of attribute 0, the face set.
+					// Parallel to getParameterTypes(): entry 0 is the runtime class of attribute 0, the face set.
 					return new Class[]
 					{
 						ClassLiteral<SET>.Value
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void @a(int ifcModelLineNumber)
+				internal override sealed void @setStepLineNumber(int ifcModelLineNumber)
 				{
 					__ifcModelLineNumber = ifcModelLineNumber;
 				}
@@ -377,13 +377,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList @d()
+				internal override sealed ArrayList @getStepParameters()
 				{
 					return allAttrValues;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void @b(ArrayList arrayList)
+				internal override sealed void @setStepParameters(ArrayList arrayList)
 				{
 					allAttrValues = arrayList;
 				}
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual SET getStyledByItem_Inverse()
 				{
-					// The inverse set is filled from outside through a(string, object). It stays
+					// The inverse set is filled from outside through setInverseValue(string, object). It stays
 					// null until then.
 					if (StyledByItem_Inverse != null)
 					{
@@ -814,14 +814,14 @@ namespace com.solnero.ifctoolbox.ifc
 					12,
 					146
 				})]
-				internal override sealed void a(ArrayList arrayList)
+				internal override sealed void setParameterList(ArrayList arrayList)
 				{
 					// Index 0 is the face set. It is stored without an element-type check and
 					// without notifying listeners.
 					FbsmFaces = (SET)arrayList.get(0);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Releases listeners, attribute values, faces and both inverse sets. Later
 					// reads return null.
@@ -842,7 +842,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string text, object newValue)
+				internal override sealed void setInverseValue(string text, object newValue)
 				{
 					// In this schema variant the layer inverse is keyed "LayerAssignment",
 					// singular. A caller passing "LayerAssignments" gets the unknown-attribute
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object @a(string text)
+				internal override sealed object @getInverseValue(string text)
 				{
 					// Uses the same singular "LayerAssignment" key as the setter above. An unknown
 					// name throws.
@@ -897,7 +897,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool @b(string text)
+				internal override sealed bool @hasInverse(string text)
 				{
 					// True only for "LayerAssignment" and "StyledByItem". This must stay in step
 					// with the setter and getter above.
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(701)]
-				internal override sealed string[] @b()
+				internal override sealed string[] @getParameterTypes()
 				{
 					return new string[]
 					{
@@ -915,7 +915,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(709)]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -953,7 +953,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void @a(int ifcModelLineNumber)
+				internal override sealed void @setStepLineNumber(int ifcModelLineNumber)
 				{
 					__ifcModelLineNumber = ifcModelLineNumber;
 				}
@@ -968,13 +968,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList @d()
+				internal override sealed ArrayList @getStepParameters()
 				{
 					return allAttrValues;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void @b(ArrayList arrayList)
+				internal override sealed void @setStepParameters(ArrayList arrayList)
 				{
 					allAttrValues = arrayList;
 				}
@@ -1071,7 +1071,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual SET getFbsmFaces()
 				{
-					// Returns null when no faces were ever set or added, and also after a(); a
+					// Returns null when no faces were ever set or added, and also after reset(); a
 					// cleared set stays non-null and empty.
 					if (FbsmFaces != null)
 					{

@@ -95,9 +95,9 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Orientation = boolean;
 				}
 				
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// The positions must match the order in b() and c(): 0 is the loop and 1 is
+					// The positions must match the order in getParameterTypes() and getParameterClasses(): 0 is the loop and 1 is
 					// the orientation. The casts throw if a parsed value has another type.
 					this.Bound = (IfcLoop.Ifc2x3) parameters.get(0);
 					this.Orientation = (BOOLEAN) parameters.get(1);
@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference the instance holds, including listeners and inverse sets,
 				/// and fires no change event.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.stepParameters = null;
@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Inverse attribute names must match exactly and are case-sensitive. Any other
 				/// name throws a RuntimeException rather than being ignored.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (string.Equals(attributeName, "LayerAssignments"))
 					{
@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (string.Equals(attributeName, "LayerAssignments"))
 					{
@@ -152,10 +152,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Returns true only for the two inverse attribute names that a(string) and
-				/// a(string, object) accept.
+				/// Returns true only for the two inverse attribute names that getInverseValue(string) and
+				/// setInverseValue(string, object) accept.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (string.Equals(attributeName, "LayerAssignments"))
 					{
@@ -165,10 +165,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Type names of the explicit attributes, in the same order that a(ArrayList) reads
+				/// Type names of the explicit attributes, in the same order that setParameterList(ArrayList) reads
 				/// and getStepLine writes them.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					string[] array = new string[2];
 					array[0] = "IfcLoop";
@@ -177,10 +177,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Runtime classes in the same order as the names in b(). The loop entry is the
+				/// Runtime classes in the same order as the names in getParameterTypes(). The loop entry is the
 				/// concrete Ifc2x3 instance class.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[2]
 					{
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -230,12 +230,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.stepLineNumber;
 				}
 				
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 				
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}
@@ -423,14 +423,14 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Orientation = boolean;
 				}
 				
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Position 0 is the loop and 1 is the orientation, matching b() and c().
+					// Position 0 is the loop and 1 is the orientation, matching getParameterTypes() and getParameterClasses().
 					this.Bound = (IfcLoop.Ifc4) parameters.get(0);
 					this.Orientation = (BOOLEAN) parameters.get(1);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.stepParameters = null;
@@ -444,7 +444,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only "LayerAssignment" and "StyledByItem" are accepted. Any other name throws a
 				/// RuntimeException.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (string.Equals(attributeName, "LayerAssignment"))
 					{
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (string.Equals(attributeName, "LayerAssignment"))
 					{
@@ -474,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (string.Equals(attributeName, "LayerAssignment"))
 					{
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Equals(attributeName, "StyledByItem");
 				}
 				
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					string[] array = new string[2];
 					array[0] = "IfcLoop";
@@ -492,10 +492,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Runtime classes in the same order as the names in b(). The loop entry is the
+				/// Runtime classes in the same order as the names in getParameterTypes(). The loop entry is the
 				/// concrete Ifc4 instance class.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[2]
 					{
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -539,12 +539,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.stepLineNumber;
 				}
 				
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 				
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}

@@ -36,14 +36,14 @@ namespace com.solnero.ifctoolbox.ifc {
             
             // Mutable 2x3 outer bound. Fields are set through the public setters, which notify
             // listeners. They can also be set in bulk through setParameters and the list-based
-            // a(ArrayList), which notify no one.
+            // setParameterList(ArrayList), which notify no one.
             [global::IKVM.Attributes.InnerClassAttribute((string)null, (global::IKVM.Attributes.Modifiers)9)]
             [global::IKVM.Attributes.ImplementsAttribute(new string[]{@"com.solnero.ifctoolbox.ifc.IfcFaceOuterBound$Ifc2x3"})]
             [global::IKVM.Attributes.SourceFileAttribute(@"SourceFile")]
             public class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcFaceOuterBound.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcFaceBound.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcFaceBound, global::com.solnero.ifctoolbox.ifc.IfcTopologicalRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcTopologicalRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcFaceOuterBound {
                 
-                // Holds whatever list b(ArrayList) stores and hands it back unchanged from d().
-                // This class never reads its contents. a() clears it.
+                // Holds whatever list setStepParameters(ArrayList) stores and hands it back unchanged from getStepParameters().
+                // This class never reads its contents. reset() clears it.
                 [global::IKVM.Attributes.SignatureAttribute(@"Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList seterArgList;
                 
@@ -54,20 +54,20 @@ namespace com.solnero.ifctoolbox.ifc {
                 private global::java.util.HashSet changeListeners;
                 
                 // Number this entity is written under, as "#n", in getStepLine, getStepParameter
-                // and toString. It stays 0 until a(int) assigns it. clone, the copy constructor
-                // and a() leave it at 0 or unchanged.
+                // and toString. It stays 0 until setStepLineNumber(int) assigns it. clone, the copy constructor
+                // and reset() leave it at 0 or unchanged.
                 private int stepLineNumber;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLoop.Ifc2x3 Bound;
                 
                 protected internal global::com.solnero.step.core.BOOLEAN Orientation;
                 
-                // Back-reference filled only through a(string, object) under the key
+                // Back-reference filled only through setInverseValue(string, object) under the key
                 // "LayerAssignments" (plural in 2x3). The getter returns a copy, not this set.
                 [global::IKVM.Attributes.SignatureAttribute(@"Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET LayerAssignments_Inverse;
                 
-                // Back-reference filled only through a(string, object) under the key
+                // Back-reference filled only through setInverseValue(string, object) under the key
                 // "StyledByItem".
                 [global::IKVM.Attributes.SignatureAttribute(@"Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET StyledByItem_Inverse;
@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return Bound;
                 }
                 
-                // Returns 0 for an instance that was never numbered through a(int).
+                // Returns 0 for an instance that was never numbered through setStepLineNumber(int).
                 public override int getStepLineNumber() {
                     return stepLineNumber;
                 }
@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Fills both attributes from a positional list. Index 0 must be a 2x3 loop and
-                // index 1 a BOOLEAN, in the same order as b() and c(). A shorter list or the wrong
+                // index 1 a BOOLEAN, in the same order as getParameterTypes() and getParameterClasses(). A shorter list or the wrong
                 // types throw, and no listener is notified.
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             82, 
                             114, 
                             146})]
-                internal sealed override void a(global::java.util.ArrayList e) {
+                internal sealed override void setParameterList(global::java.util.ArrayList e) {
                     // A failure casting index 1 leaves Bound already replaced.
                     Bound = ((global::com.solnero.ifctoolbox.ifc.IfcLoop.Ifc2x3) e.get(0));
                     Orientation = ((global::com.solnero.step.core.BOOLEAN) e.get(1));
@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Drops listeners, the stored argument list, both attributes and both
                 // back-references. The step number is kept.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     seterArgList = null;
                     Bound = null;
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             109, 
                             109, 
                             141})]
-                internal sealed override void a(string e, object f) {
+                internal sealed override void setInverseValue(string e, object f) {
                     if (global::java.lang.String.instancehelper_equals(e, "LayerAssignments")) {
                         LayerAssignments_Inverse = ((global::com.solnero.step.core.SET) f);
                     }
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             103, 
                             109, 
                             103})]
-                internal sealed override object a(string e) {
+                internal sealed override object getInverseValue(string e) {
                     if (global::java.lang.String.instancehelper_equals(e, "LayerAssignments")) {
                         return (object) LayerAssignments_Inverse;
                     }
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             98, 
                             109, 
                             98})]
-                internal sealed override bool b(string e) {
+                internal sealed override bool hasInverse(string e) {
                     if (global::java.lang.String.instancehelper_equals(e, "LayerAssignments")) {
                         return true;
                     }
@@ -264,19 +264,19 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
                 
-                // Type names of the two explicit attributes, in the order that a(ArrayList), c()
+                // Type names of the two explicit attributes, in the order that setParameterList(ArrayList), getParameterClasses()
                 // and getStepLine use.
                 [global::IKVM.Attributes.LineNumberTableAttribute(197)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcLoop", 
                             "BOOLEAN"};
                 }
                 
-                // Classes matching b() position for position: the 2x3 loop Instance, then BOOLEAN.
+                // Classes matching getParameterTypes() position for position: the 2x3 loop Instance, then BOOLEAN.
                 [global::IKVM.Attributes.SignatureAttribute(@"()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(205)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLoop.Ifc2x3.Instance>.Value, 
                             ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value};
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Sets the number used for "#n" references. No check is made for zero, negative or
                 // duplicate numbers.
-                internal sealed override void a(int n) {
+                internal sealed override void setStepLineNumber(int n) {
                     stepLineNumber = n;
                 }
                 
@@ -337,12 +337,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return seterArgList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList e) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList e) {
                     seterArgList = e;
                 }
                 
@@ -512,14 +512,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.SignatureAttribute(@"Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
                 
-                // Stays 0 until a(int) assigns it. Clones and copies start at 0.
+                // Stays 0 until setStepLineNumber(int) assigns it. Clones and copies start at 0.
                 private int stepLineNumber;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLoop.Ifc4 Bound;
                 
                 protected internal global::com.solnero.step.core.BOOLEAN Orientation;
                 
-                // Filled only through a(string, object) under the singular key "LayerAssignment".
+                // Filled only through setInverseValue(string, object) under the singular key "LayerAssignment".
                 // The 2x3 plural key is rejected here.
                 [global::IKVM.Attributes.SignatureAttribute(@"Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET LayerAssignment_Inverse;
@@ -620,7 +620,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Positional fill: index 0 is an Ifc4 loop, index 1 a BOOLEAN. The order matches
-                // b() and c(). No event is fired.
+                // getParameterTypes() and getParameterClasses(). No event is fired.
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -628,13 +628,13 @@ namespace com.solnero.ifctoolbox.ifc {
                             116, 
                             114, 
                             146})]
-                internal sealed override void a(global::java.util.ArrayList e) {
+                internal sealed override void setParameterList(global::java.util.ArrayList e) {
                     Bound = ((global::com.solnero.ifctoolbox.ifc.IfcLoop.Ifc4) e.get(0));
                     Orientation = ((global::com.solnero.step.core.BOOLEAN) e.get(1));
                 }
                 
                 // Clears all references but keeps the step number.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     seterArgList = null;
                     Bound = null;
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             109, 
                             109, 
                             141})]
-                internal sealed override void a(string e, object f) {
+                internal sealed override void setInverseValue(string e, object f) {
                     // Only "LayerAssignment" and "StyledByItem" are accepted. The 2x3 spelling
                     // "LayerAssignments" throws.
                     if (global::java.lang.String.instancehelper_equals(e, "LayerAssignment")) {
@@ -676,7 +676,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             103, 
                             109, 
                             103})]
-                internal sealed override object a(string e) {
+                internal sealed override object getInverseValue(string e) {
                     // Returns the stored set itself, not a copy.
                     if (global::java.lang.String.instancehelper_equals(e, "LayerAssignment")) {
                         return (object) LayerAssignment_Inverse;
@@ -698,7 +698,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             98, 
                             109, 
                             98})]
-                internal sealed override bool b(string e) {
+                internal sealed override bool hasInverse(string e) {
                     // Answers false instead of throwing for names this version does not have.
                     if (global::java.lang.String.instancehelper_equals(e, "LayerAssignment")) {
                         return true;
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(551)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcLoop", 
                             "BOOLEAN"};
@@ -718,8 +718,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(559)]
-                internal sealed override global::java.lang.Class[] c() {
-                    // Parallel to b(): the Ifc4 loop Instance, then BOOLEAN.
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
+                    // Parallel to getParameterTypes(): the Ifc4 loop Instance, then BOOLEAN.
                     return new global::java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLoop.Ifc4.Instance>.Value, 
                             ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value};
@@ -762,7 +762,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return global::java.lang.String.instancehelper_concat(r, ");");
                 }
                 
-                internal sealed override void a(int n) {
+                internal sealed override void setStepLineNumber(int n) {
                     stepLineNumber = n;
                 }
                 
@@ -774,12 +774,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return seterArgList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList e) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList e) {
                     seterArgList = e;
                 }
                 

@@ -644,7 +644,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(288)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -723,13 +723,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return child_changeset;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList value)
+				internal sealed override void setStepParameters(ArrayList value)
 				{
 					child_changeset = value;
 				}
@@ -1479,7 +1479,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(795)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -1553,13 +1553,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return child_changeset;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList value)
+				internal sealed override void setStepParameters(ArrayList value)
 				{
 					child_changeset = value;
 				}

@@ -106,15 +106,15 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			62, 146
 		})]
-        internal sealed override void a(global::java.util.ArrayList parameters)
+        internal sealed override void setParameterList(global::java.util.ArrayList parameters)
         {
-          // Takes the shell positionally from index 0, matching the single entry that b() and c()
+          // Takes the shell positionally from index 0, matching the single entry that getParameterTypes() and getParameterClasses()
           // declare. It sets the field directly, so no change event is fired. A list whose first
           // entry is not an Ifc2x3 closed shell fails the cast.
           Outer = (IfcClosedShell.Ifc2x3)(parameters.get(0));
         }
 
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           // Clears every reference this object holds, including listeners and both inverse sets;
           // the line number is kept.
@@ -128,11 +128,11 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {
 			84, 109, 109, 109, 141
 		})]
-        internal sealed override void a(string inverseName, object value)
+        internal sealed override void setInverseValue(string inverseName, object value)
         {
           // In the Ifc2x3 class the layer inverse is keyed "LayerAssignments", plural; the Ifc4
-          // class uses the singular form. The three methods a(string, object), a(string) and
-          // b(string) must keep the same set of names.
+          // class uses the singular form. The three methods setInverseValue(string, object), getInverseValue(string) and
+          // hasInverse(string) must keep the same set of names.
           if (inverseName == "LayerAssignments")
           {
             LayerAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {
 			97, 109, 103, 109, 103
 		})]
-        internal sealed override object a(string inverseName)
+        internal sealed override object getInverseValue(string inverseName)
         {
           if (inverseName == "LayerAssignments")
           {
@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
           {
             return StyledByItem_Inverse;
           }
-          // Reading an unknown inverse name throws, unlike b(string), which returns false for the
+          // Reading an unknown inverse name throws, unlike hasInverse(string), which returns false for the
           // same input.
           throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + inverseName);
         }
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {
 			109, 109, 98, 109, 98
 		})]
-        internal sealed override bool b(string inverseName)
+        internal sealed override bool hasInverse(string inverseName)
         {
           if (inverseName == "LayerAssignments")
           {
@@ -180,19 +180,19 @@ namespace com.solnero.ifctoolbox.ifc
             return true;
           }
           // Unknown names give false here without throwing, so this check can be called before
-          // a(string) to avoid its exception.
+          // getInverseValue(string) to avoid its exception.
           return false;
         }
 
         /// <summary>
-        /// The single declared parameter type; its order must match index 0 read in a(ArrayList).
+        /// The single declared parameter type; its order must match index 0 read in setParameterList(ArrayList).
         /// </summary>
         [LineNumberTable(175)]
-        internal sealed override string[] b() => new string[] { "IfcClosedShell" };
+        internal sealed override string[] getParameterTypes() => new string[] { "IfcClosedShell" };
 
         [Signature("()[Ljava/lang/Class<*>;")]
         [LineNumberTable(183)]
-        internal sealed override global::java.lang.Class[] c() => new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcClosedShell.Ifc2x3.Instance>.Value };
+        internal sealed override global::java.lang.Class[] getParameterClasses() => new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcClosedShell.Ifc2x3.Instance>.Value };
 
         [LineNumberTable(new byte[] {
 			160, 77, 127, 11, 140, 104, 159, 5, 108, 108
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
           return line + ");";
         }
 
-        internal sealed override void a(int lineNumber) => stepLineNumber = lineNumber;
+        internal sealed override void setStepLineNumber(int lineNumber) => stepLineNumber = lineNumber;
 
         /// <summary>
         /// Other entities reference this one by its line number alone; selectType has no effect
@@ -225,10 +225,10 @@ namespace com.solnero.ifctoolbox.ifc
         public override string getStepParameter(bool selectType) => "#" + stepLineNumber;
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override global::java.util.ArrayList d() => cloneObjects;
+        internal sealed override global::java.util.ArrayList getStepParameters() => cloneObjects;
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(global::java.util.ArrayList objects) => cloneObjects = objects;
+        internal sealed override void setStepParameters(global::java.util.ArrayList objects) => cloneObjects = objects;
 
         [LineNumberTable(new byte[]
 		{
@@ -412,14 +412,14 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			161, 58, 146
 		})]
-        internal sealed override void a(global::java.util.ArrayList parameters){
-          // Takes the shell from index 0, the single parameter declared by b() and c(). It assigns
+        internal sealed override void setParameterList(global::java.util.ArrayList parameters){
+          // Takes the shell from index 0, the single parameter declared by getParameterTypes() and getParameterClasses(). It assigns
           // the field directly, so listeners are not notified. A first entry of another type fails
           // the cast.
           Outer = (IfcClosedShell.Ifc4)(parameters.get(0));
         }
 
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           // Releases all held references; stepLineNumber is left as it is.
           changeListeners = null;
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {
 			161, 80, 109, 109, 109, 141
 		})]
-        internal sealed override void a(string inverseName, object value)
+        internal sealed override void setInverseValue(string inverseName, object value)
         {
           // In the Ifc4 class the layer inverse is keyed "LayerAssignment", singular, whereas the
           // Ifc2x3 class uses "LayerAssignments". A caller passing the other version's name gets
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {
 			161, 93, 109, 103, 109, 103
 		})]
-        internal sealed override object a(string inverseName)
+        internal sealed override object getInverseValue(string inverseName)
         {
           if (inverseName == "LayerAssignment")
           {
@@ -465,7 +465,7 @@ namespace com.solnero.ifctoolbox.ifc
           {
             return StyledByItem_Inverse;
           }
-          // Reading an unknown inverse name throws, unlike b(string), which returns false for the
+          // Reading an unknown inverse name throws, unlike hasInverse(string), which returns false for the
           // same input.
           throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + inverseName);
         }
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {
 			161, 105, 109, 98, 109, 98
 		})]
-        internal sealed override bool b(string inverseName)
+        internal sealed override bool hasInverse(string inverseName)
         {
           if (inverseName == "LayerAssignment")
           {
@@ -484,19 +484,19 @@ namespace com.solnero.ifctoolbox.ifc
             return true;
           }
           // Unknown names give false here without throwing, so this check can be called before
-          // a(string) to avoid its exception.
+          // getInverseValue(string) to avoid its exception.
           return false;
         }
 
         /// <summary>
-        /// The single declared parameter type, matching index 0 read in a(ArrayList).
+        /// The single declared parameter type, matching index 0 read in setParameterList(ArrayList).
         /// </summary>
         [LineNumberTable(491)]
-        internal sealed override string[] b() => new string[] { "IfcClosedShell" };
+        internal sealed override string[] getParameterTypes() => new string[] { "IfcClosedShell" };
 
         [Signature("()[Ljava/lang/Class<*>;")]
         [LineNumberTable(499)]
-        internal sealed override global::java.lang.Class[] c() => new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcClosedShell.Ifc4.Instance>.Value };
+        internal sealed override global::java.lang.Class[] getParameterClasses() => new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcClosedShell.Ifc4.Instance>.Value };
 
         [LineNumberTable(new byte[] {
 			161, 137, 127, 11, 140, 104, 159, 5, 108, 108
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
           return line + ");";
         }
 
-        internal sealed override void a(int lineNumber) => stepLineNumber = lineNumber;
+        internal sealed override void setStepLineNumber(int lineNumber) => stepLineNumber = lineNumber;
 
         /// <summary>
         /// Only the "#n" reference is produced; selectType has no effect.
@@ -527,10 +527,10 @@ namespace com.solnero.ifctoolbox.ifc
         public override string getStepParameter(bool selectType) => "#" + stepLineNumber;
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override global::java.util.ArrayList d() => cloneObjects;
+        internal sealed override global::java.util.ArrayList getStepParameters() => cloneObjects;
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(global::java.util.ArrayList objects) => cloneObjects = objects;
+        internal sealed override void setStepParameters(global::java.util.ArrayList objects) => cloneObjects = objects;
 
         [LineNumberTable(new byte[]
 		{

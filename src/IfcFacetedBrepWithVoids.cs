@@ -135,10 +135,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Slot 0 must hold the outer shell and slot 1 the void SET. This matches the order
-                /// of the type names in b() and the classes in c(). A shorter list throws, and a
+                /// of the type names in getParameterTypes() and the classes in getParameterClasses(). A shorter list throws, and a
                 /// wrong element type fails the cast. No change event is fired.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList arrayList)
+                internal sealed override void setParameterList(java.util.ArrayList arrayList)
                 {
 
                     this.Outer = (IfcClosedShell.Ifc2x3)arrayList.get(0);
@@ -150,7 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// inverse sets. No change event is fired, because the listener set has already
                 /// been cleared.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     objectChangeListenerHashSet = null;
                     cloneableObjectAttributeValueList = null;
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// schema spells the name "LayerAssignments" in the plural, while the Ifc4 class
                 /// uses "LayerAssignment". A value that is not a SET fails the cast.
                 /// </summary>
-                internal sealed override void a(string att_name, object obj)
+                internal sealed override void setInverseValue(string att_name, object obj)
                 {
                     if (att_name.Equals("LayerAssignments"))
                     {
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + att_name);
                 }
 
-                internal sealed override object a(string att_name)
+                internal sealed override object getInverseValue(string att_name)
                 {
                     if (att_name.Equals("LayerAssignments"))
                     {
@@ -196,10 +196,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Answers the same names that a(string) accepts, but returns false for an unknown
+                /// Answers the same names that getInverseValue(string) accepts, but returns false for an unknown
                 /// name instead of throwing.
                 /// </summary>
-                internal sealed override bool b(string att_name)
+                internal sealed override bool hasInverse(string att_name)
                 {
                     if (att_name.Equals("LayerAssignments"))
                     {
@@ -212,12 +212,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {"IfcClosedShell", "SET<IfcClosedShell>"};
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] {typeof(IfcClosedShell.Ifc2x3.Instance), typeof(SET)};
                 }
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return @out + ");";
                 }
 
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -263,12 +263,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjectAttributeValueList;
                 }
 
-                internal sealed override void b(java.util.ArrayList arrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList arrayList)
                 {
                     cloneableObjectAttributeValueList = arrayList;
                 }
@@ -540,10 +540,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Slot 0 must hold the outer shell and slot 1 the void SET, in the same order as
-                /// b() and c(). A shorter list or a wrong element type throws. No change event is
+                /// getParameterTypes() and getParameterClasses(). A shorter list or a wrong element type throws. No change event is
                 /// fired.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList arrayList)
+                internal sealed override void setParameterList(java.util.ArrayList arrayList)
                 {
 
                     this.Outer = (IfcClosedShell.Ifc4)arrayList.get(0);
@@ -555,7 +555,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// inverse sets. No change event is fired, because the listener set has already
                 /// been cleared.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     objectChangeListenerHashSet = null;
                     cloneableObjectAttributeValueList = null;
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// "LayerAssignments". Any other name throws, and a value that is not a SET fails
                 /// the cast.
                 /// </summary>
-                internal sealed override void a(string att_name, object obj)
+                internal sealed override void setInverseValue(string att_name, object obj)
                 {
                     if (att_name.Equals("LayerAssignment"))
                     {
@@ -586,7 +586,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + att_name);
                 }
 
-                internal sealed override object a(string att_name)
+                internal sealed override object getInverseValue(string att_name)
                 {
                     if (att_name.Equals("LayerAssignment"))
                     {
@@ -601,10 +601,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Answers the same names that a(string) accepts, but returns false for an unknown
+                /// Answers the same names that getInverseValue(string) accepts, but returns false for an unknown
                 /// name instead of throwing.
                 /// </summary>
-                internal sealed override bool b(string att_name)
+                internal sealed override bool hasInverse(string att_name)
                 {
                     if (att_name.Equals("LayerAssignment"))
                     {
@@ -617,12 +617,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {"IfcClosedShell", "SET<IfcClosedShell>"};
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] {typeof(IfcClosedShell.Ifc4.Instance), typeof(SET)};
                 }
@@ -653,7 +653,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return @out + ");";
                 }
 
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -667,12 +667,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjectAttributeValueList;
                 }
 
-                internal sealed override void b(java.util.ArrayList arrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList arrayList)
                 {
                     cloneableObjectAttributeValueList = arrayList;
                 }

@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 188, 114, 114, 114, 114, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					// The list is read by position and must hold seven entries in the order Name,
 					// TensionFailureX, TensionFailureY, TensionFailureZ, CompressionFailureX,
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 					CompressionFailureZ = (IfcForceMeasure.Ifc2x3)arrayList.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including listeners, so that afterwards the object
 					// holds no attributes and fires nothing.
@@ -298,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)333)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// This entity has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)341)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Reading an inverse attribute always throws, since none exist for this
 					// entity.
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// Returns false for every name, consistent with the inverse accessors above,
 					// which always throw.
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)361)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Seven type names in the same attribute order used by getStepLine and by the
 					// positional list loader. Reordering either one without the other mismatches
@@ -349,7 +349,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)369)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Parallel to the name array above: index i holds the 2x3 type for attribute
 					// i, so both arrays must keep the same length and order.
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text3, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Stores the number that getStepLine and getStepParameter write after "#". It
 					// stays 0 until this is called.
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored list itself, not a copy, so changes made through it are
 					// visible here.
@@ -478,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					cloneableObjects = arrayList;
 				}
@@ -927,7 +927,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 163, 0, 114, 114, 114, 114, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					// The list is read by position and must hold seven entries in the order Name,
 					// TensionFailureX, TensionFailureY, TensionFailureZ, CompressionFailureX,
@@ -943,7 +943,7 @@ namespace com.solnero.ifctoolbox.ifc
 					CompressionFailureZ = (IfcForceMeasure.Ifc4)arrayList.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including listeners, so that afterwards the object
 					// holds no attributes and fires nothing.
@@ -960,7 +960,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)913)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// This entity has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -973,7 +973,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)921)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Reading an inverse attribute always throws, since none exist for this
 					// entity.
@@ -984,7 +984,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// Returns false for every name, consistent with the inverse accessors above,
 					// which always throw.
@@ -992,7 +992,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)941)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Seven type names in the same attribute order used by getStepLine and by the
 					// positional list loader. Reordering either one without the other mismatches
@@ -1011,7 +1011,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)949)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Parallel to the name array above: index i holds the Ifc4 type for attribute
 					// i, so both arrays must keep the same length and order.
@@ -1114,7 +1114,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text3, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Stores the number that getStepLine and getStepParameter write after "#". It
 					// stays 0 until this is called.
@@ -1132,7 +1132,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored list itself, not a copy, so changes made through it are
 					// visible here.
@@ -1140,7 +1140,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					cloneableObjects = arrayList;
 				}

@@ -130,13 +130,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (definition != null)
 					{
-						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType"))
+						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType"))
 						{
 							// Creates the set lazily, because the inverse starts as null until
 							// something stores it.
-							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
-								((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", new global::com.solnero.step.core.SET());
-							((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
+								((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 						}
 					}
 				}
@@ -162,8 +162,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 159, 131, 146, 146, 220 })]
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") != null)
-						((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).remove(this);
+					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null)
+						((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).remove(this);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -193,11 +193,11 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition definition;
-							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
-									((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+								if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
+									((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -399,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 222, 114, 114, 114, 114, 114, 114, 114, 114, 114, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.get(1);
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 7, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					if (attribute.Equals("HasAssignments"))
 						HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 26, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					if (attribute.Equals("HasAssignments"))
 						return HasAssignments_Inverse;
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 44, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					if (attribute.Equals("HasAssignments"))
 						return true;
@@ -488,14 +488,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(451)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel" };
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(459)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value };
 				}
@@ -538,7 +538,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 						stepLine += "$,";
 					// The last slot has no trailing comma. When adding an attribute, move the
-					// comma so the slot count still matches what a(ArrayList) reads.
+					// comma so the slot count still matches what setParameterList(ArrayList) reads.
 					if (ElementType != null)
 						stepLine += ((global::com.solnero.step.core.RootInterface)ElementType).getStepParameter(false);
 					else
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -559,13 +559,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}
@@ -1128,11 +1128,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (definition != null)
 					{
-						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType"))
+						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType"))
 						{
-							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
-								((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", new global::com.solnero.step.core.SET());
-							((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
+								((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 						}
 					}
 				}
@@ -1158,8 +1158,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 112, 131, 146, 146, 220 })]
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") != null)
-						((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).remove(this);
+					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null)
+						((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).remove(this);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1189,11 +1189,11 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition definition;
-							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+							if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
-									((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+								if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
+									((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -1401,7 +1401,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 138, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.get(1);
@@ -1416,7 +1416,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every field, including PredefinedType and the nine inverse sets of
 					// this version.
@@ -1445,7 +1445,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 185, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					if (attribute.Equals("HasAssignments"))
 						HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -1471,7 +1471,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 212, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					if (attribute.Equals("HasAssignments"))
 						return HasAssignments_Inverse;
@@ -1496,7 +1496,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 238, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					if (attribute.Equals("HasAssignments"))
 						return true;
@@ -1520,14 +1520,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1421)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcFastenerTypeEnum" };
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(1429)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcFastenerTypeEnum.Ifc4>.Value };
 				}
@@ -1581,7 +1581,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1594,13 +1594,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed internal override void setParameterList(global::java.util.ArrayList parameters)
 				{
 				    // Index 0 is Name and index 1 is FillStyles, the same order as
-				    // getAttributeTypes and getStepLine. These are plain field writes with casts,
+				    // getParameterClasses and getStepLine. These are plain field writes with casts,
 				    // so no type check on the set and no change event. A label from the other
 				    // schema throws here.
 				    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(0));this.FillStyles = ((global::com.solnero.step.core.SET)parameters.get(1));
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(263)]
-				sealed internal override global::java.lang.Class[] getAttributeTypes()
+				sealed internal override global::java.lang.Class[] getParameterClasses()
 				{
 				    // The label class is the Ifc2x3 variant, which is the same type setParameterList
 				    // casts index 0 to.
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    // The Ifc2x3 record has only two attributes, Name and FillStyles, and no
 				    // ModelorDraughting slot. With line 12 and nothing set the result is "#12=
 				    // IFCFILLAREASTYLE($,$);". Attribute order here must match setParameterList and
-				    // getAttributeTypes.
+				    // getParameterClasses.
 				    string str = new StringBuilder().Append("#").Append(this._stepline).Append("= ").ToString() + "IFCFILLAREASTYLE(";
 				    if (this.Name != null) str = str + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)) + ","; else
 				      str = str + "$,";
@@ -254,13 +254,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				sealed internal override global::java.util.ArrayList getList()
+				sealed internal override global::java.util.ArrayList getStepParameters()
 				{
 				    return this._handleMap;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				sealed internal override void setList(global::java.util.ArrayList handleMap)
+				sealed internal override void setStepParameters(global::java.util.ArrayList handleMap)
 				{
 				    this._handleMap = handleMap;
 				}
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed internal override void setParameterList(global::java.util.ArrayList parameters)
 				{
 				    // Indexes 0, 1 and 2 are Name, FillStyles and ModelorDraughting, in the order
-				    // of getAttributeTypes and getStepLine. The fields are assigned directly, so
+				    // of getParameterClasses and getStepLine. The fields are assigned directly, so
 				    // no listener is notified and the set is not type-checked.
 				    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0));this.FillStyles = ((global::com.solnero.step.core.SET)parameters.get(1));this.ModelorDraughting = ((global::com.solnero.step.core.BOOLEAN)parameters.get(2));
 				}
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(724)]
-				sealed internal override global::java.lang.Class[] getAttributeTypes()
+				sealed internal override global::java.lang.Class[] getParameterClasses()
 				{
 				    // Classes are listed in the same order as parameters indexes 0 to 2 in
 				    // setParameterList.
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    // The Ifc4 record carries three attributes, each followed by a comma except
 				    // the last. An unset attribute is written as "$", so with line 12 and nothing
 				    // set the result is "#12= IFCFILLAREASTYLE($,$,$);". Attribute order here must
-				    // match setParameterList and getAttributeTypes.
+				    // match setParameterList and getParameterClasses.
 				    string str = new StringBuilder().Append("#").Append(this._stepline).Append("= ").ToString() + "IFCFILLAREASTYLE(";
 				    if (this.Name != null) str = str + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)) + ","; else
 				      str = str + "$,";
@@ -609,13 +609,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				sealed internal override global::java.util.ArrayList getList()
+				sealed internal override global::java.util.ArrayList getStepParameters()
 				{
 				    return this._handleMap;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				sealed internal override void setList(global::java.util.ArrayList handleMap)
+				sealed internal override void setStepParameters(global::java.util.ArrayList handleMap)
 				{
 				    this._handleMap = handleMap;
 				}

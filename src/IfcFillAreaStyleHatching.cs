@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute(new byte[] { 160, 143, 114, 114, 114, 114, 146 })]
-				internal override void a(java.util.ArrayList arg)
+				internal override void setParameterList(java.util.ArrayList arg)
 				{
 					// Fills the attributes from a parsed argument list by position: 0 appearance,
 					// 1 distance, 2 reference point, 3 pattern start, 4 angle. The list needs at
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 
-				internal override void a()
+				internal override void reset()
 				{
                     // Drops every reference, including listeners and inverse sets, so the object
                     // no longer holds onto the model graph. No change event is fired.
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute(new byte[] { 160, 173, 109, 109, 109, 141 })]
-				internal override void a(string text, object value)
+				internal override void setInverseValue(string text, object value)
 				{
                     // The Ifc2x3 inverse is keyed "LayerAssignments" (plural). An unknown name
                     // throws instead of being ignored.
@@ -272,10 +272,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute(new byte[] { 160, 186, 109, 103, 109, 103 })]
-				internal override object a(string text)
+				internal override object getInverseValue(string text)
 				{
                     // Uses the same keys as the setter. An unknown name throws, so callers should
-                    // check b(string) first.
+                    // check hasInverse(string) first.
                     if (java.lang.String.instancehelper_equals(text, "LayerAssignments"))
 					{
 						return LayerAssignments_Inverse;
@@ -290,10 +290,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute(new byte[] { 160, 198, 109, 98, 109, 98 })]
-                internal override bool b(string text)
+                internal override bool hasInverse(string text)
 				{
 					// Reports whether a name is a known inverse, without throwing, so it can guard
-					// a(string).
+					// getInverseValue(string).
 					if (java.lang.String.instancehelper_equals(text, "LayerAssignments"))
 					{
 						return true;
@@ -307,10 +307,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute((ushort)328)]
-                internal override string[] b()
+                internal override string[] getParameterTypes()
 				{
 					// The declared attribute type names, in the same order as the positions read
-					// by a(ArrayList) and written by getStepLine. PointOfReferenceHatchLine and
+					// by setParameterList(ArrayList) and written by getStepLine. PointOfReferenceHatchLine and
 					// PatternStart both appear as IfcCartesianPoint.
 					return new string[]
 					{
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute((ushort)336)]
-                internal override java.lang.Class[] c()
+                internal override java.lang.Class[] getParameterClasses()
 				{
 					// The runtime classes for the five attribute positions. Entity attributes give
 					// the concrete Instance class, while the select and the measure give the
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -412,21 +412,21 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool isList)
 				{
 					// References this entity as "#n", for example "#12". The isList flag is
-					// ignored. The number is whatever a(int) last assigned, and 0 if it was never
+					// ignored. The number is whatever setStepLineNumber(int) last assigned, and 0 if it was never
 					// assigned.
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 
 				[SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList arg)
+				internal override void setStepParameters(ArrayList arg)
 				{
 					cloneObjects = arg;
 				}
@@ -760,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute(new byte[] { 162, 164, 114, 114, 114, 114, 146 })]
-				internal override void a(java.util.ArrayList arg)
+				internal override void setParameterList(java.util.ArrayList arg)
 				{
 					// Fills the attributes by position from a parsed argument list: 0 appearance,
 					// 1 distance, 2 reference point, 3 pattern start, 4 angle. It needs five
@@ -773,7 +773,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 
-				internal override void a()
+				internal override void reset()
 				{
                     // Drops every reference, including listeners and inverse sets, without firing
                     // a change event.
@@ -790,7 +790,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute(new byte[] { 162, 194, 109, 109, 109, 141 })]
-				internal override void a(string text, object value)
+				internal override void setInverseValue(string text, object value)
 				{
                     // The Ifc4 inverse is keyed "LayerAssignment" (singular), unlike the Ifc2x3
                     // "LayerAssignments". A name from the other schema throws here.
@@ -811,7 +811,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute(new byte[] { 162, 207, 109, 103, 109, 103 })]
-				internal override object a(string text)
+				internal override object getInverseValue(string text)
 				{
                     // Uses the same singular "LayerAssignment" key as the setter. Other names
                     // throw.
@@ -829,7 +829,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute(new byte[] { 162, 219, 109, 98, 109, 98 })]
-                internal override bool b(string text)
+                internal override bool hasInverse(string text)
 				{
 					// Ifc4 keys are "LayerAssignment" and "StyledByItem". Any other name gives
 					// false.
@@ -846,7 +846,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute((ushort)861)]
-                internal override string[] b()
+                internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -860,7 +860,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				[LineNumberTableAttribute((ushort)869)]
-                internal override java.lang.Class[] c()
+                internal override java.lang.Class[] getParameterClasses()
 				{
 					// The runtime classes for the five positions. Entities give Instance classes,
 					// and the select and measure give interfaces.
@@ -936,7 +936,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -946,20 +946,20 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool isList)
 				{
 					// Gives "#n", for example "#12". The isList flag is ignored, and the value is
-					// 0 before a(int) is called.
+					// 0 before setStepLineNumber(int) is called.
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 
 				[SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList arg)
+				internal override void setStepParameters(ArrayList arg)
 				{
 					cloneObjects = arg;
 				}

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Set through a(int) and used for "#n" references; it stays 0 until assigned.
+				// Set through setStepLineNumber(int) and used for "#n" references; it stays 0 until assigned.
 				private int stepLineNumber;
 
 				// The only explicit attribute; it may be null, and it is written as "$" when null.
@@ -175,14 +175,14 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Takes the symbol from position 0, matching the single attribute named in b()
-					// and typed in c(); a wrong type throws on the cast.
+					// Takes the symbol from position 0, matching the single attribute named in getParameterTypes()
+					// and typed in getParameterClasses(); a wrong type throws on the cast.
 					this.Symbol = (IfcAnnotationSymbolOccurrence.Ifc2x3)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including listeners and inverse
 					// sets; the line number is left as it is.
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Only the two inverse names below are accepted; any other name throws rather
 					// than being ignored.
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Reads use the same two names as the setter above and throw on any other.
 					if (String.instancehelper_equals(name, "LayerAssignments"))
@@ -254,16 +254,16 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Must list the same names that the two methods above accept.
 					return String.instancehelper_equals(name, "LayerAssignments") || String.instancehelper_equals(name, "StyledByItem");
 				}
 
 				[LineNumberTable(194)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// One entry per explicit attribute, in the same order as c() and the parameter
+					// One entry per explicit attribute, in the same order as getParameterClasses() and the parameter
 					// list read above.
 					return new string[]
 					{
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(202)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -328,13 +328,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

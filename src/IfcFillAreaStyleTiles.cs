@@ -154,9 +154,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 0x54, 0x72, 0x72, 0x92 }), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void a(ArrayList e)
+                internal override sealed void setParameterList(ArrayList e)
                 {
-                    // The positions must match b() and c(): 0 is the tiling pattern, 1 the tile
+                    // The positions must match getParameterTypes() and getParameterClasses(): 0 is the tiling pattern, 1 the tile
                     // set, 2 the scale. Setting fields directly skips the type checks and fires no
                     // change event.
                     this.TilingPattern = (IfcOneDirectionRepeatFactor.Ifc2x3) e.get(0);
@@ -164,10 +164,10 @@ namespace com.solnero.ifctoolbox.ifc
                     this.TilingScale = (IfcPositiveRatioMeasure.Ifc2x3) e.get(2);
                 }
 
-                // Drops every reference, including listeners, the list from b(ArrayList) and both
+                // Drops every reference, including listeners, the list from setStepParameters(ArrayList) and both
                 // inverse sets. Afterwards the getters return null and no events are fired until a
                 // listener is added again.
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     this.dxl = null;
                     this.dxk = null;
@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 110, 0x6d, 0x6d, 0x6d, 0x8d })]
-                internal override sealed void a(string e, object f)
+                internal override sealed void setInverseValue(string e, object f)
                 {
                     if (e.Equals("LayerAssignments"))
                     {
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 0x7b, 0x6d, 0x67, 0x6d, 0x67 })]
-                internal override sealed object a(string e)
+                internal override sealed object getInverseValue(string e)
                 {
                     object obj2;
                     if (e.Equals("LayerAssignments"))
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 160, 0x87, 0x6d, 0x62, 0x6d, 0x62 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed bool b(string e)
+                internal override sealed bool hasInverse(string e)
                 {
                     bool flag;
                     if (e.Equals("LayerAssignments"))
@@ -234,13 +234,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(0x109)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[] { "IfcOneDirectionRepeatFactor", "SET<IfcFillAreaStyleTileShapeSelect>", "IfcPositiveRatioMeasure" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(0x111)]
-                internal override sealed Class[] c()
+                internal override sealed Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<IfcOneDirectionRepeatFactor.Ifc2x3.Instance>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcPositiveRatioMeasure.Ifc2x3>.Value };
                 }
@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number used by getStepLine, getStepParameter and toString. It defaults
                 // to 0 until assigned.
-                internal override sealed void a(int e)
+                internal override sealed void setStepLineNumber(int e)
                 {
                     this.dxm = e;
                 }
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
                     0x6c, 0x6c})]
                 public override string getStepLine()
                 {
-                    // The line starts with "#", the number set through a(int) and "= ". An
+                    // The line starts with "#", the number set through setStepLineNumber(int) and "= ". An
                     // instance numbered 12 with every attribute null writes "#12=
                     // IFCFILLAREASTYLETILES($,$,$);".
                     string str = "#" + this.dxm + "= " + "IFCFILLAREASTYLETILES(";
@@ -317,13 +317,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return this.dxk;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList e)
+                internal override sealed void setStepParameters(ArrayList e)
                 {
                     this.dxk = e;
                 }
@@ -646,16 +646,16 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[] { 0xa2, 0x98, 0x72, 0x72, 0x92 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(ArrayList e)
+                internal override sealed void setParameterList(ArrayList e)
                 {
                     // Position 0 is a LIST of vectors here, not a single object. The order must
-                    // match b() and c().
+                    // match getParameterTypes() and getParameterClasses().
                     this.TilingPattern = (LIST) e.get(0);
                     this.Tiles = (SET) e.get(1);
                     this.TilingScale = (IfcPositiveRatioMeasure.Ifc4) e.get(2);
                 }
 
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     this.dxo = null;
                     this.dxn = null;
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 0xa2, 0xb2, 0x6d, 0x6d, 0x6d, 0x8d }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string e, object f)
+                internal override sealed void setInverseValue(string e, object f)
                 {
                     if (e.Equals("LayerAssignment"))
                     {
@@ -684,7 +684,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 0xa2, 0xbf, 0x6d, 0x67, 0x6d, 0x67 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed object a(string e)
+                internal override sealed object getInverseValue(string e)
                 {
                     object obj2;
                     if (e.Equals("LayerAssignment"))
@@ -703,7 +703,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0xa2, 0xcb, 0x6d, 0x62, 0x6d, 0x62 })]
-                internal override sealed bool b(string e)
+                internal override sealed bool hasInverse(string e)
                 {
                     bool flag;
                     if (e.Equals("LayerAssignment"))
@@ -722,14 +722,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(0x34d)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
-                    // Same order as c() and a(ArrayList): pattern list, tile set, scale.
+                    // Same order as getParameterClasses() and setParameterList(ArrayList): pattern list, tile set, scale.
                     return new string[] { "LIST<IfcVector>", "SET<IfcStyledItem>", "IfcPositiveRatioMeasure" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(0x355)]
-                internal override sealed Class[] c()
+                internal override sealed Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<LIST>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcPositiveRatioMeasure.Ifc4>.Value };
                 }
@@ -770,7 +770,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return (str + ");");
                 }
 
-                internal override sealed void a(int e)
+                internal override sealed void setStepLineNumber(int e)
                 {
                     this.dxp = e;
                 }
@@ -782,13 +782,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return this.dxn;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList e)
+                internal override sealed void setStepParameters(ArrayList e)
                 {
                     this.dxn = e;
                 }

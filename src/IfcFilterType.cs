@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, global::IKVM.Attributes.Modifiers.Public|global::IKVM.Attributes.Modifiers.Static), Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcFilterType$Ifc2x3"}), SourceFile("SourceFile")]
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcFilterType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcFilterType, global::com.solnero.ifctoolbox.ifc.IfcFlowTreatmentDeviceType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcFlowTreatmentDeviceType
 			{
-				// Parameter objects kept for the internal accessor pair d()/b(ArrayList). The
+				// Parameter objects kept for the internal accessor pair getStepParameters()/setStepParameters(ArrayList). The
 				// class only stores and returns them.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterObjects;
@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 				// Number used in "#n" references and in the "#n= " prefix of the written line. It
-				// stays 0 until a(int) sets it.
+				// stays 0 until setStepLineNumber(int) sets it.
 				private int stepLineNumber;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
 
-				// Inverse sets are owned by this object but filled from outside through a(string,
+				// Inverse sets are owned by this object but filled from outside through setInverseValue(string,
 				// object), keyed by the inverse attribute's name.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -122,18 +122,18 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Adds this type to the property set's "DefinesType" inverse. It does this only
-				// when the property set reports that inverse through b(name), and it creates the
+				// when the property set reports that inverse through hasInverse(name), and it creates the
 				// set on first use. A null property set is ignored.
 				[LineNumberTable(new byte[] {162, 174, 131, 146, 146, 149, 188})]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				
@@ -160,9 +160,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {162, 201, 131, 146, 146, 220})]
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -195,13 +195,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ipsd;
 							// Unlike addDefinesTypeInverse, this does not check elements for null,
 							// so HasPropertySets must not contain null here.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -431,11 +431,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Loads attributes by position from a parameter list. The positions 0–9 follow the
-				// order of b() and c(), and of the written line. The list must hold at least ten
+				// order of getParameterTypes() and getParameterClasses(), and of the written line. The list must hold at least ten
 				// entries, or get() throws.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds, including listeners and inverses.
 				// Afterwards the getters return null and getStepLine writes only "$" fields.
 				// Property sets that linked to this type keep their link.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -478,10 +478,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Stores an inverse set by attribute name. The name must be one of the five 2x3
-				// inverses accepted by b(name); any other name throws RuntimeException. The value
+				// inverses accepted by hasInverse(name); any other name throws RuntimeException. The value
 				// is stored as given, and a null value clears it.
 				[LineNumberTable(new byte[] {161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void a(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -512,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Reads an inverse set by name under the same five names. It returns null if the
 				// inverse has not been set and throws for an unknown name.
 				[LineNumberTable(new byte[] {161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -538,10 +538,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Reports whether a name is one of this type's inverse attributes, without
-				// throwing. Callers test it before calling a(name) so they never hit the
+				// throwing. Callers test it before calling getInverseValue(name) so they never hit the
 				// exception.
 				[LineNumberTable(new byte[] {161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Schema type names of the ten explicit attributes, in parameter order. Index 4 is
 				// a label in 2x3, where Ifc4 uses an identifier.
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcFilterTypeEnum"};
 				}
@@ -578,7 +578,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// concrete owner-history Instance class rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcFilterTypeEnum.Ifc2x3>.Value};
 				}
@@ -680,7 +680,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the number used by getStepLine, getStepParameter and toString. Until it is
 				// called, references read "#0".
-				internal sealed override void a(int n)
+				internal sealed override void setStepLineNumber(int n)
 				{
 					stepLineNumber = n;
 				}
@@ -694,13 +694,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -1352,7 +1352,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
 
 				// The Ifc4 inverse set. Nesting, declarations, aggregation, typing and product
-				// assignment are separate entries, and a(string, …) accepts exactly these names.
+				// assignment are separate entries, and setInverseValue(string, …) accepts exactly these names.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
@@ -1385,13 +1385,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {166, 150, 131, 146, 146, 149, 188})]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				
@@ -1415,9 +1415,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {166, 177, 131, 146, 146, 220})]
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -1447,13 +1447,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ipsd;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1661,11 +1661,11 @@ namespace com.solnero.ifctoolbox.ifc
 					initDefinesTypeInverses();
 				}
 				
-				// Loads attributes by position 0–9 in the order of b() and c(). The list needs at
+				// Loads attributes by position 0–9 in the order of getParameterTypes() and getParameterClasses(). The list needs at
 				// least ten entries.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1682,7 +1682,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Clears all references, including listeners and the nine inverses. Property sets
 				// keep any link to this type.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -1711,7 +1711,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// name "ObjectTypeOf" throws RuntimeException here, as does any other unknown
 				// name.
 				[LineNumberTable(new byte[] {164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void a(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1758,7 +1758,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Reads an inverse by name, returning null if unset and throwing for unknown
 				// names.
 				[LineNumberTable(new byte[] {165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1801,7 +1801,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Non-throwing membership test for the nine Ifc4 inverse names.
 				[LineNumberTable(new byte[] {165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1845,14 +1845,14 @@ namespace com.solnero.ifctoolbox.ifc
 				// Ten schema type names, in the same order as the parameters. Position 4 is
 				// "IfcIdentifier".
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcFilterTypeEnum"};
 				}
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcFilterTypeEnum.Ifc4>.Value};
 				}
@@ -1947,7 +1947,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int n)
+				internal sealed override void setStepLineNumber(int n)
 				{
 					stepLineNumber = n;
 				}
@@ -1961,13 +1961,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

@@ -170,15 +170,15 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// A definition that does not declare a DefinesType inverse is left alone
 						// rather than causing an unknown-attribute exception.
-						if (((InternalAccessClass)definition).b("DefinesType"))
+						if (((InternalAccessClass)definition).hasInverse("DefinesType"))
 						{
 							// The inverse set is created lazily, so the first link from any type
 							// allocates it.
-							if (((InternalAccessClass)definition).a("DefinesType") == null)
+							if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 							{
-								((InternalAccessClass)definition).a("DefinesType", new SET());
+								((InternalAccessClass)definition).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)definition).a("DefinesType")).add((CloneableObject)this);
+							((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add((CloneableObject)this);
 						}
 					}
 				}
@@ -207,11 +207,11 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Only definitions that declare DefinesType are touched, and a missing set
 						// means there is nothing to unlink.
-						if (((InternalAccessClass)definition).b("DefinesType"))
+						if (((InternalAccessClass)definition).hasInverse("DefinesType"))
 						{
-							if (((InternalAccessClass)definition).a("DefinesType") != null)
+							if (((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 							{
-								((SET)((InternalAccessClass)definition).a("DefinesType")).remove((object)this);
+								((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).remove((object)this);
 							}
 						}
 					}
@@ -246,13 +246,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ifcPropertySetDefinition;
 							// Only property sets that report a DefinesType inverse are linked;
 							// others are skipped silently.
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(ArrayList parameters)
+				internal override sealed void setParameterList(ArrayList parameters)
 				{
 					// Fills the ten explicit attributes by position, 0 to 9, in the order given by
 					// the type-name and class lists. The list must hold at least ten entries, and
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkPropertySets();
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Drops listeners, the parameter list, every explicit attribute and every
 					// inverse set. No change event is fired and no back references are removed
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					// Stores an inverse attribute by its schema name without the _Inverse suffix.
 					// The value must be a SET, and any other name throws, so callers check the
@@ -577,7 +577,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					// Reads an inverse set by schema name. It returns null for a declared inverse
 					// that has not been filled yet, and throws for an undeclared name.
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					// Reports which inverse names this type accepts; the five names here must
 					// match the getter and setter branches exactly.
@@ -635,7 +635,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(486)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Type names of the ten explicit attributes, in the same positional order that
 					// the parameter-list loader reads and the line writer emits. Index 4 is
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					// Runtime classes for the same ten positions; the order must match the type
 					// names above and the indices in the parameter-list loader. Position 1 is the
@@ -755,7 +755,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Sets the number that getStepLine and getStepParameter emit after "#".
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -770,13 +770,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList objects)
+				internal override sealed void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -1583,14 +1583,14 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Skips definitions without a DefinesType inverse, which would otherwise
 						// make the name lookup throw.
-						if (((InternalAccessClass)definition).b("DefinesType"))
+						if (((InternalAccessClass)definition).hasInverse("DefinesType"))
 						{
 							// The back-reference set is created on first use.
-							if (((InternalAccessClass)definition).a("DefinesType") == null)
+							if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 							{
-								((InternalAccessClass)definition).a("DefinesType", new SET());
+								((InternalAccessClass)definition).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)definition).a("DefinesType")).add((CloneableObject)this);
+							((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add((CloneableObject)this);
 						}
 					}
 				}
@@ -1619,11 +1619,11 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Unlinking is skipped when the definition has no DefinesType inverse or
 						// its set was never created.
-						if (((InternalAccessClass)definition).b("DefinesType"))
+						if (((InternalAccessClass)definition).hasInverse("DefinesType"))
 						{
-							if (((InternalAccessClass)definition).a("DefinesType") != null)
+							if (((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 							{
-								((SET)((InternalAccessClass)definition).a("DefinesType")).remove((object)this);
+								((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).remove((object)this);
 							}
 						}
 					}
@@ -1655,13 +1655,13 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						for (Iterator iterator = HasPropertySets.iterator(); iterator.hasNext(); ) {
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -1891,7 +1891,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(ArrayList parameters)
+				internal override sealed void setParameterList(ArrayList parameters)
 				{
 					// Positional fill of the ten attributes, indices 0 to 9, matching the
 					// type-name and class lists. Index 4 is cast to IfcIdentifier in this schema
@@ -1911,7 +1911,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkPropertySets();
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Resets every field of the Ifc4 variant, including the nine inverse sets,
 					// without notifying listeners.
@@ -1940,7 +1940,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					// Ifc4 has nine inverse attributes, replacing ObjectTypeOf with Types and
 					// adding nesting, context and reference links. The names are matched
@@ -1997,7 +1997,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					// Returns null for a declared but unset inverse, and throws for an unknown
 					// name.
@@ -2043,7 +2043,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					// The nine names here must stay in step with the two inverse accessors above.
 					if ("HasAssignments".Equals(name))
@@ -2086,7 +2086,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1486)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Same ten positions as in the Ifc2x3 version, except that index 4,
 					// ApplicableOccurrence, is IfcIdentifier here.
@@ -2095,7 +2095,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					// Runtime classes in the same order as the type names; index 4 is
 					// IfcIdentifier.Ifc4 to match the field type.
@@ -2194,7 +2194,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2208,13 +2208,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList objects)
+				internal override sealed void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

@@ -71,10 +71,10 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcFixedReferenceSweptAreaSolid.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcFixedReferenceSweptAreaSolid, IfcSweptAreaSolid.Ifc4, IfcSolidModel.Ifc4, IfcBooleanOperand.Ifc4, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcSolidModel, IfcSolidOrShell.Ifc4, IfcSolidOrShell, IfcSweptAreaSolid
 			{
 				// Deep-copy bookkeeping list. It is only stored and handed back through
-				// b(ArrayList) and d(), never filled here.
+				// setStepParameters(ArrayList) and getStepParameters(), never filled here.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")] private ArrayList cloneableObjects;
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")] private HashSet changeListeners;
-				// Zero until a(int) assigns it. It is used by getStepLine, getStepParameter and
+				// Zero until setStepLineNumber(int) assigns it. It is used by getStepLine, getStepParameter and
 				// toString.
 				private int stepLineNumber;
 				/// <summary>Attribute SweptArea from entity IfcSweptAreaSolid</summary>
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 5 follow the attribute order of the written line. The list
 					// must hold at least six entries, and each entry must cast to its type or the
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Drops all references so this object holds nothing, including its listeners and
 				// inverse sets. The step line number is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 					StyledByItem_Inverse = null;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only "LayerAssignment" and "StyledByItem" are inverse attributes of this
 					// entity. Any other name throws a RuntimeException and nothing is changed. The
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text);
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -285,14 +285,14 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return StyledByItem_Inverse;
 					}
-					// Reading an inverse attribute with an unknown name throws, while b(string)
-					// reports false for the same name. b(string) can be used to test a name before
+					// Reading an inverse attribute with an unknown name throws, while hasInverse(string)
+					// reports false for the same name. hasInverse(string) can be used to test a name before
 					// calling this.
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(text);
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -304,15 +304,15 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return false;
 				}
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {"IfcProfileDef", "IfcAxis2Placement3D", "IfcCurve", "IfcParameterValue", "IfcParameterValue", "IfcDirection"};
 				}
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// The type list has the same order as the names in b() and the positions read
-					// in a(ArrayList). All three must change together, or a parameter is matched
+					// The type list has the same order as the names in getParameterTypes() and the positions read
+					// in setParameterList(ArrayList). All three must change together, or a parameter is matched
 					// against the wrong type.
 					return new java.lang.Class[] {ikvm.@internal.ClassLiteral<IfcProfileDef .Ifc4 .Instance>.Value, ikvm.@internal.ClassLiteral<IfcAxis2Placement3D .Ifc4 .Instance>.Value, ikvm.@internal.ClassLiteral<IfcCurve>.Value, ikvm.@internal.ClassLiteral<IfcParameterValue .Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcParameterValue .Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcDirection .Ifc4 .Instance>.Value};
 				}
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used both in this object's own line and in every reference
 					// to it. It must be set before either is written.
@@ -387,17 +387,17 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other records refer to this one as "#<n>". The value is only meaningful
-					// after a(int) has set the line number. Before that it is "#0". The flag is
+					// after setStepLineNumber(int) has set the line number. Before that it is "#0". The flag is
 					// not used.
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -111,8 +111,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcFlowInstrumentType.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcDistributionControlElementType.Ifc2x3, IfcDistributionControlElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcFlowInstrumentType
 			{
-				// Set through b(ArrayList) and read through d(). The clone bookkeeping stores it,
-				// and a() clears it.
+				// Set through setStepParameters(ArrayList) and read through getStepParameters(). The clone bookkeeping stores it,
+				// and reset() clears it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList clonedObjects;
 
@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 
-				// Zero until a number is assigned through a(int). It becomes the "#n" of this
+				// Zero until a number is assigned through setStepLineNumber(int). It becomes the "#n" of this
 				// entity in the written file.
 				private int stepLineNumber;
 
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcLabel.Ifc2x3 ElementType;
 
-				// The inverse sets below are set from outside through a(String, Object), never by
+				// The inverse sets below are set from outside through setInverseValue(String, Object), never by
 				// this type's own setters.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -190,15 +190,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// A property set gets a back-link only if it says through b that it knows a
 					// DefinesType attribute. Sets without it are skipped silently. A null entry is
 					// also skipped, so a null inside a collection is never dereferenced here.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The DefinesType set on the property set is created lazily, on the first
 						// type that links to it. Until then it is null, not empty.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).@add(this);
 					}
 				}
 
@@ -242,9 +242,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// All three checks must pass before removing: a non-null set, a DefinesType
 					// attribute that exists, and a DefinesType set that was already created.
 					// Removing from a type that was never linked is a no-op.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).@remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).@remove(this);
 					}
 				}
 
@@ -300,13 +300,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).@add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).@add(this);
 							}
 						}
 					}
@@ -684,12 +684,12 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					// The list is read by position, and the order is fixed: 0 GlobalId, 1
 					// OwnerHistory, 2 Name, 3 Description, 4 ApplicableOccurrence, 5
 					// HasPropertySets, 6 RepresentationMaps, 7 Tag, 8 ElementType, 9
-					// PredefinedType. It matches the order of the b() names and the c() classes. A
+					// PredefinedType. It matches the order of the getParameterTypes() names and the getParameterClasses() classes. A
 					// list shorter than 10 entries throws before the later fields are set.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)f.@get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)f.@get(1);
@@ -704,7 +704,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference the instance holds: listeners, the clone bookkeeping
 					// list, all attributes and all inverse sets. It does not unlink this type from
@@ -744,7 +744,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// Only the five Ifc2x3 inverse names are accepted. Any other name, including
 					// DefinesType, throws a RuntimeException naming it. The cast requires a SET or
@@ -794,7 +794,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					// Returns the stored inverse set itself, not a copy, unlike the public
 					// get…_Inverse methods. A null result means the set was never created. An
@@ -839,15 +839,15 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					// Reports whether the name is one of the five inverse attributes known here.
-					// Callers check this before calling a(String), which throws on unknown names.
+					// Callers check this before calling getInverseValue(String), which throws on unknown names.
 					return global::java.lang.String.instancehelper_equals(f, "HasAssignments") || global::java.lang.String.instancehelper_equals(f, "IsDecomposedBy") || global::java.lang.String.instancehelper_equals(f, "Decomposes") || global::java.lang.String.instancehelper_equals(f, "HasAssociations") || global::java.lang.String.instancehelper_equals(f, "ObjectTypeOf");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// There is one type name per attribute, in STEP parameter order. Position 4 is
 					// IfcLabel for Ifc2x3, and HasPropertySets and RepresentationMaps are given
@@ -869,9 +869,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(494)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// There is one class per attribute, in the same order as b(). OwnerHistory is
+					// There is one class per attribute, in the same order as getParameterTypes(). OwnerHistory is
 					// listed by its Instance class and the aggregates by SET and LIST, not by
 					// their element types.
 					return new global::java.lang.Class[]
@@ -1034,7 +1034,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					// Sets the number used by getStepLine and getStepParameter. It stays 0 until
 					// set.
@@ -1052,15 +1052,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					// Returns the stored list itself. It is null until b(ArrayList) is called, and
-					// a() resets it.
+					// Returns the stored list itself. It is null until setStepParameters(ArrayList) is called, and
+					// reset() resets it.
 					return this.clonedObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					// Stores the list reference as given, without copying it.
 					this.clonedObjects = f;
@@ -1503,7 +1503,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
-					// Inverse sets are filled from outside through a(String, Object). This getter
+					// Inverse sets are filled from outside through setInverseValue(String, Object). This getter
 					// hands out a copy, or null if none was ever set.
 					if ((object)this.HasAssignments_Inverse != null)
 					{
@@ -1957,7 +1957,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcLabel.Ifc4 ElementType;
 
-				// Nine inverse sets, filled through a(String, Object). The names accepted there
+				// Nine inverse sets, filled through setInverseValue(String, Object). The names accepted there
 				// match these fields minus the "_Inverse" suffix.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -2014,13 +2014,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same rule as in the Ifc2x3 variant: the back-link is added only when the
 					// property set reports a DefinesType attribute, and the set holding it is
 					// created on first use.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).@add(this);
 					}
 				}
 
@@ -2063,9 +2063,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinking is a no-op for null sets, for sets without DefinesType, and for
 					// sets whose DefinesType set was never created.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).@remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).@remove(this);
 					}
 				}
 
@@ -2119,13 +2119,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).@add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).@add(this);
 							}
 						}
 					}
@@ -2492,9 +2492,9 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
-					// The positional order is the same as in b() and c(): index 4 is an
+					// The positional order is the same as in getParameterTypes() and getParameterClasses(): index 4 is an
 					// IfcIdentifier in this schema. Every index from 0 to 9 must exist.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)f.@get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)f.@get(1);
@@ -2509,7 +2509,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears the listeners, the clone list, the attributes and all nine inverse
 					// sets. Back-links held by property sets are left as they are.
@@ -2560,7 +2560,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// The Ifc4 schema has nine inverse names here. An unknown name throws a
 					// RuntimeException with the name in its message.
@@ -2637,7 +2637,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					// Returns the live inverse set, so callers can add to it in place. Unknown
 					// names throw, as in the setter.
@@ -2705,17 +2705,17 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
-					// Accepts exactly the nine names handled by a(String) and a(String, Object). A
+					// Accepts exactly the nine names handled by getInverseValue(String) and setInverseValue(String, Object). A
 					// new inverse must be added to all three.
 					return global::java.lang.String.instancehelper_equals(f, "HasAssignments") || global::java.lang.String.instancehelper_equals(f, "Nests") || global::java.lang.String.instancehelper_equals(f, "IsNestedBy") || global::java.lang.String.instancehelper_equals(f, "HasContext") || global::java.lang.String.instancehelper_equals(f, "IsDecomposedBy") || global::java.lang.String.instancehelper_equals(f, "Decomposes") || global::java.lang.String.instancehelper_equals(f, "HasAssociations") || global::java.lang.String.instancehelper_equals(f, "Types") || global::java.lang.String.instancehelper_equals(f, "ReferencedBy");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Parallel to c() and to the index order used by a(ArrayList). Here
+					// Parallel to getParameterClasses() and to the index order used by setParameterList(ArrayList). Here
 					// ApplicableOccurrence is named IfcIdentifier.
 					return new string[]
 					{
@@ -2734,9 +2734,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(1494)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Entry for entry, this matches b(). Position 4 is IfcIdentifier.Ifc4.
+					// Entry for entry, this matches getParameterTypes(). Position 4 is IfcIdentifier.Ifc4.
 					return new global::java.lang.Class[]
 					{
 						global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
@@ -2893,7 +2893,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					// Stores the step line number that the "#n" references are built from.
 					this.stepLineNumber = f;
@@ -2909,13 +2909,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.clonedObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					this.clonedObjects = f;
 				}

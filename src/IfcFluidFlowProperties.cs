@@ -179,15 +179,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcFluidFlowProperties.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFluidFlowProperties, IfcPropertySetDefinition.Ifc2x3, IfcPropertySetDefinition, IfcPropertyDefinition.Ifc2x3, IfcPropertyDefinition, IfcRoot.Ifc2x3, IfcRoot
 			{
-				// Holds CloneableObject entries for cloning. It is null until b(ArrayList) stores
-				// a list and again after a() resets the object.
+				// Holds CloneableObject entries for cloning. It is null until setStepParameters(ArrayList) stores
+				// a list and again after reset() resets the object.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneObjectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet HashSet_ObjectChangeListener_;
 
-				// The line number of this object in the STEP file. It is 0 until a(int) assigns
+				// The line number of this object in the STEP file. It is 0 until setStepLineNumber(int) assigns
 				// one.
 				private int stepLineNumber;
 
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcPressureMeasure.Ifc2x3 PressureSingleValue;
 
-				// The three inverse sets are filled only through a(string, object). They stay null
+				// The three inverse sets are filled only through setInverseValue(string, object). They stay null
 				// until then.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc2x3;>;")]
 				protected internal SET HasAssociations_Inverse;
@@ -992,10 +992,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// Restores all attributes from a list indexed 0 to 18. The index order must
-					// match the order in b(), c(), getStepLine and the 19-argument constructor, or
+					// match the order in getParameterTypes(), getParameterClasses(), getStepLine and the 19-argument constructor, or
 					// values land in the wrong field or fail the cast. A shorter list throws from
 					// get.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
@@ -1019,7 +1019,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.PressureSingleValue = (IfcPressureMeasure.Ifc2x3)arrayList.get(18);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Resets the object to an empty state. It drops listeners, the clone list,
 					// every attribute and all three inverse sets. stepLineNumber is left
@@ -1062,7 +1062,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object o)
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					// Stores an inverse relation by its attribute name, matched exactly and
 					// case-sensitively. Any other name throws a RuntimeException instead of being
@@ -1098,7 +1098,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Reads an inverse relation by name. It returns null if that relation was
 					// never stored, and it throws for a name that is not one of the three.
@@ -1130,7 +1130,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					// Checks whether a name is one of the three inverse attributes. Unlike the two
 					// methods above, it returns false for an unknown name rather than throwing.
@@ -1138,7 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)786)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Lists the type name of each attribute in STEP order, one entry per
 					// attribute. Repeated names such as "IfcTimeSeries" are expected, because
@@ -1170,9 +1170,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)794)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Gives the runtime class of each attribute, in the same order as b(). Some
+					// Gives the runtime class of each attribute, in the same order as getParameterTypes(). Some
 					// entries name the Instance class and others the interface, so the element
 					// kinds are not uniform.
 					return new Class[]
@@ -1453,7 +1453,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					// This sets the number used by getStepLine, getStepParameter and toString. It
 					// must be set before export, because every reference to this object depends on
@@ -1466,12 +1466,12 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool isSelectType)
 				{
 					// Other lines refer to this object by its line number, as in "#12". The result
-					// is "#0" until a(int) has assigned a number.
+					// is "#0" until setStepLineNumber(int) has assigned a number.
 					return "#" + this.stepLineNumber;
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					// The list kept for cloning is stored and returned as is, without copying, so
 					// changes to it by the caller show up here.
@@ -1479,7 +1479,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					this.cloneObjectList = arrayList;
 				}

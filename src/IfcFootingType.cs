@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		void setTag(IfcLabel il);
 
-		// These are read-only here. Instance fills them through a(string, object) and returns
+		// These are read-only here. Instance fills them through setInverseValue(string, object) and returns
 		// copies.
 		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelAggregates;>;")]
 		SET getDecomposes_Inverse();
@@ -149,13 +149,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet listeners;
 
-				// Zero until a(int) assigns it. It supplies both this record's "#n" label and the
+				// Zero until setStepLineNumber(int) assigns it. It supplies both this record's "#n" label and the
 				// text other records use to reference it.
 				private int stepLineNumber;
 
 				// The fields from GlobalId through ElementType, plus PredefinedType, are the ten
 				// record parameters in file order. The _Inverse fields are filled only through
-				// a(string, object), and getStepLine() never writes them.
+				// setInverseValue(string, object), and getStepLine() never writes them.
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
 
 				protected internal IfcOwnerHistory.Ifc4 OwnerHistory;
@@ -215,16 +215,16 @@ namespace com.solnero.ifctoolbox.ifc
 				private void addDefinesTypeLink(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
 					// The DefinesType link is touched only when the property set answers true to
-					// b("DefinesType"). A null property set is skipped.
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					// hasInverse("DefinesType"). A null property set is skipped.
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
 						// The back-link set is created on the property set the first time any type
 						// links to it.
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -250,9 +250,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// There is nothing to remove when the property set holds no DefinesType set
 					// yet.
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@remove((object)this);
 					}
 				}
 
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 161, 183, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
 				private void initDefinesTypeLinks()
 				{
-					// Shared by the copy constructor, setParameters and a(ArrayList). Those assign
+					// Shared by the copy constructor, setParameters and setParameterList(ArrayList). Those assign
 					// HasPropertySets directly, skip the setter's linking, and rely on this loop
 					// instead.
 					if ((object)HasPropertySets != null)
@@ -288,13 +288,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Unlike addDefinesTypeLink, members are not checked for null here, so
 							// every member must be non-null. The cast goes to
 							// IfcPropertySetDefinition, not its Ifc4 view.
-							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Tag = ili2;
 					ElementType = ili3;
 					PredefinedType = iftei;
-					// Like a(ArrayList), this bypasses the setters. There is no type check and no
+					// Like setParameterList(ArrayList), this bypasses the setters. There is no type check and no
 					// change event, and links are added for the members of the given set.
 					initDefinesTypeLinks();
 				}
@@ -539,9 +539,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 161, 59, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
-					// Positions 0 to 9 follow the attribute order of b(), c() and getStepLine().
+					// Positions 0 to 9 follow the attribute order of getParameterTypes(), getParameterClasses() and getStepLine().
 					// Reordering any one of them breaks reading. A value of another type at a
 					// position makes its cast throw InvalidCastException, and a list shorter than
 					// ten makes get throw IndexOutOfBoundsException. Null values pass through.
@@ -560,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference this instance holds, including the listeners and the raw
 				// attribute list. stepLineNumber is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					attributes = null;
@@ -587,7 +587,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 106, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the nine inverse attribute names are accepted, matched
 					// case-sensitively. Any other name, including a forward attribute such as
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 133, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Takes the same nine names as the setter. It returns the stored field itself,
 					// while the public get..._Inverse methods return copies.
@@ -692,9 +692,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 159, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Reports which names the two a(string...) overloads accept. An unknown name
+					// Reports which names setInverseValue and getInverseValue accept. An unknown name
 					// gives false here instead of the exception those methods throw.
 					if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
 					{
@@ -736,10 +736,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(574)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names for positions 0 to 9, in the same order as the values read by
-					// a(ArrayList) and the parameters written by getStepLine().
+					// setParameterList(ArrayList) and the parameters written by getStepLine().
 					return new string[]
 					{
 						"IfcGloballyUniqueId", 
@@ -757,9 +757,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(582)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// One class per attribute position, in the same order as b(). Position 1 names
+					// One class per attribute position, in the same order as getParameterTypes(). Position 1 names
 					// the concrete owner history Instance class. The other positions name Ifc4
 					// views or the collection classes.
 					return new java.lang.Class[] {
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used both in this record's own "#n=" label and in every
 				// reference to it.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -881,20 +881,20 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other records refer to this entity as "#" plus the line number, and the flag
-					// is ignored. Before a(int) assigns a number, this yields "#0".
+					// is ignored. Before setStepLineNumber(int) assigns a number, this yields "#0".
 					return new StringBuilder("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
-					// The raw attribute list as last stored by b(ArrayList). a() sets it back to
+					// The raw attribute list as last stored by setStepParameters(ArrayList). reset() sets it back to
 					// null.
 					return attributes;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList values)
+				internal sealed override void setStepParameters(java.util.ArrayList values)
 				{
 					attributes = values;
 				}
@@ -1175,7 +1175,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 164, 89, 104, 110 })]
 				public virtual SET getHasAssignments_Inverse()
 				{
-					// Each call returns a fresh SET, or null when a(string, object) never stored
+					// Each call returns a fresh SET, or null when setInverseValue(string, object) never stored
 					// one.
 					if ((object)HasAssignments_Inverse != null)
 					{

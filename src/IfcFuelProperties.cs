@@ -300,9 +300,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Positions 0 to 4 must match the order in b() and c(). A list with fewer than
+					// Positions 0 to 4 must match the order in getParameterTypes() and getParameterClasses(). A list with fewer than
 					// five entries throws IndexOutOfBoundsException, and an entry of another type
 					// fails the cast. Unlike the setters, this raises no change event.
 					this.Material = (IfcMaterial.Ifc2x3)parameters.get(0);
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This drops every reference, including listeners, but keeps stepLineNumber.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneList = null;
@@ -325,30 +325,30 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(263), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// No inverse attributes exist on this type, so any name is rejected. This
-					// agrees with b(string) always returning false.
+					// agrees with hasInverse(string) always returning false.
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(271)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(291)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					string[] array = new string[5];
 					array[0] = "IfcMaterial";
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(299), Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					Class[] array = new Class[5];
 					// The material entry names the concrete Instance class, while the other
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The attribute order here (material, combustion temperature, carbon content,
 					// lower heating value, higher heating value) fixes the STEP output and must
-					// stay in step with a(ArrayList), b() and c(). With every attribute null and
+					// stay in step with setParameterList(ArrayList), getParameterTypes() and getParameterClasses(). With every attribute null and
 					// line number 12 the result is "#12= IFCFUELPROPERTIES($,$,$,$,$);".
 					string text = new StringBuilder("#").append(this.stepLineNumber).append("= ").toString() + "IFCFUELPROPERTIES(";
 					if (this.Material != null)
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -465,19 +465,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// The flag is ignored. This object is always referenced by its line number,
-					// for example "#7". It reads "#0" before a(int) has set a number.
+					// for example "#7". It reads "#0" before setStepLineNumber(int) has set a number.
 					return new StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					// This returns the stored list itself, not a copy.
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					// The caller's list is kept by reference, so later changes to it are visible
 					// here.

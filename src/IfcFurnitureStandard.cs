@@ -71,14 +71,14 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList cloneableObjects;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
-				// Stays 0 until assigned through a(int).
+				// Stays 0 until assigned through setStepLineNumber(int).
 				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 OwnerHistory;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ObjectType;
-				// Each inverse set stays null until assigned through a(string, object).
+				// Each inverse set stays null until assigned through setInverseValue(string, object).
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -255,9 +255,9 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 112, 114, 114,
 					114, 114, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
-					// Reads the five attributes by position 0 to 4, in the same order as b(), c()
+					// Reads the five attributes by position 0 to 4, in the same order as getParameterTypes(), getParameterClasses()
 					// and getStepLine. The list needs at least five elements, or ArrayList.get
 					// throws IndexOutOfBoundsException. Each element must be of the matching type,
 					// or the cast throws. A null element leaves that attribute unset. No change
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)(object)e.get(3);
 					ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(object)e.get(4);
 				}
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, listeners included, without
 					// notifying anyone. stepLineNumber keeps its value.
@@ -294,10 +294,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109,
 					109, 141
 				})]
-				internal sealed override void a(string inverseAttributeName, object value)
+				internal sealed override void setInverseValue(string inverseAttributeName, object value)
 				{
 					// Names are matched exactly and case-sensitively. The same six names appear in
-					// a(string) and b(string), so a name added to one must be added to all three.
+					// getInverseValue(string) and hasInverse(string), so a name added to one must be added to all three.
 					// A null value clears the stored set.
 					bool flag = global::java.lang.String.instancehelper_equals(inverseAttributeName, "HasAssignments");
 					if (flag)
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 										else
 										{
 											// An unknown name throws rather than being ignored.
-											// Asking b(string) first avoids the exception.
+											// Asking hasInverse(string) first avoids the exception.
 											string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseAttributeName).toString();
 											throw new global::java.lang.RuntimeException(message);
 										}
@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103,
 					109, 103
 				})]
-				internal sealed override object a(string inverseAttributeName)
+				internal sealed override object getInverseValue(string inverseAttributeName)
 				{
 					// Returns the stored set object itself, or null if none was assigned. The
 					// public inverse getters instead build a new SET on each call.
@@ -425,10 +425,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98,
 					109, 98
 				})]
-				internal sealed override bool b(string inverseAttributeNameToCheck)
+				internal sealed override bool hasInverse(string inverseAttributeNameToCheck)
 				{
-					// Returns true for exactly the six names accepted by a(string, object) and
-					// a(string), and false for anything else. Unlike those two, it never throws
+					// Returns true for exactly the six names accepted by setInverseValue(string, object) and
+					// getInverseValue(string), and false for anything else. Unlike those two, it never throws
 					// for an unknown name.
 					bool flag = global::java.lang.String.instancehelper_equals(inverseAttributeNameToCheck, "HasAssignments");
 					bool result;
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 				[global::IKVM.Attributes.LineNumberTable(325)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Schema type names of the five attributes, in attribute order. IfcLabel
 					// appears twice, for Name and ObjectType, so a type name does not identify an
@@ -499,10 +499,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(333)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Class for each attribute, parallel to the names from b(). Both arrays must
-					// keep the same length and order as the positions read in a(ArrayList).
+					// Class for each attribute, parallel to the names from getParameterTypes(). Both arrays must
+					// keep the same length and order as the positions read in setParameterList(ArrayList).
 					return new global::java.lang.Class[]
 					{
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -582,7 +582,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return global::java.lang.String.instancehelper_concat(line, ");");
 				}
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Only stores the number and fires no change event. getStepLine,
 					// getStepParameter and toString all read it.
@@ -597,13 +597,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					// In this class the list is only stored, returned and cleared.
 					return cloneableObjects;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList value)
+				internal sealed override void setStepParameters(global::java.util.ArrayList value)
 				{
 					cloneableObjects = value;
 				}

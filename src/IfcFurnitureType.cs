@@ -160,13 +160,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySetDefinition)
 				{
-					if (propertySetDefinition != null && ((InternalAccessClass)(object)propertySetDefinition).b("DefinesType"))
+					if (propertySetDefinition != null && ((InternalAccessClass)(object)propertySetDefinition).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySetDefinition).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySetDefinition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySetDefinition).a("DefinesType", (object)new SET());
+							((InternalAccessClass)(object)propertySetDefinition).setInverseValue("DefinesType", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)propertySetDefinition).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)propertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 
@@ -193,9 +193,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySetDefinition)
 				{
-					if (propertySetDefinition != null && ((InternalAccessClass)(object)propertySetDefinition).b("DefinesType") && ((InternalAccessClass)(object)propertySetDefinition).a("DefinesType") != null)
+					if (propertySetDefinition != null && ((InternalAccessClass)(object)propertySetDefinition).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySetDefinition).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(object)propertySetDefinition).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)(object)propertySetDefinition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Rebuilds the DefinesType back links from the current HasPropertySets after the
 				// field was assigned directly, as the copy constructor, setParameters and
-				// a(ArrayList) do without going through setHasPropertySets. Unlike
+				// setParameterList(ArrayList) do without going through setHasPropertySets. Unlike
 				// addDefinesTypeInverse it does not test elements for null, so every element of
 				// the set has to be non-null here.
 				[LineNumberTable(new byte[] {161, 95, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
@@ -230,13 +230,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(object)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(object)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType", (object)new SET());
+									((InternalAccessClass)(object)ifcPropertySetDefinition).setInverseValue("DefinesType", (object)new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList al)
+				internal sealed override void setParameterList(ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -490,7 +490,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// list, leaving the object as if freshly constructed apart from its line number.
 				// DefinesType links held by property set definitions are not touched, since
 				// HasPropertySets is simply dropped.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					HasAssignments_Inverse = null;
 					IsDecomposedBy_Inverse = null;
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object o)
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					if (s.Equals("HasAssignments"))
 					{
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					if (s.Equals("HasAssignments"))
 					{
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					if (s.Equals("HasAssignments"))
 					{
@@ -600,14 +600,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[10] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcAssemblyPlaceEnum" };
 				}
 
 				[LineNumberTable(494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[10]
 					{
@@ -654,7 +654,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in "#n" for this entity's own line and for every reference
 				// to it, so it has to be assigned before any line is written.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -667,13 +667,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return arrayListValues;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					arrayListValues = arrayList;
 				}
@@ -1314,13 +1314,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySetDefinition)
 				{
-					if (propertySetDefinition != null && ((InternalAccessClass)(object)propertySetDefinition).b("DefinesType"))
+					if (propertySetDefinition != null && ((InternalAccessClass)(object)propertySetDefinition).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySetDefinition).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySetDefinition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySetDefinition).a("DefinesType", (object)new SET());
+							((InternalAccessClass)(object)propertySetDefinition).setInverseValue("DefinesType", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)propertySetDefinition).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)propertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 
@@ -1347,9 +1347,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySetDefinition)
 				{
-					if (propertySetDefinition != null && ((InternalAccessClass)(object)propertySetDefinition).b("DefinesType") && ((InternalAccessClass)(object)propertySetDefinition).a("DefinesType") != null)
+					if (propertySetDefinition != null && ((InternalAccessClass)(object)propertySetDefinition).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySetDefinition).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(object)propertySetDefinition).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)(object)propertySetDefinition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -1371,7 +1371,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Rebuilds the DefinesType back links from the current HasPropertySets after the
 				// field was assigned directly by the copy constructor, setParameters or
-				// a(ArrayList). Elements are not tested for null, so the set must hold no null
+				// setParameterList(ArrayList). Elements are not tested for null, so the set must hold no null
 				// entries.
 				[LineNumberTable(new byte[] {165, 92, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1383,13 +1383,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(object)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(object)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType", (object)new SET());
+									((InternalAccessClass)(object)ifcPropertySetDefinition).setInverseValue("DefinesType", (object)new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -1633,7 +1633,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {164, 222, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 104})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList al)
+				internal sealed override void setParameterList(ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -1653,7 +1653,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Clears every inverse, every attribute, the listeners and the stored parameter
 				// list. The line number is kept, and DefinesType links held by property set
 				// definitions are not touched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					HasAssignments_Inverse = null;
 					Nests_Inverse = null;
@@ -1681,7 +1681,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {165, 15, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object o)
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					if (s.Equals("HasAssignments"))
 					{
@@ -1734,7 +1734,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {165, 42, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					if (s.Equals("HasAssignments"))
 					{
@@ -1778,7 +1778,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] {165, 68, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					if (s.Equals("HasAssignments"))
 					{
@@ -1820,7 +1820,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1507)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[11]
 					{
@@ -1831,7 +1831,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1515)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[11]
 					{
@@ -1880,7 +1880,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in "#n" for this entity's own line and for every reference
 				// to it.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1893,13 +1893,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return arrayListValues;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					arrayListValues = arrayList;
 				}

@@ -161,15 +161,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A definition is only linked if it reports DefinesType as a known inverse
 					// attribute. Null and definitions without that attribute are skipped silently.
-					if (definition != null && ((InternalAccessClass)(object)definition).b("DefinesType"))
+					if (definition != null && ((InternalAccessClass)(object)definition).hasInverse("DefinesType"))
 					{
 						// The DefinesType set on the definition is created lazily on first link,
 						// so a definition starts with no set instead of an empty one.
-						if (((InternalAccessClass)(object)definition).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)definition).a("DefinesType", (object)new SET());
+							((InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)definition).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 
@@ -195,9 +195,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinking needs the attribute to exist and its set to be non-null. If either
 					// is missing there is nothing to remove and the call does nothing.
-					if (definition != null && ((InternalAccessClass)(object)definition).b("DefinesType") && ((InternalAccessClass)(object)definition).a("DefinesType") != null)
+					if (definition != null && ((InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(object)definition).a("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)(object)definition).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -232,13 +232,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition definition = (IfcPropertySetDefinition)iterator.next();
 							// Unlike linkDefinesType there is no null check on the element, so
 							// every member of HasPropertySets must be non-null here.
-							if (((InternalAccessClass)(object)definition).b("DefinesType"))
+							if (((InternalAccessClass)(object)definition).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)definition).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)definition).a("DefinesType", (object)new SET());
+									((InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)new SET());
 								}
-								((SET)((InternalAccessClass)(object)definition).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)definition).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 161, 31, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)values.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)values.get(1);
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ElementType = (IfcLabel.Ifc2x3)(object)values.get(8);
 					PredefinedType = (IfcGasTerminalTypeEnum.Ifc2x3)(object)values.get(9);
 					// Fills attributes by position from parsed parameters. Index 0 is GlobalId
-					// through index 9 PredefinedType, in the same order as b() and c() describe
+					// through index 9 PredefinedType, in the same order as getParameterTypes() and getParameterClasses() describe
 					// them and getStepLine writes them. The list must hold at least ten entries,
 					// and each must cast to the type given for its slot.
 					linkPropertySets();
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held by this object, including listeners and inverse sets.
 				// It does not unlink property sets from their DefinesType back links.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -511,10 +511,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 161, 74, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Inverse attributes are stored under their names without the _Inverse suffix.
-					// Any other name throws, so callers should check b(name) first, as
+					// Any other name throws, so callers should check hasInverse(name) first, as
 					// linkDefinesType does on the other side.
 					if (java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 161, 93, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Reads an inverse set by name under the same naming rule as the setter. An
 					// unknown name throws instead of returning null.
@@ -577,7 +577,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 161, 111, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)518)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the ten explicit attributes in file order. Both labels at 2
 					// and 4 and at 7 and 8 are IfcLabel, so position and not name picks the
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)526)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes for the same ten positions. OwnerHistory is the only one
 					// given by its Instance class, not its interface.
@@ -738,7 +738,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This sets the number used both as the record label and in references from
 					// other records. It must be assigned before writing, or every reference reads
@@ -755,13 +755,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -1042,7 +1042,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual SET getHasAssignments_Inverse()
 				{
 					// The inverse getters hand out copies as well, so an inverse set can only be
-					// changed through a(name, value) or by changing the SET returned by a(name).
+					// changed through setInverseValue(name, value) or by changing the SET returned by getInverseValue(name).
 					if ((object)HasAssignments_Inverse != null)
 					{
 						return new SET((java.util.ArrayList)HasAssignments_Inverse);

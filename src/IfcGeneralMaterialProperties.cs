@@ -221,9 +221,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[]{160, 89, 114, 114, 114, 146})] 
-            internal sealed override void a(java.util.ArrayList parameters){
-                // Positional load. Index 0 to 3 must follow the same order as the names in b() and
-                // the types in c(). A list shorter than four throws IndexOutOfBoundsException, and
+            internal sealed override void setParameterList(java.util.ArrayList parameters){
+                // Positional load. Index 0 to 3 must follow the same order as the names in getParameterTypes() and
+                // the types in getParameterClasses(). A list shorter than four throws IndexOutOfBoundsException, and
                 // an element of the wrong type throws a cast exception.
                 Material = (IfcMaterial.Ifc2x3) parameters.get(0);
                 MolecularWeight = (IfcMolecularWeightMeasure.Ifc2x3) parameters.get(1);
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
                 MassDensity = (IfcMassDensityMeasure.Ifc2x3) parameters.get(3);
             }
 
-            internal sealed override void a(){
+            internal sealed override void reset(){
                 // Resets the instance completely. Listeners and clone references are dropped along
                 // with all four attributes, so fireChangeEvent does nothing until a listener is
                 // added again.
@@ -244,34 +244,34 @@ namespace com.solnero.ifctoolbox.ifc
             }
         
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable((ushort)228)]
-            internal sealed override void a(string attributeName, object value){
+            internal sealed override void setInverseValue(string attributeName, object value){
                 // This entity has no inverse attributes, so every name, including null, throws.
                 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                 throw new java.lang.RuntimeException(message);
             }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable((ushort)236)]
-            internal sealed override object a(string attributeName){
+            internal sealed override object getInverseValue(string attributeName){
                 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                 throw new java.lang.RuntimeException(message);
             }
 
-            internal sealed override bool b(string attributeName){
+            internal sealed override bool hasInverse(string attributeName){
                 // Always false, because no inverse attributes exist here.
                 return false;
             }
 
                 [LineNumberTable((ushort)256)]
-            internal sealed override string[] b(){
+            internal sealed override string[] getParameterTypes(){
                 string[] names;
 
-                // The order matches the attribute order used by a(ArrayList) and by the STEP line.
+                // The order matches the attribute order used by setParameterList(ArrayList) and by the STEP line.
                 names = new string[]{"IfcMaterial", "IfcMolecularWeightMeasure", "IfcNormalisedRatioMeasure", "IfcMassDensityMeasure"};
                 return names;
             }
 
                 [SignatureAttribute("()[Ljava/lang/Class<*>;"), LineNumberTable((ushort)264)]
-            internal sealed override java.lang.Class[] c(){
+            internal sealed override java.lang.Class[] getParameterClasses(){
                 java.lang.Class[] types;
 
                 // Material is listed as the concrete Instance class, while the three measures are
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc
         /*
             *  Set the entity counter of this (STEP) object
             */
-                internal sealed override void a(int lineNumber){
+                internal sealed override void setStepLineNumber(int lineNumber){
                     stepLineNumber = lineNumber;
                 }
 
@@ -338,12 +338,12 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
                 [SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-            internal sealed override java.util.ArrayList d(){
+            internal sealed override java.util.ArrayList getStepParameters(){
                 return cloneReferences;
             }
 
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-            internal sealed override void b(java.util.ArrayList references){
+            internal sealed override void setStepParameters(java.util.ArrayList references){
                 // The list is stored as given, not copied, so later changes by the caller are
                 // visible here.
                 cloneReferences = references;

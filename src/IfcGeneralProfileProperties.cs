@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Fills the attributes by position from a parsed parameter list, index 0
 					// through 6, in the same order as the record. No change events fire here. A
@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc
 					CrossSectionArea = (IfcAreaMeasure.Ifc2x3)parameters.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases every reference, including listeners and the cloneable list, so the
 					// object holds nothing after this call.
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(320)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This type declares no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -372,13 +372,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(328)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).ToString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// No attribute name counts as an inverse attribute here, which matches the
 					// rejecting accessors above.
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(348)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the seven attributes in record order. Index i describes
 					// parameter i of the record and of the positional list setter.
@@ -404,7 +404,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(356)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Expected Java classes for the seven attributes, in the same order. The
 					// profile slot uses the general IfcProfileDef interface, while the other slots
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -544,13 +544,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

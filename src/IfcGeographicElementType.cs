@@ -155,14 +155,14 @@ namespace com.solnero.ifctoolbox.ifc
 				// first use. A null set, or one that reports no such inverse, is ignored.
 				private void addDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						InternalAccessClass target = (InternalAccessClass)propertySet;
-						if (target.a("DefinesType") == null)
+						if (target.getInverseValue("DefinesType") == null)
 						{
-							target.a("DefinesType", new global::com.solnero.step.core.SET());
+							target.setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)target.a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET)target.getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -184,9 +184,9 @@ namespace com.solnero.ifctoolbox.ifc
 				// inverse, or an inverse not yet created is ignored.
 				private void removeDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove((object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -215,13 +215,13 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
 							InternalAccessClass target = (InternalAccessClass)propertySet;
-							if (target.b("DefinesType"))
+							if (target.hasInverse("DefinesType"))
 							{
-								if (target.a("DefinesType") == null)
+								if (target.getInverseValue("DefinesType") == null)
 								{
-									target.a("DefinesType", new global::com.solnero.step.core.SET());
+									target.setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)target.a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET)target.getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return PredefinedType;
 				}
 
-				// Returns 0 until a line number has been assigned through a(int).
+				// Returns 0 until a line number has been assigned through setStepLineNumber(int).
 				public override int getStepLineNumber()
 				{
 					return stepLineNumber;
@@ -395,7 +395,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Positional parameter load. The indices 0 to 9 follow the attribute order written
 				// by getStepLine, and a list with fewer than ten entries throws on get. The casts
 				// throw for a value of the wrong type, and no change event fires.
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this instance holds, including the listeners, the cached
 				// parameter objects and all inverse sets. The property sets are not unlinked, so
 				// they still list this type under "DefinesType".
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -442,8 +442,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Stores an inverse relationship set by its attribute name, without the "_Inverse"
 				// suffix. A name not in this list throws a RuntimeException, so a caller should
-				// check it with b(string) first.
-				internal sealed override void a(string name, object value)
+				// check it with hasInverse(string) first.
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					switch (name)
 					{
@@ -480,7 +480,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Reads an inverse set by attribute name. The value is null until one has been
 				// stored, and an unknown name throws.
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					switch (name)
 					{
@@ -506,9 +506,9 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				// Reports whether the name is one of the inverse attributes that a(string) and
-				// a(string, object) accept. It lets callers probe without catching an exception.
-				internal sealed override bool b(string name)
+				// Reports whether the name is one of the inverse attributes that getInverseValue(string) and
+				// setInverseValue(string, object) accept. It lets callers probe without catching an exception.
+				internal sealed override bool hasInverse(string name)
 				{
 					switch (name)
 					{
@@ -528,15 +528,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Schema type names of the ten explicit attributes, in the same order as the
-				// parameters read by a(ArrayList) and written by getStepLine.
-				internal sealed override string[] b()
+				// parameters read by setParameterList(ArrayList) and written by getStepLine.
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcGeographicElementTypeEnum" };
 				}
 
 				// Runtime classes for the same ten attribute positions. Entry 1 is the owner
 				// history Instance class rather than its interface.
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -579,24 +579,24 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
 
 				// When referenced from another entity, this instance is written as "#" followed by
-				// its line number. The line number is 0 until a(int) assigns one.
+				// its line number. The line number is 0 until setStepLineNumber(int) assigns one.
 				public override string getStepParameter(bool b)
 				{
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -837,7 +837,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Each inverse getter returns a copy of the stored set, so callers cannot edit the
 				// inverse relationship through it. It returns null until the inverse has been
-				// stored through a(string, object).
+				// stored through setInverseValue(string, object).
 				public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
 					if (HasAssignments_Inverse != null)

@@ -132,14 +132,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]
 				{ 97, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// Index 0 is the only explicit attribute. The value is stored without the
 					// select type check that setElements applies, and no change event is fired.
 					Elements = (SET) arrayList.get(0);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including listeners and inverse
 					// links. The line number is kept.
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[]
 				{ 119, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object o)
+				internal sealed override void setInverseValue(string name, object o)
 				{
 					// The Ifc2x3 inverse attribute is named "LayerAssignments", in the plural. Any
 					// other name except "StyledByItem" throws.
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[]
 				{ 160, 68, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -190,18 +190,18 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[]
 				{ 160, 80, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// Must accept exactly the names handled by a(string) and a(string, object), or
+					// Must accept exactly the names handled by getInverseValue(string) and setInverseValue(string, object), or
 					// a caller may ask for an attribute that throws.
 					return String.instancehelper_equals(name, "LayerAssignments") || String.instancehelper_equals(name, "StyledByItem");
 				}
 				
 				[LineNumberTable(210)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// There is one entry per explicit attribute, in STEP order. Its length must
-					// match c() and the list read by a(ArrayList).
+					// match getParameterClasses() and the list read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"SET<IfcGeometricSetSelect>"
@@ -210,7 +210,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(218)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Writes a line of the form "#12= IFCGEOMETRICCURVESET((#5,#7));" using the
-					// line number assigned through a(int). A null Elements is written as "$", the
+					// line number assigned through setStepLineNumber(int). A null Elements is written as "$", the
 					// STEP mark for an unset value, so an empty set and an unset set give
 					// different output.
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCGEOMETRICCURVESET(");
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -254,13 +254,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return objectList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					objectList = arrayList;
 				}
@@ -535,14 +535,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]
 				{ 161, 174, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// Index 0 is the only explicit attribute. The value is stored without the
 					// select type check that setElements applies, and no change event is fired.
 					Elements = (SET) arrayList.get(0);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including listeners and inverse
 					// links. The line number is kept.
@@ -555,7 +555,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[]
 				{ 161, 196, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object o)
+				internal sealed override void setInverseValue(string name, object o)
 				{
 					// The IFC4 inverse attribute is named "LayerAssignment", in the singular,
 					// unlike Ifc2x3. Any other name except "StyledByItem" throws.
@@ -577,7 +577,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[]
 				{ 161, 209, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -593,18 +593,18 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[]
 				{ 161, 221, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// Must accept exactly the names handled by a(string) and a(string, object), or
+					// Must accept exactly the names handled by getInverseValue(string) and setInverseValue(string, object), or
 					// a caller may ask for an attribute that throws.
 					return String.instancehelper_equals(name, "LayerAssignment") || String.instancehelper_equals(name, "StyledByItem");
 				}
 				
 				[LineNumberTable(607)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// There is one entry per explicit attribute, in STEP order. Its length must
-					// match c() and the list read by a(ArrayList).
+					// match getParameterClasses() and the list read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"SET<IfcGeometricSetSelect>"
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(615)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -628,7 +628,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Writes a line of the form "#12= IFCGEOMETRICCURVESET((#5,#7));" using the
-					// line number assigned through a(int). A null Elements is written as "$", the
+					// line number assigned through setStepLineNumber(int). A null Elements is written as "$", the
 					// STEP mark for an unset value, so an empty set and an unset set give
 					// different output.
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCGEOMETRICCURVESET(");
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -657,13 +657,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return objectList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					objectList = arrayList;
 				}

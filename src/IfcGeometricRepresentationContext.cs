@@ -250,10 +250,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 157, 114, 114, 114, 114, 114, 146 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList ie)
+                internal sealed override void setParameterList(java.util.ArrayList ie)
                 {
                     // The list is read by position. Indexes 0 to 5 must match the order returned
-                    // by b() and c(), or a cast fails with a ClassCastException. A list shorter
+                    // by getParameterTypes() and getParameterClasses(), or a cast fails with a ClassCastException. A list shorter
                     // than six entries throws on get. Unlike the setters, this fires no change
                     // event.
                     ContextIdentifier = (IfcLabel.Ifc2x3)ie.get(0);
@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This clears every field except stepLineNumber, which keeps its value. Listeners
                 // are dropped without being notified.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 160, 189, 109, 109, 109, 141 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string @string, object ie)
+                internal sealed override void setInverseValue(string @string, object ie)
                 {
                     // Only "RepresentationsInContext" and "HasSubContexts" are accepted. Any other
                     // name, including null, ends in a RuntimeException instead of being ignored.
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 160, 202, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string @string)
+                internal sealed override object getInverseValue(string @string)
                 {
                     checked
                     {
@@ -327,12 +327,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 160, 214, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string @string)
+                internal sealed override bool hasInverse(string @string)
                 {
                     checked
                     {
-                        // This returns true only for the two inverse names that a(string, object)
-                        // and a(string) accept.
+                        // This returns true only for the two inverse names that setInverseValue(string, object)
+                        // and getInverseValue(string) accept.
                         if (java.lang.String.instancehelper_equals(@string, "RepresentationsInContext"))
                         {
                             return true;
@@ -342,9 +342,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(344)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // These are type names in the same positional order that a(ArrayList) and
+                    // These are type names in the same positional order that setParameterList(ArrayList) and
                     // getStepLine use. Keep all three in step when an attribute is added or moved.
                     return new string[6]
                     {
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(352)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // The last entry names the concrete IfcDirection.Ifc2x3.Instance class, while
                     // the others name interface types.
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override void a(int ie)
+                internal sealed override void setStepLineNumber(int ie)
                 {
                     stepLineNumber = ie;
                 }
@@ -476,13 +476,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList ie)
+                internal sealed override void setStepParameters(java.util.ArrayList ie)
                 {
                     cloneableObjects = ie;
                 }
@@ -910,10 +910,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 162, 204, 114, 114, 114, 114, 114, 146 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList ie)
+                internal sealed override void setParameterList(java.util.ArrayList ie)
                 {
                     // The list is read by position. Indexes 0 to 5 must match the order returned
-                    // by b() and c(), or a cast fails with a ClassCastException. A list shorter
+                    // by getParameterTypes() and getParameterClasses(), or a cast fails with a ClassCastException. A list shorter
                     // than six entries throws on get. Unlike the setters, this fires no change
                     // event.
                     ContextIdentifier = (IfcLabel.Ifc4)ie.get(0);
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This clears every field except stepLineNumber, which keeps its value. Listeners
                 // are dropped without being notified.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -942,7 +942,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 236, 109, 109, 109, 141 })]
-                internal sealed override void a(string @string, object ie)
+                internal sealed override void setInverseValue(string @string, object ie)
                 {
                     // Only "RepresentationsInContext" and "HasSubContexts" are accepted. Any other
                     // name, including null, ends in a RuntimeException.
@@ -964,7 +964,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 249, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string @string)
+                internal sealed override object getInverseValue(string @string)
                 {
                     checked
                     {
@@ -986,7 +986,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 163, 5, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string @string)
+                internal sealed override bool hasInverse(string @string)
                 {
                     checked
                     {
@@ -1000,9 +1000,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(903)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // These are type names in the same positional order that a(ArrayList) and
+                    // These are type names in the same positional order that setParameterList(ArrayList) and
                     // getStepLine use. Keep all three in step when an attribute is added or moved.
                     return new string[6]
                     {
@@ -1017,7 +1017,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(911)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // The last entry names the concrete IfcDirection.Ifc4.Instance class, while
                     // the others name interface types.
@@ -1119,7 +1119,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override void a(int ie)
+                internal sealed override void setStepLineNumber(int ie)
                 {
                     stepLineNumber = ie;
                 }
@@ -1133,13 +1133,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList ie)
+                internal sealed override void setStepParameters(java.util.ArrayList ie)
                 {
                     cloneableObjects = ie;
                 }

@@ -82,15 +82,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext$Ifc2x3"})]
 			public partial class Instance : InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext.Ifc2x3, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext, com.solnero.ifctoolbox.ifc.IfcRepresentationContext.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcRepresentationContext, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext
 			{
-				// Attribute list handed over and read back through b(ArrayList) and d(). This
-				// class never fills it and only clears it in a().
+				// Attribute list handed over and read back through setStepParameters(ArrayList) and getStepParameters(). This
+				// class never fills it and only clears it in reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList attributeObjects;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 
-				// Zero until a(int) assigns it; toString, getStepLine and getStepParameter all
+				// Zero until setStepLineNumber(int) assigns it; toString, getStepLine and getStepParameter all
 				// print this value.
 				private int stepLineNumber;
 
@@ -136,15 +136,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// after ParentContext has been assigned directly, which bypasses
 					// setParentContext. It never removes an entry from a previous parent, so
 					// callers must not use it to move an object between parents.
-					if (ParentContext != null && ((InternalAccessClass) (object) ParentContext).b("HasSubContexts"))
+					if (ParentContext != null && ((InternalAccessClass) (object) ParentContext).hasInverse("HasSubContexts"))
 					{
 						// The parent creates its inverse set lazily, so this object creates it on
 						// first use; without this step the add below would act on a null set.
-						if (((InternalAccessClass) (object) ParentContext).a("HasSubContexts") == null)
+						if (((InternalAccessClass) (object) ParentContext).getInverseValue("HasSubContexts") == null)
 						{
-							((InternalAccessClass) (object) ParentContext).a("HasSubContexts", (object) new com.solnero.step.core.SET());
+							((InternalAccessClass) (object) ParentContext).setInverseValue("HasSubContexts", (object) new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ParentContext).a("HasSubContexts")).add((com.solnero.step.core.CloneableObject) this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ParentContext).getInverseValue("HasSubContexts")).add((com.solnero.step.core.CloneableObject) this);
 					}
 					return;
 				}
@@ -253,8 +253,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old parent's set is touched only if that parent accepts an inverse named
 					// "HasSubContexts" and has already created the set; a null parent or a missing
 					// set means there is nothing to remove.
-					if (parent != null && ((InternalAccessClass) (object) parent).b("HasSubContexts") && ((InternalAccessClass) (object) parent).a("HasSubContexts") != null)
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) parent).a("HasSubContexts")).remove((object) subContext);
+					if (parent != null && ((InternalAccessClass) (object) parent).hasInverse("HasSubContexts") && ((InternalAccessClass) (object) parent).getInverseValue("HasSubContexts") != null)
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) parent).getInverseValue("HasSubContexts")).remove((object) subContext);
 					// The incoming context is cast to the Ifc2x3 form, so passing an Ifc4 context
 					// fails here, after this object has already been removed from its old parent.
 					ParentContext = (com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext.Ifc2x3) (object) igrc;
@@ -264,13 +264,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Link to the new parent the same way addToParentSubContexts does: create the
 					// parent's set on first use, then add this object. A null argument leaves the
 					// object with no parent and no entry in any set.
-					if (parent != null && ((InternalAccessClass) (object) parent).b("HasSubContexts"))
+					if (parent != null && ((InternalAccessClass) (object) parent).hasInverse("HasSubContexts"))
 					{
-						if (((InternalAccessClass) (object) parent).a("HasSubContexts") == null)
+						if (((InternalAccessClass) (object) parent).getInverseValue("HasSubContexts") == null)
 						{
-							((InternalAccessClass) (object) parent).a("HasSubContexts", (object) new com.solnero.step.core.SET());
+							((InternalAccessClass) (object) parent).setInverseValue("HasSubContexts", (object) new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) parent).a("HasSubContexts")).add((com.solnero.step.core.CloneableObject) newSubContext);
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) parent).getInverseValue("HasSubContexts")).add((com.solnero.step.core.CloneableObject) newSubContext);
 					}
 					// Listeners are notified only after both parent sets are updated, so a
 					// listener sees a consistent parent link.
@@ -386,10 +386,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]{160, 236, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void a(java.util.ArrayList f)
+				internal sealed override void setParameterList(java.util.ArrayList f)
 				{
 					// Loads the ten explicit attributes by position. The order 0..9 must match the
-					// order of the type names from b() and the classes from c(); a list that is
+					// order of the type names from getParameterTypes() and the classes from getParameterClasses(); a list that is
 					// shorter throws, and an element of the wrong type fails its cast.
 					ContextIdentifier = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3) (object) f.get(0);
 					ContextType = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3) (object) f.get(1);
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and both inverse sets. It does not
 				// remove this object from its parent's HasSubContexts set.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					attributeObjects = null;
@@ -427,10 +427,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Stores one of the two inverse sets by name. Any other name throws, so callers
-				// should check b(string) first, as addToParentSubContexts does on the parent.
+				// should check hasInverse(string) first, as addToParentSubContexts does on the parent.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{161, 20, 109, 109, 109, 141})]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					if (java.lang.String.instancehelper_equals(f, (object) "RepresentationsInContext"))
 					{
@@ -451,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// The result is null until a set is stored.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{161, 33, 109, 103, 109, 103})]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (java.lang.String.instancehelper_equals(f, (object) "RepresentationsInContext"))
 					{
@@ -465,11 +465,11 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text);
 				}
 
-				// Reports which inverse names a(string) and a(string, object) accept; any other
+				// Reports which inverse names getInverseValue(string) and setInverseValue(string, object) accept; any other
 				// name, including null, gives false.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{161, 45, 109, 98, 109, 98})]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (java.lang.String.instancehelper_equals(f, (object) "RepresentationsInContext"))
 						return true;
@@ -479,18 +479,18 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(443)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the explicit attributes in load order; they must stay aligned
-					// with c() and with the indexes in a(ArrayList).
+					// with getParameterClasses() and with the indexes in setParameterList(ArrayList).
 					return new string[]{"IfcLabel", "IfcLabel", "IfcDimensionCount", "DOUBLE", "IfcAxis2Placement", "IfcDirection", "IfcGeometricRepresentationContext", "IfcPositiveRatioMeasure", "IfcGeometricProjectionEnum", "IfcLabel"};
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(451)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Expected classes in the same order as b(); two positions name the concrete
+					// Expected classes in the same order as getParameterTypes(); two positions name the concrete
 					// Instance class rather than the interface.
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcDimensionCount.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcAxis2Placement.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcDirection.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGeometricProjectionEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value};
 				}
@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Sets the number that both getStepLine and getStepParameter print after "#".
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -580,13 +580,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return attributeObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList f)
+				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
 					attributeObjects = f;
 				}
@@ -977,13 +977,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same rule as in Ifc2x3: used after direct field assignment, only adds and
 					// never unlinks a previous parent.
-					if (ParentContext != null && ((InternalAccessClass) (object) ParentContext).b("HasSubContexts"))
+					if (ParentContext != null && ((InternalAccessClass) (object) ParentContext).hasInverse("HasSubContexts"))
 					{
-						if (((InternalAccessClass) (object) ParentContext).a("HasSubContexts") == null)
+						if (((InternalAccessClass) (object) ParentContext).getInverseValue("HasSubContexts") == null)
 						{
-							((InternalAccessClass) (object) ParentContext).a("HasSubContexts", (object) new com.solnero.step.core.SET());
+							((InternalAccessClass) (object) ParentContext).setInverseValue("HasSubContexts", (object) new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ParentContext).a("HasSubContexts")).add((com.solnero.step.core.CloneableObject) this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ParentContext).getInverseValue("HasSubContexts")).add((com.solnero.step.core.CloneableObject) this);
 					}
 					return;
 				}
@@ -1087,8 +1087,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// set would keep this object.
 					com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext.Ifc4 parent = ParentContext;
 					Instance subContext = instance;
-					if (parent != null && ((InternalAccessClass) (object) parent).b("HasSubContexts") && ((InternalAccessClass) (object) parent).a("HasSubContexts") != null)
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) parent).a("HasSubContexts")).remove((object) subContext);
+					if (parent != null && ((InternalAccessClass) (object) parent).hasInverse("HasSubContexts") && ((InternalAccessClass) (object) parent).getInverseValue("HasSubContexts") != null)
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) parent).getInverseValue("HasSubContexts")).remove((object) subContext);
 					// The context is cast to the Ifc4 form, so an Ifc2x3 context fails here, after
 					// the removal above.
 					ParentContext = (com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext.Ifc4) (object) igrc;
@@ -1097,13 +1097,13 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance newSubContext = current;
 					// Creates the new parent's set on first use, then adds this object; a null
 					// parent leaves no link.
-					if (parent != null && ((InternalAccessClass) (object) parent).b("HasSubContexts"))
+					if (parent != null && ((InternalAccessClass) (object) parent).hasInverse("HasSubContexts"))
 					{
-						if (((InternalAccessClass) (object) parent).a("HasSubContexts") == null)
+						if (((InternalAccessClass) (object) parent).getInverseValue("HasSubContexts") == null)
 						{
-							((InternalAccessClass) (object) parent).a("HasSubContexts", (object) new com.solnero.step.core.SET());
+							((InternalAccessClass) (object) parent).setInverseValue("HasSubContexts", (object) new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) parent).a("HasSubContexts")).add((com.solnero.step.core.CloneableObject) newSubContext);
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) parent).getInverseValue("HasSubContexts")).add((com.solnero.step.core.CloneableObject) newSubContext);
 					}
 					// Notifies listeners after both parent sets have been updated.
 					fireChangeEvent();
@@ -1213,9 +1213,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]{163, 211, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void a(java.util.ArrayList f)
+				internal sealed override void setParameterList(java.util.ArrayList f)
 				{
-					// Positions 0..9 must match b() and c(); a shorter list throws and a
+					// Positions 0..9 must match getParameterTypes() and getParameterClasses(); a shorter list throws and a
 					// mismatched element fails its cast.
 					ContextIdentifier = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4) (object) f.get(0);
 					ContextType = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4) (object) f.get(1);
@@ -1231,7 +1231,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Clears every reference, but does not remove this object from its parent's set.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					attributeObjects = null;
@@ -1252,7 +1252,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Any name other than the two inverse names throws.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{163, 251, 109, 109, 109, 141})]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					if (java.lang.String.instancehelper_equals(f, (object) "RepresentationsInContext"))
 					{
@@ -1272,7 +1272,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// stored state.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{164, 8, 109, 103, 109, 103})]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (java.lang.String.instancehelper_equals(f, (object) "RepresentationsInContext"))
 					{
@@ -1288,7 +1288,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{164, 20, 109, 98, 109, 98})]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (java.lang.String.instancehelper_equals(f, (object) "RepresentationsInContext"))
 						return true;
@@ -1298,14 +1298,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1186)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcLabel", "IfcLabel", "IfcDimensionCount", "DOUBLE", "IfcAxis2Placement", "IfcDirection", "IfcGeometricRepresentationContext", "IfcPositiveRatioMeasure", "IfcGeometricProjectionEnum", "IfcLabel"};
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1194)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcDimensionCount.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcAxis2Placement.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcDirection.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGeometricProjectionEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value};
 				}
@@ -1371,7 +1371,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -1384,13 +1384,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return attributeObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList f)
+				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
 					attributeObjects = f;
 				}

@@ -42,20 +42,20 @@ namespace com.solnero.ifctoolbox.ifc
 			[SignatureAttribute("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcGeometricSetSelect;>;)V")]
 			new void  removeAllElements(java.util.Collection c);
 			// A model entity that stores one direct attribute, Elements. Inverse sets are filled
-			// in from outside through a(String, Object). Change listeners are notified when
+			// in from outside through setInverseValue(String, Object). Change listeners are notified when
 			// Elements changes through its public mutators.
 			[SourceFile("SourceFile")]
 			[ImplementsAttribute(new System.String[]{ "com.solnero.ifctoolbox.ifc.IfcGeometricSet$Ifc2x3" })]
 			[InnerClass(null, Modifiers.Static | Modifiers.Public)]
 			public class Instance:InternalAccessClass, IfcGeometricSet.Ifc2x3
 			{
-				// Raw parameter list, held only through d() and b(ArrayList). Nothing in this
-				// class reads it, and a() discards it.
+				// Raw parameter list, held only through getStepParameters() and setStepParameters(ArrayList). Nothing in this
+				// class reads it, and reset() discards it.
 				[SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")] private java.util.ArrayList stepParameters;
 				// Stays null until the first listener is added, and goes back to null when the
 				// last one is removed. Every reader checks for null first.
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")] private java.util.HashSet listeners;
-				// Stays 0 until a(int) assigns a number. getStepLine, getStepParameter and
+				// Stays 0 until setStepLineNumber(int) assigns a number. getStepLine, getStepParameter and
 				// toString all use it.
 				private int stepLineNumber;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcGeometricSetSelect$Ifc2x3;>;")] protected internal SET Elements;
@@ -137,13 +137,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]{ 160, 80, 146 })]
-				internal sealed override void  a(java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(java.util.ArrayList parameters)
 				{
 					Elements = (SET) parameters.get(0);
 				}
 				// Drops every reference this object holds: listeners, raw parameters, elements and
 				// both inverse sets. The line number is kept.
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					listeners = null;
 					stepParameters = null;
@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws a RuntimeException.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 160, 102, 109, 109, 109, 141 })]
-				internal sealed override void  a(System.String name, System.Object value)
+				internal sealed override void  setInverseValue(System.String name, System.Object value)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// is returned, not a copy. Unknown names throw.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 160, 115, 109, 103, 109, 103 })]
-				internal sealed override System.Object a(System.String name)
+				internal sealed override System.Object getInverseValue(System.String name)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// return false instead of throwing.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 160, 127, 109, 98, 109, 98 })]
-				internal sealed override bool b(System.String name)
+				internal sealed override bool hasInverse(System.String name)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -207,14 +207,14 @@ namespace com.solnero.ifctoolbox.ifc
 				// Declared type of each direct attribute, in attribute order. There is one entry,
 				// because Elements is the only one.
 				[LineNumberTable((ushort) 257)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[]{ "SET<IfcGeometricSetSelect>" };
 				}
-				// Runtime class for each direct attribute, in the same order as b().
+				// Runtime class for each direct attribute, in the same order as getParameterTypes().
 				[SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort) 265)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ ikvm.runtime.Util.getClassFromTypeHandle(typeof(SET).TypeHandle) };
 				}
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return line + ");";
 				}
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -251,12 +251,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return ("#" + stepLineNumber);
 				}
 				[SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(java.util.ArrayList list)
+				internal sealed override void  setStepParameters(java.util.ArrayList list)
 				{
 					stepParameters = list;
 				}
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
 						fireChangeEvent();
 					}
 				}
-				// Returns a copy, or null if the inverse set was never filled in through a(String,
+				// Returns a copy, or null if the inverse set was never filled in through setInverseValue(String,
 				// Object).
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[SignatureAttribute("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")] private java.util.HashSet listeners;
 				private int stepLineNumber;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcGeometricSetSelect$Ifc4;>;")] protected internal SET Elements;
-				// Singular name, which matches the key used by a(String, Object) and b(String) in
+				// Singular name, which matches the key used by setInverseValue(String, Object) and hasInverse(String) in
 				// this schema.
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")] protected internal SET LayerAssignment_Inverse;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")] protected internal SET StyledByItem_Inverse;
@@ -516,11 +516,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]{ 162, 12, 146 })]
-				internal sealed override void  a(java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(java.util.ArrayList parameters)
 				{
 					Elements = (SET) parameters.get(0);
 				}
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					listeners = null;
 					stepParameters = null;
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// a RuntimeException.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 162, 34, 109, 109, 109, 141 })]
-				internal sealed override void  a(System.String name, System.Object value)
+				internal sealed override void  setInverseValue(System.String name, System.Object value)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 162, 47, 109, 103, 109, 103 })]
-				internal sealed override System.Object a(System.String name)
+				internal sealed override System.Object getInverseValue(System.String name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -565,7 +565,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Unknown names return false instead of throwing.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 162, 59, 109, 98, 109, 98 })]
-				internal sealed override bool b(System.String name)
+				internal sealed override bool hasInverse(System.String name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -578,13 +578,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				[LineNumberTable((ushort) 701)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[]{ "SET<IfcGeometricSetSelect>" };
 				}
 				[SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort) 709)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ ikvm.runtime.Util.getClassFromTypeHandle(typeof(SET).TypeHandle) };
 				}
@@ -604,7 +604,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return line + ");";
 				}
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -615,12 +615,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return ("#" + stepLineNumber);
 				}
 				[SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				[SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(java.util.ArrayList list)
+				internal sealed override void  setStepParameters(java.util.ArrayList list)
 				{
 					stepParameters = list;
 				}

@@ -190,27 +190,27 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 private void registerInverses()
                 {
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).setInverseValue("PlacesObject", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).setInverseValue("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     if (this.UAxes != null) {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.UAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfU", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -218,11 +218,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.VAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfV", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -230,11 +230,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.WAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfW", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -334,15 +334,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop)
                 {
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).remove((object)this);
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).remove((object)this);
                     }
                     this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc2x3)iop;
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).setInverseValue("PlacesObject", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -361,15 +361,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr)
                 {
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).remove((object)this);
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).remove((object)this);
                     }
                     this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3)ipr;
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).setInverseValue("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -380,8 +380,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.UAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).remove((object)this);
                             }
                         }
                     }
@@ -390,11 +390,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.UAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfU", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -407,8 +407,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.VAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).remove((object)this);
                             }
                         }
                     }
@@ -417,11 +417,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.VAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfV", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -434,8 +434,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.WAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).remove((object)this);
                             }
                         }
                     }
@@ -444,11 +444,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.WAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfW", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -461,11 +461,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.UAxes = new global::com.solnero.step.core.LIST();
                     }
                     this.UAxes.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc2x3)iga);
-                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfU")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU", (object)new global::com.solnero.step.core.SET());
+                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfU")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfU") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).setInverseValue("PartOfU", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -480,11 +480,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfU", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -497,8 +497,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.UAxes).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).remove((object)this);
                                 }
                             }
                         }
@@ -511,8 +511,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.UAxes != null) {
                         this.UAxes.remove((object)iga);
-                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU")).remove((object)this);
+                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfU") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfU")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -526,8 +526,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -540,11 +540,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.VAxes = new global::com.solnero.step.core.LIST();
                     }
                     this.VAxes.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc2x3)iga);
-                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfV")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV", (object)new global::com.solnero.step.core.SET());
+                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfV")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfV") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).setInverseValue("PartOfV", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -559,11 +559,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfV", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -576,8 +576,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.VAxes).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).remove((object)this);
                                 }
                             }
                         }
@@ -590,8 +590,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.VAxes != null) {
                         this.VAxes.remove((object)iga);
-                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV")).remove((object)this);
+                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfV") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfV")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -605,8 +605,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -619,11 +619,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.WAxes = new global::com.solnero.step.core.LIST();
                     }
                     this.WAxes.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc2x3)iga);
-                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfW")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW", (object)new global::com.solnero.step.core.SET());
+                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfW")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfW") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).setInverseValue("PartOfW", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -638,11 +638,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfW", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -655,8 +655,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.WAxes).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).remove((object)this);
                                 }
                             }
                         }
@@ -669,8 +669,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.WAxes != null) {
                         this.WAxes.remove((object)iga);
-                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW")).remove((object)this);
+                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfW") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfW")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -684,8 +684,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -736,7 +736,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -751,7 +751,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -774,7 +774,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ContainedInStructure_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -808,7 +808,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -835,7 +835,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -861,7 +861,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -949,7 +949,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -959,12 +959,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -1281,27 +1281,27 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 private void registerInverses()
                 {
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).setInverseValue("PlacesObject", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).setInverseValue("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     if (this.UAxes != null) {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.UAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfU", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1309,11 +1309,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.VAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfV", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1321,11 +1321,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.WAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfW", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1430,15 +1430,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop)
                 {
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).remove((object)this);
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).remove((object)this);
                     }
                     this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)iop;
-                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).hasInverse("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).setInverseValue("PlacesObject", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1463,15 +1463,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr)
                 {
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).remove((object)this);
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).remove((object)this);
                     }
                     this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)ipr;
-                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).setInverseValue("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1482,8 +1482,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.UAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).remove((object)this);
                             }
                         }
                     }
@@ -1492,11 +1492,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.UAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfU", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1509,8 +1509,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.VAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).remove((object)this);
                             }
                         }
                     }
@@ -1519,11 +1519,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.VAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfV", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1536,8 +1536,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.WAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).remove((object)this);
                             }
                         }
                     }
@@ -1546,11 +1546,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.WAxes).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfW", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1563,11 +1563,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.UAxes = new global::com.solnero.step.core.LIST();
                     }
                     this.UAxes.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc4)iga);
-                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfU")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU", (object)new global::com.solnero.step.core.SET());
+                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfU")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfU") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).setInverseValue("PartOfU", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1582,11 +1582,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfU", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -1599,8 +1599,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.UAxes).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).remove((object)this);
                                 }
                             }
                         }
@@ -1613,8 +1613,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.UAxes != null) {
                         this.UAxes.remove((object)iga);
-                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfU")).remove((object)this);
+                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfU") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfU")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -1628,8 +1628,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfU")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfU") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfU")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -1642,11 +1642,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.VAxes = new global::com.solnero.step.core.LIST();
                     }
                     this.VAxes.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc4)iga);
-                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfV")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV", (object)new global::com.solnero.step.core.SET());
+                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfV")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfV") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).setInverseValue("PartOfV", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1661,11 +1661,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfV", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -1678,8 +1678,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.VAxes).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).remove((object)this);
                                 }
                             }
                         }
@@ -1692,8 +1692,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.VAxes != null) {
                         this.VAxes.remove((object)iga);
-                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfV")).remove((object)this);
+                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfV") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfV")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -1707,8 +1707,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfV")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfV") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfV")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -1721,11 +1721,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.WAxes = new global::com.solnero.step.core.LIST();
                     }
                     this.WAxes.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc4)iga);
-                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfW")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW", (object)new global::com.solnero.step.core.SET());
+                    if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfW")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfW") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).setInverseValue("PartOfW", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -1740,11 +1740,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfW", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -1757,8 +1757,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.WAxes).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).remove((object)this);
                                 }
                             }
                         }
@@ -1771,8 +1771,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.WAxes != null) {
                         this.WAxes.remove((object)iga);
-                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).b("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).a("PartOfW")).remove((object)this);
+                        if (iga != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).hasInverse("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfW") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iga).getInverseValue("PartOfW")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -1786,8 +1786,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfW")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfW") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfW")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -1841,7 +1841,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1857,7 +1857,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -1887,7 +1887,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ContainedInStructure_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -1945,7 +1945,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -1990,7 +1990,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -2034,7 +2034,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -2051,7 +2051,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -2129,7 +2129,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -2139,12 +2139,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -90,8 +90,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcVirtualGridIntersection$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasIntersections_Inverse;
 				
-				// Raw parameter list as handed over through setList. Nothing in this
-				// class reads it, except getList.
+				// Raw parameter list as handed over through setStepParameters. Nothing in this
+				// class reads it, except getStepParameters.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterList;
 				
@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				
-				// Names in attribute order, which must stay aligned with getAttributeTypes and
+				// Names in attribute order, which must stay aligned with getParameterClasses and
 				// setParameterList.
 				[global::IKVM.Attributes.LineNumberTable(296)]
 				internal sealed override global::System.String[] getParameterTypes()
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// the Ifc2x3 types.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(304)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 
 					return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcCurve>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc2x3>.Value };
@@ -371,13 +371,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}
@@ -839,7 +839,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// two are Ifc4 types.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(779)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcCurve>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4>.Value };
 				}
@@ -870,13 +870,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}

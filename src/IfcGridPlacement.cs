@@ -189,11 +189,11 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Both entries name the same type because, in 2x3, the location and the
                     // reference direction are both virtual grid intersections. The order must
-                    // match the indices used in setParameterList and in getAttributeTypes.
+                    // match the indices used in setParameterList and in getParameterClasses.
                     return new string[] { "IfcVirtualGridIntersection", "IfcVirtualGridIntersection" };
                 }
 
-                internal override java.lang.Class[] getAttributeTypes()
+                internal override java.lang.Class[] getParameterClasses()
                 {
                     // Index order must match getParameterTypes and setParameterList: location first,
                     // reference direction second.
@@ -239,12 +239,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + step_line;
                 }
 
-                internal override ArrayList getList()
+                internal override ArrayList getStepParameters()
                 {
                     return ExplicitAttributes;
                 }
 
-                internal override void setList(ArrayList ea)
+                internal override void setStepParameters(ArrayList ea)
                 {
                     ExplicitAttributes = ea;
                 }
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
                                         };
                 }
 
-                internal override java.lang.Class[] getAttributeTypes()
+                internal override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] {
                                           ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcVirtualGridIntersection.Ifc4.Instance).TypeHandle),
@@ -548,12 +548,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + step_line;
                 }
 
-                internal override ArrayList getList()
+                internal override ArrayList getStepParameters()
                 {
                     return ExplicitAttributes;
                 }
 
-                internal override void setList(ArrayList ea)
+                internal override void setStepParameters(ArrayList ea)
                 {
                     ExplicitAttributes = ea;
                 }

@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Builds the full STEP record from the assigned line number, e.g. line 12 with
                     // both attributes unset gives "#12= IFCHALFSPACESOLID($,$);". The attributes
                     // go in the order base surface, then agreement flag, and that order must match
-                    // the order that a(ArrayList) reads back.
+                    // the order that setParameterList(ArrayList) reads back.
                     string text = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCHALFSPACESOLID(";
                     // An unset base surface is written as "$", the STEP marker for an omitted
                     // value, so the record always keeps two positions. A set surface appears as
@@ -288,11 +288,11 @@ namespace com.solnero.ifctoolbox.ifc
 })]
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string text)
+                internal sealed override bool hasInverse(string text)
                 {
                     // The inverse names recognised here are exactly "LayerAssignments" and
                     // "StyledByItem". Matching is case-sensitive and exact. These names must agree
-                    // with a(string) and a(string, object).
+                    // with getInverseValue(string) and setInverseValue(string, object).
                     if (text.Equals("LayerAssignments"))
                     {
                         return true;
@@ -312,10 +312,10 @@ namespace com.solnero.ifctoolbox.ifc
 })]
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string text)
+                internal sealed override object getInverseValue(string text)
                 {
                     // Any name other than the two inverse names throws rather than returning null.
-                    // The caller can check b(string) first to avoid the exception.
+                    // The caller can check hasInverse(string) first to avoid the exception.
                     if (text.Equals("LayerAssignments"))
                     {
                         return this.LayerAssignments_Inverse;
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc
 })]
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string text, object x)
+                internal sealed override void setInverseValue(string text, object x)
                 {
                     // The value must be a SET or null, or the cast throws. The set is stored by
                     // reference, not copied.
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList arraylist)
+                internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
                 {
                     // Positional read: index 0 must hold an Ifc2x3 surface (or null) and index 1 a
                     // BOOLEAN. A list with fewer than two entries throws
@@ -378,10 +378,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(223)]
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Type names in attribute order. They must stay aligned with the indexes in
-                    // a(ArrayList) and with the classes returned by c().
+                    // setParameterList(ArrayList) and with the classes returned by getParameterClasses().
                     return new string[]
 {
 "IfcSurface",
@@ -395,9 +395,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
-                    // Classes in the same attribute order as b(): the surface first, then the
+                    // Classes in the same attribute order as getParameterTypes(): the surface first, then the
                     // flag.
                     return new global::java.lang.Class[]
 {
@@ -407,18 +407,18 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.parameters;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList arraylist)
+                internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
                 {
                     this.parameters = arraylist;
                 }
 
-                internal sealed override void a(int linenumber)
+                internal sealed override void setStepLineNumber(int linenumber)
                 {
                     this.stepLineNumber = linenumber;
                 }
@@ -434,7 +434,7 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
                     return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Clears every reference, including the listeners and the inverse links, and
                     // leaves the step line number unchanged.
@@ -799,7 +799,7 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
 })]
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string text)
+                internal sealed override bool hasInverse(string text)
                 {
                     // Here the layer inverse is keyed "LayerAssignment", singular, and
                     // "LayerAssignments" is not recognised. Callers must use the name that belongs
@@ -823,7 +823,7 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
 })]
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string text)
+                internal sealed override object getInverseValue(string text)
                 {
                     // Unknown names throw a RuntimeException that quotes the name.
                     if (text.Equals("LayerAssignment"))
@@ -846,7 +846,7 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
 })]
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string text, object x)
+                internal sealed override void setInverseValue(string text, object x)
                 {
                     // Stores the given SET by reference. Any value other than a SET or null fails
                     // the cast.
@@ -873,7 +873,7 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList arraylist)
+                internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
                 {
                     // Index 0 must be an Ifc4 surface or null, and index 1 a BOOLEAN. A shorter
                     // list throws. No change event fires.
@@ -885,7 +885,7 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
 
                 [LineNumberTable(603)]
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
 {
@@ -900,7 +900,7 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
 
                 [Signature("()[Ljava/lang/Class<*>;")]
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]
 {
@@ -910,13 +910,13 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.parameters;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList arraylist)
+                internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
                 {
                     this.parameters = arraylist;
                 }
@@ -930,12 +930,12 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
                     return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
-                internal sealed override void a(int linenumber)
+                internal sealed override void setStepLineNumber(int linenumber)
                 {
                     this.stepLineNumber = linenumber;
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Releases all references and keeps the line number.
                     this.listeners = null;

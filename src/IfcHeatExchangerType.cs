@@ -123,13 +123,13 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return;
 					}
-					if (((InternalAccessClass)definition).b("DefinesType"))
+					if (((InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)definition).a("DefinesType") == null)
+						if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)definition).a("DefinesType", new SET());
+							((InternalAccessClass)definition).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -157,9 +157,9 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return;
 					}
-					if (((InternalAccessClass)definition).b("DefinesType") && ((InternalAccessClass)definition).a("DefinesType") != null)
+					if (((InternalAccessClass)definition).hasInverse("DefinesType") && ((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)definition).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -192,13 +192,13 @@ namespace com.solnero.ifctoolbox.ifc
 					while (iterator.hasNext())
 					{
 						IfcPropertySetDefinition ifcPropertySetDefinition;
-						if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+						if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 						{
-							if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+							if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 							{
-								((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+								((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
+							((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 						}
 					}
 				}
@@ -404,7 +404,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// index 0 is GlobalId and index 9 is PredefinedType. A list shorter than ten
 				/// entries, or an entry of the wrong type, throws.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// all inverse sets. The DefinesType back-links held by the property sets are not
 				/// touched.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableParameters = null;
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Stores an inverse set by its attribute name. The names are case-sensitive, and
 				/// any name outside the five handled here throws a RuntimeException.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName.Equals("HasAssignments"))
 					{
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse set itself, not a copy, so callers such as the
 				/// DefinesType code on other entities can modify it in place. Unknown names throw.
 				/// </summary>
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("HasAssignments"))
 					{
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// exactly the names the two accessors above accept, so that callers can test a
 				/// name before access and avoid the exception.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return attributeName.Equals("HasAssignments") || attributeName.Equals("IsDecomposedBy") || attributeName.Equals("Decomposes") || attributeName.Equals("HasAssociations") || attributeName.Equals("ObjectTypeOf");
 				}
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Declared attribute type names, one per position in the same order as the
 				/// parameter list and the STEP line. In Ifc2x3, position 4 is IfcLabel.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Runtime classes that parallel the type-name array position by position. Position
 				/// 1 names the OwnerHistory Instance class rather than its interface.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -633,7 +633,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -647,12 +647,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableParameters;
 				}
 
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					cloneableParameters = parameters;
 				}
@@ -1253,13 +1253,13 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return;
 					}
-					if (((InternalAccessClass)definition).b("DefinesType"))
+					if (((InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)definition).a("DefinesType") == null)
+						if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)definition).a("DefinesType", new SET());
+							((InternalAccessClass)definition).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)definition).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -1287,9 +1287,9 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return;
 					}
-					if (((InternalAccessClass)definition).b("DefinesType") && ((InternalAccessClass)definition).a("DefinesType") != null)
+					if (((InternalAccessClass)definition).hasInverse("DefinesType") && ((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)definition).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -1322,13 +1322,13 @@ namespace com.solnero.ifctoolbox.ifc
 					while (iterator.hasNext())
 					{
 						IfcPropertySetDefinition ifcPropertySetDefinition;
-						if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+						if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 						{
-							if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+							if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 							{
-								((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+								((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
+							((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 						}
 					}
 				}
@@ -1534,7 +1534,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// index 0 is GlobalId and index 9 is PredefinedType. A list shorter than ten
 				/// entries, or an entry of the wrong type, throws.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1554,7 +1554,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// all inverse sets. The DefinesType back-links held by the property sets are not
 				/// touched.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableParameters = null;
@@ -1583,7 +1583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Stores an inverse set by its attribute name. The names are case-sensitive, and
 				/// any name outside the nine handled here throws a RuntimeException.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName.Equals("HasAssignments"))
 					{
@@ -1637,7 +1637,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse set itself, not a copy, so callers such as the
 				/// DefinesType code on other entities can modify it in place. Unknown names throw.
 				/// </summary>
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("HasAssignments"))
 					{
@@ -1684,7 +1684,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// exactly the names the two accessors above accept, so that callers can test a
 				/// name before access and avoid the exception.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return attributeName.Equals("HasAssignments") || attributeName.Equals("Nests") || attributeName.Equals("IsNestedBy") || attributeName.Equals("HasContext") || attributeName.Equals("IsDecomposedBy") || attributeName.Equals("Decomposes") || attributeName.Equals("HasAssociations") || attributeName.Equals("Types") || attributeName.Equals("ReferencedBy");
 				}
@@ -1693,7 +1693,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Declared attribute type names, one per position in the same order as the
 				/// parameter list and the STEP line. In Ifc4, position 4 is IfcIdentifier.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1705,7 +1705,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Runtime classes that parallel the type-name array position by position. Position
 				/// 1 names the OwnerHistory Instance class rather than its interface.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -1804,7 +1804,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1818,12 +1818,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableParameters;
 				}
 
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					cloneableParameters = parameters;
 				}

@@ -177,17 +177,17 @@ namespace com.solnero.ifctoolbox.ifc
 				private void linkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
 					// The back-reference is only written when the property set answers
-					// b("DefinesType") as true; any other property set is left untouched. A null
+					// hasInverse("DefinesType") as true; any other property set is left untouched. A null
 					// argument is ignored.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The DefinesType inverse set is created lazily on first use. Because it
 						// is a SET, linking the same type twice leaves one entry.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -229,12 +229,12 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					// Removal only runs when the property set answers b("DefinesType") as true and
+					// Removal only runs when the property set answers hasInverse("DefinesType") as true and
 					// already holds a DefinesType set, so unlinking a set that was never linked is
 					// a no-op.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -292,13 +292,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition propertySet;
 							// Unlike the single-item linkDefinesType, this loop does not check for
 							// null entries, so HasPropertySets must not contain null here.
-							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)propertySet).a("DefinesType", new SET());
+									((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -668,10 +668,10 @@ namespace com.solnero.ifctoolbox.ifc
 					115, 
 					104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Parameters are read by position, 0 to 9, in the same attribute order as b()
-					// and c() and as the fields written by getStepLine. The list must hold at
+					// Parameters are read by position, 0 to 9, in the same attribute order as getParameterTypes()
+					// and getParameterClasses() and as the fields written by getStepLine. The list must hold at
 					// least 10 entries or get throws.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -688,7 +688,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkAllDefinesType();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is cleared, including listeners and inverse sets. Afterwards
 					// getStepLine writes "$" for every attribute. No change event is fired.
@@ -728,7 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Inverse attributes are matched by exact, case-sensitive name. Any name not
 					// listed here throws a RuntimeException rather than being ignored.
@@ -780,7 +780,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// The accepted names mirror the setter above. A getter and a setter must be
 					// kept in step when an inverse is added.
@@ -825,16 +825,16 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// This returns true for exactly the names that a(string) and a(string, object)
+					// This returns true for exactly the names that getInverseValue(string) and setInverseValue(string, object)
 					// accept, so callers can test a name before calling them without the risk of
 					// an exception.
 					return attributeName.Equals("HasAssignments") || (attributeName.Equals("IsDecomposedBy") || (attributeName.Equals("Decomposes") || (attributeName.Equals("HasAssociations") || attributeName.Equals("ObjectTypeOf"))));
 				}
 
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are schema type names for the 10 attributes, in parameter order. The
 					// two entries at positions 7 and 8 are both IfcLabel.
@@ -854,7 +854,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These are the runtime classes for the same 10 positions. Position 1 names
 					// the concrete Instance class of IfcOwnerHistory, not its interface. Positions
@@ -1042,7 +1042,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// The line number is assigned from outside. getStepLine, getStepParameter and
 					// toString all depend on it, so it must be set before writing.
@@ -1053,18 +1053,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// References to this object are always "#" plus its line number, whatever the
-					// flag. Until a(int) assigns a number, this is "#0".
+					// flag. Until setStepLineNumber(int) assigns a number, this is "#0".
 					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -2018,13 +2018,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void linkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -2064,9 +2064,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -2119,13 +2119,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition propertySet;
 							// Entries are not checked for null here, so HasPropertySets must not
 							// contain null.
-							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)propertySet).a("DefinesType", new SET());
+									((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2475,9 +2475,9 @@ namespace com.solnero.ifctoolbox.ifc
 					115, 
 					104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Parameters are read by position, 0 to 9, matching b() and c(). Position 4
+					// Parameters are read by position, 0 to 9, matching getParameterTypes() and getParameterClasses(). Position 4
 					// must hold an IfcIdentifier.Ifc4.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -2492,7 +2492,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkAllDefinesType();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is cleared, including all nine Ifc4 inverse sets.
 					this.changeListeners = null;
@@ -2543,7 +2543,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Ifc4 accepts nine inverse names, including Nests, IsNestedBy, HasContext,
 					// Types and ReferencedBy. Any other name throws.
@@ -2621,7 +2621,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("HasAssignments"))
 					{
@@ -2688,7 +2688,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns true for exactly the names accepted by the Ifc4 inverse getter and
 					// setter.
@@ -2696,7 +2696,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2714,7 +2714,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(1494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Position 4 is IfcIdentifier.Ifc4. Position 1 is the concrete IfcOwnerHistory
 					// Instance class.
@@ -2893,7 +2893,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -2905,13 +2905,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

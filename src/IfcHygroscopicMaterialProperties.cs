@@ -175,10 +175,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 155, 114, 114, 114, 114, 114, 146 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					// Fills the fields by position from a parsed parameter list, using index 0 to
-					// 5 in the order given by b() and c(). The list must hold at least six entries
+					// 5 in the order given by getParameterTypes() and getParameterClasses(). The list must hold at least six entries
 					// or get throws. Each element must be of the matching Ifc2x3 type or the cast
 					// fails. No change event is fired here, unlike the setters.
 					Material = (global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3)((object)arraylist.@get(0));
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference, including listeners and the cloneable list. After this
 				// the object writes all parameters as "$" and notifies no one. stepLineNumber is
 				// kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// IFCHYGROSCOPICMATERIALPROPERTIES(a,b,c,d,e,f);". The six parameters are
 					// written in the fixed order Material, Upper, Lower,
 					// IsothermalMoistureCapacity, VaporPermeability, MoistureDiffusivity. That
-					// order matches b(), c() and a(ArrayList), so all four must change together.
+					// order matches getParameterTypes(), getParameterClasses() and setParameterList(ArrayList), so all four must change together.
 					// For example, a record numbered 12 with no attributes set gives "#12=
 					// IFCHYGROSCOPICMATERIALPROPERTIES($,$,$,$,$,$);".
 					string text = (("#" + stepLineNumber) + "= ") + "IFCHYGROSCOPICMATERIALPROPERTIES(";
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)298)]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					// Any inverse attribute name is rejected, because none exist for this entity.
 					string text = "Unknown inverse attribute: " + s;
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)306)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Reading an inverse attribute always throws, for the same reason.
 					string text = "Unknown inverse attribute: " + s;
@@ -337,13 +337,13 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This entity declares no inverse attributes, so every name is reported as
 				// unknown.
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)326)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Declared type names of the six parameters in file order. The two
 					// IfcPositiveRatioMeasure entries are the upper and lower resistance factors,
@@ -353,16 +353,16 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)334)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes for the same six parameters, index for index with b(). Only
+					// Runtime classes for the same six parameters, index for index with getParameterTypes(). Only
 					// the material slot names the concrete Instance class, since the others name
 					// the measure interfaces.
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIsothermalMoistureCapacityMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcVaporPermeabilityMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure.Ifc2x3>.Value };
 				}
 
 				// Sets the number used in "#n" both for this line and for references to it.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -377,13 +377,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}

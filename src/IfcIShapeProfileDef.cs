@@ -86,8 +86,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcIShapeProfileDef.Ifc2x3, IfcIShapeProfileDef, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcParameterizedProfileDef.Ifc2x3, IfcParameterizedProfileDef, IfcProfileDef.Ifc2x3, IfcProfileDef
 			{
-				// Objects gathered while cloning. It is set and read only through b(ArrayList) and
-				// d().
+				// Objects gathered while cloning. It is set and read only through setStepParameters(ArrayList) and
+				// getStepParameters().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Zero until a(int) assigns a number. It is printed as the "#n" reference.
+				// Zero until setStepLineNumber(int) assigns a number. It is printed as the "#n" reference.
 				private int stepLineNumber;
 
 				protected internal IfcLabel.Ifc2x3 ProfileName;
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 7 follow the entity's attribute order in the exchange file:
 					// type, name, placement, width, depth, web, flange, fillet radius. A list
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 					FilletRadius = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(7);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops the listeners, the clone bookkeeping and every attribute, leaving the
 					// object empty. The step line number is not reset here.
@@ -429,24 +429,24 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(328)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This version has no inverse attributes, so every name is rejected. Callers
-					// should ask b(string) first, which returns false here.
+					// should ask hasInverse(string) first, which returns false here.
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).ToString();
 					throw new RuntimeException(text);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(336)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// No inverse attributes exist in this version, so every lookup throws.
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).ToString();
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Reports that this version declares no inverse attributes. Callers can use it
 					// to avoid the throwing accessors.
@@ -454,10 +454,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(356)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names in attribute order. The order and count must match a(ArrayList),
-					// c() and the fields written by getStepLine.
+					// Type names in attribute order. The order and count must match setParameterList(ArrayList),
+					// getParameterClasses() and the fields written by getStepLine.
 					return new string[]
 					{
 						"IfcProfileTypeEnum",
@@ -473,9 +473,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(364)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Runtime classes per attribute, index for index with b(). The placement entry
+					// Runtime classes per attribute, index for index with getParameterTypes(). The placement entry
 					// uses the concrete Instance class rather than the interface, so that a
 					// concrete type is available for that slot.
 					return new Class[]
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Assigns the number that both getStepLine and getStepParameter print. Until
 					// this is called, the number stays 0 and both methods would emit "#0".
@@ -625,18 +625,18 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// When this profile is referenced from another entity's line, it is written as
 					// "#" plus its own step line number, whatever the flag. This only matches the
-					// written line once a(int) has assigned the number.
+					// written line once setStepLineNumber(int) has assigned the number.
 					return new StringBuilder("#").append(stepLineNumber).ToString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					// Takes ownership of the caller's list by reference. Later changes the caller
 					// makes to that list are visible here.
@@ -1000,12 +1000,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcPlaneAngleMeasure.Ifc4 FlangeSlope;
 
-				// Inverse relation, filled by a(string, object) while relations are resolved. It
+				// Inverse relation, filled by setInverseValue(string, object) while relations are resolved. It
 				// is null until then.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal SET HasExternalReference_Inverse;
 
-				// Inverse relation, filled by a(string, object). It is null until resolved.
+				// Inverse relation, filled by setInverseValue(string, object). It is null until resolved.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal SET HasProperties_Inverse;
 				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
@@ -1327,7 +1327,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					147
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 9 follow the attribute order of this version, which adds
 					// flange edge radius at 8 and flange slope at 9 after the fillet radius at 7.
@@ -1344,7 +1344,7 @@ namespace com.solnero.ifctoolbox.ifc
 					FlangeSlope = (IfcPlaneAngleMeasure.Ifc4)parameters.get(9);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases all references, including both inverse sets, while keeping the step
 					// line number.
@@ -1374,7 +1374,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Called while resolving inverse relations. Only the two attribute names this
 					// entity owns are accepted, and matching is exact and case-sensitive. The
@@ -1405,7 +1405,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "HasExternalReference"))
 					{
@@ -1429,9 +1429,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Must list exactly the names that a(string) and a(string, object) accept.
+					// Must list exactly the names that getInverseValue(string) and setInverseValue(string, object) accept.
 					// Adding an inverse attribute means updating all three methods together.
 					if (String.instancehelper_equals(attributeName, "HasExternalReference"))
 					{
@@ -1445,9 +1445,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1021)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Ten names for this version, in the same order as a(ArrayList), c() and
+					// Ten names for this version, in the same order as setParameterList(ArrayList), getParameterClasses() and
 					// getStepLine.
 					return new string[]
 					{
@@ -1466,9 +1466,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1029)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Index for index with b(). The placement slot names the concrete Instance
+					// Index for index with getParameterTypes(). The placement slot names the concrete Instance
 					// class.
 					return new Class[]
 					{
@@ -1627,7 +1627,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number that getStepLine, getStepParameter and toString print.
 					stepLineNumber = lineNumber;
@@ -1642,13 +1642,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					cloneableObjects = list;
 				}

@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// The positions must match the order in getParameterTypes, getAttributeTypes
+				/// The positions must match the order in getParameterTypes, getParameterClasses
 				/// and getStepLine. A list with fewer than five entries, or an entry of another
 				/// type, makes the get or the cast throw. Values are stored directly, so no change
 				/// event fires.
@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// The transform entry names the Instance class, while the other entries name
 				/// interfaces or value types.
 				/// </summary>
-				internal sealed override Class[] getAttributeTypes() {
+				internal sealed override Class[] getParameterClasses() {
 					return new Class[] { ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<IfcSurfaceTextureEnum.Ifc2x3>.Value, ClassLiteral<IfcCartesianTransformationOperator2D.Ifc2x3.Instance>.Value, ClassLiteral<IfcIdentifier.Ifc2x3>.Value };
 				}
 
@@ -214,11 +214,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return new StringBuilder().append("#").append(this.m_stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList getList() {
+				internal sealed override ArrayList getStepParameters() {
 					return m_references;
 				}
 
-				internal sealed override void setList(ArrayList references) {
+				internal sealed override void setStepParameters(ArrayList references) {
 					m_references = references;
 				}
 
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// The positions must match the order in getParameterTypes, getAttributeTypes
+				/// The positions must match the order in getParameterTypes, getParameterClasses
 				/// and getStepLine, six entries in all. Values go straight into the fields. The
 				/// LIST at index 4 is not type-checked and no change event fires.
 				/// </summary>
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return new string[] { "BOOLEAN", "BOOLEAN", "IfcIdentifier", "IfcCartesianTransformationOperator2D", "LIST<IfcIdentifier>", "IfcURIReference" };
 				}
 
-				internal sealed override Class[] getAttributeTypes() {
+				internal sealed override Class[] getParameterClasses() {
 					return new Class[] { ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<IfcCartesianTransformationOperator2D.Ifc4.Instance>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcURIReference.Ifc4>.Value };
 				}
 
@@ -541,11 +541,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return new StringBuilder().append("#").append(this.m_stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList getList() {
+				internal sealed override ArrayList getStepParameters() {
 					return m_references;
 				}
 
-				internal sealed override void setList(ArrayList references) {
+				internal sealed override void setStepParameters(ArrayList references) {
 					m_references = references;
 				}
 

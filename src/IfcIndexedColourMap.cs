@@ -77,12 +77,12 @@ namespace com.solnero.ifctoolbox.ifc {
                         160, 218, 136, 151, 151, 154, 191, 2})]
                 private void e() {
                     // The b check asks the face set whether it supports the HasColours inverse
-                    // before a reads or writes it. This class's own a(string) throws for any name,
+                    // before a reads or writes it. This class's own getInverseValue(string) throws for any name,
                     // so skipping the check on another type could raise a RuntimeException.
-                    if (this.MappedTo != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.MappedTo).b("HasColours")) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.MappedTo).a("HasColours") == null)
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.MappedTo).a("HasColours", (object)new global::com.solnero.step.core.SET());
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.MappedTo).a("HasColours")).@add((global::com.solnero.step.core.CloneableObject)this);
+                    if (this.MappedTo != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.MappedTo).hasInverse("HasColours")) {
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.MappedTo).getInverseValue("HasColours") == null)
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.MappedTo).setInverseValue("HasColours", (object)new global::com.solnero.step.core.SET());
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.MappedTo).getInverseValue("HasColours")).@add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 // Tells every registered listener, in HashSet order and so in no fixed sequence,
@@ -147,8 +147,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The old face set is only touched when it exposes HasColours and that set
                     // already exists. Passing null, or setting the same face set again, still goes
                     // through removal and re-adding, and a listener event fires either way.
-                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("HasColours") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("HasColours") != null)
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("HasColours")).@remove((object)g);
+                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("HasColours") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("HasColours") != null)
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("HasColours")).@remove((object)g);
                     this.MappedTo = (global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet.Ifc4)(object)itfs;
                     global::com.solnero.ifctoolbox.ifc.IfcIndexedColourMap.Ifc4.Instance i = this;
                     f = this.MappedTo;
@@ -156,10 +156,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     // After the swap, the new face set gets this map added to its HasColours set.
                     // The set is created lazily on first use, so a face set that never had a
                     // colour map holds null rather than an empty set.
-                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("HasColours")) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("HasColours") == null)
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("HasColours", (object)new global::com.solnero.step.core.SET());
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("HasColours")).@add((global::com.solnero.step.core.CloneableObject)g);
+                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("HasColours")) {
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("HasColours") == null)
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).setInverseValue("HasColours", (object)new global::com.solnero.step.core.SET());
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("HasColours")).@add((global::com.solnero.step.core.CloneableObject)g);
                     }
                     this.fireChangeEvent();
                 }
@@ -216,13 +216,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 // Loads the attributes by position in STEP parameter order: 0 MappedTo, 1
                 // Overrides, 2 Colours, 3 ColourIndex. The list must hold at least four entries in
-                // this order, matching b() and c(). Any element of the wrong type throws
+                // this order, matching getParameterTypes() and getParameterClasses(). Any element of the wrong type throws
                 // ClassCastException.
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [IKVM.Attributes.LineNumberTable(new byte[] {
                         160, 171, 114, 114, 114, 114, 104})]
-                internal sealed override void a(global::java.util.ArrayList f) {
+                internal sealed override void setParameterList(global::java.util.ArrayList f) {
                     this.MappedTo = (global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet.Ifc4)(object)f.@get(0);
                     this.Overrides = (global::com.solnero.ifctoolbox.ifc.IfcSurfaceStyleShading.Ifc4)(object)f.@get(1);
                     this.Colours = (global::com.solnero.ifctoolbox.ifc.IfcColourRgbList.Ifc4)(object)f.@get(2);
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Resets the object for reuse or release. Listeners, the enn list and all
                 // attributes are dropped. The step line number is left unchanged, and MappedTo's
                 // HasColours is not updated.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.eno = (global::java.util.HashSet)null;
                     this.enn = (global::java.util.ArrayList)null;
                     this.MappedTo = (global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet.Ifc4)null;
@@ -245,35 +245,35 @@ namespace com.solnero.ifctoolbox.ifc {
                 // thrown.
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTable((ushort)310)]
-                internal sealed override void a(string f, object g) {
+                internal sealed override void setInverseValue(string f, object g) {
                     string h = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(f).toString();
                     new global::java.lang.Throwable().printStackTrace();
                     throw new global::java.lang.RuntimeException(h);
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTable((ushort)318)]
-                internal sealed override object a(string f) {
+                internal sealed override object getInverseValue(string f) {
                     string g = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(f).toString();
                     new global::java.lang.Throwable().printStackTrace();
                     throw new global::java.lang.RuntimeException(g);
                 }
                 // Returning false tells callers that no inverse attribute name is supported here,
                 // which matches the two a methods throwing for every name.
-                internal sealed override bool b(string f) {
+                internal sealed override bool hasInverse(string f) {
                     return false;
                 }
                 // Type names of the four explicit attributes, in the same positional order that
-                // a(ArrayList) and getStepLine use.
+                // setParameterList(ArrayList) and getStepLine use.
                 [IKVM.Attributes.LineNumberTable((ushort)350)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] { "IfcTessellatedFaceSet", "IfcSurfaceStyleShading", "IfcColourRgbList", "LIST<INTEGER>" };
                 }
-                // Expected runtime classes for the four positions, index-aligned with b().
+                // Expected runtime classes for the four positions, index-aligned with getParameterTypes().
                 // Position 0 uses the interface type while positions 1 and 2 use concrete Instance
                 // classes.
                 [IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTable((ushort)358)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSurfaceStyleShading.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcColourRgbList.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value };
                 }
                 // Builds one STEP data line with a comma after every attribute except the last. A
@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         f1 = f1 + "$";
                     return f1 + ");";
                 }
-                internal sealed override void a(int f) {
+                internal sealed override void setStepLineNumber(int f) {
                     this.enp = f;
                 }
                 // Always writes a reference of the form #n to this entity's line number. The flag
@@ -316,11 +316,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new global::java.lang.StringBuilder().append((char)35).append(this.enp).toString();
                 }
                 [IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.enn;
                 }
                 [IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList f) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList f) {
                     this.enn = f;
                 }
                 // The listener set is created on first use with a capacity of 1, since most

@@ -516,17 +516,17 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the number used in "#n" by both getStepLine and getStepParameter. Until it
 				// is set, the number is 0.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 				
 				[LineNumberTable(new byte[] { 161, 117, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object value)
+				internal sealed override void setInverseValue(string text, object value)
 				{
 					// Stores an inverse link by its attribute name. An unknown name throws a
-					// RuntimeException, so b(string) should be asked first. In this edition,
+					// RuntimeException, so hasInverse(string) should be asked first. In this edition,
 					// IsGroupedBy holds a single relation object, while every other name holds a
 					// SET.
 					if (text.Equals("HasAssignments"))
@@ -565,9 +565,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[] { 161, 158, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
-					// Returns true for exactly the six names that a(string, object) and a(string)
+					// Returns true for exactly the six names that setInverseValue(string, object) and getInverseValue(string)
 					// accept. If a name is added to one of these three methods, it must be added
 					// to all three.
 					if (text.Equals("HasAssignments"))
@@ -599,7 +599,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[] { 161, 138, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Returns the stored inverse object itself, not a copy, or null if it was
 					// never set. An unknown name throws, as in the setter.
@@ -632,32 +632,32 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(552)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// One type name per attribute, in the same order used by getStepLine and
-					// a(ArrayList). The two "IfcLabel" entries are Name and ObjectType, and the
+					// setParameterList(ArrayList). The two "IfcLabel" entries are Name and ObjectType, and the
 					// two "IfcCostValue" entries are CurrentValue and OriginalValue.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcInventoryTypeEnum", "IfcActorSelect", "SET<IfcPerson>", "IfcCalendarDate", "IfcCostValue", "IfcCostValue" };
 				}
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(560)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// These are the expected classes in attribute order, index for index with b().
+					// These are the expected classes in attribute order, index for index with getParameterTypes().
 					// Entries 1, 8, 9 and 10 name concrete Instance classes rather than the
 					// edition interfaces.
 					return new Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcInventoryTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcActorSelect.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<IfcCalendarDate.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcCostValue.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcCostValue.Ifc2x3.Instance>.Value };
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameterObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b([In] ArrayList obj)
+				internal sealed override void setStepParameters([In] ArrayList obj)
 				{
 					this.stepParameterObjects = obj;
 				}
@@ -665,10 +665,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 161, 71, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a([In] ArrayList arrayList)
+				internal sealed override void setParameterList([In] ArrayList arrayList)
 				{
 					// Positions 0 to 10 must match the order in getStepLine, the type names from
-					// b() and the classes from c(). A shifted index assigns a value to the wrong
+					// getParameterTypes() and the classes from getParameterClasses(). A shifted index assigns a value to the wrong
 					// attribute or fails its cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -686,7 +686,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops all attribute values, inverse links, listeners and the stored parameter
 				// list. stepLineNumber is kept, so getStepParameter still yields the old "#n"
 				// reference afterwards.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.stepParameterObjects = null;
@@ -760,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each attribute is copied through its own clone and assigned through a setter
 					// on the new object. The copy has no listeners, so those setters notify no
 					// one. Inverse links, listeners and stepLineNumber are not carried over, so
-					// the copy keeps stepLineNumber 0 until a(int) sets it.
+					// the copy keeps stepLineNumber 0 until setStepLineNumber(int) sets it.
 					IfcInventory.Ifc2x3.Instance instance = new IfcInventory.Ifc2x3.Instance();
 					if (this.GlobalId != null)
 					{
@@ -815,7 +815,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string toString()
 				{
 					// The text includes stepLineNumber. It therefore reads "IfcInventory(#0)"
-					// before a(int) has run.
+					// before setStepLineNumber(int) has run.
 					return "IfcInventory(#" + this.getStepLineNumber() + ")";
 				}
 				
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (this.HasAssignments_Inverse != null)
 					{
 						// Each inverse getter returns a new SET over the stored links, or null if
-						// that inverse was never set through a(string, object).
+						// that inverse was never set through setInverseValue(string, object).
 						return new SET((ArrayList)this.HasAssignments_Inverse);
 					}
 					return null;
@@ -1490,7 +1490,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[] { 165, 72, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object value)
+				internal sealed override void setInverseValue(string text, object value)
 				{
 					// Here IsGroupedBy is stored as a SET, unlike the single object in Ifc2x3.
 					// There are twelve accepted names, and an unknown name throws a
@@ -1561,9 +1561,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[] { 165, 137, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
-					// Accepts exactly the twelve names handled by a(string, object) and a(string).
+					// Accepts exactly the twelve names handled by setInverseValue(string, object) and getInverseValue(string).
 					// All three lists must stay in step.
 					if (text.Equals("HasAssignments"))
 					{
@@ -1618,7 +1618,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[] { 165, 105, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Returns the stored inverse object without copying it, or null if it is
 					// unset. An unknown name throws.
@@ -1675,7 +1675,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(1567)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names in attribute order. Position 8 is "IfcDate" in this edition,
 					// where Ifc2x3 has "IfcCalendarDate".
@@ -1684,9 +1684,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1575)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Classes in the same order as b(). Position 8 here names the IfcDate.Ifc4
+					// Classes in the same order as getParameterTypes(). Position 8 here names the IfcDate.Ifc4
 					// interface rather than an Instance class.
 					return new Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcInventoryTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcActorSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<IfcDate.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcCostValue.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcCostValue.Ifc4.Instance>.Value };
 				}
@@ -1793,7 +1793,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1807,13 +1807,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameterObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b([In] ArrayList obj)
+				internal sealed override void setStepParameters([In] ArrayList obj)
 				{
 					this.stepParameterObjects = obj;
 				}
@@ -1821,9 +1821,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 165, 20, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a([In] ArrayList arrayList)
+				internal sealed override void setParameterList([In] ArrayList arrayList)
 				{
-					// Index order must match getStepLine, b() and c(). The values are assigned
+					// Index order must match getStepLine, getParameterTypes() and getParameterClasses(). The values are assigned
 					// directly, with no events and no person-type check.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)arrayList.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)arrayList.get(1);
@@ -1840,7 +1840,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Clears every attribute, all twelve inverse links, the listeners and the
 				// parameter list. stepLineNumber survives.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.stepParameterObjects = null;
@@ -1960,7 +1960,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1759)]
 				public override string toString()
 				{
-					// The text includes stepLineNumber, which is 0 until a(int) sets it.
+					// The text includes stepLineNumber, which is 0 until setStepLineNumber(int) sets it.
 					return "IfcInventory(#" + this.getStepLineNumber() + ")";
 				}
 				

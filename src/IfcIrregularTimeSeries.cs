@@ -242,9 +242,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 205, 114, 114, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters) {
-					// Positions 0 to 8 must match the order of the type names in b() and the
-					// classes in c(), and also the slot order of getStepLine. An element of the
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
+					// Positions 0 to 8 must match the order of the type names in getParameterTypes() and the
+					// classes in getParameterClasses(), and also the slot order of getStepLine. An element of the
 					// wrong type throws ClassCastException here, and the fields assigned before
 					// the failing index stay changed. No change event is fired.
 					this.Name = (IfcLabel.Ifc2x3)parameters.get(0);
@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				// and the inverse set, but leaves stepLineNumber as it was. No change event is
 				// fired, and afterwards fireChangeEvent does nothing until a listener is added
 				// again.
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					this.changeListeners = null;
 					this.stepParameterList = null;
 					this.Name = null;
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 242, 109, 141 })]
-				internal sealed override void a(string name, object value) {
+				internal sealed override void setInverseValue(string name, object value) {
 					// Only "DocumentedBy" is a known inverse attribute for this schema. Any other
 					// name, including the Ifc4 "HasExternalReference", throws. The C# string
 					// comparison is by value, and a null name also reaches the throw.
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 253, 109, 103 })]
-				internal sealed override object a(string name) {
+				internal sealed override object getInverseValue(string name) {
 					// This uses the same single known name as the setter above, and an unknown
 					// name throws instead of returning null. It returns the stored set itself,
 					// unlike getDocumentedBy_Inverse, which wraps it in a new SET.
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 7, 109, 98 })]
-				internal sealed override bool b(string name) {
+				internal sealed override bool hasInverse(string name) {
 					// This tells whether a name is a valid inverse attribute for this schema
 					// without throwing. It must agree with the names accepted by the two methods
 					// above.
@@ -315,9 +315,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(391)]
-				internal sealed override string[] b() {
-					// There is one entry per attribute, in the same order as c() and the parameter
-					// indices read by a(ArrayList). StartTime and EndTime appear twice as the same
+				internal sealed override string[] getParameterTypes() {
+					// There is one entry per attribute, in the same order as getParameterClasses() and the parameter
+					// indices read by setParameterList(ArrayList). StartTime and EndTime appear twice as the same
 					// type name, so position, not name, identifies the attribute.
 					return new[] {
 						"IfcLabel",
@@ -334,8 +334,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(399)]
-				internal sealed override global::java.lang.Class[] c() {
-					// These classes pair index for index with the names returned by b(). Only the
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
+					// These classes pair index for index with the names returned by getParameterTypes(). Only the
 					// last entry is the raw LIST class, so the element type of Values is not
 					// carried here.
 					return new[] {
@@ -431,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				// This sets the number used both for this entity's own line and for every
 				// reference to it, so it must be set before getStepLine or getStepParameter is
 				// written.
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					this.stepLineNumber = lineNumber;
 				}
 
@@ -444,12 +444,12 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return this.stepParameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList list) {
 					this.stepParameterList = list;
 				}
 
@@ -915,9 +915,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 165, 114, 114, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters) {
-					// Positions 0 to 8 must match the order of the type names in b() and the
-					// classes in c(), and also the slot order of getStepLine. An element of the
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
+					// Positions 0 to 8 must match the order of the type names in getParameterTypes() and the
+					// classes in getParameterClasses(), and also the slot order of getStepLine. An element of the
 					// wrong type throws ClassCastException here, and the fields assigned before
 					// the failing index stay changed. No change event is fired.
 					this.Name = (IfcLabel.Ifc4)parameters.get(0);
@@ -935,7 +935,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				// and the inverse set, but leaves stepLineNumber as it was. No change event is
 				// fired, and afterwards fireChangeEvent does nothing until a listener is added
 				// again.
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					this.changeListeners = null;
 					this.stepParameterList = null;
 					this.Name = null;
@@ -952,7 +952,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 202, 109, 141 })]
-				internal sealed override void a(string name, object value) {
+				internal sealed override void setInverseValue(string name, object value) {
 					// Only "HasExternalReference" is a known inverse attribute for this schema.
 					// Any other name, including the Ifc2x3 "DocumentedBy", throws. The C# string
 					// comparison is by value, and a null name also reaches the throw.
@@ -965,7 +965,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 213, 109, 103 })]
-				internal sealed override object a(string name) {
+				internal sealed override object getInverseValue(string name) {
 					// This uses the same single known name as the setter above, and an unknown
 					// name throws instead of returning null. It returns the stored set itself,
 					// unlike getHasExternalReference_Inverse, which wraps it in a new SET.
@@ -977,7 +977,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 223, 109, 98 })]
-				internal sealed override bool b(string name) {
+				internal sealed override bool hasInverse(string name) {
 					// This tells whether a name is a valid inverse attribute for this schema
 					// without throwing. It must agree with the names accepted by the two methods
 					// above.
@@ -988,9 +988,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1119)]
-				internal sealed override string[] b() {
-					// There is one entry per attribute, in the same order as c() and the parameter
-					// indices read by a(ArrayList). StartTime and EndTime appear twice as the same
+				internal sealed override string[] getParameterTypes() {
+					// There is one entry per attribute, in the same order as getParameterClasses() and the parameter
+					// indices read by setParameterList(ArrayList). StartTime and EndTime appear twice as the same
 					// type name, so position, not name, identifies the attribute.
 					return new[] {
 						"IfcLabel",
@@ -1007,8 +1007,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(1127)]
-				internal sealed override global::java.lang.Class[] c() {
-					// These classes pair index for index with the names returned by b(). Only the
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
+					// These classes pair index for index with the names returned by getParameterTypes(). Only the
 					// last entry is the raw LIST class, so the element type of Values is not
 					// carried here.
 					return new[] {
@@ -1101,7 +1101,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				// This sets the number used both for this entity's own line and for every
 				// reference to it, so it must be set before getStepLine or getStepParameter is
 				// written.
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					this.stepLineNumber = lineNumber;
 				}
 
@@ -1114,12 +1114,12 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return this.stepParameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList list) {
 					this.stepParameterList = list;
 				}
 

@@ -128,10 +128,10 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ListValues = list;
 				}
 				
-				internal sealed override  void  a(java.util.ArrayList parameters)
+				internal sealed override  void  setParameterList(java.util.ArrayList parameters)
 				{
 					// Expects at least two entries in the given order: the timestamp at index 0
-					// and the value list at index 1, matching the order of b() and c(). Unlike the
+					// and the value list at index 1, matching the order of getParameterTypes() and getParameterClasses(). Unlike the
 					// setters it runs no check and fires no event.
 					this.TimeStamp = (com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3)(object) parameters.get(0);
 					this.ListValues = (com.solnero.step.core.LIST)(object) parameters.get(1);
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears listeners, stored step parameters and both attributes, but leaves the
 				/// line number as it is.
 				/// </summary>
-				internal sealed override  void  a()
+				internal sealed override  void  reset()
 				{
 					this._changeListeners = null;
 					this._stepParameters = null;
@@ -153,35 +153,35 @@ namespace com.solnero.ifctoolbox.ifc
 				/// No inverse attributes exist on this entity, so every name is rejected with a
 				/// RuntimeException.
 				/// </summary>
-				internal sealed override  void  a(System.String attribute, System.Object parameter)
+				internal sealed override  void  setInverseValue(System.String attribute, System.Object parameter)
 				{
 					System.String msg = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attribute).toString();
 					
 					throw new java.lang.RuntimeException(msg);
 				}
 				
-				internal sealed override  System.Object a(System.String attribute)
+				internal sealed override  System.Object getInverseValue(System.String attribute)
 				{
 					System.String msg = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attribute).toString();
 					
 					throw new java.lang.RuntimeException(msg);
 				}
 				
-				internal sealed override  bool b(System.String str)
+				internal sealed override  bool hasInverse(System.String str)
 				{
 					return false;
 				}
 
 				/// <summary>
 				/// Attribute type names in the order they are written on a step line. These must
-				/// stay in the same order as c() and a(ArrayList).
+				/// stay in the same order as getParameterClasses() and setParameterList(ArrayList).
 				/// </summary>
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[]{"IfcDateTimeSelect", "LIST<IfcValue>"};
 				}
 				
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value};
 				}
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return step;
 				}
 				
-				internal sealed override  void  a(int newStepLineNumber)
+				internal sealed override  void  setStepLineNumber(int newStepLineNumber)
 				{
 					this._StepLineNumber = newStepLineNumber;
 				}
@@ -227,12 +227,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(this._StepLineNumber).toString();
 				}
 				
-				internal sealed override  java.util.ArrayList d()
+				internal sealed override  java.util.ArrayList getStepParameters()
 				{
 					return _stepParameters;
 				}
 				
-				internal sealed override  void  b(java.util.ArrayList arraylist)
+				internal sealed override  void  setStepParameters(java.util.ArrayList arraylist)
 				{
 					this._stepParameters = arraylist;
 				}
@@ -474,15 +474,15 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ListValues = list;
 				}
 				
-				internal sealed override  void  a(java.util.ArrayList parameters)
+				internal sealed override  void  setParameterList(java.util.ArrayList parameters)
 				{
 					// Expects the timestamp at index 0 and the value list at index 1, in the same
-					// order as b() and c().
+					// order as getParameterTypes() and getParameterClasses().
 					this.TimeStamp = (com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4)(object) parameters.get(0);
 					this.ListValues = (com.solnero.step.core.LIST)(object) parameters.get(1);
 				}
 				
-				internal sealed override  void  a()
+				internal sealed override  void  reset()
 				{
 					this._changeListeners = null;
 					this._stepParameters = null;
@@ -490,21 +490,21 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ListValues = null;
 				}
 				
-				internal sealed override  void  a(System.String attribute, System.Object parameter)
+				internal sealed override  void  setInverseValue(System.String attribute, System.Object parameter)
 				{
 					System.String msg = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attribute).toString();
 					
 					throw new java.lang.RuntimeException(msg);
 				}
 				
-				internal sealed override  System.Object a(System.String attribute)
+				internal sealed override  System.Object getInverseValue(System.String attribute)
 				{
 					System.String msg = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attribute).toString();
 					
 					throw new java.lang.RuntimeException(msg);
 				}
 				
-				internal sealed override  bool b(System.String str)
+				internal sealed override  bool hasInverse(System.String str)
 				{
 					return false;
 				}
@@ -512,12 +512,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Type names in write order: the timestamp first, then the value list.
 				/// </summary>
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[]{"IfcDateTime", "LIST<IfcValue>"};
 				}
 				
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value};
 				}
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return step;
 				}
 				
-				internal sealed override  void  a(int newStepLineNumber)
+				internal sealed override  void  setStepLineNumber(int newStepLineNumber)
 				{
 					this._StepLineNumber = newStepLineNumber;
 				}
@@ -559,12 +559,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(this._StepLineNumber).toString();
 				}
 				
-				internal sealed override  java.util.ArrayList d()
+				internal sealed override  java.util.ArrayList getStepParameters()
 				{
 					return _stepParameters;
 				}
 				
-				internal sealed override  void  b(java.util.ArrayList arraylist)
+				internal sealed override  void  setStepParameters(java.util.ArrayList arraylist)
 				{
 					this._stepParameters = arraylist;
 				}

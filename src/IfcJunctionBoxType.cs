@@ -63,20 +63,20 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// Adds this type to the definition's DefinesType set, creating that set on first
-				/// use. Nothing happens when the definition is null or when b("DefinesType") is
+				/// use. Nothing happens when the definition is null or when hasInverse("DefinesType") is
 				/// false for it.
 				/// </summary>
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 isd)
 				{
-					if (isd != null && ((InternalAccessClass)isd).b("DefinesType"))
+					if (isd != null && ((InternalAccessClass)isd).hasInverse("DefinesType"))
 					{
 						// A fresh SET is attached before the add, so the first link from any type
 						// does not hit a null collection.
-						if (((InternalAccessClass)isd).a("DefinesType") == null)
+						if (((InternalAccessClass)isd).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)isd).a("DefinesType", new SET());
+							((InternalAccessClass)isd).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)isd).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)isd).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				/// <summary>
@@ -97,15 +97,15 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				/// <summary>
-				/// Unlinking is skipped for a null definition, when b("DefinesType") is false, and
+				/// Unlinking is skipped for a null definition, when hasInverse("DefinesType") is false, and
 				/// when no DefinesType set exists yet, so removing an unlinked definition is a
 				/// no-op.
 				/// </summary>
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 isd)
 				{
-					if (isd != null && ((InternalAccessClass)isd).b("DefinesType") && ((InternalAccessClass)isd).a("DefinesType") != null)
+					if (isd != null && ((InternalAccessClass)isd).hasInverse("DefinesType") && ((InternalAccessClass)isd).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)isd).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)isd).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				/// <summary>
@@ -133,13 +133,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition isd;
 							// The same guard as addDefinesTypeInverse, but without the null test,
 							// so a null element in HasPropertySets fails here.
-							if (((InternalAccessClass)(isd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(isd = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)isd).a("DefinesType") == null)
+								if (((InternalAccessClass)isd).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)isd).a("DefinesType", new SET());
+									((InternalAccessClass)isd).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)isd).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)isd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// PredefinedType. The list must hold at least ten entries of matching types, or
 				/// get or the cast throws.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList isLine)
+				internal sealed override void setParameterList(java.util.ArrayList isLine)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)isLine.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)isLine.get(1);
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// objects and inverse sets. Property set definitions that still list this type
 				/// under DefinesType are not unlinked here.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Stores an inverse set by attribute name. Any name outside the five handled here
 				/// throws a RuntimeException that includes the name.
 				/// </summary>
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					if (java.lang.String.instancehelper_equals(text, "HasAssignments"))
 					{
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Reads an inverse set by name, returning the live field rather than a copy.
 				/// Unknown names throw, just as in the setter overload.
 				/// </summary>
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (java.lang.String.instancehelper_equals(text, "HasAssignments"))
 					{
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// True for exactly the five inverse names that the two a overloads accept. Callers
 				/// check this first to avoid the exception thrown for unknown names.
 				/// </summary>
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					if (java.lang.String.instancehelper_equals(text, "HasAssignments"))
 					{
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Schema type names of the ten attributes, in the same positional order used by
 				/// the loader and by getStepLine.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Runtime classes for the same ten positions. OwnerHistory uses the concrete
 				/// Instance class, while the other positions use the version interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -596,7 +596,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Sets the number that getStepLine, getStepParameter and toString print after "#".
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -609,11 +609,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -1172,17 +1172,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// Adds this type to the definition's DefinesType set, creating the set first when
-				/// it is null. Skipped for a null definition or when b("DefinesType") is false.
+				/// it is null. Skipped for a null definition or when hasInverse("DefinesType") is false.
 				/// </summary>
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 isd)
 				{
-					if (isd != null && ((InternalAccessClass)isd).b("DefinesType"))
+					if (isd != null && ((InternalAccessClass)isd).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)isd).a("DefinesType") == null)
+						if (((InternalAccessClass)isd).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)isd).a("DefinesType", new SET());
+							((InternalAccessClass)isd).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)isd).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)isd).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				private void addDefinesTypeInverses(java.util.Collection collection)
@@ -1198,14 +1198,14 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				/// <summary>
-				/// A no-op for a null definition, when b("DefinesType") is false, or when no
+				/// A no-op for a null definition, when hasInverse("DefinesType") is false, or when no
 				/// DefinesType set exists.
 				/// </summary>
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 isd)
 				{
-					if (isd != null && ((InternalAccessClass)isd).b("DefinesType") && ((InternalAccessClass)isd).a("DefinesType") != null)
+					if (isd != null && ((InternalAccessClass)isd).hasInverse("DefinesType") && ((InternalAccessClass)isd).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)isd).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)isd).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				private void removeDefinesTypeInverses(java.util.Collection collection)
@@ -1233,13 +1233,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition isd;
-							if (((InternalAccessClass)(isd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(isd = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)isd).a("DefinesType") == null)
+								if (((InternalAccessClass)isd).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)isd).a("DefinesType", new SET());
+									((InternalAccessClass)isd).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)isd).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)isd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1416,7 +1416,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Positions 0 to 9 follow the same order as getStepLine. Position 4 must be an
 				/// Ifc4 IfcIdentifier.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList isLine)
+				internal sealed override void setParameterList(java.util.ArrayList isLine)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)isLine.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)isLine.get(1);
@@ -1434,7 +1434,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears all references, including the nine Ifc4 inverse sets. DefinesType links
 				/// held by property sets are left in place.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -1462,7 +1462,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Accepts the nine Ifc4 inverse names. Any other name throws a RuntimeException
 				/// that includes the name.
 				/// </summary>
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					if (java.lang.String.instancehelper_equals(text, "HasAssignments"))
 					{
@@ -1515,7 +1515,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Returns the live inverse field for a known name, and throws for an unknown one.
 				/// </summary>
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (java.lang.String.instancehelper_equals(text, "HasAssignments"))
 					{
@@ -1559,7 +1559,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// True for exactly the nine names that the a overloads accept.
 				/// </summary>
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					if (java.lang.String.instancehelper_equals(text, "HasAssignments"))
 					{
@@ -1598,7 +1598,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Position 4 is IfcIdentifier here, which differs from the Ifc2x3 list.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1614,7 +1614,7 @@ namespace com.solnero.ifctoolbox.ifc
 						"IfcJunctionBoxTypeEnum"
 					};
 				}
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -1720,7 +1720,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1731,11 +1731,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					147
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Fills the attributes from parsed record parameters by position, 0 through
 					// 10, in the same order getStepLine writes them. The direct field writes raise
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.CentreOfGravityInY = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(10);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases every reference held by this instance: listeners, the
 					// cloneable-object list and all attributes. Afterwards getStepLine writes "$"
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(391)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This schema version defines no inverse attributes, so any name is rejected
 					// with a runtime exception.
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(399)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
@@ -535,16 +535,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always returns false, because no inverse attribute exists in this schema
 				// version.
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(419)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Gives the type names of the eleven attributes in record order. These must
-					// stay aligned with c() and with a(ArrayList).
+					// stay aligned with getParameterClasses() and with setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcProfileTypeEnum",
@@ -563,9 +563,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(427)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Gives the expected classes per position, matching b(). Position uses the
+					// Gives the expected classes per position, matching getParameterTypes(). Position uses the
 					// concrete Instance class, not the interface.
 					return new Class[]
 					{
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// IFCLSHAPEPROFILEDEF(a,b,...);". Attributes are written in the fixed order
 					// ProfileType, ProfileName, Position, Depth, Width, Thickness, FilletRadius,
 					// EdgeRadius, LegSlope, CentreOfGravityInX, CentreOfGravityInY, which must
-					// match the order read back by a(ArrayList). For example, line number 42 with
+					// match the order read back by setParameterList(ArrayList). For example, line number 42 with
 					// only Depth set gives "#42=
 					// IFCLSHAPEPROFILEDEF($,$,$,<depth>,$,$,$,$,$,$,$);".
 					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCLSHAPEPROFILEDEF(");
@@ -755,7 +755,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used both in this record's "#n=" prefix and in references to it
 				// from other records.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -770,13 +770,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -1106,7 +1106,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcPlaneAngleMeasure.Ifc4 LegSlope;
 
-				// These inverse sets are filled through a(string, object) rather than written to
+				// These inverse sets are filled through setInverseValue(string, object) rather than written to
 				// the record. They hold relationships that point at this profile.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasExternalReference_Inverse;
@@ -1419,7 +1419,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Reads positions 0 through 8. Positions 6 and 7 must be non-negative length
 					// measures, unlike the positive measures in Ifc2x3.
@@ -1434,7 +1434,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.LegSlope = (IfcPlaneAngleMeasure.Ifc4)parameters.get(8);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference held by this instance, including both inverse sets.
 					this.changeListeners = null;
@@ -1462,7 +1462,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Stores one of the two inverse sets by its exact, case-sensitive name. Any
 					// other name throws an exception.
@@ -1496,7 +1496,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored inverse set, which may be null if it was never set. Any
 					// unknown name throws an exception rather than returning null.
@@ -1532,9 +1532,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// Reports true only for the two inverse names that a(string, object) accepts.
+					// Reports true only for the two inverse names that setInverseValue(string, object) accepts.
 					bool flag = java.lang.String.instancehelper_equals(name, "HasExternalReference");
 					bool result;
 					if (flag)
@@ -1557,7 +1557,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1153)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Gives the nine attribute type names in record order. Positions 6 and 7 are
 					// non-negative measures.
@@ -1577,9 +1577,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1161)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Gives the classes matching b(), position for position.
+					// Gives the classes matching getParameterTypes(), position for position.
 					return new Class[]
 					{
 						ClassLiteral<IfcProfileTypeEnum.Ifc4>.Value,
@@ -1732,7 +1732,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1745,13 +1745,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

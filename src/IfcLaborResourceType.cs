@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 BaseQuantity;
 
-				// Inverse sets are filled from outside through a(string, object) and are exposed
+				// Inverse sets are filled from outside through setInverseValue(string, object) and are exposed
 				// only as copies.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ResourceOf_Inverse;
 
-				// Set and read only through b(ArrayList) and d(). a() resets it to null.
+				// Set and read only through setStepParameters(ArrayList) and getStepParameters(). reset() resets it to null.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList stepParameters;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4 PredefinedType;
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Adds this object to the DefinesType inverse set of one property set. The set is
 				// created on first use. Nothing happens for null or for an object that reports no
-				// DefinesType inverse through b(string).
+				// DefinesType inverse through hasInverse(string).
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
 					163, 64, 131, 146, 146, 149, 188
@@ -216,15 +216,15 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).b("DefinesType"))
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).hasInverse("DefinesType"))
 					{
 						// The inverse set is created lazily, so a property set that has never been
 						// linked holds null here.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						global::com.solnero.step.core.SET set = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType");
+						global::com.solnero.step.core.SET set = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).getInverseValue("DefinesType");
 						set.add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
@@ -258,9 +258,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType") != null)
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).getInverseValue("DefinesType") != null)
 					{
-						global::com.solnero.step.core.SET set = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType");
+						global::com.solnero.step.core.SET set = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).getInverseValue("DefinesType");
 						set.remove((object)this);
 					}
 				}
@@ -302,13 +302,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (enumerator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)enumerator.next();
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								global::com.solnero.step.core.SET set = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType");
+								global::com.solnero.step.core.SET set = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType");
 								set.add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
@@ -465,7 +465,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// The inverse-set getters return a new SET copy, or null when the relationship was
-				// never linked through a(string, object).
+				// never linked through setInverseValue(string, object).
 				[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
@@ -972,7 +972,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					if (f.Equals("HasAssignments"))
 					{
@@ -1024,7 +1024,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reads an inverse-relationship set by name, using the same nine names as
-				// a(string, object). The result may be null when nothing has been linked. An
+				// setInverseValue(string, object). The result may be null when nothing has been linked. An
 				// unknown name throws.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103, 109, 103, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (f.Equals("HasAssignments"))
 					{
@@ -1075,22 +1075,22 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reports whether the name is one of the nine inverse attributes. Callers check
-				// this before a(string) and a(string, object), which throw on unknown names.
+				// this before getInverseValue(string) and setInverseValue(string, object), which throw on unknown names.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
 					161, 203, 109, 98, 109, 98, 109, 98, 109, 98, 
 					109, 98, 109, 98, 109, 98, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return f.Equals("HasAssignments") || f.Equals("Nests") || f.Equals("IsNestedBy") || f.Equals("HasContext") || f.Equals("IsDecomposedBy") || f.Equals("Decomposes") || f.Equals("HasAssociations") || f.Equals("Types") || f.Equals("ResourceOf");
 				}
 
 				// Type names of the twelve explicit attributes, in the same positional order as
-				// getStepLine and a(ArrayList).
+				// getStepLine and setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTable(618)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1109,11 +1109,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Expected runtime classes for the twelve attributes, in the same order as b().
+				// Expected runtime classes for the twelve attributes, in the same order as getParameterTypes().
 				// Collections are listed by their raw SET and LIST classes.
 				[global::IKVM.Attributes.LineNumberTable(626)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1146,7 +1146,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds the exchange-file line "#<stepLineNumber>= IFCLABORRESOURCETYPE("
 					// followed by the twelve attributes in a fixed order. That order must match
-					// the index order read back in a(ArrayList) and the type lists in b() and c().
+					// the index order read back in setParameterList(ArrayList) and the type lists in getParameterTypes() and getParameterClasses().
 					// Example: with stepLineNumber 7 and only GlobalId set, the line starts "#7=
 					// IFCLABORRESOURCETYPE(" plus GlobalId's parameter text and a comma, then ten
 					// "$," entries, a final "$" and ");".
@@ -1298,15 +1298,15 @@ namespace com.solnero.ifctoolbox.ifc
 					this.changeListeners.add(ocl);
 				}
 
-				// Raw parameter list kept for this object. It is cleared by a().
+				// Raw parameter list kept for this object. It is cleared by reset().
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					this.stepParameters = f;
 				}
@@ -1318,11 +1318,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					// Restores attributes from a positional parameter list. Index 0 is GlobalId
 					// through index 11 for PredefinedType, the same order getStepLine writes and
-					// b()/c() describe. The list must hold at least twelve entries, or get throws.
+					// getParameterTypes()/getParameterClasses() describe. The list must hold at least twelve entries, or get throws.
 					// Each entry must be null or castable to its field type.
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)f.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)f.get(1);
@@ -1345,7 +1345,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in "#n" references and at the start of the line written by
 				// getStepLine.
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					this.stepLineNumber = f;
 				}
@@ -1353,7 +1353,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Resets the object to an empty state. It drops listeners, the saved parameter
 				// list, all attributes and all inverse sets. It does not remove the DefinesType
 				// back-links held by the property sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.stepParameters = null;

@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void a(ArrayList e)
+				internal override void setParameterList(ArrayList e)
 				{
 					this.Name = (IfcLabel.Ifc4)e.get(0);
 					this.DataOrigin = (IfcDataOriginEnum.Ifc4)e.get(1);
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.LagValue = (IfcTimeOrRatioSelect.Ifc4)e.get(3);
 					this.DurationType = (IfcTaskDurationEnum.Ifc4)e.get(4);
 				}
-				internal override void a()
+				internal override void reset()
 				{
 					this.ese = null;
 					this.esd = null;
@@ -174,25 +174,25 @@ namespace com.solnero.ifctoolbox.ifc
 					this.DurationType = null;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(237)]
-				internal override void a(string e, object f)
+				internal override void setInverseValue(string e, object f)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(245)]
-				internal override object a(string e)
+				internal override object getInverseValue(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
-				internal override bool b(string e)
+				internal override bool hasInverse(string e)
 				{
 					return false;
 				}
 				[LineNumberTable(265)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[return: Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(273)]
-				internal override Class[] c()
+				internal override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return String.instancehelper_concat(text, ");");
 				}
-				internal override void a(int e)
+				internal override void setStepLineNumber(int e)
 				{
 					this.esf = e;
 				}
@@ -272,12 +272,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(this.esf).toString();
 				}
 				[return: Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return this.esd;
 				}
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList e)
+				internal override void setStepParameters(ArrayList e)
 				{
 					this.esd = e;
 				}

@@ -72,10 +72,10 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             149, 188 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void linkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
-            if ((propertySet != null) && ((InternalAccessClass)propertySet).b("DefinesType")) {
-                if (((InternalAccessClass)propertySet).a("DefinesType") == null)
-                    ((InternalAccessClass)propertySet).a("DefinesType", new s.SET());
-                ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).add((s.CloneableObject)this);
+            if ((propertySet != null) && ((InternalAccessClass)propertySet).hasInverse("DefinesType")) {
+                if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
+                    ((InternalAccessClass)propertySet).setInverseValue("DefinesType", new s.SET());
+                ((s.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((s.CloneableObject)this);
             }
         }
 
@@ -93,8 +93,8 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             220 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void unlinkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
-            if ((propertySet != null) && ((InternalAccessClass)propertySet).b("DefinesType") && (((InternalAccessClass)propertySet).a("DefinesType") != null))
-                ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+            if ((propertySet != null) && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && (((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null))
+                ((s.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
         }
 
         [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;)V")]
@@ -115,10 +115,10 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             if (HasPropertySets != null) {
                 for (global::java.util.Iterator iterator = HasPropertySets.iterator(); iterator.hasNext(); ) {
                     global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-                    if (((InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType")) {
-                        if (((InternalAccessClass)propertySet).a("DefinesType") == null)
-                            ((InternalAccessClass)propertySet).a("DefinesType", new s.SET());
-                        ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).add((s.CloneableObject)this);
+                    if (((InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
+                            ((InternalAccessClass)propertySet).setInverseValue("DefinesType", new s.SET());
+                        ((s.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((s.CloneableObject)this);
                     }
                 }
             }
@@ -312,7 +312,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             114, 114, 114, 114, 114,
             114, 115, 104 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        sealed internal override void a(global::java.util.ArrayList values) {
+        sealed internal override void setParameterList(global::java.util.ArrayList values) {
             GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)values.get(0);
             OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)values.get(1);
             Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)values.get(2);
@@ -326,7 +326,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             linkPropertySets();
         }
 
-        sealed internal override void a() {
+        sealed internal override void reset() {
             changeListeners = null;
             cloneableObjects = null;
             GlobalId = null;
@@ -350,7 +350,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             109, 109, 109, 109, 109,
             109, 141 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        sealed internal override void a(string attributeName, object value) {
+        sealed internal override void setInverseValue(string attributeName, object value) {
             if (attributeName == "HasAssignments")
                 HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
             else if (attributeName == "IsDecomposedBy")
@@ -371,7 +371,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             103, 109, 103, 109, 103,
             109, 103 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        sealed internal override object a(string attributeName) {
+        sealed internal override object getInverseValue(string attributeName) {
             if (attributeName == "HasAssignments")
                 return HasAssignments_Inverse;
             if (attributeName == "IsDecomposedBy")
@@ -392,7 +392,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             98, 109, 98, 109, 98,
             109, 98 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        sealed internal override bool b(string attributeName) {
+        sealed internal override bool hasInverse(string attributeName) {
             if (attributeName == "HasAssignments")
                 return true;
             if (attributeName == "IsDecomposedBy")
@@ -405,13 +405,13 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
         }
 
         [LineNumberTable(486)]
-        sealed internal override string[] b() {
+        sealed internal override string[] getParameterTypes() {
             return (new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcLampTypeEnum" });
         }
 
         [Signature("()[Ljava/lang/Class<*>;")]
         [LineNumberTable(494)]
-        sealed internal override global::java.lang.Class[] c() {
+        sealed internal override global::java.lang.Class[] getParameterClasses() {
             return (new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<s.SET>.Value, ikvm.@internal.ClassLiteral<s.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLampTypeEnum.Ifc2x3>.Value });
         }
 
@@ -471,7 +471,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
             return stepLine + ");";
         }
 
-        sealed internal override void a(int lineNumber) {
+        sealed internal override void setStepLineNumber(int lineNumber) {
             stepLineNumber = lineNumber;
         }
 
@@ -482,12 +482,12 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        sealed internal override global::java.util.ArrayList d() {
+        sealed internal override global::java.util.ArrayList getStepParameters() {
             return cloneableObjects;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        sealed internal override void b(global::java.util.ArrayList objects) {
+        sealed internal override void setStepParameters(global::java.util.ArrayList objects) {
             cloneableObjects = objects;
         }
 

@@ -84,10 +84,10 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             149, 188 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void linkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
-            if ((propertySet != null) && ((InternalAccessClass)propertySet).b("DefinesType")) {
-                if (((InternalAccessClass)propertySet).a("DefinesType") == null)
-                    ((InternalAccessClass)propertySet).a("DefinesType", new s.SET());
-                ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).add((s.CloneableObject)this);
+            if ((propertySet != null) && ((InternalAccessClass)propertySet).hasInverse("DefinesType")) {
+                if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
+                    ((InternalAccessClass)propertySet).setInverseValue("DefinesType", new s.SET());
+                ((s.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((s.CloneableObject)this);
             }
         }
 
@@ -105,8 +105,8 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             220 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void unlinkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
-            if ((propertySet != null) && ((InternalAccessClass)propertySet).b("DefinesType") && (((InternalAccessClass)propertySet).a("DefinesType") != null))
-                ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+            if ((propertySet != null) && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && (((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null))
+                ((s.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
         }
 
         [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
@@ -127,10 +127,10 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             if (HasPropertySets != null) {
                 for (global::java.util.Iterator iterator = HasPropertySets.iterator(); iterator.hasNext(); ) {
                     global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-                    if (((InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType")) {
-                        if (((InternalAccessClass)propertySet).a("DefinesType") == null)
-                            ((InternalAccessClass)propertySet).a("DefinesType", new s.SET());
-                        ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).add((s.CloneableObject)this);
+                    if (((InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
+                            ((InternalAccessClass)propertySet).setInverseValue("DefinesType", new s.SET());
+                        ((s.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((s.CloneableObject)this);
                     }
                 }
             }
@@ -324,7 +324,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             114, 114, 114, 114, 114,
             114, 115, 104 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        sealed internal override void a(global::java.util.ArrayList values) {
+        sealed internal override void setParameterList(global::java.util.ArrayList values) {
             GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)values.get(0);
             OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)values.get(1);
             Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)values.get(2);
@@ -338,7 +338,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             linkPropertySets();
         }
 
-        sealed internal override void a() {
+        sealed internal override void reset() {
             changeListeners = null;
             cloneableObjects = null;
             GlobalId = null;
@@ -367,7 +367,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             109, 109, 109, 109, 109,
             109, 109, 109, 109, 141 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        sealed internal override void a(string attributeName, object value) {
+        sealed internal override void setInverseValue(string attributeName, object value) {
             if (attributeName == "HasAssignments")
                 HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
             else if (attributeName == "Nests")
@@ -397,7 +397,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             109, 103, 109, 103, 109,
             103, 109, 103, 109, 103 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        sealed internal override object a(string attributeName) {
+        sealed internal override object getInverseValue(string attributeName) {
             if (attributeName == "HasAssignments")
                 return HasAssignments_Inverse;
             if (attributeName == "Nests")
@@ -427,7 +427,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             109, 98, 109, 98, 109,
             98, 109, 98, 109, 98 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        sealed internal override bool b(string attributeName) {
+        sealed internal override bool hasInverse(string attributeName) {
             if (attributeName == "HasAssignments")
                 return true;
             if (attributeName == "Nests")
@@ -448,13 +448,13 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
         }
 
         [LineNumberTable(1486)]
-        sealed internal override string[] b() {
+        sealed internal override string[] getParameterTypes() {
             return (new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcLampTypeEnum" });
         }
 
         [Signature("()[Ljava/lang/Class<*>;")]
         [LineNumberTable(1494)]
-        sealed internal override global::java.lang.Class[] c() {
+        sealed internal override global::java.lang.Class[] getParameterClasses() {
             return (new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<s.SET>.Value, ikvm.@internal.ClassLiteral<s.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLampTypeEnum.Ifc4>.Value });
         }
 
@@ -514,7 +514,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
             return stepLine + ");";
         }
 
-        sealed internal override void a(int lineNumber) {
+        sealed internal override void setStepLineNumber(int lineNumber) {
             stepLineNumber = lineNumber;
         }
 
@@ -525,12 +525,12 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        sealed internal override global::java.util.ArrayList d() {
+        sealed internal override global::java.util.ArrayList getStepParameters() {
             return cloneableObjects;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        sealed internal override void b(global::java.util.ArrayList objects) {
+        sealed internal override void setStepParameters(global::java.util.ArrayList objects) {
             cloneableObjects = objects;
         }
 

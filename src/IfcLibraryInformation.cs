@@ -61,14 +61,14 @@ namespace com.solnero.ifctoolbox.ifc
 
         private void linkLibraryReference(IfcLibraryReference.Ifc2x3 reference)
         {
-          // The back-link is added only when the reference's b("ReferenceIntoLibrary") returns
+          // The back-link is added only when the reference's hasInverse("ReferenceIntoLibrary") returns
           // true. The set on the reference is created on first use, so the first link on a
           // reference with no set still succeeds.
-          if (reference != null && ((InternalAccessClass) reference).b("ReferenceIntoLibrary"))
+          if (reference != null && ((InternalAccessClass) reference).hasInverse("ReferenceIntoLibrary"))
           {
-            if (((InternalAccessClass) reference).a("ReferenceIntoLibrary") == null)
-              ((InternalAccessClass) reference).a("ReferenceIntoLibrary", (object) new com.solnero.step.core.SET());
-            ((com.solnero.step.core.SET) ((InternalAccessClass) reference).a("ReferenceIntoLibrary")).add((com.solnero.step.core.CloneableObject) this);
+            if (((InternalAccessClass) reference).getInverseValue("ReferenceIntoLibrary") == null)
+              ((InternalAccessClass) reference).setInverseValue("ReferenceIntoLibrary", (object) new com.solnero.step.core.SET());
+            ((com.solnero.step.core.SET) ((InternalAccessClass) reference).getInverseValue("ReferenceIntoLibrary")).add((com.solnero.step.core.CloneableObject) this);
           }
         }
 
@@ -87,11 +87,11 @@ namespace com.solnero.ifctoolbox.ifc
         private void unlinkLibraryReference(IfcLibraryReference.Ifc2x3 reference)
         {
           // The call returns quietly for a null reference, for a reference whose
-          // b("ReferenceIntoLibrary") is false, or for one with no back-link set yet. Removing
+          // hasInverse("ReferenceIntoLibrary") is false, or for one with no back-link set yet. Removing
           // from a reference that never held this object therefore does nothing.
-          if (reference == null || !((InternalAccessClass) reference).b("ReferenceIntoLibrary") || ((InternalAccessClass) reference).a("ReferenceIntoLibrary") == null)
+          if (reference == null || !((InternalAccessClass) reference).hasInverse("ReferenceIntoLibrary") || ((InternalAccessClass) reference).getInverseValue("ReferenceIntoLibrary") == null)
             return;
-          ((com.solnero.step.core.SET) ((InternalAccessClass) reference).a("ReferenceIntoLibrary")).remove((object) this);
+          ((com.solnero.step.core.SET) ((InternalAccessClass) reference).getInverseValue("ReferenceIntoLibrary")).remove((object) this);
         }
 
         private void unlinkLibraryReferences(java.util.Collection references)
@@ -121,11 +121,11 @@ namespace com.solnero.ifctoolbox.ifc
             // Each entry is cast to IfcLibraryReference. An entry of another type fails with a
             // cast exception in the middle of linking, after some entries have already been
             // linked.
-            if (((InternalAccessClass) (ifcLibraryReference = (IfcLibraryReference) iterator.next())).b("ReferenceIntoLibrary"))
+            if (((InternalAccessClass) (ifcLibraryReference = (IfcLibraryReference) iterator.next())).hasInverse("ReferenceIntoLibrary"))
             {
-              if (((InternalAccessClass) ifcLibraryReference).a("ReferenceIntoLibrary") == null)
-                ((InternalAccessClass) ifcLibraryReference).a("ReferenceIntoLibrary", (object) new com.solnero.step.core.SET());
-              ((com.solnero.step.core.SET) ((InternalAccessClass) ifcLibraryReference).a("ReferenceIntoLibrary")).add((com.solnero.step.core.CloneableObject) this);
+              if (((InternalAccessClass) ifcLibraryReference).getInverseValue("ReferenceIntoLibrary") == null)
+                ((InternalAccessClass) ifcLibraryReference).setInverseValue("ReferenceIntoLibrary", (object) new com.solnero.step.core.SET());
+              ((com.solnero.step.core.SET) ((InternalAccessClass) ifcLibraryReference).getInverseValue("ReferenceIntoLibrary")).add((com.solnero.step.core.CloneableObject) this);
             }
           }
         }
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
           // copy does not share the list object. The references inside it are shared, and each one
           // gains a back-link to this copy as well.
           this.LibraryReference = ilii.getLibraryReference();
-          // Unlike the setters, this constructor, setParameters and a(ArrayList) assign fields
+          // Unlike the setters, this constructor, setParameters and setParameterList(ArrayList) assign fields
           // directly and raise no change event. They link back-links only through
           // linkAllLibraryReferences.
           this.linkAllLibraryReferences();
@@ -234,11 +234,11 @@ namespace com.solnero.ifctoolbox.ifc
 
         /// <summary>
         /// This fills the fields by position from a parameter list. Index 0 is Name, 1 Version, 2
-        /// Publisher, 3 VersionDate and 4 the reference set, which is the order used by b(), c()
+        /// Publisher, 3 VersionDate and 4 the reference set, which is the order used by getParameterTypes(), getParameterClasses()
         /// and getStepLine. Changing one of these orders without the others misassigns the
         /// attributes.
         /// </summary>
-        internal sealed override void a(java.util.ArrayList parameters)
+        internal sealed override void setParameterList(java.util.ArrayList parameters)
         {
           this.Name = (IfcLabel.Ifc2x3) parameters.get(0);
           this.Version = (IfcLabel.Ifc2x3) parameters.get(1);
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// This resets the object to the state of a new Instance(): no listeners, no parameter list
         /// and no attributes. stepLineNumber is kept.
         /// </summary>
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           this.listeners = (java.util.HashSet) null;
           this.parameterList = (java.util.ArrayList) null;
@@ -265,33 +265,33 @@ namespace com.solnero.ifctoolbox.ifc
 
         /// <summary>
         /// This Ifc2x3 entity accepts no name here and throws for every name. This matches
-        /// b(string), which always returns false.
+        /// hasInverse(string), which always returns false.
         /// </summary>
-        internal sealed override void a(string name, object value)
+        internal sealed override void setInverseValue(string name, object value)
         {
           string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
           throw new global::java.lang.RuntimeException(message);
         }
 
-        internal sealed override object a(string name)
+        internal sealed override object getInverseValue(string name)
         {
           string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
           throw new global::java.lang.RuntimeException(message);
         }
 
-        internal sealed override bool b(string name)
+        internal sealed override bool hasInverse(string name)
         {
           return false;
         }
 
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
-          // These type names line up by index with the parameter positions in a(ArrayList). For
+          // These type names line up by index with the parameter positions in setParameterList(ArrayList). For
           // example, entry 4, "SET<IfcLibraryReference>", belongs to LibraryReference.
           return new string[5]{ "IfcLabel", "IfcLabel", "IfcOrganization", "IfcCalendarDate", "SET<IfcLibraryReference>" };
         }
 
-        internal sealed override global::java.lang.Class[] c()
+        internal sealed override global::java.lang.Class[] getParameterClasses()
         {
           // Publisher and VersionDate are given as their Instance classes here, while the labels
           // use the interface types. Each class sits at the same index as its attribute.
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
           return str2 + ");";
         }
 
-        internal sealed override void a(int lineNumber)
+        internal sealed override void setStepLineNumber(int lineNumber)
         {
           this.stepLineNumber = lineNumber;
         }
@@ -338,16 +338,16 @@ namespace com.solnero.ifctoolbox.ifc
         public override string getStepParameter(bool b)
         {
           // A reference to this entity is always its line number, "#n", whatever the argument. The
-          // line number stays 0 until a(int) sets it.
+          // line number stays 0 until setStepLineNumber(int) sets it.
           return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
         }
 
-        internal sealed override java.util.ArrayList d()
+        internal sealed override java.util.ArrayList getStepParameters()
         {
           return this.parameterList;
         }
 
-        internal sealed override void b(java.util.ArrayList parameters)
+        internal sealed override void setStepParameters(java.util.ArrayList parameters)
         {
           this.parameterList = parameters;
         }
@@ -650,10 +650,10 @@ namespace com.solnero.ifctoolbox.ifc
 
         /// <summary>
         /// The positions are 0 Name, 1 Version, 2 Publisher, 3 VersionDate, 4 Location and 5
-        /// Description, which matches b(), c() and getStepLine. The inverse sets have no position
+        /// Description, which matches getParameterTypes(), getParameterClasses() and getStepLine. The inverse sets have no position
         /// here.
         /// </summary>
-        internal sealed override void a(java.util.ArrayList parameters)
+        internal sealed override void setParameterList(java.util.ArrayList parameters)
         {
           this.Name = (IfcLabel.Ifc4) parameters.get(0);
           this.Version = (IfcLabel.Ifc4) parameters.get(1);
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
           this.Description = (IfcText.Ifc4) parameters.get(5);
         }
 
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           this.listeners = (java.util.HashSet) null;
           this.parameterList = (java.util.ArrayList) null;
@@ -677,7 +677,7 @@ namespace com.solnero.ifctoolbox.ifc
           this.HasLibraryReferences_Inverse = (com.solnero.step.core.SET) null;
         }
 
-        internal sealed override void a(string name, object value)
+        internal sealed override void setInverseValue(string name, object value)
         {
           // Only the names "LibraryInfoForObjects" and "HasLibraryReferences" are accepted. Each
           // stores the given value as its set, and any other name throws.
@@ -697,7 +697,7 @@ namespace com.solnero.ifctoolbox.ifc
           }
         }
 
-        internal sealed override object a(string name)
+        internal sealed override object getInverseValue(string name)
         {
           if ("LibraryInfoForObjects".Equals((object) name))
             return (object) this.LibraryInfoForObjects_Inverse;
@@ -708,22 +708,22 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         /// <summary>
-        /// This answers true for exactly the two names that a(string) and a(string, object) accept,
+        /// This answers true for exactly the two names that getInverseValue(string) and setInverseValue(string, object) accept,
         /// so checking b first avoids the exception for an unknown name.
         /// </summary>
-        internal sealed override bool b(string name)
+        internal sealed override bool hasInverse(string name)
         {
           if ("LibraryInfoForObjects".Equals((object) name))
             return true;
           return "HasLibraryReferences".Equals((object) name);
         }
 
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
           return new string[6]{ "IfcLabel", "IfcLabel", "IfcActorSelect", "IfcDateTime", "IfcURIReference", "IfcText" };
         }
 
-        internal sealed override global::java.lang.Class[] c()
+        internal sealed override global::java.lang.Class[] getParameterClasses()
         {
           return new global::java.lang.Class[6]{ global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcActorSelect.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcDateTime.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcURIReference.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value };
         }
@@ -762,7 +762,7 @@ namespace com.solnero.ifctoolbox.ifc
           return str2 + ");";
         }
 
-        internal sealed override void a(int lineNumber)
+        internal sealed override void setStepLineNumber(int lineNumber)
         {
           this.stepLineNumber = lineNumber;
         }
@@ -772,12 +772,12 @@ namespace com.solnero.ifctoolbox.ifc
           return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
         }
 
-        internal sealed override java.util.ArrayList d()
+        internal sealed override java.util.ArrayList getStepParameters()
         {
           return this.parameterList;
         }
 
-        internal sealed override void b(java.util.ArrayList parameters)
+        internal sealed override void setStepParameters(java.util.ArrayList parameters)
         {
           this.parameterList = parameters;
         }
@@ -805,7 +805,7 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         /// <summary>
-        /// The inverse sets are not copied into the clone. They stay null until a(string, object)
+        /// The inverse sets are not copied into the clone. They stay null until setInverseValue(string, object)
         /// sets them.
         /// </summary>
         public override object clone()

@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(186)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[] { ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcIdentifier.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value };
 				}
@@ -259,13 +259,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList parameterList)
+				internal sealed override void setStepParameters(ArrayList parameterList)
 				{
 					this.parameterList = parameterList;
 				}
@@ -610,7 +610,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ReferencedLibrary = (IfcLibraryInformation.Ifc4)parameters.get(5);
 					// Parameters are read by position in the schema order 0..5, Location through
 					// ReferencedLibrary. The order matches getParameterTypes and
-					// getAttributeTypes. Reordering any of these breaks parsing, and a list
+					// getParameterClasses. Reordering any of these breaks parsing, and a list
 					// shorter than six entries fails in get.
 					this.registerInverseReferences();
 				}
@@ -680,7 +680,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(642)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The last entry names the concrete Instance class, not the interface, unlike
 					// the other five entries.
@@ -766,13 +766,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList parameterList)
+				internal sealed override void setStepParameters(ArrayList parameterList)
 				{
 					this.parameterList = parameterList;
 				}

@@ -283,11 +283,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 					160, 206, 114, 114, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameters are read by position: index 0 is the main plane angle, 1 the
-					// secondary angle list and 2 the intensity list, matching the order of b() and
-					// c(). A list with fewer than three entries throws, and a wrong element type
+					// secondary angle list and 2 the intensity list, matching the order of getParameterTypes() and
+					// getParameterClasses(). A list with fewer than three entries throws, and a wrong element type
 					// fails the cast. No type check of list elements and no change event happen
 					// here.
 					MainPlaneAngle = (global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3) (object) parameters.get(0);
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 					LuminousIntensity = (global::com.solnero.step.core.LIST) (object) parameters.get(2);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the cloneable object list and all three attributes. The
 					// step line number is kept, so getStepLine still works afterwards and writes
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(343)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This record has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(351)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This record has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// No inverse attribute exists, so this is false for every name, null included.
 					return false;
@@ -337,10 +337,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(371)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the three attributes in their file order. The entries must
-					// stay aligned with c() and with the positions read in a(ArrayList).
+					// stay aligned with getParameterClasses() and with the positions read in setParameterList(ArrayList).
 					return new string[3]
 					{
 						"IfcPlaneAngleMeasure",
@@ -352,9 +352,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(379)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the three attributes, in the same order as b(). Both
+					// Runtime classes of the three attributes, in the same order as getParameterTypes(). Both
 					// lists are reported only as LIST, so their element type is not visible here.
 					return new global::java.lang.Class[3]
 					{
@@ -405,12 +405,12 @@ namespace com.solnero.ifctoolbox.ifc
 						stepLine += "$";
 					}
 					// Attribute order is main plane angle, secondary plane angles, luminous
-					// intensity, the same order as b() and c(). A full line reads "#42=
+					// intensity, the same order as getParameterTypes() and getParameterClasses(). A full line reads "#42=
 					// IFCLIGHTDISTRIBUTIONDATA(a,b,c);".
 					return stepLine + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number that getStepLine and getStepParameter write after "#".
 					stepLineNumber = lineNumber;
@@ -426,13 +426,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -943,11 +943,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 					163, 55, 114, 114, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameters are read by position: index 0 is the main plane angle, 1 the
-					// secondary angle list and 2 the intensity list, matching the order of b() and
-					// c(). A list with fewer than three entries throws, and a wrong element type
+					// secondary angle list and 2 the intensity list, matching the order of getParameterTypes() and
+					// getParameterClasses(). A list with fewer than three entries throws, and a wrong element type
 					// fails the cast. No type check of list elements and no change event happen
 					// here.
 					MainPlaneAngle = (global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4) (object) parameters.get(0);
@@ -955,7 +955,7 @@ namespace com.solnero.ifctoolbox.ifc
 					LuminousIntensity = (global::com.solnero.step.core.LIST) (object) parameters.get(2);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the cloneable object list and all three attributes. The
 					// step line number is kept, so getStepLine still works afterwards and writes
@@ -969,7 +969,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(960)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This record has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -980,7 +980,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(968)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This record has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
@@ -989,7 +989,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// No inverse attribute exists, so this is false for every name, null included.
 					return false;
@@ -997,10 +997,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(988)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the three attributes in their file order. The entries must
-					// stay aligned with c() and with the positions read in a(ArrayList).
+					// stay aligned with getParameterClasses() and with the positions read in setParameterList(ArrayList).
 					return new string[3]
 					{
 						"IfcPlaneAngleMeasure",
@@ -1012,9 +1012,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(996)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the three attributes, in the same order as b(). Both
+					// Runtime classes of the three attributes, in the same order as getParameterTypes(). Both
 					// lists are reported only as LIST, so their element type is not visible here.
 					return new global::java.lang.Class[3]
 					{
@@ -1065,12 +1065,12 @@ namespace com.solnero.ifctoolbox.ifc
 						stepLine += "$";
 					}
 					// Attribute order is main plane angle, secondary plane angles, luminous
-					// intensity, the same order as b() and c(). A full line reads "#42=
+					// intensity, the same order as getParameterTypes() and getParameterClasses(). A full line reads "#42=
 					// IFCLIGHTDISTRIBUTIONDATA(a,b,c);".
 					return stepLine + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number that getStepLine and getStepParameter write after "#".
 					stepLineNumber = lineNumber;
@@ -1086,13 +1086,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -171,9 +171,9 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					else
 					{
-						// Property sets whose b("DefinesType") is false are skipped, so no back
+						// Property sets whose hasInverse("DefinesType") is false are skipped, so no back
 						// link is recorded on them.
-						bool flag2 = !((InternalAccessClass)(object)propertySet).b("DefinesType");
+						bool flag2 = !((InternalAccessClass)(object)propertySet).hasInverse("DefinesType");
 						if (flag2)
 						{
 						}
@@ -181,12 +181,12 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							// The DefinesType set on the property set is created on first use, so
 							// the first type to link it supplies the empty SET.
-							bool flag3 = ((InternalAccessClass)(object)propertySet).a("DefinesType") == null;
+							bool flag3 = ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null;
 							if (flag3)
 							{
-								((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+								((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+							((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
 						}
 					}
 				}
@@ -228,10 +228,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// All three checks must pass before removal; a property set that never got a
 					// DefinesType set is left untouched.
-					bool flag = propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null;
+					bool flag = propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null;
 					if (flag)
 					{
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -284,15 +284,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next();
-							bool flag2 = ((InternalAccessClass)(object)ifcPropertySetDefinition).b("DefinesType");
+							bool flag2 = ((InternalAccessClass)(object)ifcPropertySetDefinition).hasInverse("DefinesType");
 							if (flag2)
 							{
-								bool flag3 = ((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType") == null;
+								bool flag3 = ((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType") == null;
 								if (flag3)
 								{
-									((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)(object)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -653,10 +653,10 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
 					// Positions 0 to 9 of the list must match the order of the ten attributes in
-					// b() and c() and in getStepLine; a shorter list throws on get, and a value at
+					// getParameterTypes() and getParameterClasses() and in getStepLine; a shorter list throws on get, and a value at
 					// the wrong position fails its cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)list.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)list.get(1);
@@ -675,7 +675,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and inverse sets, so the object holds
 				// nothing afterward; no change event is fired.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.objectChangeListeners = null;
 					this.attrs = null;
@@ -711,11 +711,11 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string textString, object obj)
+				internal sealed override void setInverseValue(string textString, object obj)
 				{
 					// Stores an inverse set by attribute name. Names must match exactly
 					// (case-sensitive); any other name throws a RuntimeException, so callers
-					// should check with b(string) first.
+					// should check with hasInverse(string) first.
 					bool flag = textString.Equals("HasAssignments");
 					if (flag)
 					{
@@ -775,7 +775,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string textString)
+				internal sealed override object getInverseValue(string textString)
 				{
 					// Returns the stored inverse set itself, not a copy, and can return null when
 					// none was stored. An unknown name throws.
@@ -840,9 +840,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string textString)
+				internal sealed override bool hasInverse(string textString)
 				{
-					// True exactly for the five inverse names handled by a(string) and a(string,
+					// True exactly for the five inverse names handled by getInverseValue(string) and setInverseValue(string,
 					// object), so it is the safe check before either call.
 					bool flag = textString.Equals("HasAssignments");
 					bool result;
@@ -883,10 +883,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names for the ten attributes in STEP order; entries must stay aligned
-					// with c() and with the indices read in a(ArrayList).
+					// with getParameterClasses() and with the indices read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -903,9 +903,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(494), Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Runtime classes for the same ten positions as b(); OwnerHistory is listed by
+					// Runtime classes for the same ten positions as getParameterTypes(); OwnerHistory is listed by
 					// its Instance class, not the interface.
 					return new Class[]
 					{
@@ -1074,7 +1074,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -1088,13 +1088,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.attrs;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.attrs = list;
 				}
@@ -1539,7 +1539,7 @@ namespace com.solnero.ifctoolbox.ifc
 					SET result;
 					if (flag)
 					{
-						// Inverse getters return a new SET, while a(string) returns the stored set
+						// Inverse getters return a new SET, while getInverseValue(string) returns the stored set
 						// itself.
 						result = new SET(this.HasAssignments_Inverse);
 					}
@@ -2003,7 +2003,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc4 Description;
 
 				// Unlike Ifc2x3, which uses an IfcLabel here, Ifc4 stores ApplicableOccurrence as
-				// an IfcIdentifier; a(ArrayList), b(), c() and clone use the same type.
+				// an IfcIdentifier; setParameterList(ArrayList), getParameterTypes(), getParameterClasses() and clone use the same type.
 				protected internal IfcIdentifier.Ifc4 ApplicableOccurrence;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
@@ -2074,18 +2074,18 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					else
 					{
-						bool flag2 = !((InternalAccessClass)(object)propertySet).b("DefinesType");
+						bool flag2 = !((InternalAccessClass)(object)propertySet).hasInverse("DefinesType");
 						if (flag2)
 						{
 						}
 						else
 						{
-							bool flag3 = ((InternalAccessClass)(object)propertySet).a("DefinesType") == null;
+							bool flag3 = ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null;
 							if (flag3)
 							{
-								((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+								((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+							((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
 						}
 					}
 				}
@@ -2125,10 +2125,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					bool flag = propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null;
+					bool flag = propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null;
 					if (flag)
 					{
-						((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -2179,15 +2179,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next();
-							bool flag2 = ((InternalAccessClass)(object)ifcPropertySetDefinition).b("DefinesType");
+							bool flag2 = ((InternalAccessClass)(object)ifcPropertySetDefinition).hasInverse("DefinesType");
 							if (flag2)
 							{
-								bool flag3 = ((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType") == null;
+								bool flag3 = ((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType") == null;
 								if (flag3)
 								{
-									((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)(object)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2532,9 +2532,9 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
-					// Positions 0 to 9 must match b(), c() and getStepLine; position 4 must hold
+					// Positions 0 to 9 must match getParameterTypes(), getParameterClasses() and getStepLine; position 4 must hold
 					// an Ifc4 identifier.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)list.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)list.get(1);
@@ -2550,7 +2550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.initDefinesTypes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.objectChangeListeners = null;
 					this.attrs = null;
@@ -2598,7 +2598,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string textString, object obj)
+				internal sealed override void setInverseValue(string textString, object obj)
 				{
 					// Accepts the nine Ifc4 inverse names exactly; any other name, including the
 					// Ifc2x3 name ObjectTypeOf, throws.
@@ -2701,7 +2701,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string textString)
+				internal sealed override object getInverseValue(string textString)
 				{
 					// Returns the stored set itself, or null; unknown names throw.
 					bool flag = textString.Equals("HasAssignments");
@@ -2805,9 +2805,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string textString)
+				internal sealed override bool hasInverse(string textString)
 				{
-					// True exactly for the nine names handled by a(string) and a(string, object).
+					// True exactly for the nine names handled by getInverseValue(string) and setInverseValue(string, object).
 					bool flag = textString.Equals("HasAssignments");
 					bool result;
 					if (flag)
@@ -2879,7 +2879,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2897,7 +2897,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1494), Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -3062,7 +3062,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -3074,13 +3074,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.attrs;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.attrs = list;
 				}

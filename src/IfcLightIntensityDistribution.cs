@@ -127,15 +127,15 @@ namespace com.solnero.ifctoolbox.ifc
 					DistributionData = list;
 				}
 
-				internal sealed override void a(ArrayList arraylist)
+				internal sealed override void setParameterList(ArrayList arraylist)
 				{
 					// Reads attributes by position: index 0 is the curve and index 1 is the list.
-					// This order matches b() and c().
+					// This order matches getParameterTypes() and getParameterClasses().
 					LightDistributionCurve = (IfcLightDistributionCurveEnum.Ifc2x3)arraylist.get(0);
 					DistributionData = (LIST)arraylist.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the parameter list and both attributes, leaving the
 					// instance as a newly built empty one.
@@ -145,25 +145,25 @@ namespace com.solnero.ifctoolbox.ifc
 					DistributionData = null;
 				}
 
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
 					// This entity declares no inverse attributes, so any name is rejected.
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The attribute type names follow the exchange-file order used by getStepLine.
 					return new string[]
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return s;
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -223,12 +223,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void b(ArrayList arraylist)
+				internal sealed override void setStepParameters(ArrayList arraylist)
 				{
 					parameterList = arraylist;
 				}
@@ -471,14 +471,14 @@ namespace com.solnero.ifctoolbox.ifc
 					DistributionData = list;
 				}
 
-				internal sealed override void a(ArrayList arraylist)
+				internal sealed override void setParameterList(ArrayList arraylist)
 				{
-					// Index 0 is the curve and index 1 is the list, matching b() and c().
+					// Index 0 is the curve and index 1 is the list, matching getParameterTypes() and getParameterClasses().
 					LightDistributionCurve = (IfcLightDistributionCurveEnum.Ifc4)arraylist.get(0);
 					DistributionData = (LIST)arraylist.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterList = null;
@@ -486,29 +486,29 @@ namespace com.solnero.ifctoolbox.ifc
 					DistributionData = null;
 				}
 
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new[] { "IfcLightDistributionCurveEnum", "LIST<IfcLightDistributionData>" };
 				}
 
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return s;
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -550,12 +550,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void b(ArrayList arraylist)
+				internal sealed override void setStepParameters(ArrayList arraylist)
 				{
 					parameterList = arraylist;
 				}

@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList e)
+				internal sealed override void setParameterList(java.util.ArrayList e)
 				{
 					// Fills the four attributes from a positional list in the order Name,
 					// LightColour, AmbientIntensity, Intensity; the list must hold at least four
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds, including listeners and both inverse
 				// sets; after this the getters return null and getStepLine writes "$" in every
 				// position.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterObjects = null;
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// Stores an inverse set by attribute name; only "LayerAssignments" and
 					// "StyledByItem" are accepted, anything else throws.
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// Reads an inverse set by name and returns the stored reference itself, not a
 					// copy; unknown names throw.
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// Answers whether a name is one of the two inverse attributes this class
 					// keeps, so callers can test before calling the setter or getter, which throw.
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(241)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the four attributes in file order; the two intensities share
 					// one type. This order must match the positional fill and getStepLine.
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(249)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Classes for the four positional attributes, in the same order; the colour
 					// entry names the concrete Instance class, while the others name the
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepLine, getStepParameter and toString; it is never
 				// set by any constructor here, so it stays 0 until this is called.
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.stepLineNumber = e;
 				}
@@ -485,13 +485,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList e)
+				internal sealed override void setStepParameters(java.util.ArrayList e)
 				{
 					this.parameterObjects = e;
 				}
@@ -948,7 +948,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(java.util.ArrayList e)
+				internal sealed override void setParameterList(java.util.ArrayList e)
 				{
 					// Positional fill for this schema version; same order and same rule as the
 					// Ifc2x3 class, with no change event.
@@ -958,7 +958,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Intensity = (IfcNormalisedRatioMeasure.Ifc4)e.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterObjects = null;
@@ -980,7 +980,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// The key is "LayerAssignment" without the trailing s, unlike the Ifc2x3
 					// class, which uses "LayerAssignments"; callers must pick the key by schema
@@ -1015,7 +1015,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (String.instancehelper_equals(e, "LayerAssignment"))
 					{
@@ -1040,7 +1040,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// Inverse-name test for this schema version; note the singular
 					// "LayerAssignment".
@@ -1048,7 +1048,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(671)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1061,7 +1061,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(679)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -1138,7 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.stepLineNumber = e;
 				}
@@ -1151,13 +1151,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList e)
+				internal sealed override void setStepParameters(java.util.ArrayList e)
 				{
 					this.parameterObjects = e;
 				}

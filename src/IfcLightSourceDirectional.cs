@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcLightSourceDirectional.Ifc2x3
             {
                 
-                // Holds the raw parameter objects set by b(ArrayList). This list is separate from
+                // Holds the raw parameter objects set by setStepParameters(ArrayList). This list is separate from
                 // the typed fields and is not kept in step with them.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList parameterObjects;
@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet listeners;
                 
-                // Zero until a(int) assigns it. Both getStepLine and getStepParameter build the
+                // Zero until setStepLineNumber(int) assigns it. Both getStepLine and getStepParameter build the
                 // "#n" reference from this number.
                 private int stepLineNumber;
                 
@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc2x3 Orientation;
                 
-                // Filled only through a(string, object) with the name "LayerAssignments".
+                // Filled only through setInverseValue(string, object) with the name "LayerAssignments".
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAs" +
                     "signment$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET LayerAssignments_Inverse;
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {
                         160, 91, 114, 114, 114, 114, 146})]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(parameters.get(0)));
                     LightColour = ((global::com.solnero.ifctoolbox.ifc.IfcColourRgb.Ifc2x3)(parameters.get(1)));
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Drops every reference, including the listeners and both inverse sets. Once this
                 // runs the object notifies no one and writes "$" for every attribute.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     listeners = null;
                     parameterObjects = null;
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                         160, 121, 109, 109, 109, 141})]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // The inverse name is matched exactly and ordinally. This schema uses
                     // "LayerAssignments" (plural), while the Ifc4 class uses "LayerAssignment".
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                         160, 134, 109, 103, 109, 103})]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if ((global::System.StringComparer.Ordinal.Equals(name, "LayerAssignments") != false))
                     {
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                         160, 146, 109, 98, 109, 98})]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if ((global::System.StringComparer.Ordinal.Equals(name, "LayerAssignments") != false))
                     {
@@ -327,10 +327,10 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
                 
-                // Type names in the same positional order that a(ArrayList) reads. The two
+                // Type names in the same positional order that setParameterList(ArrayList) reads. The two
                 // intensity slots share one type, so only the position tells them apart.
                 [LineNumberTable(276)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                             "IfcLabel",
@@ -340,11 +340,11 @@ namespace com.solnero.ifctoolbox.ifc
                             "IfcDirection"};
                 }
                 
-                // Expected classes by position, matching b(). LightColour and Orientation are
+                // Expected classes by position, matching getParameterTypes(). LightColour and Orientation are
                 // given as their Instance classes, the other three as the interface types.
                 [LineNumberTable(284)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                             ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
@@ -408,13 +408,13 @@ namespace com.solnero.ifctoolbox.ifc
                     return (text + ");");
                 }
                 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
                 
                 // The flag is ignored, because this object is always referenced by its line, for
-                // example "#12" when stepLineNumber is 12. Until a(int) assigns a number, this
+                // example "#12" when stepLineNumber is 12. Until setStepLineNumber(int) assigns a number, this
                 // gives "#0".
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(344)]
@@ -425,13 +425,13 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Returns the stored list itself, so changes the caller makes to it are seen here.
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return parameterObjects;
                 }
                 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     parameterObjects = objects;
                 }
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return "IfcLightSourceDirectional";
                 }
                 
-                // Null when no inverse set has been supplied through a(string, object), so callers
+                // Null when no inverse set has been supplied through setInverseValue(string, object), so callers
                 // have to check for null before iterating.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
@@ -791,7 +791,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {
                         162, 60, 114, 114, 114, 114, 146})]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(parameters.get(0)));
                     LightColour = ((global::com.solnero.ifctoolbox.ifc.IfcColourRgb.Ifc4)(parameters.get(1)));
@@ -801,7 +801,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Clears all the state, the listeners included.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     listeners = null;
                     parameterObjects = null;
@@ -817,7 +817,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                         162, 90, 109, 109, 109, 141})]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // This schema accepts "LayerAssignment" (singular). The Ifc2x3 name
                     // "LayerAssignments" falls through and throws here.
@@ -839,7 +839,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                         162, 103, 109, 103, 109, 103})]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if ((global::System.StringComparer.Ordinal.Equals(name, "LayerAssignment") != false))
                     {
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                         162, 115, 109, 98, 109, 98})]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if ((global::System.StringComparer.Ordinal.Equals(name, "LayerAssignment") != false))
                     {
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [LineNumberTable(757)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                             "IfcLabel",
@@ -883,7 +883,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [LineNumberTable(765)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                             ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
@@ -946,7 +946,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return (text + ");");
                 }
                 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -961,13 +961,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return parameterObjects;
                 }
                 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     parameterObjects = objects;
                 }

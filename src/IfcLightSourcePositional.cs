@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// or get or the cast throws. No change event is fired, so listeners are not told
 				/// about values loaded this way.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
 					this.Name = (IfcLabel.Ifc2x3)values.get(0);
 					this.LightColour = (IfcColourRgb.Ifc2x3)values.get(1);
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference held by the entity, including its listeners and inverse
 				/// sets. After this it writes "$" for every attribute.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// "StyledByItem" are accepted, and any other name throws a RuntimeException. The
 				/// value must be a SET or null, otherwise the cast fails.
 				/// </summary>
-				internal sealed override void a(string text, object o)
+				internal sealed override void setInverseValue(string text, object o)
 				{
 					if (global::java.lang.String.instancehelper_equals(text, "LayerAssignments"))
 					{
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse set itself, not a copy, unlike the public getters.
 				/// Unknown names throw, as in the setter.
 				/// </summary>
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (global::java.lang.String.instancehelper_equals(text, "LayerAssignments"))
 					{
@@ -295,17 +295,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// Tells whether a name is one of this entity's inverse attributes. The names must
-				/// match the ones a(string, object) accepts.
+				/// match the ones setInverseValue(string, object) accepts.
 				/// </summary>
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return global::java.lang.String.instancehelper_equals(text, "LayerAssignments") || global::java.lang.String.instancehelper_equals(text, "StyledByItem");
 				}
 				/// <summary>
 				/// Type names of the nine explicit attributes, in STEP parameter order. This must
-				/// stay aligned with a(ArrayList) and getStepLine.
+				/// stay aligned with setParameterList(ArrayList) and getStepLine.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -321,11 +321,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 				/// <summary>
-				/// Classes expected for each of the nine positions, parallel to b(). Colour and
+				/// Classes expected for each of the nine positions, parallel to getParameterTypes(). Colour and
 				/// point use the concrete Instance class, while the others use the schema
 				/// interface.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -344,7 +344,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The line has the form "#<stepLineNumber>=
 					// IFCLIGHTSOURCEPOSITIONAL(a,b,...,i);" with the nine attributes in the same
-					// order as the list read by a(ArrayList) and the type lists in b() and c().
+					// order as the list read by setParameterList(ArrayList) and the type lists in getParameterTypes() and getParameterClasses().
 					// Reordering any of them makes written and read files disagree. For example,
 					// line 12 with only Name set to 'L1' gives "#12=
 					// IFCLIGHTSOURCEPOSITIONAL('L1',$,$,$,$,$,$,$,$);" if the label writes itself
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Records the line number used both as this entity's "#n" label and in references
 				/// to it.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -442,11 +442,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -826,7 +826,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Loads attributes by STEP position, 0 to 8, without firing change events. A
 				/// shorter list or a wrong element type throws.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
 					this.Name = (IfcLabel.Ifc4)values.get(0);
 					this.LightColour = (IfcColourRgb.Ifc4)values.get(1);
@@ -842,7 +842,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears listeners, the cloneable list, all attributes and the inverses, leaving
 				/// an empty entity.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -862,7 +862,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// In this schema the layer inverse is named "LayerAssignment", singular. Passing
 				/// the Ifc2x3 spelling "LayerAssignments" throws.
 				/// </summary>
-				internal sealed override void a(string text, object o)
+				internal sealed override void setInverseValue(string text, object o)
 				{
 					if (global::java.lang.String.instancehelper_equals(text, "LayerAssignment"))
 					{
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string msg = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new global::java.lang.RuntimeException(msg);
 				}
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (global::java.lang.String.instancehelper_equals(text, "LayerAssignment"))
 					{
@@ -891,17 +891,17 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(msg);
 				}
 				/// <summary>
-				/// Must list the same names, with "LayerAssignment" singular, that a(string,
-				/// object) and a(string) accept.
+				/// Must list the same names, with "LayerAssignment" singular, that setInverseValue(string,
+				/// object) and getInverseValue(string) accept.
 				/// </summary>
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return global::java.lang.String.instancehelper_equals(text, "LayerAssignment") || global::java.lang.String.instancehelper_equals(text, "StyledByItem");
 				}
 				/// <summary>
-				/// Attribute type names in STEP order, kept parallel to c() and the reader.
+				/// Attribute type names in STEP order, kept parallel to getParameterClasses() and the reader.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -917,9 +917,9 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 				/// <summary>
-				/// Classes expected per attribute position, in the same order as b().
+				/// Classes expected per attribute position, in the same order as getParameterTypes().
 				/// </summary>
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1014,7 +1014,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return text + ");";
 				}
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1025,11 +1025,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}

@@ -121,9 +121,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 34, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115,
                     147 }), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList attributes)
+                internal sealed override void setParameterList(ArrayList attributes)
                 {
-                    // Slots are read by fixed position and must match getStepLine, b() and c(): 0
+                    // Slots are read by fixed position and must match getStepLine, getParameterTypes() and getParameterClasses(): 0
                     // Name, 1 LightColour, 2 AmbientIntensity, 3 Intensity, 4 Position, 5 Radius,
                     // 6-8 the three attenuations, 9 Orientation, 10 ConcentrationExponent, 11
                     // SpreadAngle, 12 BeamWidthAngle. The list needs at least 13 entries. A null
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.BeamWidthAngle = (IfcPositivePlaneAngleMeasure.Ifc2x3) attributes.get(12);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.attributeEntities = null;
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
                     161, 80, 109, 109,
                     109, 141
                 })]
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     // This schema's layer inverse is keyed "LayerAssignments", plural. The Ifc4
                     // class expects "LayerAssignment", so a name is only valid for one version.
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
                     161, 93, 109, 103,
                     109, 103
                 })]
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (java.lang.String.instancehelper_equals(inverseName, "LayerAssignments"))
                     {
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
                     161, 105, 109, 98,
                     109, 98
                 })]
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (java.lang.String.instancehelper_equals(inverseName, "LayerAssignments"))
                     {
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(491)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Type names per attribute position, index-aligned with the loader slots and
                     // the record layout. Reordering one array without the others misassigns
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(499)]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[] {
                         ClassLiteral<IfcLabel.Ifc2x3>.Value,
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
                     140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
                 public override string getStepLine()
                 {
-                    // Uses whatever stepLineNumber holds, and that is 0 until a(int) assigns one,
+                    // Uses whatever stepLineNumber holds, and that is 0 until setStepLineNumber(int) assigns one,
                     // so a record written before numbering starts with "#0=".
                     string text = new StringBuilder().append("#").append(this.stepLineNumber).append(
                                                                                     "= ").toString()
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Assigns the number used both in "#n=" of this record and in every "#n" reference
                 // other records make to it. Change it only before lines that point here are
                 // written.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -433,13 +433,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.attributeEntities;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList attributes)
+                internal sealed override void setStepParameters(ArrayList attributes)
                 {
                     this.attributeEntities = attributes;
                 }
@@ -739,8 +739,8 @@ namespace com.solnero.ifctoolbox.ifc
                     return this.getSpreadAngle();
                 }
 
-                // Attribute list as stored by b(ArrayList). It is not filled by a(ArrayList) and
-                // is cleared by a().
+                // Attribute list as stored by setStepParameters(ArrayList). It is not filled by setParameterList(ArrayList) and
+                // is cleared by reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList attributeEntities;
 
@@ -749,7 +749,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet changeListeners;
 
-                // Record number. It defaults to 0 until a(int) is called.
+                // Record number. It defaults to 0 until setStepLineNumber(int) is called.
                 private int stepLineNumber;
                 protected internal IfcLabel.Ifc2x3 Name;
                 protected internal IfcColourRgb.Ifc2x3 LightColour;
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.BeamWidthAngle = ippami2;
                 }
 
-                // Returns 0 until a(int) assigns a number.
+                // Returns 0 until setStepLineNumber(int) assigns a number.
                 public override int getStepLineNumber()
                 {
                     return this.stepLineNumber;
@@ -1068,7 +1068,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 164, 90, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115,
                     147 }), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList attributes)
+                internal sealed override void setParameterList(ArrayList attributes)
                 {
                     // Same 0..12 slot order as the Ifc2x3 loader. Each entry must be an Ifc4 type
                     // or null, or the cast fails.
@@ -1087,7 +1087,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.BeamWidthAngle = (IfcPositivePlaneAngleMeasure.Ifc4) attributes.get(12);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.attributeEntities = null;
@@ -1112,7 +1112,7 @@ namespace com.solnero.ifctoolbox.ifc
                     164, 136, 109, 109,
                     109, 141
                 })]
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     // This schema's layer inverse is keyed "LayerAssignment", singular. The Ifc2x3
                     // class uses "LayerAssignments", so callers must pass the name that matches
@@ -1137,7 +1137,7 @@ namespace com.solnero.ifctoolbox.ifc
                     164, 149, 109, 103,
                     109, 103
                 })]
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (java.lang.String.instancehelper_equals(inverseName, "LayerAssignment"))
                     {
@@ -1157,7 +1157,7 @@ namespace com.solnero.ifctoolbox.ifc
                     164, 161, 109, 98,
                     109, 98
                 })]
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (java.lang.String.instancehelper_equals(inverseName, "LayerAssignment"))
                     {
@@ -1171,7 +1171,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(1315)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Ifc4 type names for positions 0..12, kept in the same order as the loader
                     // and the writer.
@@ -1183,7 +1183,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(1323)]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[] {
                         ClassLiteral<IfcLabel.Ifc4>.Value,
@@ -1363,7 +1363,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Sets the Ifc4 record number shared by getStepLine and getStepParameter.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1375,13 +1375,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.attributeEntities;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList attributes)
+                internal sealed override void setStepParameters(ArrayList attributes)
                 {
                     this.attributeEntities = attributes;
                 }
@@ -1683,7 +1683,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return this.getSpreadAngle();
                 }
 
-                // Stored attribute list, held by reference and cleared by a().
+                // Stored attribute list, held by reference and cleared by reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList attributeEntities;
 

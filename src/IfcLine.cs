@@ -100,11 +100,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 /// <summary>
                 /// Fills the attributes positionally from parsed values: index 0 must be the point
-                /// and index 1 the direction, matching the order of b() and c(). A list shorter
+                /// and index 1 the direction, matching the order of getParameterTypes() and getParameterClasses(). A list shorter
                 /// than two or holding other types fails on get or the cast, and no listeners are
                 /// notified.
                 /// </summary>
-                internal sealed override void a(ArrayList arraylist)
+                internal sealed override void setParameterList(ArrayList arraylist)
                 {
                     this.Pnt = (IfcCartesianPoint.Ifc2x3)arraylist.get(0);
                     this.Dir = (IfcVector.Ifc2x3)arraylist.get(1);
@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops every reference held by this entity, including listeners and both
                 /// back-reference sets; the line number is left as it was.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = (HashSet)null;
                     this.cloneableObjects = null;
@@ -125,9 +125,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Stores a back-reference set by its attribute name. Only "LayerAssignments" and
                 /// "StyledByItem" are accepted; any other name, including null, throws, so a caller
-                /// must test with b(string) first when the name is not known to apply.
+                /// must test with hasInverse(string) first when the name is not known to apply.
                 /// </summary>
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     if (String.instancehelper_equals(s, "LayerAssignments"))
                     {
@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the stored back-reference set itself rather than the copy the public
                 /// getters return, so changes to the result affect this entity.
                 /// </summary>
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     if (String.instancehelper_equals(s, "LayerAssignments"))
                     {
@@ -160,26 +160,26 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(str);
                 }
                 /// <summary>
-                /// True exactly for the two names that a(string, object) and a(string) accept.
+                /// True exactly for the two names that setInverseValue(string, object) and getInverseValue(string) accept.
                 /// </summary>
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     return String.instancehelper_equals(s, "LayerAssignments") ||
                         String.instancehelper_equals(s, "StyledByItem");
                 }
                 /// <summary>
                 /// Names of the attribute types in declaration order; this order must match the
-                /// positions read in a(ArrayList) and the classes listed in c().
+                /// positions read in setParameterList(ArrayList) and the classes listed in getParameterClasses().
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcCartesianPoint", "IfcVector" };
                 }
                 /// <summary>
                 /// Concrete classes for the same two attributes, in the same order as the type
-                /// names in b().
+                /// names in getParameterTypes().
                 /// </summary>
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepLine()
                 {
                     // The prefix is "#" plus this entity's line number plus "= ", so the number
-                    // must be assigned through a(int) before writing or every line starts with the
+                    // must be assigned through setStepLineNumber(int) before writing or every line starts with the
                     // default "#0= ".
                     string str = String.instancehelper_concat(
                         String.newhelper(new StringBuilder("#").append(this.stepLineNumber)
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
                         String.instancehelper_concat(str, "$");
                     return String.instancehelper_concat(str, ");");
                 }
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     this.stepLineNumber = i;
                 }
@@ -224,11 +224,11 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     return new StringBuilder("#").append(this.stepLineNumber).toString();
                 }
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
-                internal sealed override void b(ArrayList arraylist)
+                internal sealed override void setStepParameters(ArrayList arraylist)
                 {
                     this.cloneableObjects = arraylist;
                 }
@@ -390,15 +390,15 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Dir = ivi;
                 }
                 /// <summary>
-                /// Index 0 must be the point and index 1 the direction, matching b() and c(); a
+                /// Index 0 must be the point and index 1 the direction, matching getParameterTypes() and getParameterClasses(); a
                 /// shorter or mistyped list throws and raises no change event.
                 /// </summary>
-                internal sealed override void a(ArrayList arraylist)
+                internal sealed override void setParameterList(ArrayList arraylist)
                 {
                     this.Pnt = (IfcCartesianPoint.Ifc4)arraylist.get(0);
                     this.Dir = (IfcVector.Ifc4)arraylist.get(1);
                 }
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = (HashSet)null;
                     this.cloneableObjects = null;
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Only "LayerAssignment" and "StyledByItem" are accepted here; the 2x3 spelling
                 /// "LayerAssignments" throws in this edition.
                 /// </summary>
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     if (String.instancehelper_equals(s, "LayerAssignment"))
                     {
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
                     string str = new StringBuilder("Unknown inverse attribute: ").append(s).toString();
                     throw new RuntimeException(str);
                 }
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     if (String.instancehelper_equals(s, "LayerAssignment"))
                     {
@@ -439,16 +439,16 @@ namespace com.solnero.ifctoolbox.ifc
                     string str = new StringBuilder("Unknown inverse attribute: ").append(s).toString();
                     throw new RuntimeException(str);
                 }
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     return String.instancehelper_equals(s, "LayerAssignment") ||
                         String.instancehelper_equals(s, "StyledByItem");
                 }
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcCartesianPoint", "IfcVector" };
                 }
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
                         String.instancehelper_concat(str, "$");
                     return String.instancehelper_concat(str, ");");
                 }
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     this.stepLineNumber = i;
                 }
@@ -481,11 +481,11 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     return new StringBuilder("#").append(this.stepLineNumber).toString();
                 }
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
-                internal sealed override void b(ArrayList arraylist)
+                internal sealed override void setStepParameters(ArrayList arraylist)
                 {
                     this.cloneableObjects = arraylist;
                 }

@@ -159,17 +159,17 @@ namespace com.solnero.ifctoolbox.ifc
 			  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			  [LineNumberTable(new byte[]{117, 146})]
-			  internal sealed override void a(java.util.ArrayList parameters)
+			  internal sealed override void setParameterList(java.util.ArrayList parameters)
 			  {
 				  // Positional load path: parameter 0 is the Contents set, matching the single
-				  // entry that b() and c() describe. It is cast without a type check and fires no
+				  // entry that getParameterTypes() and getParameterClasses() describe. It is cast without a type check and fires no
 				  // event.
 				  Contents = (SET) parameters.get(0);
 			  }
 
 			  // Drops every reference held by this instance, including listeners and inverse
 			  // links, leaving only the line number.
-			  internal sealed override void a()
+			  internal sealed override void reset()
 			  {
 				  changeListeners = null;
 				  cloneableObjects = null;
@@ -182,11 +182,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 			  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			  [LineNumberTable(new byte[]{160, 77, 109, 109, 109, 109, 109, 109, 109, 141})]
-			  internal sealed override void a(string attributeName, object value)
+			  internal sealed override void setInverseValue(string attributeName, object value)
 			  {
 				  // Inverse attributes are filled by name from outside. Only these four names are
 				  // accepted, and any other name throws, so a new inverse attribute must be added
-				  // here, in the getter below and in b(string).
+				  // here, in the getter below and in hasInverse(string).
 				  if (java.lang.String.instancehelper_equals(attributeName, "LayerAssignments"))
 				  {
 					  LayerAssignments_Inverse = (SET) value;
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			  [LineNumberTable(new byte[]{160, 94, 109, 103, 109, 103, 109, 103, 109, 103})]
-			  internal sealed override object a(string attributeName)
+			  internal sealed override object getInverseValue(string attributeName)
 			  {
 				  // Returns the stored inverse set itself, not a copy, unlike the public getters.
 				  if (java.lang.String.instancehelper_equals(attributeName, "LayerAssignments"))
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			  [LineNumberTable(new byte[]{160, 110, 109, 98, 109, 98, 109, 98, 109, 98})]
-			  internal sealed override bool b(string attributeName)
+			  internal sealed override bool hasInverse(string attributeName)
 			  {
 				  // True only for the four inverse attribute names handled by the two methods
 				  // above.
@@ -247,16 +247,16 @@ namespace com.solnero.ifctoolbox.ifc
 			  }
 
 			  [LineNumberTable((ushort) 244)]
-			  internal sealed override string[] b()
+			  internal sealed override string[] getParameterTypes()
 			  {
 				  // One explicit attribute, Contents. Its order and count must stay in step with
-				  // c() and with a(ArrayList).
+				  // getParameterClasses() and with setParameterList(ArrayList).
 				  return new string[]{"SET<IfcDraughtingCalloutElement>"};
 			  }
 
 			  [Signature("()[Ljava/lang/Class<*>;")]
 			  [LineNumberTable((ushort) 252)]
-			  internal sealed override java.lang.Class[] c()
+			  internal sealed override java.lang.Class[] getParameterClasses()
 			  {
 				  return new java.lang.Class[]{ikvm.@internal.ClassLiteral<SET>.Value};
 			  }
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 				  return java.lang.String.instancehelper_concat(line, ");");
 			  }
 
-			  internal sealed override void a(int lineNumber)
+			  internal sealed override void setStepLineNumber(int lineNumber)
 			  {
 				  stepLineNumber = lineNumber;
 			  }
@@ -300,13 +300,13 @@ namespace com.solnero.ifctoolbox.ifc
 			  }
 
 			  [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			  internal sealed override java.util.ArrayList d()
+			  internal sealed override java.util.ArrayList getStepParameters()
 			  {
 				  return cloneableObjects;
 			  }
 
 			  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			  internal sealed override void b(java.util.ArrayList objects)
+			  internal sealed override void setStepParameters(java.util.ArrayList objects)
 			  {
 				  cloneableObjects = objects;
 			  }
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 					  changeListeners.remove(ocl);
 
 					  // Returns to the null state when the last listener goes, so fireChangeEvent
-					  // and a() treat "no listeners" one way.
+					  // and reset() treat "no listeners" one way.
 					  if (changeListeners.isEmpty())
 					  {
 						  changeListeners = null;

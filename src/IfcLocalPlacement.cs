@@ -72,15 +72,15 @@ namespace com.solnero.ifctoolbox.ifc {
                 [LineNumberTable(new byte[] { 160, 109, 136, 151, 151, 154, 191, 2 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void addToReferencedByPlacements() {
-                    // Only a target whose b("ReferencedByPlacements") returns true gets a reverse
+                    // Only a target whose hasInverse("ReferencedByPlacements") returns true gets a reverse
                     // entry. A null target or one without that attribute is skipped quietly.
-                    if (PlacementRelTo != null && ((InternalAccessClass)((RootInterface)PlacementRelTo)).b("ReferencedByPlacements")) {
+                    if (PlacementRelTo != null && ((InternalAccessClass)((RootInterface)PlacementRelTo)).hasInverse("ReferencedByPlacements")) {
                         // The target's set is created on first use. A placement that nothing
                         // refers to keeps null here, not an empty set.
-                        if (((InternalAccessClass)((RootInterface)PlacementRelTo)).a("ReferencedByPlacements") == null) {
-                            ((InternalAccessClass)((RootInterface)PlacementRelTo)).a("ReferencedByPlacements", new SET());
+                        if (((InternalAccessClass)((RootInterface)PlacementRelTo)).getInverseValue("ReferencedByPlacements") == null) {
+                            ((InternalAccessClass)((RootInterface)PlacementRelTo)).setInverseValue("ReferencedByPlacements", new SET());
                         }
-                        ((SET)((InternalAccessClass)((RootInterface)PlacementRelTo)).a("ReferencedByPlacements")).add(this);
+                        ((SET)((InternalAccessClass)((RootInterface)PlacementRelTo)).getInverseValue("ReferencedByPlacements")).add(this);
                     }
                 }
 
@@ -116,8 +116,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // changes, so one placement never stays listed under two targets. The removal
                     // is skipped when the old target has no such attribute or its set was never
                     // created.
-                    if (previous != null && ((InternalAccessClass)((RootInterface)previous)).b("ReferencedByPlacements") && ((InternalAccessClass)((RootInterface)previous)).a("ReferencedByPlacements") != null) {
-                        ((SET)((InternalAccessClass)((RootInterface)previous)).a("ReferencedByPlacements")).remove(this);
+                    if (previous != null && ((InternalAccessClass)((RootInterface)previous)).hasInverse("ReferencedByPlacements") && ((InternalAccessClass)((RootInterface)previous)).getInverseValue("ReferencedByPlacements") != null) {
+                        ((SET)((InternalAccessClass)((RootInterface)previous)).getInverseValue("ReferencedByPlacements")).remove(this);
                     }
                     // The cast throws InvalidCastException when a placement from the other schema
                     // version is passed, although the parameter type allows it.
@@ -174,9 +174,9 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] { 114, 114, 114, 104 }), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(ArrayList arrayList) {
+                internal sealed override void setParameterList(ArrayList arrayList) {
                     // The list order is fixed: index 0 is the relative-to placement and index 1
-                    // the axis placement. This matches the order of b() and c(). The list needs at
+                    // the axis placement. This matches the order of getParameterTypes() and getParameterClasses(). The list needs at
                     // least two entries or get throws.
                     PlacementRelTo = (IfcObjectPlacement.Ifc2x3)(object)arrayList.get(0);
                     RelativePlacement = (IfcAxis2Placement.Ifc2x3)(object)arrayList.get(1);
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Every reference and listener is dropped, but nothing is taken out of the
                 // target's ReferencedByPlacements set. That set can still hold this instance.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     objectList = null;
                     PlacementRelTo = null;
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 74, 109, 109, 109, 141 })]
-                internal sealed override void a(string text, object obj) {
+                internal sealed override void setInverseValue(string text, object obj) {
                     // Only the two inverse names are accepted. Any other name throws a
                     // RuntimeException that names the attribute, so a misspelt name fails loudly
                     // rather than being ignored.
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] { 160, 87, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string text) {
+                internal sealed override object getInverseValue(string text) {
                     // The stored set is returned as it is, not copied, so callers such as
                     // addToReferencedByPlacements change it directly. It is null until one is
                     // assigned.
@@ -232,8 +232,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] { 160, 99, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string text) {
-                    // The names here must stay in step with a(string) and a(string, object). A
+                internal sealed override bool hasInverse(string text) {
+                    // The names here must stay in step with getInverseValue(string) and setInverseValue(string, object). A
                     // name reported true here but missing there would make
                     // addToReferencedByPlacements throw.
                     if (String.instancehelper_equals(text, "PlacesObject")) {
@@ -246,14 +246,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(241)]
-                internal sealed override string[] b() {
-                    // The names and c()'s types follow the order of the exported attributes and
-                    // must stay aligned with the indices read in a(ArrayList).
+                internal sealed override string[] getParameterTypes() {
+                    // The names and getParameterClasses()'s types follow the order of the exported attributes and
+                    // must stay aligned with the indices read in setParameterList(ArrayList).
                     return new string[] { "IfcObjectPlacement", "IfcAxis2Placement" };
                 }
 
                 [LineNumberTable(249), Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c() {
+                internal sealed override Class[] getParameterClasses() {
                     // The first entry is the shared IfcObjectPlacement type, matching the setter
                     // that accepts either schema's placement before casting.
                     return new Class[] { ClassLiteral<IfcObjectPlacement>.Value, ClassLiteral<IfcAxis2Placement.Ifc2x3>.Value };
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // The number set here is what getStepLine and getStepParameter print. It stays 0
                 // until assigned, so writing before numbering gives "#0".
-                internal sealed override void a(int num) {
+                internal sealed override void setStepLineNumber(int num) {
                     stepLineNumber = num;
                 }
 
@@ -298,12 +298,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d() {
+                internal sealed override ArrayList getStepParameters() {
                     return objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList arrayList) {
+                internal sealed override void setStepParameters(ArrayList arrayList) {
                     objectList = arrayList;
                 }
 
@@ -461,13 +461,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 [LineNumberTable(new byte[] { 162, 22, 136, 151, 151, 154, 191, 2 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void addToReferencedByPlacements() {
-                    // Only a target whose b("ReferencedByPlacements") returns true gets a reverse
+                    // Only a target whose hasInverse("ReferencedByPlacements") returns true gets a reverse
                     // entry. The set is created there on first use.
-                    if (PlacementRelTo != null && ((InternalAccessClass)((RootInterface)PlacementRelTo)).b("ReferencedByPlacements")) {
-                        if (((InternalAccessClass)((RootInterface)PlacementRelTo)).a("ReferencedByPlacements") == null) {
-                            ((InternalAccessClass)((RootInterface)PlacementRelTo)).a("ReferencedByPlacements", new SET());
+                    if (PlacementRelTo != null && ((InternalAccessClass)((RootInterface)PlacementRelTo)).hasInverse("ReferencedByPlacements")) {
+                        if (((InternalAccessClass)((RootInterface)PlacementRelTo)).getInverseValue("ReferencedByPlacements") == null) {
+                            ((InternalAccessClass)((RootInterface)PlacementRelTo)).setInverseValue("ReferencedByPlacements", new SET());
                         }
-                        ((SET)((InternalAccessClass)((RootInterface)PlacementRelTo)).a("ReferencedByPlacements")).add(this);
+                        ((SET)((InternalAccessClass)((RootInterface)PlacementRelTo)).getInverseValue("ReferencedByPlacements")).add(this);
                     }
                 }
 
@@ -502,8 +502,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // changes, so one placement never stays listed under two targets. The removal
                     // is skipped when the old target has no such attribute or its set was never
                     // created.
-                    if (previous != null && ((InternalAccessClass)((RootInterface)previous)).b("ReferencedByPlacements") && ((InternalAccessClass)((RootInterface)previous)).a("ReferencedByPlacements") != null) {
-                        ((SET)((InternalAccessClass)((RootInterface)previous)).a("ReferencedByPlacements")).remove(this);
+                    if (previous != null && ((InternalAccessClass)((RootInterface)previous)).hasInverse("ReferencedByPlacements") && ((InternalAccessClass)((RootInterface)previous)).getInverseValue("ReferencedByPlacements") != null) {
+                        ((SET)((InternalAccessClass)((RootInterface)previous)).getInverseValue("ReferencedByPlacements")).remove(this);
                     }
                     PlacementRelTo = (IfcObjectPlacement.Ifc4)(object)iop;
                     // Registration runs after the field is set, because
@@ -549,16 +549,16 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] { 161, 219, 114, 114, 104 }), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(ArrayList arrayList) {
+                internal sealed override void setParameterList(ArrayList arrayList) {
                     // Index 0 is the relative-to placement and index 1 the axis placement, the
-                    // same order as b() and c().
+                    // same order as getParameterTypes() and getParameterClasses().
                     PlacementRelTo = (IfcObjectPlacement.Ifc4)(object)arrayList.get(0);
                     RelativePlacement = (IfcAxis2Placement.Ifc4)(object)arrayList.get(1);
                     addToReferencedByPlacements();
                 }
 
                 // Nothing is taken out of the target's reverse set here.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     objectList = null;
                     PlacementRelTo = null;
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 243, 109, 109, 109, 141 })]
-                internal sealed override void a(string text, object obj) {
+                internal sealed override void setInverseValue(string text, object obj) {
                     // Any name other than the two inverse names throws RuntimeException.
                     if (String.instancehelper_equals(text, "PlacesObject")) {
                         PlacesObject_Inverse = (SET)obj;
@@ -586,7 +586,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] { 162, 0, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string text) {
+                internal sealed override object getInverseValue(string text) {
                     if (String.instancehelper_equals(text, "PlacesObject")) {
                         return PlacesObject_Inverse;
                     }
@@ -600,8 +600,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] { 162, 12, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string text) {
-                    // Must stay in step with the names accepted by a(string) and a(string,
+                internal sealed override bool hasInverse(string text) {
+                    // Must stay in step with the names accepted by getInverseValue(string) and setInverseValue(string,
                     // object).
                     if (String.instancehelper_equals(text, "PlacesObject")) {
                         return true;
@@ -613,12 +613,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [LineNumberTable(666)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] { "IfcObjectPlacement", "IfcAxis2Placement" };
                 }
 
                 [LineNumberTable(674), Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c() {
+                internal sealed override Class[] getParameterClasses() {
                     return new Class[] { ClassLiteral<IfcObjectPlacement>.Value, ClassLiteral<IfcAxis2Placement.Ifc4>.Value };
                 }
 
@@ -642,7 +642,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return String.instancehelper_concat(wstringValue, ");");
                 }
 
-                internal sealed override void a(int num) {
+                internal sealed override void setStepLineNumber(int num) {
                     stepLineNumber = num;
                 }
 
@@ -652,12 +652,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d() {
+                internal sealed override ArrayList getStepParameters() {
                     return objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList arrayList) {
+                internal sealed override void setStepParameters(ArrayList arrayList) {
                     objectList = arrayList;
                 }
 

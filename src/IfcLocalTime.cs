@@ -187,7 +187,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 				
 				[LineNumberTable(new byte[]{160, 135, 114, 114, 114, 114, 146})]
-				internal sealed override void a(ArrayList arraylist)
+				internal sealed override void setParameterList(ArrayList arraylist)
 				{
 				    HourComponent = (IfcHourInDay.Ifc2x3)arraylist.get(0);
 				    MinuteComponent = (IfcMinuteInHour.Ifc2x3)arraylist.get(1);
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 				// Drops the listeners, the clone list and all attribute values.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 				    changeListeners = null;
 				    cloneableObjects = null;
@@ -209,28 +209,28 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 	    		[LineNumberTable(276)]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 				    throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(s).toString());
 				}
 
 	    		[LineNumberTable(284)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 				    throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(s).toString());
 				}
 
 				// This record has no inverse attributes, so every name is reported as unknown. The
 				// two methods above throw for any name.
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 				    return false;
 				}
 
 	    		// Attribute type names in file order. This order must stay in step with
-	    		// a(ArrayList), c() and getStepLine().
+	    		// setParameterList(ArrayList), getParameterClasses() and getStepLine().
 	    		[LineNumberTable(304)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 				    return (new string[] {
 				        "IfcHourInDay", "IfcMinuteInHour", "IfcSecondInMinute", "IfcCoordinatedUniversalTimeOffset", "IfcDaylightSavingHour"
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 
 				[LineNumberTable(312)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 				    // The zone entry names the concrete Instance class, while the other entries
 				    // name the Ifc2x3 interfaces.
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				    return string.Concat(s, ");");
 				}
 				
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 				    stepLineNumber = i;
 				}
@@ -313,12 +313,12 @@ namespace com.solnero.ifctoolbox.ifc{
 				    return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 				    return cloneableObjects;
 				}
 				
-				internal sealed override void b(ArrayList arraylist)
+				internal sealed override void setStepParameters(ArrayList arraylist)
 				{
 				    cloneableObjects = arraylist;
 				}

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Null when no listeners are registered, and never an empty set.
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]private HashSet changeListeners;
 
-                // The STEP line number. It defaults to 0 until a(int) assigns one.
+                // The STEP line number. It defaults to 0 until setStepLineNumber(int) assigns one.
                 private int stepLineNumber;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
                 protected internal SET LayerAssignments_Inverse;
@@ -97,14 +97,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList references)
+                internal sealed override void setParameterList(ArrayList references)
                 {
                 }
 
                 // Releases every reference this instance holds: listeners, clone references and
                 // both inverse sets. The step line number is kept, so getStepLine still writes the
                 // same number afterwards.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneReferences = null;
@@ -120,7 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     141
                 })]
-                internal sealed override void a(String attributeName, object value)
+                internal sealed override void setInverseValue(String attributeName, object value)
                 {
                     // The inverse name here is plural, "LayerAssignments", while the Ifc4 class
                     // uses the singular "LayerAssignment". Passing the Ifc4 spelling to this
@@ -149,10 +149,10 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     103
                 })]
-                internal sealed override object a(String attributeName)
+                internal sealed override object getInverseValue(String attributeName)
                 {
                     // Returns the stored set itself, which may be null. Unknown names throw, which
-                    // is unlike b(String), where they give false.
+                    // is unlike hasInverse(String), where they give false.
                     if (attributeName.Equals("LayerAssignments"))
                     {
                         return LayerAssignments_Inverse;
@@ -173,9 +173,9 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     98
                 })]
-                internal sealed override bool b(String attributeName)
+                internal sealed override bool hasInverse(String attributeName)
                 {
-                    // Must accept exactly the names that both a(String) overloads handle. Unknown
+                    // Must accept exactly the names that both getInverseValue(String) overloads handle. Unknown
                     // names return false here rather than throwing, so callers can test a name
                     // before reading or writing it.
                     if (attributeName.Equals("LayerAssignments"))
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(144)]
-                internal sealed override String[] b()
+                internal sealed override String[] getParameterTypes()
                 {
                     // Empty, matching the empty parameter list written by getStepLine.
                     return new String[0];
@@ -198,9 +198,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(152)]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
-                    // Empty, like b().
+                    // Empty, like getParameterTypes().
                     return new Class[0];
                 }
 
@@ -215,12 +215,12 @@ namespace com.solnero.ifctoolbox.ifc
                 public override String getStepLine()
                 {
                     // The loop carries no attribute values, so the parameter list is always empty.
-                    // Example: line number 42 gives "#42= IFCLOOP();". If a(int) was never called,
+                    // Example: line number 42 gives "#42= IFCLOOP();". If setStepLineNumber(int) was never called,
                     // the number is 0 and the line reads "#0= IFCLOOP();".
                     return new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCLOOP(" + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // getStepLine, getStepParameter and toString all read this number, so it must
                     // be set before the instance is written or referenced.
@@ -237,16 +237,16 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneReferences;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList references)
+                internal sealed override void setStepParameters(ArrayList references)
                 {
                     // Stores the caller's list itself, so later changes to that list show through
-                    // d().
+                    // getStepParameters().
                     cloneReferences = references;
                 }
 
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public override object clone()
                 {
                     // Returns a fresh instance. No line number, listeners, clone references or
-                    // inverse sets are carried over, so the clone writes "#0" until a(int) gives
+                    // inverse sets are carried over, so the clone writes "#0" until setStepLineNumber(int) gives
                     // it a number.
                     return new IfcLoop.Ifc2x3.Instance();
                 }
@@ -448,13 +448,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList references)
+                internal sealed override void setParameterList(ArrayList references)
                 {
                 }
 
                 // Drops listeners, clone references and both inverse sets. The step line number
                 // stays.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneReferences = null;
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     141
                 })]
-                internal sealed override void a(String attributeName, object value)
+                internal sealed override void setInverseValue(String attributeName, object value)
                 {
                     // The Ifc4 inverse is the singular "LayerAssignment"; the plural Ifc2x3
                     // spelling "LayerAssignments" is rejected here with the exception below. A
@@ -500,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     103
                 })]
-                internal sealed override object a(String attributeName)
+                internal sealed override object getInverseValue(String attributeName)
                 {
                     // Returns the stored field as is, possibly null. Names outside the two Ifc4
                     // inverses throw.
@@ -525,9 +525,9 @@ namespace com.solnero.ifctoolbox.ifc
                     109,
                     98
                 })]
-                internal sealed override bool b(String attributeName)
+                internal sealed override bool hasInverse(String attributeName)
                 {
-                    // Keep in step with the two a(String) overloads: the same two Ifc4 names, with
+                    // Keep in step with the two getInverseValue(String) overloads: the same two Ifc4 names, with
                     // false for anything else instead of an exception.
                     if (attributeName.Equals("LayerAssignment"))
                     {
@@ -541,7 +541,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(413)]
-                internal sealed override String[] b()
+                internal sealed override String[] getParameterTypes()
                 {
                     // Empty, as the loop writes no parameters.
                     return new String[0];
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(421)]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[0];
                 }
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCLOOP(" + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // Must be set before writing; otherwise every reference to this instance reads
                     // "#0".
@@ -585,13 +585,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneReferences;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList references)
+                internal sealed override void setStepParameters(ArrayList references)
                 {
                     // Keeps the caller's list, not a copy of it.
                     cloneReferences = references;

@@ -87,7 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private ArrayList parameterObjects;
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
-				// Stays 0 until a(int) sets it. getStepLine, getStepParameter and toString all
+				// Stays 0 until setStepLineNumber(int) sets it. getStepLine, getStepParameter and toString all
 				// read it.
 				private int stepLineNumber;
 				
@@ -264,11 +264,11 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(ArrayList parameters)
+				internal sealed override void  setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 7 follow the file's attribute order: source CRS, target CRS,
 					// eastings, northings, height, abscissa, ordinate, scale. The same order holds
-					// in b(), c(), getStepLine and the eight-argument constructor, so they must
+					// in getParameterTypes(), getParameterClasses(), getStepLine and the eight-argument constructor, so they must
 					// change together. Fields are set directly, so no change event fires. A
 					// shorter list or a wrong type throws here.
 					SourceCRS = (IfcCoordinateReferenceSystemSelect.Ifc4) parameters.get(0);
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Every reference is released, listeners and parameter list included.
 				// stepLineNumber keeps its value.
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -299,9 +299,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(355)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(System.String name, System.Object value)
+				internal sealed override void  setInverseValue(System.String name, System.Object value)
 				{
-					// This type has no inverse attributes, so every name is rejected. b(name)
+					// This type has no inverse attributes, so every name is rejected. hasInverse(name)
 					// answers false to match.
 					System.String str = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(str);
@@ -309,27 +309,27 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(363)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override System.Object a(System.String name)
+				internal sealed override System.Object getInverseValue(System.String name)
 				{
 					System.String str = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(str);
 				}
 				
-				internal sealed override bool b(System.String name)
+				internal sealed override bool hasInverse(System.String name)
 				{
 					return false;
 				}
 				
 				[LineNumberTable(383)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
-					// Index-aligned with the positions read in a(ArrayList).
+					// Index-aligned with the positions read in setParameterList(ArrayList).
 					return new System.String[]{"IfcCoordinateReferenceSystemSelect", "IfcCoordinateReferenceSystem", "IfcLengthMeasure", "IfcLengthMeasure", "IfcLengthMeasure", "IfcReal", "IfcReal", "IfcReal"};
 				}
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(391)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new Class[]{ClassLiteral<IfcCoordinateReferenceSystemSelect.Ifc4>.Value, ClassLiteral<IfcCoordinateReferenceSystem>.Value, ClassLiteral<IfcLengthMeasure.Ifc4>.Value, ClassLiteral<IfcLengthMeasure.Ifc4>.Value, ClassLiteral<IfcLengthMeasure.Ifc4>.Value, ClassLiteral<IfcReal.Ifc4>.Value, ClassLiteral<IfcReal.Ifc4>.Value, ClassLiteral<IfcReal.Ifc4>.Value};
 				}
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 				
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -421,19 +421,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override System.String getStepParameter(bool b)
 				{
-					// A reference to this object is "#" plus its line number. Before a(int)
+					// A reference to this object is "#" plus its line number. Before setStepLineNumber(int)
 					// assigns one, the number is 0, giving "#0".
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(ArrayList objects)
+				internal sealed override void  setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

@@ -82,11 +82,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// as an inverse attribute. Unlike setMappingSource, it never removes the item
 					// from an earlier source and never notifies listeners, so it only fits paths
 					// where the source was unset before.
-					if (MappingSource != null && (((InternalAccessClass)(Object)MappingSource)).b("MapUsage") == true)
+					if (MappingSource != null && (((InternalAccessClass)(Object)MappingSource)).hasInverse("MapUsage") == true)
 					{
-						if ((((InternalAccessClass)(Object)MappingSource)).a("MapUsage") == null)
-							(((InternalAccessClass)(Object)MappingSource)).a("MapUsage", (Object)new SET());
-						((SET)(((InternalAccessClass)(Object)MappingSource)).a("MapUsage")).add((CloneableObject)this);
+						if ((((InternalAccessClass)(Object)MappingSource)).getInverseValue("MapUsage") == null)
+							(((InternalAccessClass)(Object)MappingSource)).setInverseValue("MapUsage", (Object)new SET());
+						((SET)(((InternalAccessClass)(Object)MappingSource)).getInverseValue("MapUsage")).add((CloneableObject)this);
 					}
 				}
 
@@ -152,9 +152,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// MapUsage set, so a map never keeps listing an item that has moved to another
 					// map. The remove is skipped when the old source has no MapUsage attribute or
 					// has not created the set yet.
-					if (source != null && (((InternalAccessClass)(Object)source)).b("MapUsage") == true && (((InternalAccessClass)(Object)source)).a("MapUsage") != null)
+					if (source != null && (((InternalAccessClass)(Object)source)).hasInverse("MapUsage") == true && (((InternalAccessClass)(Object)source)).getInverseValue("MapUsage") != null)
 					{
-						((SET)(((InternalAccessClass)(Object)source)).a("MapUsage")).remove(item);
+						((SET)(((InternalAccessClass)(Object)source)).getInverseValue("MapUsage")).remove(item);
 					}
 					MappingSource = (IfcRepresentationMap.Ifc2x3)(Object)irm;
 					IfcMappedItem.Ifc2x3.Instance current = this;
@@ -163,11 +163,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new source gets its MapUsage set created on first use and then gains
 					// this item. Passing null clears the source and registers nothing. Setting the
 					// same map again removes the item and adds it back, so it appears once.
-					if (source != null && (((InternalAccessClass)(Object)source)).b("MapUsage") == true)
+					if (source != null && (((InternalAccessClass)(Object)source)).hasInverse("MapUsage") == true)
 					{
-						if ((((InternalAccessClass)(Object)source)).a("MapUsage") == null)
-							(((InternalAccessClass)(Object)source)).a("MapUsage", (Object)new SET());
-						((SET)(((InternalAccessClass)(Object)source)).a("MapUsage")).add((CloneableObject)item);
+						if ((((InternalAccessClass)(Object)source)).getInverseValue("MapUsage") == null)
+							(((InternalAccessClass)(Object)source)).setInverseValue("MapUsage", (Object)new SET());
+						((SET)(((InternalAccessClass)(Object)source)).getInverseValue("MapUsage")).add((CloneableObject)item);
 					}
 					// Listeners are notified only after both usage sets are updated, so a listener
 					// that reads the source or the usage sets sees a consistent state.
@@ -230,7 +230,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				a(ArrayList parameters)
+				setParameterList(ArrayList parameters)
 				{
 					// Fills the attributes from parsed parameters in file order: index 0 is the
 					// mapping source and index 1 is the target. A list shorter than two entries
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				a()
+				reset()
 				{
 					// Drops every reference held by this item, including listeners and inverse
 					// sets. It does not remove the item from its source's MapUsage set.
@@ -263,10 +263,10 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				a(string name, Object value)
+				setInverseValue(string name, Object value)
 				{
 					// The inverse attribute names accepted here must match those reported by
-					// b(string), and here they are "LayerAssignments" and "StyledByItem". Any
+					// hasInverse(string), and here they are "LayerAssignments" and "StyledByItem". Any
 					// other name throws a RuntimeException instead of being ignored.
 					if (String.instancehelper_equals(name, (Object)"LayerAssignments") == true)
 					{
@@ -290,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				Object
-				a(string name)
+				getInverseValue(string name)
 				{
 					// Returns the stored set itself, not a copy, so the caller shares it with this
 					// item. A null result means the set was never assigned.
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				bool
-				b(string name)
+				hasInverse(string name)
 				{
 					// Reports which inverse attribute names this type accepts. registerMapUsage
 					// and setMappingSource ask the same question of the source map before they
@@ -335,10 +335,10 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				string[]
-				b()
+				getParameterTypes()
 				{
-					// Parameter type names, in the same order as the indices read by a(ArrayList)
-					// and as the entries in c().
+					// Parameter type names, in the same order as the indices read by setParameterList(ArrayList)
+					// and as the entries in getParameterClasses().
 					return new string[] { "IfcRepresentationMap", "IfcCartesianTransformationOperator" };
 				}
 				
@@ -349,7 +349,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				java.lang.Class[]
-				c()
+				getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<IfcRepresentationMap.Ifc2x3.Instance>.Value, ClassLiteral<IfcCartesianTransformationOperator>.Value };
 				}
@@ -395,7 +395,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				a(int lineNumber)
+				setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				ArrayList
-				d()
+				getStepParameters()
 				{
 					return stepParameters;
 				}
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				b(ArrayList parameters)
+				setStepParameters(ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}
@@ -641,11 +641,11 @@ namespace com.solnero.ifctoolbox.ifc
 				void
 				registerMapUsage()
 				{
-					if (MappingSource != null && (((InternalAccessClass)(Object)MappingSource)).b("MapUsage") == true)
+					if (MappingSource != null && (((InternalAccessClass)(Object)MappingSource)).hasInverse("MapUsage") == true)
 					{
-						if ((((InternalAccessClass)(Object)MappingSource)).a("MapUsage") == null)
-							(((InternalAccessClass)(Object)MappingSource)).a("MapUsage", (Object)new SET());
-						((SET)(((InternalAccessClass)(Object)MappingSource)).a("MapUsage")).add((CloneableObject)this);
+						if ((((InternalAccessClass)(Object)MappingSource)).getInverseValue("MapUsage") == null)
+							(((InternalAccessClass)(Object)MappingSource)).setInverseValue("MapUsage", (Object)new SET());
+						((SET)(((InternalAccessClass)(Object)MappingSource)).getInverseValue("MapUsage")).add((CloneableObject)this);
 					}
 				}
 
@@ -710,19 +710,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same order as the other schema: the item is removed from the old source's
 					// MapUsage set, the source is stored, the item is added to the new source's
 					// set, and then listeners are notified.
-					if (source != null && (((InternalAccessClass)(Object)source)).b("MapUsage") == true && (((InternalAccessClass)(Object)source)).a("MapUsage") != null)
+					if (source != null && (((InternalAccessClass)(Object)source)).hasInverse("MapUsage") == true && (((InternalAccessClass)(Object)source)).getInverseValue("MapUsage") != null)
 					{
-						((SET)(((InternalAccessClass)(Object)source)).a("MapUsage")).remove(item);
+						((SET)(((InternalAccessClass)(Object)source)).getInverseValue("MapUsage")).remove(item);
 					}
 					MappingSource = (IfcRepresentationMap.Ifc4)(Object)irm;
 					IfcMappedItem.Ifc4.Instance current = this;
 					source = MappingSource;
 					item = current;
-					if (source != null && (((InternalAccessClass)(Object)source)).b("MapUsage") == true)
+					if (source != null && (((InternalAccessClass)(Object)source)).hasInverse("MapUsage") == true)
 					{
-						if ((((InternalAccessClass)(Object)source)).a("MapUsage") == null)
-							(((InternalAccessClass)(Object)source)).a("MapUsage", (Object)new SET());
-						((SET)(((InternalAccessClass)(Object)source)).a("MapUsage")).add((CloneableObject)item);
+						if ((((InternalAccessClass)(Object)source)).getInverseValue("MapUsage") == null)
+							(((InternalAccessClass)(Object)source)).setInverseValue("MapUsage", (Object)new SET());
+						((SET)(((InternalAccessClass)(Object)source)).getInverseValue("MapUsage")).add((CloneableObject)item);
 					}
 					fireChangeEvent();
 				}
@@ -775,7 +775,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				a(ArrayList parameters)
+				setParameterList(ArrayList parameters)
 				{
 					MappingSource = (IfcRepresentationMap.Ifc4)(Object)parameters.get(0);
 					MappingTarget = (IfcCartesianTransformationOperator.Ifc4)(Object)parameters.get(1);
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				a()
+				reset()
 				{
 					listeners = null;
 					stepParameters = null;
@@ -802,7 +802,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				a(string name, Object value)
+				setInverseValue(string name, Object value)
 				{
 					// This schema names the layer inverse "LayerAssignment", singular, not
 					// "LayerAssignments" as in Ifc2x3. Model code that builds the inverse sets has
@@ -828,10 +828,10 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				Object
-				a(string name)
+				getInverseValue(string name)
 				{
 					// Returns the stored set itself, not a copy. The names accepted here must stay
-					// in step with a(string, Object) and b(string).
+					// in step with setInverseValue(string, Object) and hasInverse(string).
 					if (String.instancehelper_equals(name, (Object)"LayerAssignment") == true)
 					{
 						return (Object)LayerAssignment_Inverse;
@@ -851,7 +851,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				bool
-				b(string name)
+				hasInverse(string name)
 				{
 					// The singular "LayerAssignment" again. The plural form returns false here.
 					if (String.instancehelper_equals(name, (Object)"LayerAssignment") == true)
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				string[]
-				b()
+				getParameterTypes()
 				{
 					return new string[] { "IfcRepresentationMap", "IfcCartesianTransformationOperator" };
 				}
@@ -883,7 +883,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				java.lang.Class[]
-				c()
+				getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<IfcRepresentationMap.Ifc4.Instance>.Value, ClassLiteral<IfcCartesianTransformationOperator>.Value };
 				}
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				a(int lineNumber)
+				setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -946,7 +946,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				ArrayList
-				d()
+				getStepParameters()
 				{
 					return stepParameters;
 				}
@@ -956,7 +956,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed
 				override
 				void
-				b(ArrayList parameters)
+				setStepParameters(ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

@@ -71,13 +71,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// creating that set on first use. Nothing is removed first, so calling this
 					// twice for one material relies on SET.add to avoid a duplicate. No change
 					// event is fired; the callers are construction and parameter-loading paths.
-					if (ClassifiedMaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ClassifiedMaterial).b("ClassifiedAs")) {
+					if (ClassifiedMaterial != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ClassifiedMaterial).hasInverse("ClassifiedAs")) {
 						// Lazily create the set so the add below never meets a null collection.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ClassifiedMaterial).a("ClassifiedAs") == null) {
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ClassifiedMaterial).a("ClassifiedAs", (object)(new global::com.solnero.step.core.SET()));
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ClassifiedMaterial).getInverseValue("ClassifiedAs") == null) {
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ClassifiedMaterial).setInverseValue("ClassifiedAs", (object)(new global::com.solnero.step.core.SET()));
 						}
 
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ClassifiedMaterial).a("ClassifiedAs")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ClassifiedMaterial).getInverseValue("ClassifiedAs")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -139,11 +139,11 @@ namespace com.solnero.ifctoolbox.ifc
 					 global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3 material = ClassifiedMaterial;
 					// Detach this relationship from the material it held before, so the old
 					// material's ClassifiedAs set no longer lists it. The removal runs only when
-					// the old material is non-null, answers true to b("ClassifiedAs"), and already
+					// the old material is non-null, answers true to hasInverse("ClassifiedAs"), and already
 					// holds a set under that name.
-					if (material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).b("ClassifiedAs") &&
-						 ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).a("ClassifiedAs") != null) {
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).a("ClassifiedAs")).remove
+					if (material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).hasInverse("ClassifiedAs") &&
+						 ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).getInverseValue("ClassifiedAs") != null) {
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).getInverseValue("ClassifiedAs")).remove
 							((object)this);
 					}
 					// The cast to IfcMaterial.Ifc2x3 throws InvalidCastException when another
@@ -157,12 +157,12 @@ namespace com.solnero.ifctoolbox.ifc
 					// first time, so add never meets null. Keeping detach then attach in this
 					// order keeps both sides of the link in step when the same relationship is
 					// moved between materials.
-					if (material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).b("ClassifiedAs")) {
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).a("ClassifiedAs") == null) {
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).a("ClassifiedAs", (object)(new global::com.solnero.step.core.SET()));
+					if (material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).hasInverse("ClassifiedAs")) {
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).getInverseValue("ClassifiedAs") == null) {
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).setInverseValue("ClassifiedAs", (object)(new global::com.solnero.step.core.SET()));
 						}
 
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).a("ClassifiedAs")).add((global::com.solnero.step.core.CloneableObject)
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)material).getInverseValue("ClassifiedAs")).add((global::com.solnero.step.core.CloneableObject)
 							this);
 					}
 
@@ -259,10 +259,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					114,
 					104})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 					{
 					// Parameter slot 0 holds the classifications SET and slot 1 the material,
-					// matching the order in b() and c() and the field order in getStepLine. A list
+					// matching the order in getParameterTypes() and getParameterClasses() and the field order in getStepLine. A list
 					// shorter than two throws IndexOutOfBoundsException, and a wrong element type
 					// throws InvalidCastException.
 					MaterialClassifications = (global::com.solnero.step.core.SET)(object)parameters.get(0);
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerInverseClassifiedAs();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 					{
 					// Drops every reference this object holds, including listeners, without
 					// detaching from the material's ClassifiedAs set and without firing a change
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(192)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 					{
 					// This record has no inverse attributes of its own, so any name is rejected
 					// with a RuntimeException.
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(200)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 					{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append
 						(attributeName).toString();
@@ -304,24 +304,24 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always false, so no name is ever reported as an inverse attribute of this
 				// record.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 					{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(232)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 					{
-					// Attribute type names in parameter order; it must stay aligned with c() and
-					// with the slot order read in a(ArrayList).
+					// Attribute type names in parameter order; it must stay aligned with getParameterClasses() and
+					// with the slot order read in setParameterList(ArrayList).
 					return new string[] { "SET<IfcClassificationNotationSelect>", "IfcMaterial" };
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(240)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 					{
-					// Runtime classes for the two parameter slots, in the same order as b().
+					// Runtime classes for the two parameter slots, in the same order as getParameterTypes().
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3.Instance>.Value };
 				}
 
@@ -372,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return   global::java.lang.String.instancehelper_concat(line, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 					{
 					stepLineNumber = lineNumber;
 				}
@@ -387,13 +387,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 					{
 					return stepParameters;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 					{
 					stepParameters = parameters;
 				}
@@ -801,15 +801,15 @@ namespace com.solnero.ifctoolbox.ifc
 					43,
 					114,
 					146})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 					{
-					// Slot 0 holds the set and slot 1 the material, the same order as b() and c().
+					// Slot 0 holds the set and slot 1 the material, the same order as getParameterTypes() and getParameterClasses().
 					// A list shorter than two throws IndexOutOfBoundsException.
 					MaterialClassifications = (global::com.solnero.step.core.SET)(object)parameters.get(0);
 					ClassifiedMaterial = (global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc4)(object)parameters.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 					{
 					listeners = null;
 					stepParameters = null;
@@ -819,7 +819,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(690)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 					{
 					// This record has no inverse attributes, so any name is rejected.
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append
@@ -829,29 +829,29 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(698)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 					{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append
 						(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 					{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(718)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 					{
-					// Attribute type names in parameter order, kept aligned with c() and
-					// a(ArrayList).
+					// Attribute type names in parameter order, kept aligned with getParameterClasses() and
+					// setParameterList(ArrayList).
 					return new string[] { "SET<IfcClassificationSelect>", "IfcMaterial" };
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(726)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 					{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc4.Instance>.Value };
 				}
@@ -897,7 +897,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return   global::java.lang.String.instancehelper_concat(line, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 					{
 					stepLineNumber = lineNumber;
 				}
@@ -910,13 +910,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 					{
 					return stepParameters;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 					{
 					stepParameters = parameters;
 				}

@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 164, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					Name = (IfcLabel.Ifc4)arrayList.get(0);
 					Description = (IfcText.Ifc4)arrayList.get(1);
@@ -260,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every attribute, inverse link and listener reference, leaving only the
 				// step line number set.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Stores an inverse relation by attribute name. The three set-valued inverses take
 				// a SET, while ToMaterialConstituentSet takes a single constituent set. Any other
 				// name throws a RuntimeException.
-				internal sealed override void a(string text, object @object)
+				internal sealed override void setInverseValue(string text, object @object)
 				{
 					if (text.Equals("AssociatedTo"))
 					{
@@ -305,8 +305,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reads an inverse relation by the same four names. Unknown names throw instead of
-				// returning null, so callers can check with b(string) first.
-				internal sealed override object a(string text)
+				// returning null, so callers can check with hasInverse(string) first.
+				internal sealed override object getInverseValue(string text)
 				{
 					if (text.Equals("AssociatedTo"))
 					{
@@ -328,15 +328,15 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return text.Equals("AssociatedTo") || (text.Equals("HasExternalReferences") || (text.Equals("HasProperties") || text.Equals("ToMaterialConstituentSet")));
 				}
 
-				// Type names of the five explicit attributes in step order; c() must list the
+				// Type names of the five explicit attributes in step order; getParameterClasses() must list the
 				// classes in the same order.
 				[LineNumberTable(363)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[5] { "IfcLabel", "IfcText", "IfcMaterial", "IfcNormalisedRatioMeasure", "IfcLabel" };
 				}
@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// slots use the Ifc4 interface types.
 				[LineNumberTable(371)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[5]
 					{
@@ -409,7 +409,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -423,13 +423,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					cloneableObjects = arrayList;
 				}

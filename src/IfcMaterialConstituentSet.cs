@@ -116,9 +116,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The null check and the "ToMaterialConstituentSet" check must pass before the
 					// constituent is pointed back at this set. A constituent that fails either
 					// check is left untouched, with no exception.
-					if (constituent != null && ((InternalAccessClass)(object)constituent).b("ToMaterialConstituentSet"))
+					if (constituent != null && ((InternalAccessClass)(object)constituent).hasInverse("ToMaterialConstituentSet"))
 					{
-						((InternalAccessClass)(object)constituent).a("ToMaterialConstituentSet", this);
+						((InternalAccessClass)(object)constituent).setInverseValue("ToMaterialConstituentSet", this);
 					}
 				}
 
@@ -144,9 +144,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Mirrors attachConstituent but passes null, so the constituent no longer
 					// points at any set. It is static because it needs nothing from this instance.
-					if (constituent != null && ((InternalAccessClass)(object)constituent).b("ToMaterialConstituentSet"))
+					if (constituent != null && ((InternalAccessClass)(object)constituent).hasInverse("ToMaterialConstituentSet"))
 					{
-						((InternalAccessClass)(object)constituent).a("ToMaterialConstituentSet", null);
+						((InternalAccessClass)(object)constituent).setInverseValue("ToMaterialConstituentSet", null);
 					}
 				}
 
@@ -175,9 +175,9 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcMaterialConstituent ifcMaterialConstituent;
-							if (((InternalAccessClass)(object)(ifcMaterialConstituent = (IfcMaterialConstituent)iterator.next())).b("ToMaterialConstituentSet"))
+							if (((InternalAccessClass)(object)(ifcMaterialConstituent = (IfcMaterialConstituent)iterator.next())).hasInverse("ToMaterialConstituentSet"))
 							{
-								((InternalAccessClass)(object)ifcMaterialConstituent).a("ToMaterialConstituentSet", this);
+								((InternalAccessClass)(object)ifcMaterialConstituent).setInverseValue("ToMaterialConstituentSet", this);
 							}
 						}
 					}
@@ -302,10 +302,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 159, 114, 114, 114, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// The list is read by position: 0 is Name, 1 is Description, 2 is the
-					// constituent SET. This order must match b() and c() and the argument order of
+					// constituent SET. This order must match getParameterTypes() and getParameterClasses() and the argument order of
 					// getStepLine. A shorter list throws from get.
 					Name = (IfcLabel.Ifc4)parameters.get(0);
 					Description = (IfcText.Ifc4)parameters.get(1);
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held by this instance, including listeners and the inverse
 				// sets. Constituents that still point at this set are not detached here.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 186, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the three inverse names are accepted. Any other name, including null,
 					// ends in the RuntimeException below. The value is cast to SET without further
@@ -356,7 +356,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 201, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Uses the same three names as the setter above and fails the same way for
 					// unknown names. It returns the stored SET itself, not a copy.
@@ -379,9 +379,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 215, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Returns true exactly for the names that a(string, object) and a(string)
+					// Returns true exactly for the names that setInverseValue(string, object) and getInverseValue(string)
 					// accept, so a caller can test a name before using either.
 					bool result;
 					if (java.lang.String.instancehelper_equals(attributeName, "AssociatedTo"))
@@ -404,16 +404,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(357)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in the same order as the parameters read by
-					// a(ArrayList): name, description, constituent set.
+					// setParameterList(ArrayList): name, description, constituent set.
 					return new string[3] { "IfcLabel", "IfcText", "SET<IfcMaterialConstituent>" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(365)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Classes for the same three positions. The third entry is the raw SET, so the
 					// type of its elements is not checked here.
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -482,13 +482,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}

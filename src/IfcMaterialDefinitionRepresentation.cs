@@ -119,15 +119,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// A representation that does not expose OfProductRepresentation is skipped
 					// without error, so only the forward link is stored for it. The inverse set is
 					// created on the first add.
-					if (representation == null || !((InternalAccessClass)representation).b("OfProductRepresentation"))
+					if (representation == null || !((InternalAccessClass)representation).hasInverse("OfProductRepresentation"))
 					{
 						return;
 					}
-					if (((InternalAccessClass)representation).a("OfProductRepresentation") == null)
+					if (((InternalAccessClass)representation).getInverseValue("OfProductRepresentation") == null)
 					{
-						((InternalAccessClass)representation).a("OfProductRepresentation", new SET());
+						((InternalAccessClass)representation).setInverseValue("OfProductRepresentation", new SET());
 					}
-					((SET)((InternalAccessClass)representation).a("OfProductRepresentation")).add(this);
+					((SET)((InternalAccessClass)representation).getInverseValue("OfProductRepresentation")).add(this);
 				}
 
 				[LineNumberTable(new byte[]
@@ -169,11 +169,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal is skipped when the inverse slot is missing or has never been
 					// created, so unlinking something that was never linked does nothing.
-					if (representation == null || !((InternalAccessClass)representation).b("OfProductRepresentation") || ((InternalAccessClass)representation).a("OfProductRepresentation") == null)
+					if (representation == null || !((InternalAccessClass)representation).hasInverse("OfProductRepresentation") || ((InternalAccessClass)representation).getInverseValue("OfProductRepresentation") == null)
 					{
 						return;
 					}
-					((SET)((InternalAccessClass)representation).a("OfProductRepresentation")).remove(this);
+					((SET)((InternalAccessClass)representation).getInverseValue("OfProductRepresentation")).remove(this);
 				}
 
 				[LineNumberTable(new byte[]
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Rebuilds the back-links from the fields as they stand, with no unlinking
 					// first. The direct-assignment paths (copy constructor, setParameters,
-					// a(ArrayList)) depend on this to make the inverse sets match. Back-links are
+					// setParameterList(ArrayList)) depend on this to make the inverse sets match. Back-links are
 					// only added here, never removed.
 					if (this.Representations != null)
 					{
@@ -233,23 +233,23 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcRepresentation representation = (IfcRepresentation)iterator.next();
-							if (((InternalAccessClass)representation).b("OfProductRepresentation"))
+							if (((InternalAccessClass)representation).hasInverse("OfProductRepresentation"))
 							{
-								if (((InternalAccessClass)representation).a("OfProductRepresentation") == null)
+								if (((InternalAccessClass)representation).getInverseValue("OfProductRepresentation") == null)
 								{
-									((InternalAccessClass)representation).a("OfProductRepresentation", new SET());
+									((InternalAccessClass)representation).setInverseValue("OfProductRepresentation", new SET());
 								}
-								((SET)((InternalAccessClass)representation).a("OfProductRepresentation")).add(this);
+								((SET)((InternalAccessClass)representation).getInverseValue("OfProductRepresentation")).add(this);
 							}
 						}
 					}
-					if (this.RepresentedMaterial != null && ((InternalAccessClass)this.RepresentedMaterial).b("HasRepresentation"))
+					if (this.RepresentedMaterial != null && ((InternalAccessClass)this.RepresentedMaterial).hasInverse("HasRepresentation"))
 					{
-						if (((InternalAccessClass)this.RepresentedMaterial).a("HasRepresentation") == null)
+						if (((InternalAccessClass)this.RepresentedMaterial).getInverseValue("HasRepresentation") == null)
 						{
-							((InternalAccessClass)this.RepresentedMaterial).a("HasRepresentation", new SET());
+							((InternalAccessClass)this.RepresentedMaterial).setInverseValue("HasRepresentation", new SET());
 						}
-						((SET)((InternalAccessClass)this.RepresentedMaterial).a("HasRepresentation")).add(this);
+						((SET)((InternalAccessClass)this.RepresentedMaterial).getInverseValue("HasRepresentation")).add(this);
 					}
 				}
 
@@ -390,9 +390,9 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcMaterialDefinitionRepresentation.Ifc2x3.Instance instance = this;
 					IfcMaterial.Ifc2x3 material = this.RepresentedMaterial;
 					IfcMaterialDefinitionRepresentation.Ifc2x3.Instance instance2 = instance;
-					if (material != null && ((InternalAccessClass)material).b("HasRepresentation") && ((InternalAccessClass)material).a("HasRepresentation") != null)
+					if (material != null && ((InternalAccessClass)material).hasInverse("HasRepresentation") && ((InternalAccessClass)material).getInverseValue("HasRepresentation") != null)
 					{
-						((SET)((InternalAccessClass)material).a("HasRepresentation")).remove(instance2);
+						((SET)((InternalAccessClass)material).getInverseValue("HasRepresentation")).remove(instance2);
 					}
 					this.RepresentedMaterial = (IfcMaterial.Ifc2x3)im;
 					IfcMaterialDefinitionRepresentation.Ifc2x3.Instance instance3 = this;
@@ -401,13 +401,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Attaches to the new material only when it reports a HasRepresentation slot;
 					// the set is created lazily on first use, so a null set means no
 					// representation has attached yet.
-					if (material != null && ((InternalAccessClass)material).b("HasRepresentation"))
+					if (material != null && ((InternalAccessClass)material).hasInverse("HasRepresentation"))
 					{
-						if (((InternalAccessClass)material).a("HasRepresentation") == null)
+						if (((InternalAccessClass)material).getInverseValue("HasRepresentation") == null)
 						{
-							((InternalAccessClass)material).a("HasRepresentation", new SET());
+							((InternalAccessClass)material).setInverseValue("HasRepresentation", new SET());
 						}
-						((SET)((InternalAccessClass)material).a("HasRepresentation")).add(instance2);
+						((SET)((InternalAccessClass)material).getInverseValue("HasRepresentation")).add(instance2);
 					}
 					this.fireChangeEvent();
 				}
@@ -490,9 +490,9 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void a(ArrayList al)
+				internal override void setParameterList(ArrayList al)
 				{
-					// Positions 0 to 3 follow the attribute order given by b() and c(): name,
+					// Positions 0 to 3 follow the attribute order given by getParameterTypes() and getParameterClasses(): name,
 					// description, representations, material. The list must hold at least four
 					// entries in that order, or get or the casts will throw.
 					this.Name = (IfcLabel.Ifc2x3)al.get(0);
@@ -505,7 +505,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Clears all state, including listeners and cloneableObjects, without unlinking
 				// from representations or material. The inverse sets on those objects may still
 				// point at this instance afterwards.
-				internal override void a()
+				internal override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -516,31 +516,31 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This entity declares no inverse attributes of its own, so every name is
-				// rejected. b(string) returns false to match, which tells callers not to ask.
+				// rejected. hasInverse(string) returns false to match, which tells callers not to ask.
 				[LineNumberTable(237)]
-				internal override void a([In] string name, [In] object value)
+				internal override void setInverseValue([In] string name, [In] object value)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
 				[LineNumberTable(245)]
-				internal override object a([In] string name)
+				internal override object getInverseValue([In] string name)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal override bool b([In] string name)
+				internal override bool hasInverse([In] string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(291)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
-					// Schema type names for the four attributes, in the same order as c() and as
-					// the indices read in a(ArrayList).
+					// Schema type names for the four attributes, in the same order as getParameterClasses() and as
+					// the indices read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcLabel",
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(299)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override global::java.lang.Class[] c()
+				internal override global::java.lang.Class[] getParameterClasses()
 				{
 					// The material slot is given as the concrete Instance class, while the other
 					// slots use the schema interfaces.
@@ -632,7 +632,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -641,19 +641,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// When this entity is referenced by another entity, it is written as #n only.
-					// stepLineNumber is 0 until a(int) assigns it, so it must be numbered before
+					// stepLineNumber is 0 until setStepLineNumber(int) assigns it, so it must be numbered before
 					// it is written.
 					return new StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList al)
+				internal override void setStepParameters(ArrayList al)
 				{
 					this.cloneableObjects = al;
 				}
@@ -1024,15 +1024,15 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addToOfProductRepresentation(IfcRepresentation.Ifc4 representation)
 				{
-					if (representation == null || !((InternalAccessClass)representation).b("OfProductRepresentation"))
+					if (representation == null || !((InternalAccessClass)representation).hasInverse("OfProductRepresentation"))
 					{
 						return;
 					}
-					if (((InternalAccessClass)representation).a("OfProductRepresentation") == null)
+					if (((InternalAccessClass)representation).getInverseValue("OfProductRepresentation") == null)
 					{
-						((InternalAccessClass)representation).a("OfProductRepresentation", new SET());
+						((InternalAccessClass)representation).setInverseValue("OfProductRepresentation", new SET());
 					}
-					((SET)((InternalAccessClass)representation).a("OfProductRepresentation")).add(this);
+					((SET)((InternalAccessClass)representation).getInverseValue("OfProductRepresentation")).add(this);
 				}
 
 				[LineNumberTable(new byte[]
@@ -1071,11 +1071,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void removeFromOfProductRepresentation(IfcRepresentation.Ifc4 representation)
 				{
-					if (representation == null || !((InternalAccessClass)representation).b("OfProductRepresentation") || ((InternalAccessClass)representation).a("OfProductRepresentation") == null)
+					if (representation == null || !((InternalAccessClass)representation).hasInverse("OfProductRepresentation") || ((InternalAccessClass)representation).getInverseValue("OfProductRepresentation") == null)
 					{
 						return;
 					}
-					((SET)((InternalAccessClass)representation).a("OfProductRepresentation")).remove(this);
+					((SET)((InternalAccessClass)representation).getInverseValue("OfProductRepresentation")).remove(this);
 				}
 
 				[LineNumberTable(new byte[]
@@ -1133,23 +1133,23 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcRepresentation representation = (IfcRepresentation)iterator.next();
-							if (((InternalAccessClass)representation).b("OfProductRepresentation"))
+							if (((InternalAccessClass)representation).hasInverse("OfProductRepresentation"))
 							{
-								if (((InternalAccessClass)representation).a("OfProductRepresentation") == null)
+								if (((InternalAccessClass)representation).getInverseValue("OfProductRepresentation") == null)
 								{
-									((InternalAccessClass)representation).a("OfProductRepresentation", new SET());
+									((InternalAccessClass)representation).setInverseValue("OfProductRepresentation", new SET());
 								}
-								((SET)((InternalAccessClass)representation).a("OfProductRepresentation")).add(this);
+								((SET)((InternalAccessClass)representation).getInverseValue("OfProductRepresentation")).add(this);
 							}
 						}
 					}
-					if (this.RepresentedMaterial != null && ((InternalAccessClass)this.RepresentedMaterial).b("HasRepresentation"))
+					if (this.RepresentedMaterial != null && ((InternalAccessClass)this.RepresentedMaterial).hasInverse("HasRepresentation"))
 					{
-						if (((InternalAccessClass)this.RepresentedMaterial).a("HasRepresentation") == null)
+						if (((InternalAccessClass)this.RepresentedMaterial).getInverseValue("HasRepresentation") == null)
 						{
-							((InternalAccessClass)this.RepresentedMaterial).a("HasRepresentation", new SET());
+							((InternalAccessClass)this.RepresentedMaterial).setInverseValue("HasRepresentation", new SET());
 						}
-						((SET)((InternalAccessClass)this.RepresentedMaterial).a("HasRepresentation")).add(this);
+						((SET)((InternalAccessClass)this.RepresentedMaterial).getInverseValue("HasRepresentation")).add(this);
 					}
 				}
 
@@ -1282,21 +1282,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcMaterialDefinitionRepresentation.Ifc4.Instance instance2 = instance;
 					// Unlinks from the previous material before overwriting the field, then links
 					// to the new one, as in the Ifc2x3 variant.
-					if (material != null && ((InternalAccessClass)material).b("HasRepresentation") && ((InternalAccessClass)material).a("HasRepresentation") != null)
+					if (material != null && ((InternalAccessClass)material).hasInverse("HasRepresentation") && ((InternalAccessClass)material).getInverseValue("HasRepresentation") != null)
 					{
-						((SET)((InternalAccessClass)material).a("HasRepresentation")).remove(instance2);
+						((SET)((InternalAccessClass)material).getInverseValue("HasRepresentation")).remove(instance2);
 					}
 					this.RepresentedMaterial = (IfcMaterial.Ifc4)im;
 					IfcMaterialDefinitionRepresentation.Ifc4.Instance instance3 = this;
 					material = this.RepresentedMaterial;
 					instance2 = instance3;
-					if (material != null && ((InternalAccessClass)material).b("HasRepresentation"))
+					if (material != null && ((InternalAccessClass)material).hasInverse("HasRepresentation"))
 					{
-						if (((InternalAccessClass)material).a("HasRepresentation") == null)
+						if (((InternalAccessClass)material).getInverseValue("HasRepresentation") == null)
 						{
-							((InternalAccessClass)material).a("HasRepresentation", new SET());
+							((InternalAccessClass)material).setInverseValue("HasRepresentation", new SET());
 						}
-						((SET)((InternalAccessClass)material).a("HasRepresentation")).add(instance2);
+						((SET)((InternalAccessClass)material).getInverseValue("HasRepresentation")).add(instance2);
 					}
 					this.fireChangeEvent();
 				}
@@ -1371,7 +1371,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void a(ArrayList al)
+				internal override void setParameterList(ArrayList al)
 				{
 					this.Name = (IfcLabel.Ifc4)al.get(0);
 					this.Description = (IfcText.Ifc4)al.get(1);
@@ -1380,7 +1380,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.initInverseAttributes();
 				}
 
-				internal override void a()
+				internal override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -1391,26 +1391,26 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(840)]
-				internal override void a([In] string name, [In] object value)
+				internal override void setInverseValue([In] string name, [In] object value)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
 				[LineNumberTable(848)]
-				internal override object a([In] string name)
+				internal override object getInverseValue([In] string name)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal override bool b([In] string name)
+				internal override bool hasInverse([In] string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(894)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1423,7 +1423,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(902)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override global::java.lang.Class[] c()
+				internal override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1499,7 +1499,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1511,13 +1511,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList al)
+				internal override void setStepParameters(ArrayList al)
 				{
 					this.cloneableObjects = al;
 				}

@@ -225,18 +225,18 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// Parameters are read by position: index 0 is the material, 1 the thickness
-					// and 2 the ventilation flag, the same order as the type names from b() and
-					// the classes from c(). A list shorter than three entries throws, and an entry
+					// and 2 the ventilation flag, the same order as the type names from getParameterTypes() and
+					// the classes from getParameterClasses(). A list shorter than three entries throws, and an entry
 					// of the wrong type fails its cast.
 					this.Material = (IfcMaterial.Ifc2x3)arrayList.get(0);
 					this.LayerThickness = (IfcPositiveLengthMeasure.Ifc2x3)arrayList.get(1);
 					this.IsVentilated = (IfcLogical.Ifc2x3)arrayList.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// All references are cleared, including the listeners and the inverse link.
 					// Any getter called on this object afterwards returns null.
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object thisObject)
+				internal sealed override void setInverseValue(string text, object thisObject)
 				{
 					// Only the link to the owning layer set is accepted. Any other attribute name
 					// throws a RuntimeException that names it.
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This reads back the same single link. Asking for any other name throws
 					// instead of returning null, so null here only means that no layer set has
@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string skipAttribute)
+				internal sealed override bool hasInverse(string skipAttribute)
 				{
 					// This is true only for the inverse link, which has no place in the
 					// exchange-file line that getStepLine() writes.
@@ -308,10 +308,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(236)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The type names are listed in attribute order, and the order must match c()
-					// and the indices used in a(ArrayList).
+					// The type names are listed in attribute order, and the order must match getParameterClasses()
+					// and the indices used in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcMaterial",
@@ -322,10 +322,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(244)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The material entry names the concrete Instance class, while the other
-					// entries name interface types. The order matches b().
+					// entries name interface types. The order matches getParameterTypes().
 					return new Class[]
 					{
 						ClassLiteral<IfcMaterial.Ifc2x3.Instance>.Value,
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -401,18 +401,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool usedInList)
 				{
 					// When another entity refers to this layer, it writes only "#" and the line
-					// number, whatever usedInList is. The number stays 0 until a(int) assigns one.
+					// number, whatever usedInList is. The number stays 0 until setStepLineNumber(int) assigns one.
 					return "#" + this.stepLineNumber;
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList b)
+				internal sealed override void setStepParameters(ArrayList b)
 				{
 					this.stepParameters = b;
 				}
@@ -858,9 +858,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
-					// Positions 0 to 6 follow the attribute order of b(), c() and getStepLine().
+					// Positions 0 to 6 follow the attribute order of getParameterTypes(), getParameterClasses() and getStepLine().
 					// Category at 5 and Name at 3 share the label type, so swapping them would not
 					// fail the cast and would mix up the two values without any error.
 					this.Material = (IfcMaterial.Ifc4)arrayList.get(0);
@@ -874,7 +874,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This also drops the four inverse links and the stored parameter list. After this
 				// call, getStepLine() writes "$" for every attribute.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.stepParameters = null;
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object thisObject)
+				internal sealed override void setInverseValue(string text, object thisObject)
 				{
 					// The three set-valued links are cast to SET and the layer-set link is cast to
 					// its Ifc4 type. An unknown name throws, and a value of the wrong type fails
@@ -949,7 +949,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName == "AssociatedTo")
 					{
@@ -986,18 +986,18 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string skipAttribute)
+				internal sealed override bool hasInverse(string skipAttribute)
 				{
 					// All four inverse names are reported. The same four names are the only ones
-					// accepted by the setter and getter overloads of a(...).
+					// accepted by setInverseValue and getInverseValue.
 					return skipAttribute == "AssociatedTo" || skipAttribute == "HasExternalReferences" || skipAttribute == "HasProperties" || skipAttribute == "ToMaterialLayerSet";
 				}
 
 				[LineNumberTable(754)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Label appears twice because both Name and Category use it. Each entry lines
-					// up with the class at the same position in c().
+					// up with the class at the same position in getParameterClasses().
 					return new string[]
 					{
 						"IfcMaterial",
@@ -1012,7 +1012,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(762)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -1131,7 +1131,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1144,13 +1144,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList b)
+				internal sealed override void setStepParameters(ArrayList b)
 				{
 					this.stepParameters = b;
 				}

@@ -103,9 +103,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The back-link is written only when the layer reports that it supports the
 					// named inverse attribute. Null layers are skipped, so a list holding nulls
 					// links without failing.
-					if (layer != null && ((InternalAccessClass)layer).b("ToMaterialLayerSet"))
+					if (layer != null && ((InternalAccessClass)layer).hasInverse("ToMaterialLayerSet"))
 					{
-						((InternalAccessClass)layer).a("ToMaterialLayerSet", this);
+						((InternalAccessClass)layer).setInverseValue("ToMaterialLayerSet", this);
 					}
 				}
 
@@ -146,9 +146,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Clears the layer's back-link to null, whichever set it points at. A layer
 					// shared by two sets therefore loses its link to the other set as well.
-					if (layer != null && ((InternalAccessClass)layer).b("ToMaterialLayerSet"))
+					if (layer != null && ((InternalAccessClass)layer).hasInverse("ToMaterialLayerSet"))
 					{
-						((InternalAccessClass)layer).a("ToMaterialLayerSet", null);
+						((InternalAccessClass)layer).setInverseValue("ToMaterialLayerSet", null);
 					}
 				}
 
@@ -199,9 +199,9 @@ namespace com.solnero.ifctoolbox.ifc
 						while (enumerator.hasNext())
 						{
 							IfcMaterialLayer ifcMaterialLayer;
-							if (((InternalAccessClass)(ifcMaterialLayer = (IfcMaterialLayer)enumerator.next())).b("ToMaterialLayerSet"))
+							if (((InternalAccessClass)(ifcMaterialLayer = (IfcMaterialLayer)enumerator.next())).hasInverse("ToMaterialLayerSet"))
 							{
-								((InternalAccessClass)ifcMaterialLayer).a("ToMaterialLayerSet", this);
+								((InternalAccessClass)ifcMaterialLayer).setInverseValue("ToMaterialLayerSet", this);
 							}
 						}
 					}
@@ -354,17 +354,17 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positional parameters in data-exchange attribute order: index 0 is the layer
-					// list and index 1 is the name, matching the type arrays returned by b() and
-					// c().
+					// list and index 1 is the name, matching the type arrays returned by getParameterTypes() and
+					// getParameterClasses().
 					MaterialLayers = (global::com.solnero.step.core.LIST)parameters.get(0);
 					LayerSetName = (IfcLabel.Ifc2x3)parameters.get(1);
 					this.registerInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this record holds. The layers' back-links are left
 					// untouched.
@@ -376,9 +376,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(240)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
-					// Reached only if a caller skips the b(name) check, because this version
+					// Reached only if a caller skips the hasInverse(name) check, because this version
 					// declares no inverse attributes.
 					string message = "Unknown inverse attribute: " + name;
 					throw new global::java.lang.RuntimeException(message);
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(248)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = "Unknown inverse attribute: " + name;
 					throw new global::java.lang.RuntimeException(message);
@@ -394,16 +394,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// In this schema version the record has no inverse attributes, so every name is
 				// reported as unsupported. The string-keyed accessors below throw for any name.
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(278)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names in file order. These must stay index-aligned with c()
-					// and with the parameter order used in a(ArrayList).
+					// Attribute type names in file order. These must stay index-aligned with getParameterClasses()
+					// and with the parameter order used in setParameterList(ArrayList).
 					return new string[]
 					{
 						"LIST<IfcMaterialLayer>",
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(286)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return obj + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -481,13 +481,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -819,9 +819,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void linkMaterialLayer(IfcMaterialLayer.Ifc4 layer)
 				{
-					if (layer != null && ((InternalAccessClass)layer).b("ToMaterialLayerSet"))
+					if (layer != null && ((InternalAccessClass)layer).hasInverse("ToMaterialLayerSet"))
 					{
-						((InternalAccessClass)layer).a("ToMaterialLayerSet", this);
+						((InternalAccessClass)layer).setInverseValue("ToMaterialLayerSet", this);
 					}
 				}
 
@@ -860,9 +860,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private static void unlinkMaterialLayer(IfcMaterialLayer.Ifc4 layer)
 				{
-					if (layer != null && ((InternalAccessClass)layer).b("ToMaterialLayerSet"))
+					if (layer != null && ((InternalAccessClass)layer).hasInverse("ToMaterialLayerSet"))
 					{
-						((InternalAccessClass)layer).a("ToMaterialLayerSet", null);
+						((InternalAccessClass)layer).setInverseValue("ToMaterialLayerSet", null);
 					}
 				}
 
@@ -910,9 +910,9 @@ namespace com.solnero.ifctoolbox.ifc
 						while (enumerator.hasNext())
 						{
 							IfcMaterialLayer ifcMaterialLayer;
-							if (((InternalAccessClass)(ifcMaterialLayer = (IfcMaterialLayer)enumerator.next())).b("ToMaterialLayerSet"))
+							if (((InternalAccessClass)(ifcMaterialLayer = (IfcMaterialLayer)enumerator.next())).hasInverse("ToMaterialLayerSet"))
 							{
-								((InternalAccessClass)ifcMaterialLayer).a("ToMaterialLayerSet", this);
+								((InternalAccessClass)ifcMaterialLayer).setInverseValue("ToMaterialLayerSet", this);
 							}
 						}
 					}
@@ -1076,17 +1076,17 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positional parameters: index 0 is the layers, index 1 is the name and index
-					// 2 is the description. This must match b() and c().
+					// 2 is the description. This must match getParameterTypes() and getParameterClasses().
 					MaterialLayers = (global::com.solnero.step.core.LIST)parameters.get(0);
 					LayerSetName = (IfcLabel.Ifc4)parameters.get(1);
 					Description = (IfcText.Ifc4)parameters.get(2);
 					this.registerInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -1111,7 +1111,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Stores the inverse collection that the model builds for this record. An
 					// unknown name throws rather than being ignored, so a misspelled attribute
@@ -1147,7 +1147,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("AssociatedTo"))
 					{
@@ -1177,7 +1177,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Only these three names are inverse attributes of this record. Callers check
 					// here before calling the string-keyed getter or setter, which throw for any
@@ -1186,9 +1186,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(841)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Three attribute type names, kept in the same order as c() and the file line.
+					// Three attribute type names, kept in the same order as getParameterClasses() and the file line.
 					return new string[]
 					{
 						"LIST<IfcMaterialLayer>",
@@ -1199,7 +1199,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(849)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1265,7 +1265,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return obj + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1277,13 +1277,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

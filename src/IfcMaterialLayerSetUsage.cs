@@ -184,9 +184,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 102, 114, 114, 114, 146 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     // Takes the parsed attribute values by position, so the list must follow the
-                    // order given by b() and c(). A list with fewer than four items makes get
+                    // order given by getParameterTypes() and getParameterClasses(). A list with fewer than four items makes get
                     // throw IndexOutOfBoundsException. An item of the wrong type fails the cast.
                     // Fields are assigned directly, so no change event fires while loading.
                     this.ForLayerSet = (IfcMaterialLayerSet.Ifc2x3)parameters.get(0);
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Clears every field, including listeners and the parameter list; the line number
                 // is kept.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.fbk = null;
                     this.fbj = null;
                     this.ForLayerSet = null;
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(241)]
-                internal sealed override void a(string attributeName, object component) {
+                internal sealed override void setInverseValue(string attributeName, object component) {
                     // This entity has no inverse attributes in the older schema, so any name is
                     // rejected with a RuntimeException.
                     var str = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
@@ -217,21 +217,21 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(249)]
-                internal sealed override object a(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     var str = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new java.lang.RuntimeException(str);
                 }
 
                 // Always false here, matching the two methods above that reject every inverse
                 // name.
-                internal sealed override bool b(string attributeName) {
+                internal sealed override bool hasInverse(string attributeName) {
                     return false;
                 }
 
                 [LineNumberTable(269)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Type names of the four attributes in file order; their count and order must
-                    // match c() and the positional load in a(ArrayList).
+                    // match getParameterClasses() and the positional load in setParameterList(ArrayList).
                     return new string[4] {
                         "IfcMaterialLayerSet",
                         "IfcLayerSetDirectionEnum",
@@ -242,8 +242,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(277)]
-                internal sealed override java.lang.Class[] c() {
-                    // Expected classes of the four attributes, index for index with b().
+                internal sealed override java.lang.Class[] getParameterClasses() {
+                    // Expected classes of the four attributes, index for index with getParameterTypes().
                     return new java.lang.Class[4] {
                         ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerSet.Ifc2x3.Instance>.Value,
                         ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLayerSetDirectionEnum.Ifc2x3>.Value,
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepLine() {
                     // Builds one exchange-file record, for example "#12=
                     // IFCMATERIALLAYERSETUSAGE($,$,$,$);" when the line number is 12 and no
-                    // attribute is set. The attributes go out in the same order as b() and c()
+                    // attribute is set. The attributes go out in the same order as getParameterTypes() and getParameterClasses()
                     // list them, and each null attribute is written as "$".
                     java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(fbl).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
                     // Other entities are written by calling getStepParameter(false) on them, so
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number that getStepLine, getStepParameter and toString all print after
                 // "#".
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.fbl = lineNumber;
                 }
 
@@ -299,12 +299,12 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.fbj;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     this.fbj = list;
                 }
 
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 162, 50, 114, 114, 114, 114, 146 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     // Same positional load as the older schema with a fifth item, the reference
                     // extent, at index 4. A list of only four items throws at this line after the
                     // first four fields are already set.
@@ -628,7 +628,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Also clears the inverse AssociatedTo set; the line number in fbo is kept.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.fbn = null;
                     this.fbm = null;
                     this.ForLayerSet = null;
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 79, 109, 141 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object component) {
+                internal sealed override void setInverseValue(string attributeName, object component) {
                     // The only inverse attribute accepted is the exact, case-sensitive name
                     // "AssociatedTo"; any other name throws a RuntimeException.
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"AssociatedTo"))
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 90, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"AssociatedTo"))
                     {
                         return AssociatedTo_Inverse;
@@ -668,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 100, 109, 98 })]
-                internal sealed override bool b(string attributeName) {
+                internal sealed override bool hasInverse(string attributeName) {
                     // Must stay in step with the two methods above: true only for the one name
                     // they accept.
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"AssociatedTo"))
@@ -679,9 +679,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(740)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Five type names in file order, the older four plus the reference extent;
-                    // must match c() and a(ArrayList).
+                    // must match getParameterClasses() and setParameterList(ArrayList).
                     return new string[5] {
                         "IfcMaterialLayerSet",
                         "IfcLayerSetDirectionEnum",
@@ -693,8 +693,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(748)]
-                internal sealed override java.lang.Class[] c() {
-                    // Expected classes of the five attributes, index for index with b().
+                internal sealed override java.lang.Class[] getParameterClasses() {
+                    // Expected classes of the five attributes, index for index with getParameterTypes().
                     return new java.lang.Class[5] {
                         ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerSet.Ifc4.Instance>.Value,
                         ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLayerSetDirectionEnum.Ifc4>.Value,
@@ -734,7 +734,7 @@ namespace com.solnero.ifctoolbox.ifc
                 return line.append(");").toString();
             }
 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     fbo = lineNumber;
                 }
 
@@ -746,12 +746,12 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return fbm;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     fbm = list;
                 }
 

@@ -349,12 +349,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void setList(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -515,7 +515,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// IFCMATERIALLAYERWITHOFFSETS($,$,$,$,$,$,$,$,$);".
 					string str = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCMATERIALLAYERWITHOFFSETS(";
 					// Attributes are written in schema order, and a null one is written as "$".
-					// This order must match setParameterList and getAttributeTypes, or a file
+					// This order must match setParameterList and getParameterClasses, or a file
 					// written here will read back with its values shifted.
 					if (this.Material != null)
 					{
@@ -645,14 +645,14 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Index i here describes slot i in setParameterList. The first slot names the
 				/// concrete IfcMaterial.Ifc4.Instance class, while the others name interfaces.
 				/// </summary>
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[] { ClassLiteral<IfcMaterial.Ifc4.Instance>.Value, ClassLiteral<IfcNonNegativeLengthMeasure.Ifc4>.Value, ClassLiteral<IfcLogical.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcNormalisedRatioMeasure.Ifc4>.Value, ClassLiteral<IfcLayerSetDirectionEnum.Ifc4>.Value, ClassLiteral<LIST>.Value };
 				}
 
 				internal sealed override string[] getParameterTypes()
 				{
-					// These type names are the schema names that go with getAttributeTypes, in
+					// These type names are the schema names that go with getParameterClasses, in
 					// the same order.
 					return new string[] { "IfcMaterial", "IfcNonNegativeLengthMeasure", "IfcLogical", "IfcLabel", "IfcText", "IfcLabel", "IfcNormalisedRatioMeasure", "IfcLayerSetDirectionEnum", "LIST<IfcLengthMeasure>" };
 				}

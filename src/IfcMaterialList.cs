@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                 {
 					                 160, 72, 146
 				                 }), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Takes the first parameter as the list, with no type check and no event. An
 					// empty parameter list makes get(0) throw.
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Drops listeners, related objects and the list, but keeps stepLineNumber.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					relatedObjects = null;
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(205),
 				 MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(213),
 				 MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
@@ -205,22 +205,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always false. The matching getter and setter above throw for every name, since
 				// this entity has no inverse attributes.
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(233)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// This entry and the class returned by c() describe the one attribute in the
+					// This entry and the class returned by getParameterClasses() describe the one attribute in the
 					// same position, so both arrays must keep the same length and order.
 					return new[] { "LIST<IfcMaterial>" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(241)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new[] { ClassLiteral<com.solnero.step.core.LIST>.Value };
 				}
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -262,13 +262,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return relatedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					relatedObjects = objects;
 				}
@@ -582,14 +582,14 @@ namespace com.solnero.ifctoolbox.ifc
 				                 {
 					                 161, 218, 146
 				                 }), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// An empty parameter list makes get(0) throw.
 					Materials = (com.solnero.step.core.LIST)parameters.get(0);
 				}
 
 				// stepLineNumber survives this reset.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					relatedObjects = null;
@@ -598,7 +598,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(607),
 				 MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
@@ -606,26 +606,26 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(615),
 				 MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(635)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new[] { "LIST<IfcMaterial>" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(643)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new[] { ClassLiteral<com.solnero.step.core.LIST>.Value };
 				}
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -664,13 +664,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return relatedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					relatedObjects = objects;
 				}

@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return Profile;
                 }
 
-                // The number stays 0 until it is assigned by a(int).
+                // The number stays 0 until it is assigned by setStepLineNumber(int).
                 public override int getStepLineNumber()
                 {
                     return fca;
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {160, 197, 114, 114, 114, 114, 114, 146})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList e)
+                internal sealed override void setParameterList(ArrayList e)
                 {
                     Name = (IfcLabel.Ifc4) e.get(0);
                     Description = (IfcText.Ifc4) e.get(1);
@@ -310,7 +310,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Releases every reference held by the instance: the listeners, the list returned
                 // by d, the six attributes and the four inverse relationships. The step number is
                 // left as it is.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     fbz = null;
                     fby = null;
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // profile set, so a value of another type throws InvalidCastException.
                 [LineNumberTable(new byte[] {160, 231, 109, 109, 109, 109, 109, 109, 109, 141})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string e, object f)
+                internal sealed override void setInverseValue(string e, object f)
                 {
                     if (String.instancehelper_equals(e, "AssociatedTo"))
                     {
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] {160, 248, 109, 103, 109, 103, 109, 103, 109, 103})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string e)
+                internal sealed override object getInverseValue(string e)
                 {
                     // Reads an inverse relationship by the same four names that the setter above
                     // accepts. An unknown name throws instead of returning null, so a null result
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] {161, 8, 109, 98, 109, 98, 109, 98, 109, 98})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string e)
+                internal sealed override bool hasInverse(string e)
                 {
                     // Returns true exactly for the four names that the two methods above accept
                     // without throwing. All three lists must be changed together.
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(398)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Gives the type names of the six attributes in declaration order. Category
                     // and Name share the same type, which is why "IfcLabel" appears twice.
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(406)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     // Gives the classes of the six attributes in the same positions as the names
                     // above. Material and Profile use their Instance classes, while the others use
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number that is used both as the "#n" identifier in getStepLine and as
                 // the reference written by getStepParameter.
-                internal sealed override void a(int e)
+                internal sealed override void setStepLineNumber(int e)
                 {
                     fca = e;
                 }
@@ -542,13 +542,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return fby;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList e)
+                internal sealed override void setStepParameters(ArrayList e)
                 {
                     fby = e;
                 }

@@ -156,9 +156,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// attribute named "ToMaterialProfileSet". A profile that does not know the
 					// name is left untouched rather than raising the error the inverse setter
 					// throws for unknown names.
-					if (@object != null && ((InternalAccessClass)(object)@object).b("ToMaterialProfileSet"))
+					if (@object != null && ((InternalAccessClass)(object)@object).hasInverse("ToMaterialProfileSet"))
 					{
-						((InternalAccessClass)(object)@object).a("ToMaterialProfileSet", this);
+						((InternalAccessClass)(object)@object).setInverseValue("ToMaterialProfileSet", this);
 					}
 				}
 
@@ -200,9 +200,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Clearing mirrors linkProfile: it writes null into the same inverse attribute
 					// under the same name check. A null profile is skipped.
-					if (@object != null && ((InternalAccessClass)(object)@object).b("ToMaterialProfileSet"))
+					if (@object != null && ((InternalAccessClass)(object)@object).hasInverse("ToMaterialProfileSet"))
 					{
-						((InternalAccessClass)(object)@object).a("ToMaterialProfileSet", null);
+						((InternalAccessClass)(object)@object).setInverseValue("ToMaterialProfileSet", null);
 					}
 				}
 
@@ -255,9 +255,9 @@ namespace com.solnero.ifctoolbox.ifc
 							// MaterialProfiles fails at this point. The constructors that copy a
 							// list and setParameters rely on this to rebuild back links after
 							// assigning fields directly.
-							if (((InternalAccessClass)(object)(@object = (IfcMaterialProfile)iterator.next())).b("ToMaterialProfileSet"))
+							if (((InternalAccessClass)(object)(@object = (IfcMaterialProfile)iterator.next())).hasInverse("ToMaterialProfileSet"))
 							{
-								((InternalAccessClass)(object)@object).a("ToMaterialProfileSet", this);
+								((InternalAccessClass)(object)@object).setInverseValue("ToMaterialProfileSet", this);
 							}
 						}
 					}
@@ -471,9 +471,9 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
-					// The four values are read by position in the attribute order that b() and c()
+					// The four values are read by position in the attribute order that getParameterTypes() and getParameterClasses()
 					// list: name, description, profile list, composite profile. The list must hold
 					// at least four entries.
 					Name = (IfcLabel.Ifc4)arrayList.get(0);
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkAllProfiles();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this instance, including listeners and inverse
 					// sets. Profiles keep their back link to this set because nothing is unlinked
@@ -511,7 +511,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object o)
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					// Only the three inverse attribute names below are accepted. Any other name
 					// throws a RuntimeException that carries the name.
@@ -545,7 +545,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					if (java.lang.String.instancehelper_equals(s, "AssociatedTo"))
 					{
@@ -575,16 +575,16 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
-					// Answers whether a name is one of the inverse attributes that a(string,
-					// object) and a(string) accept. linkProfile uses this same check on the
+					// Answers whether a name is one of the inverse attributes that setInverseValue(string,
+					// object) and getInverseValue(string) accept. linkProfile uses this same check on the
 					// profile side.
 					return java.lang.String.instancehelper_equals(s, "AssociatedTo") || java.lang.String.instancehelper_equals(s, "HasExternalReferences") || java.lang.String.instancehelper_equals(s, "HasProperties");
 				}
 
 				[LineNumberTable(392)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These type names follow the order of the written parameters in getStepLine:
 					// name, description, profile list, composite profile.
@@ -599,7 +599,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(400)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The composite profile entry names the concrete Instance class, while the
 					// others name interfaces or the LIST type.
@@ -680,7 +680,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -695,13 +695,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList @object)
+				internal sealed override void setStepParameters(ArrayList @object)
 				{
 					cloneableObjects = @object;
 				}

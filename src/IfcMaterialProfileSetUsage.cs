@@ -186,10 +186,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 76, 114, 114, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
 					// Positional values: index 0 is the profile set, 1 the cardinal point, 2 the
-					// reference extent, the same order as b() and c(). A shorter list throws, and
+					// reference extent, the same order as getParameterTypes() and getParameterClasses(). A shorter list throws, and
 					// a value of the wrong type fails the cast.
 					ForProfileSet = (IfcMaterialProfileSet.Ifc4)values.get(0);
 					CardinalPoint = (IfcCardinalPointReference.Ifc4)values.get(1);
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and the inverse set, so the object
 				// keeps nothing reachable afterwards.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneObjects = null;
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 101, 109, 141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// "AssociatedTo" is the only inverse attribute this type has. Any other name
 					// throws instead of being ignored.
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 112, 109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "AssociatedTo"))
 					{
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 122, 109, 98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Answers whether the name is a known inverse attribute, without throwing,
 					// unlike the getter and setter above.
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(250)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(258)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The first entry names the concrete Instance class, while the other two name
 					// Ifc4 interfaces.
@@ -296,8 +296,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Output has the form "#<n>=
 					// IFCMATERIALPROFILESETUSAGE(<set>,<point>,<extent>);" with "$" for any unset
 					// attribute, e.g. "#12= IFCMATERIALPROFILESETUSAGE(#7,$,#9);". Attribute order
-					// must match the order of the type names returned by b() and the values read
-					// in a(ArrayList).
+					// must match the order of the type names returned by getParameterTypes() and the values read
+					// in setParameterList(ArrayList).
 					string text = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCMATERIALPROFILESETUSAGE(");
 					if (ForProfileSet != null)
 					{
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number that getStepLine, getStepParameter and toString use as "#n".
 					// It stays 0 until it is assigned.
@@ -347,13 +347,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneObjects = objects;
 				}

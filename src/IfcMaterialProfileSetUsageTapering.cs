@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					160, 103, 114, 114, 114, 114, 146})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Loads the attributes by position from a parsed record, in the order
 					// ForProfileSet, CardinalPoint, ReferenceExtent, ForProfileEndSet,
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ForProfileEndSet = (global::com.solnero.ifctoolbox.ifc.IfcMaterialProfileSet.Ifc4) parameters.get(3);
 					this.CardinalEndPoint = (global::com.solnero.ifctoolbox.ifc.IfcCardinalPointReference.Ifc4) parameters.get(4);
 				}
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, clone bookkeeping, every attribute and the inverse set. The
 					// line number is left unchanged.
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					160, 132, 109, 141})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// "AssociatedTo" is the only inverse attribute this record type has. Any other
 					// name throws, both here and in the getter below.
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					160, 143, 109, 103})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if ((string) attributeName == "AssociatedTo")
 					{
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					160, 153, 109, 98})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Reports whether a name is a known inverse attribute, without throwing for
 					// unknown names.
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				[global::IKVM.Attributes.LineNumberTable((ushort) 281)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the five attributes, in the same order used by getStepLine and
 					// the positional loader. Both this array and the class array below must stay
@@ -290,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[global::IKVM.Attributes.LineNumberTable((ushort) 289)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The profile-set slots name the concrete Instance class, while the other
 					// slots name interfaces. Whatever reads this array sees that difference, so
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the line number that getStepLine and getStepParameter write. It must be
 				// assigned before any record refers to this object.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -383,12 +383,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}

@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Entries are index-aligned with getParameterTypes. The material slot is the
 				/// general IfcMaterialDefinition interface, while the field holds the Ifc4 type.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -322,12 +322,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneReferences;
 				}
 
-				internal sealed override void setList(global::java.util.ArrayList references)
+				internal sealed override void setStepParameters(global::java.util.ArrayList references)
 				{
 					cloneReferences = references;
 				}

@@ -90,13 +90,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				private void addIsRelatedWith(IfcMaterial.Ifc4 material)
 				{
-					if (material != null && ((InternalAccessClass)(object)material).b("IsRelatedWith"))
+					if (material != null && ((InternalAccessClass)(object)material).hasInverse("IsRelatedWith"))
 					{
-						if (((InternalAccessClass)(object)material).a("IsRelatedWith") == null)
+						if (((InternalAccessClass)(object)material).getInverseValue("IsRelatedWith") == null)
 						{
-							((InternalAccessClass)(object)material).a("IsRelatedWith", new SET());
+							((InternalAccessClass)(object)material).setInverseValue("IsRelatedWith", new SET());
 						}
-						((SET)((InternalAccessClass)(object)material).a("IsRelatedWith")).add((CloneableObject)(object)this);
+						((SET)((InternalAccessClass)(object)material).getInverseValue("IsRelatedWith")).add((CloneableObject)(object)this);
 					}
 				}
 				
@@ -115,9 +115,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				private void removeIsRelatedWith(IfcMaterial.Ifc4 material)
 				{
-					if (material != null && ((InternalAccessClass)(object)material).b("IsRelatedWith") && ((InternalAccessClass)(object)material).a("IsRelatedWith") != null)
+					if (material != null && ((InternalAccessClass)(object)material).hasInverse("IsRelatedWith") && ((InternalAccessClass)(object)material).getInverseValue("IsRelatedWith") != null)
 					{
-						((SET)((InternalAccessClass)(object)material).a("IsRelatedWith")).remove((object)this);
+						((SET)((InternalAccessClass)(object)material).getInverseValue("IsRelatedWith")).remove((object)this);
 					}
 				}
 
@@ -143,13 +143,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// </summary>
 				private void initInverseRelations()
 				{
-					if (RelatingMaterial != null && ((InternalAccessClass)(object)RelatingMaterial).b("RelatesTo"))
+					if (RelatingMaterial != null && ((InternalAccessClass)(object)RelatingMaterial).hasInverse("RelatesTo"))
 					{
-						if (((InternalAccessClass)(object)RelatingMaterial).a("RelatesTo") == null)
+						if (((InternalAccessClass)(object)RelatingMaterial).getInverseValue("RelatesTo") == null)
 						{
-							((InternalAccessClass)(object)RelatingMaterial).a("RelatesTo", new SET());
+							((InternalAccessClass)(object)RelatingMaterial).setInverseValue("RelatesTo", new SET());
 						}
-						((SET)((InternalAccessClass)(object)RelatingMaterial).a("RelatesTo")).add((CloneableObject)(object)this);
+						((SET)((InternalAccessClass)(object)RelatingMaterial).getInverseValue("RelatesTo")).add((CloneableObject)(object)this);
 					}
 					if (RelatedMaterials != null)
 					{
@@ -157,13 +157,13 @@ namespace com.solnero.ifctoolbox.ifc {
 						while (iterator.hasNext())
 						{
 							IfcMaterial material;
-							if (((InternalAccessClass)(object)(material = (IfcMaterial)(object)iterator.next())).b("IsRelatedWith"))
+							if (((InternalAccessClass)(object)(material = (IfcMaterial)(object)iterator.next())).hasInverse("IsRelatedWith"))
 							{
-								if (((InternalAccessClass)(object)material).a("IsRelatedWith") == null)
+								if (((InternalAccessClass)(object)material).getInverseValue("IsRelatedWith") == null)
 								{
-									((InternalAccessClass)(object)material).a("IsRelatedWith", new SET());
+									((InternalAccessClass)(object)material).setInverseValue("IsRelatedWith", new SET());
 								}
-								((SET)((InternalAccessClass)(object)material).a("IsRelatedWith")).add((CloneableObject)(object)this);
+								((SET)((InternalAccessClass)(object)material).getInverseValue("IsRelatedWith")).add((CloneableObject)(object)this);
 							}
 						}
 					}
@@ -254,22 +254,22 @@ namespace com.solnero.ifctoolbox.ifc {
 				public virtual void setRelatingMaterial(IfcMaterial im)
 				{
 					IfcMaterial.Ifc4 material = RelatingMaterial;
-					if (material != null && ((InternalAccessClass)(object)material).b("RelatesTo") && ((InternalAccessClass)(object)material).a("RelatesTo") != null)
+					if (material != null && ((InternalAccessClass)(object)material).hasInverse("RelatesTo") && ((InternalAccessClass)(object)material).getInverseValue("RelatesTo") != null)
 					{
-						((SET)((InternalAccessClass)(object)material).a("RelatesTo")).remove((object)this);
+						((SET)((InternalAccessClass)(object)material).getInverseValue("RelatesTo")).remove((object)this);
 					}
 					// The old relating material must be unlinked from RelatesTo before the field
 					// is overwritten; once reassigned there is no reference left to remove this
 					// relationship from, and the old material would keep a stale back-link.
 					RelatingMaterial = (IfcMaterial.Ifc4)(object)im;
 					material = RelatingMaterial;
-					if (material != null && ((InternalAccessClass)(object)material).b("RelatesTo"))
+					if (material != null && ((InternalAccessClass)(object)material).hasInverse("RelatesTo"))
 					{
-						if (((InternalAccessClass)(object)material).a("RelatesTo") == null)
+						if (((InternalAccessClass)(object)material).getInverseValue("RelatesTo") == null)
 						{
-							((InternalAccessClass)(object)material).a("RelatesTo", new SET());
+							((InternalAccessClass)(object)material).setInverseValue("RelatesTo", new SET());
 						}
-						((SET)((InternalAccessClass)(object)material).a("RelatesTo")).add((CloneableObject)(object)this);
+						((SET)((InternalAccessClass)(object)material).getInverseValue("RelatesTo")).add((CloneableObject)(object)this);
 					}
 					fireChangeEvent();
 				}
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Like a(ArrayList), this assigns fields without unlinking any earlier materials
+				/// Like setParameterList(ArrayList), this assigns fields without unlinking any earlier materials
 				/// and without firing a change event.
 				/// </summary>
 				public virtual void setParameters(IfcLabel.Ifc4 ili1, IfcText.Ifc4 iti, IfcMaterial.Ifc4 imi, SET set, IfcLabel.Ifc4 ili2)
@@ -319,10 +319,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				/// <summary>
 				/// Parameters are positional: 0 Name, 1 Description, 2 RelatingMaterial, 3
-				/// RelatedMaterials, 4 Expression. This order must match b(), c() and the attribute
+				/// RelatedMaterials, 4 Expression. This order must match getParameterTypes(), getParameterClasses() and the attribute
 				/// order in getStepLine.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					Name = (IfcLabel.Ifc4)parameters.get(0);
 					Description = (IfcText.Ifc4)parameters.get(1);
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// Drops every field and listener without unlinking the materials, so any
 				/// back-links already registered stay in place.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					loadParameters = null;
@@ -347,28 +347,28 @@ namespace com.solnero.ifctoolbox.ifc {
 					Expression = null;
 				}
 				
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attribute).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attribute).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
 				/// <summary>
-				/// This entity exposes no inverse attributes of its own; a(string) and a(string,
+				/// This entity exposes no inverse attributes of its own; getInverseValue(string) and setInverseValue(string,
 				/// object) therefore always throw.
 				/// </summary>
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					};
 				}
 
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return text + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -457,12 +457,12 @@ namespace com.solnero.ifctoolbox.ifc {
 					return new StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.loadParameters;
 				}
 				
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					this.loadParameters = parameters;
 				}

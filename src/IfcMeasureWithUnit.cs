@@ -151,10 +151,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 100, 114, 146 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(ArrayList arrayList)
+                internal override sealed void setParameterList(ArrayList arrayList)
                 {
                     // Position 0 must hold the value and position 1 the unit. This is the same
-                    // order as the names returned by b() and the classes returned by c(). A list
+                    // order as the names returned by getParameterTypes() and the classes returned by getParameterClasses(). A list
                     // with fewer than two entries throws IndexOutOfBoundsException, and an element
                     // of the wrong version throws on the cast.
                     ValueComponent = (IfcValue.Ifc2x3)arrayList.get(0);
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops listeners, cloneableObjects and both components. stepLineNumber is left as
                 // it was.
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable((ushort)171)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string text, object obj)
+                internal override sealed void setInverseValue(string text, object obj)
                 {
                     string str = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
                     throw new java.lang.RuntimeException(str);
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable((ushort)179)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed object a(string text)
+                internal override sealed object getInverseValue(string text)
                 {
                     string str = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
                     throw new java.lang.RuntimeException(str);
@@ -189,16 +189,16 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Reports false for every name, which matches the two methods above rejecting all
                 // names.
-                internal override sealed bool b(string text)
+                internal override sealed bool hasInverse(string text)
                 {
                     return false;
                 }
 
                 [LineNumberTable((ushort)199)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
-                    // The order here must match the indexes read in a(ArrayList) and the classes
-                    // returned by c().
+                    // The order here must match the indexes read in setParameterList(ArrayList) and the classes
+                    // returned by getParameterClasses().
                     return new string[2]
                     {
                         "IfcValue",
@@ -208,9 +208,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable((ushort)207)]
-                internal override sealed java.lang.Class[] c()
+                internal override sealed java.lang.Class[] getParameterClasses()
                 {
-                    // Index i here pairs with index i of the names from b().
+                    // Index i here pairs with index i of the names from getParameterTypes().
                     return new java.lang.Class[2]
                     {
                         ClassLiteral<IfcValue.Ifc2x3>.Value,
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Sets the number used by getStepLine, getStepParameter and toString.
-                internal override sealed void a(int num)
+                internal override sealed void setStepLineNumber(int num)
                 {
                     stepLineNumber = num;
                 }
@@ -263,13 +263,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList arrayList)
+                internal override sealed void setStepParameters(ArrayList arrayList)
                 {
                     cloneableObjects = arrayList;
                 }
@@ -478,14 +478,14 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 161, 118, 114, 146 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(ArrayList arrayList)
+                internal override sealed void setParameterList(ArrayList arrayList)
                 {
-                    // Index 0 is the value and index 1 is the unit, the same order as b() and c().
+                    // Index 0 is the value and index 1 is the unit, the same order as getParameterTypes() and getParameterClasses().
                     ValueComponent = (IfcValue.Ifc4)arrayList.get(0);
                     UnitComponent = (IfcUnit.Ifc4)arrayList.get(1);
                 }
 
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable((ushort)509)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string text, object obj)
+                internal override sealed void setInverseValue(string text, object obj)
                 {
                     string str = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
                     throw new java.lang.RuntimeException(str);
@@ -503,19 +503,19 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable((ushort)517)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed object a(string text)
+                internal override sealed object getInverseValue(string text)
                 {
                     string str = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
                     throw new java.lang.RuntimeException(str);
                 }
 
-                internal override sealed bool b(string text)
+                internal override sealed bool hasInverse(string text)
                 {
                     return false;
                 }
 
                 [LineNumberTable((ushort)537)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[2]
                     {
@@ -526,7 +526,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable((ushort)545)]
-                internal override sealed java.lang.Class[] c()
+                internal override sealed java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[2]
                     {
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(str, ");");
                 }
 
-                internal override sealed void a(int num)
+                internal override sealed void setStepLineNumber(int num)
                 {
                     stepLineNumber = num;
                 }
@@ -570,18 +570,18 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool flag)
                 {
-                    // The flag is ignored, and "#0" is written until a(int) sets the number.
+                    // The flag is ignored, and "#0" is written until setStepLineNumber(int) sets the number.
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList arrayList)
+                internal override sealed void setStepParameters(ArrayList arrayList)
                 {
                     cloneableObjects = arrayList;
                 }

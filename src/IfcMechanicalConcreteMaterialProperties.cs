@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 					147
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Loads attributes by position from a parsed record: index 0 is Material and
 					// index 11 is WaterImpermeability, matching the order written by getStepLine.
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.WaterImpermeability = (IfcText.Ifc2x3)parameters.get(11);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases every reference held by this object, including listeners and the
 					// cloneable-object list. Afterwards every attribute reads as unset and would
@@ -537,7 +537,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(443)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity declares no inverse attributes, so any name is rejected with an
 					// exception.
@@ -547,13 +547,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(451)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Consistent with the inverse accessors above: no attribute name is treated as
 					// an inverse here.
@@ -561,12 +561,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(471)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names for the twelve attributes, in file order. The two modulus entries
 					// (Young, then shear) and the three text entries (admixtures, workability,
 					// water impermeability) repeat on purpose because their attributes share a
-					// type. This must stay index-aligned with c() and with the loader.
+					// type. This must stay index-aligned with getParameterClasses() and with the loader.
 					return new string[]
 					{
 						"IfcMaterial",
@@ -586,9 +586,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(479)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Runtime classes for the same twelve positions as b(). The first entry names
+					// Runtime classes for the same twelve positions as getParameterTypes(). The first entry names
 					// the concrete material instance class, while the others name measure
 					// interfaces.
 					return new Class[]
@@ -781,7 +781,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This sets the number used both in the "#n=" record prefix and in every
 					// reference made to this object through getStepParameter, so it should be
@@ -799,13 +799,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -1075,8 +1075,8 @@ namespace com.solnero.ifctoolbox.ifc
 					return this.getYoungModulus();
 				}
 
-				// Set and read through b(ArrayList) and d(). It is not copied by clone() and is
-				// cleared by a().
+				// Set and read through setStepParameters(ArrayList) and getStepParameters(). It is not copied by clone() and is
+				// cleared by reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 

@@ -312,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Fills the attributes by position while a file is read. Index 0 to 8 must match
-                /// getParameterTypes, getAttributeTypes and the parameter order in getStepLine. No change event
+                /// getParameterTypes, getParameterClasses and the parameter order in getStepLine. No change event
                 /// is fired. Afterwards the DefinesType back-links of the property sets are
                 /// rebuilt.
                 /// </summary>
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel" };
                 }
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc2x3), typeof(IfcLabel.Ifc2x3) };
                 }
@@ -508,11 +508,11 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     return "#" + stepLineNumber;
                 }
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return inverseAttributes;
                 }
-                internal sealed override void setList(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     inverseAttributes = list;
                 }
@@ -1435,7 +1435,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcMechanicalFastenerTypeEnum", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
                 }
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcIdentifier.Ifc4), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcMechanicalFastenerTypeEnum.Ifc4), typeof(IfcPositiveLengthMeasure.Ifc4), typeof(IfcPositiveLengthMeasure.Ifc4) };
                 }
@@ -1503,11 +1503,11 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return inverseAttributes;
                 }
-                internal sealed override void setList(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     inverseAttributes = list;
                 }

@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcMechanicalMaterialProperties.Ifc2x3, IfcMaterialProperties.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcMaterialProperties, IfcMechanicalMaterialProperties
 			{
-				// Holds the raw attributes as set through setList; clone and the copy
+				// Holds the raw attributes as set through setStepParameters; clone and the copy
 				// constructor never copy it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList attributeList;
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void setParameterList(ArrayList attributes)
 				{
 					// Indices 0 to 5 must keep the order used by getParameterTypes,
-					// getAttributeTypes and getStepLine: material, viscosity, Young, shear,
+					// getParameterClasses and getStepLine: material, viscosity, Young, shear,
 					// Poisson, thermal. Fewer than six entries throws IndexOutOfBoundsException,
 					// and a wrongly typed entry throws ClassCastException. No change event is
 					// fired here.
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(334)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The first entry is the concrete material class, while the others are the
 					// measure interfaces. Order and length must match the type-name array.
@@ -417,13 +417,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return attributeList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					attributeList = list;
 				}

@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setYieldStress(IfcPressureMeasure ifcPressureMeasure);
 
 			// Mutable entity holding the thirteen attributes. Attribute position matters: the
-			// constructors, a(ArrayList), b(), c() and getStepLine all use the same order, from
+			// constructors, setParameterList(ArrayList), getParameterTypes(), getParameterClasses() and getStepLine all use the same order, from
 			// Material at index 0 to Relaxations at index 12. If one is reordered, all of them
 			// must change together.
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcMechanicalSteelMaterialProperties.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcMechanicalMaterialProperties.Ifc2x3, IfcMaterialProperties.Ifc2x3, IfcMaterialProperties, IfcMechanicalMaterialProperties, IfcMechanicalSteelMaterialProperties
 			{
-				// Set and read only through b(ArrayList) and d(). Cleared by a().
+				// Set and read only through setStepParameters(ArrayList) and getStepParameters(). Cleared by reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet changeListeners;
 
 				// The number written as "#n" in the exchange file. It is assigned only through
-				// a(int) and is 0 until then.
+				// setStepLineNumber(int) and is 0 until then.
 				private int stepLineNumber;
 
 				protected internal IfcMaterial.Ifc2x3 Material;
@@ -629,7 +629,7 @@ namespace com.solnero.ifctoolbox.ifc
 					147
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					this.Material = (IfcMaterial.Ifc2x3)arrayList.get(0);
 					this.DynamicViscosity = (IfcDynamicViscosityMeasure.Ifc2x3)arrayList.get(1);
@@ -648,7 +648,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops listeners, the cloneable list and every attribute, without notifying
 				// anyone. The line number is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -670,7 +670,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity has no inverse attributes, so any name given here throws.
 				[LineNumberTable(547)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object arrayList)
+				internal sealed override void setInverseValue(string text, object arrayList)
 				{
 					string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new RuntimeException(text2);
@@ -678,22 +678,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(555)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new RuntimeException(text2);
 				}
 
 				// Always false: there is no inverse attribute with any name.
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
 
-				// Schema type names per attribute position, parallel to c(). Index 12 is the SET
+				// Schema type names per attribute position, parallel to getParameterClasses(). Index 12 is the SET
 				// type written as "SET<IfcRelaxation>".
 				[LineNumberTable(575)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -713,12 +713,12 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Runtime classes per attribute position, matching b(). Index 0 is the concrete
+				// Runtime classes per attribute position, matching getParameterTypes(). Index 0 is the concrete
 				// IfcMaterial Instance class, while the other positions use the Ifc2x3 interfaces.
 				// The set is given only as the raw SET class.
 				[LineNumberTable(583)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -935,7 +935,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Sets the "#n" number used by getStepLine, getStepParameter and toString.
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
 					this.stepLineNumber = num;
 				}
@@ -949,13 +949,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					this.cloneableObjects = arrayList;
 				}

@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc{
         private java.util.HashSet changeListeners;
         
         /// <summary>
-        /// Set by a(int). It is used both for this entity's own line and for references to it
+        /// Set by setStepLineNumber(int). It is used both for this entity's own line and for references to it
         /// written by getStepParameter.
         /// </summary>
         private int stepLineNumber;
@@ -118,20 +118,20 @@ namespace com.solnero.ifctoolbox.ifc{
         
         /// <summary>
         /// Adds this type to the property set's "DefinesType" collection, creating that collection
-        /// on first use. Nothing happens when the set is null or when its b("DefinesType") returns
+        /// on first use. Nothing happens when the set is null or when its hasInverse("DefinesType") returns
         /// false.
         /// </summary>
         private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
         {
-            if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+            if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
             {
                 // The collection is created lazily, so a property set that is never linked keeps a
                 // null "DefinesType" value.
-                if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+                if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
                 {
-                    ((InternalAccessClass)propertySet).a("DefinesType", new com.solnero.step.core.SET());
+                    ((InternalAccessClass)propertySet).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                 }
-                ((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+                ((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
             }
         }
 
@@ -150,14 +150,14 @@ namespace com.solnero.ifctoolbox.ifc{
 
         /// <summary>
         /// Removes this type from the property set's "DefinesType" collection. Nothing happens for
-        /// a null set, for a set whose b("DefinesType") is false, or for a set whose collection was
+        /// a null set, for a set whose hasInverse("DefinesType") is false, or for a set whose collection was
         /// never created.
         /// </summary>
         private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
         {
-            if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+            if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
             {
-                ((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+                ((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
             }
         }
 
@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
         /// <summary>
         /// Rebuilds the back links from HasPropertySets after the field was assigned directly. The
-        /// copy constructor, setParameters and a(ArrayList) assign it without going through
+        /// copy constructor, setParameters and setParameterList(ArrayList) assign it without going through
         /// setHasPropertySets. Unlike addDefinesTypeInverse, this loop does not skip null elements.
         /// </summary>
         private void initDefinesTypeInverses()
@@ -187,13 +187,13 @@ namespace com.solnero.ifctoolbox.ifc{
                 while (iterator.hasNext())
                 {
                     IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
-                    if (((InternalAccessClass)propertySet).b("DefinesType"))
+                    if (((InternalAccessClass)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)propertySet).a("DefinesType", new com.solnero.step.core.SET());
+                            ((InternalAccessClass)propertySet).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
             }
@@ -201,8 +201,8 @@ namespace com.solnero.ifctoolbox.ifc{
 
         /// <summary>
         /// Notifies every registered listener with this object. This runs after each setter and
-        /// collection change, but not from the copy constructor, setParameters, a(ArrayList) or
-        /// a().
+        /// collection change, but not from the copy constructor, setParameters, setParameterList(ArrayList) or
+        /// reset().
         /// </summary>
         protected internal virtual void fireChangeEvent()
         {
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc{
         }
 
         /// <summary>
-        /// Returns 0 until a(int) assigns a number, so references written before numbering show
+        /// Returns 0 until setStepLineNumber(int) assigns a number, so references written before numbering show
         /// "#0".
         /// </summary>
         public override int getStepLineNumber()
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc{
         /// RepresentationMaps, Tag, ElementType, PredefinedType, the same order getStepLine writes.
         /// A shorter list fails at the first missing index.
         /// </summary>
-        internal sealed override void a(
+        internal sealed override void setParameterList(
         java.util.ArrayList values)
         {
             GlobalId = (IfcGloballyUniqueId.Ifc4)values.get(0);
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc{
         /// Clears every attribute, all inverse sets, the listeners and the clone list. Property
         /// sets that still hold this type in "DefinesType" are not touched here.
         /// </summary>
-        internal sealed override void a()
+        internal sealed override void reset()
         {
             changeListeners = null;
             cloneableObjects = null;
@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc{
         /// Stores an inverse set by its attribute name. Only the nine names below are accepted. Any
         /// other name throws a RuntimeException rather than being ignored.
         /// </summary>
-        internal sealed override void a(string attributeName, object value)
+        internal sealed override void setInverseValue(string attributeName, object value)
         {
             if (attributeName.Equals("HasAssignments"))
             {
@@ -541,9 +541,9 @@ namespace com.solnero.ifctoolbox.ifc{
 
         /// <summary>
         /// Returns the stored inverse set for one of the nine names, or null when none was set. An
-        /// unknown name throws, so callers should check with b(string) first.
+        /// unknown name throws, so callers should check with hasInverse(string) first.
         /// </summary>
-        internal sealed override object a(string attributeName)
+        internal sealed override object getInverseValue(string attributeName)
         {
             if (attributeName.Equals("HasAssignments"))
             {
@@ -595,10 +595,10 @@ namespace com.solnero.ifctoolbox.ifc{
         }
 
         /// <summary>
-        /// Reports true for exactly the nine inverse names handled by a(string) and a(string,
+        /// Reports true for exactly the nine inverse names handled by getInverseValue(string) and setInverseValue(string,
         /// object), and false for all others. Keep the three lists in step when adding a name.
         /// </summary>
-        internal sealed override bool b(string attributeName)
+        internal sealed override bool hasInverse(string attributeName)
         {
             if (attributeName.Equals("HasAssignments"))
             {
@@ -649,10 +649,10 @@ namespace com.solnero.ifctoolbox.ifc{
         }
 
         /// <summary>
-        /// Type names of the ten attributes, in the same order that a(ArrayList) reads and
+        /// Type names of the ten attributes, in the same order that setParameterList(ArrayList) reads and
         /// getStepLine writes.
         /// </summary>
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
             return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", 
             "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", 
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc{
         /// Runtime classes for the same ten positions. Position 1 names the OwnerHistory Instance
         /// class, not the interface.
         /// </summary>
-        internal sealed override java.lang.Class[] c()
+        internal sealed override java.lang.Class[] getParameterClasses()
         {
             return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, 
             ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, 
@@ -766,7 +766,7 @@ namespace com.solnero.ifctoolbox.ifc{
             return line + ");";
         }
 
-        internal sealed override void a(int lineNumber)
+        internal sealed override void setStepLineNumber(int lineNumber)
         {
             stepLineNumber = lineNumber;
         }
@@ -780,12 +780,12 @@ namespace com.solnero.ifctoolbox.ifc{
             return new java.lang.StringBuilder("#").append(stepLineNumber).ToString();
         }
 
-        internal sealed override java.util.ArrayList d()
+        internal sealed override java.util.ArrayList getStepParameters()
         {
             return cloneableObjects;
         }
 
-        internal sealed override void b(java.util.ArrayList objects)
+        internal sealed override void setStepParameters(java.util.ArrayList objects)
         {
             cloneableObjects = objects;
         }
@@ -1066,7 +1066,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
         /// <summary>
         /// Inverse getters return a new SET copy, or null when that relation was never set through
-        /// a(string, object).
+        /// setInverseValue(string, object).
         /// </summary>
         public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
         {

@@ -94,13 +94,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)162, (byte)174, (byte)131, (byte)146, (byte)146, (byte)149, (byte)188 })]
 				private void addDefinesTypeReference(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -120,9 +120,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)162, (byte)201, (byte)131, (byte)146, (byte)146, (byte)220 })]
 				private void removeDefinesTypeReference(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@remove((object)this);
 					}
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -148,13 +148,13 @@ namespace com.solnero.ifctoolbox.ifc {
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next();
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)160, (byte)255, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)115, (byte)104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(object)parameters.@get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)(object)parameters.@get(1);
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(object)parameters.@get(2);
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				// Sets every reference this object holds to null, including listeners, internal
 				// references and all inverse sets. stepLineNumber is left as it is.
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					this.changeListeners = null;
 					this.internalReferences = null;
 					this.GlobalId = null;
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)161, (byte)42, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)141 })]
-				internal sealed override void a(string name, object value) {
+				internal sealed override void setInverseValue(string name, object value) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
 						this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)161, (byte)61, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103 })]
-				internal sealed override object a(string name) {
+				internal sealed override object getInverseValue(string name) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
 						return this.HasAssignments_Inverse;
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)161, (byte)79, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98 })]
-				internal sealed override bool b(string name) {
+				internal sealed override bool hasInverse(string name) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
 						return true;
@@ -457,9 +457,9 @@ namespace com.solnero.ifctoolbox.ifc {
 					return global::java.lang.String.instancehelper_equals(name, "ObjectTypeOf");
 				}
 				// Schema type names of the ten explicit attributes, in the same order as the list
-				// read by a(ArrayList) and as written by getStepLine.
+				// read by setParameterList(ArrayList) and as written by getStepLine.
 				[global::IKVM.Attributes.LineNumberTable((ushort)486)]
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					// "IfcLabel" appears four times: for Name, ApplicableOccurrence, Tag and
 					// ElementType, at index 2, 4, 7 and 8.
 					string[] strArray = new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcMemberTypeEnum" };
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)494)]
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					global::java.lang.Class[] classArray = new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMemberTypeEnum.Ifc2x3>.Value };
 					return classArray;
 				}
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				// Sets the number used both in the "#n=" prefix of getStepLine and in
 				// getStepParameter references.
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					this.stepLineNumber = lineNumber;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -570,11 +570,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return "#" + this.stepLineNumber;
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return this.internalReferences;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList references) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList references) {
 					this.internalReferences = references;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1048,13 +1048,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)166, (byte)150, (byte)131, (byte)146, (byte)146, (byte)149, (byte)188 })]
 				private void addDefinesTypeReference(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1074,9 +1074,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)166, (byte)177, (byte)131, (byte)146, (byte)146, (byte)220 })]
 				private void removeDefinesTypeReference(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@remove((object)this);
 					}
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1102,13 +1102,13 @@ namespace com.solnero.ifctoolbox.ifc {
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next();
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -1276,7 +1276,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)164, (byte)203, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)115, (byte)104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)parameters.@get(1);
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(object)parameters.@get(2);
@@ -1291,7 +1291,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				// Clears all attributes, listeners, internal references and the nine inverse sets
 				// of this schema. stepLineNumber is kept.
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					this.changeListeners = null;
 					this.internalReferences = null;
 					this.GlobalId = null;
@@ -1316,7 +1316,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)164, (byte)250, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)109, (byte)141 })]
-				internal sealed override void a(string name, object value) {
+				internal sealed override void setInverseValue(string name, object value) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
 						this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -1367,7 +1367,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)165, (byte)21, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103, (byte)109, (byte)103 })]
-				internal sealed override object a(string name) {
+				internal sealed override object getInverseValue(string name) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
 						return this.HasAssignments_Inverse;
@@ -1409,7 +1409,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { (byte)165, (byte)47, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98, (byte)109, (byte)98 })]
-				internal sealed override bool b(string name) {
+				internal sealed override bool hasInverse(string name) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
 						return true;
@@ -1445,16 +1445,16 @@ namespace com.solnero.ifctoolbox.ifc {
 					return global::java.lang.String.instancehelper_equals(name, "ReferencedBy");
 				}
 				[global::IKVM.Attributes.LineNumberTable((ushort)1486)]
-				internal sealed override string[] b() {
-					// Position 4 is "IfcIdentifier" in this schema. Order matches c() and the
+				internal sealed override string[] getParameterTypes() {
+					// Position 4 is "IfcIdentifier" in this schema. Order matches getParameterClasses() and the
 					// parameter list.
 					string[] strArray = new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcMemberTypeEnum" };
 					return strArray;
 				}
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1494)]
-				internal sealed override global::java.lang.Class[] c() {
-					// Runtime classes in the same order as b(), with the Instance class of the
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
+					// Runtime classes in the same order as getParameterTypes(), with the Instance class of the
 					// owner history at index 1.
 					global::java.lang.Class[] classArray = new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMemberTypeEnum.Ifc4>.Value };
 					return classArray;
@@ -1545,7 +1545,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					}
 					return step + ");";
 				}
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					this.stepLineNumber = lineNumber;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1554,11 +1554,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return "#" + this.stepLineNumber;
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return this.internalReferences;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList references) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList references) {
 					this.internalReferences = references;
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return this.Name;
 				}
 
-				// This stays 0 until a(int) assigns a number.
+				// This stays 0 until setStepLineNumber(int) assigns a number.
 				public override int getStepLineNumber()
 				{
 					return this.stepLineNumber;
@@ -389,10 +389,10 @@ namespace com.solnero.ifctoolbox.ifc
 						160, 201, 114, 114, 114, 114, 114, 114, 114, 114,
 						114, 147
 					})]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// This fills the attributes by position from a list with indices 0 to 9. It
-					// needs at least ten entries. The order must stay aligned with b(), c() and
+					// needs at least ten entries. The order must stay aligned with getParameterTypes(), getParameterClasses() and
 					// getStepLine. Each entry is cast to its Ifc2x3 type, so an element of another
 					// type throws. No listener is notified.
 					this.Name = (IfcLabel.Ifc2x3)(object)arrayList.get(0);
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.DataValue = (IfcMetricValueSelect.Ifc2x3)(object)arrayList.get(9);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This clears listeners, the parameter list, every attribute and every reverse
 					// set without notifying anyone. stepLineNumber keeps its value.
@@ -437,10 +437,10 @@ namespace com.solnero.ifctoolbox.ifc
 						160, 245, 109, 109, 109, 109, 109, 109, 109, 109,
 						109, 109, 109, 141
 					})]
-				internal sealed override void a(string str, object value)
+				internal sealed override void setInverseValue(string str, object value)
 				{
 					// This stores a reverse relationship by name. The six accepted names must
-					// match those in a(string) and b(string). An unknown name reaches the final
+					// match those in getInverseValue(string) and hasInverse(string). An unknown name reaches the final
 					// branch and throws a RuntimeException carrying the name. The value must be a
 					// SET or null.
 					if (String.instancehelper_equals(str, "ClassifiedAs"))
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc
 						161, 10, 109, 103, 109, 103, 109, 103, 109, 103,
 						109, 103, 109, 103
 					})]
-				internal sealed override object a(string str)
+				internal sealed override object getInverseValue(string str)
 				{
 					// This looks up the stored reverse set for one of the six names. An
 					// unrecognised name throws instead of returning null. A recognised name that
@@ -523,7 +523,7 @@ namespace com.solnero.ifctoolbox.ifc
 						161, 30, 109, 98, 109, 98, 109, 98, 109, 98,
 						109, 98, 109, 98
 					})]
-				internal sealed override bool b(string str)
+				internal sealed override bool hasInverse(string str)
 				{
 					// This must list exactly the six names handled by the two name-based reverse
 					// attribute methods above. A name missing here would be skipped, and an extra
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(424)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the type names of the ten attributes in positional order. Entries
 					// 0, 3, 6 and 8 all name IfcLabel. Because of that repetition, only the
@@ -553,10 +553,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(432)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These are the runtime classes of the ten Ifc2x3 attributes. They line up
-					// index by index with the names in b().
+					// index by index with the names in getParameterTypes().
 					Class[] array = new Class[10];
 					array[0] = ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value;
 					array[1] = ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value;
@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This number becomes both the "#N=" prefix of the line and the reference
 					// other entities write.
@@ -669,14 +669,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					// This returns the stored list reference, or null if none was set.
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					// This stores the caller's list as it is.
 					this.parameterList = list;
@@ -1174,10 +1174,10 @@ namespace com.solnero.ifctoolbox.ifc
 						163, 225, 114, 114, 114, 114, 114, 114, 114, 114,
 						114, 115, 147
 					})]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// This fills every attribute by position from a parsed parameter list. The
-					// indices 0 to 10 must match the order in b(), c() and getStepLine. The list
+					// indices 0 to 10 must match the order in getParameterTypes(), getParameterClasses() and getStepLine. The list
 					// needs at least 11 entries, or get throws. An entry of the wrong version or
 					// type fails the cast. Fields are assigned directly, so no change event fires.
 					this.Name = (IfcLabel.Ifc4)(object)arrayList.get(0);
@@ -1193,7 +1193,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ReferencePath = (IfcReference.Ifc4)(object)arrayList.get(10);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops every reference the instance holds: listeners, the parameter
 					// list, all attributes and all reverse sets. No change event is fired.
@@ -1217,7 +1217,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 11, 109, 109, 109, 141 })]
-				internal sealed override void a(string str, object value)
+				internal sealed override void setInverseValue(string str, object value)
 				{
 					// This stores a resolved reverse relationship under its attribute name. Only
 					// "HasExternalReferences" and "PropertiesForConstraint" are accepted. Any
@@ -1241,7 +1241,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 24, 109, 103, 109, 103 })]
-				internal sealed override object a(string str)
+				internal sealed override object getInverseValue(string str)
 				{
 					// This reads a reverse relationship by name, and the names match the setter
 					// above. An unknown name throws rather than returning null. A known but unset
@@ -1261,20 +1261,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 36, 109, 98, 109, 98 })]
-				internal sealed override bool b(string str)
+				internal sealed override bool hasInverse(string str)
 				{
 					// This reports whether a name is one of the reverse attributes accepted by
-					// a(string) and a(string, object). It must list exactly the same names, or
+					// getInverseValue(string) and setInverseValue(string, object). It must list exactly the same names, or
 					// callers that check first and then call those methods will hit the exception.
 					return String.instancehelper_equals(str, "HasExternalReferences") || String.instancehelper_equals(str, "PropertiesForConstraint");
 				}
 
 				[LineNumberTable(1190)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the attribute type names by position, eleven in total. Index 10 is
 					// the ReferencePath that exists only in Ifc4. Keep the order in step with
-					// a(ArrayList) and c().
+					// setParameterList(ArrayList) and getParameterClasses().
 					string[] array = new string[11];
 					array[0] = "IfcLabel";
 					array[1] = "IfcText";
@@ -1292,10 +1292,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1198)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These are the runtime classes of the eleven attributes, in the same
-					// positional order as b().
+					// positional order as getParameterTypes().
 					Class[] array = new Class[11];
 					array[0] = ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value;
 					array[1] = ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value;
@@ -1323,7 +1323,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// The exchange line is built in a fixed attribute order. The order here, in
-					// a(ArrayList), in b() and in c() must stay the same, because each is read by
+					// setParameterList(ArrayList), in getParameterTypes() and in getParameterClasses() must stay the same, because each is read by
 					// position. Every absent attribute is written as "$". Every value except the
 					// last is followed by a comma. With stepLineNumber 42 and all attributes null,
 					// the result is "#42= IFCMETRIC($,$,$,$,$,$,$,$,$,$,$);", which has eleven "$"
@@ -1352,7 +1352,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This sets the number used by getStepLine, getStepParameter and toString. It
 					// should be assigned before the model is written.
@@ -1419,15 +1419,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
-					// This returns the stored parameter list itself. It is null until b(ArrayList)
-					// sets it and after a() clears it.
+					// This returns the stored parameter list itself. It is null until setStepParameters(ArrayList)
+					// sets it and after reset() clears it.
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					// This keeps the list as given.
 					this.parameterList = list;

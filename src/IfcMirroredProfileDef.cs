@@ -50,7 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcMirroredProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcDerivedProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDerivedProfileDef, global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProfileDef, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, com.solnero.ifctoolbox.ifc.IfcMirroredProfileDef
 			{
-				// This list is set through b(ArrayList), read back through d() and dropped by a().
+				// This list is set through setStepParameters(ArrayList), read back through getStepParameters() and dropped by reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList fgu;
 
@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet fgv;
 
 				// This is the entity number used as #n in getStepLine and getStepParameter. It
-				// stays 0 until a(int) assigns it.
+				// stays 0 until setStepLineNumber(int) assigns it.
 				private int fgw;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
@@ -212,12 +212,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Slots are positional: 0 type, 1 name, 2 parent, 3 operator, 4 label, in the same
-				// order as b() and c(). A list shorter than five throws, and no change event
+				// order as getParameterTypes() and getParameterClasses(). A list shorter than five throws, and no change event
 				// fires.
 				[LineNumberTable(new byte[] { 160, 84, 114, 114, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)e.get(0);
 					ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)e.get(1);
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops listeners, the list, every attribute and both inverses, but fgw keeps
 				// its value.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					fgv = null;
 					fgu = null;
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// name throws a RuntimeException.
 				[LineNumberTable(new byte[] { 160, 114, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					if (String.instancehelper_equals(e, "HasExternalReference"))
 					{
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 127, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// Unknown names throw rather than return null, so a null result here means the
 					// inverse exists but was never assigned.
@@ -280,11 +280,11 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(@string);
 				}
 
-				// This returns true for exactly the two inverse names that a(string) and a(string,
+				// This returns true for exactly the two inverse names that getInverseValue(string) and setInverseValue(string,
 				// object) accept. Check it first to avoid their exception.
 				[LineNumberTable(new byte[] { 160, 139, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if (String.instancehelper_equals(e, "HasExternalReference"))
 					{
@@ -300,16 +300,16 @@ namespace com.solnero.ifctoolbox.ifc
 				// Type names are listed in attribute order, and IfcLabel appears twice, for
 				// ProfileName and Label.
 				[LineNumberTable(269)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[5] { "IfcProfileTypeEnum", "IfcLabel", "IfcProfileDef", "IfcCartesianTransformationOperator2D", "IfcLabel" };
 				}
 
-				// This runs parallel to b(). ParentProfile and Operator use the Instance class,
+				// This runs parallel to getParameterTypes(). ParentProfile and Operator use the Instance class,
 				// while the others use the Ifc4 type.
 				[LineNumberTable(277)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[5]
 					{
@@ -369,7 +369,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					fgw = e;
 				}
@@ -384,13 +384,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return fgu;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					fgu = e;
 				}
@@ -480,7 +480,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual com.solnero.step.core.SET getHasExternalReference_Inverse()
 				{
 					// This returns null, not an empty set, when the inverse was never assigned or
-					// after a() has run.
+					// after reset() has run.
 					if (HasExternalReference_Inverse != null)
 					{
 						return new com.solnero.step.core.SET((ArrayList)HasExternalReference_Inverse);
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual com.solnero.step.core.SET getHasProperties_Inverse()
 				{
 					// This returns null, not an empty set, when the inverse was never assigned or
-					// after a() has run.
+					// after reset() has run.
 					if (HasProperties_Inverse != null)
 					{
 						return new com.solnero.step.core.SET((ArrayList)HasProperties_Inverse);

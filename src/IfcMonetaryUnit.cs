@@ -31,7 +31,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 		[SourceFile("SourceFile")]
 		public partial class Instance : InternalAccessClass, IfcMonetaryUnit.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcMonetaryUnit, IfcUnit.Ifc2x3, IfcUnit
 		{
-			// Only stored and handed back through b(ArrayList) and d(); a() clears it and clone
+			// Only stored and handed back through setStepParameters(ArrayList) and getStepParameters(); reset() clears it and clone
 			// does not copy it.
 			[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 			private ArrayList cloneObjects;
@@ -41,7 +41,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 			private HashSet listeners;
 
-			// Zero until a(int) sets it. getStepLine, getStepParameter and toString all print it,
+			// Zero until setStepLineNumber(int) sets it. getStepLine, getStepParameter and toString all print it,
 			// so an unset instance shows as #0.
 			private int stepLineNumber;
 			protected internal IfcCurrencyEnum.Ifc2x3 Currency;
@@ -113,13 +113,13 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			[LineNumberTable(new byte[] { 53, 146 })]
-			internal sealed override void a(ArrayList parameters)
+			internal sealed override void setParameterList(ArrayList parameters)
 			{
 				Currency = ((IfcCurrencyEnum.Ifc2x3)(object)parameters.get(0));
 			}
 
 			// Clears the listeners, the clone list and the currency, but keeps stepLineNumber.
-			internal sealed override void a()
+			internal sealed override void reset()
 			{
 				listeners = null;
 				cloneObjects = null;
@@ -127,10 +127,10 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			}
 
 			// This entity has no inverse attributes, so every name is rejected with a
-			// RuntimeException. b(string) answers false for every name to match.
+			// RuntimeException. hasInverse(string) answers false for every name to match.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(122)]
-			internal sealed override void a(string name, object value)
+			internal sealed override void setInverseValue(string name, object value)
 			{
 				string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 				Throwable.__suppressFillInStackTrace();
@@ -139,29 +139,29 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(130)]
-			internal sealed override object a(string name)
+			internal sealed override object getInverseValue(string name)
 			{
 				string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 				Throwable.__suppressFillInStackTrace();
 				throw new RuntimeException(message);
 			}
 
-			internal sealed override bool b(string name)
+			internal sealed override bool hasInverse(string name)
 			{
 				return false;
 			}
 
-			// One entry, lined up with the single type returned by c() and with index 0 read in
-			// a(ArrayList).
+			// One entry, lined up with the single type returned by getParameterClasses() and with index 0 read in
+			// setParameterList(ArrayList).
 			[LineNumberTable(150)]
-			internal sealed override string[] b()
+			internal sealed override string[] getParameterTypes()
 			{
 				return new string[1] { "IfcCurrencyEnum" };
 			}
 
 			[Signature("()[Ljava/lang/Class<*>;")]
 			[LineNumberTable(158)]
-			internal sealed override Class[] c()
+			internal sealed override Class[] getParameterClasses()
 			{
 				return new Class[1] { ClassLiteral<IfcCurrencyEnum.Ifc2x3>.Value };
 			}
@@ -184,7 +184,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 				return String.instancehelper_concat(line, ");");
 			}
 
-			internal sealed override void a(int lineNumber)
+			internal sealed override void setStepLineNumber(int lineNumber)
 			{
 				stepLineNumber = lineNumber;
 			}
@@ -198,13 +198,13 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			}
 
 			[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			internal sealed override ArrayList d()
+			internal sealed override ArrayList getStepParameters()
 			{
 				return cloneObjects;
 			}
 
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void b(ArrayList objects)
+			internal sealed override void setStepParameters(ArrayList objects)
 			{
 				cloneObjects = objects;
 			}
@@ -378,12 +378,12 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			[LineNumberTable(new byte[] { 161, 20, 146 })]
-			internal sealed override void a(ArrayList parameters)
+			internal sealed override void setParameterList(ArrayList parameters)
 			{
 				Currency = ((IfcLabel.Ifc4)(object)parameters.get(0));
 			}
 
-			internal sealed override void a()
+			internal sealed override void reset()
 			{
 				listeners = null;
 				cloneObjects = null;
@@ -392,7 +392,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(409)]
-			internal sealed override void a(string name, object value)
+			internal sealed override void setInverseValue(string name, object value)
 			{
 				string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 				Throwable.__suppressFillInStackTrace();
@@ -401,27 +401,27 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(417)]
-			internal sealed override object a(string name)
+			internal sealed override object getInverseValue(string name)
 			{
 				string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 				Throwable.__suppressFillInStackTrace();
 				throw new RuntimeException(message);
 			}
 
-			internal sealed override bool b(string name)
+			internal sealed override bool hasInverse(string name)
 			{
 				return false;
 			}
 
 			[LineNumberTable(437)]
-			internal sealed override string[] b()
+			internal sealed override string[] getParameterTypes()
 			{
 				return new string[1] { "IfcLabel" };
 			}
 
 			[Signature("()[Ljava/lang/Class<*>;")]
 			[LineNumberTable(445)]
-			internal sealed override Class[] c()
+			internal sealed override Class[] getParameterClasses()
 			{
 				return new Class[1] { ClassLiteral<IfcLabel.Ifc4>.Value };
 			}
@@ -443,7 +443,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 				return String.instancehelper_concat(line, ");");
 			}
 
-			internal sealed override void a(int lineNumber)
+			internal sealed override void setStepLineNumber(int lineNumber)
 			{
 				stepLineNumber = lineNumber;
 			}
@@ -456,13 +456,13 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			}
 
 			[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			internal sealed override ArrayList d()
+			internal sealed override ArrayList getStepParameters()
 			{
 				return cloneObjects;
 			}
 
 			[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void b(ArrayList objects)
+			internal sealed override void setStepParameters(ArrayList objects)
 			{
 				cloneObjects = objects;
 			}

@@ -153,14 +153,14 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
 				private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 property)
 				{
-					// Touches only a property set whose b("DefinesType") is true. Null and other
+					// Touches only a property set whose hasInverse("DefinesType") is true. Null and other
 					// property sets are skipped silently.
-					if (property != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).b("DefinesType")) {
+					if (property != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).hasInverse("DefinesType")) {
 						// The back-reference collection is created lazily, on first link, so a
 						// property set never linked has none.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType", (object)new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType")).add(this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).getInverseValue("DefinesType") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				
@@ -188,8 +188,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				{
 					// All three checks must hold before removal. A property set that was never
 					// linked has a null "DefinesType" and is left alone.
-					if (property != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType") != null)
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType")).remove(this);
+					if (property != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).getInverseValue("DefinesType") != null)
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).getInverseValue("DefinesType")).remove(this);
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -219,11 +219,11 @@ namespace com.solnero.ifctoolbox.ifc {
 						while (localIterator.hasNext()) {
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition localIfcPropertySetDefinition;
 							// Unlike addDefinesType, there is no null check on the element. A null
-							// member in HasPropertySets makes the b("DefinesType") call fail.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(localIfcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)localIterator.next())).b("DefinesType")) {
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).a("DefinesType") == null)
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).a("DefinesType", (object)new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).a("DefinesType")).add(this);
+							// member in HasPropertySets makes the hasInverse("DefinesType") call fail.
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(localIfcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)localIterator.next())).hasInverse("DefinesType")) {
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).getInverseValue("DefinesType") == null)
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 236, 103, 103, 103, 104, 104, 104, 104, 104, 104, 104, 104 })]
 				public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili1, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 iti, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili2, global::com.solnero.step.core.SET set, global::com.solnero.step.core.LIST list, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili3, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili4, global::com.solnero.ifctoolbox.ifc.IfcMotorConnectionTypeEnum.Ifc2x3 imctei)
 				{
-					// Direct field assignment with the same caveats as a(ArrayList): no change
+					// Direct field assignment with the same caveats as setParameterList(ArrayList): no change
 					// event, no type check, and no unlinking of the previous property sets. Only
 					// the new HasPropertySets are linked at the end.
 					GlobalId = iguii;
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal override sealed void a(global::java.util.ArrayList f)
+				internal override sealed void setParameterList(global::java.util.ArrayList f)
 				{
 					// Rebuilds the attributes from a positional list. Index 0 is GlobalId and
 					// index 9 is PredefinedType, in the same order getStepLine writes them. The
@@ -485,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				// Resets the entity to empty. It clears listeners, the cloneable list, all ten
 				// attributes and all five inverse collections, and fires no change event.
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -508,9 +508,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
-					// Accepts exactly the five names that b(string) reports as true, matched with
+					// Accepts exactly the five names that hasInverse(string) reports as true, matched with
 					// Java string equality, so case matters. A new inverse attribute must be added
 					// to all three of these methods.
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments")) {
@@ -543,7 +543,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					// Returns the stored inverse SET itself, not a copy, so a caller can add to it
 					// in place. This is how addDefinesType fills a property set's "DefinesType".
@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						return this.HasAssociations_Inverse;
 					if (global::java.lang.String.instancehelper_equals(name, (object)"ObjectTypeOf"))
 						return this.ObjectTypeOf_Inverse;
-					// Unknown names throw rather than return null. Callers must check b(name)
+					// Unknown names throw rather than return null. Callers must check hasInverse(name)
 					// first when they cannot be sure of the name, as addDefinesType does.
 					string str = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(str);
@@ -566,7 +566,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					// True only for inverse attributes of this Ifc2x3 type. "DefinesType" is not
 					// among them, so addDefinesType would skip this class if handed one of its
@@ -585,9 +585,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort)486)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
-					// Schema type names in the same order as getStepLine and a(ArrayList). Entries
+					// Schema type names in the same order as getStepLine and setParameterList(ArrayList). Entries
 					// 2 and 4 are both "IfcLabel", for Name and ApplicableOccurrence.
 					return new string[] {
 						"IfcGloballyUniqueId",
@@ -605,9 +605,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort)494)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
-					// Java classes for the ten slots, parallel to b(). OwnerHistory is the only
+					// Java classes for the ten slots, parallel to getParameterTypes(). OwnerHistory is the only
 					// slot given as a concrete Instance class. All the others are interfaces.
 					return new global::java.lang.Class[] {
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -630,8 +630,8 @@ namespace com.solnero.ifctoolbox.ifc {
 					// Writes this entity as one exchange-file line. The ten attributes go out in a
 					// fixed order: GlobalId, OwnerHistory, Name, Description,
 					// ApplicableOccurrence, HasPropertySets, RepresentationMaps, Tag, ElementType,
-					// PredefinedType. That order must match b(), c() and the indexes read in
-					// a(ArrayList). Reordering a block here without changing those three breaks
+					// PredefinedType. That order must match getParameterTypes(), getParameterClasses() and the indexes read in
+					// setParameterList(ArrayList). Reordering a block here without changing those three breaks
 					// reading the line back.
 					string localObject = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCMOTORCONNECTIONTYPE(";
 					// A null attribute is written as "$", the unset marker. An empty collection is
@@ -684,7 +684,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				// Sets the number that getStepLine prints after "#" and that other entities use to
 				// refer to this one. It should be unique within one file.
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -694,13 +694,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				public override string getStepParameter(bool b)
 				{
 					// A reference to this entity is just "#" plus its line number, so 12 gives
-					// "#12". The flag b is not used. Before a(int) is called, the number is 0 and
+					// "#12". The flag b is not used. Before setStepLineNumber(int) is called, the number is 0 and
 					// the reference reads "#0".
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored list itself. Callers that change it change this entity's
 					// list.
@@ -708,7 +708,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList list)
+				internal override sealed void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -977,7 +977,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 1, 104, 110 })]
 				public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
-					// Returns a copy. Adding to it does not create the relationship; use a(name,
+					// Returns a copy. Adding to it does not create the relationship; use setInverseValue(name,
 					// value) with the stored set for that.
 					if ((object)this.HasAssignments_Inverse != null)
 						return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssignments_Inverse);
@@ -1420,7 +1420,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
 				// In this schema ApplicableOccurrence is an IfcIdentifier, not an IfcLabel. Its
-				// setter, b() and c() all use the identifier type.
+				// setter, getParameterTypes() and getParameterClasses() all use the identifier type.
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasPropertySets;
@@ -1433,7 +1433,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				// Ifc4 keeps nine inverse collections, against five in Ifc2x3: Nests, IsNestedBy,
 				// HasContext, Types and ReferencedBy are added, and ObjectTypeOf is dropped. The
-				// names accepted by a(string), a(string, object) and b(string) follow this list.
+				// names accepted by getInverseValue(string), setInverseValue(string, object) and hasInverse(string) follow this list.
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET Nests_Inverse;
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
@@ -1464,13 +1464,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
 				private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 property)
 				{
-					// Links only property sets whose b("DefinesType") is true. Null is skipped.
-					if (property != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).b("DefinesType")) {
+					// Links only property sets whose hasInverse("DefinesType") is true. Null is skipped.
+					if (property != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).hasInverse("DefinesType")) {
 						// The "DefinesType" collection on the property set is created on first
 						// link.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType", (object)new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType")).add(this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).getInverseValue("DefinesType") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				
@@ -1496,8 +1496,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				{
 					// Removes the back-reference only when the property set has a non-null
 					// "DefinesType".
-					if (property != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType") != null)
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).a("DefinesType")).remove(this);
+					if (property != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).getInverseValue("DefinesType") != null)
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)property).getInverseValue("DefinesType")).remove(this);
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1526,10 +1526,10 @@ namespace com.solnero.ifctoolbox.ifc {
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition localIfcPropertySetDefinition;
 							// No null check on the element, unlike addDefinesType. A null member
 							// fails here.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(localIfcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)localIterator.next())).b("DefinesType")) {
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).a("DefinesType") == null)
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).a("DefinesType", (object)new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).a("DefinesType")).add(this);
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(localIfcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)localIterator.next())).hasInverse("DefinesType")) {
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).getInverseValue("DefinesType") == null)
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)localIfcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1746,9 +1746,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal override sealed void a(global::java.util.ArrayList f)
+				internal override sealed void setParameterList(global::java.util.ArrayList f)
 				{
-					// Slot order 0 to 9 matches getStepLine and b(). There must be at least ten
+					// Slot order 0 to 9 matches getStepLine and getParameterTypes(). There must be at least ten
 					// entries, and a wrong type in a slot throws on the cast.
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)f.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)f.get(1);
@@ -1764,7 +1764,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					linkPropertySets();
 				}
 				
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Clears listeners, attributes and all nine inverse collections without firing
 					// an event. Linked property sets keep their "DefinesType" entry for this
@@ -1794,9 +1794,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
-					// The nine names here must match a(string) and b(string) exactly, including
+					// The nine names here must match getInverseValue(string) and hasInverse(string) exactly, including
 					// case.
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments")) {
 						this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
@@ -1841,7 +1841,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					// Returns the stored SET itself, so callers can fill it in place.
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
@@ -1862,14 +1862,14 @@ namespace com.solnero.ifctoolbox.ifc {
 						return this.Types_Inverse;
 					if (global::java.lang.String.instancehelper_equals(name, (object)"ReferencedBy"))
 						return this.ReferencedBy_Inverse;
-					// Unknown names throw. Callers check b(name) first.
+					// Unknown names throw. Callers check hasInverse(name) first.
 					string str = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(str);
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					// "DefinesType" is not among these names, so addDefinesType skips instances of
 					// this class.
@@ -1895,7 +1895,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1486)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// The fifth slot is "IfcIdentifier" here, against "IfcLabel" in Ifc2x3. The
 					// order matches getStepLine.
@@ -1915,9 +1915,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1494)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
-					// Parallel to b(). OwnerHistory is again given as the concrete Instance class.
+					// Parallel to getParameterTypes(). OwnerHistory is again given as the concrete Instance class.
 					return new global::java.lang.Class[] {
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -1939,8 +1939,8 @@ namespace com.solnero.ifctoolbox.ifc {
 					// Same layout as the Ifc2x3 line. The entity keyword is identical, so the line
 					// alone does not show which schema produced it.
 					string localObject = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCMOTORCONNECTIONTYPE(";
-					// Null attributes become "$". The order must stay in step with b(), c() and
-					// a(ArrayList).
+					// Null attributes become "$". The order must stay in step with getParameterTypes(), getParameterClasses() and
+					// setParameterList(ArrayList).
 					if ((object)GlobalId != null)
 						localObject = localObject + new StringBuilder().append(((global::com.solnero.step.core.RootInterface)GlobalId).getStepParameter(false)).append(",").toString();
 					else
@@ -1985,7 +1985,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return localObject + ");";
 				}
 				
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1999,14 +1999,14 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored list, not a copy.
 					return this.cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList list)
+				internal override sealed void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -2235,7 +2235,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 167, 233, 104, 110 })]
 				public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
-					// Returns a copy. Use a(name, value) with the stored set to change the
+					// Returns a copy. Use setInverseValue(name, value) with the stored set to change the
 					// relationship.
 					if ((object)this.HasAssignments_Inverse != null)
 						return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssignments_Inverse);

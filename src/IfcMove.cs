@@ -454,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList values) {
+                internal sealed override void setParameterList(java.util.ArrayList values) {
                     // The indexes 0 to 12 follow the same order as the string array and the class
                     // array below, and the same order as the parameters in getStepLine. Reordering
                     // any one of them breaks the agreement with the others. Values are stored
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.PunchList = ((com.solnero.step.core.LIST)(values.get(12)));
                 }
                 
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     // Drops listeners, the cloneable-object list, every explicit attribute and
                     // every inverse set, leaving the object as after the no-argument constructor
                     // except for stepLineNumber. No change event is fired, so listeners are not
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     // Inverse attributes are set by their schema name without the "_Inverse"
                     // suffix. The eight names matched here must equal those answered true by the
                     // name test and returned by the name lookup below. Any other name throws a
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     // Names here mirror the setter above. An unknown name throws rather than
                     // returning null, so a null result means the inverse is known but unset.
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments")) {
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     // Answers true exactly for the eight inverse names accepted by the two
                     // name-keyed methods above. Keep the three lists in step when an inverse is
                     // added or removed.
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [return: IKVM.Attributes.SignatureAttribute("()[Ljava/lang/String;")]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Thirteen type names, one per explicit attribute, listed in the same order as
                     // the values read by the list-taking method above. The two IfcLabel entries at
                     // indexes 4, 6 and 7 and the one at index 2 are told apart only by position.
@@ -634,7 +634,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [return: IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     // Thirteen class objects, one per position in the string array above.
                     // OwnerHistory uses the Instance class rather than the interface. Both spatial
                     // elements use the version-neutral interface. The list uses the raw LIST type,
@@ -750,7 +750,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return java.lang.String.instancehelper_concat(stepLine, ");");
                 }
                 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     // Sets the number used both at the start of this entity's own line and in
                     // every reference to it. It must be unique within one written file.
                     this.stepLineNumber = lineNumber;
@@ -765,14 +765,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [return: IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     // Returns the stored list itself, not a copy, so changes by the caller are
                     // seen by this object.
                     return this.cloneableObjects;
                 }
                 
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     // Stores the given list by reference; a null argument leaves the field null.
                     this.cloneableObjects = list;
                 }

@@ -340,11 +340,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 206, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					// Fills the attributes from parsed record values by fixed position, 0 through
 					// 10. The list must hold at least eleven entries in the same order that
-					// getStepLine writes and b() and c() describe. A shorter list fails on get,
+					// getStepLine writes and getParameterTypes() and getParameterClasses() describe. A shorter list fails on get,
 					// and a value of the wrong type fails on the cast. No change event fires here.
 					Name = (IfcLabel.Ifc2x3)(object)values.@get(0);
 					Description = (IfcText.Ifc2x3)(object)values.@get(1);
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 					UserDefinedQualifier = (IfcLabel.Ifc2x3)(object)values.@get(10);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this object, including listeners, cached
 					// parameter values and back-reference sets. After this the object writes all
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 252, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Stores a back-reference set under its inverse attribute name. Only these six
 					// names are accepted. Any other name throws a RuntimeException whose text
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 17, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Returns the raw stored set, not a copy. This is unlike the public
 					// get..._Inverse accessors, so callers here share the instance. An unknown
@@ -465,7 +465,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 37, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					bool result;
 					// Reports whether a name is one of this entity's six inverse attributes. It
@@ -499,10 +499,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(431)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Holds the declared type name of each positional attribute. Index i must
-					// match index i in c() and in a(ArrayList). The array length of 11 is the
+					// match index i in getParameterClasses() and in setParameterList(ArrayList). The array length of 11 is the
 					// attribute count.
 					return new string[11]
 					{
@@ -513,9 +513,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(439)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Holds the runtime classes for the same eleven positions as b(). Positions 7
+					// Holds the runtime classes for the same eleven positions as getParameterTypes(). Positions 7
 					// and 8 name the concrete metric instance class rather than the interface.
 					return new java.lang.Class[11]
 					{
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds one exchange-file record of the form "#<line>=
 					// IFCOBJECTIVE(a,b,...,k);" with exactly eleven positional fields in the order
-					// read by a(ArrayList). An unset field is written as "$". For example, line 42
+					// read by setParameterList(ArrayList). An unset field is written as "$". For example, line 42
 					// with only Name set gives "#42= IFCOBJECTIVE(<name>,$,$,$,$,$,$,$,$,$,$);".
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCOBJECTIVE(");
 					text = ((Name == null) ? String.instancehelper_concat(text, "$,") : String.instancehelper_concat(text, new StringBuilder().append(String.valueOf(((RootInterface)Name).getStepParameter(false))).append(",").toString()));
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Assigns the number that getStepLine and getStepParameter use. It must be set
 					// before writing, or references point at "#0".
@@ -570,13 +570,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList values)
+				internal sealed override void setStepParameters(ArrayList values)
 				{
 					parameterObjects = values;
 				}
@@ -1226,11 +1226,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 164, 41, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					// Uses the same positional contract as getStepLine, with index 7 holding the
 					// benchmark LIST and index 8 the logical aggregator. Changing the order here
-					// without changing b(), c() and getStepLine breaks round-tripping.
+					// without changing getParameterTypes(), getParameterClasses() and getStepLine breaks round-tripping.
 					Name = (IfcLabel.Ifc4)(object)values.@get(0);
 					Description = (IfcText.Ifc4)(object)values.@get(1);
 					ConstraintGrade = (IfcConstraintEnum.Ifc4)(object)values.@get(2);
@@ -1244,7 +1244,7 @@ namespace com.solnero.ifctoolbox.ifc
 					UserDefinedQualifier = (IfcLabel.Ifc4)(object)values.@get(10);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears the same set of references as the other schema. LogicalAggregator and
 					// the two inverse sets are the fields that differ from it.
@@ -1267,7 +1267,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 164, 83, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This schema has only two inverse attributes. Names valid in the other
 					// schema, such as "ClassifiedAs", throw here.
@@ -1289,7 +1289,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 96, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, (object)"HasExternalReferences"))
 					{
@@ -1306,7 +1306,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 108, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns false for every name except these two, including the inverse names
 					// of the other schema.
@@ -1322,10 +1322,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1262)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Position 7 is a list type here, so entry i still has to line up with c() and
-					// a(ArrayList).
+					// Position 7 is a list type here, so entry i still has to line up with getParameterClasses() and
+					// setParameterList(ArrayList).
 					return new string[11]
 					{
 						"IfcLabel", "IfcText", "IfcConstraintEnum", "IfcLabel", "IfcActorSelect", "IfcDateTime", "IfcLabel", "LIST<IfcConstraint>", "IfcLogicalOperatorEnum", "IfcObjectiveEnum",
@@ -1335,7 +1335,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1270)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// LIST is raw here, so the element type is not carried by this array. Element
 					// checking happens in setBenchmarkValues and addAllBenchmarkValues.
@@ -1367,7 +1367,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1380,13 +1380,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList values)
+				internal sealed override void setStepParameters(ArrayList values)
 				{
 					parameterObjects = values;
 				}

@@ -123,11 +123,11 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 /// <summary>
                 /// Fills the three explicit attributes by position: 0 is the basis curve, 1 the
-                /// distance, 2 the self-intersect flag. This order must match b(), c() and the
+                /// distance, 2 the self-intersect flag. This order must match getParameterTypes(), getParameterClasses() and the
                 /// order written by getStepLine. A list with fewer than three items throws, and an
                 /// item of the wrong type fails the cast. No change event is fired.
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     this.BasisCurve = (global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc2x3)parameters.get(0);
                     this.Distance = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)parameters.get(1);
                     this.SelfIntersect = (com.solnero.step.core.LOGICAL)parameters.get(2);
@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Clears every reference field, including listeners and inverses. stepLineNumber
                 /// is left unchanged.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.parameterObjects = null;
                     this.BasisCurve = null;
@@ -147,10 +147,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.StyledByItem_Inverse = null;
                 }
 
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     // Only the two inverse names of the Ifc2x3 schema are accepted, and the match
                     // is exact and case-sensitive. Any other name throws a RuntimeException rather
-                    // than being ignored, so callers that are unsure should check with b(string)
+                    // than being ignored, so callers that are unsure should check with hasInverse(string)
                     // first.
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments")) {
                         this.LayerAssignments_Inverse = (com.solnero.step.core.SET)value;
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments")) {
                         return this.LayerAssignments_Inverse;
                     }
@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Unlike the accessors above, this check never throws. It returns false for any
                 /// name other than the two inverse attributes.
                 /// </summary>
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments")) {
                         return true;
                     }
@@ -191,9 +191,9 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 /// <summary>
                 /// Declared types of the explicit attributes, in the same positional order used by
-                /// a(ArrayList).
+                /// setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                         "IfcCurve",
                         "IfcLengthMeasure",
@@ -202,10 +202,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 /// <summary>
-                /// Expected classes for the three attributes, in the same positional order as b()
-                /// and a(ArrayList).
+                /// Expected classes for the three attributes, in the same positional order as getParameterTypes()
+                /// and setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                         (global::java.lang.Class)(object)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurve>.Value,
                         (global::java.lang.Class)(object)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value,
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Until this is called, stepLineNumber keeps its default of 0.
                 /// </summary>
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
 
@@ -247,13 +247,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 /// <summary>
-                /// Raw parameter list as last stored by b(ArrayList). It is null after a().
+                /// Raw parameter list as last stored by setStepParameters(ArrayList). It is null after reset().
                 /// </summary>
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.parameterObjects;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
                     this.parameterObjects = objects;
                 }
 
@@ -449,11 +449,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 /// <summary>
-                /// Positional load for the Ifc4 attributes, in the same 0/1/2 order as b(), c() and
+                /// Positional load for the Ifc4 attributes, in the same 0/1/2 order as getParameterTypes(), getParameterClasses() and
                 /// getStepLine. It fires no change event and throws on a short list or a mismatched
                 /// type.
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     this.BasisCurve = (global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc4)parameters.get(0);
                     this.Distance = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)parameters.get(1);
                     this.SelfIntersect = (com.solnero.step.core.LOGICAL)parameters.get(2);
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Clears all reference fields but keeps stepLineNumber.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.parameterObjects = null;
                     this.BasisCurve = null;
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.StyledByItem_Inverse = null;
                 }
 
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     // In Ifc4 this inverse is named "LayerAssignment", singular, while Ifc2x3 uses
                     // "LayerAssignments". The name passed in must match this schema's spelling
                     // exactly, or the call throws.
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Returns the inverse set by its Ifc4 name and throws on any other name.
                 /// </summary>
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment")) {
                         return this.LayerAssignment_Inverse;
                     }
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment")) {
                         return true;
                     }
@@ -512,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                         "IfcCurve",
                         "IfcLengthMeasure",
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                         (global::java.lang.Class)(object)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurve>.Value,
                         (global::java.lang.Class)(object)global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
@@ -546,22 +546,22 @@ namespace com.solnero.ifctoolbox.ifc {
                     return stepLine + "$);";
                 }
 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
 
                 /// <summary>
-                /// Referenced by line number only. It reads "#0" until a(int) has been called.
+                /// Referenced by line number only. It reads "#0" until setStepLineNumber(int) has been called.
                 /// </summary>
                 public override string getStepParameter(bool b) {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.parameterObjects;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
                     this.parameterObjects = objects;
                 }
 

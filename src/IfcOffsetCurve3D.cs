@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// slot uses the general IfcCurve, but the direction slot uses the concrete Ifc2x3
 				/// Instance class.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -317,12 +317,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 
-				internal sealed override void setList(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Same positional order as the attribute names. The direction slot names the
 				/// concrete Ifc4 Instance class.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -712,12 +712,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 
-				internal sealed override void setList(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}

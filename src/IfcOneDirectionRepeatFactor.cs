@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return this.RepeatFactor;
 				}
 				
-				// The value is zero until a(int) assigns it.
+				// The value is zero until setStepLineNumber(int) assigns it.
 				public override int getStepLineNumber()
 				{
 					return this.stepLineNumber;
@@ -147,17 +147,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 						81, 146})]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					// This expects the list's first element to be the repeat factor, in the same
-					// order as the names from b() and the types from c(). An empty list throws,
+					// order as the names from getParameterTypes() and the types from getParameterClasses(). An empty list throws,
 					// and an element of another type fails the cast.
 					this.RepeatFactor = (IfcVector.Ifc2x3)arraylist.get(0);
 				}
 				
 				// This drops every reference the object holds, including its listeners. After it
 				// runs, the object writes "$" in place of its repeat factor.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneReferences = null;
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 						103, 109, 109, 109, 141})]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// Names are matched exactly and are case-sensitive. Any name other than the
 					// two inverse attributes throws instead of being ignored.
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 						116, 109, 103, 109, 103})]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					bool flag = global::java.lang.String.instancehelper_equals(text, "LayerAssignments");
 					object result;
@@ -215,11 +215,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This reports whether the name is one of the two inverse attributes that
-				// a(string) and a(string, object) accept, and returns false for any other name.
+				// getInverseValue(string) and setInverseValue(string, object) accept, and returns false for any other name.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 						160, 64, 109, 98, 109, 98})]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					bool result;
 					if (result = global::java.lang.String.instancehelper_equals(text, "LayerAssignments"))
@@ -236,10 +236,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(194)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// This list has one entry per explicit attribute. Its length and order must
-					// match c() and the list read by a(ArrayList).
+					// match getParameterClasses() and the list read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcVector"
@@ -248,9 +248,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(202)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// This is the concrete type expected for each entry named by b(), in the same
+					// This is the concrete type expected for each entry named by getParameterTypes(), in the same
 					// order.
 					return new global::java.lang.Class[]
 					{
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
 					this.stepLineNumber = num;
 				}
@@ -290,18 +290,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool flag)
 				{
 					// Other lines refer to this object only as "#" plus its line number, so that
-					// number must be assigned through a(int) before writing.
+					// number must be assigned through setStepLineNumber(int) before writing.
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneReferences;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					this.cloneReferences = arraylist;
 				}

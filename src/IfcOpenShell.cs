@@ -166,15 +166,15 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					97, 146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Index 0 is the only parameter, matching the single "SET<IfcFace>" type
-					// listed by b() and the single SET class from c(). The cast fails if index 0
+					// listed by getParameterTypes() and the single SET class from getParameterClasses(). The cast fails if index 0
 					// holds anything other than a SET.
 					CfsFaces = (SET)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference field is dropped, including the listeners, so no later
 					// change reaches an old listener. The step line number is kept.
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 					119, 109, 109, 109,
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// The name matched here is "LayerAssignments", plural. The Ifc4 variant below
 					// matches "LayerAssignment", so a name valid for one version throws in the
@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					// Any name other than the two inverse attributes is a programming error and
-					// throws rather than being ignored. b(string) gives the same test without
+					// throws rather than being ignored. hasInverse(string) gives the same test without
 					// throwing.
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 68, 109, 103,
 					109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -244,13 +244,13 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return true;
 					}
-					// Unknown names give false here, while a(string) and a(string, object) throw
+					// Unknown names give false here, while getInverseValue(string) and setInverseValue(string, object) throw
 					// on them, so callers can test first.
 					return false;
 				}
 
 				[LineNumberTable(210)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					string[] array = new string[1];
 					string[] array2 = array;
@@ -260,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(218)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					Class[] array = new Class[1];
 					Class[] array2 = array;
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The line has the form "#<n>= IFCOPENSHELL(<faces>);", so a shell numbered 12
 					// with no faces writes "#12= IFCOPENSHELL($);". The number is whatever was
-					// last stored through a(int), and it stays 0 until then.
+					// last stored through setStepLineNumber(int), and it stays 0 until then.
 					string str = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCOPENSHELL(");
 					if (CfsFaces != null)
 					{
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -310,13 +310,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -350,7 +350,7 @@ namespace com.solnero.ifctoolbox.ifc
 						changeListeners.remove(ocl);
 						if (changeListeners.isEmpty())
 						{
-							// The set is reset to null once empty, so fireChangeEvent and a() can
+							// The set is reset to null once empty, so fireChangeEvent and reset() can
 							// treat "no listeners" as null.
 							changeListeners = null;
 						}
@@ -505,7 +505,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (LayerAssignments_Inverse != null)
 					{
-						// The copy protects the back-reference set held here. Only a(string,
+						// The copy protects the back-reference set held here. Only setInverseValue(string,
 						// object) replaces the set itself.
 						return new SET((ArrayList)LayerAssignments_Inverse);
 					}
@@ -663,14 +663,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					161, 174, 146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Index 0 is the only parameter, matching the single type given by b() and
-					// c().
+					// Index 0 is the only parameter, matching the single type given by getParameterTypes() and
+					// getParameterClasses().
 					CfsFaces = (SET)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -684,7 +684,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 196, 109, 109,
 					109, 141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// In this version the layer inverse is named "LayerAssignment", singular. See
 					// the Ifc2x3 variant for the plural spelling.
@@ -706,7 +706,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -724,7 +724,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 221, 109, 98,
 					109, 98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -738,7 +738,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(607)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					string[] array = new string[1];
 					string[] array2 = array;
@@ -748,7 +748,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(615)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					Class[] array = new Class[1];
 					Class[] array2 = array;
@@ -779,7 +779,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -792,13 +792,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

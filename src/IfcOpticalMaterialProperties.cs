@@ -114,8 +114,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcOpticalMaterialProperties.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcMaterialProperties.Ifc2x3, IfcMaterialProperties, IfcOpticalMaterialProperties
 			{
-				// This list is only stored and returned here, through b(ArrayList) and d(), and it
-				// is released by a().
+				// This list is only stored and returned here, through setStepParameters(ArrayList) and getStepParameters(), and it
+				// is released by reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
@@ -484,10 +484,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					147
 				})]
-				internal sealed override void a(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
 					// Positional loader. Index 0 is the material and indexes 1 to 9 are the ratio
-					// measures, in the same order as the type names from b(), the classes from c()
+					// measures, in the same order as the type names from getParameterTypes(), the classes from getParameterClasses()
 					// and the fields written by getStepLine. Changing any one of these orders
 					// without the others would misassign attributes. Fields are set directly, so
 					// no change event fires. A list shorter than ten entries fails on get(), and
@@ -504,10 +504,10 @@ namespace com.solnero.ifctoolbox.ifc
 					this.SolarReflectanceBack = (IfcPositiveRatioMeasure.Ifc2x3)list.get(9);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This releases every reference the object holds, including its listeners and
-					// the list stored by b(ArrayList). After this, getStepLine writes every
+					// the list stored by setStepParameters(ArrayList). After this, getStepLine writes every
 					// attribute as "$".
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(438)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// This type declares no inverse attributes, so any name that is passed in is
 					// rejected.
@@ -535,24 +535,24 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(446)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Reading any inverse attribute throws for the same reason.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// No name is reported as an inverse attribute.
 					return false;
 				}
 
 				[LineNumberTable(466)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Ten schema type names, one per attribute, in the same positional order as
-					// a(ArrayList) and getStepLine.
+					// setParameterList(ArrayList) and getStepLine.
 					string[] array = new string[]
 					{
 						"IfcMaterial",
@@ -571,7 +571,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(474)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Expected classes for the ten attributes, in the same positional order. The
 					// material slot names the concrete instance class, while the other slots name
@@ -747,7 +747,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int step_LineNumber)
+				internal sealed override void setStepLineNumber(int step_LineNumber)
 				{
 					// This number is used by getStepLine, getStepParameter and toString. It is 0
 					// until it is set.
@@ -764,15 +764,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList notifications)
+				internal sealed override void setStepParameters(ArrayList notifications)
 				{
-					// This stores the list as given, without copying it, and d() returns that same
+					// This stores the list as given, without copying it, and getStepParameters() returns that same
 					// list.
 					this.cloneableObjects = notifications;
 				}

@@ -387,9 +387,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 161, 3, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
-					// The list indexes follow the attribute order of getStepLine, b() and c(): 0
+					// The list indexes follow the attribute order of getStepLine, getParameterTypes() and getParameterClasses(): 0
 					// GlobalId through 10 ActionID. All four must stay in step, because a
 					// reordered entry is cast to the wrong type here. The fields are assigned
 					// directly, so no change event is fired. The list must hold at least eleven
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ActionID = (IfcIdentifier.Ifc2x3)e.get(10);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners and inverse sets, so the object
 					// holds nothing after this call. No change event is fired.
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
 															{ 161, 51, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141
 															})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// Stores one of the eight inverse relation sets by its attribute name. An
 					// unknown name throws a RuntimeException. The names are compared with ==, so a
@@ -493,7 +493,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/lang/String;)Ljava/lang/Object;")]
 				[LineNumberTable(new byte[] { 161, 76, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// Reads an inverse set by name, using the same eight names and the same
 					// reference comparison as the setter above. An unknown name throws.
@@ -538,11 +538,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]
 															{ 161, 100, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98
 															})]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// Reports whether the name is one of the eight inverse attributes. An unknown
 					// name returns false instead of throwing, so callers can test a name before
-					// calling a(string).
+					// calling getInverseValue(string).
 					if (e == "HasAssignments")
 					{
 						return true;
@@ -579,10 +579,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(498)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the eleven attributes, in the same order as the indexes read
-					// in a(ArrayList) and written in getStepLine.
+					// in setParameterList(ArrayList) and written in getStepLine.
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -601,9 +601,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(506)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the eleven attributes, in the same order as b(). The
+					// Runtime classes of the eleven attributes, in the same order as getParameterTypes(). The
 					// OwnerHistory entry names the concrete Instance class, while every other
 					// entry names an interface.
 					return new java.lang.Class[]
@@ -730,7 +730,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -745,13 +745,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					parameterObjects = e;
 				}
@@ -798,7 +798,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Deep-copies the eleven attributes by cloning each non-null value. Listeners,
 					// inverse sets, parameterObjects and the line number are not carried over, so
-					// the copy writes "#0" until a(int) assigns it a number. The copy has no
+					// the copy writes "#0" until setStepLineNumber(int) assigns it a number. The copy has no
 					// listeners yet, so the setter events go nowhere.
 					IfcOrderAction.Ifc2x3.Instance instance = new IfcOrderAction.Ifc2x3.Instance();
 					if (GlobalId != null)
@@ -852,7 +852,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string toString()
 				{
-					// Shows the line number only, e.g. "IfcOrderAction(#12)". It is 0 until a(int)
+					// Shows the line number only, e.g. "IfcOrderAction(#12)". It is 0 until setStepLineNumber(int)
 					// assigns one.
 					return new StringBuilder().append("IfcOrderAction(#").append(getStepLineNumber()).append(")").ToString();
 				}

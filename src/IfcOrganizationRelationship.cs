@@ -127,13 +127,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addToIsRelatedBy(IfcOrganization.Ifc2x3 organization)
 				{
-					if (organization != null && ((InternalAccessClass)organization).b("IsRelatedBy"))
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("IsRelatedBy"))
 					{
-						if (((InternalAccessClass)organization).a("IsRelatedBy") == null)
+						if (((InternalAccessClass)organization).getInverseValue("IsRelatedBy") == null)
 						{
-							((InternalAccessClass)organization).a("IsRelatedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)organization).setInverseValue("IsRelatedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)organization).a("IsRelatedBy")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("IsRelatedBy")).add(this);
 					}
 				}
 
@@ -165,9 +165,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void removeFromIsRelatedBy(IfcOrganization.Ifc2x3 organization)
 				{
-					if (organization != null && ((InternalAccessClass)organization).b("IsRelatedBy") && ((InternalAccessClass)organization).a("IsRelatedBy") != null)
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("IsRelatedBy") && ((InternalAccessClass)organization).getInverseValue("IsRelatedBy") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)organization).a("IsRelatedBy")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("IsRelatedBy")).remove(this);
 					}
 				}
 
@@ -203,15 +203,15 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void initInverseAttributes()
 				{
-					if (RelatingOrganization != null && ((InternalAccessClass)RelatingOrganization).b("Relates"))
+					if (RelatingOrganization != null && ((InternalAccessClass)RelatingOrganization).hasInverse("Relates"))
 					{
 						// The back-link set is created lazily on first use, so an organization
 						// that no relationship refers to keeps a null there.
-						if (((InternalAccessClass)RelatingOrganization).a("Relates") == null)
+						if (((InternalAccessClass)RelatingOrganization).getInverseValue("Relates") == null)
 						{
-							((InternalAccessClass)RelatingOrganization).a("Relates", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingOrganization).setInverseValue("Relates", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)RelatingOrganization).a("Relates")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)RelatingOrganization).getInverseValue("Relates")).add(this);
 					}
 					if (RelatedOrganizations != null)
 					{
@@ -221,13 +221,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcOrganization organization = (IfcOrganization)iterator.next();
 							// Unlike addToIsRelatedBy, this loop has no null check, so every
 							// element of the stored set must be non-null.
-							if (((InternalAccessClass)organization).b("IsRelatedBy"))
+							if (((InternalAccessClass)organization).hasInverse("IsRelatedBy"))
 							{
-								if (((InternalAccessClass)organization).a("IsRelatedBy") == null)
+								if (((InternalAccessClass)organization).getInverseValue("IsRelatedBy") == null)
 								{
-									((InternalAccessClass)organization).a("IsRelatedBy", new com.solnero.step.core.SET());
+									((InternalAccessClass)organization).setInverseValue("IsRelatedBy", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)organization).a("IsRelatedBy")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("IsRelatedBy")).add(this);
 							}
 						}
 					}
@@ -328,21 +328,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// organization again removes this relationship and adds it back, so it ends up
 					// in that organization's "Relates" set exactly once.
 					IfcOrganization.Ifc2x3 organization = RelatingOrganization;
-					if (organization != null && ((InternalAccessClass)organization).b("Relates") && ((InternalAccessClass)organization).a("Relates") != null)
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("Relates") && ((InternalAccessClass)organization).getInverseValue("Relates") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)organization).a("Relates")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("Relates")).remove(this);
 					}
 					RelatingOrganization = (IfcOrganization.Ifc2x3)io;
 					// Re-read the field after the cast, so a null argument skips the linking step
 					// and this relationship is left detached.
 					organization = RelatingOrganization;
-					if (organization != null && ((InternalAccessClass)organization).b("Relates"))
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("Relates"))
 					{
-						if (((InternalAccessClass)organization).a("Relates") == null)
+						if (((InternalAccessClass)organization).getInverseValue("Relates") == null)
 						{
-							((InternalAccessClass)organization).a("Relates", new com.solnero.step.core.SET());
+							((InternalAccessClass)organization).setInverseValue("Relates", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)organization).a("Relates")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("Relates")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -398,10 +398,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 171, 114, 114, 114, 114, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// The positions 0 to 3 follow the order of the STEP attributes listed in b()
-					// and c(): name, description, relating organization, related set. Changing the
+					// The positions 0 to 3 follow the order of the STEP attributes listed in getParameterTypes()
+					// and getParameterClasses(): name, description, relating organization, related set. Changing the
 					// order in one place without the others would put values into the wrong
 					// fields.
 					Name = (IfcLabel.Ifc2x3)parameters.get(0);
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops all references, including listeners. Back-links already placed on the
 					// organizations are not removed here.
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(310)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(text);
@@ -433,21 +433,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(318)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
 				// This entity declares no inverse attributes of its own, so it always returns
-				// false, and the a(name) overloads that follow always throw.
-				internal sealed override bool b(string name)
+				// false, and the getInverseValue(name) overloads that follow always throw.
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(364)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -460,10 +460,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(372)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The third entry is the concrete Instance class rather than the interface.
-					// Keep it index-aligned with b().
+					// Keep it index-aligned with getParameterTypes().
 					return new global::java.lang.Class[]
 					{
 						global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, 
@@ -521,13 +521,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 
 				// As a parameter of another entity, this one is always written as a reference
-				// "#n". The flag is ignored, and the number is 0 until a(int) assigns one.
+				// "#n". The flag is ignored, and the number is 0 until setStepLineNumber(int) assigns one.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(427)]
 				public override string getStepParameter(bool b)
@@ -536,13 +536,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -567,7 +567,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (this.listeners != null)
 					{
 						this.listeners.remove(ocl);
-						// An empty set is replaced with null, so fireChangeEvent and a(int)-style
+						// An empty set is replaced with null, so fireChangeEvent and setStepLineNumber(int)-style
 						// checks see the "no listeners" state the same way.
 						if (this.listeners.isEmpty())
 						{
@@ -829,13 +829,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addToIsRelatedBy(IfcOrganization.Ifc4 organization)
 				{
-					if (organization != null && ((InternalAccessClass)organization).b("IsRelatedBy"))
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("IsRelatedBy"))
 					{
-						if (((InternalAccessClass)organization).a("IsRelatedBy") == null)
+						if (((InternalAccessClass)organization).getInverseValue("IsRelatedBy") == null)
 						{
-							((InternalAccessClass)organization).a("IsRelatedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)organization).setInverseValue("IsRelatedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)organization).a("IsRelatedBy")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("IsRelatedBy")).add(this);
 					}
 				}
 
@@ -867,9 +867,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void removeFromIsRelatedBy(IfcOrganization.Ifc4 organization)
 				{
-					if (organization != null && ((InternalAccessClass)organization).b("IsRelatedBy") && ((InternalAccessClass)organization).a("IsRelatedBy") != null)
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("IsRelatedBy") && ((InternalAccessClass)organization).getInverseValue("IsRelatedBy") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)organization).a("IsRelatedBy")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("IsRelatedBy")).remove(this);
 					}
 				}
 
@@ -904,15 +904,15 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void initInverseAttributes()
 				{
-					if (RelatingOrganization != null && ((InternalAccessClass)RelatingOrganization).b("Relates"))
+					if (RelatingOrganization != null && ((InternalAccessClass)RelatingOrganization).hasInverse("Relates"))
 					{
 						// The back-link set is created lazily on first use, so an organization
 						// that no relationship refers to keeps a null there.
-						if (((InternalAccessClass)RelatingOrganization).a("Relates") == null)
+						if (((InternalAccessClass)RelatingOrganization).getInverseValue("Relates") == null)
 						{
-							((InternalAccessClass)RelatingOrganization).a("Relates", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingOrganization).setInverseValue("Relates", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)RelatingOrganization).a("Relates")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)RelatingOrganization).getInverseValue("Relates")).add(this);
 					}
 					if (RelatedOrganizations != null)
 					{
@@ -922,13 +922,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcOrganization organization = (IfcOrganization)iterator.next();
 							// Unlike addToIsRelatedBy, this loop has no null check, so every
 							// element of the stored set must be non-null.
-							if (((InternalAccessClass)organization).b("IsRelatedBy"))
+							if (((InternalAccessClass)organization).hasInverse("IsRelatedBy"))
 							{
-								if (((InternalAccessClass)organization).a("IsRelatedBy") == null)
+								if (((InternalAccessClass)organization).getInverseValue("IsRelatedBy") == null)
 								{
-									((InternalAccessClass)organization).a("IsRelatedBy", new com.solnero.step.core.SET());
+									((InternalAccessClass)organization).setInverseValue("IsRelatedBy", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)organization).a("IsRelatedBy")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("IsRelatedBy")).add(this);
 							}
 						}
 					}
@@ -1029,21 +1029,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// organization again removes this relationship and adds it back, so it ends up
 					// in that organization's "Relates" set exactly once.
 					IfcOrganization.Ifc4 organization = RelatingOrganization;
-					if (organization != null && ((InternalAccessClass)organization).b("Relates") && ((InternalAccessClass)organization).a("Relates") != null)
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("Relates") && ((InternalAccessClass)organization).getInverseValue("Relates") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)organization).a("Relates")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("Relates")).remove(this);
 					}
 					RelatingOrganization = (IfcOrganization.Ifc4)io;
 					// Re-read the field after the cast, so a null argument skips the linking step
 					// and this relationship is left detached.
 					organization = RelatingOrganization;
-					if (organization != null && ((InternalAccessClass)organization).b("Relates"))
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("Relates"))
 					{
-						if (((InternalAccessClass)organization).a("Relates") == null)
+						if (((InternalAccessClass)organization).getInverseValue("Relates") == null)
 						{
-							((InternalAccessClass)organization).a("Relates", new com.solnero.step.core.SET());
+							((InternalAccessClass)organization).setInverseValue("Relates", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)organization).a("Relates")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)organization).getInverseValue("Relates")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -1097,10 +1097,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 53, 114, 114, 114, 114, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// The positions 0 to 3 follow the order of the STEP attributes listed in b()
-					// and c(): name, description, relating organization, related set. Changing the
+					// The positions 0 to 3 follow the order of the STEP attributes listed in getParameterTypes()
+					// and getParameterClasses(): name, description, relating organization, related set. Changing the
 					// order in one place without the others would put values into the wrong
 					// fields.
 					Name = (IfcLabel.Ifc4)parameters.get(0);
@@ -1110,7 +1110,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops all references, including listeners. Back-links already placed on the
 					// organizations are not removed here.
@@ -1124,7 +1124,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(960)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(text);
@@ -1132,21 +1132,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(968)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
 				// This entity declares no inverse attributes of its own, so it always returns
-				// false, and the a(name) overloads that follow always throw.
-				internal sealed override bool b(string name)
+				// false, and the getInverseValue(name) overloads that follow always throw.
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1014)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1159,10 +1159,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(1022)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The third entry is the concrete Instance class rather than the interface.
-					// Keep it index-aligned with b().
+					// Keep it index-aligned with getParameterTypes().
 					return new global::java.lang.Class[]
 					{
 						global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, 
@@ -1220,13 +1220,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 
 				// As a parameter of another entity, this one is always written as a reference
-				// "#n". The flag is ignored, and the number is 0 until a(int) assigns one.
+				// "#n". The flag is ignored, and the number is 0 until setStepLineNumber(int) assigns one.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(1077)]
 				public override string getStepParameter(bool b)
@@ -1235,13 +1235,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -1266,7 +1266,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (this.listeners != null)
 					{
 						this.listeners.remove(ocl);
-						// An empty set is replaced with null, so fireChangeEvent and a(int)-style
+						// An empty set is replaced with null, so fireChangeEvent and setStepLineNumber(int)-style
 						// checks see the "no listeners" state the same way.
 						if (this.listeners.isEmpty())
 						{

@@ -127,15 +127,15 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				/// <summary>
 				/// Adds this organization to the address's "OfOrganization" set, creating the set
-				/// first when the address answers b("OfOrganization") but holds none yet. A null
+				/// first when the address answers hasInverse("OfOrganization") but holds none yet. A null
 				/// address is skipped.
 				/// </summary>
 				private void linkAddress(IfcAddress.Ifc2x3 address) {
-					if (address != null && ((InternalAccessClass) address).b("OfOrganization")) {
-						if (((InternalAccessClass) address).a("OfOrganization") == null) {
-							((InternalAccessClass) address).a("OfOrganization", new SET());
+					if (address != null && ((InternalAccessClass) address).hasInverse("OfOrganization")) {
+						if (((InternalAccessClass) address).getInverseValue("OfOrganization") == null) {
+							((InternalAccessClass) address).setInverseValue("OfOrganization", new SET());
 						}
-						((SET)((InternalAccessClass) address).a("OfOrganization")).add(this);
+						((SET)((InternalAccessClass) address).getInverseValue("OfOrganization")).add(this);
 					}
 				}
 				
@@ -158,8 +158,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// address, or one with no such set yet, is left untouched.
 				/// </summary>
 				private void unlinkAddress(IfcAddress.Ifc2x3 address) {
-					if (address != null && ((InternalAccessClass) address).b("OfOrganization") && ((InternalAccessClass) address).a("OfOrganization") != null) {
-						((SET)((InternalAccessClass) address).a("OfOrganization")).remove(this);
+					if (address != null && ((InternalAccessClass) address).hasInverse("OfOrganization") && ((InternalAccessClass) address).getInverseValue("OfOrganization") != null) {
+						((SET)((InternalAccessClass) address).getInverseValue("OfOrganization")).remove(this);
 					}
 				}
 				
@@ -186,11 +186,11 @@ namespace com.solnero.ifctoolbox.ifc {
 						global::java.util.Iterator iterator = this.Addresses.iterator();
 						while (iterator.hasNext()) {
 							IfcAddress address;
-							if (((InternalAccessClass)(address = (IfcAddress) iterator.next())).b("OfOrganization")) {
-								if (((InternalAccessClass) address).a("OfOrganization") == null) {
-									((InternalAccessClass) address).a("OfOrganization", new SET());
+							if (((InternalAccessClass)(address = (IfcAddress) iterator.next())).hasInverse("OfOrganization")) {
+								if (((InternalAccessClass) address).getInverseValue("OfOrganization") == null) {
+									((InternalAccessClass) address).setInverseValue("OfOrganization", new SET());
 								}
-								((SET)((InternalAccessClass) address).a("OfOrganization")).add(this);
+								((SET)((InternalAccessClass) address).getInverseValue("OfOrganization")).add(this);
 							}
 						}
 					}
@@ -310,9 +310,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				/// <summary>
 				/// Fills the five attributes from a list by position, 0 to 4, in the same order as
-				/// the type names in b() and the classes in c(). A list shorter than five throws.
+				/// the type names in getParameterTypes() and the classes in getParameterClasses(). A list shorter than five throws.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					this.Id = (IfcIdentifier.Ifc2x3) parameters.get(0);
 					this.Name = (IfcLabel.Ifc2x3) parameters.get(1);
 					this.Description = (IfcText.Ifc2x3) parameters.get(2);
@@ -325,7 +325,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// Drops every field, including listeners and inverse sets. The step line number is
 				/// kept.
 				/// </summary>
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					this.changeListeners = null;
 					this.internalObjects = null;
 					this.Id = null;
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// Stores one of the three inverse sets by attribute name. Any other name throws a
 				/// RuntimeException.
 				/// </summary>
-				internal sealed override void a(string name, object value) {
+				internal sealed override void setInverseValue(string name, object value) {
 					if ("IsRelatedBy".Equals(name)) {
 						this.IsRelatedBy_Inverse = (SET) value;
 						return;
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// Returns one of the three inverse sets by name, or throws for any other name.
 				/// </summary>
-				internal sealed override object a(string name) {
+				internal sealed override object getInverseValue(string name) {
 					if ("IsRelatedBy".Equals(name)) {
 						return this.IsRelatedBy_Inverse;
 					}
@@ -377,10 +377,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				/// <summary>
-				/// True only for the three inverse names handled by a(string) and a(string,
+				/// True only for the three inverse names handled by getInverseValue(string) and setInverseValue(string,
 				/// object).
 				/// </summary>
-				internal sealed override bool b(string name) {
+				internal sealed override bool hasInverse(string name) {
 					if ("IsRelatedBy".Equals(name)) {
 						return true;
 					}
@@ -393,11 +393,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return false;
 				}
 				
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[] { "IfcIdentifier", "IfcLabel", "IfcText", "LIST<IfcActorRole>", "LIST<IfcAddress>" };
 				}
 				
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					return new global::java.lang.Class[] { typeof(IfcIdentifier.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(LIST), typeof(LIST) };
 				}
 				
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return line + ");";
 				}
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					this.stepLineNumber = lineNumber;
 				}
 				
@@ -448,11 +448,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return "#" + this.stepLineNumber;
 				}
 				
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return this.internalObjects;
 				}
 				
-				internal sealed override void b(global::java.util.ArrayList objects) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
 					this.internalObjects = objects;
 				}
 				

@@ -85,15 +85,15 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				/// <summary>
 				/// Adds this organization to the address's "OfOrganization" set, creating the set
-				/// when the address answers b("OfOrganization") but holds none yet. A null address
+				/// when the address answers hasInverse("OfOrganization") but holds none yet. A null address
 				/// is skipped.
 				/// </summary>
 				private void linkAddress(IfcAddress.Ifc4 address) {
-					if (address != null && ((InternalAccessClass) address).b("OfOrganization")) {
-						if (((InternalAccessClass) address).a("OfOrganization") == null) {
-							((InternalAccessClass) address).a("OfOrganization", new SET());
+					if (address != null && ((InternalAccessClass) address).hasInverse("OfOrganization")) {
+						if (((InternalAccessClass) address).getInverseValue("OfOrganization") == null) {
+							((InternalAccessClass) address).setInverseValue("OfOrganization", new SET());
 						}
-						((SET)((InternalAccessClass) address).a("OfOrganization")).add(this);
+						((SET)((InternalAccessClass) address).getInverseValue("OfOrganization")).add(this);
 					}
 				}
 				
@@ -116,8 +116,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// exists.
 				/// </summary>
 				private void unlinkAddress(IfcAddress.Ifc4 address) {
-					if (address != null && ((InternalAccessClass) address).b("OfOrganization") && ((InternalAccessClass) address).a("OfOrganization") != null) {
-						((SET)((InternalAccessClass) address).a("OfOrganization")).remove(this);
+					if (address != null && ((InternalAccessClass) address).hasInverse("OfOrganization") && ((InternalAccessClass) address).getInverseValue("OfOrganization") != null) {
+						((SET)((InternalAccessClass) address).getInverseValue("OfOrganization")).remove(this);
 					}
 				}
 				
@@ -140,11 +140,11 @@ namespace com.solnero.ifctoolbox.ifc {
 						global::java.util.Iterator iterator = this.Addresses.iterator();
 						while (iterator.hasNext()) {
 							IfcAddress address;
-							if (((InternalAccessClass)(address = (IfcAddress) iterator.next())).b("OfOrganization")) {
-								if (((InternalAccessClass) address).a("OfOrganization") == null) {
-									((InternalAccessClass) address).a("OfOrganization", new SET());
+							if (((InternalAccessClass)(address = (IfcAddress) iterator.next())).hasInverse("OfOrganization")) {
+								if (((InternalAccessClass) address).getInverseValue("OfOrganization") == null) {
+									((InternalAccessClass) address).setInverseValue("OfOrganization", new SET());
 								}
-								((SET)((InternalAccessClass) address).a("OfOrganization")).add(this);
+								((SET)((InternalAccessClass) address).getInverseValue("OfOrganization")).add(this);
 							}
 						}
 					}
@@ -254,10 +254,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				/// <summary>
-				/// Reads attributes 0 to 4 in the order given by b() and c(); a shorter list
+				/// Reads attributes 0 to 4 in the order given by getParameterTypes() and getParameterClasses(); a shorter list
 				/// throws.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					this.Identification = (IfcIdentifier.Ifc4) parameters.get(0);
 					this.Name = (IfcLabel.Ifc4) parameters.get(1);
 					this.Description = (IfcText.Ifc4) parameters.get(2);
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// Clears all fields and the inverse sets; the step line number stays.
 				/// </summary>
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					this.changeListeners = null;
 					this.internalObjects = null;
 					this.Identification = null;
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// Only "IsRelatedBy", "Relates" and "Engages" are accepted; other names throw.
 				/// </summary>
-				internal sealed override void a(string name, object value) {
+				internal sealed override void setInverseValue(string name, object value) {
 					if ("IsRelatedBy".Equals(name)) {
 						this.IsRelatedBy_Inverse = (SET) value;
 						return;
@@ -302,7 +302,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override object a(string name) {
+				internal sealed override object getInverseValue(string name) {
 					if ("IsRelatedBy".Equals(name)) {
 						return this.IsRelatedBy_Inverse;
 					}
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string name) {
+				internal sealed override bool hasInverse(string name) {
 					if ("IsRelatedBy".Equals(name)) {
 						return true;
 					}
@@ -329,11 +329,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return false;
 				}
 				
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[] { "IfcIdentifier", "IfcLabel", "IfcText", "LIST<IfcActorRole>", "LIST<IfcAddress>" };
 				}
 				
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					return new global::java.lang.Class[] { typeof(IfcIdentifier.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(LIST), typeof(LIST) };
 				}
 				
@@ -372,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return line + ");";
 				}
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					this.stepLineNumber = lineNumber;
 				}
 				
@@ -383,11 +383,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return "#" + this.stepLineNumber;
 				}
 				
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return this.internalObjects;
 				}
 				
-				internal sealed override void b(global::java.util.ArrayList objects) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
 					this.internalObjects = objects;
 				}
 				

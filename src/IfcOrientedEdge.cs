@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// A change through a setter notifies registered listeners, while loading through
-			/// setParameters or a(ArrayList) does not.
+			/// setParameters or setParameterList(ArrayList) does not.
 			/// </summary>
 			public class Instance : InternalAccessClass, IfcOrientedEdge.Ifc2x3
 			{
@@ -165,9 +165,9 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Orientation = boolean;
 				}
 
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Positions 0 to 3 must follow the order listed by b() and c(): start, end,
+					// Positions 0 to 3 must follow the order listed by getParameterTypes() and getParameterClasses(): start, end,
 					// element, orientation. A shorter list or an element of another type throws,
 					// while null elements are stored as null. No change event is fired.
 					this.EdgeStart = (IfcVertex.Ifc2x3)(object)parameters.get(0);
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This drops every reference, including listeners and inverse sets, but keeps
 				/// stepLineNumber, so getStepParameter still yields the old "#n" afterwards.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.StyledByItem_Inverse = null;
 				}
 
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Names are matched exactly and case-sensitively, so here it must be
 					// "LayerAssignments", not the Ifc4 spelling; any other name throws
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -229,16 +229,16 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This must accept exactly the names the two a methods accept, or a name reported
 				/// as known would still throw there.
 				/// </summary>
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "LayerAssignments") || String.instancehelper_equals(name, "StyledByItem");
 				}
 
 				/// <summary>
 				/// These are the type names of the four attributes in file order; they must line up
-				/// with c() and with the indexes read in a(ArrayList).
+				/// with getParameterClasses() and with the indexes read in setParameterList(ArrayList).
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -289,28 +289,28 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This number feeds getStepLine, getStepParameter and toString.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 
 				/// <summary>
 				/// The flag is ignored. Other lines refer to this object as "#" plus its step line
-				/// number, which is 0 until a(int) assigns one.
+				/// number, which is 0 until setStepLineNumber(int) assigns one.
 				/// </summary>
 				public override string getStepParameter(bool b)
 				{
 					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
-					// The list is stored as given, and d() hands back that same object.
+					// The list is stored as given, and getStepParameters() hands back that same object.
 					this.cloneableObjects = objects;
 				}
 
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Orientation = boolean;
 				}
 
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.EdgeStart = (IfcVertex.Ifc4)(object)parameters.get(0);
 					this.EdgeEnd = (IfcVertex.Ifc4)(object)parameters.get(1);
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Orientation = (BOOLEAN)(object)parameters.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.StyledByItem_Inverse = null;
 				}
 
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// The Ifc4 inverse is named "LayerAssignment" without the trailing s, unlike
 					// the Ifc2x3 class. Names are matched exactly and case-sensitively, and any
@@ -600,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -614,12 +614,12 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "LayerAssignment") || String.instancehelper_equals(name, "StyledByItem");
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -665,7 +665,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -675,12 +675,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -91,13 +91,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Only segments that report UsingCurves as a known inverse attribute are
 					// linked. The set is created lazily on first use, so a segment's UsingCurves
 					// may be null until some curve adds itself.
-					if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).b("UsingCurves"))
+					if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).hasInverse("UsingCurves"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).setInverseValue("UsingCurves", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -124,9 +124,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal skips segments whose UsingCurves set was never created, so unlinking
 					// a segment that was never linked has no effect.
-					if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).b("UsingCurves") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") != null)
+					if (segment != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).hasInverse("UsingCurves") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).remove((object)this);
 					}
 				}
 
@@ -162,13 +162,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// the load and copy paths below, which set fields directly. Unlike
 							// addUsingCurve, a null element in the list is not checked and is
 							// dereferenced.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(segment = (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment)(object)iterator.next())).b("UsingCurves"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(segment = (global::com.solnero.ifctoolbox.ifc.IfcCompositeCurveSegment)(object)iterator.next())).hasInverse("UsingCurves"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).setInverseValue("UsingCurves", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).a("UsingCurves")).add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)segment).getInverseValue("UsingCurves")).add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -273,17 +273,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 123, 114, 114, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positional parameters from a parsed line: index 0 is the segment list and
-					// index 1 is the self-intersect flag, matching the order in b() and c(). A
+					// index 1 is the self-intersect flag, matching the order in getParameterTypes() and getParameterClasses(). A
 					// list shorter than two entries makes get throw.
 					this.Segments = (global::com.solnero.step.core.LIST)(object)parameters.get(0);
 					this.SelfIntersect = (global::com.solnero.step.core.LOGICAL)(object)parameters.get(1);
 					this.linkUsingCurves();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this object, including listeners and inverse
 					// sets. Segments' UsingCurves sets are not touched, so they can still
@@ -298,10 +298,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 83, 109, 109, 109, 141 })]
-				internal sealed override void a(global::System.String name, object value)
+				internal sealed override void setInverseValue(global::System.String name, object value)
 				{
 					// Only the LayerAssignment and StyledByItem inverse names are accepted here;
-					// any other name throws a RuntimeException carrying the name. b(String)
+					// any other name throws a RuntimeException carrying the name. hasInverse(String)
 					// reports the same two names as true, so callers can test before calling.
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment"))
 					{
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 96, 109, 103, 109, 103 })]
-				internal sealed override object a(global::System.String name)
+				internal sealed override object getInverseValue(global::System.String name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment"))
 					{
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 108, 109, 98, 109, 98 })]
-				internal sealed override bool b(global::System.String name)
+				internal sealed override bool hasInverse(global::System.String name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment"))
 					{
@@ -349,16 +349,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)253)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
-					// The schema type names and the Java classes in c() are parallel arrays, in
-					// the same order as the parameters read by a(ArrayList).
+					// The schema type names and the Java classes in getParameterClasses() are parallel arrays, in
+					// the same order as the parameters read by setParameterList(ArrayList).
 					return new global::System.String[] { "LIST<IfcCompositeCurveSegment>", "LOGICAL" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)261)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LOGICAL>.Value };
 				}
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -406,13 +406,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.parameterObjects = objects;
 				}
@@ -592,7 +592,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual global::com.solnero.step.core.SET getLayerAssignment_Inverse()
 				{
 					// A fresh SET copy is returned so callers cannot alter the inverse set that
-					// the model maintains through a(String, object).
+					// the model maintains through setInverseValue(String, object).
 					if ((object)this.LayerAssignment_Inverse != null)
 					{
 						return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.LayerAssignment_Inverse);

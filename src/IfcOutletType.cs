@@ -121,11 +121,11 @@ namespace com.solnero.ifctoolbox.ifc
                     // Only targets that report a "DefinesType" inverse get a back-link. Other
                     // targets are skipped silently. The inverse set is created on first use
                     // because a new target starts with it null.
-                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).b("DefinesType")))
+                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).hasInverse("DefinesType")))
                     {
-                        if (((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType") == null)
-                            ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType", (object) new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+                        if (((InternalAccessClass) ((InternalAccessClass) f)).getInverseValue("DefinesType") == null)
+                            ((InternalAccessClass) ((InternalAccessClass) f)).setInverseValue("DefinesType", (object) new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
@@ -154,8 +154,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The target's inverse set is left in place even when this removal empties it.
                     // A null target, or one without a "DefinesType" set, is ignored.
-                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).b("DefinesType")) && ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType") != null)
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType")).remove((object) this);
+                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).hasInverse("DefinesType")) && ((InternalAccessClass) ((InternalAccessClass) f)).getInverseValue("DefinesType") != null)
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).getInverseValue("DefinesType")).remove((object) this);
                 }
 
 
@@ -183,18 +183,18 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Links every property set currently held to this type. Unlike
                     // addDefinesTypeInverse, it casts each element without a null check, so a null
-                    // entry in HasPropertySets would fail inside b().
+                    // entry in HasPropertySets would fail inside getParameterTypes().
                     if (this.HasPropertySets != null)
                     {
                         java.util.Iterator iterator = this.HasPropertySets.iterator();
                         while (iterator.hasNext())
                         {
                             com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition;
-                            if (((InternalAccessClass) ((InternalAccessClass) (ifcPropertySetDefinition = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) ((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())))).b("DefinesType"))
+                            if (((InternalAccessClass) ((InternalAccessClass) (ifcPropertySetDefinition = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) ((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())))).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType") == null)
-                                    ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType", (object) new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+                                if (((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).getInverseValue("DefinesType") == null)
+                                    ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).setInverseValue("DefinesType", (object) new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
                             }
                         }
                     }
@@ -447,11 +447,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-                sealed internal override void a(java.util.ArrayList f)
+                sealed internal override void setParameterList(java.util.ArrayList f)
                 {
                     // Restores the attributes from a positional list. Index 0 is GlobalId and
                     // index 9 is PredefinedType, which is the same order that getStepLine writes
-                    // and that b() and c() describe. The list must hold at least ten entries, and
+                    // and that getParameterTypes() and getParameterClasses() describe. The list must hold at least ten entries, and
                     // each entry must already be of the cast type, or the cast throws.
                     this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3) ((java.util.ArrayList) f).get(0);
                     this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3) ((java.util.ArrayList) f).get(1);
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                sealed internal override void a()
+                sealed internal override void reset()
                 {
                     // Drops every reference, including listeners and inverse sets, so the instance
                     // holds nothing afterwards. It does not detach the back-links that property
@@ -497,9 +497,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                sealed internal override void a(string f, object g)
+                sealed internal override void setInverseValue(string f, object g)
                 {
-                    // Stores an inverse set by its attribute name. A name that b(string) does not
+                    // Stores an inverse set by its attribute name. A name that hasInverse(string) does not
                     // accept throws a RuntimeException naming it, so the three name switches must
                     // stay in step.
                     if (java.lang.String.instancehelper_equals(f, (object) "HasAssignments"))
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                sealed internal override object a(string f)
+                sealed internal override object getInverseValue(string f)
                 {
                     // Returns the live inverse set and not a copy, unlike the public getters.
                     // Callers such as addDefinesTypeInverse rely on this to add to it in place.
@@ -576,10 +576,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                sealed internal override bool b(string f)
+                sealed internal override bool hasInverse(string f)
                 {
                     // Reports whether the name is an inverse attribute this type can hold. The
-                    // list matches the names accepted by a(string) and a(string, object).
+                    // list matches the names accepted by getInverseValue(string) and setInverseValue(string, object).
                     if (java.lang.String.instancehelper_equals(f, (object) "HasAssignments"))
                     {
                         return true;
@@ -610,10 +610,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 486)]
-                sealed internal override string[] b()
+                sealed internal override string[] getParameterTypes()
                 {
                     // The schema type names of the ten attributes, in positional order. This must
-                    // match a(ArrayList) and getStepLine.
+                    // match setParameterList(ArrayList) and getStepLine.
                     return (string[]) new string[]
                     {
                         "IfcGloballyUniqueId",
@@ -632,9 +632,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 494)]
-                sealed internal override global::java.lang.Class[] c()
+                sealed internal override global::java.lang.Class[] getParameterClasses()
                 {
-                    // The Java classes of the ten attributes, in the same positional order as b().
+                    // The Java classes of the ten attributes, in the same positional order as getParameterTypes().
                     // Entry 1 names the concrete owner history instance class rather than the
                     // interface.
                     return (global::java.lang.Class[]) new global::java.lang.Class[]
@@ -659,7 +659,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Writes this entity as one exchange-file line in the form "#<n>=
                     // IFCOUTLETTYPE(a1,...,a10);". The attributes are written in the same order as
-                    // the positional list read by a(ArrayList). Each null attribute is written as
+                    // the positional list read by setParameterList(ArrayList). Each null attribute is written as
                     // "$". For example, with stepLineNumber 42 and every attribute null, the
                     // result is "#42= IFCOUTLETTYPE($,$,$,$,$,$,$,$,$,$);".
                     string s = new java.lang.StringBuilder(12).append("#").append(this.stepLineNumber).append("= ").toString() + "IFCOUTLETTYPE(";
@@ -760,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                sealed internal override void a(int f)
+                sealed internal override void setStepLineNumber(int f)
                 {
                     this.stepLineNumber = f;
                 }
@@ -777,14 +777,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                sealed internal override java.util.ArrayList d()
+                sealed internal override java.util.ArrayList getStepParameters()
                 {
                     return this.parameterObjects;
                 }
 
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                sealed internal override void b(java.util.ArrayList f)
+                sealed internal override void setStepParameters(java.util.ArrayList f)
                 {
                     this.parameterObjects = f;
                 }
@@ -1233,11 +1233,11 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // This mirrors the other schema version. Only targets that report a
                     // "DefinesType" inverse are linked, and the set is created on first use.
-                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).b("DefinesType")))
+                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).hasInverse("DefinesType")))
                     {
-                        if (((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType") == null)
-                            ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType", (object) new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+                        if (((InternalAccessClass) ((InternalAccessClass) f)).getInverseValue("DefinesType") == null)
+                            ((InternalAccessClass) ((InternalAccessClass) f)).setInverseValue("DefinesType", (object) new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
@@ -1264,8 +1264,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{166, 177, 131, 146, 146, 220})]
                 private void removeDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
                 {
-                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).b("DefinesType")) && ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType") != null)
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType")).remove((object) this);
+                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).hasInverse("DefinesType")) && ((InternalAccessClass) ((InternalAccessClass) f)).getInverseValue("DefinesType") != null)
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).getInverseValue("DefinesType")).remove((object) this);
                 }
 
 
@@ -1299,11 +1299,11 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition;
-                            if (((InternalAccessClass) ((InternalAccessClass) (ifcPropertySetDefinition = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) ((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())))).b("DefinesType"))
+                            if (((InternalAccessClass) ((InternalAccessClass) (ifcPropertySetDefinition = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) ((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())))).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType") == null)
-                                    ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType", (object) new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+                                if (((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).getInverseValue("DefinesType") == null)
+                                    ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).setInverseValue("DefinesType", (object) new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
                             }
                         }
                     }
@@ -1543,9 +1543,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-                sealed internal override void a(java.util.ArrayList f)
+                sealed internal override void setParameterList(java.util.ArrayList f)
                 {
-                    // Index order here must match getStepLine and the lists in b() and c(). Index
+                    // Index order here must match getStepLine and the lists in getParameterTypes() and getParameterClasses(). Index
                     // 4 must be an identifier.
                     this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) ((java.util.ArrayList) f).get(0);
                     this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) ((java.util.ArrayList) f).get(1);
@@ -1564,7 +1564,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Clears the four inverse sets that this schema version adds, as well as the
                 // shared fields. It does not detach the back-links held by property sets.
-                sealed internal override void a()
+                sealed internal override void reset()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -1592,7 +1592,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                sealed internal override void a(string f, object g)
+                sealed internal override void setInverseValue(string f, object g)
                 {
                     // This schema version accepts nine inverse names. The three name switches must
                     // list the same names.
@@ -1658,7 +1658,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                sealed internal override object a(string f)
+                sealed internal override object getInverseValue(string f)
                 {
                     // Returns the live set so callers can change it in place.
                     if (java.lang.String.instancehelper_equals(f, (object) "HasAssignments"))
@@ -1713,7 +1713,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                sealed internal override bool b(string f)
+                sealed internal override bool hasInverse(string f)
                 {
                     if (java.lang.String.instancehelper_equals(f, (object) "HasAssignments"))
                     {
@@ -1765,7 +1765,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 1486)]
-                sealed internal override string[] b()
+                sealed internal override string[] getParameterTypes()
                 {
                     // Entry 4 is "IfcIdentifier" here, where the other schema version has a label.
                     return (string[]) new string[]
@@ -1786,7 +1786,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort) 1494)]
-                sealed internal override global::java.lang.Class[] c()
+                sealed internal override global::java.lang.Class[] getParameterClasses()
                 {
                     return (global::java.lang.Class[]) new global::java.lang.Class[]
                     {
@@ -1906,7 +1906,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                sealed internal override void a(int f)
+                sealed internal override void setStepLineNumber(int f)
                 {
                     this.stepLineNumber = f;
                 }
@@ -1922,14 +1922,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                sealed internal override java.util.ArrayList d()
+                sealed internal override java.util.ArrayList getStepParameters()
                 {
                     return this.parameterObjects;
                 }
 
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                sealed internal override void b(java.util.ArrayList f)
+                sealed internal override void setStepParameters(java.util.ArrayList f)
                 {
                     this.parameterObjects = f;
                 }

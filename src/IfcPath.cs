@@ -150,17 +150,17 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 80, 146 })]
-                internal override sealed void a(@java.util.ArrayList parameters)
+                internal override sealed void setParameterList(@java.util.ArrayList parameters)
                 {
                     // Positional load: element 0 must be the edge list, matching the single entry
-                    // returned by b() and c(). It is cast without a type check or event, and a
+                    // returned by getParameterTypes() and getParameterClasses(). It is cast without a type check or event, and a
                     // missing element fails in get(0).
                     EdgeList = ((com.solnero.step.core.LIST)parameters.get(0));
                 }
                 
                 // Drops every reference this instance holds, including listeners and both inverse
                 // sets. After this call getStepLine writes "$" for the edges.
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     changeListeners = null;
                     objectList = null;
@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 102, 109, 109, 109, 141 })]
-                internal override sealed void a(string name, object value)
+                internal override sealed void setInverseValue(string name, object value)
                 {
                     // Inverse attributes are matched by exact, case-sensitive name. The Ifc2x3
                     // name is "LayerAssignments" (plural), while the Ifc4 class uses
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
                         }
                         else
                         {
-                            // Any other name throws, so a caller should check b(name) first when
+                            // Any other name throws, so a caller should check hasInverse(name) first when
                             // the attribute name is not known in advance.
                             string message = new java.lang.StringBuilder().append("Unknown inverse attribute: " ).append(name).toString();
                             throw new java.lang.RuntimeException(message);
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 115, 109, 103, 109, 103 })]
-                internal override sealed object a(string name)
+                internal override sealed object getInverseValue(string name)
                 {
                     // This getter returns the stored SET itself, not a copy, unlike the public
                     // getters below.
@@ -224,9 +224,9 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 127, 109, 98, 109, 98 })]
-                internal override sealed bool b(string name)
+                internal override sealed bool hasInverse(string name)
                 {
-                    // Answers the same names that a(name, value) and a(name) accept, so a true
+                    // Answers the same names that setInverseValue(name, value) and getInverseValue(name) accept, so a true
                     // result here means those two will not throw.
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignments" ))
                     {
@@ -246,10 +246,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(257)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     // One entry per explicit attribute, in the same order as the values read by
-                    // a(ArrayList) and the types from c().
+                    // setParameterList(ArrayList) and the types from getParameterClasses().
                     return new string[] {
                         "LIST<IfcOrientedEdge>"
                     };
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(265)]
-                internal override sealed global::java.lang.Class[] c()
+                internal override sealed global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         (ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value)
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(line, ");" );
                 }
                 
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -300,13 +300,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed @java.util.ArrayList d()
+                internal override sealed @java.util.ArrayList getStepParameters()
                 {
                     return objectList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(@java.util.ArrayList objects)
+                internal override sealed void setStepParameters(@java.util.ArrayList objects)
                 {
                     objectList = objects;
                 }
@@ -613,13 +613,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 12, 146 })]
-                internal override sealed void a(@java.util.ArrayList parameters)
+                internal override sealed void setParameterList(@java.util.ArrayList parameters)
                 {
-                    // Element 0 must be the edge list, in the order given by b() and c().
+                    // Element 0 must be the edge list, in the order given by getParameterTypes() and getParameterClasses().
                     EdgeList = ((com.solnero.step.core.LIST)parameters.get(0));
                 }
                 
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     changeListeners = null;
                     objectList = null;
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 34, 109, 109, 109, 141 })]
-                internal override sealed void a(string name, object value)
+                internal override sealed void setInverseValue(string name, object value)
                 {
                     // The Ifc4 inverse name is singular, "LayerAssignment", unlike the Ifc2x3
                     // "LayerAssignments", and the field name follows it. Passing the other
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 47, 109, 103, 109, 103 })]
-                internal override sealed object a(string name)
+                internal override sealed object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignment" ))
                     {
@@ -679,7 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 59, 109, 98, 109, 98 })]
-                internal override sealed bool b(string name)
+                internal override sealed bool hasInverse(string name)
                 {
                     // Accepts exactly the names that the Ifc4 setter and getter accept.
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignment" ))
@@ -700,7 +700,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(701)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[] {
                         "LIST<IfcOrientedEdge>"
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(709)]
-                internal override sealed global::java.lang.Class[] c()
+                internal override sealed global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         (ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value)
@@ -734,7 +734,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(line, ");" );
                 }
                 
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -747,13 +747,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed @java.util.ArrayList d()
+                internal override sealed @java.util.ArrayList getStepParameters()
                 {
                     return objectList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(@java.util.ArrayList objects)
+                internal override sealed void setStepParameters(@java.util.ArrayList objects)
                 {
                     objectList = objects;
                 }

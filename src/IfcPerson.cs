@@ -669,7 +669,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Fills the fields from the parsed attribute list by position: 0 Id, 1 FamilyName,
 				// 2 GivenName, 3 MiddleNames, 4 PrefixTitles, 5 SuffixTitles, 6 Roles, 7
 				// Addresses. The list needs at least eight entries, or get throws. This order must
-				// match getParameterTypes, getAttributeTypes and getStepLine.
+				// match getParameterTypes, getParameterClasses and getStepLine.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
 					162, 57,
@@ -780,7 +780,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// checked elsewhere, through CollectionUtils.checkType.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)776)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -900,13 +900,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -2200,7 +2200,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)2087)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -2314,13 +2314,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				
 				
-				// Filled and read through setList and getList; this class
+				// Filled and read through setStepParameters and getStepParameters; this class
 				// never inspects it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList attributeObjects;
@@ -260,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Fills the fields from parsed values. Index 0 is the person, 1 the organization
-				// and 2 the roles, matching getParameterTypes and getAttributeTypes. Fewer
+				// and 2 the roles, matching getParameterTypes and getParameterClasses. Fewer
 				// than three values throws.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 138, 114, 114, 114, 104 })]
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Concrete Ifc2x3 classes in the same attribute order as getParameterTypes.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(334)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[] { ClassLiteral<IfcPerson.Ifc2x3.Instance>.Value, ClassLiteral<IfcOrganization.Ifc2x3.Instance>.Value, ClassLiteral<LIST>.Value };
 				}
@@ -376,13 +376,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return attributeObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					attributeObjects = objects;
 				}
@@ -829,7 +829,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(927)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[] { ClassLiteral<IfcPerson.Ifc4.Instance>.Value, ClassLiteral<IfcOrganization.Ifc4.Instance>.Value, ClassLiteral<LIST>.Value };
 				}
@@ -883,13 +883,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return attributeObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					attributeObjects = objects;
 				}

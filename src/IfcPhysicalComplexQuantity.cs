@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
                     "IfcLabel"};
         }
         
-        internal override sealed global::java.lang.Class[] getAttributeTypes()
+        internal override sealed global::java.lang.Class[] getParameterClasses()
         {
             return new global::java.lang.Class[] {
                     global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
@@ -499,12 +499,12 @@ namespace com.solnero.ifctoolbox.ifc
             return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
         }
         
-        internal override sealed global::java.util.ArrayList getList()
+        internal override sealed global::java.util.ArrayList getStepParameters()
         {
             return this.parameterList;
         }
         
-        internal override sealed void setList(global::java.util.ArrayList list)
+        internal override sealed void setStepParameters(global::java.util.ArrayList list)
         {
             this.parameterList = list;
         }
@@ -1098,7 +1098,7 @@ namespace com.solnero.ifctoolbox.ifc
                     "IfcLabel"};
         }
         
-        internal override sealed global::java.lang.Class[] getAttributeTypes()
+        internal override sealed global::java.lang.Class[] getParameterClasses()
         {
             return new global::java.lang.Class[] {
                     global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
@@ -1177,12 +1177,12 @@ namespace com.solnero.ifctoolbox.ifc
             return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
         }
         
-        internal override sealed global::java.util.ArrayList getList()
+        internal override sealed global::java.util.ArrayList getStepParameters()
         {
             return this.parameterList;
         }
         
-        internal override sealed void setList(global::java.util.ArrayList list)
+        internal override sealed void setStepParameters(global::java.util.ArrayList list)
         {
             this.parameterList = list;
         }

@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcPileType.Ifc4, ClassInterface_Ifc4, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, RootInterface, IfcTypeObject, IfcTypeProduct, IfcPileType
 			{
 				// Objects gathered for cloning are kept here; this class only stores and returns
-				// the list through getList and setList and never reads it.
+				// the list through getStepParameters and setStepParameters and never reads it.
 				[Modifiers(Modifiers.Private)]
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList _cos;
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(582)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -993,13 +993,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return _cos;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList val)
+				internal sealed override void setStepParameters(ArrayList val)
 				{
 					_cos = val;
 				}

@@ -150,20 +150,20 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Adds this type to the property set's DefinesType set. It runs only when the
-                // property set answers b("DefinesType") as true, and it creates that set on first
+                // property set answers hasInverse("DefinesType") as true, and it creates that set on first
                 // use. A null argument does nothing.
                 [LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void linkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
                         // The set is created lazily, so a freshly made property set holding null
                         // there still gets linked.
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -183,14 +183,14 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                // The opposite of linkDefinesType. It does nothing for null, when b("DefinesType")
+                // The opposite of linkDefinesType. It does nothing for null, when hasInverse("DefinesType")
                 // is false, or when no DefinesType set exists yet. It never creates one.
                 [LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove(this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -222,13 +222,13 @@ namespace com.solnero.ifctoolbox.ifc
                             IfcPropertySetDefinition item;
                             // The same b, then create, then add sequence as linkDefinesType, but
                             // applied in place to the field's members.
-                            if (((InternalAccessClass)(object)(item = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(object)(item = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)item).a("DefinesType") == null)
+                                if (((InternalAccessClass)(object)item).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)item).a("DefinesType", new SET());
+                                    ((InternalAccessClass)(object)item).setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET)((InternalAccessClass)(object)item).a("DefinesType")).add(this);
+                                ((SET)((InternalAccessClass)(object)item).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Tag, 8 ElementType, 9 PredefinedType. The list must hold at least ten entries in
                 // this order, otherwise get or the casts throw.
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(ArrayList values)
+                internal sealed override void setParameterList(ArrayList values)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)values.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)values.get(1);
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Clears every reference, including listeners, cloned objects and all inverse
                 // sets. stepLineNumber is kept. Nothing is unlinked from property sets before
                 // HasPropertySets is dropped.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.clonedObjects = null;
@@ -507,9 +507,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets an inverse set by attribute name. The names are the schema names without
                 // the "_Inverse" suffix. An unknown name throws a RuntimeException, so callers
-                // check it first with b(string).
+                // check it first with hasInverse(string).
                 [LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Reads an inverse set by name. It returns null for a known but unset attribute
                 // and throws for an unknown name.
                 [LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -573,11 +573,11 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(message);
                 }
 
-                // Returns true for exactly the five names that a(string) and a(string, object)
+                // Returns true for exactly the five names that getInverseValue(string) and setInverseValue(string, object)
                 // accept. It lets callers test a name without an exception, as linkDefinesType
                 // does before touching DefinesType.
                 [LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -604,19 +604,19 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                // The type names per attribute in the same order as a(ArrayList) and getStepLine.
+                // The type names per attribute in the same order as setParameterList(ArrayList) and getStepLine.
                 // IfcLabel appears at positions 2, 4, 7 and 8.
                 [LineNumberTable(486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPipeSegmentTypeEnum" };
                 }
 
-                // Expected classes per attribute in the same order as b(). OwnerHistory is given
+                // Expected classes per attribute in the same order as getParameterTypes(). OwnerHistory is given
                 // as the concrete Instance class, while the other entries are interfaces or SET
                 // and LIST.
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(494)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcPipeSegmentTypeEnum.Ifc2x3>.Value };
                 }
@@ -632,8 +632,8 @@ namespace com.solnero.ifctoolbox.ifc
                     // Builds one STEP line in the form "#<n>= IFCPIPESEGMENTTYPE(a1,...,a10);".
                     // With stepLineNumber 12 and every attribute null the result is "#12=
                     // IFCPIPESEGMENTTYPE($,$,$,$,$,$,$,$,$,$);". The attributes are written in the
-                    // same order as the indices in a(ArrayList), the names in b() and the classes
-                    // in c(), so all four must be changed together.
+                    // same order as the indices in setParameterList(ArrayList), the names in getParameterTypes() and the classes
+                    // in getParameterClasses(), so all four must be changed together.
                     string line = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCPIPESEGMENTTYPE(");
                     if (this.GlobalId != null)
                     {
@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Stores the number later used by getStepLine and getStepParameter. It should be
                 // assigned before writing, or the output refers to #0.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -740,16 +740,16 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
                 }
 
-                // Returns the list stored through b(ArrayList), which is null until it is set and
-                // after a() clears it.
+                // Returns the list stored through setStepParameters(ArrayList), which is null until it is set and
+                // after reset() clears it.
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.clonedObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.clonedObjects = objects;
                 }
@@ -1020,7 +1020,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // The inverse getters also return copies, or null when unset. The sets themselves
-                // are only replaced through a(string, object).
+                // are only replaced through setInverseValue(string, object).
                 [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;"), LineNumberTable(new byte[] { 164, 1, 104, 110 }), MethodImpl(MethodImplOptions.NoInlining)]
                 public virtual SET getHasAssignments_Inverse()
                 {
@@ -1496,13 +1496,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void linkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -1525,9 +1525,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove(this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -1556,13 +1556,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition item;
-                            if (((InternalAccessClass)(object)(item = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(object)(item = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)item).a("DefinesType") == null)
+                                if (((InternalAccessClass)(object)item).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)item).a("DefinesType", new SET());
+                                    ((InternalAccessClass)(object)item).setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET)((InternalAccessClass)(object)item).a("DefinesType")).add(this);
+                                ((SET)((InternalAccessClass)(object)item).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1771,7 +1771,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Same positional contract as in Ifc2x3, except that index 4 must be an
                 // IfcIdentifier.Ifc4.
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(ArrayList values)
+                internal sealed override void setParameterList(ArrayList values)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)values.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)values.get(1);
@@ -1788,7 +1788,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Ifc4 version: nulls all fields and the nine inverse sets, while stepLineNumber
                 // is kept.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.clonedObjects = null;
@@ -1816,7 +1816,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // The Ifc4 list has nine inverse names, including Nests, IsNestedBy, HasContext,
                 // Types and ReferencedBy. An unknown name throws.
                 [LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1871,7 +1871,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Returns the named Ifc4 inverse set, or null when it is unset. An unknown name
                 // throws.
                 [LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1914,10 +1914,10 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(message);
                 }
 
-                // Accepts the same nine names as the Ifc4 a(string) methods and returns false
+                // Accepts the same nine names as the Ifc4 getInverseValue(string) methods and returns false
                 // otherwise.
                 [LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1961,15 +1961,15 @@ namespace com.solnero.ifctoolbox.ifc
                 // Position 4 is IfcIdentifier here, which is the one entry that differs from the
                 // Ifc2x3 list.
                 [LineNumberTable(1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPipeSegmentTypeEnum" };
                 }
 
-                // Position 4 is IfcIdentifier.Ifc4. The order must stay aligned with b() and
-                // a(ArrayList).
+                // Position 4 is IfcIdentifier.Ifc4. The order must stay aligned with getParameterTypes() and
+                // setParameterList(ArrayList).
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(1494)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcPipeSegmentTypeEnum.Ifc4>.Value };
                 }
@@ -2072,7 +2072,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Ifc4 counterpart: stores the line number used in the STEP output.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -2084,13 +2084,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.clonedObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.clonedObjects = objects;
                 }

@@ -300,9 +300,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 237, 114, 114, 114, 114, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
-					// The value indices must match the order of b(), c() and getStepLine(): index
+					// The value indices must match the order of getParameterTypes(), getParameterClasses() and getStepLine(): index
 					// 0 to 7 for Ifc2x3. The casts throw if an entry has another type. Nothing is
 					// validated or copied, and no change event is fired.
 					RepeatS = (BOOLEAN)values.get(0);
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Pixel = (LIST)values.get(7);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops listeners, the object list and every attribute. After this call
 					// no change event reaches former listeners, and getStepLine writes "$" for
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(384)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// Ifc2x3 has no inverse attributes, so any name is rejected with a
 					// RuntimeException that carries the name.
@@ -344,7 +344,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(392)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Ifc2x3 has no inverse attributes, so a lookup of any name throws, just as
 					// setting one does.
@@ -352,26 +352,26 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// This always returns false, because Ifc2x3 declares no inverse attributes.
 					return false;
 				}
 
 				[LineNumberTable(412)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These names are listed in attribute order and must stay aligned with c() and
-					// a(ArrayList). Adding or reordering an attribute means changing all three
+					// These names are listed in attribute order and must stay aligned with getParameterClasses() and
+					// setParameterList(ArrayList). Adding or reordering an attribute means changing all three
 					// together.
 					return new string[] { "BOOLEAN", "BOOLEAN", "IfcSurfaceTextureEnum", "IfcCartesianTransformationOperator2D", "IfcInteger", "IfcInteger", "IfcInteger", "LIST<BINARY>" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(420)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The classes are in the same attribute order as b(). The transform entry
+					// The classes are in the same attribute order as getParameterTypes(). The transform entry
 					// names the concrete Instance class, not the interface.
 					return new Class[] { ClassLiteral<BOOLEAN>.Value, ClassLiteral<BOOLEAN>.Value, ClassLiteral<IfcSurfaceTextureEnum.Ifc2x3>.Value, ClassLiteral<IfcCartesianTransformationOperator2D.Ifc2x3.Instance>.Value, ClassLiteral<IfcInteger.Ifc2x3>.Value, ClassLiteral<IfcInteger.Ifc2x3>.Value, ClassLiteral<IfcInteger.Ifc2x3>.Value, ClassLiteral<LIST>.Value };
 				}
@@ -382,7 +382,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Ifc2x3 writes eight attributes in the order RepeatS, RepeatT, TextureType,
 					// TextureTransform, Width, Height, ColourComponents, Pixel. This is the same
-					// order as b(), c() and a(ArrayList). Each unset attribute is written as "$",
+					// order as getParameterTypes(), getParameterClasses() and setParameterList(ArrayList). Each unset attribute is written as "$",
 					// and every attribute except the last is followed by a comma. With step line
 					// number 5 and nothing set, the result is "#5=
 					// IFCPIXELTEXTURE($,$,$,$,$,$,$,$);".
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					// The number set here is used in getStepLine, getStepParameter and toString.
 					// Until it is set, the number is 0.
@@ -474,13 +474,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					objectList = arrayList;
 				}
@@ -780,7 +780,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/step/core/BINARY;>;")]
 				protected internal LIST Pixel;
 
-				// The inverse sets are filled only through a(string, object), and clone and the
+				// The inverse sets are filled only through setInverseValue(string, object), and clone and the
 				// copy constructor do not carry them over.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTextureCoordinate$Ifc4;>;")]
 				protected internal SET IsMappedBy_Inverse;
@@ -989,9 +989,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 163, 184, 114, 114, 114, 114, 114, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
-					// The value indices must match the order of b(), c() and getStepLine(): index
+					// The value indices must match the order of getParameterTypes(), getParameterClasses() and getStepLine(): index
 					// 0 to 8 for Ifc4, with Parameter at 4. The casts throw if an entry has
 					// another type. Nothing is validated or copied, and no change event is fired.
 					RepeatS = (BOOLEAN)values.get(0);
@@ -1005,7 +1005,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Pixel = (LIST)values.get(8);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops listeners, the object list, every attribute and both inverse
 					// sets. After this call no change event reaches former listeners.
@@ -1026,7 +1026,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 163, 222, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// Only "IsMappedBy" and "UsedInStyles" are accepted. The name comparison is
 					// case-sensitive. The object is stored by reference, no change event is fired,
@@ -1047,7 +1047,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 163, 235, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// The two names here are the same ones accepted by the setter above. Any other
 					// name throws rather than returning null.
@@ -1065,26 +1065,26 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 163, 247, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
-					// This must list the same names that a(string) and a(string, object) accept.
+					// This must list the same names that getInverseValue(string) and setInverseValue(string, object) accept.
 					return java.lang.String.instancehelper_equals(text, "IsMappedBy") || java.lang.String.instancehelper_equals(text, "UsedInStyles");
 				}
 
 				[LineNumberTable(1145)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These names are listed in attribute order and must stay aligned with c() and
-					// a(ArrayList). Adding or reordering an attribute means changing all three
+					// These names are listed in attribute order and must stay aligned with getParameterClasses() and
+					// setParameterList(ArrayList). Adding or reordering an attribute means changing all three
 					// together.
 					return new string[] { "BOOLEAN", "BOOLEAN", "IfcIdentifier", "IfcCartesianTransformationOperator2D", "LIST<IfcIdentifier>", "IfcInteger", "IfcInteger", "IfcInteger", "LIST<BINARY>" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1153)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The classes are in the same attribute order as b(). The transform entry
+					// The classes are in the same attribute order as getParameterTypes(). The transform entry
 					// names the concrete Instance class, not the interface.
 					return new Class[] { ClassLiteral<BOOLEAN>.Value, ClassLiteral<BOOLEAN>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<IfcCartesianTransformationOperator2D.Ifc4.Instance>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcInteger.Ifc4>.Value, ClassLiteral<IfcInteger.Ifc4>.Value, ClassLiteral<IfcInteger.Ifc4>.Value, ClassLiteral<LIST>.Value };
 				}
@@ -1095,7 +1095,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Ifc4 writes nine attributes in the order RepeatS, RepeatT, Mode,
 					// TextureTransform, Parameter, Width, Height, ColourComponents, Pixel. This is
-					// the same order as b(), c() and a(ArrayList). Each unset attribute is written
+					// the same order as getParameterTypes(), getParameterClasses() and setParameterList(ArrayList). Each unset attribute is written
 					// as "$", and every attribute except the last is followed by a comma. With
 					// step line number 7 and nothing set, the result is "#7=
 					// IFCPIXELTEXTURE($,$,$,$,$,$,$,$,$);".
@@ -1177,7 +1177,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					// The number set here is used in getStepLine, getStepParameter and toString.
 					// Until it is set, the number is 0.
@@ -1195,13 +1195,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					objectList = arrayList;
 				}

@@ -183,17 +183,17 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// Position 0 is SizeInX and position 1 is SizeInY, matching the order in b()
-					// and c() and the order written by getStepLine. The list needs at least two
+					// Position 0 is SizeInX and position 1 is SizeInY, matching the order in getParameterTypes()
+					// and getParameterClasses() and the order written by getStepLine. The list needs at least two
 					// entries, and each entry must be an Ifc2x3 length measure or the cast throws.
 					// Unlike the setters, this path fires no change event.
 					SizeInX = (IfcLengthMeasure.Ifc2x3)parameters.get(0);
 					SizeInY = (IfcLengthMeasure.Ifc2x3)parameters.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops listeners, clone bookkeeping, both sizes and both inverse sets.
 					// It leaves stepLineNumber as it is.
@@ -213,10 +213,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the names "LayerAssignments" and "StyledByItem" are accepted; any other
-					// name throws, so a caller should check b(string) first. In this schema the
+					// name throws, so a caller should check hasInverse(string) first. In this schema the
 					// name is plural, unlike the Ifc4 variant.
 					bool flag = java.lang.String.instancehelper_equals(attributeName, "LayerAssignments");
 					if (flag)
@@ -248,11 +248,11 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// The lookup uses the same two names as the setter above and throws for any
-					// other, so the accepted names must be kept in sync across a(string, object),
-					// a(string) and b(string).
+					// other, so the accepted names must be kept in sync across setInverseValue(string, object),
+					// getInverseValue(string) and hasInverse(string).
 					bool flag = java.lang.String.instancehelper_equals(attributeName, "LayerAssignments");
 					object result;
 					if (flag)
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// This reports true exactly for the names the other inverse accessors accept,
 					// so it never throws.
@@ -311,10 +311,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(223)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Two entries, one per explicit attribute, in the same order as the parameter
-					// list read by a(ArrayList); the count must stay in step with c() and with
+					// list read by setParameterList(ArrayList); the count must stay in step with getParameterClasses() and with
 					// getStepLine.
 					return new string[]
 					{
@@ -325,10 +325,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(231)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// The runtime types for the two parameters are both the Ifc2x3 measure, in the
-					// same positions as the names in b().
+					// same positions as the names in getParameterTypes().
 					return new java.lang.Class[]
 					{
 						ikvm.@internal.ClassLiteral<IfcLengthMeasure.Ifc2x3>.Value,
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -400,19 +400,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool flag)
 				{
 					// When another entity references this one, it gets only "#" and the line
-					// number, so the number must be assigned through a(int) before any referencing
+					// number, so the number must be assigned through setStepLineNumber(int) before any referencing
 					// line is written; with the default of 0 every reference would read "#0".
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -749,17 +749,17 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// Position 0 is SizeInX and position 1 is SizeInY, matching the order in b()
-					// and c() and the order written by getStepLine. The list needs at least two
+					// Position 0 is SizeInX and position 1 is SizeInY, matching the order in getParameterTypes()
+					// and getParameterClasses() and the order written by getStepLine. The list needs at least two
 					// entries, and each entry must be an Ifc4 length measure or the cast throws.
 					// Unlike the setters, this path fires no change event.
 					SizeInX = (IfcLengthMeasure.Ifc4)parameters.get(0);
 					SizeInY = (IfcLengthMeasure.Ifc4)parameters.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops listeners, clone bookkeeping, both sizes and both inverse sets.
 					// It leaves stepLineNumber as it is.
@@ -779,10 +779,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the names "LayerAssignment" and "StyledByItem" are accepted; any other
-					// name throws, so a caller should check b(string) first. In this schema the
+					// name throws, so a caller should check hasInverse(string) first. In this schema the
 					// name is singular, unlike the Ifc2x3 variant.
 					bool flag = java.lang.String.instancehelper_equals(attributeName, "LayerAssignment");
 					if (flag)
@@ -814,11 +814,11 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// The lookup uses the same two names as the setter above and throws for any
-					// other, so the accepted names must be kept in sync across a(string, object),
-					// a(string) and b(string).
+					// other, so the accepted names must be kept in sync across setInverseValue(string, object),
+					// getInverseValue(string) and hasInverse(string).
 					bool flag = java.lang.String.instancehelper_equals(attributeName, "LayerAssignment");
 					object result;
 					if (flag)
@@ -851,7 +851,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// This reports true exactly for the names the other inverse accessors accept,
 					// so it never throws.
@@ -877,10 +877,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(603)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Two entries, one per explicit attribute, in the same order as the parameter
-					// list read by a(ArrayList); the count must stay in step with c() and with
+					// list read by setParameterList(ArrayList); the count must stay in step with getParameterClasses() and with
 					// getStepLine.
 					return new string[]
 					{
@@ -891,10 +891,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(611)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// The runtime types for the two parameters are both the Ifc4 measure, in the
-					// same positions as the names in b().
+					// same positions as the names in getParameterTypes().
 					return new java.lang.Class[]
 					{
 						ikvm.@internal.ClassLiteral<IfcLengthMeasure.Ifc4>.Value,
@@ -944,7 +944,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -957,13 +957,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

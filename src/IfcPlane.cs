@@ -97,7 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Position = iapdi;
 				}
 
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Element 0 must be a placement of this schema or null, or the cast throws.
 					Position = (IfcAxis2Placement3D.Ifc2x3)parameters.get(0);
@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference, including listeners and inverse sets. The line number is
 				/// kept.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -120,7 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Accepts only the names "LayerAssignments" and "StyledByItem". Any other name
 				/// throws, and value must be a SET or null.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -150,19 +150,19 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return String.instancehelper_equals(attributeName, "LayerAssignments") || String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Holds one entry per attribute, in attribute order. It must stay aligned with
 					// the array built in the method below.
 					return new string[1] { "IfcAxis2Placement3D" };
 				}
 
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[1] { ClassLiteral<IfcAxis2Placement3D.Ifc2x3.Instance>.Value };
 				}
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -192,12 +192,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Position = iapdi;
 				}
 
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					Position = (IfcAxis2Placement3D.Ifc4)parameters.get(0);
 				}
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Clears all references. The line number is kept.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only "LayerAssignment" and "StyledByItem" are accepted here, so the plural name
 				/// used by the older schema throws.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -426,18 +426,18 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return String.instancehelper_equals(attributeName, "LayerAssignment") || String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Must stay index-aligned with the class array below.
 					return new string[1] { "IfcAxis2Placement3D" };
 				}
 
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[1] { ClassLiteral<IfcAxis2Placement3D.Ifc4.Instance>.Value };
 				}
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -462,12 +462,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}

@@ -105,8 +105,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcPlateType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcBuildingElementType.Ifc2x3, IfcBuildingElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcPlateType
 			{
-				// This is held only so the base class can store and return it through d() and
-				// b(ArrayList). Nothing in this class reads it otherwise.
+				// This is held only so the base class can store and return it through getStepParameters() and
+				// setStepParameters(ArrayList). Nothing in this class reads it otherwise.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
@@ -117,7 +117,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet changeListeners;
 
 				// This is the entity number used in "#n" references and at the start of the
-				// written line. It defaults to 0 until a(int) assigns it, and clone does not copy
+				// written line. It defaults to 0 until setStepLineNumber(int) assigns it, and clone does not copy
 				// it.
 				private int stepLineNumber;
 
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 ElementType;
 				protected internal IfcPlateTypeEnum.Ifc2x3 PredefinedType;
 
-				 // The inverse fields are filled only from outside, through a(string, object).
+				 // The inverse fields are filled only from outside, through setInverseValue(string, object).
 				 // Nothing in this class adds to them, and none of them is written to the exchange
 				 // line.
 				 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This keeps the bidirectional link: each property set listed here must hold this
 				// type in its own DefinesType inverse set. The inverse set is created on first
-				// use. Property sets that do not report a DefinesType inverse through b(string)
+				// use. Property sets that do not report a DefinesType inverse through hasInverse(string)
 				// are skipped, as is a null argument.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{162, 174, 131, 146, 146, 149, 188})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -180,14 +180,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// b is checked before a because a throws a RuntimeException for an attribute
 					// name the target does not support.
-					if (propertySet != null && ((InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass) propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass) propertySet).a("DefinesType", (object) new SET());
+							((InternalAccessClass) propertySet).setInverseValue("DefinesType", (object) new SET());
 						}
 
-						((SET) ((InternalAccessClass) propertySet).a("DefinesType")).@add((CloneableObject) this);
+						((SET) ((InternalAccessClass) propertySet).getInverseValue("DefinesType")).@add((CloneableObject) this);
 					}
 				}
 				
@@ -217,9 +217,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass) propertySet).b("DefinesType") && ((InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass) propertySet).hasInverse("DefinesType") && ((InternalAccessClass) propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET) ((InternalAccessClass) propertySet).a("DefinesType")).@remove((object) this);
+						((SET) ((InternalAccessClass) propertySet).getInverseValue("DefinesType")).@remove((object) this);
 					}
 				}
 				
@@ -259,14 +259,14 @@ namespace com.solnero.ifctoolbox.ifc
 							// This adds without first removing, so it relies on the target SET to
 							// ignore this type if it is already present. Calling it twice must not
 							// produce duplicate back-links.
-							if (((InternalAccessClass) (propertySet = (IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass) (propertySet = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass) propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass) propertySet).a("DefinesType", (object) new SET());
+									((InternalAccessClass) propertySet).setInverseValue("DefinesType", (object) new SET());
 								}
 
-								((SET) ((InternalAccessClass) propertySet).a("DefinesType")).@add((CloneableObject) this);
+								((SET) ((InternalAccessClass) propertySet).getInverseValue("DefinesType")).@add((CloneableObject) this);
 							}
 						}
 					}
@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3) parameters.get(1);
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// attributes and every inverse set, but keeps the step line number. It does not
 				// unlink this type from the property sets it referenced. The setters are bypassed,
 				// so no event fires.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -569,11 +569,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This stores an inverse relation set by its attribute name. The names accepted
-				// here must stay in step with b(string) and a(string). An unsupported name throws
-				// a RuntimeException naming the attribute, so callers probe with b(string) first.
+				// here must stay in step with hasInverse(string) and getInverseValue(string). An unsupported name throws
+				// a RuntimeException naming the attribute, so callers probe with hasInverse(string) first.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					if (attribute.Equals("HasAssignments"))
 					{
@@ -609,7 +609,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// relation is still unset. An unsupported name throws.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					if (attribute.Equals("HasAssignments"))
 					{
@@ -637,12 +637,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This reports whether a name is one of this entity's inverse attributes. It never
-				// throws, so it is the check to make before calling a(string) or a(string,
+				// throws, so it is the check to make before calling getInverseValue(string) or setInverseValue(string,
 				// object). DefinesType is not one of them, so property sets elsewhere cannot link
 				// back to this type through that name.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					if (attribute.Equals("HasAssignments"))
 					{
@@ -668,10 +668,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This gives one type name per attribute in the fixed exchange order, ten entries
-				// long. The array must line up index for index with c() and with the parameter
-				// list read by a(ArrayList).
+				// long. The array must line up index for index with getParameterClasses() and with the parameter
+				// list read by setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Entry 4 is "IfcLabel" in this schema; the other schema uses "IfcIdentifier"
 					// at that position.
@@ -680,7 +680,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These are the classes expected at each of the ten positions. Entry 1 names
 					// the concrete owner history instance class rather than its interface, unlike
@@ -697,7 +697,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					// The line number is taken as currently stored. If a(int) has not been called
+					// The line number is taken as currently stored. If setStepLineNumber(int) has not been called
 					// yet, it is 0.
 					string stepLine = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCPLATETYPE(";
 					if (GlobalId != null)
@@ -791,7 +791,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This sets the number used by getStepLine, getStepParameter and toString. Nothing
 				// here checks that it is positive or unique.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -806,13 +806,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -1134,7 +1134,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Each inverse getter returns a copy of the set, or null when the relation has
-				// never been registered through a(string, object).
+				// never been registered through setInverseValue(string, object).
 				[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{164, 1, 104, 110})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1440,7 +1440,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// This is the entity number for "#n" references. It stays 0 until a(int) is called
+				// This is the entity number for "#n" references. It stays 0 until setStepLineNumber(int) is called
 				// and is not copied by clone.
 				private int stepLineNumber;
 
@@ -1467,7 +1467,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 ElementType;
 				protected internal IfcPlateTypeEnum.Ifc4 PredefinedType;
 
-				 // These inverse sets are assigned only through a(string, object) and are never
+				 // These inverse sets are assigned only through setInverseValue(string, object) and are never
 				 // written to the exchange line.
 				 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal SET HasAssignments_Inverse = null;
@@ -1506,19 +1506,19 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This adds this type to the property set's DefinesType inverse set, creating that
 				// set on first use. It skips null and property sets that do not report DefinesType
-				// through b(string).
+				// through hasInverse(string).
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{166, 150, 131, 146, 146, 149, 188})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void linkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass) propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass) propertySet).a("DefinesType", (object) new SET());
+							((InternalAccessClass) propertySet).setInverseValue("DefinesType", (object) new SET());
 						}
 
-						((SET) ((InternalAccessClass) propertySet).a("DefinesType")).@add((CloneableObject) this);
+						((SET) ((InternalAccessClass) propertySet).getInverseValue("DefinesType")).@add((CloneableObject) this);
 					}
 				}
 				
@@ -1546,9 +1546,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass) propertySet).b("DefinesType") && ((InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass) propertySet).hasInverse("DefinesType") && ((InternalAccessClass) propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET) ((InternalAccessClass) propertySet).a("DefinesType")).@remove((object) this);
+						((SET) ((InternalAccessClass) propertySet).getInverseValue("DefinesType")).@remove((object) this);
 					}
 				}
 				
@@ -1583,14 +1583,14 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition propertySet;
-							if (((InternalAccessClass) (propertySet = (IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass) (propertySet = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass) propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass) propertySet).a("DefinesType", (object) new SET());
+									((InternalAccessClass) propertySet).setInverseValue("DefinesType", (object) new SET());
 								}
 
-								((SET) ((InternalAccessClass) propertySet).a("DefinesType")).@add((CloneableObject) this);
+								((SET) ((InternalAccessClass) propertySet).getInverseValue("DefinesType")).@add((CloneableObject) this);
 							}
 						}
 					}
@@ -1831,7 +1831,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -1850,7 +1850,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This resets every field except the line number. It does not remove this type
 				// from the DefinesType sets of the property sets it held.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -1875,11 +1875,11 @@ namespace com.solnero.ifctoolbox.ifc
 					ReferencedBy_Inverse = null;
 				}
 				
-				// This stores an inverse set by name. The nine accepted names must match b(string)
-				// and a(string). Any other name throws a RuntimeException that includes the name.
+				// This stores an inverse set by name. The nine accepted names must match hasInverse(string)
+				// and getInverseValue(string). Any other name throws a RuntimeException that includes the name.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					if (attribute.Equals("HasAssignments"))
 					{
@@ -1930,7 +1930,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// returns null while unset, and throws for an unknown name.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					if (attribute.Equals("HasAssignments"))
 					{
@@ -1974,10 +1974,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This reports which inverse names exist on this entity without ever throwing.
-				// Callers check it before a(string) or a(string, object).
+				// Callers check it before getInverseValue(string) or setInverseValue(string, object).
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					if (attribute.Equals("HasAssignments"))
 					{
@@ -2019,9 +2019,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This gives the ten attribute type names in exchange order, kept index-aligned
-				// with c() and a(ArrayList).
+				// with getParameterClasses() and setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Position 4 is "IfcIdentifier" here; the older schema has "IfcLabel" there.
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPlateTypeEnum"};
@@ -2029,7 +2029,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(1494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These are the expected classes per position. Position 1 names the concrete
 					// owner history instance class.
@@ -2132,7 +2132,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This assigns the entity number used in the written line and in references. It is
 				// not validated.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2146,13 +2146,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

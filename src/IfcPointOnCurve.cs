@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Stays 0 until a(int) assigns it, so getStepLine and getStepParameter print "#0"
+				// Stays 0 until setStepLineNumber(int) assigns it, so getStepLine and getStepParameter print "#0"
 				// for an entity that has not been numbered.
 				private int stepLineNumber;
 
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Index 0 is the basis curve and index 1 the point parameter, the same order as
-				// b() and c(). A list shorter than two fails on get. No change event fires.
+				// getParameterTypes() and getParameterClasses(). A list shorter than two fails on get. No change event fires.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]
 				{
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.BasisCurve = (IfcCurve.Ifc2x3)parameters.get(0);
 					this.PointParameter = (IfcParameterValue.Ifc2x3)parameters.get(1);
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and inverse sets. The line number is
 				// kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				// Reads an inverse set by the same two names as a(string, object). An unknown name
+				// Reads an inverse set by the same two names as setInverseValue(string, object). An unknown name
 				// throws rather than returning null.
 				[LineNumberTable(new byte[]
 				{
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				// Must accept exactly the names that a(string) and a(string, object) handle, or
+				// Must accept exactly the names that getInverseValue(string) and setInverseValue(string, object) handle, or
 				// callers that check first will still hit the throw.
 				[LineNumberTable(new byte[]
 				{
@@ -283,14 +283,14 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "LayerAssignments") || String.instancehelper_equals(name, "StyledByItem");
 				}
 
-				// Attribute type names in the same order as the list read by a(ArrayList).
+				// Attribute type names in the same order as the list read by setParameterList(ArrayList).
 				[LineNumberTable(223)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// version-neutral IfcCurve and the second the Ifc2x3 parameter type.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(231)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -365,13 +365,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -699,7 +699,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.PointParameter = ipvi;
 				}
 
-				// Index 0 is the curve and index 1 the parameter, matching b() and c(). No event
+				// Index 0 is the curve and index 1 the parameter, matching getParameterTypes() and getParameterClasses(). No event
 				// fires.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]
@@ -709,13 +709,13 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.BasisCurve = (IfcCurve.Ifc4)parameters.get(0);
 					this.PointParameter = (IfcParameterValue.Ifc4)parameters.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -736,7 +736,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -762,7 +762,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -777,7 +777,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				// Must stay in step with the names accepted by a(string) and a(string, object).
+				// Must stay in step with the names accepted by getInverseValue(string) and setInverseValue(string, object).
 				[LineNumberTable(new byte[]
 				{
 					161,
@@ -787,13 +787,13 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "LayerAssignment") || String.instancehelper_equals(name, "StyledByItem");
 				}
 
 				[LineNumberTable(603)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -804,7 +804,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(611)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -852,7 +852,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -864,13 +864,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -215,17 +215,17 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
-					// The list positions 0, 1 and 2 must follow the attribute order given by b()
-					// and c(). A list shorter than three throws, and an element of the wrong
+					// The list positions 0, 1 and 2 must follow the attribute order given by getParameterTypes()
+					// and getParameterClasses(). A list shorter than three throws, and an element of the wrong
 					// schema type fails the cast.
 					this.BasisSurface = (IfcSurface.Ifc2x3)e.get(0);
 					this.PointParameterU = (IfcParameterValue.Ifc2x3)e.get(1);
 					this.PointParameterV = (IfcParameterValue.Ifc2x3)e.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops every reference the object holds, including listeners and inverse
 					// sets. stepLineNumber is left unchanged.
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// The name must match exactly and is case-sensitive. A name this schema does
 					// not define throws, and so does a value that is not a SET.
@@ -275,9 +275,9 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
-					// An unknown name throws here. b(string) answers the same question by
+					// An unknown name throws here. hasInverse(string) answers the same question by
 					// returning false instead of throwing.
 					if (e.Equals("LayerAssignments"))
 					{
@@ -300,9 +300,9 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
-					// This accepts exactly the names handled by a(string, object) and a(string),
+					// This accepts exactly the names handled by setInverseValue(string, object) and getInverseValue(string),
 					// so callers can test a name before they use it.
 					if (e.Equals("LayerAssignments"))
 					{
@@ -316,10 +316,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(258)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The order is surface, U, V. It must stay aligned with c(), with the indexes
-					// read in a(ArrayList) and with the argument order written by getStepLine().
+					// The order is surface, U, V. It must stay aligned with getParameterClasses(), with the indexes
+					// read in setParameterList(ArrayList) and with the argument order written by getStepLine().
 					return new string[]
 					{
 						"IfcSurface",
@@ -330,9 +330,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(266)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The entries are in the same order as b(). The first entry is the shared
+					// The entries are in the same order as getParameterTypes(). The first entry is the shared
 					// IfcSurface type, while the two parameters use the Ifc2x3 type.
 					return new Class[]
 					{
@@ -398,7 +398,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.stepLineNumber = e;
 				}
@@ -413,13 +413,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					this.cloneableObjects = e;
 				}
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// This stays 0 until a(int) assigns it, so an unnumbered point prints as
+				// This stays 0 until setStepLineNumber(int) assigns it, so an unnumbered point prints as
 				// "IfcPointOnSurface(#0)" and writes "#0=" lines.
 				private int stepLineNumber;
 
@@ -802,16 +802,16 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
-					// The positions 0, 1 and 2 follow the same order as b() and c(). The elements
+					// The positions 0, 1 and 2 follow the same order as getParameterTypes() and getParameterClasses(). The elements
 					// must be the Ifc4 types, because Ifc2x3 values fail the cast.
 					this.BasisSurface = (IfcSurface.Ifc4)e.get(0);
 					this.PointParameterU = (IfcParameterValue.Ifc4)e.get(1);
 					this.PointParameterV = (IfcParameterValue.Ifc4)e.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -832,7 +832,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// The Ifc4 key is "LayerAssignment", singular, where the Ifc2x3 form uses
 					// "LayerAssignments". The two are not interchangeable.
@@ -859,7 +859,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (e.Equals("LayerAssignment"))
 					{
@@ -882,7 +882,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if (e.Equals("LayerAssignment"))
 					{
@@ -896,7 +896,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(689)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -908,9 +908,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(697)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The entries are in the same order as b(). The first entry is the shared
+					// The entries are in the same order as getParameterTypes(). The first entry is the shared
 					// IfcSurface type, while the two parameters use the Ifc4 type.
 					return new Class[]
 					{
@@ -972,7 +972,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.stepLineNumber = e;
 				}
@@ -985,13 +985,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					this.cloneableObjects = e;
 				}

@@ -188,15 +188,15 @@ namespace com.solnero.ifctoolbox.ifc
 					80,
 					146
 				})]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
-					// Parameters arrive in the order given by b() and c(), so index 0 is the
+					// Parameters arrive in the order given by getParameterTypes() and getParameterClasses(), so index 0 is the
 					// polygon list. The list must be non-empty and hold a LIST there, or this
 					// throws. No change event is fired.
 					this.Polygon = (LIST)arrayList.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, listeners included, and fires no event. Listeners are
 					// cleared first so nothing is told about the teardown.
@@ -217,11 +217,11 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
-					// Inverse attribute names are the 2x3 spellings. Keep this method, a(string)
-					// and b(string) accepting exactly the same names, because the reader of
-					// inverses relies on b(string) before calling the other two.
+					// Inverse attribute names are the 2x3 spellings. Keep this method, getInverseValue(string)
+					// and hasInverse(string) accepting exactly the same names, because the reader of
+					// inverses relies on hasInverse(string) before calling the other two.
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
 						this.LayerAssignments_Inverse = (SET)obj;
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -271,16 +271,16 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "LayerAssignments") || String.instancehelper_equals(name, "StyledByItem");
 				}
 
 				[LineNumberTable(257)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// One entry per explicit attribute, in the same order as c() and the index
-					// read in a(ArrayList). Add or reorder all three together.
+					// One entry per explicit attribute, in the same order as getParameterClasses() and the index
+					// read in setParameterList(ArrayList). Add or reorder all three together.
 					return new string[]
 					{
 						"LIST<IfcCartesianPoint>"
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(265)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNo)
+				internal sealed override void setStepLineNumber(int lineNo)
 				{
 					// Sets the number used by getStepLine, getStepParameter and toString. It stays
 					// 0 until assigned.
@@ -347,13 +347,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					this.parameterObjects = arrayList;
 				}
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.LayerAssignments_Inverse != null)
 					{
-						// Null means no layer assignment has been recorded through a(string,
+						// Null means no layer assignment has been recorded through setInverseValue(string,
 						// object).
 						return new com.solnero.step.core.SET((java.util.ArrayList)this.LayerAssignments_Inverse);
 					}
@@ -776,14 +776,14 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					// Same contract as the 2x3 class: element 0 is the polygon LIST, and no change
 					// event is fired.
 					this.Polygon = (LIST)arrayList.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Same teardown as the 2x3 class. The layer field here uses the singular name.
 					this.changeListeners = null;
@@ -803,10 +803,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
 					// The Ifc4 key is "LayerAssignment" (singular), unlike the 2x3 class. Match
-					// this name, and not the 2x3 one, in a(string) and b(string).
+					// this name, and not the 2x3 one, in getInverseValue(string) and hasInverse(string).
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
 						this.LayerAssignment_Inverse = (SET)obj;
@@ -831,7 +831,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -854,15 +854,15 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "LayerAssignment") || String.instancehelper_equals(name, "StyledByItem");
 				}
 
 				[LineNumberTable(701)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Must stay parallel with c() and the index used in a(ArrayList).
+					// Must stay parallel with getParameterClasses() and the index used in setParameterList(ArrayList).
 					return new string[]
 					{
 						"LIST<IfcCartesianPoint>"
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(709)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -907,7 +907,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNo)
+				internal sealed override void setStepLineNumber(int lineNo)
 				{
 					this.stepLineNumber = lineNo;
 				}
@@ -921,13 +921,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					this.parameterObjects = arrayList;
 				}

@@ -157,10 +157,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Fills the four attributes by position 0..3 in the same order getStepLine writes
-				/// them and b() names them; a list shorter than four throws, and a wrong element
+				/// them and getParameterTypes() names them; a list shorter than four throws, and a wrong element
 				/// type fails the cast. No change event is fired.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					BaseSurface = (IfcSurface.Ifc2x3)parameters.get(0);
 					AgreementFlag = (BOOLEAN)parameters.get(1);
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears every reference including listeners and the attribute list, leaving the
 				/// instance empty; no listener is told.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					attributeList = null;
@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only "LayerAssignments" and "StyledByItem" are accepted; any other name throws a
 				/// RuntimeException naming it.
 				/// </summary>
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Same two names as the setter above; an unknown name throws rather than returning
 				/// null.
 				/// </summary>
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Unlike the two methods above, an unknown name yields false instead of throwing.
 				/// </summary>
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -238,9 +238,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Type names of the four attributes in the order used by getStepLine and
-				/// a(ArrayList).
+				/// setParameterList(ArrayList).
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Classes of the four attributes, in the same order as the type names above.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[4]
 					{
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -323,12 +323,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return attributeList;
 				}
 
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					attributeList = list;
 				}
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 					PolygonalBoundary = ibci;
 				}
 
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					BaseSurface = (IfcSurface.Ifc4)parameters.get(0);
 					AgreementFlag = (BOOLEAN)parameters.get(1);
@@ -593,7 +593,7 @@ namespace com.solnero.ifctoolbox.ifc
 					PolygonalBoundary = (IfcBoundedCurve.Ifc4)parameters.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					attributeList = null;
@@ -609,7 +609,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only "LayerAssignment" and "StyledByItem" are accepted; any other name throws a
 				/// RuntimeException naming it.
 				/// </summary>
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -640,7 +640,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Unlike the two methods above, an unknown name yields false instead of throwing.
 				/// </summary>
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -653,7 +653,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -664,7 +664,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[4]
 					{
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -727,12 +727,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return attributeList;
 				}
 
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					attributeList = list;
 				}

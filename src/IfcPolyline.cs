@@ -167,14 +167,14 @@ namespace com.solnero.ifctoolbox.ifc
 					80,
 					146
 				})]
-				internal override sealed void a(ArrayList list)
+				internal override sealed void setParameterList(ArrayList list)
 				{
 					// Bulk load of the single attribute from element 0, with no type check and no
 					// change event. An empty list makes get(0) throw.
 					Points = (LIST)list.get(0);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Clears every reference, including the listeners, without notifying them.
 					listeners = null;
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string str, object obj)
+				internal override sealed void setInverseValue(string str, object obj)
 				{
 					// The Ifc2x3 name is plural "LayerAssignments", while Ifc4 uses
 					// "LayerAssignment". The match is exact and case-sensitive, and any other name
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object a(string str)
+				internal override sealed object getInverseValue(string str)
 				{
 					if (str.Equals("LayerAssignments"))
 					{
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool b(string str)
+				internal override sealed bool hasInverse(string str)
 				{
 					// Unlike the two a overloads, an unknown name gives false here instead of an
 					// exception, so callers can test a name before setting or reading it.
@@ -260,10 +260,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(257)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Describes the one explicit attribute. Its single entry lines up with the
-					// single class that c() returns.
+					// single class that getParameterClasses() returns.
 					return new string[1]
 					{
 						"LIST<IfcCartesianPoint>"
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(265)]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -310,7 +310,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 
-				internal override sealed void a(int num)
+				internal override sealed void setStepLineNumber(int num)
 				{
 					stepLineNumber = num;
 				}
@@ -324,13 +324,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList list)
+				internal override sealed void setStepParameters(ArrayList list)
 				{
 					parameterList = list;
 				}
@@ -726,14 +726,14 @@ namespace com.solnero.ifctoolbox.ifc
 					12,
 					146
 				})]
-				internal override sealed void a(ArrayList list)
+				internal override sealed void setParameterList(ArrayList list)
 				{
 					// Bulk load of the single attribute from element 0, with no type check and no
 					// change event. An empty list makes get(0) throw.
 					Points = (LIST)list.get(0);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Clears every reference, including the listeners, without notifying them.
 					listeners = null;
@@ -752,7 +752,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string str, object obj)
+				internal override sealed void setInverseValue(string str, object obj)
 				{
 					// The Ifc4 name is singular "LayerAssignment", while Ifc2x3 uses
 					// "LayerAssignments". The match is exact and case-sensitive, and any other
@@ -780,7 +780,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object a(string str)
+				internal override sealed object getInverseValue(string str)
 				{
 					if (str.Equals("LayerAssignment"))
 					{
@@ -803,7 +803,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool b(string str)
+				internal override sealed bool hasInverse(string str)
 				{
 					// Unlike the two a overloads, an unknown name gives false here instead of an
 					// exception, so callers can test a name before setting or reading it.
@@ -819,10 +819,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(701)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Describes the one explicit attribute. Its single entry lines up with the
-					// single class that c() returns.
+					// single class that getParameterClasses() returns.
 					return new string[1]
 					{
 						"LIST<IfcCartesianPoint>"
@@ -831,7 +831,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(709)]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -869,7 +869,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 
-				internal override sealed void a(int num)
+				internal override sealed void setStepLineNumber(int num)
 				{
 					stepLineNumber = num;
 				}
@@ -883,13 +883,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList list)
+				internal override sealed void setStepParameters(ArrayList list)
 				{
 					parameterList = list;
 				}

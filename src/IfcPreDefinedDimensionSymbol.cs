@@ -91,13 +91,13 @@ namespace com.solnero.ifctoolbox.ifc
 					Name = ili;
 				}
 
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// Index 0 must hold an IfcLabel.Ifc2x3 or the cast throws.
 					Name = (IfcLabel.Ifc2x3) arrayList.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -107,34 +107,34 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The entity has no inverse attributes, so any name is rejected.
 				/// </summary>
-				internal sealed override void a(string text, object value)
+				internal sealed override void setInverseValue(string text, object value)
 				{
 					string message = "Unknown inverse attribute: " + text;
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string message = "Unknown inverse attribute: " + text;
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The parameter type names must stay in the same order and count as the
-					// classes returned by c().
+					// classes returned by getParameterClasses().
 					return new string[1]
 					{
 						"IfcLabel"
 					};
 				}
 
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[1]
 					{
@@ -159,7 +159,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -170,12 +170,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					stepParameters = arrayList;
 				}

@@ -106,19 +106,19 @@ namespace com.solnero.ifctoolbox.ifc
 					Name = ili;
 				}
 
-				// Expects the label at index 0, matching the single entries returned by b() and
-				// c(). An empty list throws IndexOutOfBoundsException.
+				// Expects the label at index 0, matching the single entries returned by getParameterTypes() and
+				// getParameterClasses(). An empty list throws IndexOutOfBoundsException.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 54, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					Name = (IfcLabel.Ifc2x3)parameters.get(0);
 				}
 
 				// Drops listeners, the stored object list and the label. The step line number is
 				// kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -126,10 +126,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This entity has no inverse attributes, so every name is rejected. This agrees
-				// with b(string) always returning false.
+				// with hasInverse(string) always returning false.
 				[LineNumberTable(123)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string msg = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(msg);
@@ -137,28 +137,28 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(131)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string msg = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(msg);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
-				// Parallel to c(): one attribute, one type, in the same order as the list read by
-				// a(ArrayList).
+				// Parallel to getParameterClasses(): one attribute, one type, in the same order as the list read by
+				// setParameterList(ArrayList).
 				[LineNumberTable(151)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[1] { "IfcLabel" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(159)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[1] { ClassLiteral<IfcLabel.Ifc2x3>.Value };
 				}
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -197,13 +197,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

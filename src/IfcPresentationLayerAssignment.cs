@@ -128,17 +128,17 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addLayerAssignment(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3 item)
 				{
-					// Items whose b("LayerAssignments") is false carry no back-reference slot, so
-					// they are silently skipped rather than failing in a(...).
-					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+					// Items whose hasInverse("LayerAssignments") is false carry no back-reference slot, so
+					// they are silently skipped rather than failing in setInverseValue.
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments"))
 					{
 						// The inverse set is created lazily on the item, so the first layer that
 						// claims an item allocates it; later layers only add to it.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignments", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).@add(this);
 					}
 				}
 				
@@ -168,9 +168,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// All three checks are needed: a null item, an item without the slot, or an
 					// item whose slot was never filled must be left untouched instead of throwing.
-					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") != null)
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).@remove(this);
 					}
 				}
 				
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private void registerInverseAttributes()
 				{
 					// Used after fields are assigned directly (copy constructor, setParameters,
-					// a(ArrayList)), none of which pass through setAssignedItems, so the items'
+					// setParameterList(ArrayList)), none of which pass through setAssignedItems, so the items'
 					// back-references would otherwise stay missing.
 					if (this.AssignedItems != null)
 					{
@@ -210,13 +210,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcLayeredItem item;
 							// The loop casts to the version-neutral IfcLayeredItem, unlike
 							// addLayerAssignment, so no version check happens here.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (IfcLayeredItem) iterator.next())).b("LayerAssignments"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (IfcLayeredItem) iterator.next())).hasInverse("LayerAssignments"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignments", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).@add(this);
 							}
 						}
 					}
@@ -373,10 +373,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					160, 171, 114, 114, 114, 114, 104
 				})]
-				internal override sealed void a(global::java.util.ArrayList parameters)
+				internal override sealed void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameter order is fixed: 0 Name, 1 Description, 2 AssignedItems, 3
-					// Identifier, matching the order of b() and c() and of the written exchange
+					// Identifier, matching the order of getParameterTypes() and getParameterClasses() and of the written exchange
 					// line.
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.@get(0);
 					this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)parameters.@get(1);
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerInverseAttributes();
 				}
 				
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Clears every reference held by this object, including listeners, but does
 					// not remove this layer from its items' back-reference sets.
@@ -401,9 +401,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(310)]
-				internal override sealed void a(string attributeName, object value)
+				internal override sealed void setInverseValue(string attributeName, object value)
 				{
-					// This class owns no inverse attributes, so any name is rejected; b(String)
+					// This class owns no inverse attributes, so any name is rejected; hasInverse(String)
 					// always answers false to keep callers from reaching here.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -411,22 +411,22 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(318)]
-				internal override sealed object a(string attributeName)
+				internal override sealed object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal override sealed bool b(string attributeName)
+				internal override sealed bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(353)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
-					// Type names in parameter order; must stay aligned with c() and with the
-					// indices read in a(ArrayList).
+					// Type names in parameter order; must stay aligned with getParameterClasses() and with the
+					// indices read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcLabel",
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(361)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -501,7 +501,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 				
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -516,13 +516,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList parameters)
+				internal override sealed void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}
@@ -821,21 +821,21 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Ifc4 representation items name the inverse "LayerAssignment", representations
 					// "LayerAssignments"; the item gets this assignment under the name it declares.
-					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment"))
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignment"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignment", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment")).@add(this);
 					}
-					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignments", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).@add(this);
 					}
 				}
 				
@@ -863,13 +863,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void removeLayerAssignment(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc4 item)
 				{
-					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") != null)
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignment") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment")).@remove(this);
 					}
-					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") != null)
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).@remove(this);
 					}
 				}
 				
@@ -904,21 +904,21 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcLayeredItem item;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (IfcLayeredItem) iterator.next())).b("LayerAssignment"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (IfcLayeredItem) iterator.next())).hasInverse("LayerAssignment"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignment", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment")).@add(this);
 							}
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignments", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).@add(this);
 							}
 						}
 					}
@@ -1059,7 +1059,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					163, 35, 114, 114, 114, 114, 104
 				})]
-				internal override sealed void a(global::java.util.ArrayList parameters)
+				internal override sealed void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.@get(0);
 					this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.@get(1);
@@ -1068,7 +1068,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerInverseAttributes();
 				}
 				
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					this.changeListeners = null;
 					this.stepParameters = null;
@@ -1080,7 +1080,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(942)]
-				internal override sealed void a(string attributeName, object value)
+				internal override sealed void setInverseValue(string attributeName, object value)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -1088,19 +1088,19 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(950)]
-				internal override sealed object a(string attributeName)
+				internal override sealed object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal override sealed bool b(string attributeName)
+				internal override sealed bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(985)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1113,7 +1113,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(993)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1170,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 				
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1183,13 +1183,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList parameters)
+				internal override sealed void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}

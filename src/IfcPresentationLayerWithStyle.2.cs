@@ -51,21 +51,21 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 127, 131, 146, 146, 149, 188})]
 			private void addInverseReference(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc4 item)
 			{
-				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment"))
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignment"))
 				{
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") == null)
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment") == null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignment", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).add(this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment")).add(this);
 				}
-				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments"))
 				{
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") == null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignments", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).add(this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).add(this);
 				}
 			}
 
@@ -89,13 +89,13 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 154, 131, 146, 146, 220})]
 			private void removeInverseReference(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc4 item)
 			{
-				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") != null)
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignment") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment") != null)
 				{
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).remove(this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment")).remove(this);
 				}
-				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") != null)
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") != null)
 				{
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).remove(this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).remove(this);
 				}
 			}
 
@@ -125,21 +125,21 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 					while (iterator.hasNext())
 					{
 						global::com.solnero.ifctoolbox.ifc.IfcLayeredItem item;
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (global::com.solnero.ifctoolbox.ifc.IfcLayeredItem)iterator.next())).b("LayerAssignment"))
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (global::com.solnero.ifctoolbox.ifc.IfcLayeredItem)iterator.next())).hasInverse("LayerAssignment"))
 						{
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") == null)
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment") == null)
 							{
-								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignment", new global::com.solnero.step.core.SET());
 							}
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).add(this);
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignment")).add(this);
 						}
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments"))
 						{
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") == null)
 							{
-								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignments", new global::com.solnero.step.core.SET());
 							}
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).add(this);
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).add(this);
 						}
 					}
 				}
@@ -295,7 +295,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 76, 114, 114, 114, 114, 114, 114, 114, 114, 104})]
-			internal sealed override void a(global::java.util.ArrayList parameters)
+			internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 			{
 				Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0);
 				Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.get(1);
@@ -310,7 +310,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 
 			// Releases all held references without removing this layer from the items'
 			// back-reference sets.
-			internal sealed override void a()
+			internal sealed override void reset()
 			{
 				listeners = null;
 				stepParameters = null;
@@ -326,7 +326,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(1247)]
-			internal sealed override void a(string attributeName, object value)
+			internal sealed override void setInverseValue(string attributeName, object value)
 			{
 				string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 				global::java.lang.Throwable.__suppressFillInStackTrace();
@@ -335,20 +335,20 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(1255)]
-			internal sealed override object a(string attributeName)
+			internal sealed override object getInverseValue(string attributeName)
 			{
 				string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 				global::java.lang.Throwable.__suppressFillInStackTrace();
 				throw new global::java.lang.RuntimeException(text);
 			}
 
-			internal sealed override bool b(string attributeName)
+			internal sealed override bool hasInverse(string attributeName)
 			{
 				return false;
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(1290)]
-			internal sealed override string[] b()
+			internal sealed override string[] getParameterTypes()
 			{
 				return new string[8]
 				{
@@ -365,7 +365,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 
 			[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1298)]
-			internal sealed override global::java.lang.Class[] c()
+			internal sealed override global::java.lang.Class[] getParameterClasses()
 			{
 				return new global::java.lang.Class[8]
 				{
@@ -455,7 +455,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			}
 
 			// Stores the number that the record and its references print.
-			internal sealed override void a(int lineNumber)
+			internal sealed override void setStepLineNumber(int lineNumber)
 			{
 				stepLineNumber = lineNumber;
 			}
@@ -468,13 +468,13 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			}
 
 			[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			internal sealed override global::java.util.ArrayList d()
+			internal sealed override global::java.util.ArrayList getStepParameters()
 			{
 				return stepParameters;
 			}
 
 			[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void b(global::java.util.ArrayList parameters)
+			internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 			{
 				stepParameters = parameters;
 			}
@@ -553,7 +553,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1461)]
 			public override string toString()
 			{
-				// Shows 0 as the number until a(int) has assigned a line.
+				// Shows 0 as the number until setStepLineNumber(int) has assigned a line.
 				return new global::java.lang.StringBuilder("IfcPresentationLayerWithStyle(#").append(getStepLineNumber()).append(")")
 					.toString();
 			}

@@ -95,13 +95,13 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 32, 131, 146, 146, 149, 188})]
 			private void addInverseReference(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3 item)
 			{
-				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments"))
 				{
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") == null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignments", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).add(this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).add(this);
 				}
 			}
 
@@ -125,9 +125,9 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 59, 131, 146, 146, 220})]
 			private void removeInverseReference(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3 item)
 			{
-				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") != null)
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") != null)
 				{
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).remove(this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).remove(this);
 				}
 			}
 
@@ -159,15 +159,15 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 						global::com.solnero.ifctoolbox.ifc.IfcLayeredItem item;
 						// Each element is cast to IfcLayeredItem and used at once, so a null
 						// element throws here. addInverseReference skips nulls instead.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (global::com.solnero.ifctoolbox.ifc.IfcLayeredItem)iterator.next())).b("LayerAssignments"))
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (global::com.solnero.ifctoolbox.ifc.IfcLayeredItem)iterator.next())).hasInverse("LayerAssignments"))
 						{
 							// The item's set is created lazily, so the first layer that reaches an
 							// item allocates it. Later layers add to the same set.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments") == null)
 							{
-								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("LayerAssignments", new global::com.solnero.step.core.SET());
 							}
-							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).add(this);
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("LayerAssignments")).add(this);
 						}
 					}
 				}
@@ -323,7 +323,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 237, 114, 114, 114, 114, 114, 114, 114, 114, 104})]
-			internal sealed override void a(global::java.util.ArrayList parameters)
+			internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 			{
 				Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(0);
 				Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)parameters.get(1);
@@ -338,7 +338,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 
 			// Drops every reference held by this layer, including listeners and parsed parameters.
 			// It does not unlink the back-references that the assigned items hold to this layer.
-			internal sealed override void a()
+			internal sealed override void reset()
 			{
 				listeners = null;
 				stepParameters = null;
@@ -354,7 +354,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(384)]
-			internal sealed override void a(string attributeName, object value)
+			internal sealed override void setInverseValue(string attributeName, object value)
 			{
 				string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 				global::java.lang.Throwable.__suppressFillInStackTrace();
@@ -363,20 +363,20 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(392)]
-			internal sealed override object a(string attributeName)
+			internal sealed override object getInverseValue(string attributeName)
 			{
 				string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 				global::java.lang.Throwable.__suppressFillInStackTrace();
 				throw new global::java.lang.RuntimeException(text);
 			}
 
-			internal sealed override bool b(string attributeName)
+			internal sealed override bool hasInverse(string attributeName)
 			{
 				return false;
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(427)]
-			internal sealed override string[] b()
+			internal sealed override string[] getParameterTypes()
 			{
 				return new string[8]
 				{
@@ -393,7 +393,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 
 			[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)435)]
-			internal sealed override global::java.lang.Class[] c()
+			internal sealed override global::java.lang.Class[] getParameterClasses()
 			{
 				return new global::java.lang.Class[8]
 				{
@@ -484,7 +484,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			}
 
 			// Sets the number used by getStepLine, getStepParameter and toString.
-			internal sealed override void a(int lineNumber)
+			internal sealed override void setStepLineNumber(int lineNumber)
 			{
 				stepLineNumber = lineNumber;
 			}
@@ -497,13 +497,13 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			}
 
 			[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			internal sealed override global::java.util.ArrayList d()
+			internal sealed override global::java.util.ArrayList getStepParameters()
 			{
 				return stepParameters;
 			}
 
 			[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void b(global::java.util.ArrayList parameters)
+			internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 			{
 				stepParameters = parameters;
 			}
@@ -583,7 +583,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			public override string toString()
 			{
 				// Uses getStepLineNumber, which is 0 until a line number has been assigned through
-				// a(int).
+				// setStepLineNumber(int).
 				return new global::java.lang.StringBuilder("IfcPresentationLayerWithStyle(#").append(getStepLineNumber()).append(")")
 					.toString();
 			}

@@ -260,11 +260,11 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Fills the attributes by position without firing change events. Index 0..7 must
-				/// match the order of b() and c() and the order written by getStepLine(). A list
+				/// match the order of getParameterTypes() and getParameterClasses() and the order written by getStepLine(). A list
 				/// shorter than eight entries throws, and an entry of the wrong type fails its
 				/// cast.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					this.GlobalId = ((IfcGloballyUniqueId.Ifc2x3) values.get(0));
 					this.OwnerHistory = ((IfcOwnerHistory.Ifc2x3) values.get(1));
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference this object holds, including listeners and inverse sets.
 				/// After this call every getter returns null until the object is filled again.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.attributeOrder = null;
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Stores one inverse relationship set under its attribute name. A key that does
 				/// not match throws a RuntimeException instead of being silently ignored.
 				/// </summary>
-				internal sealed override void a(string key, object value)
+				internal sealed override void setInverseValue(string key, object value)
 				{
 					if (java.lang.String.instancehelper_equals(key, "HasAssignments"))
 					{
@@ -350,7 +350,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse set itself, not a copy as the public getters return.
 				/// A key that does not match throws.
 				/// </summary>
-				internal sealed override object a(string key)
+				internal sealed override object getInverseValue(string key)
 				{
 					if (java.lang.String.instancehelper_equals(key, "HasAssignments"))
 					{
@@ -392,9 +392,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Reports whether the key names one of the eight inverse attributes. Unlike
-				/// a(string), this method returns false for an unknown key instead of throwing.
+				/// getInverseValue(string), this method returns false for an unknown key instead of throwing.
 				/// </summary>
-				internal sealed override bool b(string key)
+				internal sealed override bool hasInverse(string key)
 				{
 					if (java.lang.String.instancehelper_equals(key, "HasAssignments"))
 					{
@@ -436,9 +436,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Names the type of each of the eight attributes in positional order. The order
-				/// must stay aligned with c(), with a(ArrayList) and with getStepLine().
+				/// must stay aligned with getParameterClasses(), with setParameterList(ArrayList) and with getStepLine().
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcProcedureTypeEnum", "IfcLabel"};
 				}
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// history slot names the concrete Instance class, while every other slot names the
 				/// version interface.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcProcedureTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value};
 				}
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder(str).append(");").toString();
 				}
 				
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
 					this.lineNumber = number;
 				}
@@ -544,12 +544,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(this.lineNumber).toString();
 				}
 				
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.attributeOrder;
 				}
 				
-				internal sealed override void b(java.util.ArrayList order)
+				internal sealed override void setStepParameters(java.util.ArrayList order)
 				{
 					this.attributeOrder = order;
 				}
@@ -1059,9 +1059,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Fills the attributes by position without firing change events. Index 0..7 must
-				/// match the order of b() and c() and the order written by getStepLine().
+				/// match the order of getParameterTypes() and getParameterClasses() and the order written by getStepLine().
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					this.GlobalId = ((IfcGloballyUniqueId.Ifc4) values.get(0));
 					this.OwnerHistory = ((IfcOwnerHistory.Ifc4) values.get(1));
@@ -1077,7 +1077,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference this object holds, including listeners and inverse sets.
 				/// After this call every getter returns null until the object is filled again.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.attributeOrder = null;
@@ -1109,7 +1109,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Stores one inverse relationship set under its attribute name. A key that does
 				/// not match throws a RuntimeException. This version accepts 14 names.
 				/// </summary>
-				internal sealed override void a(string key, object value)
+				internal sealed override void setInverseValue(string key, object value)
 				{
 					if (java.lang.String.instancehelper_equals(key, "HasAssignments"))
 					{
@@ -1177,7 +1177,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse set itself, not a copy. A key that does not match
 				/// throws.
 				/// </summary>
-				internal sealed override object a(string key)
+				internal sealed override object getInverseValue(string key)
 				{
 					if (java.lang.String.instancehelper_equals(key, "HasAssignments"))
 					{
@@ -1245,7 +1245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Reports whether the key names one of the 14 inverse attributes of this version.
 				/// An unknown key returns false.
 				/// </summary>
-				internal sealed override bool b(string key)
+				internal sealed override bool hasInverse(string key)
 				{
 					if (java.lang.String.instancehelper_equals(key, "HasAssignments"))
 					{
@@ -1311,9 +1311,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Names the type of each of the eight attributes in positional order. The order
-				/// must stay aligned with c(), with a(ArrayList) and with getStepLine().
+				/// must stay aligned with getParameterClasses(), with setParameterList(ArrayList) and with getStepLine().
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcText", "IfcProcedureTypeEnum"};
 				}
@@ -1323,7 +1323,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// history slot names the concrete Instance class, while every other slot names the
 				/// version interface.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcProcedureTypeEnum.Ifc4>.Value};
 				}
@@ -1404,7 +1404,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder(str).append(");").toString();
 				}
 				
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
 					this.lineNumber = number;
 				}
@@ -1418,12 +1418,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(this.lineNumber).toString();
 				}
 				
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.attributeOrder;
 				}
 				
-				internal sealed override void b(java.util.ArrayList order)
+				internal sealed override void setStepParameters(java.util.ArrayList order)
 				{
 					this.attributeOrder = order;
 				}

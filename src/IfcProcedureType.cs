@@ -92,8 +92,8 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.SourceFile("SourceFile")]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcProcedureType.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcProcedureType, global::com.solnero.ifctoolbox.ifc.IfcTypeProcess.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProcessSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProcessSelect, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProcess
             {
-                // This list is only stored and handed back through d() and b(ArrayList). It is
-                // cleared by the reset method a().
+                // This list is only stored and handed back through getStepParameters() and setStepParameters(ArrayList). It is
+                // cleared by the reset method reset().
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjects;
 
@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private global::java.util.HashSet changeListeners;
 
                 // The number this entity is written under in a STEP file, as "#n". It is 0 until
-                // a(int) assigns one. toString, getStepLine and getStepParameter all read it.
+                // setStepLineNumber(int) assigns one. toString, getStepLine and getStepParameter all read it.
                 private int stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 OwnerHistory;
@@ -124,7 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProcessType;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcProcedureTypeEnum.Ifc4 PredefinedType;
 
-                // The inverse sets are written only through a(string, object) by name. Their
+                // The inverse sets are written only through setInverseValue(string, object) by name. Their
                 // public getters return copies or null.
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -160,20 +160,20 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // This adds this entity to the "DefinesType" inverse set of one property set. If
-                // the set is null, or it reports through b("DefinesType") that it has no such
+                // the set is null, or it reports through hasInverse("DefinesType") that it has no such
                 // inverse, nothing is done. The inverse set is created the first time it is
                 // needed.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 228, 131, 146, 146, 149, 188 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if ((propertySet != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
+                    if ((propertySet != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -202,9 +202,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (((propertySet != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType")) && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null))
+                    if (((propertySet != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType")) && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null))
                     {
-                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
+                        ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This rebuilds the back-links from the current HasPropertySets after the fields
                 // were assigned directly, as in the copy constructor, setParameters and
-                // a(ArrayList). Unlike addDefinesTypeInverse, it does not check elements for null,
+                // setParameterList(ArrayList). Unlike addDefinesTypeInverse, it does not check elements for null,
                 // so each element must be non-null here.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 149, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -240,13 +240,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+                                ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -296,7 +296,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getProcessType() => 
                     this.ProcessType;
 
-                // 0 means no number has been assigned through a(int) yet.
+                // 0 means no number has been assigned through setStepLineNumber(int) yet.
                 public override int getStepLineNumber() => 
                     this.stepLineNumber;
 
@@ -464,13 +464,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Positional loading: indexes 0 to 9 must follow the STEP attribute order, the
-                // names in b() and the classes in c(). For example, index 5 is the SET of property
+                // names in getParameterTypes() and the classes in getParameterClasses(). For example, index 5 is the SET of property
                 // sets. The list needs at least 10 entries. A wrong type at any index throws a
                 // cast exception partway, leaving the earlier fields already set.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 0xa1, 0x19, 0x72, 0x72, 0x72, 0x72, 0x72, 0x72, 0x72, 0x72, 0x72, 0x73, 0x68 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -487,7 +487,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This resets the entity to an empty state, including listeners and all inverse
                 // sets. It does not touch the "DefinesType" sets held by property sets.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -513,14 +513,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // This writes an inverse set by attribute name. The accepted names are exactly
-                // those for which b(string) returns true. Any other name throws a RuntimeException
+                // those for which hasInverse(string) returns true. Any other name throws a RuntimeException
                 // that includes the name. The value must be a SET or null.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 
                     0xa1, 0x48, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 
                     0x6d, 0x6d, 0x6d, 0x8d
                  })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (name.Equals("HasAssignments"))
                     {
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
                     0x6d, 0x67, 0x6d, 0x67
                  })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (name.Equals("HasAssignments"))
                     {
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
                     0x6d, 0x62, 0x6d, 0x62
                  })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (name.Equals("HasAssignments"))
                     {
@@ -666,10 +666,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // These are STEP type names for the ten explicit attributes, in the same order as
-                // a(ArrayList) and getStepLine. "IfcIdentifier", "IfcText" and "IfcLabel" each
+                // setParameterList(ArrayList) and getStepLine. "IfcIdentifier", "IfcText" and "IfcLabel" each
                 // appear twice, because position rather than name tells the attributes apart.
                 [global::IKVM.Attributes.LineNumberTable(0x21c)]
-                internal sealed override string[] b() => 
+                internal sealed override string[] getParameterTypes() => 
                     new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "IfcIdentifier", "IfcText", "IfcLabel", "IfcProcedureTypeEnum" };
 
                 // These are the runtime classes for the same ten positions. Most entries are the
@@ -677,7 +677,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // and index 5 is the raw SET class.
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(0x224)]
-                internal sealed override global::java.lang.Class[] c() => 
+                internal sealed override global::java.lang.Class[] getParameterClasses() => 
                     new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProcedureTypeEnum.Ifc4>.Value };
 
                 // This builds one STEP data line. Each non-null attribute is written by its own
@@ -781,7 +781,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This is called while numbering entities for output. Entity references written by
                 // getStepParameter depend on it.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -794,11 +794,11 @@ namespace com.solnero.ifctoolbox.ifc
                     new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() => 
+                internal sealed override global::java.util.ArrayList getStepParameters() => 
                     this.cloneableObjects;
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }
@@ -997,7 +997,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // This returns a copy of the inverse set, or null when it was never assigned
-                // through a(string, object). The same applies to the other inverse getters below.
+                // through setInverseValue(string, object). The same applies to the other inverse getters below.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 0xa3, 0xe8, 0x68, 110 })]

@@ -73,13 +73,13 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void linkRepresentation(IfcRepresentation.Ifc2x3 ifc2x3)
                 {
-                    if (ifc2x3 != null && ((InternalAccessClass) ifc2x3).b("OfProductRepresentation"))
+                    if (ifc2x3 != null && ((InternalAccessClass) ifc2x3).hasInverse("OfProductRepresentation"))
                     {
-                        if (((InternalAccessClass) ifc2x3).a("OfProductRepresentation") == null)
+                        if (((InternalAccessClass) ifc2x3).getInverseValue("OfProductRepresentation") == null)
                         {
-                            ((InternalAccessClass) ifc2x3).a("OfProductRepresentation", (object) new SET());
+                            ((InternalAccessClass) ifc2x3).setInverseValue("OfProductRepresentation", (object) new SET());
                         }
-                        ((SET) ((InternalAccessClass) ifc2x3).a("OfProductRepresentation")).add((CloneableObject) this);
+                        ((SET) ((InternalAccessClass) ifc2x3).getInverseValue("OfProductRepresentation")).add((CloneableObject) this);
                     }
                 }
 
@@ -103,9 +103,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void unlinkRepresentation(IfcRepresentation.Ifc2x3 ifc2x3)
                 {
-                    if (ifc2x3 != null && ((InternalAccessClass) ifc2x3).b("OfProductRepresentation") && ((InternalAccessClass) ifc2x3).a("OfProductRepresentation") != null)
+                    if (ifc2x3 != null && ((InternalAccessClass) ifc2x3).hasInverse("OfProductRepresentation") && ((InternalAccessClass) ifc2x3).getInverseValue("OfProductRepresentation") != null)
                     {
-                        ((SET) ((InternalAccessClass) ifc2x3).a("OfProductRepresentation")).remove((object) this);
+                        ((SET) ((InternalAccessClass) ifc2x3).getInverseValue("OfProductRepresentation")).remove((object) this);
                     }
                 }
 
@@ -136,13 +136,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (it.hasNext())
                         {
                             IfcRepresentation ifcRepresentation;
-                            if (((InternalAccessClass) (ifcRepresentation = (IfcRepresentation) it.next())).b("OfProductRepresentation"))
+                            if (((InternalAccessClass) (ifcRepresentation = (IfcRepresentation) it.next())).hasInverse("OfProductRepresentation"))
                             {
-                                if (((InternalAccessClass) ifcRepresentation).a("OfProductRepresentation") == null)
+                                if (((InternalAccessClass) ifcRepresentation).getInverseValue("OfProductRepresentation") == null)
                                 {
-                                    ((InternalAccessClass) ifcRepresentation).a("OfProductRepresentation", (object) new SET());
+                                    ((InternalAccessClass) ifcRepresentation).setInverseValue("OfProductRepresentation", (object) new SET());
                                 }
-                                ((SET) ((InternalAccessClass) ifcRepresentation).a("OfProductRepresentation")).add((CloneableObject) this);
+                                ((SET) ((InternalAccessClass) ifcRepresentation).getInverseValue("OfProductRepresentation")).add((CloneableObject) this);
                             }
                         }
                     }
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// index 0 is Name, 1 is Description, 2 is Representations. No change event is
                 /// fired. The list must hold at least three entries or get throws.
                 /// </summary>
-                internal sealed override void a(ArrayList arrayList)
+                internal sealed override void setParameterList(ArrayList arrayList)
                 {
                     Name = (IfcLabel.Ifc2x3) arrayList.get(0);
                     Description = (IfcText.Ifc2x3) arrayList.get(1);
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// representations are not unlinked first, so their OfProductRepresentation sets
                 /// keep this shape.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneObjects = null;
@@ -283,10 +283,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Stores an inverse set by attribute name. Only ShapeOfProduct and HasShapeAspects
-                /// are accepted; any other name throws, so callers should test with b(string)
+                /// are accepted; any other name throws, so callers should test with hasInverse(string)
                 /// first.
                 /// </summary>
-                internal sealed override void a(string str, object obj)
+                internal sealed override void setInverseValue(string str, object obj)
                 {
                     if (java.lang.String.instancehelper_equals(str, "ShapeOfProduct"))
                     {
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the stored inverse set itself, not a copy, so a caller may add to it
                 /// directly; the public getters below return copies instead.
                 /// </summary>
-                internal sealed override object a(string str)
+                internal sealed override object getInverseValue(string str)
                 {
                     if (java.lang.String.instancehelper_equals(str, "ShapeOfProduct"))
                     {
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(s);
                 }
 
-                internal sealed override bool b(string str)
+                internal sealed override bool hasInverse(string str)
                 {
                     if (java.lang.String.instancehelper_equals(str, "ShapeOfProduct"))
                     {
@@ -335,9 +335,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Type names of the explicit attributes, in the same order as the STEP arguments
-                /// and as the indices read by a(ArrayList).
+                /// and as the indices read by setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -348,10 +348,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Classes matching b() entry for entry; the order must stay aligned with it and
-                /// with a(ArrayList).
+                /// Classes matching getParameterTypes() entry for entry; the order must stay aligned with it and
+                /// with setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]
                     {
@@ -398,7 +398,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return s + ");";
                 }
 
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -412,12 +412,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneObjects;
                 }
 
-                internal sealed override void b(ArrayList arrayList)
+                internal sealed override void setStepParameters(ArrayList arrayList)
                 {
                     cloneObjects = arrayList;
                 }
@@ -655,13 +655,13 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void linkRepresentation(IfcRepresentation.Ifc4 ifc4)
                 {
-                    if (ifc4 != null && ((InternalAccessClass) ifc4).b("OfProductRepresentation"))
+                    if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("OfProductRepresentation"))
                     {
-                        if (((InternalAccessClass) ifc4).a("OfProductRepresentation") == null)
+                        if (((InternalAccessClass) ifc4).getInverseValue("OfProductRepresentation") == null)
                         {
-                            ((InternalAccessClass) ifc4).a("OfProductRepresentation", (object) new SET());
+                            ((InternalAccessClass) ifc4).setInverseValue("OfProductRepresentation", (object) new SET());
                         }
-                        ((SET) ((InternalAccessClass) ifc4).a("OfProductRepresentation")).add((CloneableObject) this);
+                        ((SET) ((InternalAccessClass) ifc4).getInverseValue("OfProductRepresentation")).add((CloneableObject) this);
                     }
                 }
 
@@ -685,9 +685,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void unlinkRepresentation(IfcRepresentation.Ifc4 ifc4)
                 {
-                    if (ifc4 != null && ((InternalAccessClass) ifc4).b("OfProductRepresentation") && ((InternalAccessClass) ifc4).a("OfProductRepresentation") != null)
+                    if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("OfProductRepresentation") && ((InternalAccessClass) ifc4).getInverseValue("OfProductRepresentation") != null)
                     {
-                        ((SET) ((InternalAccessClass) ifc4).a("OfProductRepresentation")).remove((object) this);
+                        ((SET) ((InternalAccessClass) ifc4).getInverseValue("OfProductRepresentation")).remove((object) this);
                     }
                 }
 
@@ -718,13 +718,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (it.hasNext())
                         {
                             IfcRepresentation ifcRepresentation;
-                            if (((InternalAccessClass) (ifcRepresentation = (IfcRepresentation) it.next())).b("OfProductRepresentation"))
+                            if (((InternalAccessClass) (ifcRepresentation = (IfcRepresentation) it.next())).hasInverse("OfProductRepresentation"))
                             {
-                                if (((InternalAccessClass) ifcRepresentation).a("OfProductRepresentation") == null)
+                                if (((InternalAccessClass) ifcRepresentation).getInverseValue("OfProductRepresentation") == null)
                                 {
-                                    ((InternalAccessClass) ifcRepresentation).a("OfProductRepresentation", (object) new SET());
+                                    ((InternalAccessClass) ifcRepresentation).setInverseValue("OfProductRepresentation", (object) new SET());
                                 }
-                                ((SET) ((InternalAccessClass) ifcRepresentation).a("OfProductRepresentation")).add((CloneableObject) this);
+                                ((SET) ((InternalAccessClass) ifcRepresentation).getInverseValue("OfProductRepresentation")).add((CloneableObject) this);
                             }
                         }
                     }
@@ -838,7 +838,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// index 0 is Name, 1 is Description, 2 is Representations. No change event is
                 /// fired. The list must hold at least three entries or get throws.
                 /// </summary>
-                internal override sealed void a(ArrayList arrayList)
+                internal override sealed void setParameterList(ArrayList arrayList)
                 {
                     Name = (IfcLabel.Ifc4) arrayList.get(0);
                     Description = (IfcText.Ifc4) arrayList.get(1);
@@ -851,7 +851,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// representations are not unlinked first, so their OfProductRepresentation sets
                 /// keep this shape.
                 /// </summary>
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     changeListeners = null;
                     cloneObjects = null;
@@ -864,10 +864,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Stores an inverse set by attribute name. Only ShapeOfProduct and HasShapeAspects
-                /// are accepted; any other name throws, so callers should test with b(string)
+                /// are accepted; any other name throws, so callers should test with hasInverse(string)
                 /// first.
                 /// </summary>
-                internal override sealed void a(string str, object obj)
+                internal override sealed void setInverseValue(string str, object obj)
                 {
                     if (java.lang.String.instancehelper_equals(str, "ShapeOfProduct"))
                     {
@@ -887,7 +887,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the stored inverse set itself, not a copy, so a caller may add to it
                 /// directly; the public getters below return copies instead.
                 /// </summary>
-                internal override sealed object a(string str)
+                internal override sealed object getInverseValue(string str)
                 {
                     if (java.lang.String.instancehelper_equals(str, "ShapeOfProduct"))
                     {
@@ -901,7 +901,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(s);
                 }
 
-                internal override sealed bool b(string str)
+                internal override sealed bool hasInverse(string str)
                 {
                     if (java.lang.String.instancehelper_equals(str, "ShapeOfProduct"))
                     {
@@ -916,9 +916,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Type names of the explicit attributes, in the same order as the STEP arguments
-                /// and as the indices read by a(ArrayList).
+                /// and as the indices read by setParameterList(ArrayList).
                 /// </summary>
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -929,10 +929,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Classes matching b() entry for entry; the order must stay aligned with it and
-                /// with a(ArrayList).
+                /// Classes matching getParameterTypes() entry for entry; the order must stay aligned with it and
+                /// with setParameterList(ArrayList).
                 /// </summary>
-                internal override sealed global::java.lang.Class[] c()
+                internal override sealed global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]
                     {
@@ -979,7 +979,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return s + ");";
                 }
 
-                internal override sealed void a(int i)
+                internal override sealed void setStepLineNumber(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -993,12 +993,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return cloneObjects;
                 }
 
-                internal override sealed void b(ArrayList arrayList)
+                internal override sealed void setStepParameters(ArrayList arrayList)
                 {
                     cloneObjects = arrayList;
                 }

@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcLabel", "IfcText", "LIST<IfcRepresentation>" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value };
 				}
@@ -332,12 +332,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.referencingObjects;
 				}
 
-				internal sealed override void setList(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					this.referencingObjects = f;
 				}

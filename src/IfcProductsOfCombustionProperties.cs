@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Reads by position, so the list must hold at least five elements in the order
 				/// material, heat capacity, N20, CO and CO2. This is the same order as
-				/// getParameterTypes, getAttributeTypes and getStepLine. A shorter list or an
+				/// getParameterTypes, getParameterClasses and getStepLine. A shorter list or an
 				/// element of the wrong type makes the get or the cast throw.
 				/// </summary>
 				internal sealed override void setParameterList(global::java.util.ArrayList arrayList)
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Must stay in step with getParameterTypes, entry by entry. The material entry
 				/// names the Instance class, while the others name the Ifc2x3 interfaces.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[5] {global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcSpecificHeatCapacityMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value};
 				}
@@ -285,12 +285,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return (new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber)).toString();
 				}
 				
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 				
-				internal sealed override void setList(global::java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arrayList)
 				{
 					this.parameterList = arrayList;
 				}

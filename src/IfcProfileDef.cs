@@ -130,9 +130,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Positional parameters from a parsed line: index 0 is the profile type and index
-                /// 1 the name, matching the order b() and c() report; a shorter list fails on get.
+                /// 1 the name, matching the order getParameterTypes() and getParameterClasses() report; a shorter list fails on get.
                 /// </summary>
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     ProfileType = (IfcProfileTypeEnum.Ifc4)(object)parameters.get(0);
                     ProfileName = (IfcLabel.Ifc4)(object)parameters.get(1);
@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops every reference this object holds, listeners and inverse sets included,
                 /// leaving it with no attributes.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneObjects = null;
@@ -154,9 +154,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Inverse attributes are matched by exact name; any other name throws, so callers
-                /// must check with b(string) first.
+                /// must check with hasInverse(string) first.
                 /// </summary>
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                         if (java.lang.String.instancehelper_equals(name, "HasExternalReference"))
                         {
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
                         throw ex;
                 }
 
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                         if (java.lang.String.instancehelper_equals(name, "HasExternalReference"))
                         {
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Reports which names the inverse accessors above accept; keep the three lists in
                 /// step.
                 /// </summary>
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasExternalReference"))
                     {
@@ -206,14 +206,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Attribute names in writing order; c() returns their types in the same order.
+                /// Attribute names in writing order; getParameterClasses() returns their types in the same order.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcProfileTypeEnum", "IfcLabel" };
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcProfileTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value };
                 }
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(line, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -257,12 +257,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneObjects;
                 }
 
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     cloneObjects = objects;
                 }

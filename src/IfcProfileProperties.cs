@@ -62,14 +62,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// Adds the back-link only when the profile reports a HasProperties inverse,
 					// and creates that set the first time it is needed. Since HasProperties is a
 					// set, a second call for the same profile adds no duplicate.
-					if (ProfileDefinition != null && ((InternalAccessClass) ProfileDefinition).b("HasProperties"))
+					if (ProfileDefinition != null && ((InternalAccessClass) ProfileDefinition).hasInverse("HasProperties"))
 					{
-						if (((InternalAccessClass) ProfileDefinition).a("HasProperties") == null)
+						if (((InternalAccessClass) ProfileDefinition).getInverseValue("HasProperties") == null)
 						{
-							((InternalAccessClass) ProfileDefinition).a("HasProperties", new SET());
+							((InternalAccessClass) ProfileDefinition).setInverseValue("HasProperties", new SET());
 						}
 
-						((SET) ((InternalAccessClass) ProfileDefinition).a("HasProperties")).add(this);
+						((SET) ((InternalAccessClass) ProfileDefinition).getInverseValue("HasProperties")).add(this);
 					}
 				}
 
@@ -136,11 +136,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinks this record from the old profile's HasProperties set before the
 					// field is replaced, so a profile never keeps a back-link to a record that now
-					// points elsewhere. The check on b("HasProperties") comes first because
-					// a(name) throws for an inverse name the target does not know.
-					if (ProfileDefinition != null && ((InternalAccessClass) ProfileDefinition).b("HasProperties") && ((InternalAccessClass) ProfileDefinition).a("HasProperties") != null)
+					// points elsewhere. The check on hasInverse("HasProperties") comes first because
+					// getInverseValue(name) throws for an inverse name the target does not know.
+					if (ProfileDefinition != null && ((InternalAccessClass) ProfileDefinition).hasInverse("HasProperties") && ((InternalAccessClass) ProfileDefinition).getInverseValue("HasProperties") != null)
 					{
-						((SET) ((InternalAccessClass) ProfileDefinition).a("HasProperties")).remove(this);
+						((SET) ((InternalAccessClass) ProfileDefinition).getInverseValue("HasProperties")).remove(this);
 					}
 					// The cast throws when a profile of another schema version is passed, and then
 					// the old link is already removed while the field still holds the old profile.
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					125, 114, 114, 114, 114, 104
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					// Takes the four explicit attributes in file order: name, description,
 					// properties, profile. The list must hold at least four entries of those
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and the inverse set, but the profile
 				// keeps this record in its HasProperties set.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					160, 88, 109, 141
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// HasExternalReferences is the only inverse attribute this class keeps; any
 					// other name throws.
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					160, 99, 109, 103
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("HasExternalReferences"))
 					{
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					160, 109, 109, 98
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("HasExternalReferences"))
 					{
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(249)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					string[] result = new string[] { "IfcIdentifier", "IfcText", "SET<IfcProperty>", "IfcProfileDef" };
 					return result;
@@ -291,9 +291,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(257)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Matches b() entry for entry; the profile slot names the concrete Instance
+					// Matches getParameterTypes() entry for entry; the profile slot names the concrete Instance
 					// class, not the interface.
 					Class[] result = new Class[]
 					{
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -364,13 +364,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

@@ -486,10 +486,10 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
-					// Fills attributes by position, 0 to 8. This order must match the order in b()
-					// and c() and in getStepLine. A list shorter than nine entries fails on get.
+					// Fills attributes by position, 0 to 8. This order must match the order in getParameterTypes()
+					// and getParameterClasses() and in getStepLine. A list shorter than nine entries fails on get.
 					// An entry of the wrong version type fails its cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.UnitsInContext = (IfcUnitAssignment.Ifc2x3)arrayList.get(8);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including listeners and inverse
 					// sets. After this call, getters return null and getStepLine writes "$" for
@@ -541,10 +541,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object o)
+				internal sealed override void setInverseValue(string name, object o)
 				{
 					// Stores an inverse set by its attribute name. The names accepted here must
-					// stay the same as those in a(string) and b(string). Any other name throws a
+					// stay the same as those in getInverseValue(string) and hasInverse(string). Any other name throws a
 					// RuntimeException, and a non-SET value fails the cast.
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -591,7 +591,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored inverse set itself, not a new SET. This differs from the
 					// public get...Inverse methods. An unknown name throws.
@@ -635,18 +635,18 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// True only for the five inverse names that a(string, object) accepts. Name
+					// True only for the five inverse names that setInverseValue(string, object) accepts. Name
 					// matching is case-sensitive.
 					return java.lang.String.instancehelper_equals(name, "HasAssignments") || java.lang.String.instancehelper_equals(name, "IsDecomposedBy") || java.lang.String.instancehelper_equals(name, "Decomposes") || java.lang.String.instancehelper_equals(name, "HasAssociations") || java.lang.String.instancehelper_equals(name, "IsDefinedBy");
 				}
 
 				[LineNumberTable(502)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the nine attributes, in the same positional order that
-					// a(ArrayList) reads them.
+					// setParameterList(ArrayList) reads them.
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -663,9 +663,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(510)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Class per attribute, in the same order as b(). OwnerHistory and
+					// Class per attribute, in the same order as getParameterTypes(). OwnerHistory and
 					// UnitsInContext name the Instance classes, while the others name the version
 					// interfaces.
 					return new java.lang.Class[]
@@ -812,7 +812,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used both in this record's "#n=" prefix and in every
 					// reference to this object.
@@ -829,13 +829,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					this.cloneableObjects = arrayList;
 				}
@@ -1116,7 +1116,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
-					// Returns a new SET around the inverse set, or null if a(string, object) never
+					// Returns a new SET around the inverse set, or null if setInverseValue(string, object) never
 					// set one.
 					if (this.HasAssignments_Inverse != null)
 					{
@@ -1766,9 +1766,9 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
-					// Positional order 0 to 8 must match b(), c() and getStepLine.
+					// Positional order 0 to 8 must match getParameterTypes(), getParameterClasses() and getStepLine.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)arrayList.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)arrayList.get(1);
 					this.Name = (IfcLabel.Ifc4)arrayList.get(2);
@@ -1781,7 +1781,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Clears all attributes, listeners and the nine inverse sets of this version.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -1829,11 +1829,11 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object o)
+				internal sealed override void setInverseValue(string name, object o)
 				{
 					// The later schema version accepts nine inverse names, not the five of the
-					// earlier one. The names here must stay the same as those in a(string) and
-					// b(string).
+					// earlier one. The names here must stay the same as those in getInverseValue(string) and
+					// hasInverse(string).
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
 						this.HasAssignments_Inverse = (com.solnero.step.core.SET)o;
@@ -1907,7 +1907,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1973,14 +1973,14 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// True only for the nine names that a(string, object) accepts.
+					// True only for the nine names that setInverseValue(string, object) accepts.
 					return java.lang.String.instancehelper_equals(name, "HasAssignments") || java.lang.String.instancehelper_equals(name, "Nests") || java.lang.String.instancehelper_equals(name, "IsNestedBy") || java.lang.String.instancehelper_equals(name, "HasContext") || java.lang.String.instancehelper_equals(name, "IsDecomposedBy") || java.lang.String.instancehelper_equals(name, "Decomposes") || java.lang.String.instancehelper_equals(name, "HasAssociations") || java.lang.String.instancehelper_equals(name, "IsDefinedBy") || java.lang.String.instancehelper_equals(name, "Declares");
 				}
 
 				[LineNumberTable(1295)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1998,7 +1998,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1303)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -2140,7 +2140,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -2153,13 +2153,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					this.cloneableObjects = arrayList;
 				}

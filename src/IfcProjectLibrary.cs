@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
         public interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcContext.Ifc4, IfcContext, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcProjectLibrary
         {
             // Holds the nine explicit attributes, in STEP order, and the nine inverse relation
-            // sets. Inverse sets are filled only through a(string, object). Public setters fire
+            // sets. Inverse sets are filled only through setInverseValue(string, object). Public setters fire
             // change events to registered listeners; direct field assignment in the internal paths
             // does not.
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
@@ -426,10 +426,10 @@ namespace com.solnero.ifctoolbox.ifc
                       })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList ocs)
+                internal sealed override void setParameterList(ArrayList ocs)
                 {
                     // Restores the nine explicit attributes by position, in the same order that
-                    // getStepLine writes them and that b() and c() list them. The list must hold
+                    // getStepLine writes them and that getParameterTypes() and getParameterClasses() list them. The list must hold
                     // at least nine entries, or get() throws.
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)ocs.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)ocs.get(1);
@@ -446,7 +446,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops every reference, including listeners, the cloneable list and all inverse
                 // sets. No change event is fired.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Stores an inverse relation set under its attribute name. The names are
-                // case-sensitive and must match those read by a(string) and accepted by b(string).
+                // case-sensitive and must match those read by getInverseValue(string) and accepted by hasInverse(string).
                 // Any other name throws a RuntimeException.
                 [LineNumberTable(new byte[]
                       {
@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
                           109, 109, 109, 109, 109, 109, 109, 109, 109, 141
                       })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string invAttrName, object invSet)
+                internal sealed override void setInverseValue(string invAttrName, object invSet)
                 {
                     if (String.instancehelper_equals(invAttrName, "HasAssignments"))
                     {
@@ -533,7 +533,7 @@ namespace com.solnero.ifctoolbox.ifc
                           109, 103, 109, 103, 109, 103, 109, 103, 109, 103
                       })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attrName)
+                internal sealed override object getInverseValue(string attrName)
                 {
                     if (String.instancehelper_equals(attrName, "HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -559,14 +559,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Reports whether attrName is one of the nine inverse attributes handled by
-                // a(string) and a(string, object). Unknown names give false instead of throwing.
+                // getInverseValue(string) and setInverseValue(string, object). Unknown names give false instead of throwing.
                 [LineNumberTable(new byte[]
                       {
                           161, 90, 109, 98, 109, 98, 109, 98, 109, 98,
                           109, 98, 109, 98, 109, 98, 109, 98, 109, 98
                       })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string attrName)
+                internal sealed override bool hasInverse(string attrName)
                 {
                     if (String.instancehelper_equals(attrName, "HasAssignments"))
                         return true;
@@ -588,9 +588,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Holds the declared STEP type names of the nine explicit attributes, in write
-                // order. It must stay aligned with c() and with the indexes used in a(ArrayList).
+                // order. It must stay aligned with getParameterClasses() and with the indexes used in setParameterList(ArrayList).
                 [LineNumberTable(490)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[9]
                                {
@@ -602,12 +602,12 @@ namespace com.solnero.ifctoolbox.ifc
                                };
                 }
 
-                // Holds the runtime classes for the same nine positions as b(). OwnerHistory and
+                // Holds the runtime classes for the same nine positions as getParameterTypes(). OwnerHistory and
                 // UnitsInContext name the Instance class, while the other positions name the Ifc4
                 // interfaces.
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(498)]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[9]
                                {
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The line has the form "#<stepLineNumber>= IFCPROJECTLIBRARY(a,b,...);", with
                     // the nine attributes in a fixed order that must match the index order used by
-                    // a(ArrayList) and the type lists from b() and c(). For example, line 12 with
+                    // setParameterList(ArrayList) and the type lists from getParameterTypes() and getParameterClasses(). For example, line 12 with
                     // only GlobalId set gives "#12= IFCPROJECTLIBRARY('x',$,$,$,$,$,$,$,$);".
                     string stepLine =
                         String.instancehelper_concat(
@@ -755,7 +755,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Records the number used both as the "#n=" prefix in getStepLine and as this
                 // object's reference in other lines.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -771,16 +771,16 @@ namespace com.solnero.ifctoolbox.ifc
                         ();
                 }
 
-                // Exposes the stored cloneable-object list itself, not a copy; b(ArrayList)
+                // Exposes the stored cloneable-object list itself, not a copy; setStepParameters(ArrayList)
                 // replaces it.
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList al)
+                internal sealed override void setStepParameters(ArrayList al)
                 {
                     this.cloneableObjects = al;
                 }
@@ -999,7 +999,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public virtual SET getHasAssignments_Inverse()
                 {
                     // Returns a copy for the same reason as getRepresentationContexts, so callers
-                    // cannot replace or edit the stored inverse set. It is null until a(string,
+                    // cannot replace or edit the stored inverse set. It is null until setInverseValue(string,
                     // object) has set it.
                     if ((object)this.HasAssignments_Inverse != null)
                         return new SET((ArrayList)this.HasAssignments_Inverse);

@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 247, 114, 114, 114, 114, 114, 114, 146 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList paramArrayList)
+                internal sealed override void setParameterList(java.util.ArrayList paramArrayList)
                 {
                     GlobalId = ((IfcGloballyUniqueId.Ifc2x3)paramArrayList.get(0));
                     OwnerHistory = ((IfcOwnerHistory.Ifc2x3)paramArrayList.get(1));
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference the instance holds, including listeners, the cloneable
                 // list and all inverse sets. Nothing is notified. After this call the getters
                 // return null and getStepLine writes "$" for every attribute.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 161, 29, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string paramString, object paramObject)
+                internal sealed override void setInverseValue(string paramString, object paramObject)
                 {
                     switch (paramString)
                     {
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 161, 50, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string paramString)
+                internal sealed override object getInverseValue(string paramString)
                 {
                     switch (paramString)
                     {
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 161, 70, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string paramString)
+                internal sealed override bool hasInverse(string paramString)
                 {
                     switch (paramString)
                     {
@@ -352,14 +352,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(464)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "LIST<IfcRelAssignsToProjectOrder>", "IfcProjectOrderRecordTypeEnum" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(472)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcProjectOrderRecordTypeEnum.Ifc2x3>.Value };
                 }
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Each record is written as one line of the form "#<line number>=
                     // IFCPROJECTORDERRECORD(" followed by seven attributes separated by commas and
                     // closed by ");". The attribute order is fixed and must match the constructor,
-                    // setParameters and the type list returned by b().
+                    // setParameters and the type list returned by getParameterTypes().
                     var str1 = new java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCPROJECTORDERRECORD(";
                     if (GlobalId != null)
                     {
@@ -440,13 +440,13 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number used in "#n" by getStepLine, getStepParameter and toString. It
                 // should be unique within a file.
-                internal sealed override void a(int paramInt)
+                internal sealed override void setStepLineNumber(int paramInt)
                 {
                     stepLineNumber = paramInt;
                 }
 
                 // Any other record that points to this one refers to it by its line reference
-                // alone, "#<line number>". The line number has to be assigned through a(int)
+                // alone, "#<line number>". The line number has to be assigned through setStepLineNumber(int)
                 // before writing, or every reference reads "#0".
                 [LineNumberTable(542), MethodImpl(MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool paramBoolean)
@@ -455,13 +455,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList paramArrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList paramArrayList)
                 {
                     cloneableObjects = paramArrayList;
                 }

@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					this.Name = (IfcLabel.Ifc4)parameters.get(0);
 					this.Description = (IfcText.Ifc4)parameters.get(1);
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.MapUnit = (IfcNamedUnit.Ifc4)parameters.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -356,26 +356,26 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(294), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(302), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(322)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(330), Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -518,13 +518,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -83,11 +83,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// The back-link is only written when the item reports, through b, that it
 					// carries a StyledByItem inverse. The set is created lazily on first use, so
 					// an item with no styled curves keeps a null set instead of an empty one.
-					if (this.Item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Item).b("StyledByItem")) {
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Item).a("StyledByItem") == null) {
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Item).a("StyledByItem", new global::com.solnero.step.core.SET());
+					if (this.Item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Item).hasInverse("StyledByItem")) {
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Item).getInverseValue("StyledByItem") == null) {
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Item).setInverseValue("StyledByItem", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Item).a("StyledByItem")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Item).getInverseValue("StyledByItem")).add(this);
 					}
 				}
 				
@@ -128,8 +128,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// StyledByItem set, so the old item no longer lists a curve that has stopped
 					// pointing at it. The removal is skipped when the old item does not declare
 					// that inverse attribute or has never had its set created.
-					if (oldItem != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldItem).b("StyledByItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldItem).a("StyledByItem") != null) {
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldItem).a("StyledByItem")).remove((object)this);
+					if (oldItem != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldItem).hasInverse("StyledByItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldItem).getInverseValue("StyledByItem") != null) {
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldItem).getInverseValue("StyledByItem")).remove((object)this);
 					}
 					this.Item = (global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3)iri;
 					// The back-link is re-registered only after the field holds the new item,
@@ -205,10 +205,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 79, 114, 114, 114, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameters are read by position: 0 is the item, 1 the styles set and 2 the
-					// label, matching the order in b() and c() and the order written by
+					// label, matching the order in getParameterTypes() and getParameterClasses() and the order written by
 					// getStepLine. The casts throw if an entry has a different type. Nulls pass
 					// through unchanged.
 					this.Item = ((global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3)parameters.get(0));
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerStyledByItem();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This clears every field, including listeners and both inverse sets, but does
 					// not remove this instance from its item's StyledByItem set, and it fires no
@@ -233,10 +233,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 105, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only LayerAssignments and StyledByItem are accepted here. Any other name
-					// throws a RuntimeException instead of being ignored, so b(name) must be
+					// throws a RuntimeException instead of being ignored, so hasInverse(name) must be
 					// checked first, as registerStyledByItem does.
 					if (global::java.lang.String.instancehelper_equals(attributeName, "LayerAssignments")) {
 						this.LayerAssignments_Inverse = ((global::com.solnero.step.core.SET)value);
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 118, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "LayerAssignments")) {
 						return this.LayerAssignments_Inverse;
@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 130, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "LayerAssignments")) {
 						return true;
@@ -278,15 +278,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(272)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the declared type names of the three explicit attributes, in the
-					// same positional order used by a(ArrayList) and getStepLine.
+					// same positional order used by setParameterList(ArrayList) and getStepLine.
 					return new string[] { "IfcRepresentationItem", "SET<IfcPresentationStyleAssignment>", "IfcLabel" };
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(280)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The third entry is the Ifc2x3 label class, while the first names the plain
 					// IfcRepresentationItem interface.
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -333,16 +333,16 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// When this curve is referenced from another line it is always written as #n,
-					// using the line number set through a(int). The flag is ignored.
+					// using the line number set through setStepLineNumber(int). The flag is ignored.
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

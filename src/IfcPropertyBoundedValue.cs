@@ -242,10 +242,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 130, 114, 114, 114, 114, 146})]
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(java.util.ArrayList e)
+                internal sealed override void setParameterList(java.util.ArrayList e)
                 {
                     // Fills the attributes from a parsed parameter list by position. The indices
-                    // must match the order of getStepLine and of b() and c(): 0 is Name, 1 is
+                    // must match the order of getStepLine and of getParameterTypes() and getParameterClasses(): 0 is Name, 1 is
                     // Description, 2 is the upper bound, 3 is the lower bound and 4 is Unit. A
                     // list shorter than five entries throws on get, and an element of the wrong
                     // type throws on the cast. Unlike the setters, this fires no change event.
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Unit = (com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3)e.get(4);
                 }
                 
-                sealed internal override void a()
+                sealed internal override void reset()
                 {
                     // Releases all references, including listeners, parsed parameters, attributes
                     // and inverse sets. The step line number is kept.
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 161, 109, 109, 109, 109, 109, 141})]
-                sealed internal override void a(string e, object f)
+                sealed internal override void setInverseValue(string e, object f)
                 {
                     // Stores an inverse set under its attribute name. The name must match exactly
                     // and is case-sensitive. Any other name throws a RuntimeException that quotes
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 176, 109, 103, 109, 103, 109, 103})]
-                sealed internal override object a(string e)
+                sealed internal override object getInverseValue(string e)
                 {
                     // Returns the stored inverse set itself, not a copy, or null if it was never
                     // set. An unknown name throws in the same way as the setter.
@@ -337,10 +337,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 190, 109, 98, 109, 98, 109, 98})]
-                sealed internal override bool b(string e)
+                sealed internal override bool hasInverse(string e)
                 {
                     // Reports whether a name is an inverse attribute of this class. It accepts
-                    // exactly the names that a(string) and a(string, object) accept, so the three
+                    // exactly the names that getInverseValue(string) and setInverseValue(string, object) accept, so the three
                     // lists must change together.
                     if (java.lang.String.instancehelper_equals(e, "PropertyForDependance"))
                     {
@@ -364,10 +364,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [IKVM.Attributes.LineNumberTableAttribute(322)]
-                sealed internal override string[] b()
+                sealed internal override string[] getParameterTypes()
                 {
                     // Lists the type name of each explicit attribute in parameter order, so that
-                    // index i here describes the same attribute as get(i) in a(ArrayList). The
+                    // index i here describes the same attribute as get(i) in setParameterList(ArrayList). The
                     // upper bound comes before the lower bound.
                     return new string[] {
                             "IfcIdentifier",
@@ -379,9 +379,9 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute(330)]
-                sealed internal override java.lang.Class[] c()
+                sealed internal override java.lang.Class[] getParameterClasses()
                 {
-                    // Lists the expected Ifc2x3 class for each parameter in the same order as b().
+                    // Lists the expected Ifc2x3 class for each parameter in the same order as getParameterTypes().
                     // Both arrays must change together with the reader and the writer.
                     return new java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value,
@@ -451,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(e, ");");
                 }
                 
-                sealed internal override void a(int e)
+                sealed internal override void setStepLineNumber(int e)
                 {
                     this.stepLineNumber = e;
                 }
@@ -466,13 +466,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                sealed internal override java.util.ArrayList d()
+                sealed internal override java.util.ArrayList getStepParameters()
                 {
                     return this.stepParameters;
                 }
                 
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                sealed internal override void b(java.util.ArrayList e)
+                sealed internal override void setStepParameters(java.util.ArrayList e)
                 {
                     this.stepParameters = e;
                 }
@@ -936,7 +936,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         162, 166, 114, 114, 114, 114, 114, 146})]
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(java.util.ArrayList e)
+                internal sealed override void setParameterList(java.util.ArrayList e)
                 {
                     // Same positional rule as the Ifc2x3 reader, with index 5 holding
                     // SetPointValue. The list must have at least six entries.
@@ -948,7 +948,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.SetPointValue = (com.solnero.ifctoolbox.ifc.IfcValue.Ifc4)e.get(5);
                 }
                 
-                sealed internal override void a()
+                sealed internal override void reset()
                 {
                     // Releases all references, including SetPointValue and the two Ifc4-only
                     // inverse sets. The line number is kept.
@@ -971,7 +971,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         162, 201, 109, 109, 109, 109, 109, 109, 109, 109, 
                         109, 141})]
-                sealed internal override void a(string e, object f)
+                sealed internal override void setInverseValue(string e, object f)
                 {
                     // The Ifc4 class accepts five inverse names, including HasExternalReferences
                     // and PartOfPset, which the Ifc2x3 class rejects.
@@ -1020,7 +1020,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         162, 220, 109, 103, 109, 103, 109, 103, 109, 103, 
                         109, 103})]
-                sealed internal override object a(string e)
+                sealed internal override object getInverseValue(string e)
                 {
                     // Returns the stored set directly for the five Ifc4 inverse names. Any other
                     // name throws.
@@ -1064,7 +1064,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         162, 238, 109, 98, 109, 98, 109, 98, 109, 98, 
                         109, 98})]
-                sealed internal override bool b(string e)
+                sealed internal override bool hasInverse(string e)
                 {
                     // Accepts the same five names as the Ifc4 inverse setter and getter.
                     if (java.lang.String.instancehelper_equals(e, "HasExternalReferences"))
@@ -1103,7 +1103,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [IKVM.Attributes.LineNumberTableAttribute(886)]
-                sealed internal override string[] b()
+                sealed internal override string[] getParameterTypes()
                 {
                     // The sixth entry describes SetPointValue and must stay aligned with index 5
                     // of the reader.
@@ -1118,9 +1118,9 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute(894)]
-                sealed internal override java.lang.Class[] c()
+                sealed internal override java.lang.Class[] getParameterClasses()
                 {
-                    // Lists the expected Ifc4 classes in the same order as b(). The sixth entry is
+                    // Lists the expected Ifc4 classes in the same order as getParameterTypes(). The sixth entry is
                     // for SetPointValue.
                     return new java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value,
@@ -1197,7 +1197,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(e, ");");
                 }
                 
-                sealed internal override void a(int e)
+                sealed internal override void setStepLineNumber(int e)
                 {
                     this.stepLineNumber = e;
                 }
@@ -1211,13 +1211,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                sealed internal override java.util.ArrayList d()
+                sealed internal override java.util.ArrayList getStepParameters()
                 {
                     return this.stepParameters;
                 }
                 
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                sealed internal override void b(java.util.ArrayList e)
+                sealed internal override void setStepParameters(java.util.ArrayList e)
                 {
                     this.stepParameters = e;
                 }

@@ -217,7 +217,7 @@ return new string[]{"IfcConstraint", "SET<IfcProperty>", "IfcLabel", "IfcText"};
 
 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTable(358)]
-internal sealed override global::java.lang.Class[] getAttributeTypes() {
+internal sealed override global::java.lang.Class[] getParameterClasses() {
 // The properties slot is the raw SET class. The element type is checked separately through
 // CollectionUtils.checkType.
 return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcConstraint>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value};
@@ -271,12 +271,12 @@ return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString(
 }
 
 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override global::java.util.ArrayList getList() {
+internal sealed override global::java.util.ArrayList getStepParameters() {
 return _referencesFromOtherObjects;
 }
 
 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void setList(global::java.util.ArrayList arraylist) {
+internal sealed override void setStepParameters(global::java.util.ArrayList arraylist) {
 _referencesFromOtherObjects = arraylist;
 }
 

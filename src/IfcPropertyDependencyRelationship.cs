@@ -94,25 +94,25 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			[IKVM.Attributes.LineNumberTable(new byte[] {160, 184, 136, 151, 151, 154, 191, 2, 136, 151, 151, 154, 191, 2})]
 			private void registerInverses()
 			{
-				// Back-links are only added when the linked property reports through b(name) that
-				// it has the inverse attribute. Properties that lack it are left untouched, so a()
+				// Back-links are only added when the linked property reports through hasInverse(name) that
+				// it has the inverse attribute. Properties that lack it are left untouched, so reset()
 				// is never called on them with a name they would reject. The depending property
 				// collects this relationship under "PropertyForDependance" and the dependant
 				// property under "PropertyDependsOn".
-				if ((DependingProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3) null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).b("PropertyForDependance"))
+				if ((DependingProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3) null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).hasInverse("PropertyForDependance"))
 				{
 					// The inverse set on the property is created lazily on first use, so a null
 					// set means no relationship has registered yet. It does not mean the property
 					// has no such attribute.
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).a("PropertyForDependance") == null)
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).a("PropertyForDependance", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).a("PropertyForDependance"))).add(this);
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).getInverseValue("PropertyForDependance") == null)
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).setInverseValue("PropertyForDependance", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).getInverseValue("PropertyForDependance"))).add(this);
 				}
-				if ((DependantProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3) null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).b("PropertyDependsOn"))
+				if ((DependantProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3) null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).hasInverse("PropertyDependsOn"))
 				{
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).a("PropertyDependsOn") == null)
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).a("PropertyDependsOn", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).a("PropertyDependsOn"))).add(this);
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).getInverseValue("PropertyDependsOn") == null)
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).setInverseValue("PropertyDependsOn", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).getInverseValue("PropertyDependsOn"))).add(this);
 				}
 			}
 			
@@ -172,17 +172,17 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				property = DependantProperty;
 				// The null check on the set skips the removal when the old property never received
 				// a set, so remove is never called on null.
-				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).b("PropertyDependsOn") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn") != null))
-					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn")).remove(this);
+				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).hasInverse("PropertyDependsOn") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyDependsOn") != null))
+					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyDependsOn")).remove(this);
 				// Passing null clears the link. The old back-link is still removed and nothing new
 				// is added.
 				DependantProperty = (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3) ip;
 				property = DependantProperty;
-				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).b("PropertyDependsOn"))
+				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).hasInverse("PropertyDependsOn"))
 				{
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn") == null)
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn")).add(this);
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyDependsOn") == null)
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).setInverseValue("PropertyDependsOn", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyDependsOn")).add(this);
 				}
 				// Listeners are notified only after both the unlink and the relink have finished.
 				// They therefore see the field and the back-links in agreement.
@@ -199,15 +199,15 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				property = DependingProperty;
 				// Unlinks the old depending property first, so it does not keep a stale back-link
 				// to this relationship.
-				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).b("PropertyForDependance") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance") != null))
-					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance")).remove(this);
+				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).hasInverse("PropertyForDependance") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyForDependance") != null))
+					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyForDependance")).remove(this);
 				DependingProperty = (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3) ip;
 				property = DependingProperty;
-				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).b("PropertyForDependance"))
+				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).hasInverse("PropertyForDependance"))
 				{
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance") == null)
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance")).add(this);
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyForDependance") == null)
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).setInverseValue("PropertyForDependance", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyForDependance")).add(this);
 				}
 				fireChangeEvent();
 			}
@@ -285,7 +285,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			[IKVM.Attributes.LineNumberTable(new byte[] {160, 135, 114, 114, 114, 114, 114, 104})]
-			internal sealed override void a(java.util.ArrayList attributes)
+			internal sealed override void setParameterList(java.util.ArrayList attributes)
 			{
 				// Fills the attributes by position from a parsed list, using the same order as
 				// getStepLine: 0 depending, 1 dependant, 2 name, 3 description, 4 expression. A
@@ -301,7 +301,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				registerInverses();
 			}
 			
-			internal sealed override void a()
+			internal sealed override void reset()
 			{
 				// Resets this object to an empty state, dropping listeners, the clone list and all
 				// attributes. The linked properties' inverse sets are not changed here, so they
@@ -317,10 +317,10 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(276)]
-			internal sealed override void a(string name, object value)
+			internal sealed override void setInverseValue(string name, object value)
 			{
 				// This entity declares no inverse attributes of its own, so any name is unknown.
-				// Because b(name) always returns false, callers that check b first never reach
+				// Because hasInverse(name) always returns false, callers that check b first never reach
 				// this throw.
 				string message = "Unknown inverse attribute: " + name;
 				throw new java.lang.RuntimeException(message);
@@ -328,20 +328,20 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(284)]
-			internal sealed override object a(string name)
+			internal sealed override object getInverseValue(string name)
 			{
 				string message = "Unknown inverse attribute: " + name;
 				throw new java.lang.RuntimeException(message);
 			}
 			
-			internal sealed override bool b(string name)
+			internal sealed override bool hasInverse(string name)
 			{
 				// Reports that no inverse attribute exists under any name.
 				return false;
 			}
 			
 			[IKVM.Attributes.LineNumberTable(327)]
-			internal sealed override string[] b()
+			internal sealed override string[] getParameterTypes()
 			{
 				// Type names of the five attributes, in the step-line order.
 				return new string[] {"IfcProperty","IfcProperty","IfcLabel","IfcText","IfcText"};
@@ -349,7 +349,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			
 			[IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 			[IKVM.Attributes.LineNumberTable(335)]
-			internal sealed override java.lang.Class[] c()
+			internal sealed override java.lang.Class[] getParameterClasses()
 			{
 				// Expected classes in the same order. The two properties are given as the
 				// version-independent IfcProperty interface, while the label and texts are given
@@ -366,7 +366,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				// one. With all five attributes null and step line number 12 the result is "#12=
 				// IFCPROPERTYDEPENDENCYRELATIONSHIP($,$,$,$,$);". The order here (depending,
 				// dependant, name, description, expression) must match the order used by
-				// a(ArrayList), b() and c().
+				// setParameterList(ArrayList), getParameterTypes() and getParameterClasses().
 				string line = "#" + System.Convert.ToString(stepLineNumber) + "= " + "IFCPROPERTYDEPENDENCYRELATIONSHIP(";
 				if (DependingProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3) null)
 				{
@@ -410,7 +410,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				return line + ");";
 			}
 			
-			internal sealed override void a(int lineNumber)
+			internal sealed override void setStepLineNumber(int lineNumber)
 			{
 				// Sets the number used by getStepLine and getStepParameter. Until this is called
 				// the number is 0.
@@ -427,13 +427,13 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			}
 			
 			[IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			internal sealed override java.util.ArrayList d()
+			internal sealed override java.util.ArrayList getStepParameters()
 			{
 				return cloneList;
 			}
 			
 			[IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void b(java.util.ArrayList list)
+			internal sealed override void setStepParameters(java.util.ArrayList list)
 			{
 				cloneList = list;
 			}
@@ -597,17 +597,17 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			[IKVM.Attributes.LineNumberTable(new byte[] {162, 226, 136, 151, 151, 154, 191, 2, 136, 151, 151, 154, 191, 2})]
 			private void registerInverses()
 			{
-				if ((DependingProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4) null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).b("PropertyForDependance"))
+				if ((DependingProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4) null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).hasInverse("PropertyForDependance"))
 				{
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).a("PropertyForDependance") == null)
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).a("PropertyForDependance", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).a("PropertyForDependance"))).add(this);
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).getInverseValue("PropertyForDependance") == null)
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).setInverseValue("PropertyForDependance", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependingProperty).getInverseValue("PropertyForDependance"))).add(this);
 				}
-				if ((DependantProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4) null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).b("PropertyDependsOn"))
+				if ((DependantProperty != (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4) null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).hasInverse("PropertyDependsOn"))
 				{
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).a("PropertyDependsOn") == null)
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).a("PropertyDependsOn", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).a("PropertyDependsOn"))).add(this);
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).getInverseValue("PropertyDependsOn") == null)
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).setInverseValue("PropertyDependsOn", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET)(((com.solnero.ifctoolbox.ifc.InternalAccessClass)DependantProperty).getInverseValue("PropertyDependsOn"))).add(this);
 				}
 			}
 			
@@ -663,15 +663,15 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				property = DependantProperty;
 				// Removes the back-link from the old dependant property before reassigning, so
 				// that property does not keep listing this relationship.
-				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).b("PropertyDependsOn") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn") != null))
-					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn")).remove(this);
+				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).hasInverse("PropertyDependsOn") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyDependsOn") != null))
+					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyDependsOn")).remove(this);
 				DependantProperty = (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4) ip;
 				property = DependantProperty;
-				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).b("PropertyDependsOn"))
+				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).hasInverse("PropertyDependsOn"))
 				{
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn") == null)
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyDependsOn")).add(this);
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyDependsOn") == null)
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).setInverseValue("PropertyDependsOn", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyDependsOn")).add(this);
 				}
 				fireChangeEvent();
 			}
@@ -684,15 +684,15 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				property = DependingProperty;
 				// Removes the back-link from the old depending property before reassigning, so
 				// that property does not keep listing this relationship.
-				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).b("PropertyForDependance") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance") != null))
-					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance")).remove(this);
+				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).hasInverse("PropertyForDependance") && (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyForDependance") != null))
+					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyForDependance")).remove(this);
 				DependingProperty = (com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4) ip;
 				property = DependingProperty;
-				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).b("PropertyForDependance"))
+				if ((property != null) && ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).hasInverse("PropertyForDependance"))
 				{
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance") == null)
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).a("PropertyForDependance")).add(this);
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyForDependance") == null)
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).setInverseValue("PropertyForDependance", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET) ((com.solnero.ifctoolbox.ifc.InternalAccessClass) property).getInverseValue("PropertyForDependance")).add(this);
 				}
 				fireChangeEvent();
 			}
@@ -767,7 +767,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 			[IKVM.Attributes.LineNumberTable(new byte[] {162, 177, 114, 114, 114, 114, 114, 104})]
-			internal sealed override void a(java.util.ArrayList attributes)
+			internal sealed override void setParameterList(java.util.ArrayList attributes)
 			{
 				// Positions follow the Ifc4 order: 0 name, 1 description, 2 depending, 3
 				// dependant, 4 expression. A list built in the Ifc2x3 order would fail on the
@@ -780,7 +780,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				registerInverses();
 			}
 			
-			internal sealed override void a()
+			internal sealed override void reset()
 			{
 				// Clears the state without touching the linked properties' inverse sets.
 				changeListeners = (java.util.HashSet) null;
@@ -794,9 +794,9 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(830)]
-			internal sealed override void a(string name, object value)
+			internal sealed override void setInverseValue(string name, object value)
 			{
-				// No inverse attributes exist on this entity. Callers that check b(name) first
+				// No inverse attributes exist on this entity. Callers that check hasInverse(name) first
 				// never reach this throw.
 				string message = "Unknown inverse attribute: " + name;
 				throw new java.lang.RuntimeException(message);
@@ -804,27 +804,27 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(838)]
-			internal sealed override object a(string name)
+			internal sealed override object getInverseValue(string name)
 			{
 				string message = "Unknown inverse attribute: " + name;
 				throw new java.lang.RuntimeException(message);
 			}
 			
-			internal sealed override bool b(string name)
+			internal sealed override bool hasInverse(string name)
 			{
 				return false;
 			}
 			
 			[IKVM.Attributes.LineNumberTable(881)]
-			internal sealed override string[] b()
+			internal sealed override string[] getParameterTypes()
 			{
-				// Type names in the Ifc4 attribute order, matching getStepLine and a(ArrayList).
+				// Type names in the Ifc4 attribute order, matching getStepLine and setParameterList(ArrayList).
 				return new string[] {"IfcLabel","IfcText","IfcProperty","IfcProperty","IfcText"};
 			}
 			
 			[IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 			[IKVM.Attributes.LineNumberTable(889)]
-			internal sealed override java.lang.Class[] c()
+			internal sealed override java.lang.Class[] getParameterClasses()
 			{
 				// As in the Ifc2x3 form, the properties are listed as the general IfcProperty
 				// while the label and texts use their Ifc4 variants.
@@ -878,7 +878,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 				return line + ");";
 			}
 			
-			internal sealed override void a(int lineNumber)
+			internal sealed override void setStepLineNumber(int lineNumber)
 			{
 				stepLineNumber = lineNumber;
 			}
@@ -891,13 +891,13 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			}
 			
 			[IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-			internal sealed override java.util.ArrayList d()
+			internal sealed override java.util.ArrayList getStepParameters()
 			{
 				return cloneList;
 			}
 			
 			[IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-			internal sealed override void b(java.util.ArrayList list)
+			internal sealed override void setStepParameters(java.util.ArrayList list)
 			{
 				cloneList = list;
 			}

@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
             new void removeAllEnumerationValues(java.util.Collection c);
 
             /// <summary>
-            /// IFC2x3 object. A reverse link is stored only when set through a(string, object), and
+            /// IFC2x3 object. A reverse link is stored only when set through setInverseValue(string, object), and
             /// clone() does not copy reverse links. A listener set only exists while it holds at
             /// least one listener.
             /// </summary>
@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private java.util.HashSet listeners = null;
 
                 /// <summary>
-                /// Zero until a(int) assigns a number. Until then getStepLine and getStepParameter
+                /// Zero until setStepLineNumber(int) assigns a number. Until then getStepLine and getStepParameter
                 /// write "#0".
                 /// </summary>
                 private int stepLineNumber = 0;
@@ -236,12 +236,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Fills attributes from parsed parameters by position: 0 Name, 1 Description, 2
-                /// EnumerationValues, 3 EnumerationReference. This order must match b(), c() and
+                /// EnumerationValues, 3 EnumerationReference. This order must match getParameterTypes(), getParameterClasses() and
                 /// the order written by getStepLine. Each cast throws if the parsed object has
                 /// another type, and a list shorter than four entries fails on get. No change event
                 /// fires.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList parameters)
+                internal sealed override void setParameterList(java.util.ArrayList parameters)
                 {
                     Name = (IfcIdentifier.Ifc2x3) parameters.get(0);
                     Description = (IfcText.Ifc2x3) parameters.get(1);
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops every attribute, reverse link, parsed parameter and listener, leaving the
                 /// object as the no-argument constructor creates it, except for the line number.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     listeners = null;
                     stepParameters = null;
@@ -268,10 +268,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Stores a reverse link by its attribute name. The names are compared exactly and
-                /// are case-sensitive. Any name that b(string) rejects throws RuntimeException, so
-                /// this list and b(string) must stay in step.
+                /// are case-sensitive. Any name that hasInverse(string) rejects throws RuntimeException, so
+                /// this list and hasInverse(string) must stay in step.
                 /// </summary>
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (java.lang.String.instancehelper_equals(name, "PropertyForDependance"))
                     {
@@ -295,10 +295,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Read side of a(string, object). It returns the stored SET itself, not a copy,
+                /// Read side of setInverseValue(string, object). It returns the stored SET itself, not a copy,
                 /// and null when the link was never set.
                 /// </summary>
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "PropertyForDependance"))
                     {
@@ -317,10 +317,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Must answer true for exactly the names that a(string) and a(string, object)
+                /// Must answer true for exactly the names that getInverseValue(string) and setInverseValue(string, object)
                 /// accept, so that callers can test a name before either of them throws.
                 /// </summary>
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     return java.lang.String.instancehelper_equals(name, "PropertyForDependance")
                         || java.lang.String.instancehelper_equals(name, "PropertyDependsOn")
@@ -329,9 +329,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Declared type names of the four attributes, in the same positional order as
-                /// a(ArrayList) and c().
+                /// setParameterList(ArrayList) and getParameterClasses().
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -343,11 +343,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Expected runtime classes per attribute position, matching b(). Position 3 names
+                /// Expected runtime classes per attribute position, matching getParameterTypes(). Position 3 names
                 /// the concrete enumeration Instance class, while positions 0 and 1 name
                 /// interfaces.
                 /// </summary>
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[]
                     {
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// References to this object written by other objects use it, so it must be
                 /// assigned before the model is written.
                 /// </summary>
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -427,15 +427,15 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Returns the stored parsed parameter list itself, or null after a() or before
-                /// b(ArrayList).
+                /// Returns the stored parsed parameter list itself, or null after reset() or before
+                /// setStepParameters(ArrayList).
                 /// </summary>
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return stepParameters;
                 }
 
-                internal sealed override void b(java.util.ArrayList parameters)
+                internal sealed override void setStepParameters(java.util.ArrayList parameters)
                 {
                     stepParameters = parameters;
                 }
@@ -851,9 +851,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Positional order 0 to 3 must match b(), c() and getStepLine.
+                /// Positional order 0 to 3 must match getParameterTypes(), getParameterClasses() and getStepLine.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList parameters)
+                internal sealed override void setParameterList(java.util.ArrayList parameters)
                 {
                     Name = (IfcIdentifier.Ifc4) parameters.get(0);
                     Description = (IfcText.Ifc4) parameters.get(1);
@@ -864,7 +864,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Also clears the two IFC4-only reverse links, so all five are reset.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     listeners = null;
                     stepParameters = null;
@@ -881,9 +881,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Accepts five reverse link names. Any other name throws RuntimeException without
-                /// changing anything. This list must stay in step with b(string) and a(string).
+                /// changing anything. This list must stay in step with hasInverse(string) and getInverseValue(string).
                 /// </summary>
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasExternalReferences"))
                     {
@@ -914,7 +914,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasExternalReferences"))
                     {
@@ -941,9 +941,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Must accept exactly the five names handled by a(string) and a(string, object).
+                /// Must accept exactly the five names handled by getInverseValue(string) and setInverseValue(string, object).
                 /// </summary>
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     return java.lang.String.instancehelper_equals(name, "HasExternalReferences")
                         || java.lang.String.instancehelper_equals(name, "PartOfPset")
@@ -952,7 +952,7 @@ namespace com.solnero.ifctoolbox.ifc
                         || java.lang.String.instancehelper_equals(name, "PartOfComplex");
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -967,7 +967,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Position 3 names the concrete IFC4 enumeration Instance class, while the other
                 /// positions name interfaces or LIST.
                 /// </summary>
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[]
                     {
@@ -1024,7 +1024,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(text, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -1034,12 +1034,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return stepParameters;
                 }
 
-                internal sealed override void b(java.util.ArrayList parameters)
+                internal sealed override void setStepParameters(java.util.ArrayList parameters)
                 {
                     stepParameters = parameters;
                 }

@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {160, 138, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// The reader passes the attributes in file order: index 0 is Name, 1 is
 					// EnumerationValues, 2 is Unit. A list shorter than three items or an item of
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// @brief Sets all attributes of this instance to <i>null</i>.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners and the internal list as well as every attribute; the step
 					// line number is kept.
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)275)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// This IFC2X3 entity has no inverse attributes, so every name is rejected.
 					string g = "Unknown inverse attribute: " + e;
@@ -308,14 +308,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)283)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// This IFC2X3 entity has no inverse attributes, so every name is rejected.
 					string f = "Unknown inverse attribute: " + e;
 					throw new global::java.lang.RuntimeException(f);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
@@ -324,10 +324,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// @brief Utility method to query the names of attributes of this entity.
 				/// </summary>
 				[LineNumberTable((ushort)303)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Names are given in the same order as the record's attributes and as the
-					// types returned by c().
+					// types returned by getParameterClasses().
 					return new string[]{"IfcLabel", "LIST<IfcValue>", "IfcUnit"};
 				}
 
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)311)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.step.core.LIST>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3>.Value};
 				}
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return e + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					// Sets the number used for "#n" in this entity's record and in references to
 					// it.
@@ -408,13 +408,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return gem;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					gem = e;
 				}
@@ -868,7 +868,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {162, 131, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// The reader passes the attributes in file order: index 0 is Name, 1 is
 					// EnumerationValues, 2 is Unit. A list shorter than three items or an item of
@@ -881,7 +881,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// @brief Sets all attributes of this instance to <i>null</i>.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners and the internal list as well as every attribute, including
 					// the inverse reference set; the step line number is kept.
@@ -895,7 +895,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {162, 156, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// HasExternalReferences is the only inverse attribute accepted; any other name
 					// throws.
@@ -910,7 +910,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {162, 167, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, "HasExternalReferences"))
 					{
@@ -922,7 +922,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {162, 177, 109, 98})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// Reports true only for HasExternalReferences, matching the names accepted by
 					// the inverse getter and setter.
@@ -937,10 +937,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// @brief Utility method to query the names of attributes of this entity.
 				/// </summary>
 				[LineNumberTable((ushort)817)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Names are given in the same order as the record's attributes and as the
-					// types returned by c().
+					// types returned by getParameterClasses().
 					return new string[]{"IfcLabel", "LIST<IfcValue>", "IfcUnit"};
 				}
 
@@ -949,7 +949,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)825)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.step.core.LIST>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcUnit.Ifc4>.Value};
 				}
@@ -996,7 +996,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return e + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					// Sets the number used for "#n" in this entity's record and in references to
 					// it.
@@ -1021,13 +1021,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return gep;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					gep = e;
 				}

@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 166, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Fills the four attributes by position from a parameter list: 0 is Name, 1 is
 					// Description, 2 is ListValues and 3 is Unit. The list must hold at least four
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Unit = (com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3)(object)parameters.get(3);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, parse parameters and reverse
 					// links, so the object holds nothing afterwards. The line number is kept.
@@ -269,11 +269,11 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 195, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, System.Object value)
+				internal sealed override void setInverseValue(string name, System.Object value)
 				{
 					// Stores a reverse-link set by its attribute name. Only PropertyForDependance,
 					// PropertyDependsOn and PartOfComplex are accepted. Any other name throws, so
-					// a caller should check the name with b(string) first.
+					// a caller should check the name with hasInverse(string) first.
 					if (global::java.lang.String.instancehelper_equals(name, "PropertyForDependance"))
 					{
 						this.PropertyForDependance_Inverse = (com.solnero.step.core.SET)value;
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 210, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Reads a reverse-link set by name, using the same names as the setter above.
 					// An unknown name throws instead of returning null, while a known but unset
@@ -324,10 +324,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 224, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Reports whether a name is a reverse link of this entity. It must list
-					// exactly the names that a(string, Object) and a(string) accept, so all three
+					// exactly the names that setInverseValue(string, Object) and getInverseValue(string) accept, so all three
 					// methods change together.
 					if (global::java.lang.String.instancehelper_equals(name, "PropertyForDependance"))
 					{
@@ -341,19 +341,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(356)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the four attributes in the same positional order that
-					// a(ArrayList) reads and getStepLine writes. Reordering any one of the three
+					// setParameterList(ArrayList) reads and getStepLine writes. Reordering any one of the three
 					// breaks the match.
 					return new string[] { "IfcIdentifier", "IfcText", "LIST<IfcValue>", "IfcUnit" };
 				}
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(364)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the four attributes, in the same order as b(). The list
+					// Runtime classes of the four attributes, in the same order as getParameterTypes(). The list
 					// slot is the raw LIST class, so the element type is not part of this check.
 					return new global::java.lang.Class[] { global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.LIST).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3).TypeHandle) };
 				}
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// The line starts with the entity's own number, so the number must be assigned
-					// through a(int) before writing. With number 12, the prefix is "#12= ".
+					// through setStepLineNumber(int) before writing. With number 12, the prefix is "#12= ".
 					string line = new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString();
 					line = global::java.lang.String.instancehelper_concat(line, "IFCPROPERTYLISTVALUE(");
 					// Each attribute is written in the fixed order Name, Description, ListValues,
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -426,13 +426,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}
@@ -886,7 +886,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 247, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Fills the four attributes by position from a parameter list: 0 is Name, 1 is
 					// Description, 2 is ListValues and 3 is Unit. The list must hold at least four
@@ -898,7 +898,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Unit = (com.solnero.ifctoolbox.ifc.IfcUnit.Ifc4)(object)parameters.get(3);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, parse parameters and reverse
 					// links, so the object holds nothing afterwards. The line number is kept.
@@ -917,7 +917,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 22, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, System.Object value)
+				internal sealed override void setInverseValue(string name, System.Object value)
 				{
 					// Stores a reverse-link set by its attribute name. The Ifc4 schema adds
 					// HasExternalReferences and PartOfPset to the three Ifc2x3 names. Any other
@@ -963,7 +963,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 41, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Reads a reverse-link set by name, using the same names as the setter above.
 					// An unknown name throws instead of returning null, while a known but unset
@@ -994,10 +994,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 59, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Reports whether a name is a reverse link of this entity. It must list
-					// exactly the names that a(string, Object) and a(string) accept, so all three
+					// exactly the names that setInverseValue(string, Object) and getInverseValue(string) accept, so all three
 					// methods change together.
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReferences"))
 					{
@@ -1019,19 +1019,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(963)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the four attributes in the same positional order that
-					// a(ArrayList) reads and getStepLine writes. Reordering any one of the three
+					// setParameterList(ArrayList) reads and getStepLine writes. Reordering any one of the three
 					// breaks the match.
 					return new string[] { "IfcIdentifier", "IfcText", "LIST<IfcValue>", "IfcUnit" };
 				}
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(971)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the four attributes, in the same order as b(). The list
+					// Runtime classes of the four attributes, in the same order as getParameterTypes(). The list
 					// slot is the raw LIST class, so the element type is not part of this check.
 					return new global::java.lang.Class[] { global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(com.solnero.ifctoolbox.ifc.IfcText.Ifc4).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.LIST).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(com.solnero.ifctoolbox.ifc.IfcUnit.Ifc4).TypeHandle) };
 				}
@@ -1041,7 +1041,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// The line starts with the entity's own number, so the number must be assigned
-					// through a(int) before writing. With number 12, the prefix is "#12= ".
+					// through setStepLineNumber(int) before writing. With number 12, the prefix is "#12= ".
 					string line = new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString();
 					line = global::java.lang.String.instancehelper_concat(line, "IFCPROPERTYLISTVALUE(");
 					// Each attribute is written in the fixed order Name, Description, ListValues,
@@ -1088,7 +1088,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1104,13 +1104,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}

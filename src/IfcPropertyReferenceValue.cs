@@ -170,7 +170,7 @@ public virtual void setParameters(IfcIdentifier.Ifc2x3 iii, IfcText.Ifc2x3 iti, 
 /// Fills the four attributes from parsed values by position 0 to 3 with no change events; a value
 /// of the wrong type throws an invalid cast, and a list shorter than four throws on get.
 /// </summary>
-internal sealed override void a(java.util.ArrayList em)
+internal sealed override void setParameterList(java.util.ArrayList em)
 {
 	Name = (IfcIdentifier.Ifc2x3) em.get(0);
 	Description = (IfcText.Ifc2x3) em.get(1);
@@ -182,7 +182,7 @@ internal sealed override void a(java.util.ArrayList em)
 /// Drops listeners, the cloneable list, all attributes and every inverse set, leaving the object as
 /// after the default constructor except for its step line number.
 /// </summary>
-internal sealed override void a()
+internal sealed override void reset()
 {
 	changeListeners = null;
 	cloneableObjects = null;
@@ -197,9 +197,9 @@ internal sealed override void a()
 
 /// <summary>
 /// Stores an inverse set by attribute name; any name other than the three listed throws, so
-/// b(String) must stay in step with this list.
+/// hasInverse(String) must stay in step with this list.
 /// </summary>
-internal sealed override void a(String pn, Object ioo)
+internal sealed override void setInverseValue(String pn, Object ioo)
 {
   if (pn.Equals("PropertyForDependance")) {
     PropertyForDependance_Inverse = (SET)ioo;
@@ -220,7 +220,7 @@ internal sealed override void a(String pn, Object ioo)
 /// Returns the stored inverse set itself, not a copy, unlike the public get..._Inverse methods;
 /// unknown names throw.
 /// </summary>
-internal sealed override Object a(String pn)
+internal sealed override Object getInverseValue(String pn)
 {
 	if (pn.Equals("PropertyForDependance")) {
 		return PropertyForDependance_Inverse;
@@ -235,10 +235,10 @@ internal sealed override Object a(String pn)
 }
 
 /// <summary>
-/// Reports whether a name is one of the inverse attributes accepted by a(String, Object) and
-/// a(String).
+/// Reports whether a name is one of the inverse attributes accepted by setInverseValue(String, Object) and
+/// getInverseValue(String).
 /// </summary>
-internal sealed override bool b(String pn)
+internal sealed override bool hasInverse(String pn)
 {
 	if (pn.Equals("PropertyForDependance")) {
 		return true;
@@ -253,10 +253,10 @@ internal sealed override bool b(String pn)
 }
 
 /// <summary>
-/// Type names of the four attributes in parameter order; they must line up with c() and with the
-/// indices used in a(ArrayList).
+/// Type names of the four attributes in parameter order; they must line up with getParameterClasses() and with the
+/// indices used in setParameterList(ArrayList).
 /// </summary>
-internal sealed override String[] b()
+internal sealed override String[] getParameterTypes()
 {
 	String[] ams = new String[4];
 	ams[0] = "IfcIdentifier";
@@ -266,7 +266,7 @@ internal sealed override String[] b()
 	return ams;
 }
 
-internal sealed override java.lang.Class[] c()
+internal sealed override java.lang.Class[] getParameterClasses()
 {
 	java.lang.Class[] amm = new java.lang.Class[4];
 	amm[0] = typeof(IfcIdentifier.Ifc2x3);
@@ -278,11 +278,11 @@ internal sealed override java.lang.Class[] c()
 
 public override String getStepLine()
 {
-	// The line opens with "#<n>= " using the number assigned through a(int); until that is called
+	// The line opens with "#<n>= " using the number assigned through setStepLineNumber(int); until that is called
 	// it is 0, so the line reads "#0= ".
 	String text = "#" + stepLineNumber + "= " + "IFCPROPERTYREFERENCEVALUE(";
 	// Parameter order Name, Description, UsageName, PropertyReference must match the indices read
-	// in a(ArrayList) and the arrays from b() and c().
+	// in setParameterList(ArrayList) and the arrays from getParameterTypes() and getParameterClasses().
 	if (Name != null)
 		text += Name.getStepParameter(false) + ",";
 	else
@@ -302,7 +302,7 @@ public override String getStepLine()
 	return text + ");";
 }
 
-internal sealed override void a(int i)
+internal sealed override void setStepLineNumber(int i)
 {
 	stepLineNumber = i;
 }
@@ -316,12 +316,12 @@ public override String getStepParameter(bool b)
 	return "#" + stepLineNumber;
 }
 
-internal sealed override java.util.ArrayList d()
+internal sealed override java.util.ArrayList getStepParameters()
 {
 	return cloneableObjects;
 }
 
-internal sealed override void b(java.util.ArrayList am)
+internal sealed override void setStepParameters(java.util.ArrayList am)
 {
 	cloneableObjects = am;
 }
@@ -594,7 +594,7 @@ public virtual void setParameters(IfcIdentifier.Ifc4 iii, IfcText.Ifc4 iti1, Ifc
 	PropertyReference = iorsi;
 }
 
-internal sealed override void a(java.util.ArrayList em)
+internal sealed override void setParameterList(java.util.ArrayList em)
 {
 	Name = (IfcIdentifier.Ifc4) em.get(0);
 	Description = (IfcText.Ifc4) em.get(1);
@@ -602,7 +602,7 @@ internal sealed override void a(java.util.ArrayList em)
 	PropertyReference = (IfcObjectReferenceSelect.Ifc4) em.get(3);
 }
 
-internal sealed override void a()
+internal sealed override void reset()
 {
 	changeListeners = null;
 	cloneableObjects = null;
@@ -618,10 +618,10 @@ internal sealed override void a()
 }
 
 /// <summary>
-/// Five inverse names are accepted here; any other name throws, and b(String) must list the same
+/// Five inverse names are accepted here; any other name throws, and hasInverse(String) must list the same
 /// five.
 /// </summary>
-internal sealed override void a(String pn, Object ioo)
+internal sealed override void setInverseValue(String pn, Object ioo)
 {
   if (pn.Equals("HasExternalReferences")) {
     HasExternalReferences_Inverse = (SET)ioo;
@@ -646,7 +646,7 @@ internal sealed override void a(String pn, Object ioo)
   throw new java.lang.RuntimeException(new StringBuilder("Unknown inverse attribute: ").Append(pn).ToString());
 }
 
-internal sealed override Object a(String pn)
+internal sealed override Object getInverseValue(String pn)
 {
 	if (pn.Equals("HasExternalReferences")) {
 		return HasExternalReferences_Inverse;
@@ -666,7 +666,7 @@ internal sealed override Object a(String pn)
 	throw new java.lang.RuntimeException(new StringBuilder("Unknown inverse attribute: ").Append(pn).ToString());
 }
 
-internal sealed override bool b(String pn)
+internal sealed override bool hasInverse(String pn)
 {
 	if (pn.Equals("HasExternalReferences")) {
 		return true;
@@ -688,9 +688,9 @@ internal sealed override bool b(String pn)
 
 /// <summary>
 /// UsageName appears as IfcText at index 2, matching the Ifc4 field type and the cast in
-/// a(ArrayList).
+/// setParameterList(ArrayList).
 /// </summary>
-internal sealed override String[] b()
+internal sealed override String[] getParameterTypes()
 {
 	String[] ams = new String[4];
 	ams[0] = "IfcIdentifier";
@@ -700,7 +700,7 @@ internal sealed override String[] b()
 	return ams;
 }
 
-internal sealed override java.lang.Class[] c()
+internal sealed override java.lang.Class[] getParameterClasses()
 {
 	java.lang.Class[] amm = new java.lang.Class[4];
 	amm[0] = typeof(IfcIdentifier.Ifc4);
@@ -732,7 +732,7 @@ public override String getStepLine()
 	return text + ");";
 }
 
-internal sealed override void a(int i)
+internal sealed override void setStepLineNumber(int i)
 {
 	stepLineNumber = i;
 }
@@ -742,12 +742,12 @@ public override String getStepParameter(bool b)
 	return "#" + stepLineNumber;
 }
 
-internal sealed override java.util.ArrayList d()
+internal sealed override java.util.ArrayList getStepParameters()
 {
 	return cloneableObjects;
 }
 
-internal sealed override void b(java.util.ArrayList am)
+internal sealed override void setStepParameters(java.util.ArrayList am)
 {
 	cloneableObjects = am;
 }

@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.HasProperties = set;
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.HasProperties = (global::com.solnero.step.core.SET)parameters.get(4);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.DefinesType_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
                         this.HasAssociations_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
                         return this.HasAssociations_Inverse;
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
                         return true;
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -371,12 +371,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -564,11 +564,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasProperties).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfPset")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfPset")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfPset", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -635,8 +635,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasProperties).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfPset") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfPset") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset")).remove((object)this);
                             }
                         }
                     }
@@ -645,11 +645,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasProperties).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfPset")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfPset")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfPset", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -674,11 +674,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.HasProperties = new global::com.solnero.step.core.SET();
                     }
                     this.HasProperties.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4)ip);
-                    if (ip != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).b("PartOfPset")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).a("PartOfPset") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).a("PartOfPset", (object)new global::com.solnero.step.core.SET());
+                    if (ip != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).hasInverse("PartOfPset")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).getInverseValue("PartOfPset") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).setInverseValue("PartOfPset", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).a("PartOfPset")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).getInverseValue("PartOfPset")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -693,11 +693,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfPset")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfPset")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("PartOfPset", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -710,8 +710,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasProperties).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfPset") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfPset") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset")).remove((object)this);
                                 }
                             }
                         }
@@ -724,8 +724,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.HasProperties != null) {
                         this.HasProperties.remove((object)ip);
-                        if (ip != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).b("PartOfPset") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).a("PartOfPset") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).a("PartOfPset")).remove((object)this);
+                        if (ip != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).hasInverse("PartOfPset") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).getInverseValue("PartOfPset") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ip).getInverseValue("PartOfPset")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -739,8 +739,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("PartOfPset") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("PartOfPset")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("PartOfPset") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("PartOfPset")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -776,7 +776,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -802,7 +802,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.DefinesOccurrence_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
                         this.HasContext_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
                         return this.HasContext_Inverse;
@@ -849,7 +849,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
                         return true;
@@ -869,7 +869,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -880,7 +880,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -922,7 +922,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -932,12 +932,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -106,16 +106,16 @@ namespace com.solnero.ifctoolbox.ifc
 					// The back-link is written only when the template reports that it carries a
 					// "PartOfPsetTemplate" inverse; otherwise the template is left untouched. A
 					// null template is ignored, so adding a null entry never fails here.
-					if (template != null && ((InternalAccessClass)(object)template).b("PartOfPsetTemplate"))
+					if (template != null && ((InternalAccessClass)(object)template).hasInverse("PartOfPsetTemplate"))
 					{
 						// The inverse set on the template is created lazily on the first link, so
 						// a template that belongs to no set template keeps a null inverse rather
 						// than an empty set.
-						if (((InternalAccessClass)(object)template).a("PartOfPsetTemplate") == null)
+						if (((InternalAccessClass)(object)template).getInverseValue("PartOfPsetTemplate") == null)
 						{
-							((InternalAccessClass)(object)template).a("PartOfPsetTemplate", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)template).setInverseValue("PartOfPsetTemplate", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)template).a("PartOfPsetTemplate")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)template).getInverseValue("PartOfPsetTemplate")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -152,9 +152,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinking needs all three checks: a null template, one without the inverse,
 					// or one whose inverse set was never created all leave nothing to remove.
-					if (template != null && ((InternalAccessClass)(object)template).b("PartOfPsetTemplate") && ((InternalAccessClass)(object)template).a("PartOfPsetTemplate") != null)
+					if (template != null && ((InternalAccessClass)(object)template).hasInverse("PartOfPsetTemplate") && ((InternalAccessClass)(object)template).getInverseValue("PartOfPsetTemplate") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)template).a("PartOfPsetTemplate")).remove((object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)template).getInverseValue("PartOfPsetTemplate")).remove((object)this);
 					}
 				}
 
@@ -195,13 +195,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertyTemplate template;
 							// Unlike the single-item helper, this does not check the element for
 							// null, so a null entry in the set reaches the inverse check.
-							if (((InternalAccessClass)(object)(template = (IfcPropertyTemplate)iterator.next())).b("PartOfPsetTemplate"))
+							if (((InternalAccessClass)(object)(template = (IfcPropertyTemplate)iterator.next())).hasInverse("PartOfPsetTemplate"))
 							{
-								if (((InternalAccessClass)(object)template).a("PartOfPsetTemplate") == null)
+								if (((InternalAccessClass)(object)template).getInverseValue("PartOfPsetTemplate") == null)
 								{
-									((InternalAccessClass)(object)template).a("PartOfPsetTemplate", new global::com.solnero.step.core.SET());
+									((InternalAccessClass)(object)template).setInverseValue("PartOfPsetTemplate", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)template).a("PartOfPsetTemplate")).add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)template).getInverseValue("PartOfPsetTemplate")).add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -405,10 +405,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
-					// The slot order must match the seven type names returned by b() and the
-					// classes returned by c(): 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description,
+					// The slot order must match the seven type names returned by getParameterTypes() and the
+					// classes returned by getParameterClasses(): 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description,
 					// 4 TemplateType, 5 ApplicableEntity, 6 HasPropertyTemplates. A list with
 					// fewer than seven entries throws on get.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)values.get(0);
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkPropertyTemplates();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is cleared, including listeners and inverses. Back-links
 					// held by member templates are not removed here.
@@ -445,10 +445,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// These are the only three inverse names this type accepts. Any other name
-					// throws, so a caller must ask b(name) first, as addToPartOfPsetTemplate does
+					// throws, so a caller must ask hasInverse(name) first, as addToPartOfPsetTemplate does
 					// for templates.
 					if (global::java.lang.String.instancehelper_equals(name, "HasContext"))
 					{
@@ -477,7 +477,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// This returns the stored set itself, not a copy, so callers can mutate the
 					// inverse in place. The public getters below return copies instead.
@@ -503,9 +503,9 @@ namespace com.solnero.ifctoolbox.ifc
 					98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// This must list the same names as a(string) and a(string, object). Answering
+					// This must list the same names as getInverseValue(string) and setInverseValue(string, object). Answering
 					// true for a name those methods do not handle would make them throw.
 					if (global::java.lang.String.instancehelper_equals(name, "HasContext"))
 					{
@@ -523,16 +523,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[IKVM.Attributes.LineNumberTable(451)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// There is one entry per explicit attribute, in the order in which they are
-					// written to the line and read back by a(ArrayList).
+					// written to the line and read back by setParameterList(ArrayList).
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcPropertySetTemplateTypeEnum", "IfcIdentifier", "SET<IfcPropertyTemplate>" };
 				}
 
 				[IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[IKVM.Attributes.LineNumberTable(459)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// OwnerHistory is listed by its concrete Instance class, while the other slots
 					// use the Ifc4 interface types.
@@ -619,7 +619,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -634,13 +634,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.objectList;
 				}
 
 				[IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.objectList = list;
 				}

@@ -247,14 +247,14 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 
 			/// <summary>
 			/// These are the type names of the four attributes, in the same order as setParameterList
-			/// and getAttributeTypes, not the attribute names.
+			/// and getParameterClasses, not the attribute names.
 			/// </summary>
 			internal sealed override string[] getParameterTypes()
 			{
 				return new string[] {"IfcIdentifier", "IfcText", "IfcValue", "IfcUnit"};
 			}
 
-			internal sealed override java.lang.Class[] getAttributeTypes()
+			internal sealed override java.lang.Class[] getParameterClasses()
 			{
 				return new java.lang.Class[] {ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcIdentifier.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcText.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcValue.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcUnit.Ifc2x3).TypeHandle)};
 			}
@@ -328,12 +328,12 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			return "#" + line;
 		}
 
-			internal sealed override java.util.ArrayList getList()
+			internal sealed override java.util.ArrayList getStepParameters()
 			{
 				return parameters;
 			}
 
-			internal sealed override void setList(java.util.ArrayList parameters)
+			internal sealed override void setStepParameters(java.util.ArrayList parameters)
 			{
 				this.parameters = parameters;
 			}
@@ -773,7 +773,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				return new string[] {"IfcIdentifier", "IfcText", "IfcValue", "IfcUnit"};
 			}
 
-			internal sealed override java.lang.Class[] getAttributeTypes()
+			internal sealed override java.lang.Class[] getParameterClasses()
 			{
 				return new java.lang.Class[] {ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcIdentifier.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcText.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcValue.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcUnit.Ifc4).TypeHandle)};
 			}
@@ -838,12 +838,12 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			return "#" + line;
 		}
 
-			internal sealed override java.util.ArrayList getList()
+			internal sealed override java.util.ArrayList getStepParameters()
 			{
 				return parameters;
 			}
 
-			internal sealed override void setList(java.util.ArrayList parameters)
+			internal sealed override void setStepParameters(java.util.ArrayList parameters)
 			{
 				this.parameters = parameters;
 			}

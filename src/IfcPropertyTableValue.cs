@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public new class Instance : InternalAccessClass, IfcPropertyTableValue.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcPropertyTableValue, IfcSimpleProperty.Ifc2x3, IfcProperty.Ifc2x3, IfcProperty, IfcSimpleProperty
 			{
-				// Set by the reader before a(ArrayList) fills the typed fields.
+				// Set by the reader before setParameterList(ArrayList) fills the typed fields.
 				private ArrayList rawParameters;
 				private HashSet listeners;
 				private int stepLineNumber;
@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc2x3 Expression;
 				protected internal IfcUnit.Ifc2x3 DefiningUnit;
 				protected internal IfcUnit.Ifc2x3 DefinedUnit;
-				// Inverse relations are filled by name through a(string, object) and are never
+				// Inverse relations are filled by name through setInverseValue(string, object) and are never
 				// written to the step line.
 				protected internal SET PropertyForDependance_Inverse;
 				protected internal SET PropertyDependsOn_Inverse;
@@ -283,9 +283,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Fills the attributes straight from a parsed parameter list by position: 0 Name,
 				// 1 Description, 2 DefiningValues, 3 DefinedValues, 4 Expression, 5 DefiningUnit,
-				// 6 DefinedUnit. The indexes must match the order returned by b() and c(). It
+				// 6 DefinedUnit. The indexes must match the order returned by getParameterTypes() and getParameterClasses(). It
 				// fires no change event and skips the element type check used by the setters.
-				internal sealed override void a(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
 					this.Name = (IfcIdentifier.Ifc2x3)list.get(0);
 					this.Description = (IfcText.Ifc2x3)list.get(1);
@@ -298,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference this entity holds: listeners, raw parameters, attributes
 				// and inverse sets. The step line number is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.rawParameters = null;
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Stores an inverse set by its attribute name. Only the three names tested here
 				// are accepted, and any other name throws a RuntimeException that carries the
 				// name.
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (String.instancehelper_equals(name, "PropertyForDependance"))
 					{
@@ -344,7 +344,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Reads an inverse set by name. It returns the stored reference itself, not a
 				// copy, and it may be null. An unknown name throws, as in the setter.
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "PropertyForDependance"))
 					{
@@ -367,15 +367,15 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(stringBuilder.toString());
 				}
 
-				// Tells whether a name is one of the inverse attributes handled by a(string) and
-				// a(string, object). Keep this list in step with them.
-				internal sealed override bool b(string name)
+				// Tells whether a name is one of the inverse attributes handled by getInverseValue(string) and
+				// setInverseValue(string, object). Keep this list in step with them.
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "PropertyForDependance") ? true : (String.instancehelper_equals(name, "PropertyDependsOn") ? true : String.instancehelper_equals(name, "PartOfComplex"));
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(529)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new[]
 					{
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(537)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used both in "#n=" at the start of the step line and in
 				// references from other entities.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -498,14 +498,14 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.rawParameters;
 				}
 
-				// Keeps the unparsed parameter list. It is returned as-is by d() and cleared by
-				// a().
-				internal sealed override void b(ArrayList list)
+				// Keeps the unparsed parameter list. It is returned as-is by getStepParameters() and cleared by
+				// reset().
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.rawParameters = list;
 				}
@@ -861,7 +861,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcUnit.Ifc4 DefiningUnit;
 				protected internal IfcUnit.Ifc4 DefinedUnit;
 				protected internal IfcCurveInterpolationEnum.Ifc4 CurveInterpolation;
-				// The Ifc4 inverse relations, filled by name through a(string, object).
+				// The Ifc4 inverse relations, filled by name through setInverseValue(string, object).
 				protected internal SET HasExternalReferences_Inverse;
 				protected internal SET PartOfPset_Inverse;
 				protected internal SET PropertyForDependance_Inverse;
@@ -1054,7 +1054,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Same positional fill as the 2x3 form, plus index 7 for CurveInterpolation. The
 				// list must hold at least eight entries, or get throws.
-				internal sealed override void a(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
 					this.Name = (IfcIdentifier.Ifc4)list.get(0);
 					this.Description = (IfcText.Ifc4)list.get(1);
@@ -1066,7 +1066,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.CurveInterpolation = (IfcCurveInterpolationEnum.Ifc4)list.get(7);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.rawParameters = null;
@@ -1086,9 +1086,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// The Ifc4 schema adds HasExternalReferences and PartOfPset to the inverse names.
-				// The accepted names must be the same in this method, in a(string) and in
-				// b(string).
-				internal sealed override void a(string name, object value)
+				// The accepted names must be the same in this method, in getInverseValue(string) and in
+				// hasInverse(string).
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (String.instancehelper_equals(name, "HasExternalReferences"))
 					{
@@ -1125,7 +1125,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(stringBuilder.toString());
 				}
 
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "HasExternalReferences"))
 					{
@@ -1162,7 +1162,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(stringBuilder.toString());
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "HasExternalReferences")
 						       ? true
@@ -1177,7 +1177,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1423)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new[]
 					{
@@ -1193,7 +1193,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1431)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1290,7 +1290,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -1300,12 +1300,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.rawParameters;
 				}
 
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.rawParameters = list;
 				}

@@ -448,13 +448,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				/// <summary>
-				/// Positions must match setParameterList, getAttributeTypes and getStepLine. In this
+				/// Positions must match setParameterList, getParameterClasses and getStepLine. In this
 				/// schema, index 4, ApplicableOccurrence, is IfcIdentifier, not IfcLabel.
 				/// </summary>
 				internal sealed override string[] getParameterTypes() {
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcProtectiveDeviceTypeEnum" };
 				}
-				internal sealed override java.lang.Class[] getAttributeTypes() {
+				internal sealed override java.lang.Class[] getParameterClasses() {
 					return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc4),typeof(IfcOwnerHistory.Ifc4.Instance),typeof(IfcLabel.Ifc4),typeof(IfcText.Ifc4),typeof(IfcIdentifier.Ifc4),typeof(SET),typeof(LIST),typeof(IfcLabel.Ifc4),typeof(IfcLabel.Ifc4),typeof(IfcProtectiveDeviceTypeEnum.Ifc4) };
 				}
 				/// <summary>
@@ -529,10 +529,10 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b) {
 					return "#" + this.stepLineNumber;
 				}
-				internal sealed override ArrayList getList() {
+				internal sealed override ArrayList getStepParameters() {
 					return this.cloneReferences;
 				}
-				internal sealed override void setList(ArrayList f) {
+				internal sealed override void setStepParameters(ArrayList f) {
 					this.cloneReferences = f;
 				}
 				/// <summary>

@@ -430,13 +430,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				/// <summary>
-				/// Positions must match setParameterList, getAttributeTypes and getStepLine. Index
+				/// Positions must match setParameterList, getParameterClasses and getStepLine. Index
 				/// 4, ApplicableOccurrence, is IfcLabel in this schema.
 				/// </summary>
 				internal sealed override string[] getParameterTypes() {
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcProtectiveDeviceTypeEnum" };
 				}
-				internal sealed override java.lang.Class[] getAttributeTypes() {
+				internal sealed override java.lang.Class[] getParameterClasses() {
 					return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc2x3),typeof(IfcOwnerHistory.Ifc2x3.Instance),typeof(IfcLabel.Ifc2x3),typeof(IfcText.Ifc2x3),typeof(IfcLabel.Ifc2x3),typeof(SET),typeof(LIST),typeof(IfcLabel.Ifc2x3),typeof(IfcLabel.Ifc2x3),typeof(IfcProtectiveDeviceTypeEnum.Ifc2x3) };
 				}
 				/// <summary>
@@ -511,10 +511,10 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b) {
 					return "#" + this.stepLineNumber;
 				}
-				internal sealed override ArrayList getList() {
+				internal sealed override ArrayList getStepParameters() {
 					return this.cloneReferences;
 				}
-				internal sealed override void setList(ArrayList f) {
+				internal sealed override void setStepParameters(ArrayList f) {
 					this.cloneReferences = f;
 				}
 				/// <summary>

@@ -91,8 +91,8 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public partial class Instance : InternalAccessClass, IfcPumpType.Ifc2x3
             {
-                // Holds whatever ArrayList is passed to b(ArrayList) and is returned by d(). This
-                // class only stores it and clears it in a().
+                // Holds whatever ArrayList is passed to setStepParameters(ArrayList) and is returned by getStepParameters(). This
+                // class only stores it and clears it in reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList gir;
 
@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private java.util.HashSet gis;
 
-                // The entity line number written as "#n". It is 0 until a(int) sets it.
+                // The entity line number written as "#n". It is 0 until setStepLineNumber(int) sets it.
                 private int git;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;")]
@@ -150,14 +150,14 @@ namespace com.solnero.ifctoolbox.ifc
                 private void a(IfcPropertySetDefinition.Ifc2x3 f)
                 {
                     // Links only when the property set reports a DefinesType inverse through
-                    // b(string). Calling a(string) without that check could throw for an unknown
+                    // hasInverse(string). Calling getInverseValue(string) without that check could throw for an unknown
                     // name. The set is created lazily on first use. Adding the same type twice
                     // relies on SET to reject duplicates.
-                    if (f != null && ((InternalAccessClass)(object)f).b("DefinesType")) {
-                        if (((InternalAccessClass)(object)f).a("DefinesType") == null) {
-                            ((InternalAccessClass)(object)f).a("DefinesType", new com.solnero.step.core.SET());
+                    if (f != null && ((InternalAccessClass)(object)f).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)(object)f).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)(object)f).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
 
                 }
@@ -186,8 +186,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Removes the back link only if the inverse exists and has been created. A
                     // null argument or a set that has never been linked is ignored.
-                    if (f != null && ((InternalAccessClass)(object)f).b("DefinesType") && ((InternalAccessClass)(object)f).a("DefinesType") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("DefinesType")).remove((object)this);
+                    if (f != null && ((InternalAccessClass)(object)f).hasInverse("DefinesType") && ((InternalAccessClass)(object)f).getInverseValue("DefinesType") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("DefinesType")).remove((object)this);
                     }
 
                 }
@@ -221,11 +221,11 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator f = this.HasPropertySets.iterator();
                         while (f.hasNext()) {
                             IfcPropertySetDefinition g;
-                            if (((InternalAccessClass)(object)(g = (IfcPropertySetDefinition)f.next())).b("DefinesType")) {
-                                if (((InternalAccessClass)(object)g).a("DefinesType") == null) {
-                                    ((InternalAccessClass)(object)g).a("DefinesType", new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(g = (IfcPropertySetDefinition)f.next())).hasInverse("DefinesType")) {
+                                if (((InternalAccessClass)(object)g).getInverseValue("DefinesType") == null) {
+                                    ((InternalAccessClass)(object)g).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)g).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Tag = ili3;
                     this.ElementType = ili4;
                     this.PredefinedType = iptei;
-                    // Like a(ArrayList), this assigns without casts or change events and links
+                    // Like setParameterList(ArrayList), this assigns without casts or change events and links
                     // only the new property sets. Sets held before the call are not unlinked. The
                     // passed SET and LIST are stored as given, not copied.
                     this.e();
@@ -459,12 +459,12 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList f)
+                internal sealed override void setParameterList(java.util.ArrayList f)
                 {
                     // Fills the ten attributes by position: 0 GlobalId, 1 OwnerHistory, 2 Name, 3
                     // Description, 4 ApplicableOccurrence, 5 HasPropertySets, 6
                     // RepresentationMaps, 7 Tag, 8 ElementType, 9 PredefinedType. This order must
-                    // match b(), c() and the parameter order written by getStepLine. A shorter
+                    // match getParameterTypes(), getParameterClasses() and the parameter order written by getStepLine. A shorter
                     // list throws from get, and an element of the wrong type throws on the cast.
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)f.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)f.get(1);
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.e();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Resets every field to null, including listeners, the list kept in gir and
                     // all inverse collections. The line number in git is left unchanged. No
@@ -508,10 +508,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string f, object g)
+                internal override sealed void setInverseValue(string f, object g)
                 {
                     // Stores an inverse collection by its attribute name without the "_Inverse"
-                    // suffix. Any other name throws a RuntimeException, so callers check b(string)
+                    // suffix. Any other name throws a RuntimeException, so callers check hasInverse(string)
                     // first.
                     if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         this.HasAssignments_Inverse = (com.solnero.step.core.SET)g;
@@ -536,10 +536,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed object a(string f)
+                internal override sealed object getInverseValue(string f)
                 {
                     // Returns the stored inverse itself, not a copy. The value is null until
-                    // a(string, object) has set it. An unknown name throws.
+                    // setInverseValue(string, object) has set it. An unknown name throws.
                     if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -563,10 +563,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed bool b(string f)
+                internal override sealed bool hasInverse(string f)
                 {
-                    // This is the non-throwing check for the same five names that a(string) and
-                    // a(string, object) accept. Any other name, DefinesType included, gives false.
+                    // This is the non-throwing check for the same five names that getInverseValue(string) and
+                    // setInverseValue(string, object) accept. Any other name, DefinesType included, gives false.
                     if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         return true;
                     }
@@ -588,9 +588,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(486)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
-                    // Schema type names of the ten attributes, in the same order as a(ArrayList)
+                    // Schema type names of the ten attributes, in the same order as setParameterList(ArrayList)
                     // and getStepLine. The two "IfcLabel" entries at positions 2 and 4 are
                     // separate attributes.
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPumpTypeEnum" };
@@ -598,9 +598,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(494)]
-                internal override sealed java.lang.Class[] c()
+                internal override sealed java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime classes of the ten attributes, indexed like b(). Position 1 names
+                    // Runtime classes of the ten attributes, indexed like getParameterTypes(). Position 1 names
                     // the concrete Instance class rather than the interface.
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcPumpTypeEnum.Ifc2x3>.Value };
                 }
@@ -692,7 +692,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat((string)obj, ");");
                 }
 
-                internal override sealed void a(int f)
+                internal override sealed void setStepLineNumber(int f)
                 {
                     // The line number used by getStepLine, getStepParameter and toString. It is
                     // not copied by clone or by the copy constructor.
@@ -704,18 +704,18 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b)
                 {
                     // The flag is ignored. A reference to this entity is always "#" followed by
-                    // its line number, so it stays "#0" until a(int) assigns the number.
+                    // its line number, so it stays "#0" until setStepLineNumber(int) assigns the number.
                     return new java.lang.StringBuilder().append("#").append(this.git).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed java.util.ArrayList d()
+                internal override sealed java.util.ArrayList getStepParameters()
                 {
                     return this.gir;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(java.util.ArrayList f)
+                internal override sealed void setStepParameters(java.util.ArrayList f)
                 {
                     this.gir = f;
                 }
@@ -986,7 +986,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)this.HasAssignments_Inverse != null) {
                         // All inverse getters return a copy or null. Null means the inverse has
-                        // never been set through a(string, object).
+                        // never been set through setInverseValue(string, object).
                         return new com.solnero.step.core.SET((java.util.ArrayList)this.HasAssignments_Inverse);
                     }
                     return null;
@@ -1339,8 +1339,8 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public partial class Instance : InternalAccessClass, IfcPumpType.Ifc4
             {
-                // Holds whatever ArrayList is passed to b(ArrayList) and is returned by d(). This
-                // class only stores it and clears it in a().
+                // Holds whatever ArrayList is passed to setStepParameters(ArrayList) and is returned by getStepParameters(). This
+                // class only stores it and clears it in reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList giu;
 
@@ -1348,7 +1348,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private java.util.HashSet giv;
 
-                // The entity line number written as "#n". It is 0 until a(int) sets it.
+                // The entity line number written as "#n". It is 0 until setStepLineNumber(int) sets it.
                 private int giw;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
@@ -1410,13 +1410,13 @@ namespace com.solnero.ifctoolbox.ifc
                 private void a(IfcPropertySetDefinition.Ifc4 f)
                 {
                     // Links only when the property set reports a DefinesType inverse through
-                    // b(string). Calling a(string) without that check could throw for an unknown
+                    // hasInverse(string). Calling getInverseValue(string) without that check could throw for an unknown
                     // name. The set is created lazily on first use.
-                    if (f != null && ((InternalAccessClass)(object)f).b("DefinesType")) {
-                        if (((InternalAccessClass)(object)f).a("DefinesType") == null) {
-                            ((InternalAccessClass)(object)f).a("DefinesType", new com.solnero.step.core.SET());
+                    if (f != null && ((InternalAccessClass)(object)f).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)(object)f).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)(object)f).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
 
                 }
@@ -1444,8 +1444,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Removes the back link only if the inverse exists and has been created. A
                     // null argument or a set that has never been linked is ignored.
-                    if (f != null && ((InternalAccessClass)(object)f).b("DefinesType") && ((InternalAccessClass)(object)f).a("DefinesType") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("DefinesType")).remove((object)this);
+                    if (f != null && ((InternalAccessClass)(object)f).hasInverse("DefinesType") && ((InternalAccessClass)(object)f).getInverseValue("DefinesType") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("DefinesType")).remove((object)this);
                     }
 
                 }
@@ -1477,11 +1477,11 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator f = this.HasPropertySets.iterator();
                         while (f.hasNext()) {
                             IfcPropertySetDefinition g;
-                            if (((InternalAccessClass)(object)(g = (IfcPropertySetDefinition)f.next())).b("DefinesType")) {
-                                if (((InternalAccessClass)(object)g).a("DefinesType") == null) {
-                                    ((InternalAccessClass)(object)g).a("DefinesType", new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(g = (IfcPropertySetDefinition)f.next())).hasInverse("DefinesType")) {
+                                if (((InternalAccessClass)(object)g).getInverseValue("DefinesType") == null) {
+                                    ((InternalAccessClass)(object)g).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)g).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1702,7 +1702,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Tag = ili2;
                     this.ElementType = ili3;
                     this.PredefinedType = iptei;
-                    // Like a(ArrayList), this assigns without casts or change events and links
+                    // Like setParameterList(ArrayList), this assigns without casts or change events and links
                     // only the new property sets. Sets held before the call are not unlinked. The
                     // passed SET and LIST are stored as given, not copied.
                     this.e();
@@ -1711,9 +1711,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList f)
+                internal sealed override void setParameterList(java.util.ArrayList f)
                 {
-                    // Fills the ten attributes by position, in the same order as b(), c() and
+                    // Fills the ten attributes by position, in the same order as getParameterTypes(), getParameterClasses() and
                     // getStepLine. Index 4 must hold an IfcIdentifier.Ifc4 here, not a label.
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)f.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)f.get(1);
@@ -1731,7 +1731,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.e();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Resets every field to null, including listeners, the list kept in giu and
                     // all inverse collections. The line number in giw is left unchanged. No
@@ -1761,7 +1761,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string f, object g)
+                internal override sealed void setInverseValue(string f, object g)
                 {
                     // Ifc4 names its inverses differently from Ifc2x3: it has Nests, IsNestedBy,
                     // HasContext, Types and ReferencedBy, and no ObjectTypeOf. Names are matched
@@ -1801,7 +1801,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed object a(string f)
+                internal override sealed object getInverseValue(string f)
                 {
                     // Returns the stored inverse itself, not a copy. The value is null until it
                     // has been set. An unknown name throws.
@@ -1840,10 +1840,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed bool b(string f)
+                internal override sealed bool hasInverse(string f)
                 {
                     // This is the non-throwing check for the same nine names that the Ifc4
-                    // a(string) and a(string, object) accept.
+                    // getInverseValue(string) and setInverseValue(string, object) accept.
                     if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         return true;
                     }
@@ -1877,7 +1877,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(1486)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     // Same order as the Ifc2x3 list, except that position 4 is IfcIdentifier.
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPumpTypeEnum" };
@@ -1885,9 +1885,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(1494)]
-                internal override sealed java.lang.Class[] c()
+                internal override sealed java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime classes of the ten attributes, indexed like b(). Position 1 names
+                    // Runtime classes of the ten attributes, indexed like getParameterTypes(). Position 1 names
                     // the concrete Instance class.
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcPumpTypeEnum.Ifc4>.Value };
                 }
@@ -1974,7 +1974,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat((string)obj, ");");
                 }
 
-                internal override sealed void a(int f)
+                internal override sealed void setStepLineNumber(int f)
                 {
                     // The line number used by getStepLine, getStepParameter and toString. It is
                     // not copied by clone or by the copy constructor.
@@ -1986,18 +1986,18 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b)
                 {
                     // The flag is ignored. The reference is always "#" plus the number set by
-                    // a(int).
+                    // setStepLineNumber(int).
                     return new java.lang.StringBuilder().append("#").append(this.giw).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed java.util.ArrayList d()
+                internal override sealed java.util.ArrayList getStepParameters()
                 {
                     return this.giu;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(java.util.ArrayList f)
+                internal override sealed void setStepParameters(java.util.ArrayList f)
                 {
                     this.giu = f;
                 }

@@ -68,8 +68,8 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
             public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcQuantityArea.Ifc2x3, java.lang.Cloneable.__Interface
             {
-                // Raw attribute list kept as it was handed in through b(ArrayList). It is returned
-                // as is by d() and is not rebuilt from the typed fields.
+                // Raw attribute list kept as it was handed in through setStepParameters(ArrayList). It is returned
+                // as is by getStepParameters() and is not rebuilt from the typed fields.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList __attributes;
                 
@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private java.util.HashSet listners;
                 
                 // STEP instance number used in "#n" references and in the line header. It stays 0
-                // until a(int) assigns it.
+                // until setStepLineNumber(int) assigns it.
                 private int __lineNumber;
                 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
@@ -90,14 +90,14 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 protected internal com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3 AreaValue;
                 
-                // Inverse relation set, filled only through a(String, Object) with the name
+                // Inverse relation set, filled only through setInverseValue(String, Object) with the name
                 // "PartOfComplex". Null means it was never assigned, which is not the same as an
                 // empty set.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPhysicalComplexQuantity$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET PartOfComplex_Inverse;
                 
                 // Leaves every attribute null. Used by clone() and by code that fills attributes
-                // afterwards through a(ArrayList) or setParameters.
+                // afterwards through setParameterList(ArrayList) or setParameters.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         76, 136})]
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 70, 114, 114, 
                         114, 146})]
-                internal sealed override void a(java.util.ArrayList attributes) {
+                internal sealed override void setParameterList(java.util.ArrayList attributes) {
                     // A null entry is accepted and stays null, which getStepLine writes back as
                     // "$".
                     this.Name = ((com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(attributes.get(0)));
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference held by this instance: listeners, the raw list, the
                 // attributes and the inverse set. The line number is kept. After this the object
                 // writes as "IFCQUANTITYAREA($,$,$,$)".
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.listners = null;
                     this.__attributes = null;
                     this.Name = null;
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 97, 109, 141})]
-                internal sealed override void a(string fieldName, object value) {
+                internal sealed override void setInverseValue(string fieldName, object value) {
                     // java.lang.String equality is used so a null fieldName does not match and
                     // falls through to the exception.
                     if (java.lang.String.instancehelper_equals(fieldName, "PartOfComplex")) {
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 108, 109, 103})]
-                internal sealed override object a(string fieldName) {
+                internal sealed override object getInverseValue(string fieldName) {
                     if (java.lang.String.instancehelper_equals(fieldName, "PartOfComplex")) {
                         return this.PartOfComplex_Inverse;
                     }
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 118, 109, 98})]
-                internal sealed override bool b(string fieldName) {
+                internal sealed override bool hasInverse(string fieldName) {
                     if (java.lang.String.instancehelper_equals(fieldName, "PartOfComplex")) {
                         return true;
                     }
@@ -296,10 +296,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Schema type names of the explicit attributes, in the same positional order that
-                // a(ArrayList) reads and getStepLine writes. Keep all three in step when the
+                // setParameterList(ArrayList) reads and getStepLine writes. Keep all three in step when the
                 // attribute list changes.
                 [global::IKVM.Attributes.LineNumberTableAttribute(246)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcLabel",
                             "IfcText",
@@ -307,12 +307,12 @@ namespace com.solnero.ifctoolbox.ifc
                             "IfcAreaMeasure"};
                 }
                 
-                // Runtime classes matching b() position by position. Unit is listed as the root
+                // Runtime classes matching getParameterTypes() position by position. Unit is listed as the root
                 // IfcNamedUnit rather than a version-specific type, while the other three
                 // positions use the IFC2x3 types.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(254)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value,
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
                         140, 104, 159, 5, 
                         108, 108})]
                 public override string getStepLine() {
-                    // The header relies on __lineNumber already being assigned. Before a(int) it
+                    // The header relies on __lineNumber already being assigned. Before setStepLineNumber(int) it
                     // prints "#0= ".
                     string s = ("#" + this.__lineNumber + "= " + "IFCQUANTITYAREA(");
                     if (this.Name != null) {
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Assigns the STEP instance number used by getStepLine, getStepParameter and
                 // toString. No change event fires.
-                internal sealed override void a(int num) {
+                internal sealed override void setStepLineNumber(int num) {
                     this.__lineNumber = num;
                 }
                 
@@ -382,12 +382,12 @@ namespace com.solnero.ifctoolbox.ifc
                 // Returns the raw attribute list as stored, possibly null. It is not synchronized
                 // with the typed fields.
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.__attributes;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList attributes) {
+                internal sealed override void setStepParameters(java.util.ArrayList attributes) {
                     this.__attributes = attributes;
                 }
                 
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Formula;
 
-                // Inverse set filled only through a(String, Object) with the name
+                // Inverse set filled only through setInverseValue(String, Object) with the name
                 // "HasExternalReferences". Null means it was never assigned.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasExternalReferences_Inverse;
@@ -815,7 +815,7 @@ namespace com.solnero.ifctoolbox.ifc
                     "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 1, 114, 114, 114, 114, 146 })]
-                internal sealed override void a(java.util.ArrayList attributes)
+                internal sealed override void setParameterList(java.util.ArrayList attributes)
                 {
                     this.Name = (IfcLabel.Ifc4)attributes.get(0);
                     this.Description = (IfcText.Ifc4)attributes.get(1);
@@ -826,7 +826,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops all references, including Formula and both inverse sets, and keeps the
                 // line number. Afterwards the line is "IFCQUANTITYAREA($,$,$,$,$)".
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     this.listners = null;
                     this.__attributes = null;
@@ -845,7 +845,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 31, 109, 109, 109, 141 })]
-                internal override sealed void a(string fieldName, object value)
+                internal override sealed void setInverseValue(string fieldName, object value)
                 {
                     if (String.instancehelper_equals(fieldName,
                             "HasExternalReferences"))
@@ -875,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 44, 109, 103, 109, 103 })]
-                internal override sealed object a(string fieldName)
+                internal override sealed object getInverseValue(string fieldName)
                 {
                     object result;
                     if (String.instancehelper_equals(fieldName,
@@ -906,7 +906,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 56, 109, 98, 109, 98 })]
-                internal override sealed bool b(string fieldName)
+                internal override sealed bool hasInverse(string fieldName)
                 {
                     bool value;
                     if (String.instancehelper_equals(fieldName,
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Type names in positional order. Index 4 repeats "IfcLabel" because Formula
                 // shares the label type with Name at index 0.
                 [global::IKVM.Attributes.LineNumberTableAttribute(698)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -938,11 +938,11 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
 
-                // Runtime classes matching b() by position. Unit uses the root IfcNamedUnit type
+                // Runtime classes matching getParameterTypes() by position. Unit uses the root IfcNamedUnit type
                 // while the other positions use IFC4 types.
                 [global::IKVM.Attributes.LineNumberTableAttribute(706)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal override sealed Class[] c()
+                internal override sealed Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Assigns the STEP instance number. No event fires.
-                internal override sealed void a(int num)
+                internal override sealed void setStepLineNumber(int num)
                 {
                     this.__lineNumber = num;
                 }
@@ -1046,14 +1046,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return this.__attributes;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute(
                     "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(
+                internal override sealed void setStepParameters(
                     ArrayList attributes)
                 {
                     this.__attributes = attributes;

@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcLengthMeasure" };
 				}
 
-				internal override java.lang.Class[] getAttributeTypes()
+				internal override java.lang.Class[] getParameterClasses()
 				{
 					// The Unit entry uses the unversioned IfcNamedUnit type, while the other
 					// entries use the versioned types.
@@ -284,12 +284,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal override ArrayList getList() // ArrayList<CloneableObject> 
+				internal override ArrayList getStepParameters() // ArrayList<CloneableObject> 
 				{
 					return cloneableArguments;
 				}
 
-				internal override void setList(ArrayList cloneableArguments) // ArrayList<CloneableObject> 
+				internal override void setStepParameters(ArrayList cloneableArguments) // ArrayList<CloneableObject> 
 				{
 					this.cloneableArguments = cloneableArguments;
 				}
@@ -639,7 +639,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcLengthMeasure", "IfcLabel" };
 				}
 
-				internal override java.lang.Class[] getAttributeTypes()
+				internal override java.lang.Class[] getParameterClasses()
 				{
 					// The Unit entry uses the unversioned IfcNamedUnit type, while the other
 					// entries use the versioned types.
@@ -708,12 +708,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal override ArrayList getList() // ArrayList<CloneableObject> 
+				internal override ArrayList getStepParameters() // ArrayList<CloneableObject> 
 				{
 					return cloneableArguments;
 				}
 
-				internal override void setList(ArrayList cloneableArguments) // ArrayList<CloneableObject> 
+				internal override void setStepParameters(ArrayList cloneableArguments) // ArrayList<CloneableObject> 
 				{
 					this.cloneableArguments = cloneableArguments;
 				}

@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcQuantityTime.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcPhysicalSimpleQuantity.Ifc2x3, IfcPhysicalQuantity.Ifc2x3, IfcPhysicalQuantity, IfcPhysicalSimpleQuantity, IfcQuantityTime
 			{
-				// Kept for the base class through d() and b(ArrayList). This class only stores it
+				// Kept for the base class through getStepParameters() and setStepParameters(ArrayList). This class only stores it
 				// and clears it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Zero until a(int) assigns a number. getStepLine, getStepParameter and toString
+				// Zero until setStepLineNumber(int) assigns a number. getStepLine, getStepParameter and toString
 				// all print it.
 				private int stepLineNumber;
 
@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcTimeMeasure.Ifc2x3 TimeValue;
 
-				// Stored only through a(string, object). The public getter wraps it in a new SET.
+				// Stored only through setInverseValue(string, object). The public getter wraps it in a new SET.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPhysicalComplexQuantity$Ifc2x3;>;")]
 				protected internal SET PartOfComplex_Inverse;
 
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 70, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					Name = (IfcLabel.Ifc2x3)(object)parameters.get(0);
 					Description = (IfcText.Ifc2x3)(object)parameters.get(1);
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and inverse links, so this object no
 				// longer notifies anyone or points to other elements.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 97, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "PartOfComplex"))
 					{
@@ -230,7 +230,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 108, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "PartOfComplex"))
 					{
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 118, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "PartOfComplex"))
 					{
@@ -252,14 +252,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(246)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcTimeMeasure" };
 				}
 
 				[LineNumberTable(254)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[4]
 					{
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					// The line number comes from stepLineNumber. It is 0 if a(int) was never
+					// The line number comes from stepLineNumber. It is 0 if setStepLineNumber(int) was never
 					// called.
 					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ")
 						.toString()), "IFCQUANTITYTIME(");
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -335,13 +335,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -683,7 +683,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 162, 1, 114, 114, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					Name = (IfcLabel.Ifc4)(object)parameters.get(0);
 					Description = (IfcText.Ifc4)(object)parameters.get(1);
@@ -693,7 +693,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Clears attributes, listeners and both inverse sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -708,7 +708,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 162, 31, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasExternalReferences"))
 					{
@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 44, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasExternalReferences"))
 					{
@@ -743,7 +743,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 56, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasExternalReferences"))
 					{
@@ -757,14 +757,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(698)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[5] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcTimeMeasure", "IfcLabel" };
 				}
 
 				[LineNumberTable(706)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[5]
 					{
@@ -833,7 +833,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -846,13 +846,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         }
                     }
                 }
-                internal override sealed string[] b() {
+                internal override sealed string[] getParameterTypes() {
                     return new string[] {
                         "IfcLabel", 
                         "IfcText", 
@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Position 2 names the version-neutral IfcNamedUnit, while the other entries name
                 /// the Ifc2x3 types.
                 /// </summary>
-                internal override sealed java.lang.Class[] c() {
+                internal override sealed java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                         ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, 
                         ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, 
@@ -139,11 +139,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 /// <summary>
                 /// Fills the attributes by position from a list of at least four entries, in the
-                /// order Name, Description, Unit, VolumeValue, the same order as b() and c(). Fires
+                /// order Name, Description, Unit, VolumeValue, the same order as getParameterTypes() and getParameterClasses(). Fires
                 /// no change event. A shorter list throws IndexOutOfBoundsException, and an element
                 /// of the wrong type throws InvalidCastException.
                 /// </summary>
-                internal override sealed void a(java.util.ArrayList values) {
+                internal override sealed void setParameterList(java.util.ArrayList values) {
                     Name = (IfcLabel.Ifc2x3)values.get(0);
                     Description = (IfcText.Ifc2x3)values.get(1);
                     Unit = (IfcNamedUnit.Ifc2x3)values.get(2);
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Clears listeners, attributes and back-references but keeps stepLineNumber.
                 /// </summary>
-                internal override sealed void a() {
+                internal override sealed void reset() {
                     changeListeners = null;
                     cloneObjects = null;
                     Name = null;
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Only "PartOfComplex" is accepted, and any other name throws. A null value is
                 /// stored as is.
                 /// </summary>
-                internal override sealed void a(string attributeName, object value) {
+                internal override sealed void setInverseValue(string attributeName, object value) {
                     if (java.lang.String.instancehelper_equals(attributeName, "PartOfComplex")) {
                         PartOfComplex_Inverse = (SET)value;
                         return;
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new java.lang.RuntimeException(message);
                 }
-                internal override sealed object a(string attributeName) {
+                internal override sealed object getInverseValue(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, "PartOfComplex")) {
                         return (object)PartOfComplex_Inverse;
                     }
@@ -181,10 +181,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new java.lang.RuntimeException(message);
                 }
                 /// <summary>
-                /// Lets a caller test a name before calling a(string), which throws on unknown
+                /// Lets a caller test a name before calling getInverseValue(string), which throws on unknown
                 /// names.
                 /// </summary>
-                internal override sealed bool b(string attributeName) {
+                internal override sealed bool hasInverse(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, "PartOfComplex")) {
                         return true;
                     }
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Writes one exchange-file line with the attributes in schema order. An unset
                 /// attribute is written as "$", and a comma separates attributes with none after
                 /// the last. With stepLineNumber 12 and nothing set, the result is "#12=
-                /// IFCQUANTITYVOLUME($,$,$,$);". This order must match a(ArrayList), b() and c().
+                /// IFCQUANTITYVOLUME($,$,$,$);". This order must match setParameterList(ArrayList), getParameterTypes() and getParameterClasses().
                 /// </summary>
                 public override string getStepLine() {
                     string value = new java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString();
@@ -225,20 +225,20 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return java.lang.String.instancehelper_concat(value, ");");
                 }
-                internal override sealed void a(int lineNumber) {
+                internal override sealed void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 /// <summary>
                 /// The flag is ignored. This object is always referenced by its line number, so
-                /// "#0" is written until a(int) has assigned one.
+                /// "#0" is written until setStepLineNumber(int) has assigned one.
                 /// </summary>
                 public override string getStepParameter(bool b) {
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
-                internal override sealed java.util.ArrayList d() {
+                internal override sealed java.util.ArrayList getStepParameters() {
                     return cloneObjects;
                 }
-                internal override sealed void b(java.util.ArrayList list) {
+                internal override sealed void setStepParameters(java.util.ArrayList list) {
                     cloneObjects = list;
                 }
                 /// <summary>
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         }
                     }
                 }
-                internal override sealed string[] b() {
+                internal override sealed string[] getParameterTypes() {
                     return new string[] {
                         "IfcLabel", 
                         "IfcText", 
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         "IfcLabel"
                     };
                 }
-                internal override sealed java.lang.Class[] c() {
+                internal override sealed java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                         ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, 
                         ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, 
@@ -465,14 +465,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Needs at least five entries, with Formula at position 4. Otherwise this behaves
                 /// like Ifc2x3.Instance.
                 /// </summary>
-                internal override sealed void a(java.util.ArrayList values) {
+                internal override sealed void setParameterList(java.util.ArrayList values) {
                     Name = (IfcLabel.Ifc4)values.get(0);
                     Description = (IfcText.Ifc4)values.get(1);
                     Unit = (IfcNamedUnit.Ifc4)values.get(2);
                     VolumeValue = (IfcVolumeMeasure.Ifc4)values.get(3);
                     Formula = (IfcLabel.Ifc4)values.get(4);
                 }
-                internal override sealed void a() {
+                internal override sealed void reset() {
                     changeListeners = null;
                     cloneObjects = null;
                     Name = null;
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Accepts "HasExternalReferences" and "PartOfComplex", and any other name throws.
                 /// </summary>
-                internal override sealed void a(string attributeName, object value) {
+                internal override sealed void setInverseValue(string attributeName, object value) {
                     if (java.lang.String.instancehelper_equals(attributeName, "HasExternalReferences")) {
                         HasExternalReferences_Inverse = (SET)value;
                         return;
@@ -498,7 +498,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new java.lang.RuntimeException(message);
                 }
-                internal override sealed object a(string attributeName) {
+                internal override sealed object getInverseValue(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, "HasExternalReferences")) {
                         return (object)HasExternalReferences_Inverse;
                     }
@@ -509,9 +509,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new java.lang.RuntimeException(message);
                 }
                 /// <summary>
-                /// True only for the two back-reference names handled by a(string).
+                /// True only for the two back-reference names handled by getInverseValue(string).
                 /// </summary>
-                internal override sealed bool b(string attributeName) {
+                internal override sealed bool hasInverse(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, "HasExternalReferences")) {
                         return true;
                     }
@@ -560,16 +560,16 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return java.lang.String.instancehelper_concat(value, ");");
                 }
-                internal override sealed void a(int lineNumber) {
+                internal override sealed void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 public override string getStepParameter(bool b) {
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
-                internal override sealed java.util.ArrayList d() {
+                internal override sealed java.util.ArrayList getStepParameters() {
                     return cloneObjects;
                 }
-                internal override sealed void b(java.util.ArrayList list) {
+                internal override sealed void setStepParameters(java.util.ArrayList list) {
                     cloneObjects = list;
                 }
                 public override void addObjectChangeListener(ObjectChangeListener ocl) {

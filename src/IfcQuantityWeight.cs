@@ -262,11 +262,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 70, 114, 114, 114, 146 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList arraylist)
+                internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
                 {
                     // Slots are read by position: 0 Name, 1 Description, 2 Unit, 3 WeightValue.
-                    // This order must stay in step with the type names from b() and the classes
-                    // from c(). A list shorter than four entries makes get throw, and an entry of
+                    // This order must stay in step with the type names from getParameterTypes() and the classes
+                    // from getParameterClasses(). A list shorter than four entries makes get throw, and an entry of
                     // the wrong type fails the cast. Fields are assigned directly, so no change
                     // event fires.
                     this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)arraylist.get(0);
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.WeightValue = (global::com.solnero.ifctoolbox.ifc.IfcMassMeasure.Ifc2x3)arraylist.get(3);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // This returns the instance to the state left by the default constructor:
                     // listeners, clone bookkeeping, every attribute and every inverse set become
@@ -291,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 97, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     // Only "PartOfComplex" is accepted. Any other name, including null, throws a
                     // RuntimeException, so a caller that sets inverses by name must use this exact
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 108, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     // Reading the inverse by name follows the same rule as setting it: an unknown
                     // name throws instead of returning null.
@@ -321,10 +321,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 118, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
-                    // This returns true only for the inverse names that a(string, object) and
-                    // a(string) accept, so callers can test a name before using it and avoid the
+                    // This returns true only for the inverse names that setInverseValue(string, object) and
+                    // getInverseValue(string) accept, so callers can test a name before using it and avoid the
                     // exception.
                     if (global::java.lang.String.instancehelper_equals(s, "PartOfComplex"))
                         return true;
@@ -332,21 +332,21 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(246)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // These four type names follow the same positional order as the attribute list
-                    // read in a(ArrayList) and the classes in c(). Reordering one without the
+                    // read in setParameterList(ArrayList) and the classes in getParameterClasses(). Reordering one without the
                     // others misassigns attributes.
                     return new string[] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcMassMeasure" };
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(254)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // The Unit slot holds IfcNamedUnit itself rather than a schema-specific nested
-                    // type, while the other slots hold the Ifc2x3 nested types. Order matches b()
-                    // and a(ArrayList).
+                    // type, while the other slots hold the Ifc2x3 nested types. Order matches getParameterTypes()
+                    // and setParameterList(ArrayList).
                     return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNamedUnit>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMassMeasure.Ifc2x3>.Value };
                 }
 
@@ -404,7 +404,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line;
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // This number becomes the "#n" label in getStepLine and is also what
                     // getStepParameter writes. Other entities therefore refer to this one by this
@@ -422,16 +422,16 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.clonedObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     // The list is stored as given, not copied, so later changes to it by the
-                    // caller show through d().
+                    // caller show through getStepParameters().
                     this.clonedObjects = list;
                 }
 
@@ -902,10 +902,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 1, 114, 114, 114, 114, 146 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList arraylist)
+                internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
                 {
                     // Slots are read by position: 0 Name, 1 Description, 2 Unit, 3 WeightValue, 4
-                    // Formula. This must match the five entries returned by b() and c(). A shorter
+                    // Formula. This must match the five entries returned by getParameterTypes() and getParameterClasses(). A shorter
                     // list throws, and an entry of the wrong type fails its cast. No change event
                     // fires.
                     this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)arraylist.get(0);
@@ -915,7 +915,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Formula = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)arraylist.get(4);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // The reset covers Formula and both inverse sets as well. As in Ifc2x3,
                     // stepLineNumber keeps its value.
@@ -932,7 +932,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 31, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     // Ifc4 accepts two inverse names, "HasExternalReferences" and "PartOfComplex".
                     // Any other name throws a RuntimeException.
@@ -952,7 +952,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 44, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     // An unknown name throws. A known name whose inverse was never set returns
                     // null.
@@ -966,7 +966,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 56, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     // Both inverse names accepted by the Ifc4 setter and getter return true here;
                     // every other name returns false.
@@ -978,16 +978,16 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(698)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // "IfcLabel" appears twice because both Name (slot 0) and Formula (slot 4) use
-                    // that type. Positions must match a(ArrayList) and c().
+                    // that type. Positions must match setParameterList(ArrayList) and getParameterClasses().
                     return new string[] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcMassMeasure", "IfcLabel" };
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(706)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // As in Ifc2x3, the Unit slot (index 2) holds the unversioned IfcNamedUnit
                     // class, and the other four slots hold the Ifc4 types.
@@ -1053,7 +1053,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line;
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1068,13 +1068,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.clonedObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     // The caller's list is kept by reference.
                     this.clonedObjects = list;

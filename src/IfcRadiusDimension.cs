@@ -152,17 +152,17 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 0x75, 0x92 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void a(ArrayList parameters)
+                internal override sealed void setParameterList(ArrayList parameters)
                 {
                     // The parameter list holds exactly one entry, Contents, at index 0, matching
-                    // the single-entry lists from b() and c(). If attributes are added, these
+                    // the single-entry lists from getParameterTypes() and getParameterClasses(). If attributes are added, these
                     // three places must keep the same order.
                     Contents = (SET) parameters.get(0);
                 }
 
                 // Drops every reference this object holds, including listeners, the clone
                 // bookkeeping list and the inverse sets. The step line number is kept.
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -175,11 +175,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 0xa0, 0x4d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x8d })]
-                internal override sealed void a(string name, object value)
+                internal override sealed void setInverseValue(string name, object value)
                 {
                     // Inverse names are matched with exact, case-sensitive comparison, using the
                     // attribute name without the "_Inverse" suffix. The four names here must stay
-                    // in step with those in a(string) and b(string).
+                    // in step with those in getInverseValue(string) and hasInverse(string).
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignments"))
                     {
                         LayerAssignments_Inverse = (SET) value;
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 0x5e, 0x6d, 0x67, 0x6d, 0x67, 0x6d, 0x67, 0x6d, 0x67 })]
-                internal override sealed object a(string name)
+                internal override sealed object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignments"))
                     {
@@ -231,10 +231,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 110, 0x6d, 0x62, 0x6d, 0x62, 0x6d, 0x62, 0x6d, 0x62 })]
-                internal override sealed bool b(string name)
+                internal override sealed bool hasInverse(string name)
                 {
                     // Reports whether a name is one of this type's inverse attributes. This covers
-                    // the same four names that a(string, object) and a(string) accept, and it
+                    // the same four names that setInverseValue(string, object) and getInverseValue(string) accept, and it
                     // never throws.
                     if (java.lang.String.instancehelper_equals(name, "LayerAssignments"))
                     {
@@ -256,16 +256,16 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(0xf4)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     // Gives the attribute type names in parameter order, and each entry pairs with
-                    // the class at the same index in c().
+                    // the class at the same index in getParameterClasses().
                     return new string[] { "SET<IfcDraughtingCalloutElement>" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(0xfc)]
-                internal override sealed Class[] c()
+                internal override sealed Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<SET>.Value };
                 }
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(s, ");");
                 }
 
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -310,13 +310,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList objects)
+                internal override sealed void setStepParameters(ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (LayerAssignments_Inverse != null)
                     {
                         // Returns a copy, so callers cannot edit the reverse links, which are
-                        // filled only through a(string, object).
+                        // filled only through setInverseValue(string, object).
                         return new SET((ArrayList) LayerAssignments_Inverse);
                     }
                     return null;

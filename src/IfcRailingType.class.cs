@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcRailingType.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBuildingElementType.Ifc2x3, IfcBuildingElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcRailingType
 			{
 				// Raw parameter values kept between reading and resolving a STEP line. These are
-				// set and read through b(ArrayList) and d().
+				// set and read through setStepParameters(ArrayList) and getStepParameters().
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList stepParameters;
 
@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 
-				// The number written after '#' in the STEP file. It stays 0 until a(int) assigns
+				// The number written after '#' in the STEP file. It stays 0 until setStepLineNumber(int) assigns
 				// it, and a clone keeps 0.
 				private int stepLineNumber;
 
@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ApplicableOccurrence;
 
 				// Declared as the untyped SET. The setters run CollectionUtils.checkType against
-				// IfcPropertySetDefinition.Ifc2x3, but a(ArrayList) and setParameters assign
+				// IfcPropertySetDefinition.Ifc2x3, but setParameterList(ArrayList) and setParameters assign
 				// without that check.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasPropertySets;
@@ -146,8 +146,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
 				protected internal com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc2x3 PredefinedType;
 
-				// Inverse fields are filled only through a(string, object) under the names listed
-				// in b(string). Nothing in this class adds to them.
+				// Inverse fields are filled only through setInverseValue(string, object) under the names listed
+				// in hasInverse(string). Nothing in this class adds to them.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -170,19 +170,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Adds this type to the property set's DefinesType collection and creates that
-				// collection on first use. Null sets, and sets for which b("DefinesType") is
+				// collection on first use. Null sets, and sets for which hasInverse("DefinesType") is
 				// false, are skipped.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
 				private void addDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					// The b check comes before a("DefinesType"), so the lookup is only made for a
+					// The b check comes before getInverseValue("DefinesType"), so the lookup is only made for a
 					// name the property set accepts.
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
-							((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this);
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this);
 					}
 				}
 
@@ -212,8 +212,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220 })]
 				private void removeDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this);
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this);
 				}
 
 				// A null collection is a no-op, which lets setHasPropertySets unlink before the
@@ -248,11 +248,11 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition propertySet = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next();
-							if (((InternalAccessClass)(object)propertySet).b("DefinesType"))
+							if (((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
-									((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this);
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this);
 							}
 						}
 					}
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this).GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(object)values.get(0);
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this).OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)(object)values.get(1);
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference held by this object, including listeners, the pending
 				// parameters and all inverse sets. Property sets still keep this object in their
 				// DefinesType.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this).changeListeners = null;
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this).stepParameters = null;
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// are case-sensitive; any other name throws a RuntimeException.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
 					{
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// inverse, and throws for an unknown name.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
 						return ((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this).HasAssignments_Inverse;
@@ -576,19 +576,19 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				// True only for the five inverse names accepted by a(string, object) and a(string)
+				// True only for the five inverse names accepted by setInverseValue(string, object) and getInverseValue(string)
 				// in this IFC2x3 form. Keep the three lists in step.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments") || java.lang.String.instancehelper_equals(attributeName, (object)"IsDecomposedBy") || (java.lang.String.instancehelper_equals(attributeName, (object)"Decomposes") || java.lang.String.instancehelper_equals(attributeName, (object)"HasAssociations")) || java.lang.String.instancehelper_equals(attributeName, (object)"ObjectTypeOf");
 				}
 
 				// Type names of the ten explicit attributes, in STEP order. The order must match
-				// a(ArrayList) and getStepLine.
+				// setParameterList(ArrayList) and getStepLine.
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcRailingTypeEnum" };
 				}
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// given as the concrete Instance class rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.step.core.SET>.Value, ClassLiteral<global::com.solnero.step.core.LIST>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc2x3>.Value };
 				}
@@ -609,7 +609,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 161, 132, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
 				public override string getStepLine()
 				{
-					// The '#' number comes from stepLineNumber, so a(int) must run before writing,
+					// The '#' number comes from stepLineNumber, so setStepLineNumber(int) must run before writing,
 					// or every entity prints as #0.
 					string line = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString() + "IFCRAILINGTYPE(";
 					if (GlobalId != null)
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this).stepLineNumber = lineNumber;
 				}
@@ -671,13 +671,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return ((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this).stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList values)
+				internal sealed override void setStepParameters(java.util.ArrayList values)
 				{
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this).stepParameters = values;
 				}
@@ -922,7 +922,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Inverse getters return a copy or null. Mutations must go through a(string,
+				// Inverse getters return a copy or null. Mutations must go through setInverseValue(string,
 				// object).
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
@@ -1283,7 +1283,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcRailingType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcRailingType
 			{
 				// Raw parameter values kept between reading and resolving a STEP line. These are
-				// set and read through b(ArrayList) and d().
+				// set and read through setStepParameters(ArrayList) and getStepParameters().
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList stepParameters;
 
@@ -1292,7 +1292,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 
-				// Stays 0 until a(int) assigns it. A clone starts again at 0.
+				// Stays 0 until setStepLineNumber(int) assigns it. A clone starts again at 0.
 				private int stepLineNumber;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -1307,7 +1307,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// must convert this attribute.
 				protected internal com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
 
-				// The setters type-check against IfcPropertySetDefinition.Ifc4. a(ArrayList) and
+				// The setters type-check against IfcPropertySetDefinition.Ifc4. setParameterList(ArrayList) and
 				// setParameters assign unchecked.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasPropertySets;
@@ -1320,8 +1320,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
 				protected internal com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc4 PredefinedType;
 
-				// Nine inverse attributes, filled only through a(string, object) under the names
-				// listed in b(string).
+				// Nine inverse attributes, filled only through setInverseValue(string, object) under the names
+				// listed in hasInverse(string).
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -1356,17 +1356,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Adds this type to the property set's DefinesType collection, creating the
-				// collection on first use. Null sets, and sets for which b("DefinesType") is
+				// collection on first use. Null sets, and sets for which hasInverse("DefinesType") is
 				// false, are skipped.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
 				private void addDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
-							((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this);
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this);
 					}
 				}
 
@@ -1394,8 +1394,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220 })]
 				private void removeDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this);
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this);
 				}
 
 				// A null collection is a no-op, which lets setHasPropertySets unlink before the
@@ -1428,11 +1428,11 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition propertySet = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next();
-							if (((InternalAccessClass)(object)propertySet).b("DefinesType"))
+							if (((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
-									((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this);
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this);
 							}
 						}
 					}
@@ -1650,7 +1650,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this).GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)values.get(0);
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this).OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)values.get(1);
@@ -1667,7 +1667,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including all nine inverse sets. Property sets still keep
 				// this object in their DefinesType.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this).changeListeners = null;
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this).stepParameters = null;
@@ -1695,7 +1695,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Exact, case-sensitive names. An unknown name throws a RuntimeException.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
 					{
@@ -1746,7 +1746,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Returns null for a known but unset inverse, and throws for an unknown name.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
 						return ((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this).HasAssignments_Inverse;
@@ -1769,27 +1769,27 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				// The nine names accepted by the two a(string...) overloads above. Keep the three
+				// The nine names accepted by setInverseValue and getInverseValue above. Keep the three
 				// lists in step.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments") || java.lang.String.instancehelper_equals(attributeName, (object)"Nests") || (java.lang.String.instancehelper_equals(attributeName, (object)"IsNestedBy") || (java.lang.String.instancehelper_equals(attributeName, (object)"HasContext") || (java.lang.String.instancehelper_equals(attributeName, (object)"IsDecomposedBy") || java.lang.String.instancehelper_equals(attributeName, (object)"Decomposes")))) || (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssociations") || java.lang.String.instancehelper_equals(attributeName, (object)"Types")) || java.lang.String.instancehelper_equals(attributeName, (object)"ReferencedBy");
 				}
 
 				// Type names in STEP order. The fifth entry is IfcIdentifier for this schema.
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcRailingTypeEnum" };
 				}
 
-				// Classes in the same order as b(). OwnerHistory is given as the concrete Instance
+				// Classes in the same order as getParameterTypes(). OwnerHistory is given as the concrete Instance
 				// class.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ClassLiteral<global::com.solnero.step.core.SET>.Value, ClassLiteral<global::com.solnero.step.core.LIST>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc4>.Value };
 				}
@@ -1844,7 +1844,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this).stepLineNumber = lineNumber;
 				}
@@ -1859,13 +1859,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return ((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this).stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList values)
+				internal sealed override void setStepParameters(java.util.ArrayList values)
 				{
 					((com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this).stepParameters = values;
 				}
@@ -2096,7 +2096,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Returns a copy or null. Mutations go through a(string, object).
+				// Returns a copy or null. Mutations go through setInverseValue(string, object).
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				[LineNumberTable(new byte[] { 167, 233, 104, 110 })]

@@ -108,17 +108,17 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// A property set is linked only when it is non-null and its b("DefinesType")
+                /// A property set is linked only when it is non-null and its hasInverse("DefinesType")
                 /// holds. Its DefinesType set is created on first use, then this instance is added
                 /// to it.
                 /// </summary>
                 private void addDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
                     if ((propertySet != null)) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType")) {
-                            if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)) {
-                                ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) {
+                            if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)) {
+                                ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
                         }
                     }
                 }
@@ -133,13 +133,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Does nothing for a null set, when b("DefinesType") is false, or when the
+                /// Does nothing for a null set, when hasInverse("DefinesType") is false, or when the
                 /// DefinesType set was never created.
                 /// </summary>
                 private void removeDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet) {
-                    if ((((propertySet != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType")) 
-                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null))) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).remove(this);
+                    if ((((propertySet != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) 
+                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null))) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
                 
@@ -161,11 +161,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     if ((this.HasPropertySets != null)) {
                         for (java.util.Iterator iterator = this.HasPropertySets.iterator() ; iterator.hasNext() ; ) {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)((object)(iterator.next())));
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType")) {
-                                if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) {
+                                if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -341,11 +341,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Parameter positions 0 to 9 follow the attribute order used by b(), c() and
+                /// Parameter positions 0 to 9 follow the attribute order used by getParameterTypes(), getParameterClasses() and
                 /// getStepLine. Reordering any one of these breaks the others. Each element is
                 /// cast, so a value of the wrong type throws here.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)((object)(parameters.get(0))));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)((object)(parameters.get(1))));
                     this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)((object)(parameters.get(2))));
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Every reference is cleared, including listeners, clone bookkeeping and inverse
                 /// sets. stepLineNumber is left as it was.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.cloneObjects = null;
                     this.GlobalId = null;
@@ -385,9 +385,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 /// <summary>
                 /// Only the five inverse names listed here are accepted; any other name throws.
-                /// Callers can ask b(name) first to avoid the exception.
+                /// Callers can ask hasInverse(name) first to avoid the exception.
                 /// </summary>
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (name.Equals("HasAssignments")) {
                         this.HasAssignments_Inverse = ((global::com.solnero.step.core.SET)value);
                         return;
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Returns the stored set itself, not a copy, unlike the public inverse getters.
                 /// Unknown names throw.
                 /// </summary>
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (name.Equals("HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -437,9 +437,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Returns true exactly for the names that a(name) and a(name, value) accept.
+                /// Returns true exactly for the names that getInverseValue(name) and setInverseValue(name, value) accept.
                 /// </summary>
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (name.Equals("HasAssignments")) {
                         return true;
                     }
@@ -459,10 +459,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Schema type names in attribute order. They must stay aligned with c() and the
-                /// indices read in a(ArrayList).
+                /// Schema type names in attribute order. They must stay aligned with getParameterClasses() and the
+                /// indices read in setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcGloballyUniqueId",
                             "IfcOwnerHistory",
@@ -477,10 +477,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Expected classes in the same attribute order as b(). Position 1 names the
+                /// Expected classes in the same attribute order as getParameterTypes(). Position 1 names the
                 /// concrete Instance class rather than the interface.
                 /// </summary>
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
                             ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -559,7 +559,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Sets the number used both in this entity's line and in references to it.
                 /// </summary>
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -571,11 +571,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
                 
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.cloneObjects;
                 }
                 
-                internal sealed override void b(java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(java.util.ArrayList objects) {
                     this.cloneObjects = objects;
                 }
                 
@@ -1022,17 +1022,17 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// A property set is linked only when it is non-null and its b("DefinesType")
+                /// A property set is linked only when it is non-null and its hasInverse("DefinesType")
                 /// holds. Its DefinesType set is created on first use, then this instance is added
                 /// to it.
                 /// </summary>
                 private void addDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
                     if ((propertySet != null)) {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType")) {
-                            if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)) {
-                                ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) {
+                            if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)) {
+                                ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+                            ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
                         }
                     }
                 }
@@ -1047,13 +1047,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Does nothing for a null set, when b("DefinesType") is false, or when the
+                /// Does nothing for a null set, when hasInverse("DefinesType") is false, or when the
                 /// DefinesType set was never created.
                 /// </summary>
                 private void removeDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
-                    if ((((propertySet != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType")) 
-                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") != null))) {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).remove(this);
+                    if ((((propertySet != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) 
+                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null))) {
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
                 
@@ -1075,11 +1075,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     if ((this.HasPropertySets != null)) {
                         for (java.util.Iterator iterator = this.HasPropertySets.iterator() ; iterator.hasNext() ; ) {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)((object)(iterator.next())));
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).b("DefinesType")) {
-                                if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType") == null)) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).hasInverse("DefinesType")) {
+                                if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1255,11 +1255,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Parameter positions 0 to 9 follow the attribute order used by b(), c() and
+                /// Parameter positions 0 to 9 follow the attribute order used by getParameterTypes(), getParameterClasses() and
                 /// getStepLine. Reordering any one of these breaks the others. Each element is
                 /// cast, so a value of the wrong type throws here.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)((object)(parameters.get(0))));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)((object)(parameters.get(1))));
                     this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)((object)(parameters.get(2))));
@@ -1277,7 +1277,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Every reference is cleared, including listeners, clone bookkeeping and inverse
                 /// sets. stepLineNumber is left as it was.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.cloneObjects = null;
                     this.GlobalId = null;
@@ -1303,9 +1303,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 /// <summary>
                 /// Only the nine inverse names listed here are accepted; any other name throws.
-                /// Callers can ask b(name) first to avoid the exception.
+                /// Callers can ask hasInverse(name) first to avoid the exception.
                 /// </summary>
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (name.Equals("HasAssignments")) {
                         this.HasAssignments_Inverse = ((global::com.solnero.step.core.SET)value);
                         return;
@@ -1350,7 +1350,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Returns the stored set itself, not a copy, unlike the public inverse getters.
                 /// Unknown names throw.
                 /// </summary>
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (name.Equals("HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -1383,9 +1383,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Returns true exactly for the names that a(name) and a(name, value) accept.
+                /// Returns true exactly for the names that getInverseValue(name) and setInverseValue(name, value) accept.
                 /// </summary>
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (name.Equals("HasAssignments")) {
                         return true;
                     }
@@ -1420,7 +1420,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Schema type names in attribute order. Here position 4 is IfcIdentifier, where
                 /// the Ifc2x3 form uses IfcLabel.
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcGloballyUniqueId",
                             "IfcOwnerHistory",
@@ -1435,10 +1435,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Expected classes in the same attribute order as b(). Position 1 names the
+                /// Expected classes in the same attribute order as getParameterTypes(). Position 1 names the
                 /// concrete Instance class rather than the interface.
                 /// </summary>
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
                             ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -1517,7 +1517,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Sets the number used both in this entity's line and in references to it.
                 /// </summary>
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -1529,11 +1529,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
                 
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.cloneObjects;
                 }
                 
-                internal sealed override void b(java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(java.util.ArrayList objects) {
                     this.cloneObjects = objects;
                 }
                 

@@ -189,15 +189,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// A back-link is written only when the property set reports DefinesType as one
 					// of its known inverse names. A null argument or an unknown name leaves it
 					// untouched.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The inverse SET is created lazily on first use, so a property set that
 						// no type ever referenced keeps a null DefinesType.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -224,9 +224,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal needs the same name check plus a non-null inverse collection.
 					// Otherwise nothing happens, so removing an unlinked set is harmless.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -265,13 +265,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ifcPropertySetDefinition;
 							// The cast here fails for elements that are not
 							// IfcPropertySetDefinition.
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 115, 104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameter positions 0 to 9 follow the STEP attribute order of IFCRAMPTYPE.
 					// Reordering them would put values in the wrong fields. Fewer than ten entries
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkHasPropertySets();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is cleared, listeners and inverse sets included. Back-links
 					// stored on property sets are left in place.
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Names are compared with ==. For C# strings this compares values, so any
 					// string equal to "HasAssignments" matches.
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103, 109, 103, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// The stored inverse SET itself is returned here, not a copy, so callers can
 					// modify it. The same nine names are accepted as in the setter.
@@ -686,7 +686,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98, 109, 98, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// This must list the same nine names as the two methods above. A name missing
 					// here would never be queried by the link helpers.
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(574)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Ten type names, one per STEP parameter, in the same order as the fields
 					// written by getStepLine.
@@ -703,7 +703,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(582)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These classes line up index by index with the names above and with the
 					// parameter list read at indices 0 to 9. OwnerHistory is given as the concrete
@@ -742,7 +742,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// The STEP line number is set from outside and used in getStepLine,
 					// getStepParameter and toString. It stays 0 until it is assigned.
@@ -759,13 +759,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}

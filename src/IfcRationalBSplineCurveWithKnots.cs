@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// List attributes appear only as LIST here, and the element types are in
                 /// getParameterTypes. The position order matches the full constructor.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return (new Class[] {
             ClassLiteral<com.solnero.step.core.INTEGER>.Value,
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Each unset attribute is written as "$", and every attribute but the last is
                 /// followed by a comma. With stepLineNumber 12 and nothing set, the result is "#12=
                 /// IFCRATIONALBSPLINECURVEWITHKNOTS($,$,$,$,$,$,$,$,$);". The order must match
-                /// setParameterList, getParameterTypes and getAttributeTypes.
+                /// setParameterList, getParameterTypes and getParameterClasses.
                 /// </summary>
                 public override string getStepLine()
                 {
@@ -540,12 +540,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this.stepClsUserObj;
                 }
 
-                internal sealed override void setList(java.util.ArrayList arrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList arrayList)
                 {
                     this.stepClsUserObj = arrayList;
                 }

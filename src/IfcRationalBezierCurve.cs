@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// event fires and no element type check runs. A list shorter than six entries or a
                 /// wrongly typed entry makes this throw.
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList e) {
+                internal sealed override void setParameterList(global::java.util.ArrayList e) {
                     this.Degree = (com.solnero.step.core.INTEGER)e.get(0);
                     this.ControlPointsList = (com.solnero.step.core.LIST)e.get(1);
                     this.CurveForm = (IfcBSplineCurveForm.Ifc2x3)e.get(2);
@@ -193,11 +193,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 /// <summary>
-                /// Drops listeners, the stored list returned by d() and every attribute and inverse
+                /// Drops listeners, the stored list returned by getStepParameters() and every attribute and inverse
                 /// set. Afterwards the instance writes all "$" and fires no events. The line number
                 /// is kept.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     modelObjectListeners = null;
                     old = null;
                     this.Degree = null;
@@ -212,10 +212,10 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 /// <summary>
                 /// Only "LayerAssignments" and "StyledByItem" are accepted. Any other name throws a
-                /// RuntimeException, so a new inverse attribute needs a branch here, in a(string)
-                /// and in b(string).
+                /// RuntimeException, so a new inverse attribute needs a branch here, in getInverseValue(string)
+                /// and in hasInverse(string).
                 /// </summary>
-                internal sealed override void a(string e, object f) {
+                internal sealed override void setInverseValue(string e, object f) {
                     bool flag1 = e.Equals("LayerAssignments");
                     if (flag1) {
                         this.LayerAssignments_Inverse = (com.solnero.step.core.SET)f;
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Returns the stored inverse set itself, not a copy, unlike the public getters. An
                 /// unknown name throws.
                 /// </summary>
-                internal sealed override object a(string e) {
+                internal sealed override object getInverseValue(string e) {
                     bool flag1 = e.Equals("LayerAssignments");
                     object result;
                     if (flag1) {
@@ -260,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// methods above it never throws, so callers can test a name before reading or
                 /// setting it.
                 /// </summary>
-                internal sealed override bool b(string e) {
+                internal sealed override bool hasInverse(string e) {
                     bool flag1 = e.Equals("LayerAssignments");
                     bool result;
                     if (flag1) {
@@ -279,18 +279,18 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 /// <summary>
-                /// Type names of the six attributes, index for index with c() and a(ArrayList).
+                /// Type names of the six attributes, index for index with getParameterClasses() and setParameterList(ArrayList).
                 /// Reordering one of these without the others breaks the mapping.
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] { "INTEGER", "LIST<IfcCartesianPoint>", "IfcBSplineCurveForm", "LOGICAL", "LOGICAL", "LIST<DOUBLE>" };
                 }
 
                 /// <summary>
                 /// Runtime classes for the same six attributes. Both list attributes share the LIST
-                /// class here, so their element types are only given by b().
+                /// class here, so their element types are only given by getParameterTypes().
                 /// </summary>
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] { typeof (com.solnero.step.core.INTEGER), typeof (com.solnero.step.core.LIST), typeof (IfcBSplineCurveForm.Ifc2x3), typeof (com.solnero.step.core.LOGICAL), typeof (com.solnero.step.core.LOGICAL), typeof (com.solnero.step.core.LIST) };
                 }
 
@@ -298,8 +298,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Builds one record of the form "#&lt;n&gt;= IFCRATIONALBEZIERCURVE(a,b,c,d,e,f);"
                 /// with the six attributes in declaration order and "$" for each null attribute.
                 /// With every attribute null and line number 5 this gives "#5=
-                /// IFCRATIONALBEZIERCURVE($,$,$,$,$,$);". The order must match b(), c() and
-                /// a(ArrayList).
+                /// IFCRATIONALBEZIERCURVE($,$,$,$,$,$);". The order must match getParameterTypes(), getParameterClasses() and
+                /// setParameterList(ArrayList).
                 /// </summary>
                 public override string getStepLine() {
                     string text = "#" + this.ifcLineNumber + "= " + "IFCRATIONALBEZIERCURVE(";
@@ -354,7 +354,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Sets the number used in "#n" by getStepLine, getStepParameter and toString. It
                 /// stays 0 until this is called.
                 /// </summary>
-                internal sealed override void a(int e) {
+                internal sealed override void setStepLineNumber(int e) {
                     this.ifcLineNumber = e;
                 }
 
@@ -366,14 +366,14 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.ifcLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.old;
                 }
 
                 /// <summary>
                 /// Stores the list as given. No copy is made and no event fires.
                 /// </summary>
-                internal sealed override void b(global::java.util.ArrayList e) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList e) {
                     this.old = e;
                 }
 

@@ -215,11 +215,11 @@ namespace com.solnero.ifctoolbox.ifc
 						160, 96, 114, 114, 114, 114, 146
 					})]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(global::java.util.ArrayList parameters)
+				internal override sealed void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Fills the attributes by position from a parsed parameter list: 0 type, 1
-					// name, 2 position, 3 XDim, 4 YDim. The order must match the type names in b()
-					// and the classes in c(). A list with fewer than five entries throws, and an
+					// name, 2 position, 3 XDim, 4 YDim. The order must match the type names in getParameterTypes()
+					// and the classes in getParameterClasses(). A list with fewer than five entries throws, and an
 					// entry of the wrong schema type fails the cast. No change event is fired.
 					this.ProfileType = (IfcProfileTypeEnum.Ifc2x3)parameters.get(0);
 					this.ProfileName = (IfcLabel.Ifc2x3)parameters.get(1);
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.YDim = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(4);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Drops every reference this object holds, including its listeners and the
 					// stored parameter list, so nothing is notified after this call. Getters
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(237)]
-				internal override sealed void a(string attributeName, object value)
+				internal override sealed void setInverseValue(string attributeName, object value)
 				{
 					// This schema version declares no inverse attributes, so every name is
 					// rejected with a RuntimeException.
@@ -254,21 +254,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(245)]
-				internal override sealed object a(string attributeName)
+				internal override sealed object getInverseValue(string attributeName)
 				{
 					// Reading any inverse attribute fails in the same way as setting one.
 					string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal override sealed bool b(string attributeName)
+				internal override sealed bool hasInverse(string attributeName)
 				{
 					// Always false, because no inverse attribute is known in this schema version.
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(265)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Type names of the five explicit attributes, in the order they are read from
 					// a parameter list and written to the step line. XDim and YDim share one type,
@@ -285,9 +285,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(273)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
-					// Expected class of each explicit attribute, index for index with b(). The
+					// Expected class of each explicit attribute, index for index with getParameterTypes(). The
 					// position entry names the concrete Instance class rather than the interface.
 					return new global::java.lang.Class[]
 					{
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used both as this record's "#n" label and in every reference
 					// to it from other records. Changing it after other lines are written leaves
@@ -376,14 +376,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored parameter list itself, not a copy, and may be null.
 					return this.parameterList;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList parameters)
+				internal override sealed void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					// Keeps the caller's list by reference, and later changes to that list are
 					// visible here.
@@ -788,10 +788,10 @@ namespace com.solnero.ifctoolbox.ifc
 						162, 38, 114, 114, 114, 114, 146
 					})]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(global::java.util.ArrayList parameters)
+				internal override sealed void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Same positional layout as in Ifc2x3: 0 type, 1 name, 2 position, 3 XDim, 4
-					// YDim. It must stay in step with b() and c(). A short list or a wrong-schema
+					// YDim. It must stay in step with getParameterTypes() and getParameterClasses(). A short list or a wrong-schema
 					// entry throws.
 					this.ProfileType = (IfcProfileTypeEnum.Ifc4)parameters.get(0);
 					this.ProfileName = (IfcLabel.Ifc4)parameters.get(1);
@@ -800,7 +800,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.YDim = (IfcPositiveLengthMeasure.Ifc4)parameters.get(4);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Besides the explicit attributes, this also releases both inverse sets, so
 					// every inverse getter returns null afterwards.
@@ -819,7 +819,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 						162, 68, 109, 109, 109, 141
 					})]
-				internal override sealed void a(string attributeName, object value)
+				internal override sealed void setInverseValue(string attributeName, object value)
 				{
 					// The inverse sets are filled by name from outside. Only
 					// "HasExternalReference" and "HasProperties" are known, and a value that is
@@ -848,7 +848,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 						162, 81, 109, 103, 109, 103
 					})]
-				internal override sealed object a(string attributeName)
+				internal override sealed object getInverseValue(string attributeName)
 				{
 					// Returns the stored set itself. The public getters return a new SET built
 					// from it instead.
@@ -868,7 +868,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 						162, 93, 109, 98, 109, 98
 					})]
-				internal override sealed bool b(string attributeName)
+				internal override sealed bool hasInverse(string attributeName)
 				{
 					// The names must match those handled by the two methods above. Add a new
 					// inverse attribute in all three places.
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(735)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Same explicit attributes and order as the Ifc2x3 version. The inverse
 					// attributes are not part of the written record.
@@ -892,9 +892,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(743)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
-					// Expected classes by position, parallel to b(), using the Ifc4 types.
+					// Expected classes by position, parallel to getParameterTypes(), using the Ifc4 types.
 					return new global::java.lang.Class[]
 					{
 						global::ikvm.@internal.ClassLiteral<IfcProfileTypeEnum.Ifc4>.Value,
@@ -960,7 +960,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -973,13 +973,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList parameters)
+				internal override sealed void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					this.parameterList = parameters;
 				}

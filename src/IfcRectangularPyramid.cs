@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRectangularPyramid.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcCsgPrimitive3D.Ifc2x3, IfcBooleanOperand.Ifc2x3, IfcBooleanOperand, IfcCsgPrimitive3D, IfcCsgSelect.Ifc2x3, IfcCsgSelect, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcRectangularPyramid
 			{
 				// Raw parameters handed over through setParameterList. Nothing in this class reads
-				// them back except getList and destruct.
+				// them back except getStepParameters and destruct.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterList;
 				// Stays null until the first listener is added, and returns to null when the last
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				// The four entries must stay in the same order as setParameterList,
-				// getAttributeTypes and getStepLine.
+				// getParameterClasses and getStepLine.
 				[global::IKVM.Attributes.LineNumberTable((ushort)280)]
 				internal sealed override string[] getParameterTypes()
 				{
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Position is given as the concrete Instance class, and the three lengths as the
 				// 2x3 measure interface.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;"), global::IKVM.Attributes.LineNumberTable((ushort)288)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -449,12 +449,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.parameterList = list;
 				}
@@ -927,7 +927,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;"), global::IKVM.Attributes.LineNumberTable((ushort)757)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1013,12 +1013,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.parameterList = list;
 				}

@@ -76,13 +76,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// Ifc2x3 entity object. Attribute order everywhere is BasisSurface, U1, V1, U2, V2,
-			/// Usense, Vsense. The readers a(ArrayList), b(), c() and getStepLine all depend on
+			/// Usense, Vsense. The readers setParameterList(ArrayList), getParameterTypes(), getParameterClasses() and getStepLine all depend on
 			/// that order, so they must change together.
 			/// </summary>
 			public class Instance : InternalAccessClass, IfcRectangularTrimmedSurface.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcBoundedSurface.Ifc2x3, IfcBoundedSurface, IfcSurface.Ifc2x3, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc2x3, IfcGeometricSetSelect, IfcSurface, IfcSurfaceOrFaceSurface.Ifc2x3, IfcSurfaceOrFaceSurface, IfcRectangularTrimmedSurface
 			{
 				/// <summary>
-				/// Stored and returned by b(ArrayList) and d() only. This class never reads it
+				/// Stored and returned by setStepParameters(ArrayList) and getStepParameters() only. This class never reads it
 				/// itself.
 				/// </summary>
 				private global::java.util.ArrayList attributeList;
@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.HashSet listeners;
 
 				/// <summary>
-				/// Set only through a(int). Both getStepLine and getStepParameter print it as the
+				/// Set only through setStepLineNumber(int). Both getStepLine and getStepParameter print it as the
 				/// "#n" reference.
 				/// </summary>
 				private int stepLineNumber;
@@ -128,7 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Every public setter calls this after assigning the field. setParameters, the
-				/// copy constructor and a(ArrayList) assign fields directly, so they never notify
+				/// copy constructor and setParameterList(ArrayList) assign fields directly, so they never notify
 				/// listeners.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Fills the attributes from a list indexed 0 to 6 in step-line order. Fewer than 7
 				/// entries throws, and a wrong element type fails at the cast.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					BasisSurface = (IfcSurface.Ifc2x3)arrayList.get(0);
 					U1 = (IfcParameterValue.Ifc2x3)arrayList.get(1);
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference, including listeners and inverse links, so the object
 				/// holds nothing afterwards. The line number is kept.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					attributeList = null;
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// "LayerAssignments" or "StyledByItem" throws RuntimeException, and a null text
 				/// throws before any comparison.
 				/// </summary>
-				internal sealed override void a(string text, object otherEndOfRelationship)
+				internal sealed override void setInverseValue(string text, object otherEndOfRelationship)
 				{
 					if (text.Equals("LayerAssignments"))
 					{
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse SET itself, not the copy made by the public getters.
 				/// An unknown name throws.
 				/// </summary>
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignments"))
 					{
@@ -339,10 +339,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Reports whether a name is one of the two inverse keys that a(string, object)
+				/// Reports whether a name is one of the two inverse keys that setInverseValue(string, object)
 				/// accepts.
 				/// </summary>
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					if (s.Equals("LayerAssignments"))
 					{
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Type names per attribute position, 7 entries in step-line order.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[7] { "IfcSurface", "IfcParameterValue", "IfcParameterValue", "IfcParameterValue", "IfcParameterValue", "BOOLEAN", "BOOLEAN" };
 				}
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The first entry is the base IfcSurface class, while the parameter entries use
 				/// the Ifc2x3 class.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[7]
 					{
@@ -406,7 +406,7 @@ namespace com.solnero.ifctoolbox.ifc
 						: new StringBuilder().append(((RootInterface)Vsense).getStepParameter(false)).toString()) + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -419,12 +419,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return attributeList;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arrayList)
 				{
 					attributeList = arrayList;
 				}
@@ -780,7 +780,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Requires at least 7 entries in step-line order, and each one must be castable to
 				/// the Ifc4 type.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					BasisSurface = (IfcSurface.Ifc4)arrayList.get(0);
 					U1 = (IfcParameterValue.Ifc4)arrayList.get(1);
@@ -791,7 +791,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Vsense = (BOOLEAN)arrayList.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					attributeList = null;
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only "LayerAssignment" and "StyledByItem" are accepted; any other key throws
 				/// RuntimeException.
 				/// </summary>
-				internal sealed override void a(string text, object otherEndOfRelationship)
+				internal sealed override void setInverseValue(string text, object otherEndOfRelationship)
 				{
 					if (text.Equals("LayerAssignment"))
 					{
@@ -830,7 +830,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Returns the stored SET itself. An unknown name throws.
 				/// </summary>
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -844,7 +844,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					if (s.Equals("LayerAssignment"))
 					{
@@ -857,12 +857,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[7] { "IfcSurface", "IfcParameterValue", "IfcParameterValue", "IfcParameterValue", "IfcParameterValue", "BOOLEAN", "BOOLEAN" };
 				}
 
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[7]
 					{
@@ -900,7 +900,7 @@ namespace com.solnero.ifctoolbox.ifc
 						: new StringBuilder().append(((RootInterface)Vsense).getStepParameter(false)).toString()) + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -910,12 +910,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return attributeList;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arrayList)
 				{
 					attributeList = arrayList;
 				}

@@ -549,9 +549,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
-					// The index order 0 to 7 must follow b() and c() exactly. The values are
+					// The index order 0 to 7 must follow getParameterTypes() and getParameterClasses() exactly. The values are
 					// assigned directly, so no type check runs and no change event is fired. A
 					// list shorter than eight entries makes get() throw part way through, which
 					// leaves the earlier fields already replaced.
@@ -565,7 +565,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.TimePeriods = (LIST)arrayList.get(7);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops the listeners and the clone bookkeeping as well as the attribute
 					// values. A later change therefore notifies no one until listeners are added
@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(654)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string str, object obj)
+				internal sealed override void setInverseValue(string str, object obj)
 				{
 					// This entity has no inverse attributes, so any name is rejected with a
 					// RuntimeException.
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(662)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string str)
+				internal sealed override object getInverseValue(string str)
 				{
 					// This has the same rule as the setter: no inverse attribute exists, so every
 					// lookup throws.
@@ -602,17 +602,17 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string str)
+				internal sealed override bool hasInverse(string str)
 				{
 					// No name is an inverse attribute of this entity.
 					return false;
 				}
 
 				[LineNumberTable(682)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the declared type names, in the same order as the STEP line and
-					// a(ArrayList).
+					// setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcRecurrenceTypeEnum",
@@ -628,9 +628,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(690)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// These runtime classes match b() position by position. The three IfcInteger
+					// These runtime classes match getParameterTypes() position by position. The three IfcInteger
 					// slots are Position, Interval and Occurrences.
 					return new java.lang.Class[]
 					{
@@ -668,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The STEP line lists the eight attributes in a fixed order: RecurrenceType,
 					// DayComponent, WeekdayComponent, MonthComponent, Position, Interval,
 					// Occurrences, TimePeriods. This is the same order as the constructor,
-					// a(ArrayList), b() and c(), so a change here must be matched in all of them.
+					// setParameterList(ArrayList), getParameterTypes() and getParameterClasses(), so a change here must be matched in all of them.
 					// An unset attribute is written as "$". Every value except the last one is
 					// followed by a comma. For example, with stepLineNumber 12 and every attribute
 					// null, the result is "#12= IFCRECURRENCEPATTERN($,$,$,$,$,$,$,$);".
@@ -744,7 +744,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -760,13 +760,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					this.cloneList = arrayList;
 				}

@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// <summary>
         /// Reads the five parsed values by position in STEP attribute order: type identifier,
         /// attribute identifier, instance name, list positions, inner reference. The order must
-        /// match getParameterTypes, getAttributeTypes and getStepLine. No change event is
+        /// match getParameterTypes, getParameterClasses and getStepLine. No change event is
         /// fired.
         /// </summary>
         internal sealed override void setParameterList(java.util.ArrayList parameters)
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
           return new string[] { "IfcIdentifier", "IfcIdentifier", "IfcLabel", "LIST<INTEGER>", "IfcReference" };
         }
 
-        internal sealed override java.lang.Class[] getAttributeTypes()
+        internal sealed override java.lang.Class[] getParameterClasses()
         {
           return new java.lang.Class[]
           {
@@ -298,12 +298,12 @@ namespace com.solnero.ifctoolbox.ifc
           return "#" + stepLineNumber;
         }
 
-        internal sealed override java.util.ArrayList getList()
+        internal sealed override java.util.ArrayList getStepParameters()
         {
           return parameterObjects;
         }
 
-        internal sealed override void setList(java.util.ArrayList objects)
+        internal sealed override void setStepParameters(java.util.ArrayList objects)
         {
           parameterObjects = objects;
         }

@@ -116,16 +116,16 @@ namespace com.solnero.ifctoolbox.ifc
                 })]
                 private void addInverseReference(global::com.solnero.ifctoolbox.ifc.IfcAppliedValue.Ifc2x3 appliedValue)
                 {
-                    // A null value is skipped. So is a value whose b("ValuesReferenced") is false.
+                    // A null value is skipped. So is a value whose hasInverse("ValuesReferenced") is false.
                     // Otherwise the value's ValuesReferenced SET is created on first use, and this
                     // document is added to it.
-                    if (appliedValue != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).b("ValuesReferenced"))
+                    if (appliedValue != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).hasInverse("ValuesReferenced"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).a("ValuesReferenced") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).getInverseValue("ValuesReferenced") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).a("ValuesReferenced", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).setInverseValue("ValuesReferenced", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).a("ValuesReferenced")).@add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).getInverseValue("ValuesReferenced")).@add(this);
                     }
                 }
 
@@ -165,9 +165,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Removal touches only values that already hold a non-null ValuesReferenced
                     // SET. It never creates an empty one.
-                    if (appliedValue != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).b("ValuesReferenced") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).a("ValuesReferenced") != null)
+                    if (appliedValue != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).hasInverse("ValuesReferenced") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).getInverseValue("ValuesReferenced") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).a("ValuesReferenced")).@remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)appliedValue).getInverseValue("ValuesReferenced")).@remove(this);
                     }
                 }
 
@@ -222,14 +222,14 @@ namespace com.solnero.ifctoolbox.ifc
                             global::com.solnero.ifctoolbox.ifc.IfcAppliedValue value;
                             // Each element is cast to IfcAppliedValue here, not to the Ifc2x3
                             // subtype used by addInverseReference. A value is only touched when
-                            // its b("ValuesReferenced") call returns true.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(value = (global::com.solnero.ifctoolbox.ifc.IfcAppliedValue)iterator.next())).b("ValuesReferenced"))
+                            // its hasInverse("ValuesReferenced") call returns true.
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(value = (global::com.solnero.ifctoolbox.ifc.IfcAppliedValue)iterator.next())).hasInverse("ValuesReferenced"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)value).a("ValuesReferenced") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)value).getInverseValue("ValuesReferenced") == null)
                                 {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)value).a("ValuesReferenced", new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)value).setInverseValue("ValuesReferenced", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)value).a("ValuesReferenced")).@add(this);
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)value).getInverseValue("ValuesReferenced")).@add(this);
                             }
                         }
                     }
@@ -433,10 +433,10 @@ namespace com.solnero.ifctoolbox.ifc
                     114,
                     104
                 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
-                    // The positions 0 to 3 must match the order of the type names in b() and the
-                    // classes in c(). Those are: referenced document, referencing values, name,
+                    // The positions 0 to 3 must match the order of the type names in getParameterTypes() and the
+                    // classes in getParameterClasses(). Those are: referenced document, referencing values, name,
                     // description. Reordering one list without the others mismatches the casts.
                     this.ReferencedDocument = (global::com.solnero.ifctoolbox.ifc.IfcDocumentSelect.Ifc2x3)parameters.@get(0);
                     this.ReferencingValues = (global::com.solnero.step.core.SET)parameters.@get(1);
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Every reference is dropped, including listeners and the parameter list.
                 // stepLineNumber is left unchanged.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.parameterList = null;
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(310)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // This entity declares no inverse attributes of its own, so any name is
                     // rejected with a RuntimeException.
@@ -466,21 +466,21 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(318)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
                 }
 
                 // This always returns false, matching the two a overloads that throw for every
                 // attribute name.
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     bool result = false;
                     return result;
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(353)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     string[] result = new string[]
                     {
@@ -493,7 +493,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(361), global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     java.lang.Class[] result = new java.lang.Class[]
                     {
@@ -576,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // This stores the line number used by getStepLine, getStepParameter and toString.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -590,13 +590,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.parameterList;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList parameters)
+                internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
                 {
                     this.parameterList = parameters;
                 }

@@ -18,7 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcRegularTimeSeries.Ifc2x3
 			{
-				// Owned by the base class through d() and b(ArrayList); it is never read directly
+				// Owned by the base class through getStepParameters() and setStepParameters(ArrayList); it is never read directly
 				// here.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
@@ -29,7 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.HashSet listenerList;
 
 				// The number written after '#' in this entity's own line, and the reference other
-				// lines use to point at it; a() with an int argument sets it.
+				// lines use to point at it; reset() with an int argument sets it.
 				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcTimeSeriesDataTypeEnum.Ifc2x3 TimeSeriesDataType;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3 DataOrigin;
 
-				// The inverse link named "DocumentedBy", filled only through a(string, object).
+				// The inverse link named "DocumentedBy", filled only through setInverseValue(string, object).
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTimeSeriesReferenceRelationship$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET DocumentedBy_Inverse;
 
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public Instance(global::com.solnero.ifctoolbox.ifc.IfcLabel il1, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect idts1, global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect idts2, global::com.solnero.ifctoolbox.ifc.IfcTimeSeriesDataTypeEnum itsdte, global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum idoe, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcUnit iu, global::com.solnero.ifctoolbox.ifc.IfcTimeMeasure itm, global::com.solnero.step.core.LIST list) : this()
 				{
 					// The calls follow the schema's attribute order, the same order used by the
-					// ten-element array in a(ArrayList) and by b() and c().
+					// ten-element array in setParameterList(ArrayList) and by getParameterTypes() and getParameterClasses().
 					setName(il1);
 					setDescription(it);
 					setStartTime(idts1);
@@ -398,7 +398,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)e.get(0);
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)e.get(1);
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and the inverse link, so nothing is
 				// notified after this call.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listenerList = null;
 					cloneableObjects = null;
@@ -441,7 +441,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// "DocumentedBy" is the only inverse name this class accepts; any other name
 					// throws.
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// Returns the stored set itself, unlike getDocumentedBy_Inverse, which returns
 					// a copy.
@@ -482,16 +482,16 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
-					// Returns true only for the one inverse name that a(string, object) accepts.
+					// Returns true only for the one inverse name that setInverseValue(string, object) accepts.
 					return global::java.lang.String.instancehelper_equals(e, "DocumentedBy");
 				}
 
-				// Schema type names of the ten explicit attributes, in the same order as c() and
-				// a(ArrayList). Keep all three in step with each other.
+				// Schema type names of the ten explicit attributes, in the same order as getParameterClasses() and
+				// setParameterList(ArrayList). Keep all three in step with each other.
 				[LineNumberTable(426)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[10]
 					{
@@ -508,11 +508,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// The runtime classes matching b() position by position. The list slot uses the
+				// The runtime classes matching getParameterTypes() position by position. The list slot uses the
 				// raw LIST class, so its element type is not carried here.
 				[LineNumberTable(434)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[10]
 					{
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					// The text starts from the entity's own line number, so a() with an int
+					// The text starts from the entity's own line number, so reset() with an int
 					// argument must run before this line is written.
 					string text = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCREGULARTIMESERIES(");
 					if (Name != null)
@@ -673,7 +673,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -688,13 +688,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					cloneableObjects = e;
 				}

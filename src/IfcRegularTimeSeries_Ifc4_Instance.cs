@@ -18,7 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcRegularTimeSeries.Ifc4
 			{
-				// Owned by the base class through d() and b(ArrayList).
+				// Owned by the base class through getStepParameters() and setStepParameters(ArrayList).
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
 
@@ -50,7 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcTimeSeriesDataTypeEnum.Ifc4 TimeSeriesDataType;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4 DataOrigin;
 
-				// The inverse link named "HasExternalReference", filled only through a(string,
+				// The inverse link named "HasExternalReference", filled only through setInverseValue(string,
 				// object).
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Values = list;
 				}
 
-				// Index order follows b() and c(): index 0 is Name and index 9 is Values. A short
+				// Index order follows getParameterTypes() and getParameterClasses(): index 0 is Name and index 9 is Values. A short
 				// list throws.
 				[LineNumberTable(new byte[]
 				{
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)e.get(0);
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)e.get(1);
@@ -401,7 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Clears all references, including listeners and the inverse link.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listenerList = null;
 					cloneableObjects = null;
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// Only "HasExternalReference" is accepted; any other name throws.
 					if (global::java.lang.String.instancehelper_equals(e, "HasExternalReference"))
@@ -446,7 +446,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// Returns the stored set without copying it.
 					if (global::java.lang.String.instancehelper_equals(e, "HasExternalReference"))
@@ -465,14 +465,14 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return global::java.lang.String.instancehelper_equals(e, "HasExternalReference");
 				}
 
-				// IFC4 type names in schema order; keep them in step with c() and a(ArrayList).
+				// IFC4 type names in schema order; keep them in step with getParameterClasses() and setParameterList(ArrayList).
 				[LineNumberTable(1205)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[10]
 					{
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1213)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[10]
 					{
@@ -650,7 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -664,13 +664,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					cloneableObjects = e;
 				}

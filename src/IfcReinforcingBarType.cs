@@ -179,19 +179,19 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 			}
 				// Adds this type to the definition's "DefinesType" link set, creating that set on
-				// first use. Nothing happens when the definition is null or its b("DefinesType")
+				// first use. Nothing happens when the definition is null or its hasInverse("DefinesType")
 				// check returns false.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 70, 131, 146, 146, 149, 188 })]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			private void linkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
 			{
-				if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+				if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
 				{
-					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null)
+					if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 					{
-						((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", new com.solnero.step.core.SET());
+						((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 					}
-					((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+					((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 				}
 			}
 				// A null collection is a no-op. Each element is cast to the Ifc4 definition type,
@@ -219,9 +219,9 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Removal is attempted only when the definition's link set already exists, so
 				// unlinking never creates an empty set.
-				if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)
+				if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 				{
-					((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).remove((global::System.Object)this);
+					((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove((global::System.Object)this);
 				}
 			}
 				[global::IKVM.Attributes.Signature(@"(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 				// Re-links every current property set without unlinking first. It is used after
 				// fields are assigned directly by the copy constructor, setParameters and
-				// a(ArrayList).
+				// setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 205, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			private void linkAllPropertySets()
@@ -252,17 +252,17 @@ namespace com.solnero.ifctoolbox.ifc
 					while (iterator.hasNext())
 					{
 						com.solnero.ifctoolbox.ifc.InternalAccessClass definition = (com.solnero.ifctoolbox.ifc.InternalAccessClass)(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next();
-						// Linking happens only where the definition's b("DefinesType") check
+						// Linking happens only where the definition's hasInverse("DefinesType") check
 						// returns true. Other definitions are skipped silently.
-						if (definition.b("DefinesType"))
+						if (definition.hasInverse("DefinesType"))
 						{
-							if (definition.a("DefinesType") == null)
+							if (definition.getInverseValue("DefinesType") == null)
 							{
 								// The link set is created on demand, so the first type linked to a
 								// definition allocates it.
-								definition.a("DefinesType", new com.solnero.step.core.SET());
+								definition.setInverseValue("DefinesType", new com.solnero.step.core.SET());
 							}
-							((com.solnero.step.core.SET)definition.a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+							((com.solnero.step.core.SET)definition.getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 						}
 					}
 				}
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				return PredefinedType;
 			}
-			// Stays 0 until a(int) assigns a line number.
+			// Stays 0 until setStepLineNumber(int) assigns a line number.
 			public override global::System.Int32 getStepLineNumber()
 			{
 				return stepLineNumber;
@@ -576,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 69, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 115, 115, 115, 104 })]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal sealed override void a(global::java.util.ArrayList values)
+			internal sealed override void setParameterList(global::java.util.ArrayList values)
 			{
 				// The value positions are fixed: 0 GlobalId, 1 OwnerHistory, 2 Name, 3
 				// Description, 4 ApplicableOccurrence, 5 HasPropertySets, 6 RepresentationMaps, 7
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Resets every attribute, every inverse set, the listeners and the cloneable list to
 			// null. The step line number is kept. Property set definitions that were linked to
 			// this type are not unlinked here.
-			internal sealed override void a()
+			internal sealed override void reset()
 			{
 				changeListeners = null;
 				cloneableObjects = null;
@@ -639,7 +639,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 128, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal sealed override void a(global::System.String name, global::System.Object value)
+			internal sealed override void setInverseValue(global::System.String name, global::System.Object value)
 			{
 				// Names are matched without the "_Inverse" suffix. Only the nine names listed here
 				// are accepted.
@@ -688,13 +688,13 @@ namespace com.solnero.ifctoolbox.ifc
 					ReferencedBy_Inverse = (com.solnero.step.core.SET)value;
 					return;
 				}
-				// An unknown name throws, while b(String) returns false for the same name. Callers
+				// An unknown name throws, while hasInverse(String) returns false for the same name. Callers
 				// can check b first to avoid the exception.
 				throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + name);
 			}
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 155, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal sealed override global::System.Object a(global::System.String name)
+			internal sealed override global::System.Object getInverseValue(global::System.String name)
 			{
 				// Returns the stored set itself, not a copy. Changes made by the caller therefore
 				// land in this entity, unlike with the public inverse getters. An unknown name
@@ -739,9 +739,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 181, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal sealed override global::System.Boolean b(global::System.String name)
+			internal sealed override global::System.Boolean hasInverse(global::System.String name)
 			{
-				// Returns true exactly for the nine names a(String) and a(String, Object) accept.
+				// Returns true exactly for the nine names getInverseValue(String) and setInverseValue(String, Object) accept.
 				// Every other name, including null, returns false.
 				if (name == "HasAssignments")
 				{
@@ -782,16 +782,16 @@ namespace com.solnero.ifctoolbox.ifc
 				return false;
 			}
 				[global::IKVM.Attributes.LineNumberTable(852)]
-			internal sealed override global::System.String[] b()
+			internal sealed override global::System.String[] getParameterTypes()
 			{
 				// Gives the schema type name for each of the 16 attribute slots, in the same order
-				// as c() and the values list read by a(ArrayList). The same type can appear in
+				// as getParameterClasses() and the values list read by setParameterList(ArrayList). The same type can appear in
 				// several slots, for example IfcLabel in slots 2, 7, 8 and 14.
 				return new global::System.String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcReinforcingBarTypeEnum", "IfcPositiveLengthMeasure", "IfcAreaMeasure", "IfcPositiveLengthMeasure", "IfcReinforcingBarSurfaceEnum", "IfcLabel", "LIST<IfcBendingParameterSelect>" };
 			}
 				[global::IKVM.Attributes.Signature(@"()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(860)]
-			internal sealed override global::java.lang.Class[] c()
+			internal sealed override global::java.lang.Class[] getParameterClasses()
 			{
 				// Gives the runtime class for each slot. Slot 1 names the concrete OwnerHistory
 				// Instance class, while the other slots name interfaces or the bare SET and LIST.
@@ -820,7 +820,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Builds this entity's line for the exchange file. The attributes are written in a
 				// fixed order of 16 slots, the same order as the full constructor, setParameters,
-				// the values list read by a(ArrayList) and the arrays from b() and c(). A null
+				// the values list read by setParameterList(ArrayList) and the arrays from getParameterTypes() and getParameterClasses(). A null
 				// attribute is written as "$". Example: with line number 12, every attribute null
 				// except the last, and bending parameters that render as (1.,2.), the result is
 				// "#12= IFCREINFORCINGBARTYPE($,$,$,$,$,$,$,$,$,$,$,$,$,$,$,(1.,2.));".
@@ -959,7 +959,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				return line + ");";
 			}
-			internal sealed override void a(global::System.Int32 lineNumber)
+			internal sealed override void setStepLineNumber(global::System.Int32 lineNumber)
 			{
 				// Sets the number used in "#n" by getStepLine, getStepParameter and toString. No
 				// change event fires.
@@ -975,14 +975,14 @@ namespace com.solnero.ifctoolbox.ifc
 				return "#" + stepLineNumber;
 			}
 				[global::IKVM.Attributes.Signature(@"()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					// Hands back the stored list itself. Changes the caller makes are shared with
 					// this entity.
 					return cloneableObjects;
 				}
 				[global::IKVM.Attributes.Signature(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}
@@ -1359,7 +1359,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				if (HasAssignments_Inverse != null)
 				{
-					// Inverse sets are returned as copies. They are filled only through a(String,
+					// Inverse sets are returned as copies. They are filled only through setInverseValue(String,
 					// Object), never by this class's own setters.
 					return new com.solnero.step.core.SET((global::java.util.ArrayList)HasAssignments_Inverse);
 				}

@@ -288,11 +288,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -464,8 +464,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                             }
                         }
                     }
@@ -474,11 +474,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -613,11 +613,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.HasPropertySets = new global::com.solnero.step.core.SET();
                     }
                     this.HasPropertySets.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)ipsd);
-                    if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                    if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -632,11 +632,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("DefinesType", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -649,8 +649,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.HasPropertySets).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                                 }
                             }
                         }
@@ -663,8 +663,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.HasPropertySets != null) {
                         this.HasPropertySets.remove((object)ipsd);
-                        if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType")).remove((object)this);
+                        if (ipsd != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -678,8 +678,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("DefinesType")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("DefinesType")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -804,7 +804,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -829,7 +829,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -864,7 +864,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ReferencedBy_Inverse = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
@@ -906,7 +906,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return this.HasAssignments_Inverse;
@@ -939,7 +939,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
                         return true;
@@ -971,7 +971,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -997,7 +997,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -1129,7 +1129,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1139,12 +1139,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

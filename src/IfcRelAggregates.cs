@@ -87,13 +87,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The link is made only when the check on the related object passes; a null
 					// member is skipped without error.
-					if (related != null && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("Decomposes"))
+					if (related != null && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("Decomposes"))
 					{
 						// A missing inverse set is created first so the add below never works on
 						// null.
-						if ((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") == null)
-							(related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes", new global::com.solnero.step.core.SET());
-						((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") as global::com.solnero.step.core.SET).add(this);
+						if ((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") == null)
+							(related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).setInverseValue("Decomposes", new global::com.solnero.step.core.SET());
+						((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") as global::com.solnero.step.core.SET).add(this);
 					}
 				}
 				
@@ -121,8 +121,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinking also requires the inverse set to exist already; when it is absent
 					// there is nothing to remove and the call does nothing.
-					if (related != null && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("Decomposes") && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") != null)
-						((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") as global::com.solnero.step.core.SET).remove(this);
+					if (related != null && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("Decomposes") && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") != null)
+						((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") as global::com.solnero.step.core.SET).remove(this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {162, 56, 131, 149, 7, 232, 69})]
@@ -142,11 +142,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {160, 176, 136, 151, 151, 154, 191, 2, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
 				private  void  linkInverseAttributes()
 				{
-					if (this.RelatingObject != null && (this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("IsDecomposedBy"))
+					if (this.RelatingObject != null && (this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("IsDecomposedBy"))
 					{
-						if ((this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") == null)
-							(this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy", new global::com.solnero.step.core.SET());
-						((this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") as global::com.solnero.step.core.SET).add(this);
+						if ((this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") == null)
+							(this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).setInverseValue("IsDecomposedBy", new global::com.solnero.step.core.SET());
+						((this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") as global::com.solnero.step.core.SET).add(this);
 					}
 					if (this.RelatedObjects != null)
 					{
@@ -157,11 +157,11 @@ namespace com.solnero.ifctoolbox.ifc
 							// Unlike the single-member helper, this loop has no null check before
 							// the cast and the call, so every entry of the member set is expected
 							// to be non-null here.
-							if (((related = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition) iterator.next()) as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("Decomposes"))
+							if (((related = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition) iterator.next()) as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("Decomposes"))
 							{
-								if ((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") == null)
-									(related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes", new global::com.solnero.step.core.SET());
-								((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") as global::com.solnero.step.core.SET).add(this);
+								if ((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") == null)
+									(related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).setInverseValue("Decomposes", new global::com.solnero.step.core.SET());
+								((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") as global::com.solnero.step.core.SET).add(this);
 							}
 						}
 					}
@@ -265,17 +265,17 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old relating object is detached before the field is overwritten, because
 					// afterwards nothing holds the previous value and its inverse set would keep
 					// pointing at this relationship.
-					if (previous != null && (previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("IsDecomposedBy") && (previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") != null)
-						((previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") as global::com.solnero.step.core.SET).remove(this);
+					if (previous != null && (previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("IsDecomposedBy") && (previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") != null)
+						((previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") as global::com.solnero.step.core.SET).remove(this);
 					this.RelatingObject = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3) iod;
 					global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3 current = this.RelatingObject;
-					if (current != null && (current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("IsDecomposedBy"))
+					if (current != null && (current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("IsDecomposedBy"))
 					{
 						// If the new relating object has no inverse set yet, one is created here
 						// so that the add below always has a set to work on.
-						if ((current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") == null)
-							(current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy", new global::com.solnero.step.core.SET());
-						((current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") as global::com.solnero.step.core.SET).add(this);
+						if ((current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") == null)
+							(current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).setInverseValue("IsDecomposedBy", new global::com.solnero.step.core.SET());
+						((current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") as global::com.solnero.step.core.SET).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {160, 125, 114, 114, 114, 114, 114, 114, 104})]
-				internal sealed override  void  a(global::java.util.ArrayList parameters)
+				internal sealed override  void  setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3) parameters.get(1);
@@ -349,7 +349,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops listeners, the clone list and all six attributes. The inverse sets of the
 				// former relating object and members are not touched, so they keep referring to
 				// this record.
-				internal sealed override  void  a()
+				internal sealed override  void  reset()
 				{
 					this.changeListeners = null;
 					this.clonedObjects = null;
@@ -362,33 +362,33 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(268)]
-				internal sealed override  void  a(global::System.String attributeName, global::System.Object value)
+				internal sealed override  void  setInverseValue(global::System.String attributeName, global::System.Object value)
 				{
 					global::System.String message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(276)]
-				internal sealed override  global::System.Object a(global::System.String attributeName)
+				internal sealed override  global::System.Object getInverseValue(global::System.String attributeName)
 				{
 					global::System.String message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				// Reports that no inverse attribute name is held by this record, which keeps other
 				// records from trying to link into it.
-				internal sealed override  bool b(global::System.String attributeName)
+				internal sealed override  bool hasInverse(global::System.String attributeName)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(322)]
-				internal sealed override  global::System.String[] b()
+				internal sealed override  global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcObjectDefinition", "SET<IfcObjectDefinition>"};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(330), global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override  global::java.lang.Class[] c()
+				internal sealed override  global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcObjectDefinition>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value};
 				}
@@ -433,7 +433,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Sets the number used both in this record's own line and in every reference other
 				// records make to it. Until it is set the number is zero.
-				internal sealed override  void  a(int lineNumber)
+				internal sealed override  void  setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -447,13 +447,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override  global::java.util.ArrayList d()
+				internal sealed override  global::java.util.ArrayList getStepParameters()
 				{
 					return this.clonedObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override  void  b(global::java.util.ArrayList objects)
+				internal sealed override  void  setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.clonedObjects = objects;
 				}
@@ -778,11 +778,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {164, 229, 131, 146, 146, 149, 188})]
 				private  void  linkRelatedObject(global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 related)
 				{
-					if (related != null && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("Decomposes"))
+					if (related != null && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("Decomposes"))
 					{
-						if ((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") == null)
-							(related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes", new global::com.solnero.step.core.SET());
-						((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") as global::com.solnero.step.core.SET).add(this);
+						if ((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") == null)
+							(related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).setInverseValue("Decomposes", new global::com.solnero.step.core.SET());
+						((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") as global::com.solnero.step.core.SET).add(this);
 					}
 				}
 				
@@ -803,8 +803,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {165, 0, 131, 146, 146, 220})]
 				private  void  unlinkRelatedObject(global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 related)
 				{
-					if (related != null && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("Decomposes") && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") != null)
-						((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") as global::com.solnero.step.core.SET).remove(this);
+					if (related != null && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("Decomposes") && (related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") != null)
+						((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") as global::com.solnero.step.core.SET).remove(this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {165, 14, 131, 149, 7, 232, 69})]
@@ -826,11 +826,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {163, 134, 136, 151, 151, 154, 191, 2, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
 				private  void  linkInverseAttributes()
 				{
-					if (this.RelatingObject != null && (this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("IsDecomposedBy"))
+					if (this.RelatingObject != null && (this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("IsDecomposedBy"))
 					{
-						if ((this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") == null)
-							(this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy", new global::com.solnero.step.core.SET());
-						((this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") as global::com.solnero.step.core.SET).add(this);
+						if ((this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") == null)
+							(this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).setInverseValue("IsDecomposedBy", new global::com.solnero.step.core.SET());
+						((this.RelatingObject as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") as global::com.solnero.step.core.SET).add(this);
 					}
 					if (this.RelatedObjects != null)
 					{
@@ -840,11 +840,11 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition related;
 							// No null check comes before this cast and call, so the member set
 							// must not hold null entries here.
-							if (((related = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition) iterator.next()) as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("Decomposes"))
+							if (((related = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition) iterator.next()) as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("Decomposes"))
 							{
-								if ((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") == null)
-									(related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes", new global::com.solnero.step.core.SET());
-								((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("Decomposes") as global::com.solnero.step.core.SET).add(this);
+								if ((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") == null)
+									(related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).setInverseValue("Decomposes", new global::com.solnero.step.core.SET());
+								((related as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("Decomposes") as global::com.solnero.step.core.SET).add(this);
 							}
 						}
 					}
@@ -944,15 +944,15 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 previous = this.RelatingObject;
 					// The previous relating object is detached first so its inverse set does not
 					// keep this relationship once the field changes.
-					if (previous != null && (previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("IsDecomposedBy") && (previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") != null)
-						((previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") as global::com.solnero.step.core.SET).remove(this);
+					if (previous != null && (previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("IsDecomposedBy") && (previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") != null)
+						((previous as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") as global::com.solnero.step.core.SET).remove(this);
 					this.RelatingObject = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4) iod;
 					global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 current = this.RelatingObject;
-					if (current != null && (current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).b("IsDecomposedBy"))
+					if (current != null && (current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).hasInverse("IsDecomposedBy"))
 					{
-						if ((current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") == null)
-							(current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy", new global::com.solnero.step.core.SET());
-						((current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).a("IsDecomposedBy") as global::com.solnero.step.core.SET).add(this);
+						if ((current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") == null)
+							(current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).setInverseValue("IsDecomposedBy", new global::com.solnero.step.core.SET());
+						((current as global::com.solnero.ifctoolbox.ifc.InternalAccessClass).getInverseValue("IsDecomposedBy") as global::com.solnero.step.core.SET).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -998,7 +998,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[] {163, 83, 114, 114, 114, 114, 114, 114, 104})]
-				internal sealed override  void  a(global::java.util.ArrayList parameters)
+				internal sealed override  void  setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -1010,7 +1010,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Clears all fields but leaves the inverse sets of the former related objects as
 				// they were.
-				internal sealed override  void  a()
+				internal sealed override  void  reset()
 				{
 					this.changeListeners = null;
 					this.clonedObjects = null;
@@ -1023,31 +1023,31 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(994)]
-				internal sealed override  void  a(global::System.String attributeName, global::System.Object value)
+				internal sealed override  void  setInverseValue(global::System.String attributeName, global::System.Object value)
 				{
 					global::System.String message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(1002)]
-				internal sealed override  global::System.Object a(global::System.String attributeName)
+				internal sealed override  global::System.Object getInverseValue(global::System.String attributeName)
 				{
 					global::System.String message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
-				internal sealed override  bool b(global::System.String attributeName)
+				internal sealed override  bool hasInverse(global::System.String attributeName)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(1048)]
-				internal sealed override  global::System.String[] b()
+				internal sealed override  global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcObjectDefinition", "SET<IfcObjectDefinition>"};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(1056), global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override  global::java.lang.Class[] c()
+				internal sealed override  global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcObjectDefinition>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value};
 				}
@@ -1085,7 +1085,7 @@ namespace com.solnero.ifctoolbox.ifc
 						line = global::java.lang.String.instancehelper_concat(line, "$");
 					return global::java.lang.String.instancehelper_concat(line, ");");
 				}
-				internal sealed override  void  a(int lineNumber)
+				internal sealed override  void  setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1097,13 +1097,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override  global::java.util.ArrayList d()
+				internal sealed override  global::java.util.ArrayList getStepParameters()
 				{
 					return this.clonedObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override  void  b(global::java.util.ArrayList objects)
+				internal sealed override  void  setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.clonedObjects = objects;
 				}

@@ -100,22 +100,22 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.RelatedObjects).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
-                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).b("Controls")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).hasInverse("Controls")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).setInverseValue("Controls", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (this.TimeForTask != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).b("ScheduleTimeControlAssigned")) {
-                        ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).a("ScheduleTimeControlAssigned", (object)this);
+                    if (this.TimeForTask != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).hasInverse("ScheduleTimeControlAssigned")) {
+                        ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).setInverseValue("ScheduleTimeControlAssigned", (object)this);
                     }
                 }
 
@@ -207,8 +207,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.RelatedObjects).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).remove((object)this);
                             }
                         }
                     }
@@ -217,11 +217,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.RelatedObjects).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -236,27 +236,27 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRelatingControl(global::com.solnero.ifctoolbox.ifc.IfcControl ic)
                 {
-                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).b("Controls") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls")).remove((object)this);
+                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).hasInverse("Controls") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls")).remove((object)this);
                     }
                     this.RelatingControl = (global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc2x3)ic;
-                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).b("Controls")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).hasInverse("Controls")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).setInverseValue("Controls", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
 
                 public virtual void setTimeForTask(global::com.solnero.ifctoolbox.ifc.IfcScheduleTimeControl istc)
                 {
-                    if (this.TimeForTask != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).b("ScheduleTimeControlAssigned") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).a("ScheduleTimeControlAssigned") == (object)this) {
-                        ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).a("ScheduleTimeControlAssigned", (object)null);
+                    if (this.TimeForTask != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).hasInverse("ScheduleTimeControlAssigned") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).getInverseValue("ScheduleTimeControlAssigned") == (object)this) {
+                        ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).setInverseValue("ScheduleTimeControlAssigned", (object)null);
                     }
                     this.TimeForTask = (global::com.solnero.ifctoolbox.ifc.IfcScheduleTimeControl.Ifc2x3)istc;
-                    if (this.TimeForTask != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).b("ScheduleTimeControlAssigned")) {
-                        ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).a("ScheduleTimeControlAssigned", (object)this);
+                    if (this.TimeForTask != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).hasInverse("ScheduleTimeControlAssigned")) {
+                        ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.TimeForTask).setInverseValue("ScheduleTimeControlAssigned", (object)this);
                     }
                     fireChangeEvent();
                 }
@@ -267,11 +267,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.RelatedObjects = new global::com.solnero.step.core.SET();
                     }
                     this.RelatedObjects.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3)iod);
-                    if (iod != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).b("HasAssignments")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+                    if (iod != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).hasInverse("HasAssignments")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).getInverseValue("HasAssignments") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -286,11 +286,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -303,8 +303,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.RelatedObjects).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).remove((object)this);
                                 }
                             }
                         }
@@ -317,8 +317,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.RelatedObjects != null) {
                         this.RelatedObjects.remove((object)iod);
-                        if (iod != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).b("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments")).remove((object)this);
+                        if (iod != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).hasInverse("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).getInverseValue("HasAssignments") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).getInverseValue("HasAssignments")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -332,8 +332,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -378,7 +378,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -405,24 +405,24 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.TimeForTask = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -496,7 +496,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -506,12 +506,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

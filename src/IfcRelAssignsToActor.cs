@@ -46,7 +46,7 @@ namespace com.solnero.ifctoolbox.ifc {
             {
                 /// <summary>
                 /// Ifc2x3 field order matches the attribute order in the exchange file: index 0 to
-                /// 7 in a(ArrayList), b(), c() and getStepLine() all follow it.
+                /// 7 in setParameterList(ArrayList), getParameterTypes(), getParameterClasses() and getStepLine() all follow it.
                 /// </summary>
                 protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
                 protected internal IfcOwnerHistory.Ifc2x3 OwnerHistory;
@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcActorRole.Ifc2x3 ActingRole;
 
                 /// <summary>
-                /// Kept only for the framework through d() and b(ArrayList); this class never reads
+                /// Kept only for the framework through getStepParameters() and setStepParameters(ArrayList); this class never reads
                 /// it itself.
                 /// </summary>
                 private java.util.ArrayList inverseAttributes;
@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// </summary>
                 private java.util.HashSet listeners;
                 /// <summary>
-                /// Set by a(int) when the model numbers its entities; getStepLine and
+                /// Set by setStepLineNumber(int) when the model numbers its entities; getStepLine and
                 /// getStepParameter print it as "#n".
                 /// </summary>
                 private int stepLineNumber;
@@ -160,15 +160,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 /// <summary>
                 /// Adds this relationship to the related object's HasAssignments set. Objects whose
-                /// b("HasAssignments") is false are skipped. The set is created on first use, so a
+                /// hasInverse("HasAssignments") is false are skipped. The set is created on first use, so a
                 /// missing set means "no assignments yet", not an error.
                 /// </summary>
                 private void addInverse(IfcObjectDefinition.Ifc2x3 relatedObject) {
                     // A null element is ignored here rather than failing.
-                    if ((object) relatedObject != null && ((InternalAccessClass) relatedObject).b("HasAssignments")) {
-                        if (((InternalAccessClass) relatedObject).a("HasAssignments") == null)
-                            ((InternalAccessClass) relatedObject).a("HasAssignments", new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).a("HasAssignments")).@add((com.solnero.step.core.CloneableObject) this);
+                    if ((object) relatedObject != null && ((InternalAccessClass) relatedObject).hasInverse("HasAssignments")) {
+                        if (((InternalAccessClass) relatedObject).getInverseValue("HasAssignments") == null)
+                            ((InternalAccessClass) relatedObject).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).getInverseValue("HasAssignments")).@add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
@@ -214,8 +214,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// created is left alone.
                 /// </summary>
                 private void removeInverse(IfcObjectDefinition.Ifc2x3 relatedObject) {
-                    if ((object) relatedObject != null && ((InternalAccessClass) relatedObject).b("HasAssignments") && ((InternalAccessClass) relatedObject).a("HasAssignments") != null)
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).a("HasAssignments")).@remove((object) this);
+                    if ((object) relatedObject != null && ((InternalAccessClass) relatedObject).hasInverse("HasAssignments") && ((InternalAccessClass) relatedObject).getInverseValue("HasAssignments") != null)
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).getInverseValue("HasAssignments")).@remove((object) this);
                 }
 
                 /// <summary>
@@ -247,8 +247,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         IfcActor.Ifc2x3 oldActor = RelatingActor;
                         // The removal happens only if the old actor supports IsActingUpon and its
                         // set already exists.
-                        if (oldActor != null && ((InternalAccessClass) oldActor).b("IsActingUpon") && ((InternalAccessClass) oldActor).a("IsActingUpon") != null)
-                            ((com.solnero.step.core.SET) ((InternalAccessClass) oldActor).a("IsActingUpon")).@remove((object) this);
+                        if (oldActor != null && ((InternalAccessClass) oldActor).hasInverse("IsActingUpon") && ((InternalAccessClass) oldActor).getInverseValue("IsActingUpon") != null)
+                            ((com.solnero.step.core.SET) ((InternalAccessClass) oldActor).getInverseValue("IsActingUpon")).@remove((object) this);
                     }
                     // Null is accepted and leaves the relationship without an actor and without
                     // any IsActingUpon link.
@@ -257,10 +257,10 @@ namespace com.solnero.ifctoolbox.ifc {
                         IfcActor.Ifc2x3 newActor = RelatingActor;
                         // The new actor's IsActingUpon set is created on first use, as in
                         // addInverse.
-                        if (newActor != null && ((InternalAccessClass) newActor).b("IsActingUpon")) {
-                            if (((InternalAccessClass) newActor).a("IsActingUpon") == null)
-                                ((InternalAccessClass) newActor).a("IsActingUpon", new com.solnero.step.core.SET());
-                            ((com.solnero.step.core.SET) ((InternalAccessClass) newActor).a("IsActingUpon")).@add((com.solnero.step.core.CloneableObject) this);
+                        if (newActor != null && ((InternalAccessClass) newActor).hasInverse("IsActingUpon")) {
+                            if (((InternalAccessClass) newActor).getInverseValue("IsActingUpon") == null)
+                                ((InternalAccessClass) newActor).setInverseValue("IsActingUpon", new com.solnero.step.core.SET());
+                            ((com.solnero.step.core.SET) ((InternalAccessClass) newActor).getInverseValue("IsActingUpon")).@add((com.solnero.step.core.CloneableObject) this);
                         }
                     }
                     fireChangeEvent();
@@ -337,18 +337,18 @@ namespace com.solnero.ifctoolbox.ifc {
                             // Each element is cast to IfcObjectDefinition; a null element would
                             // fail on the InternalAccessClass call below.
                             IfcObjectDefinition relatedObject = (IfcObjectDefinition)iterator.next();
-                            if (((InternalAccessClass) relatedObject).b("HasAssignments")) {
-                                if (((InternalAccessClass) relatedObject).a("HasAssignments") == null)
-                                    ((InternalAccessClass) relatedObject).a("HasAssignments", new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).a("HasAssignments")).@add((com.solnero.step.core.CloneableObject) this);
+                            if (((InternalAccessClass) relatedObject).hasInverse("HasAssignments")) {
+                                if (((InternalAccessClass) relatedObject).getInverseValue("HasAssignments") == null)
+                                    ((InternalAccessClass) relatedObject).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).getInverseValue("HasAssignments")).@add((com.solnero.step.core.CloneableObject) this);
                             }
                         }
                     }
                     // A null actor, or one without IsActingUpon, gets no link.
-                    if (RelatingActor != null && ((InternalAccessClass) RelatingActor).b("IsActingUpon")) {
-                        if (((InternalAccessClass) RelatingActor).a("IsActingUpon") == null)
-                            ((InternalAccessClass) RelatingActor).a("IsActingUpon", new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) RelatingActor).a("IsActingUpon")).@add((com.solnero.step.core.CloneableObject) this);
+                    if (RelatingActor != null && ((InternalAccessClass) RelatingActor).hasInverse("IsActingUpon")) {
+                        if (((InternalAccessClass) RelatingActor).getInverseValue("IsActingUpon") == null)
+                            ((InternalAccessClass) RelatingActor).setInverseValue("IsActingUpon", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) RelatingActor).getInverseValue("IsActingUpon")).@add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
@@ -356,7 +356,7 @@ namespace com.solnero.ifctoolbox.ifc {
                  * Method to set Attribute wiht the same order as Ifc STEP file.
                  * @arg :ArrayList<CloneableObject> attributes
                  */
-                internal sealed override void a(java.util.ArrayList attributes) {
+                internal sealed override void setParameterList(java.util.ArrayList attributes) {
                     // The list must hold at least 8 entries in file order. Index 4 is the related
                     // objects SET and index 7 the acting role; a wrong type at any index throws a
                     // cast exception.
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /**
                  * Method to make all of the attribute null
                  */
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     // Resets every field, listeners and inverse data included. The reverse sets on
                     // related objects and on the actor are not touched here.
                     listeners = null;
@@ -396,16 +396,16 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// This entity declares no inverse attributes of its own, so writing any inverse
                 /// name throws.
                 /// </summary>
-                internal sealed override void a(string attribute, object value) {
+                internal sealed override void setInverseValue(string attribute, object value) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attribute).toString();
                     throw new java.lang.RuntimeException(message);
                 }
 
                 /// <summary>
-                /// Likewise, reading any inverse name throws; callers must check b(attribute)
+                /// Likewise, reading any inverse name throws; callers must check hasInverse(attribute)
                 /// first.
                 /// </summary>
-                internal sealed override object a(string attribute) {
+                internal sealed override object getInverseValue(string attribute) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attribute).toString();
                     throw new java.lang.RuntimeException(message);
                 }
@@ -414,15 +414,15 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Always false, which is what lets addInverse-style code on other entities skip
                 /// this class.
                 /// </summary>
-                internal sealed override bool b(string attribute) {
+                internal sealed override bool hasInverse(string attribute) {
                     return false;
                 }
 
                 /// <summary>
                 /// Type names of the eight attributes in file order; their index must stay in step
-                /// with a(ArrayList) and c().
+                /// with setParameterList(ArrayList) and getParameterClasses().
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return (new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcActor", "IfcActorRole"});
                 }
 
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Runtime classes in the same order. Owner history, actor and role use their
                 /// Instance classes, while the other entries use the interface types.
                 /// </summary>
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return (new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<IfcObjectTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcActor.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcActorRole.Ifc2x3.Instance>.Value});
                 }
 
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Only stores the number; getStepLine and getStepParameter read it afterwards.
                 /// </summary>
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
 
@@ -498,11 +498,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return inverseAttributes;
                 }
 
-                internal sealed override void b(java.util.ArrayList attributes) {
+                internal sealed override void setStepParameters(java.util.ArrayList attributes) {
                     inverseAttributes = attributes;
                 }
 
@@ -703,8 +703,8 @@ namespace com.solnero.ifctoolbox.ifc {
             public class Instance : InternalAccessClass, IfcRelAssignsToActor.Ifc4
             {
                 /// <summary>
-                /// Same field order as the file line, index 0 to 7, shared by a(ArrayList), b(),
-                /// c() and getStepLine().
+                /// Same field order as the file line, index 0 to 7, shared by setParameterList(ArrayList), getParameterTypes(),
+                /// getParameterClasses() and getStepLine().
                 /// </summary>
                 protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
                 protected internal IfcOwnerHistory.Ifc4 OwnerHistory;
@@ -791,10 +791,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// HasAssignments, and the set is created on first use.
                 /// </summary>
                 private void addInverse(IfcObjectDefinition.Ifc4 relatedObject) {
-                    if ((object) relatedObject != null && ((InternalAccessClass) relatedObject).b("HasAssignments")) {
-                        if (((InternalAccessClass) relatedObject).a("HasAssignments") == null)
-                            ((InternalAccessClass) relatedObject).a("HasAssignments", new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).a("HasAssignments")).@add((com.solnero.step.core.CloneableObject) this);
+                    if ((object) relatedObject != null && ((InternalAccessClass) relatedObject).hasInverse("HasAssignments")) {
+                        if (((InternalAccessClass) relatedObject).getInverseValue("HasAssignments") == null)
+                            ((InternalAccessClass) relatedObject).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).getInverseValue("HasAssignments")).@add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
@@ -834,8 +834,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// already exists.
                 /// </summary>
                 private void removeInverse(IfcObjectDefinition.Ifc4 relatedObject) {
-                    if ((object) relatedObject != null && ((InternalAccessClass) relatedObject).b("HasAssignments") && ((InternalAccessClass) relatedObject).a("HasAssignments") != null)
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).a("HasAssignments")).@remove((object) this);
+                    if ((object) relatedObject != null && ((InternalAccessClass) relatedObject).hasInverse("HasAssignments") && ((InternalAccessClass) relatedObject).getInverseValue("HasAssignments") != null)
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).getInverseValue("HasAssignments")).@remove((object) this);
                 }
 
                 private void removeInverses(java.util.Collection relatedObjects) {
@@ -862,16 +862,16 @@ namespace com.solnero.ifctoolbox.ifc {
                         // Captured before the field is overwritten, since it is unreachable
                         // afterwards.
                         IfcActor.Ifc4 oldActor = RelatingActor;
-                        if (oldActor != null && ((InternalAccessClass) oldActor).b("IsActingUpon") && ((InternalAccessClass) oldActor).a("IsActingUpon") != null)
-                            ((com.solnero.step.core.SET) ((InternalAccessClass) oldActor).a("IsActingUpon")).@remove((object) this);
+                        if (oldActor != null && ((InternalAccessClass) oldActor).hasInverse("IsActingUpon") && ((InternalAccessClass) oldActor).getInverseValue("IsActingUpon") != null)
+                            ((com.solnero.step.core.SET) ((InternalAccessClass) oldActor).getInverseValue("IsActingUpon")).@remove((object) this);
                     }
                     RelatingActor = (IfcActor.Ifc4) ia;
                     {
                         IfcActor.Ifc4 newActor = RelatingActor;
-                        if (newActor != null && ((InternalAccessClass) newActor).b("IsActingUpon")) {
-                            if (((InternalAccessClass) newActor).a("IsActingUpon") == null)
-                                ((InternalAccessClass) newActor).a("IsActingUpon", new com.solnero.step.core.SET());
-                            ((com.solnero.step.core.SET) ((InternalAccessClass) newActor).a("IsActingUpon")).@add((com.solnero.step.core.CloneableObject) this);
+                        if (newActor != null && ((InternalAccessClass) newActor).hasInverse("IsActingUpon")) {
+                            if (((InternalAccessClass) newActor).getInverseValue("IsActingUpon") == null)
+                                ((InternalAccessClass) newActor).setInverseValue("IsActingUpon", new com.solnero.step.core.SET());
+                            ((com.solnero.step.core.SET) ((InternalAccessClass) newActor).getInverseValue("IsActingUpon")).@add((com.solnero.step.core.CloneableObject) this);
                         }
                     }
                     fireChangeEvent();
@@ -939,17 +939,17 @@ namespace com.solnero.ifctoolbox.ifc {
                         java.util.Iterator iterator = RelatedObjects.iterator();
                         while (iterator.hasNext()) {
                             IfcObjectDefinition relatedObject = (IfcObjectDefinition)iterator.next();
-                            if (((InternalAccessClass) relatedObject).b("HasAssignments")) {
-                                if (((InternalAccessClass) relatedObject).a("HasAssignments") == null)
-                                    ((InternalAccessClass) relatedObject).a("HasAssignments", new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).a("HasAssignments")).@add((com.solnero.step.core.CloneableObject) this);
+                            if (((InternalAccessClass) relatedObject).hasInverse("HasAssignments")) {
+                                if (((InternalAccessClass) relatedObject).getInverseValue("HasAssignments") == null)
+                                    ((InternalAccessClass) relatedObject).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET) ((InternalAccessClass) relatedObject).getInverseValue("HasAssignments")).@add((com.solnero.step.core.CloneableObject) this);
                             }
                         }
                     }
-                    if (RelatingActor != null && ((InternalAccessClass) RelatingActor).b("IsActingUpon")) {
-                        if (((InternalAccessClass) RelatingActor).a("IsActingUpon") == null)
-                            ((InternalAccessClass) RelatingActor).a("IsActingUpon", new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) RelatingActor).a("IsActingUpon")).@add((com.solnero.step.core.CloneableObject) this);
+                    if (RelatingActor != null && ((InternalAccessClass) RelatingActor).hasInverse("IsActingUpon")) {
+                        if (((InternalAccessClass) RelatingActor).getInverseValue("IsActingUpon") == null)
+                            ((InternalAccessClass) RelatingActor).setInverseValue("IsActingUpon", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) RelatingActor).getInverseValue("IsActingUpon")).@add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
@@ -957,7 +957,7 @@ namespace com.solnero.ifctoolbox.ifc {
                  * Method to set Attribute wiht the same order as Ifc STEP file.
                  * @arg :ArrayList<CloneableObject> attributes
                  */
-                internal sealed override void a(java.util.ArrayList attributes) {
+                internal sealed override void setParameterList(java.util.ArrayList attributes) {
                     // Expects at least 8 entries in file order, with the SET at index 4. A wrong
                     // type throws a cast exception.
                     GlobalId = (IfcGloballyUniqueId.Ifc4) attributes.@get(0);
@@ -975,7 +975,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /**
                  * Method to make all of the attribute null
                  */
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     listeners = null;
                     inverseAttributes = null;
                     GlobalId = null;
@@ -991,12 +991,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// No inverse attributes exist on this entity, so any name throws.
                 /// </summary>
-                internal sealed override void a(string attribute, object value) {
+                internal sealed override void setInverseValue(string attribute, object value) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attribute).toString();
                     throw new java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string attribute) {
+                internal sealed override object getInverseValue(string attribute) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attribute).toString();
                     throw new java.lang.RuntimeException(message);
                 }
@@ -1004,18 +1004,18 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Always false; callers use it to skip this entity when maintaining inverses.
                 /// </summary>
-                internal sealed override bool b(string attribute) {
+                internal sealed override bool hasInverse(string attribute) {
                     return false;
                 }
 
                 /// <summary>
-                /// Type names in file order, matching c() and a(ArrayList).
+                /// Type names in file order, matching getParameterClasses() and setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return (new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcActor", "IfcActorRole"});
                 }
 
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return (new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<IfcObjectTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcActor.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcActorRole.Ifc4.Instance>.Value});
                 }
 
@@ -1061,7 +1061,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return java.lang.String.instancehelper_concat(stepLine, ");");
                 }
 
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
 
@@ -1074,11 +1074,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
 
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return inverseAttributes;
                 }
 
-                internal sealed override void b(java.util.ArrayList attributes) {
+                internal sealed override void setStepParameters(java.util.ArrayList attributes) {
                     inverseAttributes = attributes;
                 }
 

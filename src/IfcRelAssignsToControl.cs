@@ -157,14 +157,14 @@ namespace com.solnero.ifctoolbox.ifc
 				)
 				{
 					// Adds this relationship to the related object's "HasAssignments" set. A null
-					// object, or one whose b("HasAssignments") returns false, is left untouched.
-					if (definition != null && ((InternalAccessClass) definition).b("HasAssignments"))
+					// object, or one whose hasInverse("HasAssignments") returns false, is left untouched.
+					if (definition != null && ((InternalAccessClass) definition).hasInverse("HasAssignments"))
 					{
-						if (((InternalAccessClass) definition).a("HasAssignments") == null)
+						if (((InternalAccessClass) definition).getInverseValue("HasAssignments") == null)
 						{
-							((InternalAccessClass) definition).a("HasAssignments", new com.solnero.step.core.SET());
+							((InternalAccessClass) definition).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) definition).a("HasAssignments")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) definition).getInverseValue("HasAssignments")).add(this);
 					}
 				}
 				
@@ -212,9 +212,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal needs the set to exist already. An object that was never linked is
 					// skipped rather than given an empty set.
-					if (definition != null && ((InternalAccessClass) definition).b("HasAssignments") && ((InternalAccessClass) definition).a("HasAssignments") != null)
+					if (definition != null && ((InternalAccessClass) definition).hasInverse("HasAssignments") && ((InternalAccessClass) definition).getInverseValue("HasAssignments") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass) definition).a("HasAssignments")).remove(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) definition).getInverseValue("HasAssignments")).remove(this);
 					}
 				}
 				
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Rebuilds every back-reference from the fields as they now stand. It is
 					// called after fields are written directly (copy constructor, setParameters,
-					// a(ArrayList)) because those paths bypass the setters that keep
+					// setParameterList(ArrayList)) because those paths bypass the setters that keep
 					// "HasAssignments" and "Controls" in step.
 					if (this.RelatedObjects != null)
 					{
@@ -282,29 +282,29 @@ namespace com.solnero.ifctoolbox.ifc
 							
 							// Unlike addInverse, each element is dereferenced without a null
 							// check, so every entry in RelatedObjects must be non-null here.
-							if (((InternalAccessClass) (definition = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition) iterator.next())).b("HasAssignments"))
+							if (((InternalAccessClass) (definition = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition) iterator.next())).hasInverse("HasAssignments"))
 							{
 								// The inverse set on the related object is created on first use,
 								// so an object seen for the first time ends up with a one-element
 								// set holding this relationship.
-								if (((InternalAccessClass) definition).a("HasAssignments") == null)
+								if (((InternalAccessClass) definition).getInverseValue("HasAssignments") == null)
 								{
-									((InternalAccessClass) definition).a("HasAssignments", new com.solnero.step.core.SET());
+									((InternalAccessClass) definition).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((InternalAccessClass) definition).a("HasAssignments")).add(this);
+								((com.solnero.step.core.SET) ((InternalAccessClass) definition).getInverseValue("HasAssignments")).add(this);
 							}
 						}
 					}
 					
 					// The control side follows the same rule as the object side. The link is made
-					// only when b("Controls") returns true and the control is non-null.
-					if (this.RelatingControl != null && ((InternalAccessClass) this.RelatingControl).b("Controls"))
+					// only when hasInverse("Controls") returns true and the control is non-null.
+					if (this.RelatingControl != null && ((InternalAccessClass) this.RelatingControl).hasInverse("Controls"))
 					{
-						if (((InternalAccessClass) this.RelatingControl).a("Controls") == null)
+						if (((InternalAccessClass) this.RelatingControl).getInverseValue("Controls") == null)
 						{
-							((InternalAccessClass) this.RelatingControl).a("Controls", new com.solnero.step.core.SET());
+							((InternalAccessClass) this.RelatingControl).setInverseValue("Controls", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) this.RelatingControl).a("Controls")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) this.RelatingControl).getInverseValue("Controls")).add(this);
 					}
 				}
 				
@@ -530,9 +530,9 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc2x3 control = this.RelatingControl;
 					global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.Ifc2x3.Instance owner = self;
 					
-					if (control != null && ((InternalAccessClass) control).b("Controls") && ((InternalAccessClass) control).a("Controls") != null)
+					if (control != null && ((InternalAccessClass) control).hasInverse("Controls") && ((InternalAccessClass) control).getInverseValue("Controls") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass) control).a("Controls")).remove(owner);
+						((com.solnero.step.core.SET) ((InternalAccessClass) control).getInverseValue("Controls")).remove(owner);
 					}
 					
 					this.RelatingControl = (global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc2x3) ic;
@@ -541,16 +541,16 @@ namespace com.solnero.ifctoolbox.ifc
 					owner = current;
 					
 					// The new control gets this relationship in its "Controls" set only when its
-					// b("Controls") returns true. Its a("Controls") set is created on first use,
+					// hasInverse("Controls") returns true. Its getInverseValue("Controls") set is created on first use,
 					// so a control that never had one starts with a set holding just this
 					// relationship.
-					if (control != null && ((InternalAccessClass) control).b("Controls"))
+					if (control != null && ((InternalAccessClass) control).hasInverse("Controls"))
 					{
-						if (((InternalAccessClass) control).a("Controls") == null)
+						if (((InternalAccessClass) control).getInverseValue("Controls") == null)
 						{
-							((InternalAccessClass) control).a("Controls", new com.solnero.step.core.SET());
+							((InternalAccessClass) control).setInverseValue("Controls", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) control).a("Controls")).add(owner);
+						((com.solnero.step.core.SET) ((InternalAccessClass) control).getInverseValue("Controls")).add(owner);
 					}
 					
 					// Listeners are notified once, after both the old and the new back-reference
@@ -682,13 +682,13 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 
 					104
 				})]
-				internal sealed override void a(
+				internal sealed override void setParameterList(
 					java.util.ArrayList u
 				)
 				{
 					// Slot order is fixed: 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4
 					// RelatedObjects, 5 RelatedObjectsType, 6 RelatingControl. It matches the
-					// order of b() and c() and of the exchange-file attributes. The list must hold
+					// order of getParameterTypes() and getParameterClasses() and of the exchange-file attributes. The list must hold
 					// at least seven entries, or get throws.
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3) u.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3) u.get(1);
@@ -702,7 +702,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.initInverses();
 				}
 				
-				internal sealed override void a(
+				internal sealed override void reset(
 				)
 				{
 					// Resets every field to null without touching the inverse sets of related
@@ -720,13 +720,13 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(303)]
-				internal sealed override void a(
+				internal sealed override void setInverseValue(
 					string s, 
 					object o
 				)
 				{
 					// This relationship has no inverse attributes of its own. Any name passed here
-					// is rejected with a RuntimeException; b(string) always reports false to
+					// is rejected with a RuntimeException; hasInverse(string) always reports false to
 					// match.
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
 					throw new java.lang.RuntimeException(message);
@@ -734,7 +734,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(311)]
-				internal sealed override object a(
+				internal sealed override object getInverseValue(
 					string s
 				)
 				{
@@ -742,27 +742,27 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(
+				internal sealed override bool hasInverse(
 					string s
 				)
 				{
 					// Always false, because this type keeps no inverse attributes. Callers check b
-					// before a, so a(string) and a(string, object) are never reached through that
+					// before a, so getInverseValue(string) and setInverseValue(string, object) are never reached through that
 					// guard.
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(357)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in exchange-file order; this order must stay aligned
-					// with c() and with the slot indices read by a(ArrayList).
+					// with getParameterClasses() and with the slot indices read by setParameterList(ArrayList).
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcControl"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(365)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Runtime types for the same seven slots in the same order. Slot 1 names the
 					// concrete OwnerHistory Instance class, and slot 6 names the version-neutral
@@ -889,7 +889,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(line, ");");
 				}
 				
-				internal sealed override void a(
+				internal sealed override void setStepLineNumber(
 					int i
 				)
 				{
@@ -903,19 +903,19 @@ namespace com.solnero.ifctoolbox.ifc
 				)
 				{
 					// References to this relationship from other records are "#" plus the line
-					// number, whatever the flag. For example, line 12 gives "#12". Before a(int)
+					// number, whatever the flag. For example, line 12 gives "#12". Before setStepLineNumber(int)
 					// runs the number is 0.
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(
+				internal sealed override void setStepParameters(
 					java.util.ArrayList u
 				)
 				{
@@ -1494,13 +1494,13 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 definition
 				)
 				{
-					if (definition != null && ((InternalAccessClass) definition).b("HasAssignments"))
+					if (definition != null && ((InternalAccessClass) definition).hasInverse("HasAssignments"))
 					{
-						if (((InternalAccessClass) definition).a("HasAssignments") == null)
+						if (((InternalAccessClass) definition).getInverseValue("HasAssignments") == null)
 						{
-							((InternalAccessClass) definition).a("HasAssignments", new com.solnero.step.core.SET());
+							((InternalAccessClass) definition).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) definition).a("HasAssignments")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) definition).getInverseValue("HasAssignments")).add(this);
 					}
 				}
 				
@@ -1544,9 +1544,9 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 definition
 				)
 				{
-					if (definition != null && ((InternalAccessClass) definition).b("HasAssignments") && ((InternalAccessClass) definition).a("HasAssignments") != null)
+					if (definition != null && ((InternalAccessClass) definition).hasInverse("HasAssignments") && ((InternalAccessClass) definition).getInverseValue("HasAssignments") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass) definition).a("HasAssignments")).remove(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) definition).getInverseValue("HasAssignments")).remove(this);
 					}
 				}
 				
@@ -1610,24 +1610,24 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition definition;
 							
-							if (((InternalAccessClass) (definition = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition) iterator.next())).b("HasAssignments"))
+							if (((InternalAccessClass) (definition = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition) iterator.next())).hasInverse("HasAssignments"))
 							{
-								if (((InternalAccessClass) definition).a("HasAssignments") == null)
+								if (((InternalAccessClass) definition).getInverseValue("HasAssignments") == null)
 								{
-									((InternalAccessClass) definition).a("HasAssignments", new com.solnero.step.core.SET());
+									((InternalAccessClass) definition).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((InternalAccessClass) definition).a("HasAssignments")).add(this);
+								((com.solnero.step.core.SET) ((InternalAccessClass) definition).getInverseValue("HasAssignments")).add(this);
 							}
 						}
 					}
 					
-					if (this.RelatingControl != null && ((InternalAccessClass) this.RelatingControl).b("Controls"))
+					if (this.RelatingControl != null && ((InternalAccessClass) this.RelatingControl).hasInverse("Controls"))
 					{
-						if (((InternalAccessClass) this.RelatingControl).a("Controls") == null)
+						if (((InternalAccessClass) this.RelatingControl).getInverseValue("Controls") == null)
 						{
-							((InternalAccessClass) this.RelatingControl).a("Controls", new com.solnero.step.core.SET());
+							((InternalAccessClass) this.RelatingControl).setInverseValue("Controls", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) this.RelatingControl).a("Controls")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) this.RelatingControl).getInverseValue("Controls")).add(this);
 					}
 				}
 				
@@ -1841,9 +1841,9 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc4 control = this.RelatingControl;
 					global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.Ifc4.Instance owner = self;
 					
-					if (control != null && ((InternalAccessClass) control).b("Controls") && ((InternalAccessClass) control).a("Controls") != null)
+					if (control != null && ((InternalAccessClass) control).hasInverse("Controls") && ((InternalAccessClass) control).getInverseValue("Controls") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass) control).a("Controls")).remove(owner);
+						((com.solnero.step.core.SET) ((InternalAccessClass) control).getInverseValue("Controls")).remove(owner);
 					}
 					
 					this.RelatingControl = (global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc4) ic;
@@ -1851,13 +1851,13 @@ namespace com.solnero.ifctoolbox.ifc
 					control = this.RelatingControl;
 					owner = current;
 					
-					if (control != null && ((InternalAccessClass) control).b("Controls"))
+					if (control != null && ((InternalAccessClass) control).hasInverse("Controls"))
 					{
-						if (((InternalAccessClass) control).a("Controls") == null)
+						if (((InternalAccessClass) control).getInverseValue("Controls") == null)
 						{
-							((InternalAccessClass) control).a("Controls", new com.solnero.step.core.SET());
+							((InternalAccessClass) control).setInverseValue("Controls", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) control).a("Controls")).add(owner);
+						((com.solnero.step.core.SET) ((InternalAccessClass) control).getInverseValue("Controls")).add(owner);
 					}
 					
 					this.fireChangeEvent();
@@ -1977,11 +1977,11 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 
 					104
 				})]
-				internal sealed override void a(
+				internal sealed override void setParameterList(
 					java.util.ArrayList u
 				)
 				{
-					// Same fixed seven-slot order as b() and c(); the list must have at least
+					// Same fixed seven-slot order as getParameterTypes() and getParameterClasses(); the list must have at least
 					// seven entries.
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) u.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) u.get(1);
@@ -1993,7 +1993,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.initInverses();
 				}
 				
-				internal sealed override void a(
+				internal sealed override void reset(
 				)
 				{
 					this.listeners = null;
@@ -2009,7 +2009,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1020)]
-				internal sealed override void a(
+				internal sealed override void setInverseValue(
 					string s, 
 					object o
 				)
@@ -2021,7 +2021,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1028)]
-				internal sealed override object a(
+				internal sealed override object getInverseValue(
 					string s
 				)
 				{
@@ -2029,7 +2029,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(
+				internal sealed override bool hasInverse(
 					string s
 				)
 				{
@@ -2037,14 +2037,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(1074)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcControl"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1082)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcControl>.Value};
 				}
@@ -2159,7 +2159,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(line, ");");
 				}
 				
-				internal sealed override void a(
+				internal sealed override void setStepLineNumber(
 					int i
 				)
 				{
@@ -2177,13 +2177,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(
+				internal sealed override void setStepParameters(
 					java.util.ArrayList u
 				)
 				{

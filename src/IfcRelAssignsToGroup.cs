@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 /// <summary>
                 /// The list holds the attributes in file order, indices 0 to 6. That is the same
-                /// order as getParameterTypes, getAttributeTypes and getStepLine, and all four must change
+                /// order as getParameterTypes, getParameterClasses and getStepLine, and all four must change
                 /// together. The set is stored as given, without the element type check that
                 /// setRelatedObjects does.
                 /// </summary>
@@ -405,7 +405,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcGroup" };
                 }
                 
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcObjectTypeEnum.Ifc2x3>.Value, ClassLiteral<IfcGroup.Ifc2x3.Instance>.Value };
                 }
@@ -441,12 +441,12 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new StringBuilder().append("#").append(_stepLineNumber).toString();
                 }
                 
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this._simpleReferenceChange;
                 }
                 
-                internal sealed override void setList(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     this._simpleReferenceChange = list;
                 }
@@ -1010,7 +1010,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 /// <summary>
                 /// The list holds the attributes in file order, indices 0 to 6. That is the same
-                /// order as getParameterTypes, getAttributeTypes and getStepLine, and all four must change
+                /// order as getParameterTypes, getParameterClasses and getStepLine, and all four must change
                 /// together. The set is stored as given, without the element type check that
                 /// setRelatedObjects does.
                 /// </summary>
@@ -1076,7 +1076,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcGroup" };
                 }
                 
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcObjectTypeEnum.Ifc4>.Value, ClassLiteral<IfcGroup.Ifc4.Instance>.Value };
                 }
@@ -1112,12 +1112,12 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new StringBuilder().append("#").append(_stepLineNumber).toString();
                 }
                 
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this._simpleReferenceChange;
                 }
                 
-                internal sealed override void setList(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     this._simpleReferenceChange = list;
                 }

@@ -81,8 +81,8 @@ namespace com.solnero.ifctoolbox.ifc
             public partial class Instance : InternalAccessClass, IfcRelAssignsToGroupByFactor.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelAssignsToGroup.Ifc4, IfcRelAssigns.Ifc4, IfcRelAssigns, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, IfcRelAssignsToGroup, IfcRelAssignsToGroupByFactor
             {
 
-                // Parameter list held for a(ArrayList) and exposed through d(). It is null until
-                // b(ArrayList) stores one.
+                // Parameter list held for setParameterList(ArrayList) and exposed through getStepParameters(). It is null until
+                // setStepParameters(ArrayList) stores one.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList parameterList;
 
@@ -90,7 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private java.util.HashSet listeners;
 
                 // Line number written as "#n" in the exchange output. It is assigned through
-                // a(int).
+                // setStepLineNumber(int).
                 private int stepLineNumber;
 
                 protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -125,17 +125,17 @@ namespace com.solnero.ifctoolbox.ifc
                     // Only objects that answer true for "HasAssignments" get a back-reference. A
                     // null member, or one without that attribute, is passed over silently instead
                     // of throwing.
-                    if (objectDefinition == null || !((InternalAccessClass)objectDefinition).b("HasAssignments"))
+                    if (objectDefinition == null || !((InternalAccessClass)objectDefinition).hasInverse("HasAssignments"))
                     {
                         return;
                     }
                     // The set is created on first use. Afterwards, adding this relation a second
                     // time leaves a single entry, as long as the set keeps distinct elements.
-                    if (((InternalAccessClass)objectDefinition).a("HasAssignments") == null)
+                    if (((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments") == null)
                     {
-                        ((InternalAccessClass)objectDefinition).a("HasAssignments", new global::com.solnero.step.core.SET());
+                        ((InternalAccessClass)objectDefinition).setInverseValue("HasAssignments", new global::com.solnero.step.core.SET());
                     }
-                    ((global::com.solnero.step.core.SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).add(this);
+                    ((global::com.solnero.step.core.SET)((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments")).add(this);
                 }
 
                 [LineNumberTable(new byte[] { 162, 45, 131, 149, 7, 232, 69 })]
@@ -160,9 +160,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // All three conditions must hold before removing. An object that never had the
                     // set created, or does not carry the attribute, is left untouched.
-                    if (objectDefinition != null && ((InternalAccessClass)objectDefinition).b("HasAssignments") && ((InternalAccessClass)objectDefinition).a("HasAssignments") != null)
+                    if (objectDefinition != null && ((InternalAccessClass)objectDefinition).hasInverse("HasAssignments") && ((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).remove(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments")).remove(this);
                     }
                 }
 
@@ -197,25 +197,25 @@ namespace com.solnero.ifctoolbox.ifc
                             IfcObjectDefinition ifcObjectDefinition;
                             // Unlike addInverse, there is no null check on the element here, so a
                             // member must not be null when this runs.
-                            if (((InternalAccessClass)(ifcObjectDefinition = (IfcObjectDefinition)iterator.next())).b("HasAssignments"))
+                            if (((InternalAccessClass)(ifcObjectDefinition = (IfcObjectDefinition)iterator.next())).hasInverse("HasAssignments"))
                             {
-                                if (((InternalAccessClass)ifcObjectDefinition).a("HasAssignments") == null)
+                                if (((InternalAccessClass)ifcObjectDefinition).getInverseValue("HasAssignments") == null)
                                 {
-                                    ((InternalAccessClass)ifcObjectDefinition).a("HasAssignments", new global::com.solnero.step.core.SET());
+                                    ((InternalAccessClass)ifcObjectDefinition).setInverseValue("HasAssignments", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((InternalAccessClass)ifcObjectDefinition).a("HasAssignments")).add(this);
+                                ((global::com.solnero.step.core.SET)((InternalAccessClass)ifcObjectDefinition).getInverseValue("HasAssignments")).add(this);
                             }
                         }
                     }
                     // The group side mirrors setRelatingGroup, minus the removal from a previous
                     // group. Callers reach here only after the field has just been written.
-                    if (this.RelatingGroup != null && ((InternalAccessClass)this.RelatingGroup).b("IsGroupedBy"))
+                    if (this.RelatingGroup != null && ((InternalAccessClass)this.RelatingGroup).hasInverse("IsGroupedBy"))
                     {
-                        if (((InternalAccessClass)this.RelatingGroup).a("IsGroupedBy") == null)
+                        if (((InternalAccessClass)this.RelatingGroup).getInverseValue("IsGroupedBy") == null)
                         {
-                            ((InternalAccessClass)this.RelatingGroup).a("IsGroupedBy", new global::com.solnero.step.core.SET());
+                            ((InternalAccessClass)this.RelatingGroup).setInverseValue("IsGroupedBy", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatingGroup).a("IsGroupedBy")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatingGroup).getInverseValue("IsGroupedBy")).add(this);
                     }
                 }
 
@@ -361,23 +361,23 @@ namespace com.solnero.ifctoolbox.ifc
                     // field changes the old group can no longer be reached. If the old group
                     // reports no "IsGroupedBy" attribute, or its set is still null, there is
                     // nothing to remove, so the step is skipped.
-                    if ((ifcGroup = this.RelatingGroup) != null && ((InternalAccessClass)ifcGroup).b("IsGroupedBy") && ((InternalAccessClass)ifcGroup).a("IsGroupedBy") != null)
+                    if ((ifcGroup = this.RelatingGroup) != null && ((InternalAccessClass)ifcGroup).hasInverse("IsGroupedBy") && ((InternalAccessClass)ifcGroup).getInverseValue("IsGroupedBy") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)ifcGroup).a("IsGroupedBy")).remove(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)ifcGroup).getInverseValue("IsGroupedBy")).remove(this);
                     }
                     this.RelatingGroup = (IfcGroup.Ifc4)ig;
                     // The new group gets this relation added to its "IsGroupedBy" set only when it
                     // answers true for that name. A null group leaves the relation with no group
                     // back-reference at all.
-                    if ((ifcGroup = this.RelatingGroup) != null && ((InternalAccessClass)ifcGroup).b("IsGroupedBy"))
+                    if ((ifcGroup = this.RelatingGroup) != null && ((InternalAccessClass)ifcGroup).hasInverse("IsGroupedBy"))
                     {
                         // The back-reference set is created lazily on the group, so the first
                         // relation to reach a group allocates it.
-                        if (((InternalAccessClass)ifcGroup).a("IsGroupedBy") == null)
+                        if (((InternalAccessClass)ifcGroup).getInverseValue("IsGroupedBy") == null)
                         {
-                            ((InternalAccessClass)ifcGroup).a("IsGroupedBy", new global::com.solnero.step.core.SET());
+                            ((InternalAccessClass)ifcGroup).setInverseValue("IsGroupedBy", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)ifcGroup).a("IsGroupedBy")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)ifcGroup).getInverseValue("IsGroupedBy")).add(this);
                     }
                     this.fireChangeEvent();
                 }
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 178, 114, 114, 114, 114, 114, 114, 114, 114, 104 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void a(java.util.ArrayList parameters)
+                internal override sealed void setParameterList(java.util.ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -463,7 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This drops every field and the listener set, but it does not take this relation
                 // out of members' or the group's back-reference sets.
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     this.listeners = null;
                     this.parameterList = null;
@@ -477,11 +477,11 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Factor = null;
                 }
 
-                // This entity declares no inverse attributes of its own. b(name) answers false for
+                // This entity declares no inverse attributes of its own. hasInverse(name) answers false for
                 // every name, and reading or writing any name throws.
                 [LineNumberTable(325)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string name, object value)
+                internal override sealed void setInverseValue(string name, object value)
                 {
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
@@ -489,21 +489,21 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(333)]
-                internal override sealed object a(string name)
+                internal override sealed object getInverseValue(string name)
                 {
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal override sealed bool b(string name)
+                internal override sealed bool hasInverse(string name)
                 {
                     return false;
                 }
 
                 // The type names are in parameter order and must stay aligned with the casts in
-                // a(ArrayList) and with c().
+                // setParameterList(ArrayList) and with getParameterClasses().
                 [LineNumberTable(379)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // while the other slots use the interfaces.
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(387)]
-                internal override sealed java.lang.Class[] c()
+                internal override sealed java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[]
                     {
@@ -545,7 +545,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 161, 25, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
                 public override string getStepLine()
                 {
-                    // stepLineNumber stays 0 until a(int) assigns it, so an unnumbered entity
+                    // stepLineNumber stays 0 until setStepLineNumber(int) assigns it, so an unnumbered entity
                     // writes "#0=".
                     string text = "#" + this.stepLineNumber + "= " + "IFCRELASSIGNSTOGROUPBYFACTOR(";
                     if (this.GlobalId != null)
@@ -615,7 +615,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return text + ");";
                 }
 
-                internal override sealed void a(int lineNumber)
+                internal override sealed void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -630,13 +630,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed java.util.ArrayList d()
+                internal override sealed java.util.ArrayList getStepParameters()
                 {
                     return this.parameterList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(java.util.ArrayList parameters)
+                internal override sealed void setStepParameters(java.util.ArrayList parameters)
                 {
                     this.parameterList = parameters;
                 }

@@ -54,7 +54,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// <summary>
 			/// Fields are in the same order as the exchange-file attributes. That order is the one
 			/// setParameterList reads by index and getStepLine writes, and getParameterTypes and
-			/// getAttributeTypes list it too. Reordering any one of these without the others
+			/// getParameterClasses list it too. Reordering any one of these without the others
 			/// shifts every attribute.
 			/// </summary>
 			protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -66,8 +66,8 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			protected internal IfcMeasureWithUnit.Ifc2x3 QuantityInProcess;
 			protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 			/// <summary>
-			/// Raw attribute list handed over through setList and returned unchanged by
-			/// getList. This class never reads it.
+			/// Raw attribute list handed over through setStepParameters and returned unchanged by
+			/// getStepParameters. This class never reads it.
 			/// </summary>
 			private java.util.ArrayList instancePutFields;
 			/// <summary>
@@ -465,7 +465,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// interface and others the concrete Instance class, so these two lists have to change
 			/// together.
 			/// </summary>
-			internal sealed override java.lang.Class[] getAttributeTypes() 
+			internal sealed override java.lang.Class[] getParameterClasses() 
 			{
 				return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(com.solnero.step.core.SET), typeof(IfcObjectTypeEnum.Ifc2x3), typeof(IfcProcess), typeof(IfcMeasureWithUnit.Ifc2x3.Instance) };
 			}
@@ -562,12 +562,12 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			{
 				return new java.lang.StringBuilder("#").append(STEPp21LineNumber).toString();
 			}
-			internal sealed override java.util.ArrayList getList()
+			internal sealed override java.util.ArrayList getStepParameters()
 			{
 				return instancePutFields;
 			}
 			
-			internal sealed override void setList(java.util.ArrayList arraylist0)
+			internal sealed override void setStepParameters(java.util.ArrayList arraylist0)
 			{
 				instancePutFields = arraylist0;
 			}
@@ -1188,7 +1188,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// <summary>
 			/// Must stay aligned one-to-one with getParameterTypes.
 			/// </summary>
-			internal sealed override java.lang.Class[] getAttributeTypes() 
+			internal sealed override java.lang.Class[] getParameterClasses() 
 			{
 				return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(com.solnero.step.core.SET), typeof(IfcObjectTypeEnum.Ifc4), typeof(IfcProcessSelect.Ifc4), typeof(IfcMeasureWithUnit.Ifc4.Instance) };
 			}
@@ -1280,12 +1280,12 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			{
 				return new java.lang.StringBuilder("#").append(STEPp21LineNumber).toString();
 			}
-			internal sealed override java.util.ArrayList getList()
+			internal sealed override java.util.ArrayList getStepParameters()
 			{
 				return instancePutFields;
 			}
 			
-			internal sealed override void setList(java.util.ArrayList arraylist0)
+			internal sealed override void setStepParameters(java.util.ArrayList arraylist0)
 			{
 				instancePutFields = arraylist0;
 			}

@@ -66,15 +66,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Null entries and objects without a HasAssignments inverse are skipped
 					// silently.
-					if (objectDefinition != null && ((InternalAccessClass)objectDefinition).b("HasAssignments"))
+					if (objectDefinition != null && ((InternalAccessClass)objectDefinition).hasInverse("HasAssignments"))
 					{
 						// HasAssignments is created lazily on the first relationship that points
 						// at this object definition.
-						if (((InternalAccessClass)objectDefinition).a("HasAssignments") == null)
+						if (((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments") == null)
 						{
-							((InternalAccessClass)objectDefinition).a("HasAssignments", new SET());
+							((InternalAccessClass)objectDefinition).setInverseValue("HasAssignments", new SET());
 						}
-						((SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).add(this);
+						((SET)((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments")).add(this);
 					}
 				}
 
@@ -95,10 +95,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal is a no-op when the object has no HasAssignments set yet, so
 					// removing an object that was never linked does not fail.
-					if (objectDefinition != null && ((InternalAccessClass)objectDefinition).b("HasAssignments") &&
-						((InternalAccessClass)objectDefinition).a("HasAssignments") != null)
+					if (objectDefinition != null && ((InternalAccessClass)objectDefinition).hasInverse("HasAssignments") &&
+						((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments") != null)
 					{
-						((SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).remove(this);
+						((SET)((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments")).remove(this);
 					}
 				}
 
@@ -127,23 +127,23 @@ namespace com.solnero.ifctoolbox.ifc
 						while (it.hasNext())
 						{
 							IfcObjectDefinition objectDefinition = (IfcObjectDefinition)it.next();
-							if (((InternalAccessClass)objectDefinition).b("HasAssignments"))
+							if (((InternalAccessClass)objectDefinition).hasInverse("HasAssignments"))
 							{
-								if (((InternalAccessClass)objectDefinition).a("HasAssignments") == null)
+								if (((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments") == null)
 								{
-									((InternalAccessClass)objectDefinition).a("HasAssignments", new SET());
+									((InternalAccessClass)objectDefinition).setInverseValue("HasAssignments", new SET());
 								}
-								((SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).add(this);
+								((SET)((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments")).add(this);
 							}
 						}
 					}
-					if (RelatingProduct != null && ((InternalAccessClass)RelatingProduct).b("ReferencedBy"))
+					if (RelatingProduct != null && ((InternalAccessClass)RelatingProduct).hasInverse("ReferencedBy"))
 					{
-						if (((InternalAccessClass)RelatingProduct).a("ReferencedBy") == null)
+						if (((InternalAccessClass)RelatingProduct).getInverseValue("ReferencedBy") == null)
 						{
-							((InternalAccessClass)RelatingProduct).a("ReferencedBy", new SET());
+							((InternalAccessClass)RelatingProduct).setInverseValue("ReferencedBy", new SET());
 						}
-						((SET)((InternalAccessClass)RelatingProduct).a("ReferencedBy")).add(this);
+						((SET)((InternalAccessClass)RelatingProduct).getInverseValue("ReferencedBy")).add(this);
 					}
 				}
 
@@ -246,24 +246,24 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old product loses its ReferencedBy entry before the new one is assigned,
 					// so moving the relationship never leaves it listed on both products.
 					IfcProduct.Ifc2x3 product = RelatingProduct;
-					if (product != null && ((InternalAccessClass)product).b("ReferencedBy") &&
-						((InternalAccessClass)product).a("ReferencedBy") != null)
+					if (product != null && ((InternalAccessClass)product).hasInverse("ReferencedBy") &&
+						((InternalAccessClass)product).getInverseValue("ReferencedBy") != null)
 					{
-						((SET)((InternalAccessClass)product).a("ReferencedBy")).remove(this);
+						((SET)((InternalAccessClass)product).getInverseValue("ReferencedBy")).remove(this);
 					}
 					RelatingProduct = (IfcProduct.Ifc2x3)ip;
 					product = RelatingProduct;
 					// The product is asked whether it has a ReferencedBy inverse first; a product
 					// without one is linked forward only.
-					if (product != null && ((InternalAccessClass)product).b("ReferencedBy"))
+					if (product != null && ((InternalAccessClass)product).hasInverse("ReferencedBy"))
 					{
 						// The inverse set is created lazily on first use, so a product with no
 						// relationships keeps a null there.
-						if (((InternalAccessClass)product).a("ReferencedBy") == null)
+						if (((InternalAccessClass)product).getInverseValue("ReferencedBy") == null)
 						{
-							((InternalAccessClass)product).a("ReferencedBy", new SET());
+							((InternalAccessClass)product).setInverseValue("ReferencedBy", new SET());
 						}
-						((SET)((InternalAccessClass)product).a("ReferencedBy")).add(this);
+						((SET)((InternalAccessClass)product).getInverseValue("ReferencedBy")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -314,10 +314,10 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverseReferences();
 				}
 
-				internal sealed override void a(java.util.ArrayList al)
+				internal sealed override void setParameterList(java.util.ArrayList al)
 				{
-					// The list positions 0 to 6 must match the order of the names in b() and the
-					// classes in c(); a reordering here would put values into the wrong fields.
+					// The list positions 0 to 6 must match the order of the names in getParameterTypes() and the
+					// classes in getParameterClasses(); a reordering here would put values into the wrong fields.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
 					Name = (IfcLabel.Ifc2x3)al.get(2);
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverseReferences();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Listeners are cleared first so that nothing is told about the reset; no
 					// back-references are removed here.
@@ -345,26 +345,26 @@ namespace com.solnero.ifctoolbox.ifc
 					RelatingProduct = null;
 				}
 
-				internal sealed override void a(string key, object val)
+				internal sealed override void setInverseValue(string key, object val)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(key).toString();
 					// This relationship has no inverse attributes of its own, so any key fails;
-					// b(key) returning false lets callers check before asking.
+					// hasInverse(key) returning false lets callers check before asking.
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override object a(string key)
+				internal sealed override object getInverseValue(string key)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(key).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string key)
+				internal sealed override bool hasInverse(string key)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[7]
 					{
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[7]
 					{
@@ -451,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(s, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -461,12 +461,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return forwardInverseRefList;
 				}
 
-				internal sealed override void b(java.util.ArrayList al)
+				internal sealed override void setStepParameters(java.util.ArrayList al)
 				{
 					forwardInverseRefList = al;
 				}
@@ -746,13 +746,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void addInverseAssignment(IfcObjectDefinition.Ifc4 objectDefinition)
 				{
-					if (objectDefinition != null && ((InternalAccessClass)objectDefinition).b("HasAssignments"))
+					if (objectDefinition != null && ((InternalAccessClass)objectDefinition).hasInverse("HasAssignments"))
 					{
-						if (((InternalAccessClass)objectDefinition).a("HasAssignments") == null)
+						if (((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments") == null)
 						{
-							((InternalAccessClass)objectDefinition).a("HasAssignments", new SET());
+							((InternalAccessClass)objectDefinition).setInverseValue("HasAssignments", new SET());
 						}
-						((SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).add(this);
+						((SET)((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments")).add(this);
 					}
 				}
 
@@ -771,10 +771,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void removeInverseAssignment(IfcObjectDefinition.Ifc4 objectDefinition)
 				{
-					if (objectDefinition != null && ((InternalAccessClass)objectDefinition).b("HasAssignments") &&
-						((InternalAccessClass)objectDefinition).a("HasAssignments") != null)
+					if (objectDefinition != null && ((InternalAccessClass)objectDefinition).hasInverse("HasAssignments") &&
+						((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments") != null)
 					{
-						((SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).remove(this);
+						((SET)((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments")).remove(this);
 					}
 				}
 
@@ -799,23 +799,23 @@ namespace com.solnero.ifctoolbox.ifc
 						while (it.hasNext())
 						{
 							IfcObjectDefinition objectDefinition = (IfcObjectDefinition)it.next();
-							if (((InternalAccessClass)objectDefinition).b("HasAssignments"))
+							if (((InternalAccessClass)objectDefinition).hasInverse("HasAssignments"))
 							{
-								if (((InternalAccessClass)objectDefinition).a("HasAssignments") == null)
+								if (((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments") == null)
 								{
-									((InternalAccessClass)objectDefinition).a("HasAssignments", new SET());
+									((InternalAccessClass)objectDefinition).setInverseValue("HasAssignments", new SET());
 								}
-								((SET)((InternalAccessClass)objectDefinition).a("HasAssignments")).add(this);
+								((SET)((InternalAccessClass)objectDefinition).getInverseValue("HasAssignments")).add(this);
 							}
 						}
 					}
-					if (RelatingProduct != null && ((InternalAccessClass)RelatingProduct).b("ReferencedBy"))
+					if (RelatingProduct != null && ((InternalAccessClass)RelatingProduct).hasInverse("ReferencedBy"))
 					{
-						if (((InternalAccessClass)RelatingProduct).a("ReferencedBy") == null)
+						if (((InternalAccessClass)RelatingProduct).getInverseValue("ReferencedBy") == null)
 						{
-							((InternalAccessClass)RelatingProduct).a("ReferencedBy", new SET());
+							((InternalAccessClass)RelatingProduct).setInverseValue("ReferencedBy", new SET());
 						}
-						((SET)((InternalAccessClass)RelatingProduct).a("ReferencedBy")).add(this);
+						((SET)((InternalAccessClass)RelatingProduct).getInverseValue("ReferencedBy")).add(this);
 					}
 				}
 
@@ -909,20 +909,20 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRelatingProduct(IfcProductSelect ips)
 				{
 					IfcProductSelect.Ifc4 product = RelatingProduct;
-					if (product != null && ((InternalAccessClass)product).b("ReferencedBy") &&
-						((InternalAccessClass)product).a("ReferencedBy") != null)
+					if (product != null && ((InternalAccessClass)product).hasInverse("ReferencedBy") &&
+						((InternalAccessClass)product).getInverseValue("ReferencedBy") != null)
 					{
-						((SET)((InternalAccessClass)product).a("ReferencedBy")).remove(this);
+						((SET)((InternalAccessClass)product).getInverseValue("ReferencedBy")).remove(this);
 					}
 					RelatingProduct = (IfcProductSelect.Ifc4)ips;
 					product = RelatingProduct;
-					if (product != null && ((InternalAccessClass)product).b("ReferencedBy"))
+					if (product != null && ((InternalAccessClass)product).hasInverse("ReferencedBy"))
 					{
-						if (((InternalAccessClass)product).a("ReferencedBy") == null)
+						if (((InternalAccessClass)product).getInverseValue("ReferencedBy") == null)
 						{
-							((InternalAccessClass)product).a("ReferencedBy", new SET());
+							((InternalAccessClass)product).setInverseValue("ReferencedBy", new SET());
 						}
-						((SET)((InternalAccessClass)product).a("ReferencedBy")).add(this);
+						((SET)((InternalAccessClass)product).getInverseValue("ReferencedBy")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -964,7 +964,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverseReferences();
 				}
 
-				internal sealed override void a(java.util.ArrayList al)
+				internal sealed override void setParameterList(java.util.ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -976,7 +976,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverseReferences();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListenerList = null;
 					forwardInverseRefList = null;
@@ -989,24 +989,24 @@ namespace com.solnero.ifctoolbox.ifc
 					RelatingProduct = null;
 				}
 
-				internal sealed override void a(string key, object val)
+				internal sealed override void setInverseValue(string key, object val)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(key).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override object a(string key)
+				internal sealed override object getInverseValue(string key)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(key).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string key)
+				internal sealed override bool hasInverse(string key)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[7]
 					{
@@ -1015,7 +1015,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[7]
 					{
@@ -1094,7 +1094,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(s, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -1104,12 +1104,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return forwardInverseRefList;
 				}
 
-				internal sealed override void b(java.util.ArrayList al)
+				internal sealed override void setStepParameters(java.util.ArrayList al)
 				{
 					forwardInverseRefList = al;
 				}

@@ -87,15 +87,15 @@ namespace com.solnero.ifctoolbox.ifc
 				private void linkRelatedObject(IfcObjectDefinition.Ifc2x3 relatedObject)
 				{
 					// Adds this relationship to the object's HasAssignments inverse set, creating
-					// the set on first use. Objects whose b("HasAssignments") is false are
+					// the set on first use. Objects whose hasInverse("HasAssignments") is false are
 					// skipped, so no inverse is kept for them.
-					if (relatedObject != null && ((InternalAccessClass)(object)relatedObject).b("HasAssignments"))
+					if (relatedObject != null && ((InternalAccessClass)(object)relatedObject).hasInverse("HasAssignments"))
 					{
-						if (((InternalAccessClass)(object)relatedObject).a("HasAssignments") == null)
+						if (((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssignments") == null)
 						{
-							((InternalAccessClass)(object)relatedObject).a("HasAssignments", (object)new SET());
+							((InternalAccessClass)(object)relatedObject).setInverseValue("HasAssignments", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)relatedObject).a("HasAssignments")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssignments")).add((CloneableObject)this);
 					}
 				}
 
@@ -132,9 +132,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Removes this relationship from the object's HasAssignments set. Nothing
 					// happens when the object is null, does not report the attribute, or has no
 					// set yet, so unlinking an object that was never linked does nothing.
-					if (relatedObject != null && ((InternalAccessClass)(object)relatedObject).b("HasAssignments") && ((InternalAccessClass)(object)relatedObject).a("HasAssignments") != null)
+					if (relatedObject != null && ((InternalAccessClass)(object)relatedObject).hasInverse("HasAssignments") && ((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssignments") != null)
 					{
-						((SET)((InternalAccessClass)(object)relatedObject).a("HasAssignments")).remove((object)this);
+						((SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssignments")).remove((object)this);
 					}
 				}
 
@@ -180,25 +180,25 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcObjectDefinition ifcObjectDefinition = (IfcObjectDefinition)(object)iterator.next();
-							if (((InternalAccessClass)(object)ifcObjectDefinition).b("HasAssignments"))
+							if (((InternalAccessClass)(object)ifcObjectDefinition).hasInverse("HasAssignments"))
 							{
-								if (((InternalAccessClass)(object)ifcObjectDefinition).a("HasAssignments") == null)
+								if (((InternalAccessClass)(object)ifcObjectDefinition).getInverseValue("HasAssignments") == null)
 								{
-									((InternalAccessClass)(object)ifcObjectDefinition).a("HasAssignments", (object)new SET());
+									((InternalAccessClass)(object)ifcObjectDefinition).setInverseValue("HasAssignments", (object)new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcObjectDefinition).a("HasAssignments")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)ifcObjectDefinition).getInverseValue("HasAssignments")).add((CloneableObject)this);
 							}
 						}
 					}
 					// Registers this relationship in the control's Controls inverse set, creating
 					// the set if the control has none yet.
-					if (this.RelatingControl != null && ((InternalAccessClass)(object)this.RelatingControl).b("Controls"))
+					if (this.RelatingControl != null && ((InternalAccessClass)(object)this.RelatingControl).hasInverse("Controls"))
 					{
-						if (((InternalAccessClass)(object)this.RelatingControl).a("Controls") == null)
+						if (((InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls") == null)
 						{
-							((InternalAccessClass)(object)this.RelatingControl).a("Controls", (object)new SET());
+							((InternalAccessClass)(object)this.RelatingControl).setInverseValue("Controls", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)this.RelatingControl).a("Controls")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls")).add((CloneableObject)this);
 					}
 				}
 
@@ -328,19 +328,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// the assignment would leave this relationship in the previous control's
 					// Controls set. Passing null unlinks the old control and links nothing.
 					IfcControl.Ifc2x3 previousControl = this.RelatingControl;
-					if (previousControl != null && ((InternalAccessClass)(object)previousControl).b("Controls") && ((InternalAccessClass)(object)previousControl).a("Controls") != null)
+					if (previousControl != null && ((InternalAccessClass)(object)previousControl).hasInverse("Controls") && ((InternalAccessClass)(object)previousControl).getInverseValue("Controls") != null)
 					{
-						((SET)((InternalAccessClass)(object)previousControl).a("Controls")).remove((object)this);
+						((SET)((InternalAccessClass)(object)previousControl).getInverseValue("Controls")).remove((object)this);
 					}
 					this.RelatingControl = (IfcControl.Ifc2x3)(object)ic;
 					IfcControl.Ifc2x3 newControl = this.RelatingControl;
-					if (newControl != null && ((InternalAccessClass)(object)newControl).b("Controls"))
+					if (newControl != null && ((InternalAccessClass)(object)newControl).hasInverse("Controls"))
 					{
-						if (((InternalAccessClass)(object)newControl).a("Controls") == null)
+						if (((InternalAccessClass)(object)newControl).getInverseValue("Controls") == null)
 						{
-							((InternalAccessClass)(object)newControl).a("Controls", (object)new SET());
+							((InternalAccessClass)(object)newControl).setInverseValue("Controls", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)newControl).a("Controls")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)newControl).getInverseValue("Controls")).add((CloneableObject)this);
 					}
 					// Listeners are notified only after both inverse sets are consistent with the
 					// new value.
@@ -802,11 +802,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The parameter positions follow the STEP attribute order: 0 GlobalId, 1
 					// OwnerHistory, 2 Name, 3 Description, 4 RelatedObjects, 5 RelatedObjectsType,
-					// 6 RelatingControl. These must match b(), c() and getStepLine.
+					// 6 RelatingControl. These must match getParameterTypes(), getParameterClasses() and getStepLine.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.get(1);
 					this.Name = (IfcLabel.Ifc2x3)(object)parameters.get(2);
@@ -817,7 +817,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This clears the references only. Inverse links already placed on related
 					// objects and on the control are left as they are.
@@ -834,10 +834,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(290)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity exposes no inverse attributes of its own, so any name is
-					// rejected. b(string) returns false for every name, which keeps well-behaved
+					// rejected. hasInverse(string) returns false for every name, which keeps well-behaved
 					// callers from reaching this method.
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
@@ -846,20 +846,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(298)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(344)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The type names are listed in the same seven-slot order as the parameter
 					// list.
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(352)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -970,7 +970,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -985,13 +985,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					this.parameterList = parameters;
 				}

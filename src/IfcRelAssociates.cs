@@ -109,13 +109,13 @@ namespace com.solnero.ifctoolbox.ifc
           // "HasAssociations" inverse attribute. Objects without one are linked from this side
           // only. The set is created lazily on first use, so a null set means no associations have
           // been recorded yet.
-          if (relatedObject != null && ((InternalAccessClass)(object)relatedObject).b("HasAssociations"))
+          if (relatedObject != null && ((InternalAccessClass)(object)relatedObject).hasInverse("HasAssociations"))
           {
-            if (((InternalAccessClass)(object)relatedObject).a("HasAssociations") == null)
+            if (((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations") == null)
             {
-              ((InternalAccessClass)(object)relatedObject).a("HasAssociations", new SET());
+              ((InternalAccessClass)(object)relatedObject).setInverseValue("HasAssociations", new SET());
             }
-            ((SET)((InternalAccessClass)(object)relatedObject).a("HasAssociations")).add(this);
+            ((SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations")).add(this);
           }
         }
         
@@ -159,9 +159,9 @@ namespace com.solnero.ifctoolbox.ifc
           // The back-link is removed only if the related object has the inverse attribute and its
           // set already exists. A missing set means there is nothing to undo, so nothing is
           // created just to remove from it.
-          if (relatedObject != null && ((InternalAccessClass)(object)relatedObject).b("HasAssociations") && ((InternalAccessClass)(object)relatedObject).a("HasAssociations") != null)
+          if (relatedObject != null && ((InternalAccessClass)(object)relatedObject).hasInverse("HasAssociations") && ((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations") != null)
           {
-            ((SET)((InternalAccessClass)(object)relatedObject).a("HasAssociations")).remove(this);
+            ((SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations")).remove(this);
           }
         }
         
@@ -218,13 +218,13 @@ namespace com.solnero.ifctoolbox.ifc
               IfcRoot ifcRoot = (IfcRoot)iterator.next();
               // This check mirrors addHasAssociation. Members without the "HasAssociations"
               // attribute are skipped and no error is raised.
-              if (((InternalAccessClass)(object)ifcRoot).b("HasAssociations"))
+              if (((InternalAccessClass)(object)ifcRoot).hasInverse("HasAssociations"))
               {
-                if (((InternalAccessClass)(object)ifcRoot).a("HasAssociations") == null)
+                if (((InternalAccessClass)(object)ifcRoot).getInverseValue("HasAssociations") == null)
                 {
-                  ((InternalAccessClass)(object)ifcRoot).a("HasAssociations", new SET());
+                  ((InternalAccessClass)(object)ifcRoot).setInverseValue("HasAssociations", new SET());
                 }
-                ((SET)((InternalAccessClass)(object)ifcRoot).a("HasAssociations")).add(this);
+                ((SET)((InternalAccessClass)(object)ifcRoot).getInverseValue("HasAssociations")).add(this);
               }
             }
           }
@@ -462,11 +462,11 @@ namespace com.solnero.ifctoolbox.ifc
           114,
           104
         })]
-        internal sealed override void a(global::java.util.ArrayList values)
+        internal sealed override void setParameterList(global::java.util.ArrayList values)
         {
           // The values are read by position and must follow the exchange-file attribute order:
           // GlobalId, OwnerHistory, Name, Description, RelatedObjects. This is the same order
-          // listed by b() and c() and written by getStepLine.
+          // listed by getParameterTypes() and getParameterClasses() and written by getStepLine.
           this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)values.get(0);
           this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)values.get(1);
           this.Name = (IfcLabel.Ifc2x3)values.get(2);
@@ -477,7 +477,7 @@ namespace com.solnero.ifctoolbox.ifc
         
         // Drops all state, including listeners and the parameter list. Back-links on the former
         // related objects are not removed here.
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           this.changeListeners = null;
           this.parameterList = null;
@@ -490,32 +490,32 @@ namespace com.solnero.ifctoolbox.ifc
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(245)]
-        internal sealed override void a(string name, object value)
+        internal sealed override void setInverseValue(string name, object value)
         {
           // This class declares no inverse attributes of its own, so any name passed here is
-          // rejected. b(name) answers false for the same reason.
+          // rejected. hasInverse(name) answers false for the same reason.
           string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
           throw new global::java.lang.RuntimeException(message);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(253)]
-        internal sealed override object a(string name)
+        internal sealed override object getInverseValue(string name)
         {
           string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
           throw new global::java.lang.RuntimeException(message);
         }
         
-        internal sealed override bool b(string name)
+        internal sealed override bool hasInverse(string name)
         {
           return false;
         }
         
         [global::IKVM.Attributes.LineNumberTable(288)]
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
           // These type names are positional and match the order used when reading parameters in
-          // a(ArrayList) and when writing in getStepLine.
+          // setParameterList(ArrayList) and when writing in getStepLine.
           return new string[]
             {
               "IfcGloballyUniqueId",
@@ -528,10 +528,10 @@ namespace com.solnero.ifctoolbox.ifc
         
         [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
         [global::IKVM.Attributes.LineNumberTable(296)]
-        internal sealed override global::java.lang.Class[] c()
+        internal sealed override global::java.lang.Class[] getParameterClasses()
         {
           // The second entry names the concrete OwnerHistory instance class rather than the
-          // interface, unlike the other entries. Keep the positions aligned with b().
+          // interface, unlike the other entries. Keep the positions aligned with getParameterTypes().
           return new global::java.lang.Class[]
             {
               ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
           return global::java.lang.String.instancehelper_concat(text, ");");
         }
         
-        internal sealed override void a(int lineNumber)
+        internal sealed override void setStepLineNumber(int lineNumber)
         {
           this.stepLineNumber = lineNumber;
         }
@@ -634,18 +634,18 @@ namespace com.solnero.ifctoolbox.ifc
         public override string getStepParameter(bool b)
         {
           // When this object is referenced from another line, it is written as "#" plus its line
-          // number, e.g. "#42". That number is set through a(int) and is 0 until then.
+          // number, e.g. "#42". That number is set through setStepLineNumber(int) and is 0 until then.
           return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
         }
         
         [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override global::java.util.ArrayList d()
+        internal sealed override global::java.util.ArrayList getStepParameters()
         {
           return this.parameterList;
         }
         
         [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(global::java.util.ArrayList list)
+        internal sealed override void setStepParameters(global::java.util.ArrayList list)
         {
           this.parameterList = list;
         }

@@ -66,13 +66,13 @@ namespace com.solnero.ifctoolbox.ifc {
       [global::IKVM.Attributes.SourceFile("SourceFile")]
       [global::IKVM.Attributes.InnerClass(null, (global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static))]
       public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcRelAssociatesAppliedValue.Ifc2x3 {
-        // This list is only read and written through d() and b(ArrayList). It is cleared by a()
+        // This list is only read and written through getStepParameters() and setStepParameters(ArrayList). It is cleared by reset()
         // and is not copied by clone.
         [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
         private global::java.util.ArrayList cloneableObjects;
         [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
         private global::java.util.HashSet changeListeners;
-        // This is 0 until a(int) assigns it. It is the number written after "#" in STEP output.
+        // This is 0 until setStepLineNumber(int) assigns it. It is the number written after "#" in STEP output.
         private int stepLineNumber;
         protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
         protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 OwnerHistory;
@@ -95,16 +95,16 @@ namespace com.solnero.ifctoolbox.ifc {
                 161, 217, 131, 146, 146, 149, 188})]
         private void addInverseAssociation(com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 root) {
             // The back-reference is only written when the related object answers
-            // b("HasAssociations") with true. For a null root nothing is touched, so callers need
+            // hasInverse("HasAssociations") with true. For a null root nothing is touched, so callers need
             // not filter nulls.
             if (((root != null) 
-                        && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).b("HasAssociations"))) {
+                        && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).hasInverse("HasAssociations"))) {
                 // The HasAssociations set is created on first use. The first relationship that
                 // reaches an object gives it an empty SET and then adds itself to it.
-                if ((((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).a("HasAssociations") == null)) {
-                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).a("HasAssociations", ((object)(new com.solnero.step.core.SET())));
+                if ((((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).getInverseValue("HasAssociations") == null)) {
+                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).setInverseValue("HasAssociations", ((object)(new com.solnero.step.core.SET())));
                 }
-                ((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).a("HasAssociations")).add(((com.solnero.step.core.CloneableObject)(this)));
+                ((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).getInverseValue("HasAssociations")).add(((com.solnero.step.core.CloneableObject)(this)));
             }
         }
         
@@ -130,9 +130,9 @@ namespace com.solnero.ifctoolbox.ifc {
             // All three conditions must hold before removing. An object that never got a
             // HasAssociations set is left as it is, and no set is created for it.
             if ((((root != null) 
-                        && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).b("HasAssociations")) 
-                        && (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).a("HasAssociations") != null))) {
-                ((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).a("HasAssociations")).remove(((object)(this)));
+                        && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).hasInverse("HasAssociations")) 
+                        && (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).getInverseValue("HasAssociations") != null))) {
+                ((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).getInverseValue("HasAssociations")).remove(((object)(this)));
             }
         }
         
@@ -161,11 +161,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 for (
                 ; iterator.hasNext(); ) {
                     com.solnero.ifctoolbox.ifc.IfcRoot root = ((com.solnero.ifctoolbox.ifc.IfcRoot)(iterator.next()));
-                    if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).b("HasAssociations")) {
-                        if ((((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).a("HasAssociations") == null)) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).a("HasAssociations", ((object)(new com.solnero.step.core.SET())));
+                    if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).hasInverse("HasAssociations")) {
+                        if ((((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).getInverseValue("HasAssociations") == null)) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).setInverseValue("HasAssociations", ((object)(new com.solnero.step.core.SET())));
                         }
-                        ((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).a("HasAssociations")).add(((com.solnero.step.core.CloneableObject)(this)));
+                        ((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)root).getInverseValue("HasAssociations")).add(((com.solnero.step.core.CloneableObject)(this)));
                     }
                 }
             }
@@ -338,9 +338,9 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
         [global::IKVM.Attributes.LineNumberTable(new byte[] {
                 160, 138, 114, 114, 114, 114, 114, 114, 104})]
-        internal sealed override void a(global::java.util.ArrayList parameters) {
+        internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
             // The list is read by position. Index 0 to 5 must keep the same order as the names
-            // returned by b(), the classes returned by c() and the fields written by getStepLine:
+            // returned by getParameterTypes(), the classes returned by getParameterClasses() and the fields written by getStepLine:
             // GlobalId, OwnerHistory, Name, Description, RelatedObjects, RelatingAppliedValue. A
             // list shorter than six entries fails at get.
             this.GlobalId = ((com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(parameters.get(0)));
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc {
             this.initInverseAssociations();
         }
         
-        internal sealed override void a() {
+        internal sealed override void reset() {
             // This clears listeners, the cloneable list and every attribute to null.
             // Back-references held by the related objects are not removed here, and no event is
             // fired.
@@ -369,7 +369,7 @@ namespace com.solnero.ifctoolbox.ifc {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(281)]
-        internal sealed override void a(string attributeName, object value) {
+        internal sealed override void setInverseValue(string attributeName, object value) {
             // This entity has no inverse attributes of its own, so any name passed here is
             // rejected with a RuntimeException.
             string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
@@ -378,19 +378,19 @@ namespace com.solnero.ifctoolbox.ifc {
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(289)]
-        internal sealed override object a(string attributeName) {
+        internal sealed override object getInverseValue(string attributeName) {
             string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
             throw new global::java.lang.RuntimeException(message);
         }
         
-        // The answer is false for every name. This matches a(string) and a(string, object), which
+        // The answer is false for every name. This matches getInverseValue(string) and setInverseValue(string, object), which
         // throw for any name.
-        internal sealed override bool b(string attributeName) {
+        internal sealed override bool hasInverse(string attributeName) {
             return false;
         }
         
         [global::IKVM.Attributes.LineNumberTable(324)]
-        internal sealed override string[] b() {
+        internal sealed override string[] getParameterTypes() {
             // Type names are listed in parameter order. The fifth entry is the aggregate type
             // SET<IfcRoot>.
             return new string[] {
@@ -404,8 +404,8 @@ namespace com.solnero.ifctoolbox.ifc {
         
         [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
         [global::IKVM.Attributes.LineNumberTable(332)]
-        internal sealed override global::java.lang.Class[] c() {
-            // One class per parameter, in the same order as b() and a(ArrayList).
+        internal sealed override global::java.lang.Class[] getParameterClasses() {
+            // One class per parameter, in the same order as getParameterTypes() and setParameterList(ArrayList).
             return new global::java.lang.Class[] {
                     global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
                     global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc {
         
         // The number set here is the one used in both getStepLine and getStepParameter. It must be
         // assigned before writing, or both print the default 0.
-        internal sealed override void a(int lineNumber) {
+        internal sealed override void setStepLineNumber(int lineNumber) {
             this.stepLineNumber = lineNumber;
         }
         
@@ -483,12 +483,12 @@ namespace com.solnero.ifctoolbox.ifc {
         }
         
         [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override global::java.util.ArrayList d() {
+        internal sealed override global::java.util.ArrayList getStepParameters() {
             return this.cloneableObjects;
         }
         
         [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(global::java.util.ArrayList objects) {
+        internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
             this.cloneableObjects = objects;
         }
         

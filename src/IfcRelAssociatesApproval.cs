@@ -64,14 +64,14 @@ namespace com.solnero.ifctoolbox.ifc
 				private void linkAssociation(IfcRoot.Ifc2x3 relatedObject)
 				{
 					// The back-link is added only when the object is non-null and
-					// b("HasAssociations") holds for it. The set is created on first use.
-					if(!(relatedObject == null) && ((InternalAccessClass)(object)relatedObject).b("HasAssociations"))
+					// hasInverse("HasAssociations") holds for it. The set is created on first use.
+					if(!(relatedObject == null) && ((InternalAccessClass)(object)relatedObject).hasInverse("HasAssociations"))
 					{
-						if(((InternalAccessClass)(object)relatedObject).a("HasAssociations") == null)
+						if(((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)(object)relatedObject).a("HasAssociations", (object) new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)relatedObject).setInverseValue("HasAssociations", (object) new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).a("HasAssociations")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -104,9 +104,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Does nothing when there is no set yet, so unlinking never creates an empty
 					// one.
-					if(!(relatedObject == null) && ((InternalAccessClass)(object)relatedObject).b("HasAssociations") && ((InternalAccessClass)(object)relatedObject).a("HasAssociations") != null)
+					if(!(relatedObject == null) && ((InternalAccessClass)(object)relatedObject).hasInverse("HasAssociations") && ((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations") != null)
 					{
-						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).a("HasAssociations")).@remove((object) this);
+						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations")).@remove((object) this);
 					}
 				}
 
@@ -146,13 +146,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while(iterator.hasNext())
 						{
 							IfcRoot relatedObject;
-							if(((InternalAccessClass)(object)(relatedObject = (IfcRoot) (object) iterator.next())).b("HasAssociations"))
+							if(((InternalAccessClass)(object)(relatedObject = (IfcRoot) (object) iterator.next())).hasInverse("HasAssociations"))
 							{
-								if(((InternalAccessClass)(object)relatedObject).a("HasAssociations") == null)
+								if(((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)(object)relatedObject).a("HasAssociations", (object) new global::com.solnero.step.core.SET());
+									((InternalAccessClass)(object)relatedObject).setInverseValue("HasAssociations", (object) new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).a("HasAssociations")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -349,9 +349,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 114, 114, 114,
 					104
 				})]
-				internal sealed override void a(global::java.util.@ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.@ArrayList parameters)
 				{
-					// Positions 0 to 5 must match the order in b() and c(). A short list or a
+					// Positions 0 to 5 must match the order in getParameterTypes() and getParameterClasses(). A short list or a
 					// mistyped entry throws, and the back-links are rebuilt afterwards without an
 					// event.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) (object) parameters.@get(0);
@@ -365,7 +365,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all references, including listeners and stored parameters, without
 				// removing this relationship from any related object's HasAssociations.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.stepParameters = null;
@@ -379,7 +379,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(233)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// No inverse attributes exist on this entity, so every name is rejected with a
 					// RuntimeException.
@@ -389,7 +389,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(241)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -397,20 +397,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always false, so linking code elsewhere skips this object rather than calling
 				// the throwing accessors.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(276)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcRoot>", "IfcApproval" };
 				}
 
 				[LineNumberTable(284)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{
 						ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -474,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if(!(this.RelatedObjects == null))
 					{
 						// The related-object set is written with getStepParameter(false) in this
-						// schema. Keep the field order in step with b(), c() and the parameter
+						// schema. Keep the field order in step with getParameterTypes(), getParameterClasses() and the parameter
 						// indexes.
 						line = line + ((com.solnero.step.core.RootInterface) this.RelatedObjects).getStepParameter(false) + ",";
 					}
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Sets the number used in "#n" references to this entity.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -507,13 +507,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.@ArrayList d()
+				internal sealed override global::java.util.@ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.@ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.@ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}
@@ -907,15 +907,15 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void linkAssociation(IfcDefinitionSelect.Ifc4 relatedObject)
 				{
-					// Only adds the back-link when b("HasAssociations") is true for the object. A
+					// Only adds the back-link when hasInverse("HasAssociations") is true for the object. A
 					// null object is ignored, and the set is created on first use.
-					if(!(relatedObject == null) && ((InternalAccessClass)(object)relatedObject).b("HasAssociations"))
+					if(!(relatedObject == null) && ((InternalAccessClass)(object)relatedObject).hasInverse("HasAssociations"))
 					{
-						if(((InternalAccessClass)(object)relatedObject).a("HasAssociations") == null)
+						if(((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)(object)relatedObject).a("HasAssociations", (object) new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)relatedObject).setInverseValue("HasAssociations", (object) new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).a("HasAssociations")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -947,11 +947,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void unlinkAssociation(IfcDefinitionSelect.Ifc4 relatedObject)
 				{
-					// Removal touches nothing when the object is null, when b("HasAssociations")
+					// Removal touches nothing when the object is null, when hasInverse("HasAssociations")
 					// is false for it, or when its set is still null.
-					if(!(relatedObject == null) && ((InternalAccessClass)(object)relatedObject).b("HasAssociations") && ((InternalAccessClass)(object)relatedObject).a("HasAssociations") != null)
+					if(!(relatedObject == null) && ((InternalAccessClass)(object)relatedObject).hasInverse("HasAssociations") && ((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations") != null)
 					{
-						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).a("HasAssociations")).@remove((object) this);
+						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations")).@remove((object) this);
 					}
 				}
 
@@ -994,15 +994,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while(iterator.hasNext())
 						{
 							IfcDefinitionSelect relatedObject;
-							// Objects for which b("HasAssociations") is false are skipped without
+							// Objects for which hasInverse("HasAssociations") is false are skipped without
 							// error. The set is created on first use, as in linkAssociation.
-							if(((InternalAccessClass)(object)(relatedObject = (IfcDefinitionSelect) (object) iterator.next())).b("HasAssociations"))
+							if(((InternalAccessClass)(object)(relatedObject = (IfcDefinitionSelect) (object) iterator.next())).hasInverse("HasAssociations"))
 							{
-								if(((InternalAccessClass)(object)relatedObject).a("HasAssociations") == null)
+								if(((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)(object)relatedObject).a("HasAssociations", (object) new global::com.solnero.step.core.SET());
+									((InternalAccessClass)(object)relatedObject).setInverseValue("HasAssociations", (object) new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).a("HasAssociations")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)relatedObject).getInverseValue("HasAssociations")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -1010,13 +1010,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// approval's ApprovedObjects when fields are set directly (copy constructor,
 					// setParameters, parameter list). This mirrors what setRelatingApproval does,
 					// so both paths leave the approval's set holding this relationship.
-					if(!(this.RelatingApproval == null) && ((InternalAccessClass)(object)this.RelatingApproval).b("ApprovedObjects"))
+					if(!(this.RelatingApproval == null) && ((InternalAccessClass)(object)this.RelatingApproval).hasInverse("ApprovedObjects"))
 					{
-						if(((InternalAccessClass)(object)this.RelatingApproval).a("ApprovedObjects") == null)
+						if(((InternalAccessClass)(object)this.RelatingApproval).getInverseValue("ApprovedObjects") == null)
 						{
-							((InternalAccessClass)(object)this.RelatingApproval).a("ApprovedObjects", (object) new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.RelatingApproval).setInverseValue("ApprovedObjects", (object) new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)this.RelatingApproval).a("ApprovedObjects")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)this.RelatingApproval).getInverseValue("ApprovedObjects")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1160,12 +1160,12 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance previousOwner = this;
 					global::com.solnero.ifctoolbox.ifc.IfcApproval.Ifc4 approval = this.RelatingApproval;
 					Instance owner = previousOwner;
-					// The old approval is left alone when it is null, when b("ApprovedObjects") is
+					// The old approval is left alone when it is null, when hasInverse("ApprovedObjects") is
 					// false for it, or when its set was never created. Removal therefore never
 					// creates an empty set.
-					if(!(approval == null) && ((InternalAccessClass)(object)approval).b("ApprovedObjects") && ((InternalAccessClass)(object)approval).a("ApprovedObjects") != null)
+					if(!(approval == null) && ((InternalAccessClass)(object)approval).hasInverse("ApprovedObjects") && ((InternalAccessClass)(object)approval).getInverseValue("ApprovedObjects") != null)
 					{
-						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)approval).a("ApprovedObjects")).@remove((object) owner);
+						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)approval).getInverseValue("ApprovedObjects")).@remove((object) owner);
 					}
 					// Only after the old link is gone does the new approval take its place. The
 					// same method then links the new one, so calling it twice with the same
@@ -1175,16 +1175,16 @@ namespace com.solnero.ifctoolbox.ifc
 					approval = this.RelatingApproval;
 					owner = newOwner;
 					// A null approval is allowed and simply leaves this relationship unlinked. An
-					// approval for which b("ApprovedObjects") is false gets no back-link at all.
-					if(!(approval == null) && ((InternalAccessClass)(object)approval).b("ApprovedObjects"))
+					// approval for which hasInverse("ApprovedObjects") is false gets no back-link at all.
+					if(!(approval == null) && ((InternalAccessClass)(object)approval).hasInverse("ApprovedObjects"))
 					{
 						// The ApprovedObjects set is created lazily on the first link, so an
 						// approval with no relationships can hold null instead of an empty set.
-						if(((InternalAccessClass)(object)approval).a("ApprovedObjects") == null)
+						if(((InternalAccessClass)(object)approval).getInverseValue("ApprovedObjects") == null)
 						{
-							((InternalAccessClass)(object)approval).a("ApprovedObjects", (object) new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)approval).setInverseValue("ApprovedObjects", (object) new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)approval).a("ApprovedObjects")).@add((global::com.solnero.step.core.CloneableObject)owner);
+						((global::com.solnero.step.core.@SET)((InternalAccessClass)(object)approval).getInverseValue("ApprovedObjects")).@add((global::com.solnero.step.core.CloneableObject)owner);
 					}
 					// Listeners are told only after both back-links have been adjusted, so a
 					// listener that reads the approval sees the new state.
@@ -1260,10 +1260,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 114, 114, 114,
 					104
 				})]
-				internal sealed override void a(global::java.util.@ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.@ArrayList parameters)
 				{
-					// Parameters are read by fixed position, 0 to 5, in the same order as b() and
-					// c() list them. A list with fewer than six entries throws, and an entry of
+					// Parameters are read by fixed position, 0 to 5, in the same order as getParameterTypes() and
+					// getParameterClasses() list them. A list with fewer than six entries throws, and an entry of
 					// the wrong type fails its cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4) (object) parameters.@get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4) (object) parameters.@get(1);
@@ -1278,7 +1278,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held by this instance, including listeners and stored step
 				// parameters, without unlinking it from related objects or from the approval.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.stepParameters = null;
@@ -1294,7 +1294,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws a RuntimeException that names the attribute.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(868)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -1302,7 +1302,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(876)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -1310,22 +1310,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always false. Other relationships that try to link back to this one therefore
 				// skip it instead of hitting the throwing accessors above.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(922)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcDefinitionSelect>", "IfcApproval" };
 				}
 
 				[LineNumberTable(930)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// The class list runs parallel to the type names in b(). OwnerHistory and
+					// The class list runs parallel to the type names in getParameterTypes(). OwnerHistory and
 					// RelatingApproval name concrete Instance classes, while the others name
 					// interfaces.
 					return new global::java.lang.Class[]{
@@ -1400,7 +1400,7 @@ namespace com.solnero.ifctoolbox.ifc
 						line = line + "$,";
 					}
 					// The last attribute carries no trailing comma. The order of the six appends
-					// must match the order in b() and c() and the parameter indexes 0 to 5.
+					// must match the order in getParameterTypes() and getParameterClasses() and the parameter indexes 0 to 5.
 					if(!(this.RelatingApproval == null))
 					{
 						line = line + ((com.solnero.step.core.RootInterface) this.RelatingApproval).getStepParameter(false);
@@ -1414,7 +1414,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Stores the number later used as "#n" both in this entity's own line and wherever
 				// other lines refer to it.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1429,13 +1429,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.@ArrayList d()
+				internal sealed override global::java.util.@ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.@ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.@ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}

@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcRelAssociatesClassification.Ifc2x3, IfcRelAssociatesClassification, ClassInterface_Ifc2x3, IfcRelAssociates.Ifc2x3, IfcRelAssociates, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface
 			{
-				// Holds whatever list the owner stores through setList. This class
+				// Holds whatever list the owner stores through setStepParameters. This class
 				// only stores and returns it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableAttributes;
@@ -392,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Loader driven by position. Index 0 to 5 must follow the order of
-				// getParameterTypes and getAttributeTypes: GlobalId, OwnerHistory, Name,
+				// getParameterTypes and getParameterClasses: GlobalId, OwnerHistory, Name,
 				// Description, RelatedObjects, RelatingClassification. A wrong type at any index
 				// throws at its cast, leaving the earlier fields already assigned.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[]
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Type names for the six explicit attributes, in STEP order. The order must match
-				// getAttributeTypes and setParameterList.
+				// getParameterClasses and setParameterList.
 				[LineNumberTable(262)]
 				internal sealed override string[] getParameterTypes()
 				{
@@ -466,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Expected runtime classes for the same six positions. Position 1 names the
 				// concrete OwnerHistory Instance class rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(270)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -566,13 +566,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableAttributes;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList values)
+				internal sealed override void setStepParameters(global::java.util.ArrayList values)
 				{
 					cloneableAttributes = values;
 				}
@@ -1271,7 +1271,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Positional loader. Index 0 to 5 follow the same order as getParameterTypes and
-				// getAttributeTypes. A bad cast leaves the earlier fields assigned and skips
+				// getParameterClasses. A bad cast leaves the earlier fields assigned and skips
 				// addAssociations.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[]
 				{
@@ -1325,7 +1325,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				// Order must agree with getAttributeTypes and setParameterList.
+				// Order must agree with getParameterClasses and setParameterList.
 				[LineNumberTable(908)]
 				internal sealed override string[] getParameterTypes()
 				{
@@ -1341,7 +1341,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(916)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1437,13 +1437,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableAttributes;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList values)
+				internal sealed override void setStepParameters(global::java.util.ArrayList values)
 				{
 					cloneableAttributes = values;
 				}

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			public class Instance
 			 : InternalAccessClass, IfcRelAssociatesConstraint.Ifc2x3 {
-				// The parameter list is only stored and returned here. a() clears it.
+				// The parameter list is only stored and returned here. reset() clears it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterList;
 				
@@ -97,14 +97,14 @@ namespace com.solnero.ifctoolbox.ifc{
 					188
 				})]
 				private void addToHasAssociations(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 obj) {
-					// A back link is only written to an object whose b("HasAssociations") is true.
+					// A back link is only written to an object whose hasInverse("HasAssociations") is true.
 					// Objects that return false are added to RelatedObjects with no reverse entry.
 					// The inverse SET is created lazily on first use.
-					if (obj != null && ((InternalAccessClass)(object)obj).b("HasAssociations")) {
-						if (((InternalAccessClass)(object)obj).a("HasAssociations") == null) {
-							((InternalAccessClass)(object)obj).a("HasAssociations", (object)new global::com.solnero.step.core.SET());
+					if (obj != null && ((InternalAccessClass)(object)obj).hasInverse("HasAssociations")) {
+						if (((InternalAccessClass)(object)obj).getInverseValue("HasAssociations") == null) {
+							((InternalAccessClass)(object)obj).setInverseValue("HasAssociations", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)obj).a("HasAssociations")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)obj).getInverseValue("HasAssociations")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 				
@@ -131,8 +131,8 @@ namespace com.solnero.ifctoolbox.ifc{
 				private void removeFromHasAssociations(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 obj) {
 					// Unlinking does nothing when the object is null, reports no HasAssociations,
 					// or has never had its inverse SET created.
-					if (obj != null && ((InternalAccessClass)(object)obj).b("HasAssociations") && ((InternalAccessClass)(object)obj).a("HasAssociations") != null) {
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)obj).a("HasAssociations")).remove((object)this);
+					if (obj != null && ((InternalAccessClass)(object)obj).hasInverse("HasAssociations") && ((InternalAccessClass)(object)obj).getInverseValue("HasAssociations") != null) {
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)obj).getInverseValue("HasAssociations")).remove((object)this);
 					}
 				}
 				
@@ -165,11 +165,11 @@ namespace com.solnero.ifctoolbox.ifc{
 						global::java.util.Iterator iterator = RelatedObjects.iterator();
 						while (iterator.hasNext()) {
 							global::com.solnero.ifctoolbox.ifc.IfcRoot root = (global::com.solnero.ifctoolbox.ifc.IfcRoot)(object)iterator.next();
-							if (((InternalAccessClass)(object)root).b("HasAssociations")) {
-								if (((InternalAccessClass)(object)root).a("HasAssociations") == null) {
-									((InternalAccessClass)(object)root).a("HasAssociations", (object)new global::com.solnero.step.core.SET());
+							if (((InternalAccessClass)(object)root).hasInverse("HasAssociations")) {
+								if (((InternalAccessClass)(object)root).getInverseValue("HasAssociations") == null) {
+									((InternalAccessClass)(object)root).setInverseValue("HasAssociations", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)root).a("HasAssociations")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)root).getInverseValue("HasAssociations")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -365,9 +365,9 @@ namespace com.solnero.ifctoolbox.ifc{
 					160, 123, 114, 114, 114, 114,
 					114, 114, 114, 104
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					// Fills the attributes from a positional list of seven entries, at indexes 0
-					// to 6, in the order of b(). A shorter list throws. Each entry is cast to the
+					// to 6, in the order of getParameterTypes(). A shorter list throws. Each entry is cast to the
 					// Ifc2x3 type of its slot, and no change event fires.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.get(1);
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				// Drops listeners, the parameter list and every attribute, but keeps
 				// stepLineNumber. Back links already held by related objects are left as they are.
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					listeners = null;
 					parameterList = null;
 					GlobalId = null;
@@ -395,27 +395,27 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(268)]
-				internal sealed override void a(string attributeName, object value) {
+				internal sealed override void setInverseValue(string attributeName, object value) {
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(276)]
-				internal sealed override object a(string attributeName) {
+				internal sealed override object getInverseValue(string attributeName) {
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				// Returns false for every name, which tells callers this type has no inverse
-				// attributes. It also keeps the a(string) overloads above from being reached
+				// attributes. It also keeps the getInverseValue(string) overloads above from being reached
 				// through that check.
-				internal sealed override bool b(string attributeName) {
+				internal sealed override bool hasInverse(string attributeName) {
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(311)]
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					// The type names are listed in the same order as the parameter slots 0 to 6.
 					// The fifth is the Ifc2x3 member set of IfcRoot.
 					return new string[] {
@@ -431,8 +431,8 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(319)]
-				internal sealed override global::java.lang.Class[] c() {
-					// The classes are listed in the same order as b() and the parameter slots.
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
+					// The classes are listed in the same order as getParameterTypes() and the parameter slots.
 					// Slot 1 names the concrete OwnerHistory Instance class and slot 6 the general
 					// IfcConstraint.
 					return new global::java.lang.Class[] {
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				public override string getStepLine() {
 					// Builds one STEP instance line. With stepLineNumber 12 and every attribute
 					// null the result is "#12= IFCRELASSOCIATESCONSTRAINT($,$,$,$,$,$,$);". The
-					// seven slots follow the order used by a(ArrayList), b() and c(), and a null
+					// seven slots follow the order used by setParameterList(ArrayList), getParameterTypes() and getParameterClasses(), and a null
 					// attribute is written as "$".
 					string line = "#" + stepLineNumber + "= " + "IFCRELASSOCIATESCONSTRAINT(";
 					if ((object)GlobalId != null) {
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				// The number set here is the one used in getStepLine, in getStepParameter
 				// references and in toString.
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					stepLineNumber = lineNumber;
 				}
 				
@@ -526,12 +526,12 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return parameterList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList list) {
 					parameterList = list;
 				}
 				
@@ -866,14 +866,14 @@ namespace com.solnero.ifctoolbox.ifc{
 					188
 				})]
 				private void addToHasAssociations(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 obj) {
-					// A back link is only written when b("HasAssociations") is true for the
+					// A back link is only written when hasInverse("HasAssociations") is true for the
 					// object, and the inverse SET is created on first use. A null object is
 					// skipped.
-					if (obj != null && ((InternalAccessClass)(object)obj).b("HasAssociations")) {
-						if (((InternalAccessClass)(object)obj).a("HasAssociations") == null) {
-							((InternalAccessClass)(object)obj).a("HasAssociations", (object)new global::com.solnero.step.core.SET());
+					if (obj != null && ((InternalAccessClass)(object)obj).hasInverse("HasAssociations")) {
+						if (((InternalAccessClass)(object)obj).getInverseValue("HasAssociations") == null) {
+							((InternalAccessClass)(object)obj).setInverseValue("HasAssociations", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)obj).a("HasAssociations")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)obj).getInverseValue("HasAssociations")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 				
@@ -900,8 +900,8 @@ namespace com.solnero.ifctoolbox.ifc{
 				private void removeFromHasAssociations(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 obj) {
 					// Unlinking does nothing when the object is null, reports no HasAssociations,
 					// or has no inverse SET yet.
-					if (obj != null && ((InternalAccessClass)(object)obj).b("HasAssociations") && ((InternalAccessClass)(object)obj).a("HasAssociations") != null) {
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)obj).a("HasAssociations")).remove((object)this);
+					if (obj != null && ((InternalAccessClass)(object)obj).hasInverse("HasAssociations") && ((InternalAccessClass)(object)obj).getInverseValue("HasAssociations") != null) {
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)obj).getInverseValue("HasAssociations")).remove((object)this);
 					}
 				}
 				
@@ -933,11 +933,11 @@ namespace com.solnero.ifctoolbox.ifc{
 						global::java.util.Iterator iterator = RelatedObjects.iterator();
 						while (iterator.hasNext()) {
 							global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect definition = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect)(object)iterator.next();
-							if (((InternalAccessClass)(object)definition).b("HasAssociations")) {
-								if (((InternalAccessClass)(object)definition).a("HasAssociations") == null) {
-									((InternalAccessClass)(object)definition).a("HasAssociations", (object)new global::com.solnero.step.core.SET());
+							if (((InternalAccessClass)(object)definition).hasInverse("HasAssociations")) {
+								if (((InternalAccessClass)(object)definition).getInverseValue("HasAssociations") == null) {
+									((InternalAccessClass)(object)definition).setInverseValue("HasAssociations", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)definition).a("HasAssociations")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)definition).getInverseValue("HasAssociations")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -1129,7 +1129,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					163, 41, 114, 114, 114, 114,
 					114, 114, 114, 104
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					// Positional fill from seven entries, at indexes 0 to 6, cast to the Ifc4
 					// types. A shorter list throws, and no change event fires.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.get(0);
@@ -1144,7 +1144,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				// Drops listeners, the parameter list and every attribute. stepLineNumber stays,
 				// and related objects keep their back links.
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					listeners = null;
 					parameterList = null;
 					GlobalId = null;
@@ -1158,25 +1158,25 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(954)]
-				internal sealed override void a(string attributeName, object value) {
+				internal sealed override void setInverseValue(string attributeName, object value) {
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(962)]
-				internal sealed override object a(string attributeName) {
+				internal sealed override object getInverseValue(string attributeName) {
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				// Returns false for every name, because this type has no inverse attributes.
-				internal sealed override bool b(string attributeName) {
+				internal sealed override bool hasInverse(string attributeName) {
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(997)]
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					// The slot order matches parameters 0 to 6. In Ifc4 the member set holds
 					// IfcDefinitionSelect rather than IfcRoot.
 					return new string[] {
@@ -1192,7 +1192,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(1005)]
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					// The classes follow the parameter slot order. Slot 1 is the concrete
 					// OwnerHistory Instance class and slot 6 the general IfcConstraint.
 					return new global::java.lang.Class[] {
@@ -1216,7 +1216,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					159, 5, 108, 108
 				})]
 				public override string getStepLine() {
-					// Builds the Ifc4 STEP line in the same seven-slot order as b() and c(). With
+					// Builds the Ifc4 STEP line in the same seven-slot order as getParameterTypes() and getParameterClasses(). With
 					// stepLineNumber 7 and all attributes null the result is "#7=
 					// IFCRELASSOCIATESCONSTRAINT($,$,$,$,$,$,$);".
 					string line = "#" + stepLineNumber + "= " + "IFCRELASSOCIATESCONSTRAINT(";
@@ -1269,7 +1269,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					return line + ");";
 				}
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					stepLineNumber = lineNumber;
 				}
 				
@@ -1282,12 +1282,12 @@ namespace com.solnero.ifctoolbox.ifc{
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return parameterList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList list) {
 					parameterList = list;
 				}
 				

@@ -63,18 +63,18 @@ namespace com.solnero.ifctoolbox.ifc
 					var entity = (InternalAccessClass) root;
 					// The cast is unchecked, so every object passed here must derive from
 					// InternalAccessClass. A null root passes the cast and is then skipped by the
-					// null test. An object whose b("HasAssociations") returns false gets no
+					// null test. An object whose hasInverse("HasAssociations") returns false gets no
 					// back-link and is left unchanged.
-					if (entity != null && entity.b("HasAssociations"))
+					if (entity != null && entity.hasInverse("HasAssociations"))
 					{
 						// The HasAssociations set is created only on the first association. Until
 						// then it reads as null, and reading it must never be taken to mean the
 						// attribute is absent.
-						if (entity.a("HasAssociations") == null)
+						if (entity.getInverseValue("HasAssociations") == null)
 						{
-							entity.a("HasAssociations", new SET());
+							entity.setInverseValue("HasAssociations", new SET());
 						}
-						var set = (SET)entity.a("HasAssociations");
+						var set = (SET)entity.getInverseValue("HasAssociations");
 						set.@add(this);
 					}
 				}
@@ -106,11 +106,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					var entity = (InternalAccessClass) root;
 					// All three checks are needed. Reading an attribute the object does not
-					// declare throws "Unknown inverse attribute", as a() does in this class, and a
+					// declare throws "Unknown inverse attribute", as reset() does in this class, and a
 					// null set has nothing to remove.
-					if (entity != null && entity.b("HasAssociations") && entity.a("HasAssociations") != null)
+					if (entity != null && entity.hasInverse("HasAssociations") && entity.getInverseValue("HasAssociations") != null)
 					{
-						var set = (SET)entity.a("HasAssociations");
+						var set = (SET)entity.getInverseValue("HasAssociations");
 						set.@remove(this);
 					}
 				}
@@ -153,15 +153,15 @@ namespace com.solnero.ifctoolbox.ifc
 							var ifcRoot = (IfcRoot)iterator.next();
 							var entity = (InternalAccessClass) ifcRoot;
 							// Unlike addInverseAssociation, this has no null check: a null element
-							// in RelatedObjects would throw at b(). Callers that fill the field
+							// in RelatedObjects would throw at getParameterTypes(). Callers that fill the field
 							// directly must not put nulls in it.
-							if (entity.b("HasAssociations"))
+							if (entity.hasInverse("HasAssociations"))
 							{
-								if (entity.a("HasAssociations") == null)
+								if (entity.getInverseValue("HasAssociations") == null)
 								{
-									entity.a("HasAssociations", new SET());
+									entity.setInverseValue("HasAssociations", new SET());
 								}
-								var set = (SET)entity.a("HasAssociations");
+								var set = (SET)entity.getInverseValue("HasAssociations");
 								set.@add(this);
 							}
 						}
@@ -357,11 +357,11 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 90, 114, 114, 114, 114,
 					114, 114, 104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The positions 0 to 5 follow the attribute order GlobalId, OwnerHistory,
 					// Name, Description, RelatedObjects, RelatingDocument. This is the same order
-					// as b(), c() and getStepLine, and a list with fewer than six entries throws.
+					// as getParameterTypes(), getParameterClasses() and getStepLine, and a list with fewer than six entries throws.
 					// Each entry is cast to the schema-specific type, so an entry of another
 					// schema version fails with a cast exception.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) parameters.@get(0);
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Resets every field, listeners included, to null. The step line number is kept,
 				// and no back-links are removed from the related objects or the document.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -388,10 +388,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This entity declares no inverse attributes of its own, so every inverse read or
-				// write by name fails. b(string) always answers false, and callers are expected to
+				// write by name fails. hasInverse(string) always answers false, and callers are expected to
 				// check it first.
 				[LineNumberTable(233)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					var text = new StringBuilder("Unknown inverse attribute: ").append(attributeName)
 					                                                                 .toString();
@@ -399,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(241)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					var text = new StringBuilder("Unknown inverse attribute: ").append(attributeName)
 					                                                                 .toString();
@@ -408,15 +408,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Returns false for every name. This is why the guards in the inverse helpers
 				// never reach the throwing accessors on this class.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				// Type names of the six explicit attributes, in the same positional order used by
-				// a(ArrayList) and getStepLine.
+				// setParameterList(ArrayList) and getStepLine.
 				[LineNumberTable(276)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new[]
 					{
@@ -433,7 +433,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// OwnerHistory instance class, not the interface.
 				[LineNumberTable(284)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new[]
 					{
@@ -524,13 +524,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 
 				// A reference to this entity in another line is always just "#<n>", whatever the
-				// flag is. The number must have been set through a(int) before the line is
+				// flag is. The number must have been set through setStepLineNumber(int) before the line is
 				// written, or it stays 0.
 				[LineNumberTable(349)]
 				public override string getStepParameter(bool b)
@@ -539,13 +539,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -906,15 +906,15 @@ namespace com.solnero.ifctoolbox.ifc
 					return this.getRelatingDocumentBridge();
 				}
 
-				// List handed over through b(ArrayList) and returned by d(). This class only
-				// stores it and clears it in a().
+				// List handed over through setStepParameters(ArrayList) and returned by getStepParameters(). This class only
+				// stores it and clears it in reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Number of this entity's line in the exchange file, assigned through a(int). It
+				// Number of this entity's line in the exchange file, assigned through setStepLineNumber(int). It
 				// stays 0 until then.
 				private int stepLineNumber;
 
@@ -965,13 +965,13 @@ namespace com.solnero.ifctoolbox.ifc
 				private void addInverseAssociation(IfcDefinitionSelect.Ifc4 definition)
 				{
 					var entity = (InternalAccessClass) definition;
-					if (entity != null && entity.b("HasAssociations"))
+					if (entity != null && entity.hasInverse("HasAssociations"))
 					{
-						if (entity.a("HasAssociations") == null)
+						if (entity.getInverseValue("HasAssociations") == null)
 						{
-							entity.a("HasAssociations", new SET());
+							entity.setInverseValue("HasAssociations", new SET());
 						}
-						var set = (SET)entity.a("HasAssociations");
+						var set = (SET)entity.getInverseValue("HasAssociations");
 						set.@add(this);
 					}
 				}
@@ -1002,9 +1002,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeInverseAssociation(IfcDefinitionSelect.Ifc4 definition)
 				{
 					var entity = (InternalAccessClass) definition;
-					if (entity != null && entity.b("HasAssociations") && entity.a("HasAssociations") != null)
+					if (entity != null && entity.hasInverse("HasAssociations") && entity.getInverseValue("HasAssociations") != null)
 					{
-						var set = (SET)entity.a("HasAssociations");
+						var set = (SET)entity.getInverseValue("HasAssociations");
 						set.@remove(this);
 					}
 				}
@@ -1043,13 +1043,13 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							var ifcDefinitionSelect = (IfcDefinitionSelect)iterator.next();
 							var entity = (InternalAccessClass) ifcDefinitionSelect;
-							if (entity.b("HasAssociations"))
+							if (entity.hasInverse("HasAssociations"))
 							{
-								if (entity.a("HasAssociations") == null)
+								if (entity.getInverseValue("HasAssociations") == null)
 								{
-									entity.a("HasAssociations", new SET());
+									entity.setInverseValue("HasAssociations", new SET());
 								}
-								var set = (SET)entity.a("HasAssociations");
+								var set = (SET)entity.getInverseValue("HasAssociations");
 								set.@add(this);
 							}
 						}
@@ -1058,22 +1058,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// back-link, in its DocumentInfoForObjects or DocumentRefForObjects set, so a document can list the
 					// relationships that point to it.
 					var document = (InternalAccessClass) this.RelatingDocument;
-					if (document != null && document.b("DocumentInfoForObjects"))
+					if (document != null && document.hasInverse("DocumentInfoForObjects"))
 					{
-						if (document.a("DocumentInfoForObjects") == null)
+						if (document.getInverseValue("DocumentInfoForObjects") == null)
 						{
-							document.a("DocumentInfoForObjects", new SET());
+							document.setInverseValue("DocumentInfoForObjects", new SET());
 						}
-						var set = (SET)document.a("DocumentInfoForObjects");
+						var set = (SET)document.getInverseValue("DocumentInfoForObjects");
 						set.@add(this);
 					}
-					if (document != null && document.b("DocumentRefForObjects"))
+					if (document != null && document.hasInverse("DocumentRefForObjects"))
 					{
-						if (document.a("DocumentRefForObjects") == null)
+						if (document.getInverseValue("DocumentRefForObjects") == null)
 						{
-							document.a("DocumentRefForObjects", new SET());
+							document.setInverseValue("DocumentRefForObjects", new SET());
 						}
-						var set = (SET)document.a("DocumentRefForObjects");
+						var set = (SET)document.getInverseValue("DocumentRefForObjects");
 						set.@add(this);
 					}
 				}
@@ -1205,14 +1205,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// Setting the same document again removes and re-adds this relationship, so
 					// its inverse set ends with one entry for it.
 					var relatingDocument = (InternalAccessClass) this.RelatingDocument;
-					if (relatingDocument != null && relatingDocument.b("DocumentInfoForObjects") && relatingDocument.a("DocumentInfoForObjects") != null)
+					if (relatingDocument != null && relatingDocument.hasInverse("DocumentInfoForObjects") && relatingDocument.getInverseValue("DocumentInfoForObjects") != null)
 					{
-						var set = (SET)relatingDocument.a("DocumentInfoForObjects");
+						var set = (SET)relatingDocument.getInverseValue("DocumentInfoForObjects");
 						set.@remove(this);
 					}
-					if (relatingDocument != null && relatingDocument.b("DocumentRefForObjects") && relatingDocument.a("DocumentRefForObjects") != null)
+					if (relatingDocument != null && relatingDocument.hasInverse("DocumentRefForObjects") && relatingDocument.getInverseValue("DocumentRefForObjects") != null)
 					{
-						var set = (SET)relatingDocument.a("DocumentRefForObjects");
+						var set = (SET)relatingDocument.getInverseValue("DocumentRefForObjects");
 						set.@remove(this);
 					}
 					this.RelatingDocument = (IfcDocumentSelect.Ifc4) ids;
@@ -1220,22 +1220,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// three guards: it is not null, it declares the inverse, and the
 					// set is created lazily when missing.
 					relatingDocument = (InternalAccessClass) this.RelatingDocument;
-					if (relatingDocument != null && relatingDocument.b("DocumentInfoForObjects"))
+					if (relatingDocument != null && relatingDocument.hasInverse("DocumentInfoForObjects"))
 					{
-						if (relatingDocument.a("DocumentInfoForObjects") == null)
+						if (relatingDocument.getInverseValue("DocumentInfoForObjects") == null)
 						{
-							relatingDocument.a("DocumentInfoForObjects", new SET());
+							relatingDocument.setInverseValue("DocumentInfoForObjects", new SET());
 						}
-						var set = (SET)relatingDocument.a("DocumentInfoForObjects");
+						var set = (SET)relatingDocument.getInverseValue("DocumentInfoForObjects");
 						set.@add(this);
 					}
-					if (relatingDocument != null && relatingDocument.b("DocumentRefForObjects"))
+					if (relatingDocument != null && relatingDocument.hasInverse("DocumentRefForObjects"))
 					{
-						if (relatingDocument.a("DocumentRefForObjects") == null)
+						if (relatingDocument.getInverseValue("DocumentRefForObjects") == null)
 						{
-							relatingDocument.a("DocumentRefForObjects", new SET());
+							relatingDocument.setInverseValue("DocumentRefForObjects", new SET());
 						}
-						var set = (SET)relatingDocument.a("DocumentRefForObjects");
+						var set = (SET)relatingDocument.getInverseValue("DocumentRefForObjects");
 						set.@add(this);
 					}
 					this.fireChangeEvent();
@@ -1298,7 +1298,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 213, 114, 114, 114, 114,
 					114, 114, 104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.@get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.@get(1);
@@ -1309,7 +1309,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerInverseReferences();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -1322,7 +1322,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(868)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					var text = new StringBuilder("Unknown inverse attribute: ").append(attributeName)
 					                                                                 .toString();
@@ -1330,20 +1330,20 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(876)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					var text = new StringBuilder("Unknown inverse attribute: ").append(attributeName)
 					                                                                 .toString();
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(922)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new[]
 					{
@@ -1358,7 +1358,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(930)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new[]
 					{
@@ -1442,7 +1442,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1454,13 +1454,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}

@@ -121,13 +121,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Only objects whose class declares the inverse "HasAssociations" take part;
 					// for all others this is a no-op. The inverse set is created on first use, so
 					// it can start out null.
-					if (root != null && ((InternalAccessClass)root).b("HasAssociations"))
+					if (root != null && ((InternalAccessClass)root).hasInverse("HasAssociations"))
 					{
-						if (((InternalAccessClass)root).a("HasAssociations") == null)
+						if (((InternalAccessClass)root).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)root).a("HasAssociations", (object)new SET());
+							((InternalAccessClass)root).setInverseValue("HasAssociations", (object)new SET());
 						}
-						((SET)((InternalAccessClass)root).a("HasAssociations")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)root).getInverseValue("HasAssociations")).add((CloneableObject)this);
 					}
 				}
 
@@ -170,9 +170,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// All three checks are needed: a null object, an object without the inverse,
 					// or an inverse set that was never created each make this call do nothing.
-					if (root != null && ((InternalAccessClass)root).b("HasAssociations") && ((InternalAccessClass)root).a("HasAssociations") != null)
+					if (root != null && ((InternalAccessClass)root).hasInverse("HasAssociations") && ((InternalAccessClass)root).getInverseValue("HasAssociations") != null)
 					{
-						((SET)((InternalAccessClass)root).a("HasAssociations")).remove((object)this);
+						((SET)((InternalAccessClass)root).getInverseValue("HasAssociations")).remove((object)this);
 					}
 				}
 
@@ -228,13 +228,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcRoot ifcRoot;
-							if (((InternalAccessClass)(ifcRoot = (IfcRoot)iterator.next())).b("HasAssociations"))
+							if (((InternalAccessClass)(ifcRoot = (IfcRoot)iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((InternalAccessClass)ifcRoot).a("HasAssociations") == null)
+								if (((InternalAccessClass)ifcRoot).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)ifcRoot).a("HasAssociations", (object)new SET());
+									((InternalAccessClass)ifcRoot).setInverseValue("HasAssociations", (object)new SET());
 								}
-								((SET)((InternalAccessClass)ifcRoot).a("HasAssociations")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)ifcRoot).getInverseValue("HasAssociations")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The list positions follow the attribute order of the exchange line: 0
 					// GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4 RelatedObjects, 5
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This resets the instance to empty. Listeners and internal objects are dropped,
 				// but back-references already held by related objects are left untouched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.internalObjects = null;
@@ -567,10 +567,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[LineNumberTable((ushort)233)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This relationship declares no inverse attributes, so every name is rejected.
-					// b(string) always returns false, which lets callers check before they get
+					// hasInverse(string) always returns false, which lets callers check before they get
 					// here.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[LineNumberTable((ushort)241)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
@@ -590,7 +590,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Tells whether the entity has the given inverse attribute.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
@@ -599,9 +599,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the type names of the attributes.
 				/// </summary>
 				[LineNumberTable((ushort)276)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The order must match c() and the order in which a(ArrayList) reads the list.
+					// The order must match getParameterClasses() and the order in which setParameterList(ArrayList) reads the list.
 					string[] array = new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -619,7 +619,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[LineNumberTable((ushort)284)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -733,7 +733,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -755,13 +755,13 @@ namespace com.solnero.ifctoolbox.ifc
 				#region Instance Listeners
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.internalObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.internalObjects = objects;
 				}
@@ -1257,13 +1257,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Only definitions whose class declares the inverse "HasAssociations" take
 					// part; for all others this is a no-op. The inverse set is created on first
 					// use, so it can start out null.
-					if (definition != null && ((InternalAccessClass)definition).b("HasAssociations"))
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("HasAssociations"))
 					{
-						if (((InternalAccessClass)definition).a("HasAssociations") == null)
+						if (((InternalAccessClass)definition).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)definition).a("HasAssociations", (object)new SET());
+							((InternalAccessClass)definition).setInverseValue("HasAssociations", (object)new SET());
 						}
-						((SET)((InternalAccessClass)definition).a("HasAssociations")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)definition).getInverseValue("HasAssociations")).add((CloneableObject)this);
 					}
 				}
 
@@ -1307,9 +1307,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// All three checks are needed: a null definition, a definition without the
 					// inverse, or an inverse set that was never created each make this call do
 					// nothing.
-					if (definition != null && ((InternalAccessClass)definition).b("HasAssociations") && ((InternalAccessClass)definition).a("HasAssociations") != null)
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("HasAssociations") && ((InternalAccessClass)definition).getInverseValue("HasAssociations") != null)
 					{
-						((SET)((InternalAccessClass)definition).a("HasAssociations")).remove((object)this);
+						((SET)((InternalAccessClass)definition).getInverseValue("HasAssociations")).remove((object)this);
 					}
 				}
 
@@ -1367,13 +1367,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcDefinitionSelect ifcDefinitionSelect;
-							if (((InternalAccessClass)(ifcDefinitionSelect = (IfcDefinitionSelect)iterator.next())).b("HasAssociations"))
+							if (((InternalAccessClass)(ifcDefinitionSelect = (IfcDefinitionSelect)iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((InternalAccessClass)ifcDefinitionSelect).a("HasAssociations") == null)
+								if (((InternalAccessClass)ifcDefinitionSelect).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)ifcDefinitionSelect).a("HasAssociations", (object)new SET());
+									((InternalAccessClass)ifcDefinitionSelect).setInverseValue("HasAssociations", (object)new SET());
 								}
-								((SET)((InternalAccessClass)ifcDefinitionSelect).a("HasAssociations")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)ifcDefinitionSelect).getInverseValue("HasAssociations")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -1381,21 +1381,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// the library's inverse "LibraryRefForObjects" or "LibraryInfoForObjects". This code path bypasses
 					// setRelatingLibrary, so it does not remove the entry from any earlier
 					// library.
-					if (this.RelatingLibrary != null && ((InternalAccessClass)this.RelatingLibrary).b("LibraryRefForObjects"))
+					if (this.RelatingLibrary != null && ((InternalAccessClass)this.RelatingLibrary).hasInverse("LibraryRefForObjects"))
 					{
-						if (((InternalAccessClass)this.RelatingLibrary).a("LibraryRefForObjects") == null)
+						if (((InternalAccessClass)this.RelatingLibrary).getInverseValue("LibraryRefForObjects") == null)
 						{
-							((InternalAccessClass)this.RelatingLibrary).a("LibraryRefForObjects", (object)new SET());
+							((InternalAccessClass)this.RelatingLibrary).setInverseValue("LibraryRefForObjects", (object)new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatingLibrary).a("LibraryRefForObjects")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)this.RelatingLibrary).getInverseValue("LibraryRefForObjects")).add((CloneableObject)this);
 					}
-					if (this.RelatingLibrary != null && ((InternalAccessClass)this.RelatingLibrary).b("LibraryInfoForObjects"))
+					if (this.RelatingLibrary != null && ((InternalAccessClass)this.RelatingLibrary).hasInverse("LibraryInfoForObjects"))
 					{
-						if (((InternalAccessClass)this.RelatingLibrary).a("LibraryInfoForObjects") == null)
+						if (((InternalAccessClass)this.RelatingLibrary).getInverseValue("LibraryInfoForObjects") == null)
 						{
-							((InternalAccessClass)this.RelatingLibrary).a("LibraryInfoForObjects", (object)new SET());
+							((InternalAccessClass)this.RelatingLibrary).setInverseValue("LibraryInfoForObjects", (object)new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatingLibrary).a("LibraryInfoForObjects")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)this.RelatingLibrary).getInverseValue("LibraryInfoForObjects")).add((CloneableObject)this);
 					}
 				}
 
@@ -1599,13 +1599,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// only runs when the old library has that inverse attribute and its set
 					// already exists.
 					IfcLibrarySelect.Ifc4 library = this.RelatingLibrary;
-					if (library != null && ((InternalAccessClass)library).b("LibraryRefForObjects") && ((InternalAccessClass)library).a("LibraryRefForObjects") != null)
+					if (library != null && ((InternalAccessClass)library).hasInverse("LibraryRefForObjects") && ((InternalAccessClass)library).getInverseValue("LibraryRefForObjects") != null)
 					{
-						((SET)((InternalAccessClass)library).a("LibraryRefForObjects")).remove((object)this);
+						((SET)((InternalAccessClass)library).getInverseValue("LibraryRefForObjects")).remove((object)this);
 					}
-					if (library != null && ((InternalAccessClass)library).b("LibraryInfoForObjects") && ((InternalAccessClass)library).a("LibraryInfoForObjects") != null)
+					if (library != null && ((InternalAccessClass)library).hasInverse("LibraryInfoForObjects") && ((InternalAccessClass)library).getInverseValue("LibraryInfoForObjects") != null)
 					{
-						((SET)((InternalAccessClass)library).a("LibraryInfoForObjects")).remove((object)this);
+						((SET)((InternalAccessClass)library).getInverseValue("LibraryInfoForObjects")).remove((object)this);
 					}
 					// The new value is stored first and then read back, so the registration below
 					// works on the library that is now current. A null argument leaves no library
@@ -1615,21 +1615,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new library gets this entity in its "LibraryRefForObjects" or "LibraryInfoForObjects" set. The set
 					// is created on first use, which is why a library that has never been
 					// referenced can start out with a null value.
-					if (library != null && ((InternalAccessClass)library).b("LibraryRefForObjects"))
+					if (library != null && ((InternalAccessClass)library).hasInverse("LibraryRefForObjects"))
 					{
-						if (((InternalAccessClass)library).a("LibraryRefForObjects") == null)
+						if (((InternalAccessClass)library).getInverseValue("LibraryRefForObjects") == null)
 						{
-							((InternalAccessClass)library).a("LibraryRefForObjects", (object)new SET());
+							((InternalAccessClass)library).setInverseValue("LibraryRefForObjects", (object)new SET());
 						}
-						((SET)((InternalAccessClass)library).a("LibraryRefForObjects")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)library).getInverseValue("LibraryRefForObjects")).add((CloneableObject)this);
 					}
-					if (library != null && ((InternalAccessClass)library).b("LibraryInfoForObjects"))
+					if (library != null && ((InternalAccessClass)library).hasInverse("LibraryInfoForObjects"))
 					{
-						if (((InternalAccessClass)library).a("LibraryInfoForObjects") == null)
+						if (((InternalAccessClass)library).getInverseValue("LibraryInfoForObjects") == null)
 						{
-							((InternalAccessClass)library).a("LibraryInfoForObjects", (object)new SET());
+							((InternalAccessClass)library).setInverseValue("LibraryInfoForObjects", (object)new SET());
 						}
-						((SET)((InternalAccessClass)library).a("LibraryInfoForObjects")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)library).getInverseValue("LibraryInfoForObjects")).add((CloneableObject)this);
 					}
 					this.fireChangeEvent();
 				}
@@ -1748,7 +1748,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The list positions follow the attribute order of the exchange line: 0
 					// GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4 RelatedObjects, 5
@@ -1764,7 +1764,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This resets the instance to empty. Listeners and internal objects are dropped,
 				// but back-references already held by related objects are left untouched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.internalObjects = null;
@@ -1781,7 +1781,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[LineNumberTable((ushort)868)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
@@ -1792,7 +1792,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[LineNumberTable((ushort)876)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
@@ -1801,7 +1801,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Tells whether the entity has the given inverse attribute.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
@@ -1810,9 +1810,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the type names of the attributes.
 				/// </summary>
 				[LineNumberTable((ushort)922)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The order must match c() and the order in which a(ArrayList) reads the list.
+					// The order must match getParameterClasses() and the order in which setParameterList(ArrayList) reads the list.
 					string[] array = new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -1830,7 +1830,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[LineNumberTable((ushort)930)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -1941,7 +1941,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1963,13 +1963,13 @@ namespace com.solnero.ifctoolbox.ifc
 				#region Instance Listeners
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.internalObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.internalObjects = objects;
 				}

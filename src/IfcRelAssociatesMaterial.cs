@@ -103,15 +103,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// The related object is linked back only if it declares an inverse
 					// "HasAssociations". Objects without that attribute are skipped silently. A
 					// null argument does nothing.
-					if (f != null && ((InternalAccessClass)(object)f).b("HasAssociations"))
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations"))
 					{
 						// The reverse set starts out null and is created on first use. Without
 						// this step, add would be called on null.
-						if (((InternalAccessClass)(object)f).a("HasAssociations") == null)
+						if (((InternalAccessClass)(object)f).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)(object)f).a("HasAssociations", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)f).setInverseValue("HasAssociations", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -154,9 +154,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinking needs the attribute to exist and the set to be non-null. Objects
 					// that were never linked are left alone.
-					if (f != null && ((InternalAccessClass)(object)f).b("HasAssociations") && ((InternalAccessClass)(object)f).a("HasAssociations") != null)
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations") && ((InternalAccessClass)(object)f).getInverseValue("HasAssociations") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasAssociations")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasAssociations")).remove((object)this);
 					}
 				}
 
@@ -214,13 +214,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Unlike the single-object helper, this loop casts every element
 							// without a null check, so a null element in RelatedObjects throws
 							// here.
-							if (((InternalAccessClass)(object)(ifcRoot = (global::com.solnero.ifctoolbox.ifc.IfcRoot)(object)iterator.next())).b("HasAssociations"))
+							if (((InternalAccessClass)(object)(ifcRoot = (global::com.solnero.ifctoolbox.ifc.IfcRoot)(object)iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((InternalAccessClass)(object)ifcRoot).a("HasAssociations") == null)
+								if (((InternalAccessClass)(object)ifcRoot).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)(object)ifcRoot).a("HasAssociations", new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)ifcRoot).setInverseValue("HasAssociations", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcRoot).a("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcRoot).getInverseValue("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -479,9 +479,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
-					// The list order must match the attribute order given by b() and c():
+					// The list order must match the attribute order given by getParameterTypes() and getParameterClasses():
 					// GlobalId, OwnerHistory, Name, Description, RelatedObjects, RelatingMaterial.
 					// Indexes 0 to 5 are read, so a shorter list throws, and an element of the
 					// wrong type fails its cast.
@@ -496,7 +496,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops listeners, the cached list and all attributes without touching reverse
 				// links on other objects.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					gxb = null;
 					gxa = null;
@@ -510,10 +510,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(233)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// This relationship has no inverse attributes of its own. That is why
-					// b(string) returns false for every name, and why reading or writing one by
+					// hasInverse(string) returns false for every name, and why reading or writing one by
 					// name always throws.
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -521,22 +521,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(241)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(276)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Declared types per attribute position, in the same order as the parameter
-					// list read by a(ArrayList) and written by getStepLine.
+					// list read by setParameterList(ArrayList) and written by getStepLine.
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(284)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The OwnerHistory slot names the concrete Instance class, unlike the other
 					// slots, which name schema interfaces.
@@ -661,7 +661,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					gxc = f;
 				}
@@ -676,13 +676,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return gxa;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					gxa = f;
 				}
@@ -1120,13 +1120,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The Ifc4 variant relates IfcDefinitionSelect.Ifc4 objects instead of
 					// IfcRoot. The same back-link rule applies: the link is made only when the
 					// object declares "HasAssociations".
-					if (f != null && ((InternalAccessClass)(object)f).b("HasAssociations"))
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations"))
 					{
-						if (((InternalAccessClass)(object)f).a("HasAssociations") == null)
+						if (((InternalAccessClass)(object)f).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)(object)f).a("HasAssociations", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)f).setInverseValue("HasAssociations", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1167,9 +1167,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void b(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
 				{
-					if (f != null && ((InternalAccessClass)(object)f).b("HasAssociations") && ((InternalAccessClass)(object)f).a("HasAssociations") != null)
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations") && ((InternalAccessClass)(object)f).getInverseValue("HasAssociations") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasAssociations")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasAssociations")).remove((object)this);
 					}
 				}
 
@@ -1227,13 +1227,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect ifcDefinitionSelect;
-							if (((InternalAccessClass)(object)(ifcDefinitionSelect = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect)(object)iterator.next())).b("HasAssociations"))
+							if (((InternalAccessClass)(object)(ifcDefinitionSelect = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect)(object)iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((InternalAccessClass)(object)ifcDefinitionSelect).a("HasAssociations") == null)
+								if (((InternalAccessClass)(object)ifcDefinitionSelect).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)(object)ifcDefinitionSelect).a("HasAssociations", new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)ifcDefinitionSelect).setInverseValue("HasAssociations", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcDefinitionSelect).a("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcDefinitionSelect).getInverseValue("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -1241,13 +1241,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// current; the Ifc2x3 variant tracks back-links on related objects only. The
 					// material is added only if it reports that it has this inverse attribute, and
 					// the set is created lazily on first use.
-					if (RelatingMaterial != null && ((InternalAccessClass)(object)RelatingMaterial).b("AssociatedTo"))
+					if (RelatingMaterial != null && ((InternalAccessClass)(object)RelatingMaterial).hasInverse("AssociatedTo"))
 					{
-						if (((InternalAccessClass)(object)RelatingMaterial).a("AssociatedTo") == null)
+						if (((InternalAccessClass)(object)RelatingMaterial).getInverseValue("AssociatedTo") == null)
 						{
-							((InternalAccessClass)(object)RelatingMaterial).a("AssociatedTo", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)RelatingMaterial).setInverseValue("AssociatedTo", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingMaterial).a("AssociatedTo")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingMaterial).getInverseValue("AssociatedTo")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1425,9 +1425,9 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance instance = this;
 					IfcMaterialSelect.Ifc4 ifc = RelatingMaterial;
 					Instance instance2 = instance;
-					if (ifc != null && ((InternalAccessClass)(object)ifc).b("AssociatedTo") && ((InternalAccessClass)(object)ifc).a("AssociatedTo") != null)
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("AssociatedTo") && ((InternalAccessClass)(object)ifc).getInverseValue("AssociatedTo") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).a("AssociatedTo")).remove((object)instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("AssociatedTo")).remove((object)instance2);
 					}
 					// The field is assigned between the unlink of the old value and the link of
 					// the new value. Moving this line before the removal step would leave a stale
@@ -1436,13 +1436,13 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance instance3 = this;
 					ifc = RelatingMaterial;
 					instance2 = instance3;
-					if (ifc != null && ((InternalAccessClass)(object)ifc).b("AssociatedTo"))
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("AssociatedTo"))
 					{
-						if (((InternalAccessClass)(object)ifc).a("AssociatedTo") == null)
+						if (((InternalAccessClass)(object)ifc).getInverseValue("AssociatedTo") == null)
 						{
-							((InternalAccessClass)(object)ifc).a("AssociatedTo", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)ifc).setInverseValue("AssociatedTo", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).a("AssociatedTo")).add((com.solnero.step.core.CloneableObject)instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("AssociatedTo")).add((com.solnero.step.core.CloneableObject)instance2);
 					}
 					// Listeners are notified only after both back-links have been updated, so a
 					// listener always sees a consistent pair of forward and reverse links.
@@ -1541,9 +1541,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
-					// Index order must match b() and c() for the Ifc4 attributes.
+					// Index order must match getParameterTypes() and getParameterClasses() for the Ifc4 attributes.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)f.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)f.get(1);
 					Name = (IfcLabel.Ifc4)(object)f.get(2);
@@ -1553,7 +1553,7 @@ namespace com.solnero.ifctoolbox.ifc
 					e();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					gxe = null;
 					gxd = null;
@@ -1567,7 +1567,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(868)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -1575,19 +1575,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(876)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(922)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1602,7 +1602,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(930)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1703,7 +1703,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					gxf = f;
 				}
@@ -1716,13 +1716,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return gxd;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					gxd = f;
 				}

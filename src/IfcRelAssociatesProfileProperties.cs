@@ -125,13 +125,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The back-link is written only when the related object reports that it has a
 					// HasAssociations inverse attribute. Objects without one are linked in one
 					// direction only.
-					if (relatedObject != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).b("HasAssociations"))
+					if (relatedObject != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).hasInverse("HasAssociations"))
 					{
 						// The inverse set is created lazily on first use, so HasAssociations may
 						// still be null on objects that have never been linked.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).a("HasAssociations") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).a("HasAssociations", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).a("HasAssociations")).add((global::com.solnero.step.core.CloneableObject) this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).getInverseValue("HasAssociations") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).setInverseValue("HasAssociations", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).getInverseValue("HasAssociations")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 				}
 				
@@ -163,8 +163,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The removal is skipped when the inverse set is still null, so unlinking an
 					// object that was never linked does nothing.
-					if (relatedObject != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).b("HasAssociations") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).a("HasAssociations") != null)
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).a("HasAssociations")).remove((object) this);
+					if (relatedObject != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).hasInverse("HasAssociations") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).getInverseValue("HasAssociations") != null)
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).getInverseValue("HasAssociations")).remove((object) this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -202,11 +202,11 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcRoot relatedObject;
 							// Unlike addInverseReference, this loop does not test the element for
 							// null before casting and calling b.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (relatedObject = (global::com.solnero.ifctoolbox.ifc.IfcRoot) iterator.next())).b("HasAssociations"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (relatedObject = (global::com.solnero.ifctoolbox.ifc.IfcRoot) iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).a("HasAssociations") == null)
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).a("HasAssociations", (object) new global::com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).a("HasAssociations")).add((global::com.solnero.step.core.CloneableObject) this);
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).getInverseValue("HasAssociations") == null)
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).setInverseValue("HasAssociations", (object) new global::com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) relatedObject).getInverseValue("HasAssociations")).add((global::com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 114, 114, 114, 
 					114, 114, 104
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameters are read by position 0 to 7, matching the attribute order written
 					// by getStepLine. A shorter list throws from get, and an entry of the wrong
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerInverseReferences();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.stepParameterList = null;
@@ -473,10 +473,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 351)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes of its own, so any name passed here is
-					// rejected. b(string) returns false, so callers that check it first never
+					// rejected. hasInverse(string) returns false, so callers that check it first never
 					// reach this throw.
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 359)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -492,22 +492,22 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Returning false tells other entities' addInverseReference not to store
 				// back-links on this object.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 394)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// There is one type name per STEP attribute, in the same order as the
-					// parameters in getStepLine and a(ArrayList).
+					// parameters in getStepLine and setParameterList(ArrayList).
 					return new string[] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcRoot>", "IfcProfileProperties", "IfcShapeAspect", "IfcOrientationSelect"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 402)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The entries for OwnerHistory and ProfileSectionLocation name the Instance
 					// classes, while the others name interfaces. Code that matches a parameter
@@ -573,7 +573,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -583,19 +583,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool isSelectType)
 				{
 					// A reference to this entity from another line is just its line number, so the
-					// number set through a(int) must be fixed before any referring line is
+					// number set through setStepLineNumber(int) must be fixed before any referring line is
 					// written.
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.stepParameterList;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameterList)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameterList)
 				{
 					this.stepParameterList = parameterList;
 				}

@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         114, 115, 115, 104})]
                 internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     // The attribute values arrive in file order at fixed positions 0 to 10,
-                    // matching getParameterTypes and getAttributeTypes. Reordering any one
+                    // matching getParameterTypes and getParameterClasses. Reordering any one
                     // of these three methods breaks reading.
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1));
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(495)]
-                internal sealed override global::java.lang.Class[] getAttributeTypes() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     // The indexes match getParameterTypes and initialize. Entry 1 names the
                     // concrete Instance class of the owner history, while the other entries name
                     // interfaces.
@@ -848,12 +848,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList getList() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this._inverseReferences;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setList(global::java.util.ArrayList inverseReferences) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList inverseReferences) {
                     this._inverseReferences = inverseReferences;
                 }
                 
@@ -1323,7 +1323,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         114, 115, 115, 104})]
                 internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     // Positions 0 to 10 follow the attribute order of getParameterTypes and
-                    // getAttributeTypes, and the file line is written in that same order.
+                    // getParameterClasses, and the file line is written in that same order.
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1));
                     this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(2));
@@ -1399,7 +1399,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(1518)]
-                internal sealed override global::java.lang.Class[] getAttributeTypes() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     // The order matches initialize and getParameterTypes. Entry 1 refers to
                     // the concrete Ifc4 owner history Instance class.
                     return new global::java.lang.Class[] {
@@ -1861,12 +1861,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList getList() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this._inverseReferences;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setList(global::java.util.ArrayList inverseReferences) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList inverseReferences) {
                     this._inverseReferences = inverseReferences;
                 }
                 

@@ -118,17 +118,17 @@ namespace com.solnero.ifctoolbox.ifc
 					// Here "ContainedIn" is set directly to this relationship, while "HasPorts" on
 					// the element is a set that gets this relationship added. The two ends are
 					// kept in different shapes.
-					if (this.RelatingPort != null && ((InternalAccessClass)this.RelatingPort).b("ContainedIn"))
+					if (this.RelatingPort != null && ((InternalAccessClass)this.RelatingPort).hasInverse("ContainedIn"))
 					{
-						((InternalAccessClass)this.RelatingPort).a("ContainedIn", this);
+						((InternalAccessClass)this.RelatingPort).setInverseValue("ContainedIn", this);
 					}
-					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).b("HasPorts"))
+					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverse("HasPorts"))
 					{
-						if (((InternalAccessClass)this.RelatedElement).a("HasPorts") == null)
+						if (((InternalAccessClass)this.RelatedElement).getInverseValue("HasPorts") == null)
 						{
-							((InternalAccessClass)this.RelatedElement).a("HasPorts", new com.solnero.step.core.SET());
+							((InternalAccessClass)this.RelatedElement).setInverseValue("HasPorts", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)this.RelatedElement).a("HasPorts")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)this.RelatedElement).getInverseValue("HasPorts")).add(this);
 					}
 				}
 
@@ -284,22 +284,22 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcElement.Ifc2x3 element = this.RelatedElement;
 					// The removal is skipped when the set was never created, so an element with no
 					// "HasPorts" entry does not fail.
-					if (element != null && ((InternalAccessClass)element).b("HasPorts") && ((InternalAccessClass)element).a("HasPorts") != null)
+					if (element != null && ((InternalAccessClass)element).hasInverse("HasPorts") && ((InternalAccessClass)element).getInverseValue("HasPorts") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)element).a("HasPorts")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("HasPorts")).remove(this);
 					}
 					// The cast throws when the argument is an IfcElement that does not also
 					// implement the Ifc2x3 variant, so mixed-version objects are rejected here. In
 					// that case the old element has already been detached.
 					this.RelatedElement = (IfcElement.Ifc2x3)ie;
 					element = this.RelatedElement;
-					if (element != null && ((InternalAccessClass)element).b("HasPorts"))
+					if (element != null && ((InternalAccessClass)element).hasInverse("HasPorts"))
 					{
-						if (((InternalAccessClass)element).a("HasPorts") == null)
+						if (((InternalAccessClass)element).getInverseValue("HasPorts") == null)
 						{
-							((InternalAccessClass)element).a("HasPorts", new com.solnero.step.core.SET());
+							((InternalAccessClass)element).setInverseValue("HasPorts", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)element).a("HasPorts")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("HasPorts")).add(this);
 					}
 					// Listeners are told only once, after both back-links are updated, so they
 					// never observe a half-moved link.
@@ -338,9 +338,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// In this schema version "ContainedIn" on the port holds a single value, not a
 					// set. Detaching writes null rather than removing this relationship from a
 					// collection.
-					if (port != null && ((InternalAccessClass)port).b("ContainedIn"))
+					if (port != null && ((InternalAccessClass)port).hasInverse("ContainedIn"))
 					{
-						((InternalAccessClass)port).a("ContainedIn", null);
+						((InternalAccessClass)port).setInverseValue("ContainedIn", null);
 					}
 					// The cast rejects ports that are not the Ifc2x3 variant. The old port's
 					// back-link has already been cleared at that point.
@@ -348,9 +348,9 @@ namespace com.solnero.ifctoolbox.ifc
 					port = this.RelatingPort;
 					// A single-valued slot is overwritten, so attaching here replaces whatever
 					// relationship the new port held before.
-					if (port != null && ((InternalAccessClass)port).b("ContainedIn"))
+					if (port != null && ((InternalAccessClass)port).hasInverse("ContainedIn"))
 					{
-						((InternalAccessClass)port).a("ContainedIn", this);
+						((InternalAccessClass)port).setInverseValue("ContainedIn", this);
 					}
 					this.fireChangeEvent();
 				}
@@ -453,10 +453,10 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The list is read by position: 0 id, 1 owner history, 2 name, 3 description,
-					// 4 port, 5 element. That order matches b() and c() and the written line. A
+					// 4 port, 5 element. That order matches getParameterTypes() and getParameterClasses() and the written line. A
 					// list shorter than six entries throws, and a wrong type fails the cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is dropped, including listeners and the stored parameter
 					// list. The reverse links held by the port and element are not touched here.
@@ -485,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(245)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This relationship exposes no reverse attributes of its own, so any name
 					// asked for is unknown and throws.
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(253)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Reading any reverse attribute on this type throws, because none is defined
 					// for it.
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Always false, which means no reverse attribute name is ever supported on
 					// this type. Callers that check b first never reach the throwing a overloads.
@@ -511,7 +511,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(292)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the attribute type names in the order of the positional
 					// parameters; six entries match indices 0 to 5.
@@ -528,9 +528,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(300)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The class for each positional parameter is in the same order as b(). Port
+					// The class for each positional parameter is in the same order as getParameterTypes(). Port
 					// and element are listed by their general interface here, not the versioned
 					// one.
 					return new Class[]
@@ -670,7 +670,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.changeListeners = null;
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This sets the number used by getStepLine, getStepParameter and toString.
 					// Until it is set, the field holds 0, so output reads "#0".
@@ -687,15 +687,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
-					// This returns the stored list as is, and may be null until b(ArrayList)
+					// This returns the stored list as is, and may be null until setStepParameters(ArrayList)
 					// stores one.
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					// The list is stored by reference, not copied, so later changes to it by the
 					// caller are seen here.
@@ -1012,7 +1012,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcDistributionElement.Ifc4 RelatedElement;
 
 				// The empty instance has no links and line number 0. It is meant to be filled by
-				// a(ArrayList), setParameters or the setters.
+				// setParameterList(ArrayList), setParameters or the setters.
 				[LineNumberTable(new byte[]
 				{
 					162,
@@ -1046,21 +1046,21 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Both ends are sets in this schema version. Each is created on first use and
 					// then has this relationship added.
-					if (this.RelatingPort != null && ((InternalAccessClass)this.RelatingPort).b("ContainedIn"))
+					if (this.RelatingPort != null && ((InternalAccessClass)this.RelatingPort).hasInverse("ContainedIn"))
 					{
-						if (((InternalAccessClass)this.RelatingPort).a("ContainedIn") == null)
+						if (((InternalAccessClass)this.RelatingPort).getInverseValue("ContainedIn") == null)
 						{
-							((InternalAccessClass)this.RelatingPort).a("ContainedIn", new com.solnero.step.core.SET());
+							((InternalAccessClass)this.RelatingPort).setInverseValue("ContainedIn", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)this.RelatingPort).a("ContainedIn")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)this.RelatingPort).getInverseValue("ContainedIn")).add(this);
 					}
-					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).b("HasPorts"))
+					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverse("HasPorts"))
 					{
-						if (((InternalAccessClass)this.RelatedElement).a("HasPorts") == null)
+						if (((InternalAccessClass)this.RelatedElement).getInverseValue("HasPorts") == null)
 						{
-							((InternalAccessClass)this.RelatedElement).a("HasPorts", new com.solnero.step.core.SET());
+							((InternalAccessClass)this.RelatedElement).setInverseValue("HasPorts", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)this.RelatedElement).a("HasPorts")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)this.RelatedElement).getInverseValue("HasPorts")).add(this);
 					}
 				}
 
@@ -1212,21 +1212,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcDistributionElement.Ifc4 element = this.RelatedElement;
 					// The removal is guarded on the set existing, which avoids a null cast and
 					// call on an element that never had ports linked.
-					if (element != null && ((InternalAccessClass)element).b("HasPorts") && ((InternalAccessClass)element).a("HasPorts") != null)
+					if (element != null && ((InternalAccessClass)element).hasInverse("HasPorts") && ((InternalAccessClass)element).getInverseValue("HasPorts") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)element).a("HasPorts")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("HasPorts")).remove(this);
 					}
 					// The cast throws for an IfcDistributionElement that is not the Ifc4 variant.
 					// The old element has already been detached by then.
 					this.RelatedElement = (IfcDistributionElement.Ifc4)ide;
 					element = this.RelatedElement;
-					if (element != null && ((InternalAccessClass)element).b("HasPorts"))
+					if (element != null && ((InternalAccessClass)element).hasInverse("HasPorts"))
 					{
-						if (((InternalAccessClass)element).a("HasPorts") == null)
+						if (((InternalAccessClass)element).getInverseValue("HasPorts") == null)
 						{
-							((InternalAccessClass)element).a("HasPorts", new com.solnero.step.core.SET());
+							((InternalAccessClass)element).setInverseValue("HasPorts", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)element).a("HasPorts")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("HasPorts")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -1266,9 +1266,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// In this schema version "ContainedIn" on the port is a set, so only this
 					// relationship is taken out of it. Other relationships that name the same port
 					// stay in it.
-					if (port != null && ((InternalAccessClass)port).b("ContainedIn") && ((InternalAccessClass)port).a("ContainedIn") != null)
+					if (port != null && ((InternalAccessClass)port).hasInverse("ContainedIn") && ((InternalAccessClass)port).getInverseValue("ContainedIn") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)port).a("ContainedIn")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)port).getInverseValue("ContainedIn")).remove(this);
 					}
 					// Non-Ifc4 ports fail the cast here, after the old port was already removed
 					// from its set.
@@ -1276,13 +1276,13 @@ namespace com.solnero.ifctoolbox.ifc
 					port = this.RelatingPort;
 					// The set is created on first use. The add then runs whether or not the set
 					// existed before, so a port with no entry still gains one.
-					if (port != null && ((InternalAccessClass)port).b("ContainedIn"))
+					if (port != null && ((InternalAccessClass)port).hasInverse("ContainedIn"))
 					{
-						if (((InternalAccessClass)port).a("ContainedIn") == null)
+						if (((InternalAccessClass)port).getInverseValue("ContainedIn") == null)
 						{
-							((InternalAccessClass)port).a("ContainedIn", new com.solnero.step.core.SET());
+							((InternalAccessClass)port).setInverseValue("ContainedIn", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)port).a("ContainedIn")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)port).getInverseValue("ContainedIn")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -1377,9 +1377,9 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Positions 0 to 5 follow the same order as b(), c() and getStepLine.
+					// Positions 0 to 5 follow the same order as getParameterTypes(), getParameterClasses() and getStepLine.
 					// Reordering any one of them silently mixes up attributes.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1390,7 +1390,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// The port and element are left as they are, so their sets may still list this
 					// object after it is cleared.
@@ -1406,7 +1406,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(811)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(text);
@@ -1414,19 +1414,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(819)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(862)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1441,7 +1441,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(870)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The port is given by its general interface, while the element is given by
 					// the Ifc4 distribution element instance class.
@@ -1574,7 +1574,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.changeListeners = null;
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1589,13 +1589,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}

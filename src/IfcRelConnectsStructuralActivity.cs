@@ -77,19 +77,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// the set on first use. Elements that do not report having the attribute are
 					// left alone. This keeps the element able to enumerate every relation that
 					// assigns an activity to it.
-					if (RelatingElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).b("AssignedStructuralActivity"))
+					if (RelatingElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).hasInverse("AssignedStructuralActivity"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).a("AssignedStructuralActivity") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).getInverseValue("AssignedStructuralActivity") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).a("AssignedStructuralActivity", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).setInverseValue("AssignedStructuralActivity", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).a("AssignedStructuralActivity")).add((com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).getInverseValue("AssignedStructuralActivity")).add((com.solnero.step.core.CloneableObject)this);
 					}
 					// In Ifc2x3 the activity's back-reference is single-valued, so this overwrites
 					// whatever relation the activity pointed to before.
-					if (RelatedStructuralActivity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).b("AssignedToStructuralItem"))
+					if (RelatedStructuralActivity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).hasInverse("AssignedToStructuralItem"))
 					{
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).a("AssignedToStructuralItem", (object)this);
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).setInverseValue("AssignedToStructuralItem", (object)this);
 					}
 				}
 
@@ -205,9 +205,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// one has been released.
 					com.solnero.ifctoolbox.ifc.IfcStructuralActivity.Ifc2x3 oldActivity = RelatedStructuralActivity;
 					com.solnero.ifctoolbox.ifc.IfcStructuralActivity.Ifc2x3 previousActivity = oldActivity;
-					if (oldActivity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)previousActivity).b("AssignedToStructuralItem"))
+					if (oldActivity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)previousActivity).hasInverse("AssignedToStructuralItem"))
 					{
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)previousActivity).a("AssignedToStructuralItem", null);
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)previousActivity).setInverseValue("AssignedToStructuralItem", null);
 					}
 					// The argument is cast to the Ifc2x3 type. An object from another schema
 					// version fails here with a cast exception before the new activity is touched.
@@ -218,9 +218,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Attach step: the new activity's back-reference is pointed at this relation.
 					// A null argument leaves the relation unlinked and only the detach step takes
 					// effect.
-					if (newActivity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newActivity).b("AssignedToStructuralItem"))
+					if (newActivity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newActivity).hasInverse("AssignedToStructuralItem"))
 					{
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newActivity).a("AssignedToStructuralItem", relation);
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newActivity).setInverseValue("AssignedToStructuralItem", relation);
 					}
 					// Listeners are told only after both back-references are updated, so a
 					// listener that reads the model sees a consistent link.
@@ -244,9 +244,9 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity.Ifc2x3 relation = self;
 					// The removal is skipped when the element has no set yet, because a null set
 					// cannot hold this relation.
-					if (element != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).b("AssignedStructuralActivity") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity") != null)
+					if (element != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).hasInverse("AssignedStructuralActivity") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).getInverseValue("AssignedStructuralActivity") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity")).remove((object)relation);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).getInverseValue("AssignedStructuralActivity")).remove((object)relation);
 					}
 					// A wrong-version argument fails on this cast after the old element has
 					// already lost this relation from its set.
@@ -256,13 +256,13 @@ namespace com.solnero.ifctoolbox.ifc
 					relation = current;
 					// Attach to the new element, creating its set lazily. Adding the same relation
 					// twice leaves one entry, assuming the set follows set semantics.
-					if (element != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).b("AssignedStructuralActivity"))
+					if (element != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).hasInverse("AssignedStructuralActivity"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).getInverseValue("AssignedStructuralActivity") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).setInverseValue("AssignedStructuralActivity", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity")).add((com.solnero.step.core.CloneableObject)relation);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).getInverseValue("AssignedStructuralActivity")).add((com.solnero.step.core.CloneableObject)relation);
 					}
 					fireChangeEvent();
 				}
@@ -336,11 +336,11 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						160, 116, 114, 114, 114, 114, 114, 114, 104
 					})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positions 0 to 5 follow the schema attribute order: GlobalId, OwnerHistory,
 					// Name, Description, RelatingElement, RelatedStructuralActivity. This order
-					// matches the names returned by b(), the types returned by c(), and the order
+					// matches the names returned by getParameterTypes(), the types returned by getParameterClasses(), and the order
 					// written by getStepLine. A shorter list throws from get, and a wrongly typed
 					// entry throws on the cast.
 					GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(object)parameters.get(0);
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the stored parameter list and every attribute. The linked
 					// element and activity are not told, so their back-references still name this
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(259)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This relation exposes no inverse attributes of its own, so any name is
 					// rejected, including the ones it writes onto its linked objects.
@@ -380,13 +380,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(267)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Always false, consistent with the two accessors above that throw for every
 					// name. Callers are expected to check this first, as this class does on its
@@ -395,16 +395,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(306)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the six explicit attributes, in parameter order. The index of
-					// each name must stay aligned with the index read in a(ArrayList).
+					// each name must stay aligned with the index read in setParameterList(ArrayList).
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcStructuralActivityAssignmentSelect", "IfcStructuralActivity" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(314)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Expected classes for the six parameters in the same order. OwnerHistory is
 					// given as its Instance class and the activity as the version-neutral
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used both as this line's #label and in every reference to
 					// this relation from other lines. Change it only before writing, or references
@@ -499,7 +499,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					// The parameter list is stored and returned as the same list object, not a
 					// copy.
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}
@@ -766,23 +766,23 @@ namespace com.solnero.ifctoolbox.ifc
 					})]
 				private void registerInverseAttributes()
 				{
-					if (RelatingElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).b("AssignedStructuralActivity"))
+					if (RelatingElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).hasInverse("AssignedStructuralActivity"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).a("AssignedStructuralActivity") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).getInverseValue("AssignedStructuralActivity") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).a("AssignedStructuralActivity", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).setInverseValue("AssignedStructuralActivity", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).a("AssignedStructuralActivity")).add((com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingElement).getInverseValue("AssignedStructuralActivity")).add((com.solnero.step.core.CloneableObject)this);
 					}
 					// Unlike Ifc2x3, the activity's back-reference is a set created on first use,
 					// and this relation is added to it instead of replacing another one.
-					if (RelatedStructuralActivity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).b("AssignedToStructuralItem"))
+					if (RelatedStructuralActivity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).hasInverse("AssignedToStructuralItem"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).a("AssignedToStructuralItem") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).getInverseValue("AssignedToStructuralItem") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).a("AssignedToStructuralItem", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).setInverseValue("AssignedToStructuralItem", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).a("AssignedToStructuralItem")).add((com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatedStructuralActivity).getInverseValue("AssignedToStructuralItem")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -898,9 +898,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Detach step: this relation is removed from the old activity's set, leaving
 					// other relations in that set intact. Nothing is removed when the set was
 					// never created.
-					if (activity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).b("AssignedToStructuralItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).a("AssignedToStructuralItem") != null)
+					if (activity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).hasInverse("AssignedToStructuralItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).getInverseValue("AssignedToStructuralItem") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).a("AssignedToStructuralItem")).remove((object)relation);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).getInverseValue("AssignedToStructuralItem")).remove((object)relation);
 					}
 					// A wrong-version argument fails on this cast after the old activity has
 					// already lost this relation.
@@ -910,13 +910,13 @@ namespace com.solnero.ifctoolbox.ifc
 					relation = current;
 					// Attach step: the set on the new activity is created lazily, then this
 					// relation is added. A null argument only detaches.
-					if (activity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).b("AssignedToStructuralItem"))
+					if (activity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).hasInverse("AssignedToStructuralItem"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).a("AssignedToStructuralItem") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).getInverseValue("AssignedToStructuralItem") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).a("AssignedToStructuralItem", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).setInverseValue("AssignedToStructuralItem", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).a("AssignedToStructuralItem")).add((com.solnero.step.core.CloneableObject)relation);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)activity).getInverseValue("AssignedToStructuralItem")).add((com.solnero.step.core.CloneableObject)relation);
 					}
 					// Notification waits until both sides are consistent.
 					fireChangeEvent();
@@ -936,22 +936,22 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity.Ifc4.Instance relation = self;
 					// The element side works the same as in Ifc2x3: remove from the old set only
 					// if it exists.
-					if (element != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).b("AssignedStructuralActivity") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity") != null)
+					if (element != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).hasInverse("AssignedStructuralActivity") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).getInverseValue("AssignedStructuralActivity") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity")).remove((object)relation);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).getInverseValue("AssignedStructuralActivity")).remove((object)relation);
 					}
 					RelatingElement = (com.solnero.ifctoolbox.ifc.IfcStructuralActivityAssignmentSelect.Ifc4)(object)isaas;
 					global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity.Ifc4.Instance current = this;
 					element = RelatingElement;
 					relation = current;
 					// Add to the new element's set, creating it on first use.
-					if (element != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).b("AssignedStructuralActivity"))
+					if (element != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).hasInverse("AssignedStructuralActivity"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).getInverseValue("AssignedStructuralActivity") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).setInverseValue("AssignedStructuralActivity", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).a("AssignedStructuralActivity")).add((com.solnero.step.core.CloneableObject)relation);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)element).getInverseValue("AssignedStructuralActivity")).add((com.solnero.step.core.CloneableObject)relation);
 					}
 					fireChangeEvent();
 				}
@@ -1014,9 +1014,9 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						162, 170, 114, 114, 114, 114, 114, 114, 104
 					})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Same index order as b(), c() and getStepLine: GlobalId, OwnerHistory, Name,
+					// Same index order as getParameterTypes(), getParameterClasses() and getStepLine: GlobalId, OwnerHistory, Name,
 					// Description, RelatingElement, RelatedStructuralActivity.
 					GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)parameters.get(0);
 					OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)parameters.get(1);
@@ -1027,7 +1027,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears all state without removing this relation from the linked objects'
 					// sets.
@@ -1043,9 +1043,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(825)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
-					// Any inverse-attribute name is rejected, because b(name) reports none for
+					// Any inverse-attribute name is rejected, because hasInverse(name) reports none for
 					// this relation.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -1053,27 +1053,27 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(833)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(876)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The index order must match a(ArrayList) and the line writer.
+					// The index order must match setParameterList(ArrayList) and the line writer.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcStructuralActivityAssignmentSelect", "IfcStructuralActivity" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(884)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcStructuralActivityAssignmentSelect.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity>.Value };
 				}
@@ -1142,7 +1142,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This sets the #label used both for the line and in references to it; set it
 					// before writing any line that refers here.
@@ -1157,13 +1157,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

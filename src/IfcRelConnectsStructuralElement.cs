@@ -99,21 +99,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// it only where the fields were just filled on an object that had no prior
 					// links. A second call on the same targets leaves each set unchanged, since
 					// SET add is set-like.
-					if (RelatingElement != null && ((InternalAccessClass) (object) RelatingElement).b("HasStructuralMember"))
+					if (RelatingElement != null && ((InternalAccessClass) (object) RelatingElement).hasInverse("HasStructuralMember"))
 					{
-						if (((InternalAccessClass) (object) RelatingElement).a("HasStructuralMember") == null)
+						if (((InternalAccessClass) (object) RelatingElement).getInverseValue("HasStructuralMember") == null)
 						{
-							((InternalAccessClass) (object) RelatingElement).a("HasStructuralMember", new SET());
+							((InternalAccessClass) (object) RelatingElement).setInverseValue("HasStructuralMember", new SET());
 						}
-						((SET) ((InternalAccessClass) (object) RelatingElement).a("HasStructuralMember")).add(this);
+						((SET) ((InternalAccessClass) (object) RelatingElement).getInverseValue("HasStructuralMember")).add(this);
 					}
-					if (RelatedStructuralMember != null && ((InternalAccessClass) (object) RelatedStructuralMember).b("ReferencesElement"))
+					if (RelatedStructuralMember != null && ((InternalAccessClass) (object) RelatedStructuralMember).hasInverse("ReferencesElement"))
 					{
-						if (((InternalAccessClass) (object) RelatedStructuralMember).a("ReferencesElement") == null)
+						if (((InternalAccessClass) (object) RelatedStructuralMember).getInverseValue("ReferencesElement") == null)
 						{
-							((InternalAccessClass) (object) RelatedStructuralMember).a("ReferencesElement", new SET());
+							((InternalAccessClass) (object) RelatedStructuralMember).setInverseValue("ReferencesElement", new SET());
 						}
-						((SET) ((InternalAccessClass) (object) RelatedStructuralMember).a("ReferencesElement")).add(this);
+						((SET) ((InternalAccessClass) (object) RelatedStructuralMember).getInverseValue("ReferencesElement")).add(this);
 					}
 				}
 
@@ -235,9 +235,9 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcRelConnectsStructuralElement.Ifc2x3.Instance self = this;
 					IfcStructuralMember.Ifc2x3 member = RelatedStructuralMember;
 					IfcRelConnectsStructuralElement.Ifc2x3.Instance relation = self;
-					if (member != null && ((InternalAccessClass) (object) member).b("ReferencesElement") && ((InternalAccessClass) (object) member).a("ReferencesElement") != null)
+					if (member != null && ((InternalAccessClass) (object) member).hasInverse("ReferencesElement") && ((InternalAccessClass) (object) member).getInverseValue("ReferencesElement") != null)
 					{
-						((SET) ((InternalAccessClass) (object) member).a("ReferencesElement")).remove(relation);
+						((SET) ((InternalAccessClass) (object) member).getInverseValue("ReferencesElement")).remove(relation);
 					}
 					RelatedStructuralMember = (IfcStructuralMember.Ifc2x3) (object) ism;
 					IfcRelConnectsStructuralElement.Ifc2x3.Instance current = this;
@@ -246,13 +246,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new member's ReferencesElement set is created on first use and this
 					// relation is added to it. Passing null clears the forward link, and because
 					// the old side was already detached, no back-reference remains.
-					if (member != null && ((InternalAccessClass) (object) member).b("ReferencesElement"))
+					if (member != null && ((InternalAccessClass) (object) member).hasInverse("ReferencesElement"))
 					{
-						if (((InternalAccessClass) (object) member).a("ReferencesElement") == null)
+						if (((InternalAccessClass) (object) member).getInverseValue("ReferencesElement") == null)
 						{
-							((InternalAccessClass) (object) member).a("ReferencesElement", new SET());
+							((InternalAccessClass) (object) member).setInverseValue("ReferencesElement", new SET());
 						}
-						((SET) ((InternalAccessClass) (object) member).a("ReferencesElement")).add(relation);
+						((SET) ((InternalAccessClass) (object) member).getInverseValue("ReferencesElement")).add(relation);
 					}
 					// Listeners are notified only after both back-reference sets have been
 					// updated, so a listener sees a consistent pair.
@@ -274,21 +274,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcRelConnectsStructuralElement.Ifc2x3.Instance self = this;
 					IfcElement.Ifc2x3 element = RelatingElement;
 					IfcRelConnectsStructuralElement.Ifc2x3.Instance relation = self;
-					if (element != null && ((InternalAccessClass) (object) element).b("HasStructuralMember") && ((InternalAccessClass) (object) element).a("HasStructuralMember") != null)
+					if (element != null && ((InternalAccessClass) (object) element).hasInverse("HasStructuralMember") && ((InternalAccessClass) (object) element).getInverseValue("HasStructuralMember") != null)
 					{
-						((SET) ((InternalAccessClass) (object) element).a("HasStructuralMember")).remove(relation);
+						((SET) ((InternalAccessClass) (object) element).getInverseValue("HasStructuralMember")).remove(relation);
 					}
 					RelatingElement = (IfcElement.Ifc2x3) (object) ie;
 					IfcRelConnectsStructuralElement.Ifc2x3.Instance current = this;
 					element = RelatingElement;
 					relation = current;
-					if (element != null && ((InternalAccessClass) (object) element).b("HasStructuralMember"))
+					if (element != null && ((InternalAccessClass) (object) element).hasInverse("HasStructuralMember"))
 					{
-						if (((InternalAccessClass) (object) element).a("HasStructuralMember") == null)
+						if (((InternalAccessClass) (object) element).getInverseValue("HasStructuralMember") == null)
 						{
-							((InternalAccessClass) (object) element).a("HasStructuralMember", new SET());
+							((InternalAccessClass) (object) element).setInverseValue("HasStructuralMember", new SET());
 						}
-						((SET) ((InternalAccessClass) (object) element).a("HasStructuralMember")).add(relation);
+						((SET) ((InternalAccessClass) (object) element).getInverseValue("HasStructuralMember")).add(relation);
 					}
 					fireChangeEvent();
 				}
@@ -356,10 +356,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(ArrayList parameters)
+				internal override sealed void setParameterList(ArrayList parameters)
 				{
-					// The positional order 0 to 5 must match the order of attribute names in b()
-					// and of classes in c(): GlobalId, OwnerHistory, Name, Description,
+					// The positional order 0 to 5 must match the order of attribute names in getParameterTypes()
+					// and of classes in getParameterClasses(): GlobalId, OwnerHistory, Name, Description,
 					// RelatingElement, RelatedStructuralMember. A list shorter than six entries
 					// makes get throw.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3) (object) parameters.get(0);
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerInverseAttributes();
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// This drops every reference, including listeners and the parameter list, but
 					// does not remove this relation from the element's or member's inverse sets.
@@ -387,9 +387,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(259)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
-					// This relation type exposes no inverse attributes of its own, so b(string)
+					// This relation type exposes no inverse attributes of its own, so hasInverse(string)
 					// always answers false and both accessors throw for any name.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -397,22 +397,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(267)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(310)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// These are the attribute type names in the same positional order that
-					// a(ArrayList) reads and getStepLine writes.
+					// setParameterList(ArrayList) reads and getStepLine writes.
 					return new[]
 					{
 						"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcElement", "IfcStructuralMember"
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(318)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new[]
 					{
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(line, ");");
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -505,19 +505,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// This reference form "#N" is what other entities embed when they point at
-					// this relation, so stepLineNumber must be assigned (through a(int)) before
+					// this relation, so stepLineNumber must be assigned (through setStepLineNumber(int)) before
 					// any referrer is written.
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList parameters)
+				internal override sealed void setStepParameters(ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

@@ -103,14 +103,14 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelConnectsStructuralMember.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnects.Ifc2x3, IfcRelConnects, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelConnectsStructuralMember
 			{
 				// Raw parameter list kept for the loader. It is stored and returned unchanged by
-				// b(ArrayList) and d(), and cleared by a().
+				// setStepParameters(ArrayList) and getStepParameters(), and cleared by reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterObjects;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Set only through a(int). It stays 0 until the writer assigns a number, and it is
+				// Set only through setStepLineNumber(int). It stays 0 until the writer assigns a number, and it is
 				// shared by getStepLine, getStepParameter and toString.
 				private int stepLineNumber;
 
@@ -158,27 +158,27 @@ namespace com.solnero.ifctoolbox.ifc
 					// paths assign fields directly, bypassing the setters, and call this
 					// afterwards. It only adds entries and never removes old ones. Because the
 					// sets are SETs, a repeated call does not list this relationship twice.
-					if ((RelatingStructuralMember != null) && ((InternalAccessClass) RelatingStructuralMember).b("ConnectedBy"))
+					if ((RelatingStructuralMember != null) && ((InternalAccessClass) RelatingStructuralMember).hasInverse("ConnectedBy"))
 					{
 						// The inverse set is created on first use, as in the setters.
-						if (((InternalAccessClass) RelatingStructuralMember).a("ConnectedBy") == null)
+						if (((InternalAccessClass) RelatingStructuralMember).getInverseValue("ConnectedBy") == null)
 						{
-							((InternalAccessClass) RelatingStructuralMember).a("ConnectedBy", new SET());
+							((InternalAccessClass) RelatingStructuralMember).setInverseValue("ConnectedBy", new SET());
 						}
 
-						((SET) ((InternalAccessClass) RelatingStructuralMember).a("ConnectedBy")).add(this);
+						((SET) ((InternalAccessClass) RelatingStructuralMember).getInverseValue("ConnectedBy")).add(this);
 					}
 
 					// The check for the ConnectsStructuralMembers attribute skips targets that do
 					// not keep it, rather than letting the lookup throw.
-					if ((RelatedStructuralConnection != null) && ((InternalAccessClass) RelatedStructuralConnection).b("ConnectsStructuralMembers"))
+					if ((RelatedStructuralConnection != null) && ((InternalAccessClass) RelatedStructuralConnection).hasInverse("ConnectsStructuralMembers"))
 					{
-						if (((InternalAccessClass) RelatedStructuralConnection).a("ConnectsStructuralMembers") == null)
+						if (((InternalAccessClass) RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers") == null)
 						{
-							((InternalAccessClass) RelatedStructuralConnection).a("ConnectsStructuralMembers", new SET());
+							((InternalAccessClass) RelatedStructuralConnection).setInverseValue("ConnectsStructuralMembers", new SET());
 						}
 
-						((SET) ((InternalAccessClass) RelatedStructuralConnection).a("ConnectsStructuralMembers")).add(this);
+						((SET) ((InternalAccessClass) RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers")).add(this);
 					}
 				}
 
@@ -343,9 +343,9 @@ namespace com.solnero.ifctoolbox.ifc
 							// Removal runs only if the target keeps a ConnectsStructuralMembers
 							// inverse attribute and that set already exists. A null set means
 							// nothing was registered, so there is nothing to remove.
-							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).b("ConnectsStructuralMembers") && ((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers") != null)
+							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).hasInverse("ConnectsStructuralMembers") && ((InternalAccessClass) temp_ritem).getInverseValue("ConnectsStructuralMembers") != null)
 							{
-								((SET) ((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers")).remove(__that);
+								((SET) ((InternalAccessClass) temp_ritem).getInverseValue("ConnectsStructuralMembers")).remove(__that);
 							}
 						}
 					}
@@ -359,16 +359,16 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcStructuralConnection.Ifc2x3 temp_ritem = RelatedStructuralConnection;
 							Instance __that = __this;
-							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).b("ConnectsStructuralMembers"))
+							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).hasInverse("ConnectsStructuralMembers"))
 							{
 								// The inverse set on the target is created lazily, on the first
 								// relationship that points at it.
-								if (((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers") == null)
+								if (((InternalAccessClass) temp_ritem).getInverseValue("ConnectsStructuralMembers") == null)
 								{
-									((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers", new SET());
+									((InternalAccessClass) temp_ritem).setInverseValue("ConnectsStructuralMembers", new SET());
 								}
 
-								((SET) ((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers")).add(__that);
+								((SET) ((InternalAccessClass) temp_ritem).getInverseValue("ConnectsStructuralMembers")).add(__that);
 							}
 						}
 					}
@@ -393,9 +393,9 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcStructuralMember.Ifc2x3 temp_ritem = RelatingStructuralMember;
 							Instance __that = __this;
-							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).b("ConnectedBy") && ((InternalAccessClass) temp_ritem).a("ConnectedBy") != null)
+							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).hasInverse("ConnectedBy") && ((InternalAccessClass) temp_ritem).getInverseValue("ConnectedBy") != null)
 							{
-								((SET) ((InternalAccessClass) temp_ritem).a("ConnectedBy")).remove(__that);
+								((SET) ((InternalAccessClass) temp_ritem).getInverseValue("ConnectedBy")).remove(__that);
 							}
 						}
 					}
@@ -407,14 +407,14 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcStructuralMember.Ifc2x3 temp_ritem = RelatingStructuralMember;
 							Instance __that = __this;
-							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).b("ConnectedBy"))
+							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).hasInverse("ConnectedBy"))
 							{
-								if (((InternalAccessClass) temp_ritem).a("ConnectedBy") == null)
+								if (((InternalAccessClass) temp_ritem).getInverseValue("ConnectedBy") == null)
 								{
-									((InternalAccessClass) temp_ritem).a("ConnectedBy", new SET());
+									((InternalAccessClass) temp_ritem).setInverseValue("ConnectedBy", new SET());
 								}
 
-								((SET) ((InternalAccessClass) temp_ritem).a("ConnectedBy")).add(__that);
+								((SET) ((InternalAccessClass) temp_ritem).getInverseValue("ConnectedBy")).add(__that);
 							}
 						}
 					}
@@ -515,10 +515,10 @@ namespace com.solnero.ifctoolbox.ifc
 				                 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positional loader used when reading a file. Index order 0 to 9 must match
-					// the names from b() and the field order written by getStepLine. A list with
+					// the names from getParameterTypes() and the field order written by getStepLine. A list with
 					// fewer than ten entries throws from get, and an entry of the wrong type
 					// throws on the cast.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
 					addInverseReferences();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every field and drops all listeners. The member and connection sets
 					// that still hold this relationship are not touched here.
@@ -554,9 +554,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(399)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
-					// This entity keeps no inverse attributes of its own, so b(name) is always
+					// This entity keeps no inverse attributes of its own, so hasInverse(name) is always
 					// false. Any attempt to read or write one by name ends in a RuntimeException
 					// naming the attribute.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
@@ -566,33 +566,33 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(407)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Always false: other objects calling a(name) on this type must check this
+					// Always false: other objects calling getInverseValue(name) on this type must check this
 					// first.
 					return false;
 				}
 
 				[LineNumberTable(450)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in file order. Index i here matches parameters.get(i)
-					// in a(ArrayList) and the i-th field in getStepLine.
+					// in setParameterList(ArrayList) and the i-th field in getStepLine.
 					return new [] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcStructuralMember", "IfcStructuralConnection", "IfcBoundaryCondition", "IfcStructuralConnectionCondition", "IfcLengthMeasure", "IfcAxis2Placement3D"};
 				}
 
 				[LineNumberTable(458)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Expected class for each of the ten positions, in the same order as b().
+					// Expected class for each of the ten positions, in the same order as getParameterTypes().
 					// Entries 4 to 7 use the edition-neutral interfaces.
 					return new [] {ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcStructuralMember>.Value, ClassLiteral<IfcStructuralConnection>.Value, ClassLiteral<IfcBoundaryCondition>.Value, ClassLiteral<IfcStructuralConnectionCondition>.Value, ClassLiteral<IfcLengthMeasure.Ifc2x3>.Value, ClassLiteral<IfcAxis2Placement3D.Ifc2x3.Instance>.Value};
 				}
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// The number must be assigned before getStepLine or any line referring to this
 					// entity is written, or both will show "#0".
@@ -722,7 +722,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other lines refer to this entity as "#" plus its line number, so line 12
-					// gives "#12". The flag is ignored. Before a(int) assigns a number, this
+					// gives "#12". The flag is ignored. Before setStepLineNumber(int) assigns a number, this
 					// yields "#0".
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
@@ -754,13 +754,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -1180,24 +1180,24 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Registers this relationship in the inverse sets of its member and connection
 					// after a bulk load, as in the Ifc2x3 class.
-					if ((RelatingStructuralMember != null) && ((InternalAccessClass) RelatingStructuralMember).b("ConnectedBy"))
+					if ((RelatingStructuralMember != null) && ((InternalAccessClass) RelatingStructuralMember).hasInverse("ConnectedBy"))
 					{
-						if (((InternalAccessClass) RelatingStructuralMember).a("ConnectedBy") == null)
+						if (((InternalAccessClass) RelatingStructuralMember).getInverseValue("ConnectedBy") == null)
 						{
-							((InternalAccessClass) RelatingStructuralMember).a("ConnectedBy", new SET());
+							((InternalAccessClass) RelatingStructuralMember).setInverseValue("ConnectedBy", new SET());
 						}
 
-						((SET) ((InternalAccessClass) RelatingStructuralMember).a("ConnectedBy")).add(this);
+						((SET) ((InternalAccessClass) RelatingStructuralMember).getInverseValue("ConnectedBy")).add(this);
 					}
 
-					if ((RelatedStructuralConnection != null) && ((InternalAccessClass) RelatedStructuralConnection).b("ConnectsStructuralMembers"))
+					if ((RelatedStructuralConnection != null) && ((InternalAccessClass) RelatedStructuralConnection).hasInverse("ConnectsStructuralMembers"))
 					{
-						if (((InternalAccessClass) RelatedStructuralConnection).a("ConnectsStructuralMembers") == null)
+						if (((InternalAccessClass) RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers") == null)
 						{
-							((InternalAccessClass) RelatedStructuralConnection).a("ConnectsStructuralMembers", new SET());
+							((InternalAccessClass) RelatedStructuralConnection).setInverseValue("ConnectsStructuralMembers", new SET());
 						}
 
-						((SET) ((InternalAccessClass) RelatedStructuralConnection).a("ConnectsStructuralMembers")).add(this);
+						((SET) ((InternalAccessClass) RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers")).add(this);
 					}
 				}
 
@@ -1355,9 +1355,9 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcStructuralConnection.Ifc4 temp_ritem = RelatedStructuralConnection;
 							Instance __that = __this;
-							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).b("ConnectsStructuralMembers") && ((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers") != null)
+							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).hasInverse("ConnectsStructuralMembers") && ((InternalAccessClass) temp_ritem).getInverseValue("ConnectsStructuralMembers") != null)
 							{
-								((SET) ((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers")).remove(__that);
+								((SET) ((InternalAccessClass) temp_ritem).getInverseValue("ConnectsStructuralMembers")).remove(__that);
 							}
 						}
 					}
@@ -1368,14 +1368,14 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcStructuralConnection.Ifc4 temp_ritem = RelatedStructuralConnection;
 							Instance __that = __this;
-							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).b("ConnectsStructuralMembers"))
+							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).hasInverse("ConnectsStructuralMembers"))
 							{
-								if (((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers") == null)
+								if (((InternalAccessClass) temp_ritem).getInverseValue("ConnectsStructuralMembers") == null)
 								{
-									((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers", new SET());
+									((InternalAccessClass) temp_ritem).setInverseValue("ConnectsStructuralMembers", new SET());
 								}
 
-								((SET) ((InternalAccessClass) temp_ritem).a("ConnectsStructuralMembers")).add(__that);
+								((SET) ((InternalAccessClass) temp_ritem).getInverseValue("ConnectsStructuralMembers")).add(__that);
 							}
 						}
 					}
@@ -1397,9 +1397,9 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcStructuralMember.Ifc4 temp_ritem = RelatingStructuralMember;
 							Instance __that = __this;
-							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).b("ConnectedBy") && ((InternalAccessClass) temp_ritem).a("ConnectedBy") != null)
+							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).hasInverse("ConnectedBy") && ((InternalAccessClass) temp_ritem).getInverseValue("ConnectedBy") != null)
 							{
-								((SET) ((InternalAccessClass) temp_ritem).a("ConnectedBy")).remove(__that);
+								((SET) ((InternalAccessClass) temp_ritem).getInverseValue("ConnectedBy")).remove(__that);
 							}
 						}
 					}
@@ -1409,14 +1409,14 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcStructuralMember.Ifc4 temp_ritem = RelatingStructuralMember;
 							Instance __that = __this;
-							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).b("ConnectedBy"))
+							if ((temp_ritem != null) && ((InternalAccessClass) temp_ritem).hasInverse("ConnectedBy"))
 							{
-								if (((InternalAccessClass) temp_ritem).a("ConnectedBy") == null)
+								if (((InternalAccessClass) temp_ritem).getInverseValue("ConnectedBy") == null)
 								{
-									((InternalAccessClass) temp_ritem).a("ConnectedBy", new SET());
+									((InternalAccessClass) temp_ritem).setInverseValue("ConnectedBy", new SET());
 								}
 
-								((SET) ((InternalAccessClass) temp_ritem).a("ConnectedBy")).add(__that);
+								((SET) ((InternalAccessClass) temp_ritem).getInverseValue("ConnectedBy")).add(__that);
 							}
 						}
 					}
@@ -1513,9 +1513,9 @@ namespace com.solnero.ifctoolbox.ifc
 				                 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Indexes 0 to 9 must follow the order of b() and getStepLine. A short list or
+					// Indexes 0 to 9 must follow the order of getParameterTypes() and getStepLine. A short list or
 					// a wrong type throws.
 					GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -1530,7 +1530,7 @@ namespace com.solnero.ifctoolbox.ifc
 					addInverseReferences();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears fields and listeners but leaves entries in the member's and
 					// connection's inverse sets.
@@ -1550,7 +1550,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1182)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// There are no inverse attributes on this entity, so any name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
@@ -1560,27 +1560,27 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1190)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(1233)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new [] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcStructuralMember", "IfcStructuralConnection", "IfcBoundaryCondition", "IfcStructuralConnectionCondition", "IfcLengthMeasure", "IfcAxis2Placement3D"};
 				}
 
 				[LineNumberTable(1241)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new [] {ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcStructuralMember>.Value, ClassLiteral<IfcStructuralConnection>.Value, ClassLiteral<IfcBoundaryCondition>.Value, ClassLiteral<IfcStructuralConnectionCondition>.Value, ClassLiteral<IfcLengthMeasure.Ifc4>.Value, ClassLiteral<IfcAxis2Placement3D.Ifc4.Instance>.Value};
 				}
@@ -1692,7 +1692,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1728,13 +1728,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

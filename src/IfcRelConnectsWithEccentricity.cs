@@ -104,17 +104,17 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 private void registerInverses()
                 {
-                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).b("ConnectedBy")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).hasInverse("ConnectedBy")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).setInverseValue("ConnectedBy", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).b("ConnectsStructuralMembers")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).hasInverse("ConnectsStructuralMembers")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).setInverseValue("ConnectsStructuralMembers", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -238,30 +238,30 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRelatedStructuralConnection(global::com.solnero.ifctoolbox.ifc.IfcStructuralConnection isc)
                 {
-                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).b("ConnectsStructuralMembers") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers")).remove((object)this);
+                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).hasInverse("ConnectsStructuralMembers") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers")).remove((object)this);
                     }
                     this.RelatedStructuralConnection = (global::com.solnero.ifctoolbox.ifc.IfcStructuralConnection.Ifc2x3)isc;
-                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).b("ConnectsStructuralMembers")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).hasInverse("ConnectsStructuralMembers")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).setInverseValue("ConnectsStructuralMembers", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
 
                 public virtual void setRelatingStructuralMember(global::com.solnero.ifctoolbox.ifc.IfcStructuralMember ism)
                 {
-                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).b("ConnectedBy") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy")).remove((object)this);
+                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).hasInverse("ConnectedBy") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy")).remove((object)this);
                     }
                     this.RelatingStructuralMember = (global::com.solnero.ifctoolbox.ifc.IfcStructuralMember.Ifc2x3)ism;
-                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).b("ConnectedBy")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).hasInverse("ConnectedBy")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).setInverseValue("ConnectedBy", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -352,24 +352,24 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ConnectionConstraint = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -474,12 +474,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -681,17 +681,17 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 private void registerInverses()
                 {
-                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).b("ConnectedBy")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).hasInverse("ConnectedBy")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).setInverseValue("ConnectedBy", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).b("ConnectsStructuralMembers")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).hasInverse("ConnectsStructuralMembers")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).setInverseValue("ConnectsStructuralMembers", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -815,30 +815,30 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRelatedStructuralConnection(global::com.solnero.ifctoolbox.ifc.IfcStructuralConnection isc)
                 {
-                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).b("ConnectsStructuralMembers") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers")).remove((object)this);
+                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).hasInverse("ConnectsStructuralMembers") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers")).remove((object)this);
                     }
                     this.RelatedStructuralConnection = (global::com.solnero.ifctoolbox.ifc.IfcStructuralConnection.Ifc4)isc;
-                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).b("ConnectsStructuralMembers")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatedStructuralConnection != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).hasInverse("ConnectsStructuralMembers")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).setInverseValue("ConnectsStructuralMembers", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).a("ConnectsStructuralMembers")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedStructuralConnection).getInverseValue("ConnectsStructuralMembers")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
 
                 public virtual void setRelatingStructuralMember(global::com.solnero.ifctoolbox.ifc.IfcStructuralMember ism)
                 {
-                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).b("ConnectedBy") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy")).remove((object)this);
+                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).hasInverse("ConnectedBy") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy")).remove((object)this);
                     }
                     this.RelatingStructuralMember = (global::com.solnero.ifctoolbox.ifc.IfcStructuralMember.Ifc4)ism;
-                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).b("ConnectedBy")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingStructuralMember != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).hasInverse("ConnectedBy")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).setInverseValue("ConnectedBy", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).a("ConnectedBy")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingStructuralMember).getInverseValue("ConnectedBy")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -896,7 +896,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -912,7 +912,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -929,24 +929,24 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ConnectionConstraint = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -963,7 +963,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -1041,7 +1041,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1051,12 +1051,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -104,13 +104,13 @@ namespace com.solnero.ifctoolbox.ifc
 				// element's b reports true for that name.
 				private void linkRealizingElement(global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc2x3 f)
 				{
-					if (f != null && ((InternalAccessClass) f).b("IsConnectionRealization"))
+					if (f != null && ((InternalAccessClass) f).hasInverse("IsConnectionRealization"))
 					{
-						if (((InternalAccessClass) f).a("IsConnectionRealization") == null)
+						if (((InternalAccessClass) f).getInverseValue("IsConnectionRealization") == null)
 						{
-							((InternalAccessClass) f).a("IsConnectionRealization", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) f).setInverseValue("IsConnectionRealization", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("IsConnectionRealization"))
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("IsConnectionRealization"))
 							.add((global::com.solnero.step.core.CloneableObject) this);
 					}
 				}
@@ -134,9 +134,9 @@ namespace com.solnero.ifctoolbox.ifc
 				// causes no error.
 				private void unlinkRealizingElement(global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc2x3 f)
 				{
-					if (f != null && ((InternalAccessClass) f).b("IsConnectionRealization") && ((InternalAccessClass) f).a("IsConnectionRealization") != null)
+					if (f != null && ((InternalAccessClass) f).hasInverse("IsConnectionRealization") && ((InternalAccessClass) f).getInverseValue("IsConnectionRealization") != null)
 					{
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("IsConnectionRealization"))
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("IsConnectionRealization"))
 							.remove((object) this);
 					}
 				}
@@ -162,21 +162,21 @@ namespace com.solnero.ifctoolbox.ifc
 				// unlinking anything first. It fires no change event.
 				private void linkInverses()
 				{
-					if (RelatingElement != null && ((InternalAccessClass) RelatingElement).b("ConnectedTo"))
+					if (RelatingElement != null && ((InternalAccessClass) RelatingElement).hasInverse("ConnectedTo"))
 					{
-						if (((InternalAccessClass) RelatingElement).a("ConnectedTo") == null)
+						if (((InternalAccessClass) RelatingElement).getInverseValue("ConnectedTo") == null)
 						{
-							((InternalAccessClass) RelatingElement).a("ConnectedTo", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) RelatingElement).setInverseValue("ConnectedTo", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).a("ConnectedTo")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseValue("ConnectedTo")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
-					if (RelatedElement != null && ((InternalAccessClass) RelatedElement).b("ConnectedFrom"))
+					if (RelatedElement != null && ((InternalAccessClass) RelatedElement).hasInverse("ConnectedFrom"))
 					{
-						if (((InternalAccessClass) RelatedElement).a("ConnectedFrom") == null)
+						if (((InternalAccessClass) RelatedElement).getInverseValue("ConnectedFrom") == null)
 						{
-							((InternalAccessClass) RelatedElement).a("ConnectedFrom", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) RelatedElement).setInverseValue("ConnectedFrom", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) RelatedElement).a("ConnectedFrom")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) RelatedElement).getInverseValue("ConnectedFrom")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 					if ((object) RealizingElements != null)
 					{
@@ -187,13 +187,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Each member is cast to IfcElement and then to InternalAccessClass. A
 							// member that is not of those types stops the loop with a cast
 							// exception, leaving the earlier members already linked.
-							if (((InternalAccessClass) (g = (global::com.solnero.ifctoolbox.ifc.IfcElement) f.next())).b("IsConnectionRealization"))
+							if (((InternalAccessClass) (g = (global::com.solnero.ifctoolbox.ifc.IfcElement) f.next())).hasInverse("IsConnectionRealization"))
 							{
-								if (((InternalAccessClass) g).a("IsConnectionRealization") == null)
+								if (((InternalAccessClass) g).getInverseValue("IsConnectionRealization") == null)
 								{
-									((InternalAccessClass) g).a("IsConnectionRealization", new global::com.solnero.step.core.SET());
+									((InternalAccessClass) g).setInverseValue("IsConnectionRealization", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ((InternalAccessClass) g).a("IsConnectionRealization")).add((global::com.solnero.step.core.CloneableObject) this);
+								((global::com.solnero.step.core.SET) ((InternalAccessClass) g).getInverseValue("IsConnectionRealization")).add((global::com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -312,9 +312,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// step the old element would still list a connection it no longer takes part
 					// in.
 					global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc2x3 f = RelatedElement;
-					if (f != null && ((InternalAccessClass) f).b("ConnectedFrom") && ((InternalAccessClass) f).a("ConnectedFrom") != null)
+					if (f != null && ((InternalAccessClass) f).hasInverse("ConnectedFrom") && ((InternalAccessClass) f).getInverseValue("ConnectedFrom") != null)
 					{
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("ConnectedFrom")).remove((object) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("ConnectedFrom")).remove((object) this);
 					}
 					// The cast to IfcElement.Ifc2x3 throws for an element of another schema
 					// version, after the old element has already been unlinked.
@@ -322,13 +322,13 @@ namespace com.solnero.ifctoolbox.ifc
 					f = RelatedElement;
 					// The ConnectedFrom set is created on first use, so an element that has never
 					// been connected can start with a null set.
-					if (f != null && ((InternalAccessClass) f).b("ConnectedFrom"))
+					if (f != null && ((InternalAccessClass) f).hasInverse("ConnectedFrom"))
 					{
-						if (((InternalAccessClass) f).a("ConnectedFrom") == null)
+						if (((InternalAccessClass) f).getInverseValue("ConnectedFrom") == null)
 						{
-							((InternalAccessClass) f).a("ConnectedFrom", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) f).setInverseValue("ConnectedFrom", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("ConnectedFrom")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("ConnectedFrom")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 					fireChangeEvent();
 				}
@@ -339,9 +339,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// step the old element would still list a connection it no longer takes part
 					// in.
 					global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc2x3 f = RelatingElement;
-					if (f != null && ((InternalAccessClass) f).b("ConnectedTo") && ((InternalAccessClass) f).a("ConnectedTo") != null)
+					if (f != null && ((InternalAccessClass) f).hasInverse("ConnectedTo") && ((InternalAccessClass) f).getInverseValue("ConnectedTo") != null)
 					{
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("ConnectedTo")).remove((object) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("ConnectedTo")).remove((object) this);
 					}
 					// The cast to IfcElement.Ifc2x3 throws for an element of another schema
 					// version, after the old element has already been unlinked.
@@ -349,13 +349,13 @@ namespace com.solnero.ifctoolbox.ifc
 					f = RelatingElement;
 					// The ConnectedTo set is created on first use, so an element that has never
 					// been connected can start with a null set.
-					if (f != null && ((InternalAccessClass) f).b("ConnectedTo"))
+					if (f != null && ((InternalAccessClass) f).hasInverse("ConnectedTo"))
 					{
-						if (((InternalAccessClass) f).a("ConnectedTo") == null)
+						if (((InternalAccessClass) f).getInverseValue("ConnectedTo") == null)
 						{
-							((InternalAccessClass) f).a("ConnectedTo", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) f).setInverseValue("ConnectedTo", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("ConnectedTo")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("ConnectedTo")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 					fireChangeEvent();
 				}
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// at its index. The reverse links are added afterwards, and no change event is
 				// fired.
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3) f.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3) f.get(1);
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Drops every attribute, the listeners and the stored parameters. It does not
 				// unlink the elements, so their reverse sets keep pointing at this instance.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					stepParameters = null;
@@ -446,30 +446,30 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// This entity has no reverse attributes of its own, so any name is rejected with a
 				// runtime exception.
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					string h = "Unknown inverse attribute: " + f;
 					throw new global::java.lang.RuntimeException(h);
 				}
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string g = "Unknown inverse attribute: " + f;
 					throw new global::java.lang.RuntimeException(g);
 				}
 				// Always false here, which means other objects never store reverse links on this
 				// relationship.
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{ return false; }
 				// These are the schema type names of the nine attributes in parameter order. They
-				// must stay aligned with a(ArrayList) and getStepLine.
-				internal sealed override global::System.String[] b()
+				// must stay aligned with setParameterList(ArrayList) and getStepLine.
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]
 						{ "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcConnectionGeometry", "IfcElement", "IfcElement", "SET<IfcElement>", "IfcLabel" };
 				}
-				// These are the expected classes of the nine attributes in the same order as b().
+				// These are the expected classes of the nine attributes in the same order as getParameterTypes().
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 						{
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 						f += "$";
 					return f + ");";
 				}
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{ stepLineNumber = f; }
 				// Other entities refer to this one by its line number, as in "#12", whatever the
 				// flag is.
@@ -539,12 +539,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					stepParameters = f;
 				}
@@ -925,13 +925,13 @@ namespace com.solnero.ifctoolbox.ifc
 				// element's b reports true for that name.
 				private void linkRealizingElement(global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc4 f)
 				{
-					if (f != null && ((InternalAccessClass) f).b("IsConnectionRealization"))
+					if (f != null && ((InternalAccessClass) f).hasInverse("IsConnectionRealization"))
 					{
-						if (((InternalAccessClass) f).a("IsConnectionRealization") == null)
+						if (((InternalAccessClass) f).getInverseValue("IsConnectionRealization") == null)
 						{
-							((InternalAccessClass) f).a("IsConnectionRealization", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) f).setInverseValue("IsConnectionRealization", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("IsConnectionRealization"))
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("IsConnectionRealization"))
 							.add((global::com.solnero.step.core.CloneableObject) this);
 					}
 				}
@@ -955,9 +955,9 @@ namespace com.solnero.ifctoolbox.ifc
 				// causes no error.
 				private void unlinkRealizingElement(global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc4 f)
 				{
-					if (f != null && ((InternalAccessClass) f).b("IsConnectionRealization") && ((InternalAccessClass) f).a("IsConnectionRealization") != null)
+					if (f != null && ((InternalAccessClass) f).hasInverse("IsConnectionRealization") && ((InternalAccessClass) f).getInverseValue("IsConnectionRealization") != null)
 					{
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("IsConnectionRealization"))
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("IsConnectionRealization"))
 							.remove((object) this);
 					}
 				}
@@ -983,21 +983,21 @@ namespace com.solnero.ifctoolbox.ifc
 				// unlinking anything first. It fires no change event.
 				private void linkInverses()
 				{
-					if (RelatingElement != null && ((InternalAccessClass) RelatingElement).b("ConnectedTo"))
+					if (RelatingElement != null && ((InternalAccessClass) RelatingElement).hasInverse("ConnectedTo"))
 					{
-						if (((InternalAccessClass) RelatingElement).a("ConnectedTo") == null)
+						if (((InternalAccessClass) RelatingElement).getInverseValue("ConnectedTo") == null)
 						{
-							((InternalAccessClass) RelatingElement).a("ConnectedTo", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) RelatingElement).setInverseValue("ConnectedTo", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).a("ConnectedTo")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseValue("ConnectedTo")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
-					if (RelatedElement != null && ((InternalAccessClass) RelatedElement).b("ConnectedFrom"))
+					if (RelatedElement != null && ((InternalAccessClass) RelatedElement).hasInverse("ConnectedFrom"))
 					{
-						if (((InternalAccessClass) RelatedElement).a("ConnectedFrom") == null)
+						if (((InternalAccessClass) RelatedElement).getInverseValue("ConnectedFrom") == null)
 						{
-							((InternalAccessClass) RelatedElement).a("ConnectedFrom", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) RelatedElement).setInverseValue("ConnectedFrom", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) RelatedElement).a("ConnectedFrom")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) RelatedElement).getInverseValue("ConnectedFrom")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 					if ((object) RealizingElements != null)
 					{
@@ -1008,13 +1008,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Each member is cast to IfcElement and then to InternalAccessClass. A
 							// member that is not of those types stops the loop with a cast
 							// exception, leaving the earlier members already linked.
-							if (((InternalAccessClass) (g = (global::com.solnero.ifctoolbox.ifc.IfcElement) f.next())).b("IsConnectionRealization"))
+							if (((InternalAccessClass) (g = (global::com.solnero.ifctoolbox.ifc.IfcElement) f.next())).hasInverse("IsConnectionRealization"))
 							{
-								if (((InternalAccessClass) g).a("IsConnectionRealization") == null)
+								if (((InternalAccessClass) g).getInverseValue("IsConnectionRealization") == null)
 								{
-									((InternalAccessClass) g).a("IsConnectionRealization", new global::com.solnero.step.core.SET());
+									((InternalAccessClass) g).setInverseValue("IsConnectionRealization", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ((InternalAccessClass) g).a("IsConnectionRealization")).add((global::com.solnero.step.core.CloneableObject) this);
+								((global::com.solnero.step.core.SET) ((InternalAccessClass) g).getInverseValue("IsConnectionRealization")).add((global::com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -1133,9 +1133,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// step the old element would still list a connection it no longer takes part
 					// in.
 					global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc4 f = RelatedElement;
-					if (f != null && ((InternalAccessClass) f).b("ConnectedFrom") && ((InternalAccessClass) f).a("ConnectedFrom") != null)
+					if (f != null && ((InternalAccessClass) f).hasInverse("ConnectedFrom") && ((InternalAccessClass) f).getInverseValue("ConnectedFrom") != null)
 					{
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("ConnectedFrom")).remove((object) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("ConnectedFrom")).remove((object) this);
 					}
 					// The cast to IfcElement.Ifc4 throws for an element of another schema version,
 					// after the old element has already been unlinked.
@@ -1143,13 +1143,13 @@ namespace com.solnero.ifctoolbox.ifc
 					f = RelatedElement;
 					// The ConnectedFrom set is created on first use, so an element that has never
 					// been connected can start with a null set.
-					if (f != null && ((InternalAccessClass) f).b("ConnectedFrom"))
+					if (f != null && ((InternalAccessClass) f).hasInverse("ConnectedFrom"))
 					{
-						if (((InternalAccessClass) f).a("ConnectedFrom") == null)
+						if (((InternalAccessClass) f).getInverseValue("ConnectedFrom") == null)
 						{
-							((InternalAccessClass) f).a("ConnectedFrom", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) f).setInverseValue("ConnectedFrom", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("ConnectedFrom")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("ConnectedFrom")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 					fireChangeEvent();
 				}
@@ -1160,9 +1160,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// step the old element would still list a connection it no longer takes part
 					// in.
 					global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc4 f = RelatingElement;
-					if (f != null && ((InternalAccessClass) f).b("ConnectedTo") && ((InternalAccessClass) f).a("ConnectedTo") != null)
+					if (f != null && ((InternalAccessClass) f).hasInverse("ConnectedTo") && ((InternalAccessClass) f).getInverseValue("ConnectedTo") != null)
 					{
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("ConnectedTo")).remove((object) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("ConnectedTo")).remove((object) this);
 					}
 					// The cast to IfcElement.Ifc4 throws for an element of another schema version,
 					// after the old element has already been unlinked.
@@ -1170,13 +1170,13 @@ namespace com.solnero.ifctoolbox.ifc
 					f = RelatingElement;
 					// The ConnectedTo set is created on first use, so an element that has never
 					// been connected can start with a null set.
-					if (f != null && ((InternalAccessClass) f).b("ConnectedTo"))
+					if (f != null && ((InternalAccessClass) f).hasInverse("ConnectedTo"))
 					{
-						if (((InternalAccessClass) f).a("ConnectedTo") == null)
+						if (((InternalAccessClass) f).getInverseValue("ConnectedTo") == null)
 						{
-							((InternalAccessClass) f).a("ConnectedTo", new global::com.solnero.step.core.SET());
+							((InternalAccessClass) f).setInverseValue("ConnectedTo", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).a("ConnectedTo")).add((global::com.solnero.step.core.CloneableObject) this);
+						((global::com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("ConnectedTo")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 					fireChangeEvent();
 				}
@@ -1236,7 +1236,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// at its index. The reverse links are added afterwards, and no change event is
 				// fired.
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) f.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) f.get(1);
@@ -1251,7 +1251,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Drops every attribute, the listeners and the stored parameters. It does not
 				// unlink the elements, so their reverse sets keep pointing at this instance.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					stepParameters = null;
@@ -1267,30 +1267,30 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// This entity has no reverse attributes of its own, so any name is rejected with a
 				// runtime exception.
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					string h = "Unknown inverse attribute: " + f;
 					throw new global::java.lang.RuntimeException(h);
 				}
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string g = "Unknown inverse attribute: " + f;
 					throw new global::java.lang.RuntimeException(g);
 				}
 				// Always false here, which means other objects never store reverse links on this
 				// relationship.
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{ return false; }
 				// These are the schema type names of the nine attributes in parameter order. They
-				// must stay aligned with a(ArrayList) and getStepLine.
-				internal sealed override global::System.String[] b()
+				// must stay aligned with setParameterList(ArrayList) and getStepLine.
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]
 						{ "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcConnectionGeometry", "IfcElement", "IfcElement", "SET<IfcElement>", "IfcLabel" };
 				}
-				// These are the expected classes of the nine attributes in the same order as b().
+				// These are the expected classes of the nine attributes in the same order as getParameterTypes().
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 						{
@@ -1351,7 +1351,7 @@ namespace com.solnero.ifctoolbox.ifc
 						f += "$";
 					return f + ");";
 				}
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{ stepLineNumber = f; }
 				// Other entities refer to this one by its line number, as in "#12", whatever the
 				// flag is.
@@ -1360,12 +1360,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					stepParameters = f;
 				}

@@ -43,11 +43,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// skipped, and a null product is ignored.
                 /// </summary>
                 private void connectInverse(IfcProduct.Ifc2x3 product) {
-                    if (product != null && ((InternalAccessClass)(object)product).b("ContainedInStructure")) {
-                        if (((InternalAccessClass)(object)product).a("ContainedInStructure") == null) {
-                            ((InternalAccessClass)(object)product).a("ContainedInStructure", (object)new com.solnero.step.core.SET());
+                    if (product != null && ((InternalAccessClass)(object)product).hasInverse("ContainedInStructure")) {
+                        if (((InternalAccessClass)(object)product).getInverseValue("ContainedInStructure") == null) {
+                            ((InternalAccessClass)(object)product).setInverseValue("ContainedInStructure", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)product).a("ContainedInStructure")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)product).getInverseValue("ContainedInStructure")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 private void connectInverses(java.util.Collection products) {
@@ -65,8 +65,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// for a product that was never linked.
                 /// </summary>
                 private void disconnectInverse(IfcProduct.Ifc2x3 product) {
-                    if (product != null && ((InternalAccessClass)(object)product).b("ContainedInStructure") && ((InternalAccessClass)(object)product).a("ContainedInStructure") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)product).a("ContainedInStructure")).@remove((object)this);
+                    if (product != null && ((InternalAccessClass)(object)product).hasInverse("ContainedInStructure") && ((InternalAccessClass)(object)product).getInverseValue("ContainedInStructure") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)product).getInverseValue("ContainedInStructure")).@remove((object)this);
                     }
                 }
                 private void disconnectInverses(java.util.Collection products) {
@@ -91,19 +91,19 @@ namespace com.solnero.ifctoolbox.ifc {
                             // The cast to IfcProduct means any element of another type throws
                             // here; nothing before this point type-checks the set.
                             InternalAccessClass product = (InternalAccessClass)(object)(IfcProduct)iterator.next();
-                            if (product.b("ContainedInStructure")) {
-                                if (product.a("ContainedInStructure") == null) {
-                                    product.a("ContainedInStructure", (object)new com.solnero.step.core.SET());
+                            if (product.hasInverse("ContainedInStructure")) {
+                                if (product.getInverseValue("ContainedInStructure") == null) {
+                                    product.setInverseValue("ContainedInStructure", (object)new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)product.a("ContainedInStructure")).@add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)product.getInverseValue("ContainedInStructure")).@add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
-                    if (RelatingStructure != null && ((InternalAccessClass)(object)RelatingStructure).b("ContainsElements")) {
-                        if (((InternalAccessClass)(object)RelatingStructure).a("ContainsElements") == null) {
-                            ((InternalAccessClass)(object)RelatingStructure).a("ContainsElements", (object)new com.solnero.step.core.SET());
+                    if (RelatingStructure != null && ((InternalAccessClass)(object)RelatingStructure).hasInverse("ContainsElements")) {
+                        if (((InternalAccessClass)(object)RelatingStructure).getInverseValue("ContainsElements") == null) {
+                            ((InternalAccessClass)(object)RelatingStructure).setInverseValue("ContainsElements", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingStructure).a("ContainsElements")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingStructure).getInverseValue("ContainsElements")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 /// <summary>
@@ -174,8 +174,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // old structure's ContainsElements set would still list this relation after it
                     // has moved.
                     IfcSpatialStructureElement.Ifc2x3 previous = RelatingStructure;
-                    if (previous != null && ((InternalAccessClass)(object)previous).b("ContainsElements") && ((InternalAccessClass)(object)previous).a("ContainsElements") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)previous).a("ContainsElements")).@remove((object)this);
+                    if (previous != null && ((InternalAccessClass)(object)previous).hasInverse("ContainsElements") && ((InternalAccessClass)(object)previous).getInverseValue("ContainsElements") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)previous).getInverseValue("ContainsElements")).@remove((object)this);
                     }
                     RelatingStructure = (IfcSpatialStructureElement.Ifc2x3)(object)isse;
                     IfcSpatialStructureElement.Ifc2x3 current = RelatingStructure;
@@ -183,11 +183,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // ContainsElements attribute; the set is created on first use, so a structure
                     // that had no contained elements gets an empty set before this relation is
                     // added.
-                    if (current != null && ((InternalAccessClass)(object)current).b("ContainsElements")) {
-                        if (((InternalAccessClass)(object)current).a("ContainsElements") == null) {
-                            ((InternalAccessClass)(object)current).a("ContainsElements", (object)new com.solnero.step.core.SET());
+                    if (current != null && ((InternalAccessClass)(object)current).hasInverse("ContainsElements")) {
+                        if (((InternalAccessClass)(object)current).getInverseValue("ContainsElements") == null) {
+                            ((InternalAccessClass)(object)current).setInverseValue("ContainsElements", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)current).a("ContainsElements")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)current).getInverseValue("ContainsElements")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -236,10 +236,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Fills the fields from a positional parameter list in attribute order: GlobalId,
                 /// OwnerHistory, Name, Description, RelatedElements, RelatingStructure. Indices 0
-                /// to 5 must match the order in b() and c(). Casts throw on a value of the wrong
+                /// to 5 must match the order in getParameterTypes() and getParameterClasses(). Casts throw on a value of the wrong
                 /// type.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.@get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.@get(1);
                     Name = (IfcLabel.Ifc2x3)(object)parameters.@get(2);
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Drops every reference held, including listeners, but does not remove this
                 /// relation from the inverse sets of its products or structure.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     objectList = null;
                     GlobalId = null;
@@ -263,28 +263,28 @@ namespace com.solnero.ifctoolbox.ifc {
                     RelatingStructure = null;
                 }
                 /// <summary>
-                /// This entity has no inverse attributes of its own. b(string) always answers
+                /// This entity has no inverse attributes of its own. hasInverse(string) always answers
                 /// false, so callers that ask first never reach these throwing accessors.
                 /// </summary>
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     return false;
                 }
                 /// <summary>
                 /// Type names of the six attributes in the same order as the parameter list read by
-                /// a(ArrayList).
+                /// setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcProduct>", "IfcSpatialStructureElement"};
                 }
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     // The OwnerHistory entry names the concrete Instance class, while the other
                     // entries name the interfaces.
                     return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<IfcSpatialStructureElement>.Value};
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return line + ");";
                 }
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 /// <summary>
@@ -339,10 +339,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override string getStepParameter(bool b) {
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return objectList;
                 }
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     objectList = list;
                 }
                 /// <summary>
@@ -550,11 +550,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Ifc4 counterpart of the Ifc2x3 helper above; the same rules apply.
                 /// </summary>
                 private void connectInverse(IfcProduct.Ifc4 product) {
-                    if (product != null && ((InternalAccessClass)(object)product).b("ContainedInStructure")) {
-                        if (((InternalAccessClass)(object)product).a("ContainedInStructure") == null) {
-                            ((InternalAccessClass)(object)product).a("ContainedInStructure", (object)new com.solnero.step.core.SET());
+                    if (product != null && ((InternalAccessClass)(object)product).hasInverse("ContainedInStructure")) {
+                        if (((InternalAccessClass)(object)product).getInverseValue("ContainedInStructure") == null) {
+                            ((InternalAccessClass)(object)product).setInverseValue("ContainedInStructure", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)product).a("ContainedInStructure")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)product).getInverseValue("ContainedInStructure")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 private void connectInverses(java.util.Collection products) {
@@ -567,8 +567,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
                 private void disconnectInverse(IfcProduct.Ifc4 product) {
-                    if (product != null && ((InternalAccessClass)(object)product).b("ContainedInStructure") && ((InternalAccessClass)(object)product).a("ContainedInStructure") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)product).a("ContainedInStructure")).@remove((object)this);
+                    if (product != null && ((InternalAccessClass)(object)product).hasInverse("ContainedInStructure") && ((InternalAccessClass)(object)product).getInverseValue("ContainedInStructure") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)product).getInverseValue("ContainedInStructure")).@remove((object)this);
                     }
                 }
                 private void disconnectInverses(java.util.Collection products) {
@@ -589,19 +589,19 @@ namespace com.solnero.ifctoolbox.ifc {
                         java.util.Iterator iterator = RelatedElements.iterator();
                         while (iterator.hasNext()) {
                             InternalAccessClass product = (InternalAccessClass)(object)(IfcProduct)iterator.next();
-                            if (product.b("ContainedInStructure")) {
-                                if (product.a("ContainedInStructure") == null) {
-                                    product.a("ContainedInStructure", (object)new com.solnero.step.core.SET());
+                            if (product.hasInverse("ContainedInStructure")) {
+                                if (product.getInverseValue("ContainedInStructure") == null) {
+                                    product.setInverseValue("ContainedInStructure", (object)new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)product.a("ContainedInStructure")).@add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)product.getInverseValue("ContainedInStructure")).@add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
-                    if (RelatingStructure != null && ((InternalAccessClass)(object)RelatingStructure).b("ContainsElements")) {
-                        if (((InternalAccessClass)(object)RelatingStructure).a("ContainsElements") == null) {
-                            ((InternalAccessClass)(object)RelatingStructure).a("ContainsElements", (object)new com.solnero.step.core.SET());
+                    if (RelatingStructure != null && ((InternalAccessClass)(object)RelatingStructure).hasInverse("ContainsElements")) {
+                        if (((InternalAccessClass)(object)RelatingStructure).getInverseValue("ContainsElements") == null) {
+                            ((InternalAccessClass)(object)RelatingStructure).setInverseValue("ContainsElements", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingStructure).a("ContainsElements")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingStructure).getInverseValue("ContainsElements")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 protected internal virtual void fireChangeEvent() {
@@ -659,16 +659,16 @@ namespace com.solnero.ifctoolbox.ifc {
                     // In Ifc4 the relating structure is an IfcSpatialElement; the old structure is
                     // detached before the field is overwritten.
                     IfcSpatialElement.Ifc4 previous = RelatingStructure;
-                    if (previous != null && ((InternalAccessClass)(object)previous).b("ContainsElements") && ((InternalAccessClass)(object)previous).a("ContainsElements") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)previous).a("ContainsElements")).@remove((object)this);
+                    if (previous != null && ((InternalAccessClass)(object)previous).hasInverse("ContainsElements") && ((InternalAccessClass)(object)previous).getInverseValue("ContainsElements") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)previous).getInverseValue("ContainsElements")).@remove((object)this);
                     }
                     RelatingStructure = (IfcSpatialElement.Ifc4)(object)ise;
                     IfcSpatialElement.Ifc4 current = RelatingStructure;
-                    if (current != null && ((InternalAccessClass)(object)current).b("ContainsElements")) {
-                        if (((InternalAccessClass)(object)current).a("ContainsElements") == null) {
-                            ((InternalAccessClass)(object)current).a("ContainsElements", (object)new com.solnero.step.core.SET());
+                    if (current != null && ((InternalAccessClass)(object)current).hasInverse("ContainsElements")) {
+                        if (((InternalAccessClass)(object)current).getInverseValue("ContainsElements") == null) {
+                            ((InternalAccessClass)(object)current).setInverseValue("ContainsElements", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)current).a("ContainsElements")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)current).getInverseValue("ContainsElements")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -703,9 +703,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     initInverses();
                 }
                 /// <summary>
-                /// Positional order 0 to 5 must match b() and c() below.
+                /// Positional order 0 to 5 must match getParameterTypes() and getParameterClasses() below.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.@get(1);
                     Name = (IfcLabel.Ifc4)(object)parameters.@get(2);
@@ -718,7 +718,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Clears the references only; the inverse sets on the products and the structure
                 /// keep this relation.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     objectList = null;
                     GlobalId = null;
@@ -729,23 +729,23 @@ namespace com.solnero.ifctoolbox.ifc {
                     RelatingStructure = null;
                 }
                 /// <summary>
-                /// No inverse attributes exist here, and b(string) always returns false.
+                /// No inverse attributes exist here, and hasInverse(string) always returns false.
                 /// </summary>
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     return false;
                 }
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcProduct>", "IfcSpatialElement"};
                 }
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<IfcSpatialElement>.Value};
                 }
                 /// <summary>
@@ -786,16 +786,16 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return line + ");";
                 }
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 public override string getStepParameter(bool b) {
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return objectList;
                 }
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     objectList = list;
                 }
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {

@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private java.util.HashSet changeListeners;
 				
 				// Number written after "#" in this object's line and in every reference to it. It
-				// is set through a(int) and is 0 until then.
+				// is set through setStepLineNumber(int) and is 0 until then.
 				private int stepLineNumber;
 				
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -119,13 +119,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The back-link name differs by schema: the covering is reached through
 					// "Covers" here and through "CoversElements" in the Ifc4 class. A covering
 					// that does not accept the name is left untouched rather than failing.
-					if (covering == null || !((InternalAccessClass) covering).b("Covers"))
+					if (covering == null || !((InternalAccessClass) covering).hasInverse("Covers"))
 						return ;
 					// The covering's back-link set is created on first use. Several relations can
 					// then share one covering, each adding itself to the same set.
-					if (((InternalAccessClass) covering).a("Covers") == null)
-						((InternalAccessClass) covering).a("Covers", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET) ((InternalAccessClass) covering).a("Covers")).add(this);
+					if (((InternalAccessClass) covering).getInverseValue("Covers") == null)
+						((InternalAccessClass) covering).setInverseValue("Covers", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET) ((InternalAccessClass) covering).getInverseValue("Covers")).add(this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -150,9 +150,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{162, 102, 131, 146, 146, 220})]
 				private void  removeCoverInverse(IfcCovering.Ifc2x3 covering)
 				{
-					if (covering == null || !((InternalAccessClass) covering).b("Covers") || ((InternalAccessClass) covering).a("Covers") == null)
+					if (covering == null || !((InternalAccessClass) covering).hasInverse("Covers") || ((InternalAccessClass) covering).getInverseValue("Covers") == null)
 						return ;
-					((com.solnero.step.core.SET) ((InternalAccessClass) covering).a("Covers")).remove(this);
+					((com.solnero.step.core.SET) ((InternalAccessClass) covering).getInverseValue("Covers")).remove(this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -177,13 +177,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Only adds back-links and never removes any. It is called after fields are
 					// assigned directly, where no earlier links belong to this object.
-					if (RelatingBuildingElement != null && ((InternalAccessClass) RelatingBuildingElement).b("HasCoverings"))
+					if (RelatingBuildingElement != null && ((InternalAccessClass) RelatingBuildingElement).hasInverse("HasCoverings"))
 					{
 						// The element's "HasCoverings" set is created on first use so that several
 						// relations can share it.
-						if (((InternalAccessClass) RelatingBuildingElement).a("HasCoverings") == null)
-							((InternalAccessClass) RelatingBuildingElement).a("HasCoverings", new com.solnero.step.core.SET());
-						((com.solnero.step.core.SET) ((InternalAccessClass) RelatingBuildingElement).a("HasCoverings")).add(this);
+						if (((InternalAccessClass) RelatingBuildingElement).getInverseValue("HasCoverings") == null)
+							((InternalAccessClass) RelatingBuildingElement).setInverseValue("HasCoverings", new com.solnero.step.core.SET());
+						((com.solnero.step.core.SET) ((InternalAccessClass) RelatingBuildingElement).getInverseValue("HasCoverings")).add(this);
 					}
 					if (RelatedCoverings != null)
 					{
@@ -193,11 +193,11 @@ namespace com.solnero.ifctoolbox.ifc
 							// Items are cast only to the schema-neutral IfcCovering here. A
 							// wrong-version item is not rejected by this loop.
 							IfcCovering covering = (IfcCovering) iterator.next();
-							if (((InternalAccessClass) covering).b("Covers"))
+							if (((InternalAccessClass) covering).hasInverse("Covers"))
 							{
-								if (((InternalAccessClass) covering).a("Covers") == null)
-									((InternalAccessClass) covering).a("Covers", new com.solnero.step.core.SET());
-								((com.solnero.step.core.SET) ((InternalAccessClass) covering).a("Covers")).add(this);
+								if (((InternalAccessClass) covering).getInverseValue("Covers") == null)
+									((InternalAccessClass) covering).setInverseValue("Covers", new com.solnero.step.core.SET());
+								((com.solnero.step.core.SET) ((InternalAccessClass) covering).getInverseValue("Covers")).add(this);
 							}
 						}
 					}
@@ -308,17 +308,17 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcElement.Ifc2x3 element = RelatingBuildingElement;
 					// No removal is tried when the old element has no "HasCoverings" set yet,
 					// because there is nothing to remove from.
-					if (element != null && ((InternalAccessClass) element).b("HasCoverings") && ((InternalAccessClass) element).a("HasCoverings") != null)
-						((com.solnero.step.core.SET) ((InternalAccessClass) element).a("HasCoverings")).remove(this);
+					if (element != null && ((InternalAccessClass) element).hasInverse("HasCoverings") && ((InternalAccessClass) element).getInverseValue("HasCoverings") != null)
+						((com.solnero.step.core.SET) ((InternalAccessClass) element).getInverseValue("HasCoverings")).remove(this);
 					RelatingBuildingElement = (IfcElement.Ifc2x3) ie;
 					element = RelatingBuildingElement;
 					// A null element only clears the link. The change event still fires
 					// afterwards.
-					if (element != null && ((InternalAccessClass) element).b("HasCoverings"))
+					if (element != null && ((InternalAccessClass) element).hasInverse("HasCoverings"))
 					{
-						if (((InternalAccessClass) element).a("HasCoverings") == null)
-							((InternalAccessClass) element).a("HasCoverings", new com.solnero.step.core.SET());
-						((com.solnero.step.core.SET) ((InternalAccessClass) element).a("HasCoverings")).add(this);
+						if (((InternalAccessClass) element).getInverseValue("HasCoverings") == null)
+							((InternalAccessClass) element).setInverseValue("HasCoverings", new com.solnero.step.core.SET());
+						((com.solnero.step.core.SET) ((InternalAccessClass) element).getInverseValue("HasCoverings")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -381,9 +381,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{160, 185, 114, 114, 114, 114, 114, 114, 104})]
-				internal sealed override void  a(java.util.ArrayList arraylist)
+				internal sealed override void  setParameterList(java.util.ArrayList arraylist)
 				{
-					// The list indexes 0 to 5 follow the attribute order used by b() and c() and
+					// The list indexes 0 to 5 follow the attribute order used by getParameterTypes() and getParameterClasses() and
 					// by getStepLine. Reordering one of them without the others misassigns fields.
 					// A list shorter than six entries throws from get.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3) arraylist.get(0);
@@ -397,7 +397,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initInverses();
 				}
 				
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					// Every field and the listener set are dropped. Back-links on the element and
 					// coverings are not touched, and stepLineNumber keeps its value.
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(328)]
-				internal sealed override void  a(System.String s, System.Object o)
+				internal sealed override void  setInverseValue(System.String s, System.Object o)
 				{
 					// This relation has no inverse attributes of its own, so every name is
 					// rejected here with a RuntimeException that names the attribute.
@@ -423,15 +423,15 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(336)]
-				internal sealed override System.Object a(System.String s)
+				internal sealed override System.Object getInverseValue(System.String s)
 				{
 					// As with the setter above, any name read through this method throws, because
-					// b(String) reports no inverse attribute.
+					// hasInverse(String) reports no inverse attribute.
 					System.String s1 = new System.Text.StringBuilder().Append("Unknown inverse attribute: ").Append(s).ToString();
 					throw new java.lang.RuntimeException(s1);
 				}
 				
-				internal sealed override bool b(System.String s)
+				internal sealed override bool hasInverse(System.String s)
 				{
 					// No name is an inverse attribute of this relation, so callers that check
 					// first never reach the throwing a overloads.
@@ -439,19 +439,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(382)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					// The six type names follow the field order GlobalId, OwnerHistory, Name,
 					// Description, RelatingBuildingElement, RelatedCoverings, matching the indexes
-					// read in a(ArrayList).
+					// read in setParameterList(ArrayList).
 					return new System.String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcElement", "SET<IfcCovering>"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(390)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// The classes are listed in the same order as the type names in b(). Position
+					// The classes are listed in the same order as the type names in getParameterTypes(). Position
 					// 1 is the concrete OwnerHistory instance class and position 4 is the
 					// schema-neutral IfcElement, not the Ifc2x3 interface.
 					return new java.lang.Class[]{global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcElement>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value};
@@ -497,7 +497,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(s, ");");
 				}
 				
-				internal sealed override void  a(int i)
+				internal sealed override void  setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -512,13 +512,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(java.util.ArrayList arraylist)
+				internal sealed override void  setStepParameters(java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}
@@ -913,11 +913,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The Ifc4 covering back-link is "CoversElements". Using the Ifc2x3 name
 					// "Covers" here would leave Ifc4 coverings unlinked.
-					if (covering == null || !((InternalAccessClass) covering).b("CoversElements"))
+					if (covering == null || !((InternalAccessClass) covering).hasInverse("CoversElements"))
 						return ;
-					if (((InternalAccessClass) covering).a("CoversElements") == null)
-						((InternalAccessClass) covering).a("CoversElements", new com.solnero.step.core.SET());
-					((com.solnero.step.core.SET) ((InternalAccessClass) covering).a("CoversElements")).add(this);
+					if (((InternalAccessClass) covering).getInverseValue("CoversElements") == null)
+						((InternalAccessClass) covering).setInverseValue("CoversElements", new com.solnero.step.core.SET());
+					((com.solnero.step.core.SET) ((InternalAccessClass) covering).getInverseValue("CoversElements")).add(this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -941,9 +941,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Nothing happens for a null covering, a covering without this back-link, or a
 					// back-link set not yet created.
-					if (covering == null || !((InternalAccessClass) covering).b("CoversElements") || ((InternalAccessClass) covering).a("CoversElements") == null)
+					if (covering == null || !((InternalAccessClass) covering).hasInverse("CoversElements") || ((InternalAccessClass) covering).getInverseValue("CoversElements") == null)
 						return ;
-					((com.solnero.step.core.SET) ((InternalAccessClass) covering).a("CoversElements")).remove(this);
+					((com.solnero.step.core.SET) ((InternalAccessClass) covering).getInverseValue("CoversElements")).remove(this);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -967,11 +967,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Only adds back-links and never removes any, like the Ifc2x3 version. It is
 					// called once the fields are assigned directly.
-					if (RelatingBuildingElement != null && ((InternalAccessClass) RelatingBuildingElement).b("HasCoverings"))
+					if (RelatingBuildingElement != null && ((InternalAccessClass) RelatingBuildingElement).hasInverse("HasCoverings"))
 					{
-						if (((InternalAccessClass) RelatingBuildingElement).a("HasCoverings") == null)
-							((InternalAccessClass) RelatingBuildingElement).a("HasCoverings", new com.solnero.step.core.SET());
-						((com.solnero.step.core.SET) ((InternalAccessClass) RelatingBuildingElement).a("HasCoverings")).add(this);
+						if (((InternalAccessClass) RelatingBuildingElement).getInverseValue("HasCoverings") == null)
+							((InternalAccessClass) RelatingBuildingElement).setInverseValue("HasCoverings", new com.solnero.step.core.SET());
+						((com.solnero.step.core.SET) ((InternalAccessClass) RelatingBuildingElement).getInverseValue("HasCoverings")).add(this);
 					}
 					if (RelatedCoverings != null)
 					{
@@ -981,11 +981,11 @@ namespace com.solnero.ifctoolbox.ifc
 							// Items are cast only to the neutral IfcCovering, so this loop does
 							// not check their version.
 							IfcCovering covering = (IfcCovering) iterator.next();
-							if (((InternalAccessClass) covering).b("CoversElements"))
+							if (((InternalAccessClass) covering).hasInverse("CoversElements"))
 							{
-								if (((InternalAccessClass) covering).a("CoversElements") == null)
-									((InternalAccessClass) covering).a("CoversElements", new com.solnero.step.core.SET());
-								((com.solnero.step.core.SET) ((InternalAccessClass) covering).a("CoversElements")).add(this);
+								if (((InternalAccessClass) covering).getInverseValue("CoversElements") == null)
+									((InternalAccessClass) covering).setInverseValue("CoversElements", new com.solnero.step.core.SET());
+								((com.solnero.step.core.SET) ((InternalAccessClass) covering).getInverseValue("CoversElements")).add(this);
 							}
 						}
 					}
@@ -1089,15 +1089,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old element loses its back-link before the field changes. Passing the
 					// same element again ends with a single entry.
 					IfcElement.Ifc4 element = RelatingBuildingElement;
-					if (element != null && ((InternalAccessClass) element).b("HasCoverings") && ((InternalAccessClass) element).a("HasCoverings") != null)
-						((com.solnero.step.core.SET) ((InternalAccessClass) element).a("HasCoverings")).remove(this);
+					if (element != null && ((InternalAccessClass) element).hasInverse("HasCoverings") && ((InternalAccessClass) element).getInverseValue("HasCoverings") != null)
+						((com.solnero.step.core.SET) ((InternalAccessClass) element).getInverseValue("HasCoverings")).remove(this);
 					RelatingBuildingElement = (IfcElement.Ifc4) ie;
 					element = RelatingBuildingElement;
-					if (element != null && ((InternalAccessClass) element).b("HasCoverings"))
+					if (element != null && ((InternalAccessClass) element).hasInverse("HasCoverings"))
 					{
-						if (((InternalAccessClass) element).a("HasCoverings") == null)
-							((InternalAccessClass) element).a("HasCoverings", new com.solnero.step.core.SET());
-						((com.solnero.step.core.SET) ((InternalAccessClass) element).a("HasCoverings")).add(this);
+						if (((InternalAccessClass) element).getInverseValue("HasCoverings") == null)
+							((InternalAccessClass) element).setInverseValue("HasCoverings", new com.solnero.step.core.SET());
+						((com.solnero.step.core.SET) ((InternalAccessClass) element).getInverseValue("HasCoverings")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -1151,9 +1151,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{163, 143, 114, 114, 114, 114, 114, 114, 104})]
-				internal sealed override void  a(java.util.ArrayList arraylist)
+				internal sealed override void  setParameterList(java.util.ArrayList arraylist)
 				{
-					// The indexes follow the order of b() and c() and of getStepLine. A list
+					// The indexes follow the order of getParameterTypes() and getParameterClasses() and of getStepLine. A list
 					// shorter than six entries throws.
 					GlobalId = (IfcGloballyUniqueId.Ifc4) arraylist.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) arraylist.get(1);
@@ -1164,7 +1164,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initInverses();
 				}
 				
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					// All fields and listeners are dropped. Back-links held by other objects and
 					// stepLineNumber are left as they are.
@@ -1180,7 +1180,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1054)]
-				internal sealed override void  a(System.String s, System.Object o)
+				internal sealed override void  setInverseValue(System.String s, System.Object o)
 				{
 					// This relation has no inverse attributes of its own, so any name is rejected
 					// with a RuntimeException.
@@ -1190,29 +1190,29 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1062)]
-				internal sealed override System.Object a(System.String s)
+				internal sealed override System.Object getInverseValue(System.String s)
 				{
 					System.String s1 = new System.Text.StringBuilder().Append("Unknown inverse attribute: ").Append(s).ToString();
 					throw new java.lang.RuntimeException(s1);
 				}
 				
-				internal sealed override bool b(System.String s)
+				internal sealed override bool hasInverse(System.String s)
 				{
 					// This relation reports no inverse attributes.
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(1108)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcElement", "SET<IfcCovering>"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1116)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Same order as b(). Position 1 is the concrete OwnerHistory instance class
+					// Same order as getParameterTypes(). Position 1 is the concrete OwnerHistory instance class
 					// and position 4 is the neutral IfcElement.
 					return new java.lang.Class[]{global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcElement>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value};
 				}
@@ -1253,7 +1253,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(s, ");");
 				}
 				
-				internal sealed override void  a(int i)
+				internal sealed override void  setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -1267,13 +1267,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(java.util.ArrayList arraylist)
+				internal sealed override void  setStepParameters(java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}

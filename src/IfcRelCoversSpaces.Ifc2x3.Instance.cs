@@ -76,7 +76,7 @@ private ArrayList/*<CloneableObject>*/ parameterList;
 private HashSet/*<ObjectChangeListener>*/ changeListeners;
 
 /// <summary>
-/// Assigned through a(int) and used as the "#n" reference when this object is written or cited by
+/// Assigned through setStepLineNumber(int) and used as the "#n" reference when this object is written or cited by
 /// another line.
 /// </summary>
 private int stepLineNumber;
@@ -127,10 +127,10 @@ public Instance(IfcRelCoversSpaces.Ifc2x3 ircsi) {
 /// attribute; the set is created on first use.
 /// </summary>
 private void addCoversSpacesLink(IfcCovering.Ifc2x3 covering) {
-  if (covering != null && ((InternalAccessClass) covering).b("CoversSpaces")) {
-    if (((InternalAccessClass) covering).a("CoversSpaces") == null)
-      ((InternalAccessClass) covering).a("CoversSpaces", (object) new SET());
-    ((SET) ((InternalAccessClass) covering).a("CoversSpaces")).add((CloneableObject) this);
+  if (covering != null && ((InternalAccessClass) covering).hasInverse("CoversSpaces")) {
+    if (((InternalAccessClass) covering).getInverseValue("CoversSpaces") == null)
+      ((InternalAccessClass) covering).setInverseValue("CoversSpaces", (object) new SET());
+    ((SET) ((InternalAccessClass) covering).getInverseValue("CoversSpaces")).add((CloneableObject) this);
   }
 }
 
@@ -145,9 +145,9 @@ private void addCoversSpacesLinks(Collection coverings) {
 }
 
 private void removeCoversSpacesLink(IfcCovering.Ifc2x3 covering) {
-  if (covering != null && ((InternalAccessClass) covering).b("CoversSpaces") &&
-      ((InternalAccessClass) covering).a("CoversSpaces") != null)
-    ((SET) ((InternalAccessClass) covering).a("CoversSpaces")).remove((object) this);
+  if (covering != null && ((InternalAccessClass) covering).hasInverse("CoversSpaces") &&
+      ((InternalAccessClass) covering).getInverseValue("CoversSpaces") != null)
+    ((SET) ((InternalAccessClass) covering).getInverseValue("CoversSpaces")).remove((object) this);
 }
 
 private void removeCoversSpacesLinks(Collection coverings) {
@@ -165,10 +165,10 @@ private void removeCoversSpacesLinks(Collection coverings) {
 /// removes old ones, so calling it on an already linked object keeps the former links in place.
 /// </summary>
 private void linkInverseAttributes() {
-  if (RelatedSpace != null && ((InternalAccessClass) RelatedSpace).b("HasCoverings")) {
-    if (((InternalAccessClass) RelatedSpace).a("HasCoverings") == null)
-      ((InternalAccessClass) RelatedSpace).a("HasCoverings", (object) new SET());
-    ((SET) ((InternalAccessClass) RelatedSpace).a("HasCoverings")).add((CloneableObject) this);
+  if (RelatedSpace != null && ((InternalAccessClass) RelatedSpace).hasInverse("HasCoverings")) {
+    if (((InternalAccessClass) RelatedSpace).getInverseValue("HasCoverings") == null)
+      ((InternalAccessClass) RelatedSpace).setInverseValue("HasCoverings", (object) new SET());
+    ((SET) ((InternalAccessClass) RelatedSpace).getInverseValue("HasCoverings")).add((CloneableObject) this);
   }
   if (RelatedCoverings == null)
     return;
@@ -177,10 +177,10 @@ private void linkInverseAttributes() {
     IfcCovering covering = (IfcCovering) iterator.next();
     // Unlike addCoversSpacesLink this loop has no null check, so a null element in
     // RelatedCoverings fails here.
-    if (((InternalAccessClass) covering).b("CoversSpaces")) {
-      if (((InternalAccessClass) covering).a("CoversSpaces") == null)
-        ((InternalAccessClass) covering).a("CoversSpaces", (object) new SET());
-      ((SET) ((InternalAccessClass) covering).a("CoversSpaces")).add((CloneableObject) this);
+    if (((InternalAccessClass) covering).hasInverse("CoversSpaces")) {
+      if (((InternalAccessClass) covering).getInverseValue("CoversSpaces") == null)
+        ((InternalAccessClass) covering).setInverseValue("CoversSpaces", (object) new SET());
+      ((SET) ((InternalAccessClass) covering).getInverseValue("CoversSpaces")).add((CloneableObject) this);
     }
   }
 }
@@ -253,15 +253,15 @@ public virtual void setRelatedCoverings(SET/*<? extends IfcCovering>*/ @set) {
 /// </summary>
 public virtual void setRelatedSpace(IfcSpace @is) {
   IfcSpace.Ifc2x3 space = RelatedSpace;
-  if (space != null && ((InternalAccessClass) space).b("HasCoverings") &&
-      ((InternalAccessClass) space).a("HasCoverings") != null)
-    ((SET) ((InternalAccessClass) space).a("HasCoverings")).remove((object) this);
+  if (space != null && ((InternalAccessClass) space).hasInverse("HasCoverings") &&
+      ((InternalAccessClass) space).getInverseValue("HasCoverings") != null)
+    ((SET) ((InternalAccessClass) space).getInverseValue("HasCoverings")).remove((object) this);
   RelatedSpace = (IfcSpace.Ifc2x3) @is;
   space = RelatedSpace;
-  if (space != null && ((InternalAccessClass) space).b("HasCoverings")) {
-    if (((InternalAccessClass) space).a("HasCoverings") == null)
-      ((InternalAccessClass) space).a("HasCoverings", (object) new SET());
-    ((SET) ((InternalAccessClass) space).a("HasCoverings")).add((CloneableObject) this);
+  if (space != null && ((InternalAccessClass) space).hasInverse("HasCoverings")) {
+    if (((InternalAccessClass) space).getInverseValue("HasCoverings") == null)
+      ((InternalAccessClass) space).setInverseValue("HasCoverings", (object) new SET());
+    ((SET) ((InternalAccessClass) space).getInverseValue("HasCoverings")).add((CloneableObject) this);
   }
   fireChangeEvent();
 }
@@ -281,10 +281,10 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHist
 }
 
 /// <summary>
-/// Positions 0 to 5 follow the parameter order of the exchange-file line and of the arrays from b()
-/// and c(); all three must change together.
+/// Positions 0 to 5 follow the parameter order of the exchange-file line and of the arrays from getParameterTypes()
+/// and getParameterClasses(); all three must change together.
 /// </summary>
-internal sealed override void a(ArrayList/*<CloneableObject>*/ parameters) {
+internal sealed override void setParameterList(ArrayList/*<CloneableObject>*/ parameters) {
   GlobalId = (IfcGloballyUniqueId.Ifc2x3) parameters.@get(0);
   OwnerHistory = (IfcOwnerHistory.Ifc2x3) parameters.@get(1);
   Name = (IfcLabel.Ifc2x3) parameters.@get(2);
@@ -298,7 +298,7 @@ internal sealed override void a(ArrayList/*<CloneableObject>*/ parameters) {
 /// Drops every reference without touching the reverse sets, so the spaces and coverings still list
 /// this object afterwards.
 /// </summary>
-internal sealed override void a() {
+internal sealed override void reset() {
   changeListeners = null;
   parameterList = null;
   GlobalId = null;
@@ -309,24 +309,24 @@ internal sealed override void a() {
   RelatedCoverings = null;
 }
 
-internal sealed override void a(string attributeName, object value) {
+internal sealed override void setInverseValue(string attributeName, object value) {
   string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
   throw new RuntimeException(message);
 }
 
-internal sealed override object a(string attributeName) {
+internal sealed override object getInverseValue(string attributeName) {
   string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
   throw new RuntimeException(message);
 }
 
 /// <summary>
-/// This entity has no reverse attributes, which is why both a(string) overloads above always throw.
+/// This entity has no reverse attributes, which is why both getInverseValue(string) overloads above always throw.
 /// </summary>
-internal sealed override bool b(string attributeName) {
+internal sealed override bool hasInverse(string attributeName) {
   return false;
 }
 
-internal sealed override string[] b() {
+internal sealed override string[] getParameterTypes() {
   return new string[]
       {
         "IfcGloballyUniqueId",
@@ -338,7 +338,7 @@ internal sealed override string[] b() {
       };
 }
 
-internal sealed override Class[] c() {
+internal sealed override Class[] getParameterClasses() {
   return new Class[]
       {
         ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -383,7 +383,7 @@ public override string getStepLine() {
   return line.append(");").toString();
 }
 
-internal sealed override void a(int lineNumber) {
+internal sealed override void setStepLineNumber(int lineNumber) {
   stepLineNumber = lineNumber;
 }
 
@@ -391,11 +391,11 @@ public override string getStepParameter(bool b) {
   return new StringBuilder("#").append(stepLineNumber).toString();
 }
 
-internal sealed override ArrayList d() {
+internal sealed override ArrayList getStepParameters() {
   return parameterList;
 }
 
-internal sealed override void b(ArrayList parameters) {
+internal sealed override void setStepParameters(ArrayList parameters) {
   parameterList = parameters;
 }
 

@@ -81,10 +81,10 @@ public Instance(IfcRelCoversSpaces.Ifc4 ircsi) {
 }
 
 private void addCoversSpacesLink(IfcCovering.Ifc4 covering) {
-    if (covering != null && ((InternalAccessClass) covering).b("CoversSpaces")) {
-        if (((InternalAccessClass) covering).a("CoversSpaces") == null)
-            ((InternalAccessClass) covering).a("CoversSpaces", (object) new SET());
-        ((SET) ((InternalAccessClass) covering).a("CoversSpaces")).add((CloneableObject) this);
+    if (covering != null && ((InternalAccessClass) covering).hasInverse("CoversSpaces")) {
+        if (((InternalAccessClass) covering).getInverseValue("CoversSpaces") == null)
+            ((InternalAccessClass) covering).setInverseValue("CoversSpaces", (object) new SET());
+        ((SET) ((InternalAccessClass) covering).getInverseValue("CoversSpaces")).add((CloneableObject) this);
     }
 }
 
@@ -99,8 +99,8 @@ private void addCoversSpacesLinks(Collection coverings) {
 }
 
 private void removeCoversSpacesLink(IfcCovering.Ifc4 covering) {
-    if (covering != null && ((InternalAccessClass) covering).b("CoversSpaces") && ((InternalAccessClass) covering).a("CoversSpaces") != null)
-        ((SET) ((InternalAccessClass) covering).a("CoversSpaces")).remove((object) this);
+    if (covering != null && ((InternalAccessClass) covering).hasInverse("CoversSpaces") && ((InternalAccessClass) covering).getInverseValue("CoversSpaces") != null)
+        ((SET) ((InternalAccessClass) covering).getInverseValue("CoversSpaces")).remove((object) this);
 }
 
 private void removeCoversSpacesLinks(Collection coverings) {
@@ -118,10 +118,10 @@ private void removeCoversSpacesLinks(Collection coverings) {
 /// coverings are never taken away here.
 /// </summary>
 private void linkInverseAttributes() {
-    if (RelatingSpace != null && ((InternalAccessClass) RelatingSpace).b("HasCoverings")) {
-        if (((InternalAccessClass) RelatingSpace).a("HasCoverings") == null)
-            ((InternalAccessClass) RelatingSpace).a("HasCoverings", (object) new SET());
-        ((SET) ((InternalAccessClass) RelatingSpace).a("HasCoverings")).add((CloneableObject) this);
+    if (RelatingSpace != null && ((InternalAccessClass) RelatingSpace).hasInverse("HasCoverings")) {
+        if (((InternalAccessClass) RelatingSpace).getInverseValue("HasCoverings") == null)
+            ((InternalAccessClass) RelatingSpace).setInverseValue("HasCoverings", (object) new SET());
+        ((SET) ((InternalAccessClass) RelatingSpace).getInverseValue("HasCoverings")).add((CloneableObject) this);
     }
     if (RelatedCoverings == null)
         return;
@@ -129,10 +129,10 @@ private void linkInverseAttributes() {
     while (iterator.hasNext()) {
         IfcCovering ifcCovering = (IfcCovering) iterator.next();
         // No null check on the element here, unlike addCoversSpacesLink, so a null covering fails.
-        if (((InternalAccessClass) ifcCovering).b("CoversSpaces")) {
-            if (((InternalAccessClass) ifcCovering).a("CoversSpaces") == null)
-                ((InternalAccessClass) ifcCovering).a("CoversSpaces", (object) new SET());
-            ((SET) ((InternalAccessClass) ifcCovering).a("CoversSpaces")).add((CloneableObject) this);
+        if (((InternalAccessClass) ifcCovering).hasInverse("CoversSpaces")) {
+            if (((InternalAccessClass) ifcCovering).getInverseValue("CoversSpaces") == null)
+                ((InternalAccessClass) ifcCovering).setInverseValue("CoversSpaces", (object) new SET());
+            ((SET) ((InternalAccessClass) ifcCovering).getInverseValue("CoversSpaces")).add((CloneableObject) this);
         }
     }
 }
@@ -205,14 +205,14 @@ public virtual void setRelatedCoverings(SET/*<? extends IfcCovering>*/ @set) {
 /// </summary>
 public virtual void setRelatingSpace(IfcSpace @is) {
     IfcSpace.Ifc4 space = RelatingSpace;
-    if (space != null && ((InternalAccessClass) space).b("HasCoverings") && ((InternalAccessClass) space).a("HasCoverings") != null)
-        ((SET) ((InternalAccessClass) space).a("HasCoverings")).remove((object) this);
+    if (space != null && ((InternalAccessClass) space).hasInverse("HasCoverings") && ((InternalAccessClass) space).getInverseValue("HasCoverings") != null)
+        ((SET) ((InternalAccessClass) space).getInverseValue("HasCoverings")).remove((object) this);
     RelatingSpace = (IfcSpace.Ifc4) @is;
     space = RelatingSpace;
-    if (space != null && ((InternalAccessClass) space).b("HasCoverings")) {
-        if (((InternalAccessClass) space).a("HasCoverings") == null)
-            ((InternalAccessClass) space).a("HasCoverings", (object) new SET());
-        ((SET) ((InternalAccessClass) space).a("HasCoverings")).add((CloneableObject) this);
+    if (space != null && ((InternalAccessClass) space).hasInverse("HasCoverings")) {
+        if (((InternalAccessClass) space).getInverseValue("HasCoverings") == null)
+            ((InternalAccessClass) space).setInverseValue("HasCoverings", (object) new SET());
+        ((SET) ((InternalAccessClass) space).getInverseValue("HasCoverings")).add((CloneableObject) this);
     }
     fireChangeEvent();
 }
@@ -231,9 +231,9 @@ public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistor
 }
 
 /// <summary>
-/// Index order 0 to 5 must match getStepLine and the arrays from b() and c().
+/// Index order 0 to 5 must match getStepLine and the arrays from getParameterTypes() and getParameterClasses().
 /// </summary>
-internal sealed override void a(ArrayList parameters) {
+internal sealed override void setParameterList(ArrayList parameters) {
     GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.@get(0);
     OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.@get(1);
     Name = (IfcLabel.Ifc4) parameters.@get(2);
@@ -246,7 +246,7 @@ internal sealed override void a(ArrayList parameters) {
 /// <summary>
 /// Clears fields only; spaces and coverings keep their reverse entries pointing here.
 /// </summary>
-internal sealed override void a() {
+internal sealed override void reset() {
     changeListeners = null;
     parameterList = null;
     GlobalId = null;
@@ -257,24 +257,24 @@ internal sealed override void a() {
     RelatedCoverings = null;
 }
 
-internal sealed override void a(string attributeName, object value) {
+internal sealed override void setInverseValue(string attributeName, object value) {
     string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
     throw new RuntimeException(message);
 }
 
-internal sealed override object a(string attributeName) {
+internal sealed override object getInverseValue(string attributeName) {
     string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
     throw new RuntimeException(message);
 }
 
 /// <summary>
-/// No reverse attributes exist on this entity, so the a(string) overloads always throw.
+/// No reverse attributes exist on this entity, so the getInverseValue(string) overloads always throw.
 /// </summary>
-internal sealed override bool b(string attributeName) {
+internal sealed override bool hasInverse(string attributeName) {
     return false;
 }
 
-internal sealed override string[] b() {
+internal sealed override string[] getParameterTypes() {
     return new string[]
         {
           "IfcGloballyUniqueId",
@@ -286,7 +286,7 @@ internal sealed override string[] b() {
         };
 }
 
-internal sealed override Class[] c() {
+internal sealed override Class[] getParameterClasses() {
     return new Class[]
         {
           ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
@@ -331,7 +331,7 @@ public override string getStepLine() {
     return line.append(");").toString();
 }
 
-internal sealed override void a(int lineNumber) {
+internal sealed override void setStepLineNumber(int lineNumber) {
     stepLineNumber = lineNumber;
 }
 
@@ -339,11 +339,11 @@ public override string getStepParameter(bool b) {
     return new StringBuilder("#").append(stepLineNumber).toString();
 }
 
-internal sealed override ArrayList d() {
+internal sealed override ArrayList getStepParameters() {
     return parameterList;
 }
 
-internal sealed override void b(ArrayList parameters) {
+internal sealed override void setStepParameters(ArrayList parameters) {
     parameterList = parameters;
 }
 

@@ -129,15 +129,15 @@ namespace com.solnero.ifctoolbox.ifc
 				private void addToHasContext(IfcDefinitionSelect.Ifc4 f)
 				{
 					// Adds this relation to f's HasContext set, creating that set if it is null. A
-					// null f, or an f whose b("HasContext") is false, is skipped without any
+					// null f, or an f whose hasInverse("HasContext") is false, is skipped without any
 					// effect.
-					if (f != null && ((InternalAccessClass)(object)f).b("HasContext"))
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasContext"))
 					{
-						if (((InternalAccessClass)(object)f).a("HasContext") == null)
+						if (((InternalAccessClass)(object)f).getInverseValue("HasContext") == null)
 						{
-							((InternalAccessClass)(object)f).a("HasContext", (object)new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)f).setInverseValue("HasContext", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasContext")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasContext")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 
@@ -180,9 +180,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removes this relation from f's HasContext set. Nothing happens if f is null,
 					// does not report HasContext, or has never been given that set.
-					if (f != null && ((InternalAccessClass)(object)f).b("HasContext") && ((InternalAccessClass)(object)f).a("HasContext") != null)
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasContext") && ((InternalAccessClass)(object)f).getInverseValue("HasContext") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasContext")).remove((object)(object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasContext")).remove((object)(object)this);
 					}
 				}
 
@@ -236,15 +236,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// into the context's Declares set and into each related definition's
 					// HasContext set. The target set is created on first use. Only the constructor
 					// that copies from another relation, setParameters and the list-based
-					// a(ArrayList) call this method, and each of them assigns the fields directly
+					// setParameterList(ArrayList) call this method, and each of them assigns the fields directly
 					// without unlinking anything first.
-					if (RelatingContext != null && ((InternalAccessClass)(object)RelatingContext).b("Declares"))
+					if (RelatingContext != null && ((InternalAccessClass)(object)RelatingContext).hasInverse("Declares"))
 					{
-						if (((InternalAccessClass)(object)RelatingContext).a("Declares") == null)
+						if (((InternalAccessClass)(object)RelatingContext).getInverseValue("Declares") == null)
 						{
-							((InternalAccessClass)(object)RelatingContext).a("Declares", (object)new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)RelatingContext).setInverseValue("Declares", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingContext).a("Declares")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingContext).getInverseValue("Declares")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 					if ((object)RelatedDefinitions != null)
 					{
@@ -254,13 +254,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcDefinitionSelect definition = (IfcDefinitionSelect)iterator.next();
 							// Unlike addToHasContext, there is no null check on the element here,
 							// so a null entry in RelatedDefinitions would throw at this point.
-							if (((InternalAccessClass)(object)definition).b("HasContext"))
+							if (((InternalAccessClass)(object)definition).hasInverse("HasContext"))
 							{
-								if (((InternalAccessClass)(object)definition).a("HasContext") == null)
+								if (((InternalAccessClass)(object)definition).getInverseValue("HasContext") == null)
 								{
-									((InternalAccessClass)(object)definition).a("HasContext", (object)new global::com.solnero.step.core.SET());
+									((InternalAccessClass)(object)definition).setInverseValue("HasContext", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)definition).a("HasContext")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)definition).getInverseValue("HasContext")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -435,23 +435,23 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The context is swapped in three steps: drop this relation from the old
 					// context's Declares set, store the new context, then add to the new context's
-					// Declares set. Both context link updates are guarded by b("Declares"), so a
+					// Declares set. Both context link updates are guarded by hasInverse("Declares"), so a
 					// context that does not report that inverse attribute is never touched.
 					// Passing null only unlinks the old context and leaves the field null.
 					IfcContext.Ifc4 oldContext = RelatingContext;
-					if (oldContext != null && ((InternalAccessClass)(object)oldContext).b("Declares") && ((InternalAccessClass)(object)oldContext).a("Declares") != null)
+					if (oldContext != null && ((InternalAccessClass)(object)oldContext).hasInverse("Declares") && ((InternalAccessClass)(object)oldContext).getInverseValue("Declares") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)oldContext).a("Declares")).remove((object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)oldContext).getInverseValue("Declares")).remove((object)this);
 					}
 					RelatingContext = (IfcContext.Ifc4)(object)ic;
 					IfcContext.Ifc4 newContext = RelatingContext;
-					if (newContext != null && ((InternalAccessClass)(object)newContext).b("Declares"))
+					if (newContext != null && ((InternalAccessClass)(object)newContext).hasInverse("Declares"))
 					{
-						if (((InternalAccessClass)(object)newContext).a("Declares") == null)
+						if (((InternalAccessClass)(object)newContext).getInverseValue("Declares") == null)
 						{
-							((InternalAccessClass)(object)newContext).a("Declares", (object)new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)newContext).setInverseValue("Declares", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)newContext).a("Declares")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)newContext).getInverseValue("Declares")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 					fireChangeEvent();
 				}
@@ -552,9 +552,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Loads the six attributes in the positional order listed by b() and c(): 0
+					// Loads the six attributes in the positional order listed by getParameterTypes() and getParameterClasses(): 0
 					// GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4 RelatingContext, 5
 					// RelatedDefinitions. Each slot is cast directly, so a wrong type at any index
 					// throws ClassCastException.
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and linkedObjects, without removing
 				// this relation from any context's or definition's back-link sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					linkedObjects = null;
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(328)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -591,7 +591,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(336)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -599,13 +599,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This entity reports no inverse attributes, so the two lookups above always throw
 				// for any name they are given.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(382)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[6]
 					{
@@ -620,9 +620,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(390)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Gives the expected type for each position in the same order as b(). Slot 1
+					// Gives the expected type for each position in the same order as getParameterTypes(). Slot 1
 					// uses the concrete IfcOwnerHistory.Ifc4.Instance class and slot 4 uses
 					// IfcContext, not the Ifc4 interface.
 					global::java.lang.Class[] array = new global::java.lang.Class[6];
@@ -747,7 +747,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -762,13 +762,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					linkedObjects = objects;
 				}

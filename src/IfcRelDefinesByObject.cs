@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Loader entry point. Positions 0..5 follow the attribute order in
-				// getParameterTypes and getAttributeTypes. The list must hold at least six entries
+				// getParameterTypes and getParameterClasses. The list must hold at least six entries
 				// with matching types, or get/cast throws.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				// Index order must stay aligned with setParameterList, getAttributeTypes and the
+				// Index order must stay aligned with setParameterList, getParameterClasses and the
 				// field order in getStepLine.
 				[LineNumberTable(382)]
 				internal sealed override string[] getParameterTypes()
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(390)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[6]
 					{
@@ -600,13 +600,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cachedAttributes;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList cached)
+				internal sealed override void setStepParameters(java.util.ArrayList cached)
 				{
 					cachedAttributes = cached;
 				}

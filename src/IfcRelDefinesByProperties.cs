@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcRelDefinesByProperties.Ifc2x3
 			{
 				/// <summary>
-				/// Holds the attribute list handed in through setList; this
+				/// Holds the attribute list handed in through setStepParameters; this
 				/// class only stores and returns it.
 				/// </summary>
 				private java.util.ArrayList orderedAttributeValues;
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				internal sealed override string[] getParameterTypes()
 				{
-					// Six entries, in file order. They must stay aligned with getAttributeTypes
+					// Six entries, in file order. They must stay aligned with getParameterClasses
 					// and with the indexes in setParameterList.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObject>", "IfcPropertySetDefinition" };
 				}
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The types of those attributes.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Position 1 names the concrete Instance class, while the others name
 					// interfaces.
@@ -509,12 +509,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber_;
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return orderedAttributeValues;
 				}
 
-				internal sealed override void setList(java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(java.util.ArrayList arraylist)
 				{
 					orderedAttributeValues = arraylist;
 				}
@@ -1220,14 +1220,14 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				internal sealed override string[] getParameterTypes()
 				{
-					// The order must match getAttributeTypes and the setParameterList indexes.
+					// The order must match getParameterClasses and the setParameterList indexes.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcPropertySetDefinitionSelect" };
 				}
 
 				/// <summary>
 				/// The types of those attributes.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinitionSelect.Ifc4>.Value };
 				}
@@ -1260,12 +1260,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber_;
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return orderedAttributeValues;
 				}
 
-				internal sealed override void setList(java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(java.util.ArrayList arraylist)
 				{
 					orderedAttributeValues = arraylist;
 				}

@@ -128,15 +128,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Only definitions that report keeping IsDefinedBy get a back reference.
 					// Others are skipped rather than made to throw.
-					if (definition != null && ((InternalAccessClass)(object)definition).b("IsDefinedBy"))
+					if (definition != null && ((InternalAccessClass)(object)definition).hasInverse("IsDefinedBy"))
 					{
 						// The inverse set is created lazily on first link, so a definition never
 						// linked has a null set here.
-						if (((InternalAccessClass)(object)definition).a("IsDefinedBy") == null)
+						if (((InternalAccessClass)(object)definition).getInverseValue("IsDefinedBy") == null)
 						{
-							((InternalAccessClass)(object)definition).a("IsDefinedBy", new SET());
+							((InternalAccessClass)(object)definition).setInverseValue("IsDefinedBy", new SET());
 						}
-						((SET)((InternalAccessClass)(object)definition).a("IsDefinedBy")).add(this);
+						((SET)((InternalAccessClass)(object)definition).getInverseValue("IsDefinedBy")).add(this);
 					}
 				}
 
@@ -170,9 +170,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Checking for a null inverse set means unlinking a definition that was never
 					// linked is a no-op.
-					if (definition != null && ((InternalAccessClass)(object)definition).b("IsDefinedBy") && ((InternalAccessClass)(object)definition).a("IsDefinedBy") != null)
+					if (definition != null && ((InternalAccessClass)(object)definition).hasInverse("IsDefinedBy") && ((InternalAccessClass)(object)definition).getInverseValue("IsDefinedBy") != null)
 					{
-						((SET)((InternalAccessClass)(object)definition).a("IsDefinedBy")).remove(this);
+						((SET)((InternalAccessClass)(object)definition).getInverseValue("IsDefinedBy")).remove(this);
 					}
 				}
 
@@ -213,25 +213,25 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(object)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("IsDefinedBy"))
+							if (((InternalAccessClass)(object)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("IsDefinedBy"))
 							{
-								if (((InternalAccessClass)(object)ifcPropertySetDefinition).a("IsDefinedBy") == null)
+								if (((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("IsDefinedBy") == null)
 								{
-									((InternalAccessClass)(object)ifcPropertySetDefinition).a("IsDefinedBy", new SET());
+									((InternalAccessClass)(object)ifcPropertySetDefinition).setInverseValue("IsDefinedBy", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).a("IsDefinedBy")).add(this);
+								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("IsDefinedBy")).add(this);
 							}
 						}
 					}
 					// The template side is linked the same way through its Defines set, and only
 					// if the template keeps that inverse.
-					if (RelatingTemplate != null && ((InternalAccessClass)(object)RelatingTemplate).b("Defines"))
+					if (RelatingTemplate != null && ((InternalAccessClass)(object)RelatingTemplate).hasInverse("Defines"))
 					{
-						if (((InternalAccessClass)(object)RelatingTemplate).a("Defines") == null)
+						if (((InternalAccessClass)(object)RelatingTemplate).getInverseValue("Defines") == null)
 						{
-							((InternalAccessClass)(object)RelatingTemplate).a("Defines", new SET());
+							((InternalAccessClass)(object)RelatingTemplate).setInverseValue("Defines", new SET());
 						}
-						((SET)((InternalAccessClass)(object)RelatingTemplate).a("Defines")).add(this);
+						((SET)((InternalAccessClass)(object)RelatingTemplate).getInverseValue("Defines")).add(this);
 					}
 				}
 
@@ -406,19 +406,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old template drops this relation from its Defines set before the new one
 					// is assigned. Reversing the order would leave both templates pointing here.
 					IfcPropertySetTemplate.Ifc4 template = RelatingTemplate;
-					if (template != null && ((InternalAccessClass)(object)template).b("Defines") && ((InternalAccessClass)(object)template).a("Defines") != null)
+					if (template != null && ((InternalAccessClass)(object)template).hasInverse("Defines") && ((InternalAccessClass)(object)template).getInverseValue("Defines") != null)
 					{
-						((SET)((InternalAccessClass)(object)template).a("Defines")).remove(this);
+						((SET)((InternalAccessClass)(object)template).getInverseValue("Defines")).remove(this);
 					}
 					RelatingTemplate = (IfcPropertySetTemplate.Ifc4)ipst;
 					template = RelatingTemplate;
-					if (template != null && ((InternalAccessClass)(object)template).b("Defines"))
+					if (template != null && ((InternalAccessClass)(object)template).hasInverse("Defines"))
 					{
-						if (((InternalAccessClass)(object)template).a("Defines") == null)
+						if (((InternalAccessClass)(object)template).getInverseValue("Defines") == null)
 						{
-							((InternalAccessClass)(object)template).a("Defines", new SET());
+							((InternalAccessClass)(object)template).setInverseValue("Defines", new SET());
 						}
-						((SET)((InternalAccessClass)(object)template).a("Defines")).add(this);
+						((SET)((InternalAccessClass)(object)template).getInverseValue("Defines")).add(this);
 					}
 					// Listeners are notified even when the same template is set again.
 					fireChangeEvent();
@@ -488,10 +488,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 185, 114, 114, 114, 114, 114, 114, 104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Indices 0 to 5 follow the attribute order of the file line, matching the
-					// type names in b() and the classes in c(). Reordering any one of these breaks
+					// type names in getParameterTypes() and the classes in getParameterClasses(). Reordering any one of these breaks
 					// parsing.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Resets every field, including listeners and the parameter list. Back references
 				// already held by other objects are left as they are.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(328)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity keeps no inverse attributes (b always returns false), so any
 					// name reaching here is rejected.
@@ -528,29 +528,29 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(336)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Same rejection for reads: no inverse attribute name is valid here.
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(382)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names in file order. They must stay aligned with c() and with
-					// the indices read in a(ArrayList).
+					// Attribute type names in file order. They must stay aligned with getParameterClasses() and with
+					// the indices read in setParameterList(ArrayList).
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcPropertySetDefinition>", "IfcPropertySetTemplate" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(390)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Expected classes per parameter position. Owner history and template are
 					// given as their Instance classes.
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -638,13 +638,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					parameterList = list;
 				}

@@ -81,15 +81,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 			public class Instance : InternalAccessClass, IfcRelDefinesByType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcRelDefines.Ifc2x3, IfcRelDefines, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelDefinesByType
 			{
-				// Holds the raw values exactly as set through b(ArrayList). It is returned
-				// unchanged by d().
+				// Holds the raw values exactly as set through setStepParameters(ArrayList). It is returned
+				// unchanged by getStepParameters().
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList stepParameters;
 
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet listeners;
 
-				// Zero until a(int) assigns a number. Both getStepLine and getStepParameter use it
+				// Zero until setStepLineNumber(int) assigns a number. Both getStepLine and getStepParameter use it
 				// as the "#n" reference.
 				private int stepLineNumber;
 
@@ -133,13 +133,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Adds this relationship to the object's IsDefinedBy set, but only when the
 					// object's b check passes for that name. A null object is skipped. The set is
 					// created lazily, the first time it is needed.
-					if (relatedObject != null && ((InternalAccessClass)relatedObject).b("IsDefinedBy"))
+					if (relatedObject != null && ((InternalAccessClass)relatedObject).hasInverse("IsDefinedBy"))
 					{
-						if (((InternalAccessClass)relatedObject).a("IsDefinedBy") == null)
+						if (((InternalAccessClass)relatedObject).getInverseValue("IsDefinedBy") == null)
 						{
-							((InternalAccessClass)relatedObject).a("IsDefinedBy", new SET());
+							((InternalAccessClass)relatedObject).setInverseValue("IsDefinedBy", new SET());
 						}
-						((SET)((InternalAccessClass)relatedObject).a("IsDefinedBy")).add(this);
+						((SET)((InternalAccessClass)relatedObject).getInverseValue("IsDefinedBy")).add(this);
 					}
 				}
 
@@ -183,9 +183,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The reverse of linkRelatedObject. If the object is null, fails the name
 					// check or has no set yet, nothing happens, so unlinking an object that was
 					// never linked is harmless.
-					if (relatedObject != null && ((InternalAccessClass)relatedObject).b("IsDefinedBy") && ((InternalAccessClass)relatedObject).a("IsDefinedBy") != null)
+					if (relatedObject != null && ((InternalAccessClass)relatedObject).hasInverse("IsDefinedBy") && ((InternalAccessClass)relatedObject).getInverseValue("IsDefinedBy") != null)
 					{
-						((SET)((InternalAccessClass)relatedObject).a("IsDefinedBy")).remove((object)this);
+						((SET)((InternalAccessClass)relatedObject).getInverseValue("IsDefinedBy")).remove((object)this);
 					}
 				}
 
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private void linkInverseAttributes()
 				{
 					// This rebuilds every back-reference from the fields as they stand. Paths that
-					// assign fields directly (the copy constructor, setParameters, a(ArrayList))
+					// assign fields directly (the copy constructor, setParameters, setParameterList(ArrayList))
 					// call it at the end, after all six fields are set. It only adds and never
 					// removes, so it does not clear links left on objects from an earlier state.
 					if (this.RelatedObjects != null)
@@ -247,25 +247,25 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcObject ifcObject;
-							if (((InternalAccessClass)(ifcObject = (IfcObject)iterator.next())).b("IsDefinedBy"))
+							if (((InternalAccessClass)(ifcObject = (IfcObject)iterator.next())).hasInverse("IsDefinedBy"))
 							{
-								if (((InternalAccessClass)ifcObject).a("IsDefinedBy") == null)
+								if (((InternalAccessClass)ifcObject).getInverseValue("IsDefinedBy") == null)
 								{
-									((InternalAccessClass)ifcObject).a("IsDefinedBy", new SET());
+									((InternalAccessClass)ifcObject).setInverseValue("IsDefinedBy", new SET());
 								}
-								((SET)((InternalAccessClass)ifcObject).a("IsDefinedBy")).add(this);
+								((SET)((InternalAccessClass)ifcObject).getInverseValue("IsDefinedBy")).add(this);
 							}
 						}
 					}
 					// The type side is linked only when a type is present. With RelatingType null,
 					// only the member links are made.
-					if (this.RelatingType != null && ((InternalAccessClass)this.RelatingType).b("ObjectTypeOf"))
+					if (this.RelatingType != null && ((InternalAccessClass)this.RelatingType).hasInverse("ObjectTypeOf"))
 					{
-						if (((InternalAccessClass)this.RelatingType).a("ObjectTypeOf") == null)
+						if (((InternalAccessClass)this.RelatingType).getInverseValue("ObjectTypeOf") == null)
 						{
-							((InternalAccessClass)this.RelatingType).a("ObjectTypeOf", new SET());
+							((InternalAccessClass)this.RelatingType).setInverseValue("ObjectTypeOf", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatingType).a("ObjectTypeOf")).add(this);
+						((SET)((InternalAccessClass)this.RelatingType).getInverseValue("ObjectTypeOf")).add(this);
 					}
 				}
 
@@ -451,19 +451,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// same type is set again, the remove and the add cancel out. A null argument
 					// leaves the relationship with no type and no back-reference.
 					IfcTypeObject.Ifc2x3 type = this.RelatingType;
-					if (type != null && ((InternalAccessClass)type).b("ObjectTypeOf") && ((InternalAccessClass)type).a("ObjectTypeOf") != null)
+					if (type != null && ((InternalAccessClass)type).hasInverse("ObjectTypeOf") && ((InternalAccessClass)type).getInverseValue("ObjectTypeOf") != null)
 					{
-						((SET)((InternalAccessClass)type).a("ObjectTypeOf")).remove((object)this);
+						((SET)((InternalAccessClass)type).getInverseValue("ObjectTypeOf")).remove((object)this);
 					}
 					this.RelatingType = (IfcTypeObject.Ifc2x3)ito;
 					type = this.RelatingType;
-					if (type != null && ((InternalAccessClass)type).b("ObjectTypeOf"))
+					if (type != null && ((InternalAccessClass)type).hasInverse("ObjectTypeOf"))
 					{
-						if (((InternalAccessClass)type).a("ObjectTypeOf") == null)
+						if (((InternalAccessClass)type).getInverseValue("ObjectTypeOf") == null)
 						{
-							((InternalAccessClass)type).a("ObjectTypeOf", new SET());
+							((InternalAccessClass)type).setInverseValue("ObjectTypeOf", new SET());
 						}
-						((SET)((InternalAccessClass)type).a("ObjectTypeOf")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)type).getInverseValue("ObjectTypeOf")).add((CloneableObject)this);
 					}
 					this.fireChangeEvent();
 				}
@@ -565,7 +565,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 5 follow the order of the arguments in the exported line:
 					// GlobalId, OwnerHistory, Name, Description, RelatedObjects, RelatingType. The
@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every field, including listeners and the stored parameter list. It
 					// does not touch back-references held by other objects.
@@ -596,10 +596,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(281)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This relationship exposes no inverse attributes of its own, so any name is
-					// rejected with a RuntimeException. b(string) returns false for every name,
+					// rejected with a RuntimeException. hasInverse(string) returns false for every name,
 					// which agrees with this.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -607,23 +607,23 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(289)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Always false, because this entity declares no inverse attributes.
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(335)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Six type names, in the same positional order as the parameters read by
-					// a(ArrayList).
+					// setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(343)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Class entries, in the same order as the names above. Positions 1 and 5 name
 					// the concrete Instance classes rather than the interfaces.
@@ -746,7 +746,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -761,13 +761,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}
@@ -1189,7 +1189,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet listeners;
 
-				// Zero until a(int) assigns it. Other records refer to this one as "#n".
+				// Zero until setStepLineNumber(int) assigns it. Other records refer to this one as "#n".
 				private int stepLineNumber;
 
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -1232,13 +1232,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The Ifc4 edition keeps the member back-reference under IsTypedBy, not
 					// IsDefinedBy. Otherwise it follows the same lazy-create rule as the 2x3
 					// edition.
-					if (relatedObject != null && ((InternalAccessClass)relatedObject).b("IsTypedBy"))
+					if (relatedObject != null && ((InternalAccessClass)relatedObject).hasInverse("IsTypedBy"))
 					{
-						if (((InternalAccessClass)relatedObject).a("IsTypedBy") == null)
+						if (((InternalAccessClass)relatedObject).getInverseValue("IsTypedBy") == null)
 						{
-							((InternalAccessClass)relatedObject).a("IsTypedBy", new SET());
+							((InternalAccessClass)relatedObject).setInverseValue("IsTypedBy", new SET());
 						}
-						((SET)((InternalAccessClass)relatedObject).a("IsTypedBy")).add(this);
+						((SET)((InternalAccessClass)relatedObject).getInverseValue("IsTypedBy")).add(this);
 					}
 				}
 
@@ -1281,9 +1281,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The reverse of linkRelatedObject for IsTypedBy. A null object, or one with
 					// no set, is left untouched.
-					if (relatedObject != null && ((InternalAccessClass)relatedObject).b("IsTypedBy") && ((InternalAccessClass)relatedObject).a("IsTypedBy") != null)
+					if (relatedObject != null && ((InternalAccessClass)relatedObject).hasInverse("IsTypedBy") && ((InternalAccessClass)relatedObject).getInverseValue("IsTypedBy") != null)
 					{
-						((SET)((InternalAccessClass)relatedObject).a("IsTypedBy")).remove((object)this);
+						((SET)((InternalAccessClass)relatedObject).getInverseValue("IsTypedBy")).remove((object)this);
 					}
 				}
 
@@ -1343,25 +1343,25 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcObject ifcObject;
-							if (((InternalAccessClass)(ifcObject = (IfcObject)iterator.next())).b("IsTypedBy"))
+							if (((InternalAccessClass)(ifcObject = (IfcObject)iterator.next())).hasInverse("IsTypedBy"))
 							{
-								if (((InternalAccessClass)ifcObject).a("IsTypedBy") == null)
+								if (((InternalAccessClass)ifcObject).getInverseValue("IsTypedBy") == null)
 								{
-									((InternalAccessClass)ifcObject).a("IsTypedBy", new SET());
+									((InternalAccessClass)ifcObject).setInverseValue("IsTypedBy", new SET());
 								}
-								((SET)((InternalAccessClass)ifcObject).a("IsTypedBy")).add(this);
+								((SET)((InternalAccessClass)ifcObject).getInverseValue("IsTypedBy")).add(this);
 							}
 						}
 					}
 					// In Ifc4, the type's back-reference is kept under Types. The 2x3 edition uses
 					// ObjectTypeOf for this.
-					if (this.RelatingType != null && ((InternalAccessClass)this.RelatingType).b("Types"))
+					if (this.RelatingType != null && ((InternalAccessClass)this.RelatingType).hasInverse("Types"))
 					{
-						if (((InternalAccessClass)this.RelatingType).a("Types") == null)
+						if (((InternalAccessClass)this.RelatingType).getInverseValue("Types") == null)
 						{
-							((InternalAccessClass)this.RelatingType).a("Types", new SET());
+							((InternalAccessClass)this.RelatingType).setInverseValue("Types", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatingType).a("Types")).add(this);
+						((SET)((InternalAccessClass)this.RelatingType).getInverseValue("Types")).add(this);
 					}
 				}
 
@@ -1537,19 +1537,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old type loses its Types entry before the new type is assigned and
 					// linked. Null is accepted on both sides.
 					IfcTypeObject.Ifc4 type = this.RelatingType;
-					if (type != null && ((InternalAccessClass)type).b("Types") && ((InternalAccessClass)type).a("Types") != null)
+					if (type != null && ((InternalAccessClass)type).hasInverse("Types") && ((InternalAccessClass)type).getInverseValue("Types") != null)
 					{
-						((SET)((InternalAccessClass)type).a("Types")).remove((object)this);
+						((SET)((InternalAccessClass)type).getInverseValue("Types")).remove((object)this);
 					}
 					this.RelatingType = (IfcTypeObject.Ifc4)ito;
 					type = this.RelatingType;
-					if (type != null && ((InternalAccessClass)type).b("Types"))
+					if (type != null && ((InternalAccessClass)type).hasInverse("Types"))
 					{
-						if (((InternalAccessClass)type).a("Types") == null)
+						if (((InternalAccessClass)type).getInverseValue("Types") == null)
 						{
-							((InternalAccessClass)type).a("Types", new SET());
+							((InternalAccessClass)type).setInverseValue("Types", new SET());
 						}
-						((SET)((InternalAccessClass)type).a("Types")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)type).getInverseValue("Types")).add((CloneableObject)this);
 					}
 					this.fireChangeEvent();
 				}
@@ -1648,7 +1648,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 5 match the argument order of the exported line. Fewer than
 					// six entries make get throw.
@@ -1661,7 +1661,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkInverseAttributes();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears all fields, the listeners and the stored parameters. Links held by
 					// other objects are left as they are.
@@ -1677,7 +1677,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(1007)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// No inverse attributes are declared here, so every name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
@@ -1686,20 +1686,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(1015)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Always false, which matches the rejecting accessors above.
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1061)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1714,7 +1714,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(1069)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Positions 1 and 5 name concrete Instance classes. The others name
 					// interfaces.
@@ -1819,7 +1819,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1832,13 +1832,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}

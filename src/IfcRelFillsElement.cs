@@ -84,21 +84,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// FillsVoids set of the building element, creating either set when it is still
 					// null. Nothing is removed here, so callers that replace a linked object must
 					// not rely on this to drop the old link.
-					if (this.RelatingOpeningElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).b("HasFillings"))
+					if (this.RelatingOpeningElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).hasInverse("HasFillings"))
 					{
 						// A null set is replaced with a new SET before adding, so the first
 						// registration on an element never fails.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).a("HasFillings") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).a("HasFillings", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).a("HasFillings")).add((global::com.solnero.step.core.CloneableObject) this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).getInverseValue("HasFillings") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).setInverseValue("HasFillings", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).getInverseValue("HasFillings")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 					// Either field may be null; each side is registered independently, so a
 					// relation with only one end still back-links that end.
-					if (this.RelatedBuildingElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).b("FillsVoids"))
+					if (this.RelatedBuildingElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).hasInverse("FillsVoids"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).a("FillsVoids") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).a("FillsVoids", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).a("FillsVoids")).add((global::com.solnero.step.core.CloneableObject) this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).getInverseValue("FillsVoids") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).setInverseValue("FillsVoids", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).getInverseValue("FillsVoids")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 				}
 				
@@ -206,8 +206,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// The removal runs only when the old element exists, b reports FillsVoids for
 					// it and a returns a non-null set, so a null or never-registered element is
 					// skipped.
-					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).b("FillsVoids") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids") != null)
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids")).remove(@this);
+					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).hasInverse("FillsVoids") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("FillsVoids") != null)
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("FillsVoids")).remove(@this);
 					// The cast requires an Ifc2x3 element; passing an element of another schema
 					// version throws InvalidCastException before any listener is told, after the
 					// old back-reference has already been removed.
@@ -217,13 +217,13 @@ namespace com.solnero.ifctoolbox.ifc
 					@this = i;
 					// Passing null clears the link: only the removal above happens and nothing is
 					// added here.
-					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).b("FillsVoids"))
+					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).hasInverse("FillsVoids"))
 					{
 						// The set on the new element is created on first use, so the first
 						// relation that targets an element also creates its FillsVoids set.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids")).add((global::com.solnero.step.core.CloneableObject) @this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("FillsVoids") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).setInverseValue("FillsVoids", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("FillsVoids")).add((global::com.solnero.step.core.CloneableObject) @this);
 					}
 					// Listeners are told only after both back-references are consistent, so a
 					// listener reading FillsVoids sees the new state.
@@ -243,8 +243,8 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcRelFillsElement.Ifc2x3.Instance @this = i;
 					// The old opening element loses this relation only if it exposes HasFillings
 					// with a non-null set; otherwise nothing is removed.
-					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).b("HasFillings") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings") != null)
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings")).remove(@this);
+					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).hasInverse("HasFillings") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("HasFillings") != null)
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("HasFillings")).remove(@this);
 					// The argument must be an Ifc2x3 opening element or the cast throws, after the
 					// old back-reference is gone.
 					this.RelatingOpeningElement = (global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.Ifc2x3) ioe;
@@ -253,11 +253,11 @@ namespace com.solnero.ifctoolbox.ifc
 					@this = i;
 					// A null argument leaves the relation without an opening element and registers
 					// nothing.
-					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).b("HasFillings"))
+					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).hasInverse("HasFillings"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings")).add((global::com.solnero.step.core.CloneableObject) @this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("HasFillings") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).setInverseValue("HasFillings", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("HasFillings")).add((global::com.solnero.step.core.CloneableObject) @this);
 					}
 					// Fired once per call, after the back-reference update on both old and new
 					// opening elements.
@@ -319,12 +319,12 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Fills the fields from a list in attribute order: 0 GlobalId, 1 OwnerHistory, 2
 				// Name, 3 Description, 4 RelatingOpeningElement, 5 RelatedBuildingElement, the
-				// same order b() names them. The list needs at least six entries or get throws; an
+				// same order getParameterTypes() names them. The list needs at least six entries or get throws; an
 				// entry of the wrong type throws on its cast. Null entries leave that field null.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{(byte)160, (byte)116, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)104})]
-				internal sealed override void  a(global::java.util.ArrayList f)
+				internal sealed override void  setParameterList(global::java.util.ArrayList f)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3) f.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3) f.get(1);
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Resets every field and drops all listeners and the inverse list. The
 				// back-references this relation put into other elements' sets are left in place.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					this.changeListeners = null;
 					this.inverseObjects = null;
@@ -356,41 +356,41 @@ namespace com.solnero.ifctoolbox.ifc
 				// one is rejected with a RuntimeException.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(259)]
-				internal sealed override void  a(string f, object g)
+				internal sealed override void  setInverseValue(string f, object g)
 				{
 					string str = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(str);
 				}
 				
 				// Reading an inverse attribute by name always throws here, for the same reason;
-				// callers must check b(name) first, which is always false for this class.
+				// callers must check hasInverse(name) first, which is always false for this class.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(267)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string str = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(str);
 				}
 				
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 				
 				// The six type names are in the same positional order as the list read by
-				// a(ArrayList) and the classes from c(); keep all three in step when changing
+				// setParameterList(ArrayList) and the classes from getParameterClasses(); keep all three in step when changing
 				// attributes.
 				[global::IKVM.Attributes.LineNumberTable(310)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcOpeningElement", "IfcElement"};
 				}
 				
-				// Index-aligned with b(): entry 4 names the opening element type and entry 5 the
+				// Index-aligned with getParameterTypes(): entry 4 names the opening element type and entry 5 the
 				// element type.
 				[global::IKVM.Attributes.LineNumberTable(318)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcElement>.Value};
 				}
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Stores the number this object is written under; until it is called the number is
 				// 0, and both getStepLine and getStepParameter print that value.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void  a(int id)
+				internal sealed override void  setStepLineNumber(int id)
 				{
 					stepLineNumber = id;
 				}
@@ -456,14 +456,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.inverseObjects;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(global::java.util.ArrayList inverse)
+				internal sealed override void  setStepParameters(global::java.util.ArrayList inverse)
 				{
 					this.inverseObjects = inverse;
 				}
@@ -702,17 +702,17 @@ namespace com.solnero.ifctoolbox.ifc
 				(byte)151, (byte)154, (byte)191, (byte)2})]
 				private void  registerInverses()
 				{
-					if (this.RelatingOpeningElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).b("HasFillings"))
+					if (this.RelatingOpeningElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).hasInverse("HasFillings"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).a("HasFillings") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).a("HasFillings", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).a("HasFillings")).add((global::com.solnero.step.core.CloneableObject) this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).getInverseValue("HasFillings") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).setInverseValue("HasFillings", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatingOpeningElement).getInverseValue("HasFillings")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
-					if (this.RelatedBuildingElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).b("FillsVoids"))
+					if (this.RelatedBuildingElement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).hasInverse("FillsVoids"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).a("FillsVoids") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).a("FillsVoids", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).a("FillsVoids")).add((global::com.solnero.step.core.CloneableObject) this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).getInverseValue("FillsVoids") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).setInverseValue("FillsVoids", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) this.RelatedBuildingElement).getInverseValue("FillsVoids")).add((global::com.solnero.step.core.CloneableObject) this);
 					}
 				}
 				
@@ -816,21 +816,21 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcRelFillsElement.Ifc4.Instance @this = i;
 					// Skipped when there is no old element, when b does not report FillsVoids for
 					// it, or when a returns no set for it.
-					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).b("FillsVoids") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids") != null)
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids")).remove(@this);
+					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).hasInverse("FillsVoids") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("FillsVoids") != null)
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("FillsVoids")).remove(@this);
 					// The argument must be an Ifc4 element, otherwise the cast throws after the
 					// old back-reference was removed.
 					this.RelatedBuildingElement = (global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc4) ie;
 					i = this;
 					g = this.RelatedBuildingElement;
 					@this = i;
-					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).b("FillsVoids"))
+					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).hasInverse("FillsVoids"))
 					{
 						// The set is created when missing; setting the same element again leaves
 						// this relation in it once.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("FillsVoids")).add((global::com.solnero.step.core.CloneableObject) @this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("FillsVoids") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).setInverseValue("FillsVoids", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("FillsVoids")).add((global::com.solnero.step.core.CloneableObject) @this);
 					}
 					// Notification comes last, after both old and new elements are updated.
 					fireChangeEvent();
@@ -847,18 +847,18 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcRelFillsElement.Ifc4.Instance i = this;
 					global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.Ifc4 g = this.RelatingOpeningElement;
 					global::com.solnero.ifctoolbox.ifc.IfcRelFillsElement.Ifc4.Instance @this = i;
-					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).b("HasFillings") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings") != null)
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings")).remove(@this);
+					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).hasInverse("HasFillings") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("HasFillings") != null)
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("HasFillings")).remove(@this);
 					// Needs an Ifc4 opening element; a null argument just unlinks.
 					this.RelatingOpeningElement = (global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.Ifc4) ioe;
 					i = this;
 					g = this.RelatingOpeningElement;
 					@this = i;
-					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).b("HasFillings"))
+					if (g != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).hasInverse("HasFillings"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings") == null)
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings", (object) new global::com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("HasFillings")).add((global::com.solnero.step.core.CloneableObject) @this);
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("HasFillings") == null)
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).setInverseValue("HasFillings", (object) new global::com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("HasFillings")).add((global::com.solnero.step.core.CloneableObject) @this);
 					}
 					fireChangeEvent();
 				}
@@ -911,12 +911,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// List order is 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4
-				// RelatingOpeningElement, 5 RelatedBuildingElement, matching b() and c(). Fewer
+				// RelatingOpeningElement, 5 RelatedBuildingElement, matching getParameterTypes() and getParameterClasses(). Fewer
 				// than six entries or a wrong type throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{(byte)162, (byte)183, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)104})]
-				internal sealed override void  a(global::java.util.ArrayList f)
+				internal sealed override void  setParameterList(global::java.util.ArrayList f)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) f.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) f.get(1);
@@ -930,7 +930,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Clears fields, listeners and the inverse list; back-references already added to
 				// other elements stay there.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					this.changeListeners = null;
 					this.inverseObjects = null;
@@ -946,37 +946,37 @@ namespace com.solnero.ifctoolbox.ifc
 				// RuntimeException.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(838)]
-				internal sealed override void  a(string f, object g)
+				internal sealed override void  setInverseValue(string f, object g)
 				{
 					string str = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(str);
 				}
 				
-				// Always throws; b(name) is always false here, so callers checking it first never
+				// Always throws; hasInverse(name) is always false here, so callers checking it first never
 				// reach this.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(846)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string str = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(str);
 				}
 				
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 				
-				// Positional order must stay aligned with a(ArrayList) and c().
+				// Positional order must stay aligned with setParameterList(ArrayList) and getParameterClasses().
 				[global::IKVM.Attributes.LineNumberTable(889)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcOpeningElement", "IfcElement"};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(897)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcElement>.Value};
 				}
@@ -1020,7 +1020,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Until set, the number is 0 and is printed as "#0".
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void  a(int id)
+				internal sealed override void  setStepLineNumber(int id)
 				{
 					stepLineNumber = id;
 				}
@@ -1036,14 +1036,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.inverseObjects;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(global::java.util.ArrayList inverse)
+				internal sealed override void  setStepParameters(global::java.util.ArrayList inverse)
 				{
 					this.inverseObjects = inverse;
 				}

@@ -106,17 +106,17 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 private void registerInverses()
                 {
-                    if (this.RelatedSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).b("HasInteractionReqsFrom")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).a("HasInteractionReqsFrom") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).a("HasInteractionReqsFrom", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatedSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).hasInverse("HasInteractionReqsFrom")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).getInverseValue("HasInteractionReqsFrom") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).setInverseValue("HasInteractionReqsFrom", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).a("HasInteractionReqsFrom")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).getInverseValue("HasInteractionReqsFrom")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
-                    if (this.RelatingSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).b("HasInteractionReqsTo")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).a("HasInteractionReqsTo") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).a("HasInteractionReqsTo", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).hasInverse("HasInteractionReqsTo")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).getInverseValue("HasInteractionReqsTo") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).setInverseValue("HasInteractionReqsTo", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).a("HasInteractionReqsTo")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).getInverseValue("HasInteractionReqsTo")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -224,30 +224,30 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRelatedSpaceProgram(global::com.solnero.ifctoolbox.ifc.IfcSpaceProgram isp)
                 {
-                    if (this.RelatedSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).b("HasInteractionReqsFrom") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).a("HasInteractionReqsFrom") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).a("HasInteractionReqsFrom")).remove((object)this);
+                    if (this.RelatedSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).hasInverse("HasInteractionReqsFrom") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).getInverseValue("HasInteractionReqsFrom") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).getInverseValue("HasInteractionReqsFrom")).remove((object)this);
                     }
                     this.RelatedSpaceProgram = (global::com.solnero.ifctoolbox.ifc.IfcSpaceProgram.Ifc2x3)isp;
-                    if (this.RelatedSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).b("HasInteractionReqsFrom")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).a("HasInteractionReqsFrom") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).a("HasInteractionReqsFrom", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatedSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).hasInverse("HasInteractionReqsFrom")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).getInverseValue("HasInteractionReqsFrom") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).setInverseValue("HasInteractionReqsFrom", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).a("HasInteractionReqsFrom")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatedSpaceProgram).getInverseValue("HasInteractionReqsFrom")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
 
                 public virtual void setRelatingSpaceProgram(global::com.solnero.ifctoolbox.ifc.IfcSpaceProgram isp)
                 {
-                    if (this.RelatingSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).b("HasInteractionReqsTo") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).a("HasInteractionReqsTo") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).a("HasInteractionReqsTo")).remove((object)this);
+                    if (this.RelatingSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).hasInverse("HasInteractionReqsTo") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).getInverseValue("HasInteractionReqsTo") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).getInverseValue("HasInteractionReqsTo")).remove((object)this);
                     }
                     this.RelatingSpaceProgram = (global::com.solnero.ifctoolbox.ifc.IfcSpaceProgram.Ifc2x3)isp;
-                    if (this.RelatingSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).b("HasInteractionReqsTo")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).a("HasInteractionReqsTo") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).a("HasInteractionReqsTo", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingSpaceProgram != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).hasInverse("HasInteractionReqsTo")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).getInverseValue("HasInteractionReqsTo") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).setInverseValue("HasInteractionReqsTo", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).a("HasInteractionReqsTo")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingSpaceProgram).getInverseValue("HasInteractionReqsTo")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -322,24 +322,24 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.RelatingSpaceProgram = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -354,7 +354,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -420,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -430,12 +430,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

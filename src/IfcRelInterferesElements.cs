@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Indices 0 to 8 follow the attribute order of the file line: GlobalId,
 					// OwnerHistory, Name, Description, RelatingElement, RelatedElement,
 					// InterferenceGeometry, InterferenceType, ImpliedOrder. This order must match
-					// getParameterTypes, getAttributeTypes and getStepLine. The list must
+					// getParameterTypes, getParameterClasses and getStepLine. The list must
 					// hold at least nine entries, or get throws.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)executableTokenList.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)executableTokenList.get(1);
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(423)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[9]
 					{
@@ -586,13 +586,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(global::java.util.ArrayList executableTokenList)
+				internal sealed override void setStepParameters(global::java.util.ArrayList executableTokenList)
 				{
 					stepParameterList = executableTokenList;
 				}

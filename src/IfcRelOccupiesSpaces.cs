@@ -105,13 +105,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A null object is ignored. The back-link set is created lazily, so an object
 					// that was never assigned starts with a null slot rather than an empty set.
-					if (objectDefinition != null && ((InternalAccessClass)(object)objectDefinition).b("HasAssignments"))
+					if (objectDefinition != null && ((InternalAccessClass)(object)objectDefinition).hasInverse("HasAssignments"))
 					{
-						if (((InternalAccessClass)(object)objectDefinition).a("HasAssignments") == null)
+						if (((InternalAccessClass)(object)objectDefinition).getInverseValue("HasAssignments") == null)
 						{
-							((InternalAccessClass)(object)objectDefinition).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)objectDefinition).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)objectDefinition).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)objectDefinition).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -138,9 +138,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Nothing is removed when the object has no back-link set yet. An empty set is
 					// not replaced by null.
-					if (objectDefinition != null && ((InternalAccessClass)(object)objectDefinition).b("HasAssignments") && ((InternalAccessClass)(object)objectDefinition).a("HasAssignments") != null)
+					if (objectDefinition != null && ((InternalAccessClass)(object)objectDefinition).hasInverse("HasAssignments") && ((InternalAccessClass)(object)objectDefinition).getInverseValue("HasAssignments") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)objectDefinition).a("HasAssignments")).remove((object)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)objectDefinition).getInverseValue("HasAssignments")).remove((object)this);
 					}
 				}
 				
@@ -173,26 +173,26 @@ namespace com.solnero.ifctoolbox.ifc
 							// Unlike connectRelatedObject, this loop has no null check on
 							// elements, so a null entry in RelatedObjects throws here.
 							global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition objectDefinition = (global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition)iterator.next();
-							// Objects for which b("HasAssignments") is false are skipped and get
+							// Objects for which hasInverse("HasAssignments") is false are skipped and get
 							// no back-link.
-							if (((InternalAccessClass)(object)objectDefinition).b("HasAssignments"))
+							if (((InternalAccessClass)(object)objectDefinition).hasInverse("HasAssignments"))
 							{
-								if (((InternalAccessClass)(object)objectDefinition).a("HasAssignments") == null)
+								if (((InternalAccessClass)(object)objectDefinition).getInverseValue("HasAssignments") == null)
 								{
-									((InternalAccessClass)(object)objectDefinition).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+									((InternalAccessClass)(object)objectDefinition).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)objectDefinition).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((InternalAccessClass)(object)objectDefinition).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
-					// The actor is linked only when b("IsActingUpon") is true for it.
-					if (this.RelatingActor != null && ((InternalAccessClass)(object)this.RelatingActor).b("IsActingUpon"))
+					// The actor is linked only when hasInverse("IsActingUpon") is true for it.
+					if (this.RelatingActor != null && ((InternalAccessClass)(object)this.RelatingActor).hasInverse("IsActingUpon"))
 					{
-						if (((InternalAccessClass)(object)this.RelatingActor).a("IsActingUpon") == null)
+						if (((InternalAccessClass)(object)this.RelatingActor).getInverseValue("IsActingUpon") == null)
 						{
-							((InternalAccessClass)(object)this.RelatingActor).a("IsActingUpon", (object)new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.RelatingActor).setInverseValue("IsActingUpon", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)this.RelatingActor).a("IsActingUpon")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)this.RelatingActor).getInverseValue("IsActingUpon")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -344,23 +344,23 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcRelOccupiesSpaces.Ifc2x3.Instance oldRelation = instance;
 					// The removal runs only if the old actor reports "IsActingUpon" and already
 					// holds a set.
-					if (oldActor != null && ((InternalAccessClass)(object)oldActor).b("IsActingUpon") && ((InternalAccessClass)(object)oldActor).a("IsActingUpon") != null)
+					if (oldActor != null && ((InternalAccessClass)(object)oldActor).hasInverse("IsActingUpon") && ((InternalAccessClass)(object)oldActor).getInverseValue("IsActingUpon") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)oldActor).a("IsActingUpon")).remove((object)oldRelation);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)oldActor).getInverseValue("IsActingUpon")).remove((object)oldRelation);
 					}
 					this.RelatingActor = (IfcActor.Ifc2x3)ia;
 					IfcRelOccupiesSpaces.Ifc2x3.Instance newInstance = this;
 					global::com.solnero.ifctoolbox.ifc.IfcActor.Ifc2x3 newActor = this.RelatingActor;
 					global::com.solnero.ifctoolbox.ifc.IfcRelOccupiesSpaces.Ifc2x3.Instance newRelation = newInstance;
 					// The new actor's set is created on first use. An actor for which
-					// b("IsActingUpon") is false keeps no back-link.
-					if (newActor != null && ((InternalAccessClass)(object)newActor).b("IsActingUpon"))
+					// hasInverse("IsActingUpon") is false keeps no back-link.
+					if (newActor != null && ((InternalAccessClass)(object)newActor).hasInverse("IsActingUpon"))
 					{
-						if (((InternalAccessClass)(object)newActor).a("IsActingUpon") == null)
+						if (((InternalAccessClass)(object)newActor).getInverseValue("IsActingUpon") == null)
 						{
-							((InternalAccessClass)(object)newActor).a("IsActingUpon", (object)new global::com.solnero.step.core.SET());
+							((InternalAccessClass)(object)newActor).setInverseValue("IsActingUpon", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)newActor).a("IsActingUpon")).add((global::com.solnero.step.core.CloneableObject)newRelation);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)(object)newActor).getInverseValue("IsActingUpon")).add((global::com.solnero.step.core.CloneableObject)newRelation);
 					}
 					this.fireChangeEvent();
 				}
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 165, 114, 114, 114, 114, 114, 114, 114, 114, 104 })]
-				internal override sealed void a(global::java.util.ArrayList arrayList)
+				internal override sealed void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.connectInverses();
 				}
 				
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					this.ifcModelObjectChangedListeners = null;
 					this.ifcModelAttributes = null;
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(312)]
-				internal override sealed void a(string s, object obj)
+				internal override sealed void setInverseValue(string s, object obj)
 				{
 					string invString = new StringBuilder("Unknown inverse attribute: ").append(s).toString();
 					throw new RuntimeException(invString);
@@ -451,21 +451,21 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(320)]
-				internal override sealed object a(string s)
+				internal override sealed object getInverseValue(string s)
 				{
 					string invString = new StringBuilder("Unknown inverse attribute: ").append(s).toString();
 					throw new RuntimeException(invString);
 				}
 				
 				// Always false, because this type has no inverse attributes. Code that asks
-				// b(name) first never reaches the throwing a(name) overloads.
-				internal override sealed bool b(string s)
+				// hasInverse(name) first never reaches the throwing getInverseValue(name) overloads.
+				internal override sealed bool hasInverse(string s)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(366)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(374)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -504,8 +504,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each STEP line has the form "#<stepLine>= IFCRELOCCUPIESSPACES(a1,...,a8);".
 					// The eight attributes are written in a fixed order: GlobalId, OwnerHistory,
 					// Name, Description, RelatedObjects, RelatedObjectsType, RelatingActor,
-					// ActingRole. This order matches the indices read in a(ArrayList), the type
-					// names in b() and the classes in c(). Changing one of these without the
+					// ActingRole. This order matches the indices read in setParameterList(ArrayList), the type
+					// names in getParameterTypes() and the classes in getParameterClasses(). Changing one of these without the
 					// others breaks the round trip.
 					string text = global::java.lang.String.instancehelper_concat(new StringBuilder("#").append(this.stepLine).append("= ").toString(), "IFCRELOCCUPIESSPACES(");
 					// An unset attribute is written as "$". For example, a relation with stepLine
@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the number that getStepLine, getStepParameter and toString print. Those
 				// methods read it; none of them assign it.
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					this.stepLine = lineNumber;
 				}
@@ -597,13 +597,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return this.ifcModelAttributes;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList arrayList)
+				internal override sealed void setStepParameters(global::java.util.ArrayList arrayList)
 				{
 					this.ifcModelAttributes = arrayList;
 				}

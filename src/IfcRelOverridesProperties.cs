@@ -392,12 +392,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override string[] getParameterTypes()
 				{
-					// Order and count must match getAttributeTypes, setParameterList and the parameter order
+					// Order and count must match getParameterClasses, setParameterList and the parameter order
 					// in getStepLine.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObject>", "IfcPropertySetDefinition", "SET<IfcProperty>" };
 				}
 
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -491,12 +491,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return objChanges;
 				}
 
-				internal sealed override void setList(java.util.ArrayList changes)
+				internal sealed override void setStepParameters(java.util.ArrayList changes)
 				{
 					objChanges = changes;
 				}

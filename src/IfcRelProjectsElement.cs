@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Listed in the same order as getParameterTypes and the parameters of
 				// setParameterList. Index i of each array describes the same attribute.
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -417,12 +417,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + lineno;
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return list;
 				}
 
-				internal sealed override void setList(java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(java.util.ArrayList arraylist)
 				{
 					list = arraylist;
 				}
@@ -881,7 +881,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
@@ -959,12 +959,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + lineno;
 				}
 
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return list;
 				}
 
-				internal sealed override void setList(java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(java.util.ArrayList arraylist)
 				{
 					list = arraylist;
 				}

@@ -77,7 +77,7 @@ public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInte
 public class Instance : InternalAccessClass, IfcRelReferencedInSpatialStructure.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelConnects.Ifc2x3, IfcRelConnects, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelReferencedInSpatialStructure
 {
         
-        // Raw parameters kept for d() and b(list). This class only stores the list and never reads
+        // Raw parameters kept for getStepParameters() and setStepParameters(list). This class only stores the list and never reads
         // it.
         [global::IKVM.Attributes.Signature( "Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;" )]
 private global::java.util.ArrayList parameterList;
@@ -111,13 +111,13 @@ private global::java.util.ArrayList parameterList;
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 5, 131, 146, 146, 149, 188 })]
         private void addToReferencedInStructures(IfcProduct.Ifc2x3 product)
         {
-            if (product != null && ((InternalAccessClass)(object)product).b("ReferencedInStructures"))
+            if (product != null && ((InternalAccessClass)(object)product).hasInverse("ReferencedInStructures"))
             {
-                if (((InternalAccessClass)(object)product).a("ReferencedInStructures") == null)
+                if (((InternalAccessClass)(object)product).getInverseValue("ReferencedInStructures") == null)
                 {
-                    ((InternalAccessClass)(object)product).a("ReferencedInStructures", (object)new global::com.solnero.step.core.SET());
+                    ((InternalAccessClass)(object)product).setInverseValue("ReferencedInStructures", (object)new global::com.solnero.step.core.SET());
                 }
-                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)product).a("ReferencedInStructures")).@add((global::com.solnero.step.core.CloneableObject)this);
+                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)product).getInverseValue("ReferencedInStructures")).@add((global::com.solnero.step.core.CloneableObject)this);
             }
         }
         
@@ -141,9 +141,9 @@ private global::java.util.ArrayList parameterList;
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 32, 131, 146, 146, 220 })]
         private void removeFromReferencedInStructures(IfcProduct.Ifc2x3 product)
         {
-            if (product != null && ((InternalAccessClass)(object)product).b("ReferencedInStructures") && ((InternalAccessClass)(object)product).a("ReferencedInStructures") != null)
+            if (product != null && ((InternalAccessClass)(object)product).hasInverse("ReferencedInStructures") && ((InternalAccessClass)(object)product).getInverseValue("ReferencedInStructures") != null)
             {
-                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)product).a("ReferencedInStructures")).@remove((object)this);
+                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)product).getInverseValue("ReferencedInStructures")).@remove((object)this);
             }
         }
         
@@ -176,27 +176,27 @@ private global::java.util.ArrayList parameterList;
                     // Each element is dereferenced with no null test, so the set must not hold a
                     // null here. The link is added only when the product reports that it has a
                     // ReferencedInStructures attribute.
-                    if (((InternalAccessClass)(object)(ifcProduct = (IfcProduct)(object)iterator.next())).b("ReferencedInStructures"))
+                    if (((InternalAccessClass)(object)(ifcProduct = (IfcProduct)(object)iterator.next())).hasInverse("ReferencedInStructures"))
                     {
                         // The back-link set on the product is created on first use, so a product
                         // with no references may still hold null there.
-                        if (((InternalAccessClass)(object)ifcProduct).a("ReferencedInStructures") == null)
+                        if (((InternalAccessClass)(object)ifcProduct).getInverseValue("ReferencedInStructures") == null)
                         {
-                            ((InternalAccessClass)(object)ifcProduct).a("ReferencedInStructures", (object)new com.solnero.step.core.SET());
+                            ((InternalAccessClass)(object)ifcProduct).setInverseValue("ReferencedInStructures", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcProduct).a("ReferencedInStructures")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcProduct).getInverseValue("ReferencedInStructures")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
             }
             // The structure side is linked only when a structure is set and it reports a
             // ReferencesElements attribute. Null RelatingStructure is simply skipped.
-            if (RelatingStructure != null && ((InternalAccessClass)(object)RelatingStructure).b("ReferencesElements"))
+            if (RelatingStructure != null && ((InternalAccessClass)(object)RelatingStructure).hasInverse("ReferencesElements"))
             {
-                if (((InternalAccessClass)(object)RelatingStructure).a("ReferencesElements") == null)
+                if (((InternalAccessClass)(object)RelatingStructure).getInverseValue("ReferencesElements") == null)
                 {
-                    ((InternalAccessClass)(object)RelatingStructure).a("ReferencesElements", (object)new com.solnero.step.core.SET());
+                    ((InternalAccessClass)(object)RelatingStructure).setInverseValue("ReferencesElements", (object)new com.solnero.step.core.SET());
                 }
-                ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingStructure).a("ReferencesElements")).@add((com.solnero.step.core.CloneableObject)this);
+                ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingStructure).getInverseValue("ReferencesElements")).@add((com.solnero.step.core.CloneableObject)this);
             }
         }
         
@@ -308,9 +308,9 @@ private global::java.util.ArrayList parameterList;
             IfcSpatialStructureElement.Ifc2x3 ifcSpatialStructureElement = RelatingStructure;
             // Removal needs the old structure, its ReferencesElements attribute and a non-null
             // set. If any of these is missing, nothing is unlinked.
-            if (ifcSpatialStructureElement != null && ((InternalAccessClass)(object)ifcSpatialStructureElement).b("ReferencesElements") && ((InternalAccessClass)(object)ifcSpatialStructureElement).a("ReferencesElements") != null)
+            if (ifcSpatialStructureElement != null && ((InternalAccessClass)(object)ifcSpatialStructureElement).hasInverse("ReferencesElements") && ((InternalAccessClass)(object)ifcSpatialStructureElement).getInverseValue("ReferencesElements") != null)
             {
-                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)ifcSpatialStructureElement).a("ReferencesElements")).@remove((object)this);
+                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)ifcSpatialStructureElement).getInverseValue("ReferencesElements")).@remove((object)this);
             }
             // Setting the same structure again first removes and then re-adds the link, so the net
             // result is unchanged apart from the change event.
@@ -318,13 +318,13 @@ private global::java.util.ArrayList parameterList;
             ifcSpatialStructureElement = RelatingStructure;
             // A null argument detaches the relation from any structure. Only the removal above
             // takes effect.
-            if (ifcSpatialStructureElement != null && ((InternalAccessClass)(object)ifcSpatialStructureElement).b("ReferencesElements"))
+            if (ifcSpatialStructureElement != null && ((InternalAccessClass)(object)ifcSpatialStructureElement).hasInverse("ReferencesElements"))
             {
-                if (((InternalAccessClass)(object)ifcSpatialStructureElement).a("ReferencesElements") == null)
+                if (((InternalAccessClass)(object)ifcSpatialStructureElement).getInverseValue("ReferencesElements") == null)
                 {
-                    ((InternalAccessClass)(object)ifcSpatialStructureElement).a("ReferencesElements", (object)new global::com.solnero.step.core.SET());
+                    ((InternalAccessClass)(object)ifcSpatialStructureElement).setInverseValue("ReferencesElements", (object)new global::com.solnero.step.core.SET());
                 }
-                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)ifcSpatialStructureElement).a("ReferencesElements")).@add((global::com.solnero.step.core.CloneableObject)this);
+                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)ifcSpatialStructureElement).getInverseValue("ReferencesElements")).@add((global::com.solnero.step.core.CloneableObject)this);
             }
             fireChangeEvent();
         }
@@ -384,10 +384,10 @@ private global::java.util.ArrayList parameterList;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Signature( "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 171, 114, 114, 114, 114, 114, 114, 104 })]
-        internal sealed override void a(global::java.util.ArrayList parameters)
+        internal sealed override void setParameterList(global::java.util.ArrayList parameters)
         {
             // Positions 0 to 5 follow the same order as the parameters in getStepLine, the names
-            // in b() and the classes in c(). Changing one order without the others assigns values
+            // in getParameterTypes() and the classes in getParameterClasses(). Changing one order without the others assigns values
             // to the wrong fields or makes a cast fail.
             GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.@get(0);
             OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.@get(1);
@@ -404,7 +404,7 @@ private global::java.util.ArrayList parameterList;
         
         // Drops every reference held by this object, including listeners and the stored parameter
         // list. Back-link sets on products and structures are left as they are.
-        internal sealed override void a()
+        internal sealed override void reset()
         {
             listeners = null;
             parameterList = null;
@@ -418,7 +418,7 @@ private global::java.util.ArrayList parameterList;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable((ushort)314)]
-        internal sealed override void a(string attributeName, object value)
+        internal sealed override void setInverseValue(string attributeName, object value)
         {
             // This entity defines no inverse attributes of its own, so any name given to the
             // setter throws.
@@ -428,15 +428,15 @@ private global::java.util.ArrayList parameterList;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable((ushort)322)]
-        internal sealed override object a(string attributeName)
+        internal sealed override object getInverseValue(string attributeName)
         {
             // Any name given to the getter throws for the same reason. Callers are expected to
-            // check b(name) first, and that check always returns false here.
+            // check hasInverse(name) first, and that check always returns false here.
             string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
             throw new global::java.lang.RuntimeException(message);
         }
         
-        internal sealed override bool b(string attributeName)
+        internal sealed override bool hasInverse(string attributeName)
         {
             // Always false, so this class never reports an inverse attribute. Code that guards on
             // it never reaches the throwing accessors above.
@@ -444,7 +444,7 @@ private global::java.util.ArrayList parameterList;
         }
         
         [global::IKVM.Attributes.LineNumberTable((ushort)368)]
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
             // Declared types of the six explicit parameters, in file order. Index 4 is the product
             // set and index 5 is the relating structure.
@@ -453,9 +453,9 @@ private global::java.util.ArrayList parameterList;
         
         [global::IKVM.Attributes.Signature( "()[Ljava/lang/Class<*>;" )]
         [global::IKVM.Attributes.LineNumberTable((ushort)376)]
-        internal sealed override global::java.lang.Class[] c()
+        internal sealed override global::java.lang.Class[] getParameterClasses()
         {
-            // Classes in the same order as b(). Index 1 names the concrete OwnerHistory instance
+            // Classes in the same order as getParameterTypes(). Index 1 names the concrete OwnerHistory instance
             // class, and index 5 names the unversioned structure interface.
             return new global::java.lang.Class[6] { global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcGloballyUniqueId.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcOwnerHistory.Ifc2x3.Instance).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcLabel.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcText.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.SET).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcSpatialStructureElement).TypeHandle) };
         }
@@ -523,7 +523,7 @@ private global::java.util.ArrayList parameterList;
             return ifcRelReferencedInSpatialStructure + ");";
         }
         
-        internal sealed override void a(int next)
+        internal sealed override void setStepLineNumber(int next)
         {
             // Sets the number that both getStepLine and getStepParameter print. It stays 0 until
             // assigned.
@@ -540,13 +540,13 @@ private global::java.util.ArrayList parameterList;
         }
         
         [global::IKVM.Attributes.Signature( "()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;" )]
-        internal sealed override global::java.util.ArrayList d()
+        internal sealed override global::java.util.ArrayList getStepParameters()
         {
             return parameterList;
         }
         
         [global::IKVM.Attributes.Signature( "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
-        internal sealed override void b(global::java.util.ArrayList list)
+        internal sealed override void setStepParameters(global::java.util.ArrayList list)
         {
             parameterList = list;
         }
@@ -907,13 +907,13 @@ private global::java.util.ArrayList parameterList;
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 219, 131, 146, 146, 149, 188 })]
         private void addToReferencedInStructures(IfcProduct.Ifc4 product)
         {
-            if (product != null && ((InternalAccessClass)(object)product).b("ReferencedInStructures"))
+            if (product != null && ((InternalAccessClass)(object)product).hasInverse("ReferencedInStructures"))
             {
-                if (((InternalAccessClass)(object)product).a("ReferencedInStructures") == null)
+                if (((InternalAccessClass)(object)product).getInverseValue("ReferencedInStructures") == null)
                 {
-                    ((InternalAccessClass)(object)product).a("ReferencedInStructures", (object)new global::com.solnero.step.core.SET());
+                    ((InternalAccessClass)(object)product).setInverseValue("ReferencedInStructures", (object)new global::com.solnero.step.core.SET());
                 }
-                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)product).a("ReferencedInStructures")).@add((global::com.solnero.step.core.CloneableObject)this);
+                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)product).getInverseValue("ReferencedInStructures")).@add((global::com.solnero.step.core.CloneableObject)this);
             }
         }
         
@@ -937,9 +937,9 @@ private global::java.util.ArrayList parameterList;
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 246, 131, 146, 146, 220 })]
         private void removeFromReferencedInStructures(IfcProduct.Ifc4 product)
         {
-            if (product != null && ((InternalAccessClass)(object)product).b("ReferencedInStructures") && ((InternalAccessClass)(object)product).a("ReferencedInStructures") != null)
+            if (product != null && ((InternalAccessClass)(object)product).hasInverse("ReferencedInStructures") && ((InternalAccessClass)(object)product).getInverseValue("ReferencedInStructures") != null)
             {
-                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)product).a("ReferencedInStructures")).@remove((object)this);
+                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)product).getInverseValue("ReferencedInStructures")).@remove((object)this);
             }
         }
         
@@ -971,25 +971,25 @@ private global::java.util.ArrayList parameterList;
                     IfcProduct ifcProduct;
                     // Each element is dereferenced without a null test. It is linked only when it
                     // reports a ReferencedInStructures attribute.
-                    if (((InternalAccessClass)(object)(ifcProduct = (IfcProduct)(object)iterator.next())).b("ReferencedInStructures"))
+                    if (((InternalAccessClass)(object)(ifcProduct = (IfcProduct)(object)iterator.next())).hasInverse("ReferencedInStructures"))
                     {
-                        if (((InternalAccessClass)(object)ifcProduct).a("ReferencedInStructures") == null)
+                        if (((InternalAccessClass)(object)ifcProduct).getInverseValue("ReferencedInStructures") == null)
                         {
-                            ((InternalAccessClass)(object)ifcProduct).a("ReferencedInStructures", (object)new com.solnero.step.core.SET());
+                            ((InternalAccessClass)(object)ifcProduct).setInverseValue("ReferencedInStructures", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcProduct).a("ReferencedInStructures")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcProduct).getInverseValue("ReferencedInStructures")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
             }
             // The structure side is linked only when a structure is set and it reports
             // ReferencesElements.
-            if (RelatingStructure != null && ((InternalAccessClass)(object)RelatingStructure).b("ReferencesElements"))
+            if (RelatingStructure != null && ((InternalAccessClass)(object)RelatingStructure).hasInverse("ReferencesElements"))
             {
-                if (((InternalAccessClass)(object)RelatingStructure).a("ReferencesElements") == null)
+                if (((InternalAccessClass)(object)RelatingStructure).getInverseValue("ReferencesElements") == null)
                 {
-                    ((InternalAccessClass)(object)RelatingStructure).a("ReferencesElements", (object)new com.solnero.step.core.SET());
+                    ((InternalAccessClass)(object)RelatingStructure).setInverseValue("ReferencesElements", (object)new com.solnero.step.core.SET());
                 }
-                ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingStructure).a("ReferencesElements")).@add((com.solnero.step.core.CloneableObject)this);
+                ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingStructure).getInverseValue("ReferencesElements")).@add((com.solnero.step.core.CloneableObject)this);
             }
         }
         
@@ -1092,21 +1092,21 @@ private global::java.util.ArrayList parameterList;
             // The old spatial element is captured so this relation can be removed from its
             // ReferencesElements set before the field changes.
             IfcSpatialElement.Ifc4 ifcSpatialElement = RelatingStructure;
-            if (ifcSpatialElement != null && ((InternalAccessClass)(object)ifcSpatialElement).b("ReferencesElements") && ((InternalAccessClass)(object)ifcSpatialElement).a("ReferencesElements") != null)
+            if (ifcSpatialElement != null && ((InternalAccessClass)(object)ifcSpatialElement).hasInverse("ReferencesElements") && ((InternalAccessClass)(object)ifcSpatialElement).getInverseValue("ReferencesElements") != null)
             {
-                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)ifcSpatialElement).a("ReferencesElements")).@remove((object)this);
+                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)ifcSpatialElement).getInverseValue("ReferencesElements")).@remove((object)this);
             }
             // Passing null only detaches. Passing the same element removes the link and then adds
             // it back.
             RelatingStructure = (IfcSpatialElement.Ifc4)(object)ise;
             ifcSpatialElement = RelatingStructure;
-            if (ifcSpatialElement != null && ((InternalAccessClass)(object)ifcSpatialElement).b("ReferencesElements"))
+            if (ifcSpatialElement != null && ((InternalAccessClass)(object)ifcSpatialElement).hasInverse("ReferencesElements"))
             {
-                if (((InternalAccessClass)(object)ifcSpatialElement).a("ReferencesElements") == null)
+                if (((InternalAccessClass)(object)ifcSpatialElement).getInverseValue("ReferencesElements") == null)
                 {
-                    ((InternalAccessClass)(object)ifcSpatialElement).a("ReferencesElements", (object)new global::com.solnero.step.core.SET());
+                    ((InternalAccessClass)(object)ifcSpatialElement).setInverseValue("ReferencesElements", (object)new global::com.solnero.step.core.SET());
                 }
-                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)ifcSpatialElement).a("ReferencesElements")).@add((global::com.solnero.step.core.CloneableObject)this);
+                ((global::com.solnero.step.core.SET)((InternalAccessClass)(object)ifcSpatialElement).getInverseValue("ReferencesElements")).@add((global::com.solnero.step.core.CloneableObject)this);
             }
             fireChangeEvent();
         }
@@ -1161,9 +1161,9 @@ private global::java.util.ArrayList parameterList;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Signature( "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
         [global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 129, 114, 114, 114, 114, 114, 114, 104 })]
-        internal sealed override void a(global::java.util.ArrayList parameters)
+        internal sealed override void setParameterList(global::java.util.ArrayList parameters)
         {
-            // Positions 0 to 5 must match the order used in getStepLine, b() and c().
+            // Positions 0 to 5 must match the order used in getStepLine, getParameterTypes() and getParameterClasses().
             GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
             OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.@get(1);
             Name = (IfcLabel.Ifc4)(object)parameters.@get(2);
@@ -1175,7 +1175,7 @@ private global::java.util.ArrayList parameterList;
         }
         
         // Releases all references. Back-link sets elsewhere are untouched.
-        internal sealed override void a()
+        internal sealed override void reset()
         {
             listeners = null;
             parameterList = null;
@@ -1189,7 +1189,7 @@ private global::java.util.ArrayList parameterList;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable((ushort)1040)]
-        internal sealed override void a(string attributeName, object value)
+        internal sealed override void setInverseValue(string attributeName, object value)
         {
             // There are no inverse attributes on this entity, so every name throws.
             string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
@@ -1198,20 +1198,20 @@ private global::java.util.ArrayList parameterList;
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable((ushort)1048)]
-        internal sealed override object a(string attributeName)
+        internal sealed override object getInverseValue(string attributeName)
         {
             string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
             throw new global::java.lang.RuntimeException(message);
         }
         
-        internal sealed override bool b(string attributeName)
+        internal sealed override bool hasInverse(string attributeName)
         {
             // Always false, which keeps guarded callers away from the throwing accessors.
             return false;
         }
         
         [global::IKVM.Attributes.LineNumberTable((ushort)1094)]
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
             // Parameter type names in file order. Index 5 is IfcSpatialElement for Ifc4.
             return new string[6] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcProduct>", "IfcSpatialElement" };
@@ -1219,9 +1219,9 @@ private global::java.util.ArrayList parameterList;
         
         [global::IKVM.Attributes.Signature( "()[Ljava/lang/Class<*>;" )]
         [global::IKVM.Attributes.LineNumberTable((ushort)1102)]
-        internal sealed override global::java.lang.Class[] c()
+        internal sealed override global::java.lang.Class[] getParameterClasses()
         {
-            // Classes in the same order as b(). Index 1 is the concrete OwnerHistory instance
+            // Classes in the same order as getParameterTypes(). Index 1 is the concrete OwnerHistory instance
             // class.
             return new global::java.lang.Class[6] { global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcGloballyUniqueId.Ifc4).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcOwnerHistory.Ifc4.Instance).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcLabel.Ifc4).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcText.Ifc4).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.SET).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcSpatialElement).TypeHandle) };
         }
@@ -1284,7 +1284,7 @@ private global::java.util.ArrayList parameterList;
             return ifcRelReferencedInSpatialStructure + ");";
         }
         
-        internal sealed override void a(int next)
+        internal sealed override void setStepLineNumber(int next)
         {
             stepLineNumber = next;
         }
@@ -1298,13 +1298,13 @@ private global::java.util.ArrayList parameterList;
         }
         
         [global::IKVM.Attributes.Signature( "()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;" )]
-        internal sealed override global::java.util.ArrayList d()
+        internal sealed override global::java.util.ArrayList getStepParameters()
         {
             return parameterList;
         }
         
         [global::IKVM.Attributes.Signature( "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
-        internal sealed override void b(global::java.util.ArrayList list)
+        internal sealed override void setStepParameters(global::java.util.ArrayList list)
         {
             parameterList = list;
         }

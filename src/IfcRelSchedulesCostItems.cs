@@ -90,19 +90,19 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.RelatedObjects).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
-                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).b("Controls")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).hasInverse("Controls")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).setInverseValue("Controls", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -189,8 +189,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.RelatedObjects).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).remove((object)this);
                             }
                         }
                     }
@@ -199,11 +199,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.RelatedObjects).iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments")) {
-                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") == null) {
-                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments")) {
+                                if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") == null) {
+                                    ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -218,15 +218,15 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 public virtual void setRelatingControl(global::com.solnero.ifctoolbox.ifc.IfcControl ic)
                 {
-                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).b("Controls") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls") != null) {
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls")).remove((object)this);
+                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).hasInverse("Controls") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls")).remove((object)this);
                     }
                     this.RelatingControl = (global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc2x3)ic;
-                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).b("Controls")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls", (object)new global::com.solnero.step.core.SET());
+                    if (this.RelatingControl != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).hasInverse("Controls")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).setInverseValue("Controls", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).a("Controls")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.RelatingControl).getInverseValue("Controls")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -237,11 +237,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         this.RelatedObjects = new global::com.solnero.step.core.SET();
                     }
                     this.RelatedObjects.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3)iod);
-                    if (iod != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).b("HasAssignments")) {
-                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments") == null) {
-                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+                    if (iod != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).hasInverse("HasAssignments")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).getInverseValue("HasAssignments") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -256,11 +256,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     global::java.util.Iterator iterator = c.iterator();
                     while (iterator.hasNext()) {
                         object element = iterator.next();
-                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments")) {
-                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") == null) {
-                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments", (object)new global::com.solnero.step.core.SET());
+                        if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments")) {
+                            if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") == null) {
+                                ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).setInverseValue("HasAssignments", (object)new global::com.solnero.step.core.SET());
                             }
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).add((global::com.solnero.step.core.CloneableObject)this);
                         }
                     }
                     fireChangeEvent();
@@ -273,8 +273,8 @@ namespace com.solnero.ifctoolbox.ifc {
                             global::java.util.Iterator iterator = ((global::java.util.ArrayList)this.RelatedObjects).iterator();
                             while (iterator.hasNext()) {
                                 object element = iterator.next();
-                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") != null) {
-                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).remove((object)this);
+                                if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") != null) {
+                                    ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).remove((object)this);
                                 }
                             }
                         }
@@ -287,8 +287,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     if (this.RelatedObjects != null) {
                         this.RelatedObjects.remove((object)iod);
-                        if (iod != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).b("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments") != null) {
-                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).a("HasAssignments")).remove((object)this);
+                        if (iod != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).hasInverse("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).getInverseValue("HasAssignments") != null) {
+                            ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)iod).getInverseValue("HasAssignments")).remove((object)this);
                         }
                         fireChangeEvent();
                     }
@@ -302,8 +302,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = c.iterator();
                         while (iterator.hasNext()) {
                             object element = iterator.next();
-                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).b("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments") != null) {
-                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).a("HasAssignments")).remove((object)this);
+                            if (element != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).hasInverse("HasAssignments") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments") != null) {
+                                ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)element).getInverseValue("HasAssignments")).remove((object)this);
                             }
                         }
                         fireChangeEvent();
@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     registerInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.objectList = null;
@@ -370,24 +370,24 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.RelatingControl = null;
                 }
 
-                internal sealed override void a(string inverseName, object inverseValue)
+                internal sealed override void setInverseValue(string inverseName, object inverseValue)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object a(string inverseName)
+                internal sealed override object getInverseValue(string inverseName)
                 {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string inverseName)
+                internal sealed override bool hasInverse(string inverseName)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] {
                         "IfcGloballyUniqueId",
@@ -400,7 +400,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -454,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return line + (");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -464,12 +464,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -95,18 +95,18 @@ namespace com.solnero.ifctoolbox.ifc
         {
           // A process that does not report the attribute through b is skipped, so no set is
           // created on it.
-          if (RelatingProcess != null && ((InternalAccessClass) RelatingProcess).b("IsPredecessorTo"))
+          if (RelatingProcess != null && ((InternalAccessClass) RelatingProcess).hasInverse("IsPredecessorTo"))
           {
-            if (((InternalAccessClass) RelatingProcess).a("IsPredecessorTo") == null)
-              ((InternalAccessClass) RelatingProcess).a("IsPredecessorTo", (object) new SET());
-            ((SET) ((InternalAccessClass) RelatingProcess).a("IsPredecessorTo")).add((CloneableObject) this);
+            if (((InternalAccessClass) RelatingProcess).getInverseValue("IsPredecessorTo") == null)
+              ((InternalAccessClass) RelatingProcess).setInverseValue("IsPredecessorTo", (object) new SET());
+            ((SET) ((InternalAccessClass) RelatingProcess).getInverseValue("IsPredecessorTo")).add((CloneableObject) this);
           }
           // The predecessor side above is updated even when the successor side is skipped here.
-          if (RelatedProcess == null || !((InternalAccessClass) RelatedProcess).b("IsSuccessorFrom"))
+          if (RelatedProcess == null || !((InternalAccessClass) RelatedProcess).hasInverse("IsSuccessorFrom"))
             return;
-          if (((InternalAccessClass) RelatedProcess).a("IsSuccessorFrom") == null)
-            ((InternalAccessClass) RelatedProcess).a("IsSuccessorFrom", (object) new SET());
-          ((SET) ((InternalAccessClass) RelatedProcess).a("IsSuccessorFrom")).add((CloneableObject) this);
+          if (((InternalAccessClass) RelatedProcess).getInverseValue("IsSuccessorFrom") == null)
+            ((InternalAccessClass) RelatedProcess).setInverseValue("IsSuccessorFrom", (object) new SET());
+          ((SET) ((InternalAccessClass) RelatedProcess).getInverseValue("IsSuccessorFrom")).add((CloneableObject) this);
         }
         
         // Listeners are called in hash-set order, which is not the order they were added.
@@ -205,8 +205,8 @@ namespace com.solnero.ifctoolbox.ifc
           // Before the link moves, this relation is taken out of the old related process's
           // IsSuccessorFrom set, so that process no longer lists it as a successor link. The
           // removal happens only if that process accepts the attribute and its set already exists.
-          if (ifc2x3Process1 != null && ((InternalAccessClass) ifc2x3Process1).b("IsSuccessorFrom") && ((InternalAccessClass) ifc2x3Process1).a("IsSuccessorFrom") != null)
-            ((SET) ((InternalAccessClass) ifc2x3Process1).a("IsSuccessorFrom")).remove((object) ifc2x3Instance2);
+          if (ifc2x3Process1 != null && ((InternalAccessClass) ifc2x3Process1).hasInverse("IsSuccessorFrom") && ((InternalAccessClass) ifc2x3Process1).getInverseValue("IsSuccessorFrom") != null)
+            ((SET) ((InternalAccessClass) ifc2x3Process1).getInverseValue("IsSuccessorFrom")).remove((object) ifc2x3Instance2);
           RelatedProcess = (IfcProcess.Ifc2x3) ip;
           IfcRelSequence.Ifc2x3.Instance ifc2x3Instance3 = this;
           IfcProcess.Ifc2x3 ifc2x3Process2 = RelatedProcess;
@@ -215,11 +215,11 @@ namespace com.solnero.ifctoolbox.ifc
           // created on first use, and passing null leaves the relation with no successor. The old
           // set is cleared first and the new one filled second, so when the same process is set
           // again it still ends up holding the relation once.
-          if (ifc2x3Process2 != null && ((InternalAccessClass) ifc2x3Process2).b("IsSuccessorFrom"))
+          if (ifc2x3Process2 != null && ((InternalAccessClass) ifc2x3Process2).hasInverse("IsSuccessorFrom"))
           {
-            if (((InternalAccessClass) ifc2x3Process2).a("IsSuccessorFrom") == null)
-              ((InternalAccessClass) ifc2x3Process2).a("IsSuccessorFrom", (object) new SET());
-            ((SET) ((InternalAccessClass) ifc2x3Process2).a("IsSuccessorFrom")).add((CloneableObject) ifc2x3Instance4);
+            if (((InternalAccessClass) ifc2x3Process2).getInverseValue("IsSuccessorFrom") == null)
+              ((InternalAccessClass) ifc2x3Process2).setInverseValue("IsSuccessorFrom", (object) new SET());
+            ((SET) ((InternalAccessClass) ifc2x3Process2).getInverseValue("IsSuccessorFrom")).add((CloneableObject) ifc2x3Instance4);
           }
           fireChangeEvent();
         }
@@ -233,8 +233,8 @@ namespace com.solnero.ifctoolbox.ifc
           IfcRelSequence.Ifc2x3.Instance ifc2x3Instance2 = ifc2x3Instance1;
           // This mirrors setRelatedProcess on the predecessor side. The relation is dropped from
           // the old relating process's IsPredecessorTo set before the field is replaced.
-          if (ifc2x3Process1 != null && ((InternalAccessClass) ifc2x3Process1).b("IsPredecessorTo") && ((InternalAccessClass) ifc2x3Process1).a("IsPredecessorTo") != null)
-            ((SET) ((InternalAccessClass) ifc2x3Process1).a("IsPredecessorTo")).remove((object) ifc2x3Instance2);
+          if (ifc2x3Process1 != null && ((InternalAccessClass) ifc2x3Process1).hasInverse("IsPredecessorTo") && ((InternalAccessClass) ifc2x3Process1).getInverseValue("IsPredecessorTo") != null)
+            ((SET) ((InternalAccessClass) ifc2x3Process1).getInverseValue("IsPredecessorTo")).remove((object) ifc2x3Instance2);
           RelatingProcess = (IfcProcess.Ifc2x3) ip;
           IfcRelSequence.Ifc2x3.Instance ifc2x3Instance3 = this;
           IfcProcess.Ifc2x3 ifc2x3Process2 = RelatingProcess;
@@ -242,11 +242,11 @@ namespace com.solnero.ifctoolbox.ifc
           // The new relating process gets this relation in its IsPredecessorTo set, and the set is
           // created when the process has none yet. Listeners are told only after both
           // back-references are consistent.
-          if (ifc2x3Process2 != null && ((InternalAccessClass) ifc2x3Process2).b("IsPredecessorTo"))
+          if (ifc2x3Process2 != null && ((InternalAccessClass) ifc2x3Process2).hasInverse("IsPredecessorTo"))
           {
-            if (((InternalAccessClass) ifc2x3Process2).a("IsPredecessorTo") == null)
-              ((InternalAccessClass) ifc2x3Process2).a("IsPredecessorTo", (object) new SET());
-            ((SET) ((InternalAccessClass) ifc2x3Process2).a("IsPredecessorTo")).add((CloneableObject) ifc2x3Instance4);
+            if (((InternalAccessClass) ifc2x3Process2).getInverseValue("IsPredecessorTo") == null)
+              ((InternalAccessClass) ifc2x3Process2).setInverseValue("IsPredecessorTo", (object) new SET());
+            ((SET) ((InternalAccessClass) ifc2x3Process2).getInverseValue("IsPredecessorTo")).add((CloneableObject) ifc2x3Instance4);
           }
           fireChangeEvent();
         }
@@ -320,12 +320,12 @@ namespace com.solnero.ifctoolbox.ifc
         
         // Fills the attributes from a parsed parameter list in schema order: 0 id, 1 owner
         // history, 2 name, 3 description, 4 relating process, 5 related process, 6 time lag, 7
-        // sequence type. The list must hold at least eight entries of the types c() names, or get
+        // sequence type. The list must hold at least eight entries of the types getParameterClasses() names, or get
         // or the casts throw.
         [LineNumberTable(new byte[] {160, 168, 114, 114, 114, 114, 114, 114, 114, 114, 104})]
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override void a(ArrayList f)
+        internal sealed override void setParameterList(ArrayList f)
         {
           GlobalId = (IfcGloballyUniqueId.Ifc2x3) f.get(0);
           OwnerHistory = (IfcOwnerHistory.Ifc2x3) f.get(1);
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
         
         // Drops every reference, including listeners and the parameter list. Back-references held
         // by the processes are left untouched, so those processes still list this relation.
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           this.listeners = (HashSet) null;
           this.parameterList = (ArrayList) null;
@@ -357,31 +357,31 @@ namespace com.solnero.ifctoolbox.ifc
         // This entity has no inverse attributes of its own, so any attempt to store one fails.
         [LineNumberTable(315)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override void a(string f, object g)
+        internal sealed override void setInverseValue(string f, object g)
         {
           string str = new StringBuilder("Unknown inverse attribute: ").append(f).toString();
           throw new RuntimeException(str);
         }
         
-        // Reading any inverse attribute fails for the same reason; b(string) returning false lets
+        // Reading any inverse attribute fails for the same reason; hasInverse(string) returning false lets
         // callers check first.
         [LineNumberTable(323)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override object a(string f)
+        internal sealed override object getInverseValue(string f)
         {
           string str = new StringBuilder("Unknown inverse attribute: ").append(f).toString();
           throw new RuntimeException(str);
         }
         
-        internal sealed override bool b(string f)
+        internal sealed override bool hasInverse(string f)
         {
           return false;
         }
         
-        // Type names for the eight exchange-file parameters, in the same order a(ArrayList) reads
+        // Type names for the eight exchange-file parameters, in the same order setParameterList(ArrayList) reads
         // them. Both processes share the type name IfcProcess.
         [LineNumberTable(366)]
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
           return new string[8]
           {
@@ -396,12 +396,12 @@ namespace com.solnero.ifctoolbox.ifc
           };
         }
         
-        // Expected runtime classes per parameter, index-aligned with b(). Owner history is listed
+        // Expected runtime classes per parameter, index-aligned with getParameterTypes(). Owner history is listed
         // as its concrete Instance class, and the processes only as the shared IfcProcess
         // interface.
         [LineNumberTable(374)]
         [Signature("()[Ljava/lang/Class<*>;")]
-        internal sealed override Class[] c()
+        internal sealed override Class[] getParameterClasses()
         {
           return new Class[8]
           {
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string getStepLine()
         {
-          // The prefix uses the number assigned through a(int). It is 0 until one has been given.
+          // The prefix uses the number assigned through setStepLineNumber(int). It is 0 until one has been given.
           string str = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCRELSEQUENCE(");
           if (GlobalId != null)
             str = String.instancehelper_concat(str, new StringBuilder().append(((RootInterface) GlobalId).getStepParameter(false)).append(",").toString());
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
         
         // Records the line number this object uses in the exchange file. getStepLine and
         // getStepParameter read it back.
-        internal sealed override void a(int f)
+        internal sealed override void setStepLineNumber(int f)
         {
           this.stepLineNumber = f;
         }
@@ -475,16 +475,16 @@ namespace com.solnero.ifctoolbox.ifc
           return new StringBuilder("#").append(this.stepLineNumber).toString();
         }
         
-        // Exposes the raw parameter list held for this object. It is null until b(ArrayList)
-        // stores one and again after a().
+        // Exposes the raw parameter list held for this object. It is null until setStepParameters(ArrayList)
+        // stores one and again after reset().
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override ArrayList d()
+        internal sealed override ArrayList getStepParameters()
         {
           return this.parameterList;
         }
         
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(ArrayList f)
+        internal sealed override void setStepParameters(ArrayList f)
         {
           this.parameterList = f;
         }
@@ -803,17 +803,17 @@ namespace com.solnero.ifctoolbox.ifc
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void addInverseReferences()
         {
-          if (RelatingProcess != null && ((InternalAccessClass) RelatingProcess).b("IsPredecessorTo"))
+          if (RelatingProcess != null && ((InternalAccessClass) RelatingProcess).hasInverse("IsPredecessorTo"))
           {
-            if (((InternalAccessClass) RelatingProcess).a("IsPredecessorTo") == null)
-              ((InternalAccessClass) RelatingProcess).a("IsPredecessorTo", (object) new SET());
-            ((SET) ((InternalAccessClass) RelatingProcess).a("IsPredecessorTo")).add((CloneableObject) this);
+            if (((InternalAccessClass) RelatingProcess).getInverseValue("IsPredecessorTo") == null)
+              ((InternalAccessClass) RelatingProcess).setInverseValue("IsPredecessorTo", (object) new SET());
+            ((SET) ((InternalAccessClass) RelatingProcess).getInverseValue("IsPredecessorTo")).add((CloneableObject) this);
           }
-          if (RelatedProcess == null || !((InternalAccessClass) RelatedProcess).b("IsSuccessorFrom"))
+          if (RelatedProcess == null || !((InternalAccessClass) RelatedProcess).hasInverse("IsSuccessorFrom"))
             return;
-          if (((InternalAccessClass) RelatedProcess).a("IsSuccessorFrom") == null)
-            ((InternalAccessClass) RelatedProcess).a("IsSuccessorFrom", (object) new SET());
-          ((SET) ((InternalAccessClass) RelatedProcess).a("IsSuccessorFrom")).add((CloneableObject) this);
+          if (((InternalAccessClass) RelatedProcess).getInverseValue("IsSuccessorFrom") == null)
+            ((InternalAccessClass) RelatedProcess).setInverseValue("IsSuccessorFrom", (object) new SET());
+          ((SET) ((InternalAccessClass) RelatedProcess).getInverseValue("IsSuccessorFrom")).add((CloneableObject) this);
         }
         
         // Notifies in hash-set order.
@@ -909,19 +909,19 @@ namespace com.solnero.ifctoolbox.ifc
           IfcRelSequence.Ifc4.Instance ifc4Instance2 = ifc4Instance1;
           // Same rule as the older schema: the relation leaves the old related process's
           // IsSuccessorFrom set before the field changes.
-          if (ifc4Process1 != null && ((InternalAccessClass) ifc4Process1).b("IsSuccessorFrom") && ((InternalAccessClass) ifc4Process1).a("IsSuccessorFrom") != null)
-            ((SET) ((InternalAccessClass) ifc4Process1).a("IsSuccessorFrom")).remove((object) ifc4Instance2);
+          if (ifc4Process1 != null && ((InternalAccessClass) ifc4Process1).hasInverse("IsSuccessorFrom") && ((InternalAccessClass) ifc4Process1).getInverseValue("IsSuccessorFrom") != null)
+            ((SET) ((InternalAccessClass) ifc4Process1).getInverseValue("IsSuccessorFrom")).remove((object) ifc4Instance2);
           RelatedProcess = (IfcProcess.Ifc4) ip;
           IfcRelSequence.Ifc4.Instance ifc4Instance3 = this;
           IfcProcess.Ifc4 ifc4Process2 = RelatedProcess;
           IfcRelSequence.Ifc4.Instance ifc4Instance4 = ifc4Instance3;
           // The new related process gets this relation in its IsSuccessorFrom set, and the set is
           // created when missing. A null process leaves no successor.
-          if (ifc4Process2 != null && ((InternalAccessClass) ifc4Process2).b("IsSuccessorFrom"))
+          if (ifc4Process2 != null && ((InternalAccessClass) ifc4Process2).hasInverse("IsSuccessorFrom"))
           {
-            if (((InternalAccessClass) ifc4Process2).a("IsSuccessorFrom") == null)
-              ((InternalAccessClass) ifc4Process2).a("IsSuccessorFrom", (object) new SET());
-            ((SET) ((InternalAccessClass) ifc4Process2).a("IsSuccessorFrom")).add((CloneableObject) ifc4Instance4);
+            if (((InternalAccessClass) ifc4Process2).getInverseValue("IsSuccessorFrom") == null)
+              ((InternalAccessClass) ifc4Process2).setInverseValue("IsSuccessorFrom", (object) new SET());
+            ((SET) ((InternalAccessClass) ifc4Process2).getInverseValue("IsSuccessorFrom")).add((CloneableObject) ifc4Instance4);
           }
           fireChangeEvent();
         }
@@ -935,19 +935,19 @@ namespace com.solnero.ifctoolbox.ifc
           IfcRelSequence.Ifc4.Instance ifc4Instance2 = ifc4Instance1;
           // The relation leaves the old relating process's IsPredecessorTo set before the field is
           // replaced.
-          if (ifc4Process1 != null && ((InternalAccessClass) ifc4Process1).b("IsPredecessorTo") && ((InternalAccessClass) ifc4Process1).a("IsPredecessorTo") != null)
-            ((SET) ((InternalAccessClass) ifc4Process1).a("IsPredecessorTo")).remove((object) ifc4Instance2);
+          if (ifc4Process1 != null && ((InternalAccessClass) ifc4Process1).hasInverse("IsPredecessorTo") && ((InternalAccessClass) ifc4Process1).getInverseValue("IsPredecessorTo") != null)
+            ((SET) ((InternalAccessClass) ifc4Process1).getInverseValue("IsPredecessorTo")).remove((object) ifc4Instance2);
           RelatingProcess = (IfcProcess.Ifc4) ip;
           IfcRelSequence.Ifc4.Instance ifc4Instance3 = this;
           IfcProcess.Ifc4 ifc4Process2 = RelatingProcess;
           IfcRelSequence.Ifc4.Instance ifc4Instance4 = ifc4Instance3;
           // The new relating process gets this relation in its IsPredecessorTo set. Listeners are
           // told only after both sides are updated.
-          if (ifc4Process2 != null && ((InternalAccessClass) ifc4Process2).b("IsPredecessorTo"))
+          if (ifc4Process2 != null && ((InternalAccessClass) ifc4Process2).hasInverse("IsPredecessorTo"))
           {
-            if (((InternalAccessClass) ifc4Process2).a("IsPredecessorTo") == null)
-              ((InternalAccessClass) ifc4Process2).a("IsPredecessorTo", (object) new SET());
-            ((SET) ((InternalAccessClass) ifc4Process2).a("IsPredecessorTo")).add((CloneableObject) ifc4Instance4);
+            if (((InternalAccessClass) ifc4Process2).getInverseValue("IsPredecessorTo") == null)
+              ((InternalAccessClass) ifc4Process2).setInverseValue("IsPredecessorTo", (object) new SET());
+            ((SET) ((InternalAccessClass) ifc4Process2).getInverseValue("IsPredecessorTo")).add((CloneableObject) ifc4Instance4);
           }
           fireChangeEvent();
         }
@@ -1037,7 +1037,7 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {163, 100, 114, 114, 114, 114, 114, 114, 114, 114, 114, 104})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void a(ArrayList f)
+        internal sealed override void setParameterList(ArrayList f)
         {
           GlobalId = (IfcGloballyUniqueId.Ifc4) f.get(0);
           OwnerHistory = (IfcOwnerHistory.Ifc4) f.get(1);
@@ -1053,7 +1053,7 @@ namespace com.solnero.ifctoolbox.ifc
         
         // Clears all fields and listeners. Processes still hold this relation in their inverse
         // sets.
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           this.listeners = (HashSet) null;
           this.parameterList = (ArrayList) null;
@@ -1070,7 +1070,7 @@ namespace com.solnero.ifctoolbox.ifc
         
         [LineNumberTable(1017)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override void a(string f, object g)
+        internal sealed override void setInverseValue(string f, object g)
         {
           string str = new StringBuilder("Unknown inverse attribute: ").append(f).toString();
           throw new RuntimeException(str);
@@ -1078,21 +1078,21 @@ namespace com.solnero.ifctoolbox.ifc
         
         [LineNumberTable(1025)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override object a(string f)
+        internal sealed override object getInverseValue(string f)
         {
           string str = new StringBuilder("Unknown inverse attribute: ").append(f).toString();
           throw new RuntimeException(str);
         }
         
-        internal sealed override bool b(string f)
+        internal sealed override bool hasInverse(string f)
         {
           return false;
         }
         
-        // Nine parameter type names, index-aligned with a(ArrayList) and c(). The user-defined
+        // Nine parameter type names, index-aligned with setParameterList(ArrayList) and getParameterClasses(). The user-defined
         // type uses IfcLabel like the name does.
         [LineNumberTable(1068)]
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
           return new string[9]
           {
@@ -1110,7 +1110,7 @@ namespace com.solnero.ifctoolbox.ifc
         
         [Signature("()[Ljava/lang/Class<*>;")]
         [LineNumberTable(1076)]
-        internal sealed override Class[] c()
+        internal sealed override Class[] getParameterClasses()
         {
           return new Class[9]
           {
@@ -1171,7 +1171,7 @@ namespace com.solnero.ifctoolbox.ifc
           return String.instancehelper_concat(str, ");");
         }
         
-        internal sealed override void a(int f)
+        internal sealed override void setStepLineNumber(int f)
         {
           this.stepLineNumber = f;
         }
@@ -1184,13 +1184,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
         
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override ArrayList d()
+        internal sealed override ArrayList getStepParameters()
         {
           return this.parameterList;
         }
         
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(ArrayList f)
+        internal sealed override void setStepParameters(ArrayList f)
         {
           this.parameterList = f;
         }

@@ -123,13 +123,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Null buildings, and buildings without the ServicedBySystems attribute, are
 					// skipped without notice.
-					if (building != null && ((InternalAccessClass)(object)building).b("ServicedBySystems"))
+					if (building != null && ((InternalAccessClass)(object)building).hasInverse("ServicedBySystems"))
 					{
-						if (((InternalAccessClass)(object)building).a("ServicedBySystems") == null)
+						if (((InternalAccessClass)(object)building).getInverseValue("ServicedBySystems") == null)
 						{
-							((InternalAccessClass)(object)building).a("ServicedBySystems", new SET());
+							((InternalAccessClass)(object)building).setInverseValue("ServicedBySystems", new SET());
 						}
-						((SET)((InternalAccessClass)(object)building).a("ServicedBySystems")).add(this);
+						((SET)((InternalAccessClass)(object)building).getInverseValue("ServicedBySystems")).add(this);
 					}
 				}
 
@@ -170,11 +170,11 @@ namespace com.solnero.ifctoolbox.ifc
 				private void unlinkBuilding(IfcSpatialStructureElement.Ifc2x3 building)
 				{
 					// The building's set is left in place even when it becomes empty.
-					if (building != null && ((InternalAccessClass)(object)building).b("ServicedBySystems"))
+					if (building != null && ((InternalAccessClass)(object)building).hasInverse("ServicedBySystems"))
 					{
-						if (((InternalAccessClass)(object)building).a("ServicedBySystems") != null)
+						if (((InternalAccessClass)(object)building).getInverseValue("ServicedBySystems") != null)
 						{
-							((SET)((InternalAccessClass)(object)building).a("ServicedBySystems")).remove(this);
+							((SET)((InternalAccessClass)(object)building).getInverseValue("ServicedBySystems")).remove(this);
 						}
 					}
 				}
@@ -230,13 +230,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// reports that the object carries the named attribute and a returns null for
 					// it. The add goes into a set, so calling this twice for the same object
 					// leaves a single entry.
-					if (RelatingSystem != null && ((InternalAccessClass)(object)RelatingSystem).b("ServicesBuildings"))
+					if (RelatingSystem != null && ((InternalAccessClass)(object)RelatingSystem).hasInverse("ServicesBuildings"))
 					{
-						if (((InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings") == null)
+						if (((InternalAccessClass)(object)RelatingSystem).getInverseValue("ServicesBuildings") == null)
 						{
-							((InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings", new SET());
+							((InternalAccessClass)(object)RelatingSystem).setInverseValue("ServicesBuildings", new SET());
 						}
-						((SET)((InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings")).add(this);
+						((SET)((InternalAccessClass)(object)RelatingSystem).getInverseValue("ServicesBuildings")).add(this);
 					}
 					if (RelatedBuildings != null)
 					{
@@ -246,13 +246,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcSpatialStructureElement ifcSpatialStructureElement;
 							// Elements are not null-checked here, unlike in linkBuilding, so a
 							// null in RelatedBuildings throws at this point.
-							if (((InternalAccessClass)(object)(ifcSpatialStructureElement = (IfcSpatialStructureElement)iterator.next())).b("ServicedBySystems"))
+							if (((InternalAccessClass)(object)(ifcSpatialStructureElement = (IfcSpatialStructureElement)iterator.next())).hasInverse("ServicedBySystems"))
 							{
-								if (((InternalAccessClass)(object)ifcSpatialStructureElement).a("ServicedBySystems") == null)
+								if (((InternalAccessClass)(object)ifcSpatialStructureElement).getInverseValue("ServicedBySystems") == null)
 								{
-									((InternalAccessClass)(object)ifcSpatialStructureElement).a("ServicedBySystems", new SET());
+									((InternalAccessClass)(object)ifcSpatialStructureElement).setInverseValue("ServicedBySystems", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcSpatialStructureElement).a("ServicedBySystems")).add(this);
+								((SET)((InternalAccessClass)(object)ifcSpatialStructureElement).getInverseValue("ServicedBySystems")).add(this);
 							}
 						}
 					}
@@ -433,24 +433,24 @@ namespace com.solnero.ifctoolbox.ifc
 					// reference to this entry. Passing the system that is already set removes this
 					// entry and then adds it back, and listeners are still notified.
 					IfcSystem.Ifc2x3 system = RelatingSystem;
-					if (system != null && ((InternalAccessClass)(object)system).b("ServicesBuildings"))
+					if (system != null && ((InternalAccessClass)(object)system).hasInverse("ServicesBuildings"))
 					{
-						if (((InternalAccessClass)(object)system).a("ServicesBuildings") != null)
+						if (((InternalAccessClass)(object)system).getInverseValue("ServicesBuildings") != null)
 						{
-							((SET)((InternalAccessClass)(object)system).a("ServicesBuildings")).remove(this);
+							((SET)((InternalAccessClass)(object)system).getInverseValue("ServicesBuildings")).remove(this);
 						}
 					}
 					// Any IfcSystem that is not an Ifc2x3 one fails this cast, but only after this
 					// entry has already been removed from the old system.
 					RelatingSystem = (IfcSystem.Ifc2x3)@is;
 					system = RelatingSystem;
-					if (system != null && ((InternalAccessClass)(object)system).b("ServicesBuildings"))
+					if (system != null && ((InternalAccessClass)(object)system).hasInverse("ServicesBuildings"))
 					{
-						if (((InternalAccessClass)(object)system).a("ServicesBuildings") == null)
+						if (((InternalAccessClass)(object)system).getInverseValue("ServicesBuildings") == null)
 						{
-							((InternalAccessClass)(object)system).a("ServicesBuildings", new SET());
+							((InternalAccessClass)(object)system).setInverseValue("ServicesBuildings", new SET());
 						}
-						((SET)((InternalAccessClass)(object)system).a("ServicesBuildings")).add(this);
+						((SET)((InternalAccessClass)(object)system).getInverseValue("ServicesBuildings")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override void a(ArrayList values)
+				internal override void setParameterList(ArrayList values)
 				{
 					// Slots are read by position: 0 id, 1 owner history, 2 name, 3 description, 4
 					// relating system, 5 related buildings. A list shorter than six entries
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkInverses();
 				}
 
-				internal override void a()
+				internal override void reset()
 				{
 					// Resets every field, including listeners and parameter objects. The far sides
 					// are not unlinked, so the system and the buildings keep pointing at this
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(280)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override void a(string attributeName, object value)
+				internal override void setInverseValue(string attributeName, object value)
 				{
 					// This entry declares no inverse attributes: b returns false for every name,
 					// and a throws for any name it is asked about.
@@ -594,18 +594,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(288)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override object a(string attributeName)
+				internal override object getInverseValue(string attributeName)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				internal override bool b(string attributeName)
+				internal override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(334)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -620,11 +620,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(342)]
-				internal override Class[] c()
+				internal override Class[] getParameterClasses()
 				{
 					// The owner history and system entries name concrete Instance classes, while
 					// the others name interfaces. They must stay aligned with the types of the
-					// slots that a(ArrayList) reads.
+					// slots that setParameterList(ArrayList) reads.
 					return new Class[]
 					{
 						ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -728,7 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -737,20 +737,20 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b)
 				{
-					// Other records refer to this entry only by its line number, so a(int) must
+					// Other records refer to this entry only by its line number, so setStepLineNumber(int) must
 					// run before any record that points here is written; until then the number is
 					// 0.
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList values)
+				internal override void setStepParameters(ArrayList values)
 				{
 					parameterObjects = values;
 				}
@@ -1213,13 +1213,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void linkBuilding(IfcSpatialElement.Ifc4 building)
 				{
-					if (building != null && ((InternalAccessClass)(object)building).b("ServicedBySystems"))
+					if (building != null && ((InternalAccessClass)(object)building).hasInverse("ServicedBySystems"))
 					{
-						if (((InternalAccessClass)(object)building).a("ServicedBySystems") == null)
+						if (((InternalAccessClass)(object)building).getInverseValue("ServicedBySystems") == null)
 						{
-							((InternalAccessClass)(object)building).a("ServicedBySystems", new SET());
+							((InternalAccessClass)(object)building).setInverseValue("ServicedBySystems", new SET());
 						}
-						((SET)((InternalAccessClass)(object)building).a("ServicedBySystems")).add(this);
+						((SET)((InternalAccessClass)(object)building).getInverseValue("ServicedBySystems")).add(this);
 					}
 				}
 
@@ -1259,11 +1259,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void unlinkBuilding(IfcSpatialElement.Ifc4 building)
 				{
-					if (building != null && ((InternalAccessClass)(object)building).b("ServicedBySystems"))
+					if (building != null && ((InternalAccessClass)(object)building).hasInverse("ServicedBySystems"))
 					{
-						if (((InternalAccessClass)(object)building).a("ServicedBySystems") != null)
+						if (((InternalAccessClass)(object)building).getInverseValue("ServicedBySystems") != null)
 						{
-							((SET)((InternalAccessClass)(object)building).a("ServicedBySystems")).remove(this);
+							((SET)((InternalAccessClass)(object)building).getInverseValue("ServicedBySystems")).remove(this);
 						}
 					}
 				}
@@ -1316,13 +1316,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void linkInverses()
 				{
-					if (RelatingSystem != null && ((InternalAccessClass)(object)RelatingSystem).b("ServicesBuildings"))
+					if (RelatingSystem != null && ((InternalAccessClass)(object)RelatingSystem).hasInverse("ServicesBuildings"))
 					{
-						if (((InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings") == null)
+						if (((InternalAccessClass)(object)RelatingSystem).getInverseValue("ServicesBuildings") == null)
 						{
-							((InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings", new SET());
+							((InternalAccessClass)(object)RelatingSystem).setInverseValue("ServicesBuildings", new SET());
 						}
-						((SET)((InternalAccessClass)(object)RelatingSystem).a("ServicesBuildings")).add(this);
+						((SET)((InternalAccessClass)(object)RelatingSystem).getInverseValue("ServicesBuildings")).add(this);
 					}
 					if (RelatedBuildings != null)
 					{
@@ -1331,13 +1331,13 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcSpatialElement ifcSpatialElement;
 							// No null check here, so a null element in RelatedBuildings throws.
-							if (((InternalAccessClass)(object)(ifcSpatialElement = (IfcSpatialElement)iterator.next())).b("ServicedBySystems"))
+							if (((InternalAccessClass)(object)(ifcSpatialElement = (IfcSpatialElement)iterator.next())).hasInverse("ServicedBySystems"))
 							{
-								if (((InternalAccessClass)(object)ifcSpatialElement).a("ServicedBySystems") == null)
+								if (((InternalAccessClass)(object)ifcSpatialElement).getInverseValue("ServicedBySystems") == null)
 								{
-									((InternalAccessClass)(object)ifcSpatialElement).a("ServicedBySystems", new SET());
+									((InternalAccessClass)(object)ifcSpatialElement).setInverseValue("ServicedBySystems", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcSpatialElement).a("ServicedBySystems")).add(this);
+								((SET)((InternalAccessClass)(object)ifcSpatialElement).getInverseValue("ServicedBySystems")).add(this);
 							}
 						}
 					}
@@ -1514,22 +1514,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// that is not an Ifc4 one fails the cast after the detach has already
 					// happened.
 					IfcSystem.Ifc4 system = RelatingSystem;
-					if (system != null && ((InternalAccessClass)(object)system).b("ServicesBuildings"))
+					if (system != null && ((InternalAccessClass)(object)system).hasInverse("ServicesBuildings"))
 					{
-						if (((InternalAccessClass)(object)system).a("ServicesBuildings") != null)
+						if (((InternalAccessClass)(object)system).getInverseValue("ServicesBuildings") != null)
 						{
-							((SET)((InternalAccessClass)(object)system).a("ServicesBuildings")).remove(this);
+							((SET)((InternalAccessClass)(object)system).getInverseValue("ServicesBuildings")).remove(this);
 						}
 					}
 					RelatingSystem = (IfcSystem.Ifc4)@is;
 					system = RelatingSystem;
-					if (system != null && ((InternalAccessClass)(object)system).b("ServicesBuildings"))
+					if (system != null && ((InternalAccessClass)(object)system).hasInverse("ServicesBuildings"))
 					{
-						if (((InternalAccessClass)(object)system).a("ServicesBuildings") == null)
+						if (((InternalAccessClass)(object)system).getInverseValue("ServicesBuildings") == null)
 						{
-							((InternalAccessClass)(object)system).a("ServicesBuildings", new SET());
+							((InternalAccessClass)(object)system).setInverseValue("ServicesBuildings", new SET());
 						}
-						((SET)((InternalAccessClass)(object)system).a("ServicesBuildings")).add(this);
+						((SET)((InternalAccessClass)(object)system).getInverseValue("ServicesBuildings")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -1622,7 +1622,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal override void a(ArrayList values)
+				internal override void setParameterList(ArrayList values)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)values.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)values.get(1);
@@ -1635,7 +1635,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkInverses();
 				}
 
-				internal override void a()
+				internal override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
@@ -1649,25 +1649,25 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1006)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override void a(string attributeName, object value)
+				internal override void setInverseValue(string attributeName, object value)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
 				[LineNumberTable(1014)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override object a(string attributeName)
+				internal override object getInverseValue(string attributeName)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				internal override bool b(string attributeName)
+				internal override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(1060)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1682,7 +1682,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1068)]
-				internal override Class[] c()
+				internal override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -1784,7 +1784,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1797,13 +1797,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList values)
+				internal override void setStepParameters(ArrayList values)
 				{
 					parameterObjects = values;
 				}

@@ -42,7 +42,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 private java.util.ArrayList cloneableObjects;
                 [IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private java.util.HashSet changeListeners;
-                // This holds the number written as "#n" in STEP output. It is assigned by a(int)
+                // This holds the number written as "#n" in STEP output. It is assigned by setStepLineNumber(int)
                 // and stays 0 until then.
                 private int stepLineNumber;
                 protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -66,23 +66,23 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void addInverseReferences() {
                     // Each link is written only when the target is non-null and its b check
                     // accepts the attribute name; otherwise that target is left untouched.
-                    if (RelatingSpace != null && ((InternalAccessClass)(object)RelatingSpace).b("BoundedBy")) {
-                        if (((InternalAccessClass)(object)RelatingSpace).a("BoundedBy") == null) {
-                            ((InternalAccessClass)(object)RelatingSpace).a("BoundedBy", (object)new com.solnero.step.core.SET());
+                    if (RelatingSpace != null && ((InternalAccessClass)(object)RelatingSpace).hasInverse("BoundedBy")) {
+                        if (((InternalAccessClass)(object)RelatingSpace).getInverseValue("BoundedBy") == null) {
+                            ((InternalAccessClass)(object)RelatingSpace).setInverseValue("BoundedBy", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingSpace).a("BoundedBy")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingSpace).getInverseValue("BoundedBy")).@add((com.solnero.step.core.CloneableObject)this);
                     }
-                    if (RelatedBuildingElement != null && ((InternalAccessClass)(object)RelatedBuildingElement).b("ProvidesBoundaries")) {
-                        if (((InternalAccessClass)(object)RelatedBuildingElement).a("ProvidesBoundaries") == null) {
-                            ((InternalAccessClass)(object)RelatedBuildingElement).a("ProvidesBoundaries", (object)new com.solnero.step.core.SET());
+                    if (RelatedBuildingElement != null && ((InternalAccessClass)(object)RelatedBuildingElement).hasInverse("ProvidesBoundaries")) {
+                        if (((InternalAccessClass)(object)RelatedBuildingElement).getInverseValue("ProvidesBoundaries") == null) {
+                            ((InternalAccessClass)(object)RelatedBuildingElement).setInverseValue("ProvidesBoundaries", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatedBuildingElement).a("ProvidesBoundaries")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatedBuildingElement).getInverseValue("ProvidesBoundaries")).@add((com.solnero.step.core.CloneableObject)this);
                     }
-                    if (ParentBoundary != null && ((InternalAccessClass)(object)ParentBoundary).b("InnerBoundaries")) {
-                        if (((InternalAccessClass)(object)ParentBoundary).a("InnerBoundaries") == null) {
-                            ((InternalAccessClass)(object)ParentBoundary).a("InnerBoundaries", (object)new com.solnero.step.core.SET());
+                    if (ParentBoundary != null && ((InternalAccessClass)(object)ParentBoundary).hasInverse("InnerBoundaries")) {
+                        if (((InternalAccessClass)(object)ParentBoundary).getInverseValue("InnerBoundaries") == null) {
+                            ((InternalAccessClass)(object)ParentBoundary).setInverseValue("InnerBoundaries", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)ParentBoundary).a("InnerBoundaries")).@add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)ParentBoundary).getInverseValue("InnerBoundaries")).@add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -176,8 +176,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Removal is skipped when there is no old parent, when the old parent reports
                     // no InnerBoundaries slot, or when that slot was never created, so a first
                     // assignment needs no existing set.
-                    if (target != null && ((InternalAccessClass)(object)target).b("InnerBoundaries") && ((InternalAccessClass)(object)target).a("InnerBoundaries") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).a("InnerBoundaries")).@remove((object)boundary);
+                    if (target != null && ((InternalAccessClass)(object)target).hasInverse("InnerBoundaries") && ((InternalAccessClass)(object)target).getInverseValue("InnerBoundaries") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).getInverseValue("InnerBoundaries")).@remove((object)boundary);
                     }
                     // Passing null clears the parent. The old back-link has already been dropped,
                     // and the null check below then adds no new one.
@@ -187,11 +187,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     boundary = current;
                     // The new parent's InnerBoundaries set is created lazily on first use, so a
                     // parent with no inner boundaries may hold null rather than an empty set.
-                    if (target != null && ((InternalAccessClass)(object)target).b("InnerBoundaries")) {
-                        if (((InternalAccessClass)(object)target).a("InnerBoundaries") == null) {
-                            ((InternalAccessClass)(object)target).a("InnerBoundaries", (object)new com.solnero.step.core.SET());
+                    if (target != null && ((InternalAccessClass)(object)target).hasInverse("InnerBoundaries")) {
+                        if (((InternalAccessClass)(object)target).getInverseValue("InnerBoundaries") == null) {
+                            ((InternalAccessClass)(object)target).setInverseValue("InnerBoundaries", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).a("InnerBoundaries")).@add((com.solnero.step.core.CloneableObject)boundary);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).getInverseValue("InnerBoundaries")).@add((com.solnero.step.core.CloneableObject)boundary);
                     }
                     // Listeners are notified only after both sides of the link agree, so a
                     // listener that reads the parent sees a consistent state.
@@ -212,8 +212,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     IfcRelSpaceBoundary1stLevel.Ifc4.Instance self = this;
                     IfcElement.Ifc4 target = RelatedBuildingElement;
                     IfcRelSpaceBoundary1stLevel.Ifc4.Instance boundary = self;
-                    if (target != null && ((InternalAccessClass)(object)target).b("ProvidesBoundaries") && ((InternalAccessClass)(object)target).a("ProvidesBoundaries") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).a("ProvidesBoundaries")).@remove((object)boundary);
+                    if (target != null && ((InternalAccessClass)(object)target).hasInverse("ProvidesBoundaries") && ((InternalAccessClass)(object)target).getInverseValue("ProvidesBoundaries") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).getInverseValue("ProvidesBoundaries")).@remove((object)boundary);
                     }
                     // A null element clears the link; the new element gets no back-link because
                     // the null check below skips it.
@@ -223,11 +223,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     boundary = current;
                     // The ProvidesBoundaries set is created on demand when the element has the
                     // slot but no set yet.
-                    if (target != null && ((InternalAccessClass)(object)target).b("ProvidesBoundaries")) {
-                        if (((InternalAccessClass)(object)target).a("ProvidesBoundaries") == null) {
-                            ((InternalAccessClass)(object)target).a("ProvidesBoundaries", (object)new com.solnero.step.core.SET());
+                    if (target != null && ((InternalAccessClass)(object)target).hasInverse("ProvidesBoundaries")) {
+                        if (((InternalAccessClass)(object)target).getInverseValue("ProvidesBoundaries") == null) {
+                            ((InternalAccessClass)(object)target).setInverseValue("ProvidesBoundaries", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).a("ProvidesBoundaries")).@add((com.solnero.step.core.CloneableObject)boundary);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).getInverseValue("ProvidesBoundaries")).@add((com.solnero.step.core.CloneableObject)boundary);
                     }
                     fireChangeEvent();
                 }
@@ -240,19 +240,19 @@ namespace com.solnero.ifctoolbox.ifc {
                     IfcRelSpaceBoundary1stLevel.Ifc4.Instance self = this;
                     IfcSpaceBoundarySelect.Ifc4 target = RelatingSpace;
                     IfcRelSpaceBoundary1stLevel.Ifc4.Instance boundary = self;
-                    if (target != null && ((InternalAccessClass)(object)target).b("BoundedBy") && ((InternalAccessClass)(object)target).a("BoundedBy") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).a("BoundedBy")).@remove((object)boundary);
+                    if (target != null && ((InternalAccessClass)(object)target).hasInverse("BoundedBy") && ((InternalAccessClass)(object)target).getInverseValue("BoundedBy") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).getInverseValue("BoundedBy")).@remove((object)boundary);
                     }
                     RelatingSpace = (IfcSpaceBoundarySelect.Ifc4)(object)isbs;
                     IfcRelSpaceBoundary1stLevel.Ifc4.Instance current = this;
                     target = RelatingSpace;
                     boundary = current;
                     // BoundedBy is created lazily when the new space has the slot but no set yet.
-                    if (target != null && ((InternalAccessClass)(object)target).b("BoundedBy")) {
-                        if (((InternalAccessClass)(object)target).a("BoundedBy") == null) {
-                            ((InternalAccessClass)(object)target).a("BoundedBy", (object)new com.solnero.step.core.SET());
+                    if (target != null && ((InternalAccessClass)(object)target).hasInverse("BoundedBy")) {
+                        if (((InternalAccessClass)(object)target).getInverseValue("BoundedBy") == null) {
+                            ((InternalAccessClass)(object)target).setInverseValue("BoundedBy", (object)new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).a("BoundedBy")).@add((com.solnero.step.core.CloneableObject)boundary);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)target).getInverseValue("BoundedBy")).@add((com.solnero.step.core.CloneableObject)boundary);
                     }
                     fireChangeEvent();
                 }
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)191, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)114, (byte)115, (byte)104 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.@get(1);
                     Name = (IfcLabel.Ifc4)(object)parameters.@get(2);
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // This drops every reference held by this object, including listeners, the
                 // cloneable list and the inner-boundary set. It does not remove this object from
                 // the back-link sets of the related space, element or parent.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     cloneableObjects = null;
                     GlobalId = null;
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)230, (byte)109, (byte)141 })]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (java.lang.String.instancehelper_equals(name, (object)"InnerBoundaries")) {
                         InnerBoundaries_Inverse = (com.solnero.step.core.SET)value;
                         return;
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)241, (byte)109, (byte)103 })]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (java.lang.String.instancehelper_equals(name, (object)"InnerBoundaries")) {
                         return InnerBoundaries_Inverse;
                     }
@@ -371,19 +371,19 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)251, (byte)109, (byte)98 })]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (java.lang.String.instancehelper_equals(name, (object)"InnerBoundaries")) {
                         return true;
                     }
                     return false;
                 }
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)413)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcSpaceBoundarySelect", "IfcElement", "IfcConnectionGeometry", "IfcPhysicalOrVirtualEnum", "IfcInternalOrExternalEnum", "IfcRelSpaceBoundary1stLevel"};
                 }
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)421)]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcSpaceBoundarySelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcElement>.Value, ikvm.@internal.ClassLiteral<IfcConnectionGeometry>.Value, ikvm.@internal.ClassLiteral<IfcPhysicalOrVirtualEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcInternalOrExternalEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcRelSpaceBoundary1stLevel.Ifc4.Instance>.Value};
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 // This sets the number used by getStepLine, getStepParameter and toString. It
                 // stays 0 until assigned.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -457,11 +457,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return cloneableObjects;
                 }
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(java.util.ArrayList objects) {
                     cloneableObjects = objects;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

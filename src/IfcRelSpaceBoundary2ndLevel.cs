@@ -18,7 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				/// <summary>
 				/// Holds the raw parameter list as read from a STEP file; it is only stored and
-				/// handed back through b(ArrayList) and d(), never interpreted here.
+				/// handed back through setStepParameters(ArrayList) and getStepParameters(), never interpreted here.
 				/// </summary>
 				private ArrayList parameterList;
 
@@ -57,13 +57,13 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcInternalOrExternalEnum.Ifc4 InternalOrExternalBoundary;
 
 				/// <summary>
-				/// Filled by the inverse-attribute accessor a(string, object) when another object
+				/// Filled by the inverse-attribute accessor setInverseValue(string, object) when another object
 				/// registers itself here; this class never adds to it directly.
 				/// </summary>
 				protected internal SET InnerBoundaries_Inverse;
 
 				/// <summary>
-				/// Also filled only through a(string, object), by 2nd-level boundaries whose
+				/// Also filled only through setInverseValue(string, object), by 2nd-level boundaries whose
 				/// CorrespondingBoundary points at this object.
 				/// </summary>
 				protected internal SET Corresponds_Inverse;
@@ -77,7 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Registers this boundary in the inverse set of each referenced object, for
 				/// objects loaded without going through the setters. Each target is first asked
-				/// through b(name) whether it has that inverse attribute, because a(name) throws
+				/// through hasInverse(name) whether it has that inverse attribute, because getInverseValue(name) throws
 				/// for unknown names. A missing set is created on first use. Nothing is removed
 				/// here, so calling this twice with the same references relies on SET rejecting
 				/// duplicates.
@@ -88,39 +88,39 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// RelatingSpace is a select type, so only targets that report a "BoundedBy"
 					// inverse get the back-reference; others are left untouched.
-					if (RelatingSpace != null && ((InternalAccessClass)RelatingSpace).b("BoundedBy"))
+					if (RelatingSpace != null && ((InternalAccessClass)RelatingSpace).hasInverse("BoundedBy"))
 					{
-						if (((InternalAccessClass)RelatingSpace).a("BoundedBy") == null)
+						if (((InternalAccessClass)RelatingSpace).getInverseValue("BoundedBy") == null)
 						{
-							((InternalAccessClass)RelatingSpace).a("BoundedBy", new SET());
+							((InternalAccessClass)RelatingSpace).setInverseValue("BoundedBy", new SET());
 						}
-						((SET)((InternalAccessClass)RelatingSpace).a("BoundedBy")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)RelatingSpace).getInverseValue("BoundedBy")).add((CloneableObject)this);
 					}
-					if (RelatedBuildingElement != null && ((InternalAccessClass)RelatedBuildingElement).b("ProvidesBoundaries"))
+					if (RelatedBuildingElement != null && ((InternalAccessClass)RelatedBuildingElement).hasInverse("ProvidesBoundaries"))
 					{
-						if (((InternalAccessClass)RelatedBuildingElement).a("ProvidesBoundaries") == null)
+						if (((InternalAccessClass)RelatedBuildingElement).getInverseValue("ProvidesBoundaries") == null)
 						{
-							((InternalAccessClass)RelatedBuildingElement).a("ProvidesBoundaries", new SET());
+							((InternalAccessClass)RelatedBuildingElement).setInverseValue("ProvidesBoundaries", new SET());
 						}
-						((SET)((InternalAccessClass)RelatedBuildingElement).a("ProvidesBoundaries")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)RelatedBuildingElement).getInverseValue("ProvidesBoundaries")).add((CloneableObject)this);
 					}
-					if (ParentBoundary != null && ((InternalAccessClass)ParentBoundary).b("InnerBoundaries"))
+					if (ParentBoundary != null && ((InternalAccessClass)ParentBoundary).hasInverse("InnerBoundaries"))
 					{
-						if (((InternalAccessClass)ParentBoundary).a("InnerBoundaries") == null)
+						if (((InternalAccessClass)ParentBoundary).getInverseValue("InnerBoundaries") == null)
 						{
-							((InternalAccessClass)ParentBoundary).a("InnerBoundaries", new SET());
+							((InternalAccessClass)ParentBoundary).setInverseValue("InnerBoundaries", new SET());
 						}
-						((SET)((InternalAccessClass)ParentBoundary).a("InnerBoundaries")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)ParentBoundary).getInverseValue("InnerBoundaries")).add((CloneableObject)this);
 					}
 					// A boundary whose CorrespondingBoundary is itself ends up in its own
 					// Corresponds set.
-					if (CorrespondingBoundary != null && ((InternalAccessClass)CorrespondingBoundary).b("Corresponds"))
+					if (CorrespondingBoundary != null && ((InternalAccessClass)CorrespondingBoundary).hasInverse("Corresponds"))
 					{
-						if (((InternalAccessClass)CorrespondingBoundary).a("Corresponds") == null)
+						if (((InternalAccessClass)CorrespondingBoundary).getInverseValue("Corresponds") == null)
 						{
-							((InternalAccessClass)CorrespondingBoundary).a("Corresponds", new SET());
+							((InternalAccessClass)CorrespondingBoundary).setInverseValue("Corresponds", new SET());
 						}
-						((SET)((InternalAccessClass)CorrespondingBoundary).a("Corresponds")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)CorrespondingBoundary).getInverseValue("Corresponds")).add((CloneableObject)this);
 					}
 				}
 
@@ -227,19 +227,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// The remove runs only when the old target has the inverse attribute and a set
 					// already exists, so a target that never received a back-reference does not
 					// throw here.
-					if (previous != null && ((InternalAccessClass)previous).b("Corresponds") && ((InternalAccessClass)previous).a("Corresponds") != null)
+					if (previous != null && ((InternalAccessClass)previous).hasInverse("Corresponds") && ((InternalAccessClass)previous).getInverseValue("Corresponds") != null)
 					{
-						((SET)((InternalAccessClass)previous).a("Corresponds")).remove(this);
+						((SET)((InternalAccessClass)previous).getInverseValue("Corresponds")).remove(this);
 					}
 					CorrespondingBoundary = (IfcRelSpaceBoundary2ndLevel.Ifc4)irsbl;
 					IfcRelSpaceBoundary2ndLevel.Ifc4 current = CorrespondingBoundary;
-					if (current != null && ((InternalAccessClass)current).b("Corresponds"))
+					if (current != null && ((InternalAccessClass)current).hasInverse("Corresponds"))
 					{
-						if (((InternalAccessClass)current).a("Corresponds") == null)
+						if (((InternalAccessClass)current).getInverseValue("Corresponds") == null)
 						{
-							((InternalAccessClass)current).a("Corresponds", new SET());
+							((InternalAccessClass)current).setInverseValue("Corresponds", new SET());
 						}
-						((SET)((InternalAccessClass)current).a("Corresponds")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)current).getInverseValue("Corresponds")).add((CloneableObject)this);
 					}
 					// Listeners are notified after both inverse sets are updated, so they see a
 					// consistent graph. This also fires when the same value is set again.
@@ -298,19 +298,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setParentBoundary(IfcRelSpaceBoundary1stLevel irsbl)
 				{
 					IfcRelSpaceBoundary1stLevel.Ifc4 previous = ParentBoundary;
-					if (previous != null && ((InternalAccessClass)previous).b("InnerBoundaries") && ((InternalAccessClass)previous).a("InnerBoundaries") != null)
+					if (previous != null && ((InternalAccessClass)previous).hasInverse("InnerBoundaries") && ((InternalAccessClass)previous).getInverseValue("InnerBoundaries") != null)
 					{
-						((SET)((InternalAccessClass)previous).a("InnerBoundaries")).remove(this);
+						((SET)((InternalAccessClass)previous).getInverseValue("InnerBoundaries")).remove(this);
 					}
 					ParentBoundary = (IfcRelSpaceBoundary1stLevel.Ifc4)irsbl;
 					IfcRelSpaceBoundary1stLevel.Ifc4 current = ParentBoundary;
-					if (current != null && ((InternalAccessClass)current).b("InnerBoundaries"))
+					if (current != null && ((InternalAccessClass)current).hasInverse("InnerBoundaries"))
 					{
-						if (((InternalAccessClass)current).a("InnerBoundaries") == null)
+						if (((InternalAccessClass)current).getInverseValue("InnerBoundaries") == null)
 						{
-							((InternalAccessClass)current).a("InnerBoundaries", new SET());
+							((InternalAccessClass)current).setInverseValue("InnerBoundaries", new SET());
 						}
-						((SET)((InternalAccessClass)current).a("InnerBoundaries")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)current).getInverseValue("InnerBoundaries")).add((CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -335,19 +335,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRelatedBuildingElement(IfcElement ie)
 				{
 					IfcElement.Ifc4 previous = RelatedBuildingElement;
-					if (previous != null && ((InternalAccessClass)previous).b("ProvidesBoundaries") && ((InternalAccessClass)previous).a("ProvidesBoundaries") != null)
+					if (previous != null && ((InternalAccessClass)previous).hasInverse("ProvidesBoundaries") && ((InternalAccessClass)previous).getInverseValue("ProvidesBoundaries") != null)
 					{
-						((SET)((InternalAccessClass)previous).a("ProvidesBoundaries")).remove(this);
+						((SET)((InternalAccessClass)previous).getInverseValue("ProvidesBoundaries")).remove(this);
 					}
 					RelatedBuildingElement = (IfcElement.Ifc4)ie;
 					IfcElement.Ifc4 current = RelatedBuildingElement;
-					if (current != null && ((InternalAccessClass)current).b("ProvidesBoundaries"))
+					if (current != null && ((InternalAccessClass)current).hasInverse("ProvidesBoundaries"))
 					{
-						if (((InternalAccessClass)current).a("ProvidesBoundaries") == null)
+						if (((InternalAccessClass)current).getInverseValue("ProvidesBoundaries") == null)
 						{
-							((InternalAccessClass)current).a("ProvidesBoundaries", new SET());
+							((InternalAccessClass)current).setInverseValue("ProvidesBoundaries", new SET());
 						}
-						((SET)((InternalAccessClass)current).a("ProvidesBoundaries")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)current).getInverseValue("ProvidesBoundaries")).add((CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -364,19 +364,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRelatingSpace(IfcSpaceBoundarySelect isbs)
 				{
 					IfcSpaceBoundarySelect.Ifc4 previous = RelatingSpace;
-					if (previous != null && ((InternalAccessClass)previous).b("BoundedBy") && ((InternalAccessClass)previous).a("BoundedBy") != null)
+					if (previous != null && ((InternalAccessClass)previous).hasInverse("BoundedBy") && ((InternalAccessClass)previous).getInverseValue("BoundedBy") != null)
 					{
-						((SET)((InternalAccessClass)previous).a("BoundedBy")).remove(this);
+						((SET)((InternalAccessClass)previous).getInverseValue("BoundedBy")).remove(this);
 					}
 					RelatingSpace = (IfcSpaceBoundarySelect.Ifc4)isbs;
 					IfcSpaceBoundarySelect.Ifc4 current = RelatingSpace;
-					if (current != null && ((InternalAccessClass)current).b("BoundedBy"))
+					if (current != null && ((InternalAccessClass)current).hasInverse("BoundedBy"))
 					{
-						if (((InternalAccessClass)current).a("BoundedBy") == null)
+						if (((InternalAccessClass)current).getInverseValue("BoundedBy") == null)
 						{
-							((InternalAccessClass)current).a("BoundedBy", new SET());
+							((InternalAccessClass)current).setInverseValue("BoundedBy", new SET());
 						}
-						((SET)((InternalAccessClass)current).a("BoundedBy")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)current).getInverseValue("BoundedBy")).add((CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Fills the attributes from parsed STEP parameters by position. Indices 0 to 10
-				/// must keep the same order as the names in b() and the types in c(). A list
+				/// must keep the same order as the names in getParameterTypes() and the types in getParameterClasses(). A list
 				/// shorter than 11 entries, or an entry of the wrong type, throws.
 				/// </summary>
 				[LineNumberTable(new byte[]
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 				114, 115, 115, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList arraylist)
+				internal sealed override void setParameterList(ArrayList arraylist)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)arraylist.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)arraylist.get(1);
@@ -490,7 +490,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// longer holds other model objects. Other objects' inverse sets that still contain
 				/// this object are not touched.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterList = null;
@@ -512,11 +512,11 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Inverse-attribute setter used by objects that point at this one. Only
 				/// "InnerBoundaries" and "Corresponds" exist on this type; any other name throws,
-				/// which is why callers check b(name) first.
+				/// which is why callers check hasInverse(name) first.
 				/// </summary>
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 4, 109, 109, 109, 141 })]
-				internal sealed override void a(string text, object value)
+				internal sealed override void setInverseValue(string text, object value)
 				{
 					if (String.instancehelper_equals(text, "InnerBoundaries"))
 					{
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[LineNumberTable(new byte[] { 161, 17, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (String.instancehelper_equals(text, "InnerBoundaries"))
 					{
@@ -555,12 +555,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Tells callers which inverse names a(string) and a(string, object) accept without
+				/// Tells callers which inverse names getInverseValue(string) and setInverseValue(string, object) accept without
 				/// throwing. It must list exactly the names handled there.
 				/// </summary>
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 29, 109, 98, 109, 98 })]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					if (String.instancehelper_equals(text, "InnerBoundaries"))
 					{
@@ -575,10 +575,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// STEP type names of the 11 explicit attributes, in parameter order; index i must
-				/// describe the same attribute as arraylist.get(i) in a(ArrayList).
+				/// describe the same attribute as arraylist.get(i) in setParameterList(ArrayList).
 				/// </summary>
 				[LineNumberTable(460)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[11]
 					{
@@ -588,13 +588,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Runtime classes for the same 11 parameter positions as b(). Some entries name
+				/// Runtime classes for the same 11 parameter positions as getParameterTypes(). Some entries name
 				/// the Instance class and others the interface, so the expected type differs per
 				/// position.
 				/// </summary>
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(468)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[11]
 					{
@@ -652,7 +652,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Sets the entity number used by getStepLine and getStepParameter; it is expected
 				/// to be unique within the file being written.
 				/// </summary>
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -669,14 +669,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arraylist)
+				internal sealed override void setStepParameters(ArrayList arraylist)
 				{
 					parameterList = arraylist;
 				}

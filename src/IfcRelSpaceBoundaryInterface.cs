@@ -109,20 +109,20 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addToInverseAttributes()
 				{
-					// b() tells whether the target type has the named inverse attribute; a() reads
+					// getParameterTypes() tells whether the target type has the named inverse attribute; reset() reads
 					// it or stores it. The set is created lazily because the target starts with
 					// none.
-					if (RelatingSpace != null && ((InternalAccessClass) RelatingSpace).b("BoundedBy"))
+					if (RelatingSpace != null && ((InternalAccessClass) RelatingSpace).hasInverse("BoundedBy"))
 					{
-						if (((InternalAccessClass) RelatingSpace).a("BoundedBy") == null)
-							((InternalAccessClass) RelatingSpace).a("BoundedBy", new SET());
-						((SET) ((InternalAccessClass) RelatingSpace).a("BoundedBy")).add(this);
+						if (((InternalAccessClass) RelatingSpace).getInverseValue("BoundedBy") == null)
+							((InternalAccessClass) RelatingSpace).setInverseValue("BoundedBy", new SET());
+						((SET) ((InternalAccessClass) RelatingSpace).getInverseValue("BoundedBy")).add(this);
 					}
-					if (RelatedBuildingElement != null && ((InternalAccessClass) RelatedBuildingElement).b("ProvidesBoundaries"))
+					if (RelatedBuildingElement != null && ((InternalAccessClass) RelatedBuildingElement).hasInverse("ProvidesBoundaries"))
 					{
-						if (((InternalAccessClass) RelatedBuildingElement).a("ProvidesBoundaries") == null)
-							((InternalAccessClass) RelatedBuildingElement).a("ProvidesBoundaries", new SET());
-						((SET) ((InternalAccessClass) RelatedBuildingElement).a("ProvidesBoundaries")).add(this);
+						if (((InternalAccessClass) RelatedBuildingElement).getInverseValue("ProvidesBoundaries") == null)
+							((InternalAccessClass) RelatedBuildingElement).setInverseValue("ProvidesBoundaries", new SET());
+						((SET) ((InternalAccessClass) RelatedBuildingElement).getInverseValue("ProvidesBoundaries")).add(this);
 					}
 				}
 
@@ -272,9 +272,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old building element's ProvidesBoundaries entry is removed before
 					// reassignment, which keeps inverse sets consistent with the forward
 					// reference.
-					if (ifc2x != null && ((InternalAccessClass) ifc2x).b("ProvidesBoundaries") && ((InternalAccessClass) ifc2x).a("ProvidesBoundaries") != null)
+					if (ifc2x != null && ((InternalAccessClass) ifc2x).hasInverse("ProvidesBoundaries") && ((InternalAccessClass) ifc2x).getInverseValue("ProvidesBoundaries") != null)
 					{
-						((SET) ((InternalAccessClass) ifc2x).a("ProvidesBoundaries")).remove(instance2);
+						((SET) ((InternalAccessClass) ifc2x).getInverseValue("ProvidesBoundaries")).remove(instance2);
 					}
 					RelatedBuildingElement = (IfcElement.Ifc2x3) ie;
 					instance = this;
@@ -282,11 +282,11 @@ namespace com.solnero.ifctoolbox.ifc
 					instance2 = instance;
 					// The new element is linked only if its type declares ProvidesBoundaries, and
 					// the set is created lazily on first link.
-					if (ifc2x != null && ((InternalAccessClass) ifc2x).b("ProvidesBoundaries"))
+					if (ifc2x != null && ((InternalAccessClass) ifc2x).hasInverse("ProvidesBoundaries"))
 					{
-						if (((InternalAccessClass) ifc2x).a("ProvidesBoundaries") == null)
-							((InternalAccessClass) ifc2x).a("ProvidesBoundaries", new SET());
-						((SET) ((InternalAccessClass) ifc2x).a("ProvidesBoundaries")).add(instance2);
+						if (((InternalAccessClass) ifc2x).getInverseValue("ProvidesBoundaries") == null)
+							((InternalAccessClass) ifc2x).setInverseValue("ProvidesBoundaries", new SET());
+						((SET) ((InternalAccessClass) ifc2x).getInverseValue("ProvidesBoundaries")).add(instance2);
 					}
 					fireChangeEvent();
 				}
@@ -304,9 +304,9 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance instance2 = instance;
 					// Unlinking from the previous space must happen before the field changes, or
 					// the old space keeps a stale entry in BoundedBy.
-					if (ifc2x != null && ((InternalAccessClass) ifc2x).b("BoundedBy") && ((InternalAccessClass) ifc2x).a("BoundedBy") != null)
+					if (ifc2x != null && ((InternalAccessClass) ifc2x).hasInverse("BoundedBy") && ((InternalAccessClass) ifc2x).getInverseValue("BoundedBy") != null)
 					{
-						((SET) ((InternalAccessClass) ifc2x).a("BoundedBy")).remove(instance2);
+						((SET) ((InternalAccessClass) ifc2x).getInverseValue("BoundedBy")).remove(instance2);
 					}
 					RelatingSpace = (IfcSpace.Ifc2x3) @is;
 					instance = this;
@@ -314,11 +314,11 @@ namespace com.solnero.ifctoolbox.ifc
 					instance2 = instance;
 					// Linking to the new space creates its BoundedBy set on first use. When @is is
 					// null, the relation ends up linked to no space.
-					if (ifc2x != null && ((InternalAccessClass) ifc2x).b("BoundedBy"))
+					if (ifc2x != null && ((InternalAccessClass) ifc2x).hasInverse("BoundedBy"))
 					{
-						if (((InternalAccessClass) ifc2x).a("BoundedBy") == null)
-							((InternalAccessClass) ifc2x).a("BoundedBy", new SET());
-						((SET) ((InternalAccessClass) ifc2x).a("BoundedBy")).add(instance2);
+						if (((InternalAccessClass) ifc2x).getInverseValue("BoundedBy") == null)
+							((InternalAccessClass) ifc2x).setInverseValue("BoundedBy", new SET());
+						((SET) ((InternalAccessClass) ifc2x).getInverseValue("BoundedBy")).add(instance2);
 					}
 					fireChangeEvent();
 				}
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 201, 114, 114, 114, 114, 114, 114, 114, 114,
 					114, 104
 				})]
-				internal sealed override void a(ArrayList f)
+				internal sealed override void setParameterList(ArrayList f)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3) f.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3) f.get(1);
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference, including listeners and cloneList. It does not
 				// remove this relation from the inverse sets of the space or element.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneList = null;
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(350)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// This relation exposes no inverse attributes of its own, so any name passed
 					// here throws.
@@ -435,7 +435,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(358)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(f).toString());
@@ -443,24 +443,24 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This always returns false, so other objects never try to attach inverse sets to
 				// this relation.
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(401)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The type names are listed in STEP parameter order, index-aligned with c()
-					// and with the list read by a(ArrayList).
+					// The type names are listed in STEP parameter order, index-aligned with getParameterClasses()
+					// and with the list read by setParameterList(ArrayList).
 					return new[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcSpace", "IfcElement", "IfcConnectionGeometry", "IfcPhysicalOrVirtualEnum", "IfcInternalOrExternalEnum" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(409)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The index order must match b() and a(ArrayList). Some entries name the
+					// The index order must match getParameterTypes() and setParameterList(ArrayList). Some entries name the
 					// Instance class or the version-neutral interface rather than the Ifc2x3
 					// interface.
 					return new[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcSpace.Ifc2x3.Instance>.Value, ClassLiteral<IfcElement>.Value, ClassLiteral<IfcConnectionGeometry>.Value, ClassLiteral<IfcPhysicalOrVirtualEnum.Ifc2x3>.Value, ClassLiteral<IfcInternalOrExternalEnum.Ifc2x3>.Value };
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override string getStepLine()
 				{
-					// The line number comes from a(int). It stays 0 until a number has been
+					// The line number comes from setStepLineNumber(int). It stays 0 until a number has been
 					// assigned.
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCRELSPACEBOUNDARY(");
 					if (GlobalId != null)
@@ -556,7 +556,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -568,13 +568,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList f)
+				internal sealed override void setStepParameters(ArrayList f)
 				{
 					cloneList = f;
 				}
@@ -941,17 +941,17 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addToInverseAttributes()
 				{
-					if (RelatingSpace != null && ((InternalAccessClass) RelatingSpace).b("BoundedBy"))
+					if (RelatingSpace != null && ((InternalAccessClass) RelatingSpace).hasInverse("BoundedBy"))
 					{
-						if (((InternalAccessClass) RelatingSpace).a("BoundedBy") == null)
-							((InternalAccessClass) RelatingSpace).a("BoundedBy", new SET());
-						((SET) ((InternalAccessClass) RelatingSpace).a("BoundedBy")).add(this);
+						if (((InternalAccessClass) RelatingSpace).getInverseValue("BoundedBy") == null)
+							((InternalAccessClass) RelatingSpace).setInverseValue("BoundedBy", new SET());
+						((SET) ((InternalAccessClass) RelatingSpace).getInverseValue("BoundedBy")).add(this);
 					}
-					if (RelatedBuildingElement != null && ((InternalAccessClass) RelatedBuildingElement).b("ProvidesBoundaries"))
+					if (RelatedBuildingElement != null && ((InternalAccessClass) RelatedBuildingElement).hasInverse("ProvidesBoundaries"))
 					{
-						if (((InternalAccessClass) RelatedBuildingElement).a("ProvidesBoundaries") == null)
-							((InternalAccessClass) RelatedBuildingElement).a("ProvidesBoundaries", new SET());
-						((SET) ((InternalAccessClass) RelatedBuildingElement).a("ProvidesBoundaries")).add(this);
+						if (((InternalAccessClass) RelatedBuildingElement).getInverseValue("ProvidesBoundaries") == null)
+							((InternalAccessClass) RelatedBuildingElement).setInverseValue("ProvidesBoundaries", new SET());
+						((SET) ((InternalAccessClass) RelatedBuildingElement).getInverseValue("ProvidesBoundaries")).add(this);
 					}
 				}
 
@@ -1099,22 +1099,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// This mirrors setRelatingSpace for the ProvidesBoundaries inverse. The old
 					// element is unlinked first, and that step is skipped when the old element has
 					// no set yet, because there is nothing to remove.
-					if (ifc4 != null && ((InternalAccessClass) ifc4).b("ProvidesBoundaries") && ((InternalAccessClass) ifc4).a("ProvidesBoundaries") != null)
+					if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("ProvidesBoundaries") && ((InternalAccessClass) ifc4).getInverseValue("ProvidesBoundaries") != null)
 					{
-						((SET) ((InternalAccessClass) ifc4).a("ProvidesBoundaries")).remove(instance2);
+						((SET) ((InternalAccessClass) ifc4).getInverseValue("ProvidesBoundaries")).remove(instance2);
 					}
 					RelatedBuildingElement = (IfcElement.Ifc4) ie;
 					instance = this;
 					ifc4 = RelatedBuildingElement;
 					instance2 = instance;
 					// Here the new element is linked, creating its ProvidesBoundaries set if it is
-					// missing. The link is only made when b() reports that the target type has
+					// missing. The link is only made when getParameterTypes() reports that the target type has
 					// this inverse attribute.
-					if (ifc4 != null && ((InternalAccessClass) ifc4).b("ProvidesBoundaries"))
+					if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("ProvidesBoundaries"))
 					{
-						if (((InternalAccessClass) ifc4).a("ProvidesBoundaries") == null)
-							((InternalAccessClass) ifc4).a("ProvidesBoundaries", new SET());
-						((SET) ((InternalAccessClass) ifc4).a("ProvidesBoundaries")).add(instance2);
+						if (((InternalAccessClass) ifc4).getInverseValue("ProvidesBoundaries") == null)
+							((InternalAccessClass) ifc4).setInverseValue("ProvidesBoundaries", new SET());
+						((SET) ((InternalAccessClass) ifc4).getInverseValue("ProvidesBoundaries")).add(instance2);
 					}
 					fireChangeEvent();
 				}
@@ -1133,9 +1133,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old target is unlinked before the field is overwritten. If this order
 					// were reversed, the old space's BoundedBy set would keep a stale back-link to
 					// this relation.
-					if (ifc4 != null && ((InternalAccessClass) ifc4).b("BoundedBy") && ((InternalAccessClass) ifc4).a("BoundedBy") != null)
+					if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("BoundedBy") && ((InternalAccessClass) ifc4).getInverseValue("BoundedBy") != null)
 					{
-						((SET) ((InternalAccessClass) ifc4).a("BoundedBy")).remove(instance2);
+						((SET) ((InternalAccessClass) ifc4).getInverseValue("BoundedBy")).remove(instance2);
 					}
 					RelatingSpace = (IfcSpaceBoundarySelect.Ifc4) isbs;
 					instance = this;
@@ -1144,11 +1144,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new target gets its BoundedBy set created on demand, so after this call
 					// the relation sits in the inverse set of exactly the current target. A null
 					// argument just clears the link.
-					if (ifc4 != null && ((InternalAccessClass) ifc4).b("BoundedBy"))
+					if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("BoundedBy"))
 					{
-						if (((InternalAccessClass) ifc4).a("BoundedBy") == null)
-							((InternalAccessClass) ifc4).a("BoundedBy", new SET());
-						((SET) ((InternalAccessClass) ifc4).a("BoundedBy")).add(instance2);
+						if (((InternalAccessClass) ifc4).getInverseValue("BoundedBy") == null)
+							((InternalAccessClass) ifc4).setInverseValue("BoundedBy", new SET());
+						((SET) ((InternalAccessClass) ifc4).getInverseValue("BoundedBy")).add(instance2);
 					}
 					fireChangeEvent();
 				}
@@ -1223,7 +1223,7 @@ namespace com.solnero.ifctoolbox.ifc
 					163, 165, 114, 114, 114, 114, 114, 114, 114, 114,
 					114, 104
 				})]
-				internal sealed override void a(ArrayList f)
+				internal sealed override void setParameterList(ArrayList f)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4) f.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) f.get(1);
@@ -1239,7 +1239,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This clears all fields without unlinking. Any back-links already in BoundedBy or
 				// ProvidesBoundaries stay in place.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneList = null;
@@ -1255,33 +1255,33 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1082)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(f).toString());
 				}
 
 				[LineNumberTable(1090)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(f).toString());
 				}
 
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(1133)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcSpaceBoundarySelect", "IfcElement", "IfcConnectionGeometry", "IfcPhysicalOrVirtualEnum", "IfcInternalOrExternalEnum" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1141)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcSpaceBoundarySelect.Ifc4>.Value, ClassLiteral<IfcElement>.Value, ClassLiteral<IfcConnectionGeometry>.Value, ClassLiteral<IfcPhysicalOrVirtualEnum.Ifc4>.Value, ClassLiteral<IfcInternalOrExternalEnum.Ifc4>.Value };
 				}
@@ -1375,7 +1375,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -1387,13 +1387,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList f)
+				internal sealed override void setStepParameters(ArrayList f)
 				{
 					cloneList = f;
 				}

@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void setParameterList(ArrayList list)
 				{
 					// List positions 0 to 5 must follow the order returned by
-					// getParameterTypes and getAttributeTypes; a list with fewer than
+					// getParameterTypes and getParameterClasses; a list with fewer than
 					// six entries throws, and an entry of the wrong type fails its cast.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)list.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)list.get(1);
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(880)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[6]
 					{
@@ -489,13 +489,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return internalCloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					internalCloneableObjects = list;
 				}
@@ -1018,7 +1018,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(314)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[6]
 					{
@@ -1107,13 +1107,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return internalCloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					internalCloneableObjects = list;
 				}

@@ -177,10 +177,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
 					// Restores attributes by position: index 0 is the relaxation value and index 1
-					// is the initial stress, the same order as b() and c(). The list needs at
+					// is the initial stress, the same order as getParameterTypes() and getParameterClasses(). The list needs at
 					// least two entries, and each non-null one must be an Ifc2x3 ratio measure or
 					// the cast throws.
 					RelaxationValue = (IfcNormalisedRatioMeasure.Ifc2x3)list.get(0);
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops listeners, the object list and both attributes together, so nothing is
 				/// notified after this and both attributes later write as "$".
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					objectList = null;
@@ -201,10 +201,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(171)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so any name is rejected here, and
-					// b(string) always answers false.
+					// hasInverse(string) always answers false.
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
@@ -212,20 +212,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(179)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(199)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(207)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					Class[] array = new Class[2];
 					array[0] = ClassLiteral<IfcNormalisedRatioMeasure.Ifc2x3>.Value;
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -307,13 +307,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					objectList = list;
 				}

@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet listeners = default(java.util.HashSet);
 
-				// Stays 0 until a number is assigned through a(int); getStepLine and
+				// Stays 0 until a number is assigned through setStepLineNumber(int); getStepLine and
 				// getStepParameter use it as is.
 				private int stepLineNumber = 0;
 
@@ -183,10 +183,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// Positions 0 to 3 must follow the same order as the names from b() and the
-					// types from c(); a shorter list throws and a wrong type fails the cast.
+					// Positions 0 to 3 must follow the same order as the names from getParameterTypes() and the
+					// types from getParameterClasses(); a shorter list throws and a wrong type fails the cast.
 					Transition = (IfcTransitionCode.Ifc4)parameters.get(0);
 					SameSense = (com.solnero.step.core.BOOLEAN)parameters.get(1);
 					ParentCurve = (IfcCurve.Ifc4)parameters.get(2);
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears every reference, including listeners and inverse sets; after this the
 				// object writes "$" for every attribute and getters return null.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneObjects = null;
@@ -209,8 +209,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Only the three inverse names are accepted; any other name throws, so the list
-				// here must match a(string) and b(string).
-				internal sealed override void a(string name, object value)
+				// here must match getInverseValue(string) and hasInverse(string).
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s);
 				}
 
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -249,9 +249,9 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s);
 				}
 
-				// Reports whether a name is one of the inverse attributes handled by a(string,
-				// object) and a(string); unknown names give false instead of throwing.
-				internal sealed override bool b(string name)
+				// Reports whether a name is one of the inverse attributes handled by setInverseValue(string,
+				// object) and getInverseValue(string); unknown names give false instead of throwing.
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -269,10 +269,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(274)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names in attribute order; they must stay aligned with c() and with the
-					// indexes read in a(ArrayList).
+					// Type names in attribute order; they must stay aligned with getParameterClasses() and with the
+					// indexes read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcTransitionCode",
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(282)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// The parent curve entry is the general curve type, while the others are Ifc4
 					// variants.
@@ -341,7 +341,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
 					stepLineNumber = number;
 				}
@@ -354,13 +354,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					cloneObjects = objects;
 				}

@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Positions 0 to 3 follow the attribute order in getAttributeTypes: context,
+				/// Positions 0 to 3 follow the attribute order in getParameterClasses: context,
 				/// identifier, type, items. The fields are set directly and no listeners are
 				/// notified.
 				/// </summary>
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[4] { "IfcRepresentationContext", "IfcLabel", "IfcLabel", "SET<IfcRepresentationItem>" };
 				}
 
-				internal override sealed global::java.lang.Class[] getAttributeTypes()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -391,12 +391,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Holds the raw parameter list between parsing and resolution. This class only
 				/// stores it and hands it back.
 				/// </summary>
-				internal override sealed global::java.util.ArrayList getList()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return nonItemsAsSETs;
 				}
 
-				internal override sealed void setList(global::java.util.ArrayList l)
+				internal override sealed void setStepParameters(global::java.util.ArrayList l)
 				{
 					nonItemsAsSETs = l;
 				}

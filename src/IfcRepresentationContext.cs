@@ -198,16 +198,16 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					// Fills both attributes by position from a parsed parameter list: index 0 is
-					// the identifier and index 1 the type, matching the order in b() and c(). No
+					// the identifier and index 1 the type, matching the order in getParameterTypes() and getParameterClasses(). No
 					// change event is fired, and a list shorter than two entries throws from get.
 					this.ContextIdentifier = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(object)arraylist.get(0);
 					this.ContextType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(object)arraylist.get(1);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including listeners and the inverse
 					// set. After this call the getters return null and fireChangeEvent does
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					// "RepresentationsInContext" is the only inverse attribute this entity
 					// accepts. Any other name throws a RuntimeException instead of being ignored.
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Reads the stored inverse set itself, not a copy, unlike
 					// getRepresentationsInContext_Inverse.
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string inversePropertyNames)
+				internal sealed override bool hasInverse(string inversePropertyNames)
 				{
 					// Throws a NullReferenceException when the name is null, unlike the
 					// String.Equals checks used above.
@@ -273,10 +273,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(216)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the explicit attributes, in file order: identifier, then type.
-					// They must line up with c() and with the indexes used when filling from a
+					// They must line up with getParameterClasses() and with the indexes used when filling from a
 					// list.
 					return new string[] {
 				                    	"IfcLabel", 
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(224)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Stores the number used for "#n" in this object's own line and in every reference
 				// to it.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -348,13 +348,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					this.cloneableObjects = arraylist;
 				}

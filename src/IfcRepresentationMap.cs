@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 				
-				// Stays 0 until a(int) assigns it.
+				// Stays 0 until setStepLineNumber(int) assigns it.
 				private int stepLineNumber;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement.Ifc2x3 MappingOrigin;
@@ -78,11 +78,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// Adds this map to the mapped representation's "RepresentationMap" set,
 					// creating the set while it is still null. It never removes this map from an
 					// earlier representation's set.
-					if (MappedRepresentation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).b("RepresentationMap")) {
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).a("RepresentationMap") == null) {
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).a("RepresentationMap", new com.solnero.step.core.SET());
+					if (MappedRepresentation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).hasInverse("RepresentationMap")) {
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).getInverseValue("RepresentationMap") == null) {
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).setInverseValue("RepresentationMap", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).a("RepresentationMap")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).getInverseValue("RepresentationMap")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -129,8 +129,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old set is touched only when the representation accepts a
 					// "RepresentationMap" inverse and already holds one. b is asked before a, so a
 					// is only reached for a name b accepted.
-					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).b("RepresentationMap") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap") != null) {
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap")).remove((object)owner);
+					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).hasInverse("RepresentationMap") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("RepresentationMap") != null) {
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("RepresentationMap")).remove((object)owner);
 					}
 					// A representation of the other schema fails this cast after the old back link
 					// is already gone, which leaves this map linked to neither. Null is accepted
@@ -142,11 +142,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new representation's "RepresentationMap" set is created on first use,
 					// and then this map is added to it. Setting the same representation again
 					// removes this map and adds it back.
-					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).b("RepresentationMap")) {
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap") == null) {
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap", new com.solnero.step.core.SET());
+					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).hasInverse("RepresentationMap")) {
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("RepresentationMap") == null) {
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).setInverseValue("RepresentationMap", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap")).add((com.solnero.step.core.CloneableObject)owner);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("RepresentationMap")).add((com.solnero.step.core.CloneableObject)owner);
 					}
 					// Listeners are told only after the field and both back links agree.
 					fireChangeEvent();
@@ -198,10 +198,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 108, 114, 114, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Index 0 is the origin and index 1 the representation, the same order as b()
-					// and c(). A list with fewer than two entries makes get throw. An entry of the
+					// Index 0 is the origin and index 1 the representation, the same order as getParameterTypes()
+					// and getParameterClasses(). A list with fewer than two entries makes get throw. An entry of the
 					// wrong schema type fails the cast. A back link is added and no change event
 					// fires.
 					MappingOrigin = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement.Ifc2x3)parameters.get(0);
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
 					addToRepresentationInverse();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, listeners included, but keeps
 					// stepLineNumber. Back links that other objects hold to this map are not
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 67, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// "MapUsage" is the only inverse attribute in the IFC 2x3 form. Any other name
 					// throws, with the name in the message.
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 78, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Returns the stored set itself. getMapUsage_Inverse instead wraps it in a new
 					// SET.
@@ -253,11 +253,11 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 88, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns true only for "MapUsage". It must accept exactly the names that
-					// a(string) and a(string, object) handle, so callers can test a name before
-					// a(string) throws on it.
+					// getInverseValue(string) and setInverseValue(string, object) handle, so callers can test a name before
+					// getInverseValue(string) throws on it.
 					if (java.lang.@String.instancehelper_equals(attributeName, "MapUsage")) {
 						return true;
 					} else {
@@ -266,10 +266,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(228)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in STEP parameter order. Index 0 matches MappingOrigin
-					// and index 1 matches MappedRepresentation, as read by a(ArrayList).
+					// and index 1 matches MappedRepresentation, as read by setParameterList(ArrayList).
 					return new string[] {
 						"IfcAxis2Placement", 
 						"IfcRepresentation"};
@@ -277,9 +277,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(236)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Kept index-aligned with b().
+					// Kept index-aligned with getParameterTypes().
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcAxis2Placement.Ifc2x3>.Value, 
 						ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcRepresentation.Ifc2x3.Instance>.Value};
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.@String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// getStepLine and getStepParameter both print this number, so it must be set
 					// before either is used, or they print 0.
@@ -326,17 +326,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					// Returns the stored list itself, or null when none was set or after a().
+					// Returns the stored list itself, or null when none was set or after reset().
 					return linkedObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					// Stores the list reference itself, so later changes to that list are seen
-					// through d().
+					// through getStepParameters().
 					linkedObjects = objects;
 				}
 				
@@ -522,11 +522,11 @@ namespace com.solnero.ifctoolbox.ifc
 				private void addToRepresentationInverse()
 				{
 					// Adds the back link without removing any earlier one.
-					if (MappedRepresentation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).b("RepresentationMap")) {
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).a("RepresentationMap") == null) {
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).a("RepresentationMap", new com.solnero.step.core.SET());
+					if (MappedRepresentation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).hasInverse("RepresentationMap")) {
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).getInverseValue("RepresentationMap") == null) {
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).setInverseValue("RepresentationMap", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).a("RepresentationMap")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedRepresentation).getInverseValue("RepresentationMap")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -568,8 +568,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// old representation loses this map before the field is overwritten.
 					global::com.solnero.ifctoolbox.ifc.IfcRepresentation.Ifc4 representation = MappedRepresentation;
 					global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.Ifc4.Instance owner = current;
-					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).b("RepresentationMap") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap") != null) {
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap")).remove((object)owner);
+					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).hasInverse("RepresentationMap") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("RepresentationMap") != null) {
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("RepresentationMap")).remove((object)owner);
 					}
 					// A representation that is not IFC 4 fails this cast after the old back link
 					// has already been removed.
@@ -577,11 +577,11 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.Ifc4.Instance updated = this;
 					representation = MappedRepresentation;
 					owner = updated;
-					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).b("RepresentationMap")) {
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap") == null) {
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap", new com.solnero.step.core.SET());
+					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).hasInverse("RepresentationMap")) {
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("RepresentationMap") == null) {
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).setInverseValue("RepresentationMap", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).a("RepresentationMap")).add((com.solnero.step.core.CloneableObject)owner);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("RepresentationMap")).add((com.solnero.step.core.CloneableObject)owner);
 					}
 					fireChangeEvent();
 				}
@@ -625,15 +625,15 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 196, 114, 114, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Index 0 is the origin and index 1 the representation, as in b() and c().
+					// Index 0 is the origin and index 1 the representation, as in getParameterTypes() and getParameterClasses().
 					MappingOrigin = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement.Ifc4)parameters.get(0);
 					MappedRepresentation = (global::com.solnero.ifctoolbox.ifc.IfcRepresentation.Ifc4)parameters.get(1);
 					addToRepresentationInverse();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// HasShapeAspects_Inverse is cleared as well; stepLineNumber is kept.
 					changeListeners = null;
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 220, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// IFC 4 accepts "HasShapeAspects" and "MapUsage"; any other name throws.
 					if (java.lang.@String.instancehelper_equals(attributeName, "HasShapeAspects")) {
@@ -662,7 +662,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 233, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.@String.instancehelper_equals(attributeName, "HasShapeAspects")) {
 						return HasShapeAspects_Inverse;
@@ -677,9 +677,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 245, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Must accept exactly the names that a(string) and a(string, object) handle.
+					// Must accept exactly the names that getInverseValue(string) and setInverseValue(string, object) handle.
 					if (java.lang.@String.instancehelper_equals(attributeName, "HasShapeAspects")) {
 						return true;
 					} else if (java.lang.@String.instancehelper_equals(attributeName, "MapUsage")) {
@@ -690,7 +690,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(643)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcAxis2Placement", 
@@ -699,9 +699,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(651)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Kept index-aligned with b(); the second entry is the general
+					// Kept index-aligned with getParameterTypes(); the second entry is the general
 					// IfcRepresentation type.
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcAxis2Placement.Ifc4>.Value, 
@@ -728,7 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.@String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -741,13 +741,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					linkedObjects = objects;
 				}

@@ -101,13 +101,13 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				private void registerWithRelatingApproval()
 				{
-					if (RelatingApproval != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingApproval).b("ApprovedResources"))
+					if (RelatingApproval != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingApproval).hasInverse("ApprovedResources"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingApproval).a("ApprovedResources") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingApproval).getInverseValue("ApprovedResources") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingApproval).a("ApprovedResources", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingApproval).setInverseValue("ApprovedResources", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingApproval).a("ApprovedResources")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingApproval).getInverseValue("ApprovedResources")).add(this);
 					}
 				}
 				
@@ -172,9 +172,9 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRelatingApproval(global::com.solnero.ifctoolbox.ifc.IfcApproval ia)
 				{
 					global::com.solnero.ifctoolbox.ifc.InternalAccessClass previous = (global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)RelatingApproval;
-					if (previous != null && previous.b("ApprovedResources") && previous.a("ApprovedResources") != null)
+					if (previous != null && previous.hasInverse("ApprovedResources") && previous.getInverseValue("ApprovedResources") != null)
 					{
-						((global::com.solnero.step.core.SET)previous.a("ApprovedResources")).remove(this);
+						((global::com.solnero.step.core.SET)previous.getInverseValue("ApprovedResources")).remove(this);
 					}
 					RelatingApproval = (global::com.solnero.ifctoolbox.ifc.IfcApproval.Ifc4)ia;
 					registerWithRelatingApproval();
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList attributes)
+				internal sealed override void setParameterList(global::java.util.ArrayList attributes)
 				{
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)attributes.get(0);
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)attributes.get(1);
@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerWithRelatingApproval();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepAttributes = null;
@@ -230,24 +230,24 @@ namespace com.solnero.ifctoolbox.ifc
 					RelatingApproval = null;
 				}
 				
-				internal sealed override void a(string attributeName, object @object)
+				internal sealed override void setInverseValue(string attributeName, object @object)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 				
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 				
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -320,13 +320,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepAttributes;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList attributes)
+				internal sealed override void setStepParameters(global::java.util.ArrayList attributes)
 				{
 					stepAttributes = attributes;
 				}

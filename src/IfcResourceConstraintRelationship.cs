@@ -102,13 +102,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Adds to the current constraint's inverse set but never removes from an
 					// earlier one. Callers assign the fields directly and fire no change event, so
 					// this suits first-time filling only.
-					if (RelatingConstraint != null && ((InternalAccessClass)RelatingConstraint).b("PropertiesForConstraint"))
+					if (RelatingConstraint != null && ((InternalAccessClass)RelatingConstraint).hasInverse("PropertiesForConstraint"))
 					{
-						if (((InternalAccessClass)RelatingConstraint).a("PropertiesForConstraint") == null)
+						if (((InternalAccessClass)RelatingConstraint).getInverseValue("PropertiesForConstraint") == null)
 						{
-							((InternalAccessClass)RelatingConstraint).a("PropertiesForConstraint", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingConstraint).setInverseValue("PropertiesForConstraint", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)RelatingConstraint).a("PropertiesForConstraint")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)RelatingConstraint).getInverseValue("PropertiesForConstraint")).@add(this);
 					}
 				}
 
@@ -205,9 +205,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Drop this object from the old constraint's inverse set before switching,
 					// otherwise the old constraint would still list a relationship that no longer
 					// points at it.
-					if (ifc4 != null && ((InternalAccessClass)ifc4).b("PropertiesForConstraint") && ((InternalAccessClass)ifc4).a("PropertiesForConstraint") != null)
+					if (ifc4 != null && ((InternalAccessClass)ifc4).hasInverse("PropertiesForConstraint") && ((InternalAccessClass)ifc4).getInverseValue("PropertiesForConstraint") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)ifc4).a("PropertiesForConstraint")).remove(instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)ifc4).getInverseValue("PropertiesForConstraint")).remove(instance2);
 					}
 					RelatingConstraint = (IfcConstraint.Ifc4)ic;
 					Instance instance3 = this;
@@ -216,13 +216,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Only constraints that answer true for "PropertiesForConstraint" get the
 					// back-link. The set there is created on first use, so a null set means no
 					// relationship has been added yet.
-					if (ifc4 != null && ((InternalAccessClass)ifc4).b("PropertiesForConstraint"))
+					if (ifc4 != null && ((InternalAccessClass)ifc4).hasInverse("PropertiesForConstraint"))
 					{
-						if (((InternalAccessClass)ifc4).a("PropertiesForConstraint") == null)
+						if (((InternalAccessClass)ifc4).getInverseValue("PropertiesForConstraint") == null)
 						{
-							((InternalAccessClass)ifc4).a("PropertiesForConstraint", new com.solnero.step.core.SET());
+							((InternalAccessClass)ifc4).setInverseValue("PropertiesForConstraint", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ifc4).a("PropertiesForConstraint")).@add((com.solnero.step.core.CloneableObject)instance4);
+						((com.solnero.step.core.SET)((InternalAccessClass)ifc4).getInverseValue("PropertiesForConstraint")).@add((com.solnero.step.core.CloneableObject)instance4);
 					}
 					fireChangeEvent();
 				}
@@ -279,10 +279,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 145, 114, 114, 114, 114, 104 
 				})]
-				internal sealed override void a(ArrayList f)
+				internal sealed override void setParameterList(ArrayList f)
 				{
 					// Positions 0 to 3 follow the attribute order Name, Description,
-					// RelatingConstraint, RelatedResourceObjects, the same order as b(), c() and
+					// RelatingConstraint, RelatedResourceObjects, the same order as getParameterTypes(), getParameterClasses() and
 					// the exchange line.
 					Name = (IfcLabel.Ifc4)f.get(0);
 					Description = (IfcText.Ifc4)f.get(1);
@@ -291,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc
 					addToRelatingConstraintInverse();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every attribute and the listeners but keeps the step line number.
 					changeListeners = null;
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(284)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(f).toString();
 					throw new RuntimeException(message);
@@ -312,27 +312,27 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(292)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(f).toString();
 					throw new RuntimeException(message);
 				}
 
-				// This type has no inverse attributes, so a(string) and a(string, object) throw
+				// This type has no inverse attributes, so getInverseValue(string) and setInverseValue(string, object) throw
 				// for any name.
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(324)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcText", "IfcConstraint", "SET<IfcResourceObjectSelect>" };
 				}
 
 				[LineNumberTable(332)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[] { ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcConstraint>.Value, ClassLiteral<com.solnero.step.core.SET>.Value };
 				}
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -397,12 +397,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return objectList;
 				}
 
-				internal sealed override void b(ArrayList f)
+				internal sealed override void setStepParameters(ArrayList f)
 				{
 					objectList = f;
 				}

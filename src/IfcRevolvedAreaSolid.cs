@@ -52,7 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 
-				// Set through a(int); it stays 0 until then, and it is used both in the written
+				// Set through setStepLineNumber(int); it stays 0 until then, and it is used both in the written
 				// line and in every reference to this object.
 				private int stepLineNumber;
 
@@ -188,10 +188,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]{160, 84, 114, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// The positions 0 to 3 must match the order of the names from b() and the
-					// types from c(): profile, placement, axis, angle. A list shorter than four
+					// The positions 0 to 3 must match the order of the names from getParameterTypes() and the
+					// types from getParameterClasses(): profile, placement, axis, angle. A list shorter than four
 					// throws from get, and an element of another type throws on the cast. No
 					// change event fires here.
 					this.SweptArea = (com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc2x3)parameters.get(0);
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Angle = (com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3)parameters.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference the object holds, including listeners and inverse
 					// sets. Afterwards no change events reach former listeners, and all getters
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{160, 112, 109, 109, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string inverseName, object value)
+				internal sealed override void setInverseValue(string inverseName, object value)
 				{
 					// Only "LayerAssignments" and "StyledByItem" are accepted in this schema
 					// version; any other name throws. The value is cast to SET, so a value of any
@@ -238,10 +238,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{160, 125, 109, 103, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
 					// Accepts the same two names as the setter above and throws on any other, so
-					// callers should check with b(string) first.
+					// callers should check with hasInverse(string) first.
 					if (String.instancehelper_equals(inverseName, "LayerAssignments"))
 					{
 						return this.LayerAssignments_Inverse;
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{160, 137, 109, 98, 109, 98})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
 					// Non-throwing check for the same names the inverse getter and setter accept.
 					if (String.instancehelper_equals(inverseName, "LayerAssignments"))
@@ -270,10 +270,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(267)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Same order as the positional list read by a(ArrayList) and the types from
-					// c(); reordering one without the others shifts every attribute.
+					// Same order as the positional list read by setParameterList(ArrayList) and the types from
+					// getParameterClasses(); reordering one without the others shifts every attribute.
 					return new string[]
 					{
 						"IfcProfileDef", 
@@ -285,9 +285,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(275)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// One entry per attribute, in the same order as the names from b(). The first
+					// One entry per attribute, in the same order as the names from getParameterTypes(). The first
 					// entry is the interface type, while the placement and axis entries name the
 					// Ifc2x3 Instance classes.
 					return new java.lang.Class[]
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine.append(");").toString();
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -331,13 +331,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -509,7 +509,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 
-				// Set through a(int); it stays 0 until then, and it is used both in the written
+				// Set through setStepLineNumber(int); it stays 0 until then, and it is used both in the written
 				// line and in every reference to this object.
 				private int stepLineNumber;
 
@@ -645,10 +645,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]{162, 28, 114, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// The positions 0 to 3 must match the order of the names from b() and the
-					// types from c(): profile, placement, axis, angle. A list shorter than four
+					// The positions 0 to 3 must match the order of the names from getParameterTypes() and the
+					// types from getParameterClasses(): profile, placement, axis, angle. A list shorter than four
 					// throws from get, and an element of another type throws on the cast. No
 					// change event fires here.
 					this.SweptArea = (com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4)parameters.get(0);
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Angle = (com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4)parameters.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference the object holds, including listeners and inverse
 					// sets. Afterwards no change events reach former listeners, and all getters
@@ -674,7 +674,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{162, 56, 109, 109, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string inverseName, object value)
+				internal sealed override void setInverseValue(string inverseName, object value)
 				{
 					// In this schema version the layer inverse is named "LayerAssignment", in the
 					// singular; only it and "StyledByItem" are accepted, and any other name
@@ -695,10 +695,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{162, 69, 109, 103, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
 					// Accepts the same two names as the setter above and throws on any other, so
-					// callers should check with b(string) first.
+					// callers should check with hasInverse(string) first.
 					if (String.instancehelper_equals(inverseName, "LayerAssignment"))
 					{
 						return this.LayerAssignment_Inverse;
@@ -712,7 +712,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{162, 81, 109, 98, 109, 98})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
 					// Non-throwing check for the same names the inverse getter and setter accept.
 					if (String.instancehelper_equals(inverseName, "LayerAssignment"))
@@ -727,10 +727,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(723)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Same order as the positional list read by a(ArrayList) and the types from
-					// c(); reordering one without the others shifts every attribute.
+					// Same order as the positional list read by setParameterList(ArrayList) and the types from
+					// getParameterClasses(); reordering one without the others shifts every attribute.
 					return new string[]
 					{
 						"IfcProfileDef", 
@@ -742,9 +742,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(731)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// One entry per attribute, in the same order as the names from b(). The
+					// One entry per attribute, in the same order as the names from getParameterTypes(). The
 					// profile, placement and axis entries name the Ifc4 Instance classes, and the
 					// angle entry names the Ifc4 interface.
 					return new java.lang.Class[]
@@ -773,7 +773,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine.append(");").toString();
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -788,13 +788,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Order matches getParameterTypes. Angle uses the Ifc4 interface itself, not a
 				/// nested Instance class.
 				/// </summary>
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -368,12 +368,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 				
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.ObjectValues;
 				}
 				
-				internal sealed override void setList(ArrayList aList)
+				internal sealed override void setStepParameters(ArrayList aList)
 				{
 					this.ObjectValues = aList;
 				}

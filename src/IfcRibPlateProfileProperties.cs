@@ -271,9 +271,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					160, 175, 114, 114, 114, 114, 114, 114, 146
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
-					// Positions 0 to 6 must match the order used by getStepLine, b() and c(); a
+					// Positions 0 to 6 must match the order used by getStepLine, getParameterTypes() and getParameterClasses(); a
 					// list shorter than seven entries fails on get, and a wrong type fails on the
 					// cast.
 					ProfileName = (IfcLabel.Ifc2x3) parameters.get(0);
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held by this object, including listeners, so it neither
 				// notifies anyone nor keeps its attribute objects reachable afterwards.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(320)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity declares no inverse attributes, so any name is rejected with a
 					// RuntimeException.
@@ -314,14 +314,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(328)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Same rule as the setter above: every inverse attribute name is unknown here.
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Consistent with the two methods above, no attribute name is reported as an
 					// inverse attribute.
@@ -329,10 +329,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(348)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names of the seven attributes, by position; keep in step with c() and
-					// a(ArrayList).
+					// Type names of the seven attributes, by position; keep in step with getParameterClasses() and
+					// setParameterList(ArrayList).
 					return new string[] {
 						"IfcLabel",
 						"IfcProfileDef",
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(356)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// The profile definition entry uses the general interface class while the
 					// others use their schema-specific classes.
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Produces one exchange-file line such as "#12=
 					// IFCRIBPLATEPROFILEPROPERTIES('P',#5,0.2,0.1,0.05,0.3,.DIRECTION_X.);", with
 					// the exact text of each value coming from its own getStepParameter.
-					// Attributes are written in the same fixed order as b() and c() list their
+					// Attributes are written in the same fixed order as getParameterTypes() and getParameterClasses() list their
 					// types.
 					string line = string.Concat(new java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString(), new java.lang.StringBuilder().append("IFCRIBPLATEPROFILEPROPERTIES(").toString());
 					if (ProfileName != null)
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(line, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -445,19 +445,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(426)]
 				public override string getStepParameter(bool b) {
 					// References to this entity from other lines use only "#" plus the line
-					// number, so the number must be assigned through a(int) before any line that
+					// number, so the number must be assigned through setStepLineNumber(int) before any line that
 					// points here is written.
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{160, 64, 114, 114, 146})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					Position = (IfcAxis2Placement3D.Ifc2x3)parameters.get(0);
 					Height = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(1);
@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This drops every reference the entity holds, including its listeners, its
 				// attributes and both inverse sets. Afterwards, getStepLine writes "$" for every
 				// attribute.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 // naming it instead of being silently ignored. The value must be a SET, or the cast throws.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{160, 90, 109, 109, 109, 141})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 // set was never assigned returns null.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{160, 103, 109, 103, 109, 103})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignments"))
 						return LayerAssignments_Inverse;
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 // This lets callers ask about a name without triggering the exception thrown by the lookup above.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{160, 115, 109, 98, 109, 98})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("LayerAssignments"))
 						return true;
@@ -200,18 +200,18 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 [global::IKVM.Attributes.LineNumberTable(245)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These type names line up, index by index, with the positional order read in
-					// a(ArrayList) and written in getStepLine.
+					// setParameterList(ArrayList) and written in getStepLine.
 					return new String[]{"IfcAxis2Placement3D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure"};
 				}
 				
 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTable(253)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// The class at each index pairs with the type name at the same index in b().
+					// The class at each index pairs with the type name at the same index in getParameterTypes().
 					// Index 0 is the concrete placement instance class, while indexes 1 and 2 are
 					// the measure interface.
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<IfcAxis2Placement3D.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value};
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// The number set here is used by getStepLine, getStepParameter and toString. Until
 				// it is set, it stays at 0.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -258,18 +258,18 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Other lines refer to this entity as "#" plus its line number, for example
 					// "#12". The value is only meaningful after a line number has been assigned
-					// through a(int).
+					// through setStepLineNumber(int).
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -496,14 +496,14 @@ namespace com.solnero.ifctoolbox.ifc
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{161, 226, 114, 114, 146})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					Position = (IfcAxis2Placement3D.Ifc4)parameters.get(0);
 					Height = (IfcPositiveLengthMeasure.Ifc4)parameters.get(1);
 					BottomRadius = (IfcPositiveLengthMeasure.Ifc4)parameters.get(2);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
 // accepted by the Ifc2x3 variant. Callers must pass the name that matches the schema version.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{161, 252, 109, 109, 109, 141})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -536,7 +536,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{162, 9, 109, 103, 109, 103})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 						return LayerAssignment_Inverse;
@@ -548,7 +548,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{162, 21, 109, 98, 109, 98})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 						return true;
@@ -558,14 +558,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 [global::IKVM.Attributes.LineNumberTable(663)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new String[]{"IfcAxis2Placement3D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure"};
 				}
 				
 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTable(671)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<IfcAxis2Placement3D.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value};
 				}
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine;
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -607,13 +607,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

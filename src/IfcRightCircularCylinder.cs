@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.Ifc2x3, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcCsgPrimitive3D.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcBooleanOperand.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcBooleanOperand, com.solnero.ifctoolbox.ifc.IfcCsgPrimitive3D, com.solnero.ifctoolbox.ifc.IfcCsgSelect.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcCsgSelect, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationItem.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationItem, com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcLayeredItem, com.solnero.ifctoolbox.ifc.IfcRepresentationItem, com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder
             {
-                // Set by b(ArrayList), returned by d() and cleared by a(). This class never reads
+                // Set by setStepParameters(ArrayList), returned by getStepParameters() and cleared by reset(). This class never reads
                 // it otherwise.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneObjects;
@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet listeners;
 
-                // Defaults to 0 until a(int) assigns a line number. getStepLine, getStepParameter
+                // Defaults to 0 until setStepLineNumber(int) assigns a line number. getStepLine, getStepParameter
                 // and toString all use it.
                 private int stepLineNumber;
 
@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 Radius;
 
-                // Inverse sets are filled only through a(string, object) under the keys named
+                // Inverse sets are filled only through setInverseValue(string, object) under the keys named
                 // there.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET LayerAssignments_Inverse;
@@ -211,10 +211,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     160, 64, 114, 114, 146
                 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Reads the parameters by fixed index 0, 1, 2, which must match the name order
-                    // in b() and the class order in c(). A list with fewer than three entries
+                    // in getParameterTypes() and the class order in getParameterClasses(). A list with fewer than three entries
                     // throws, and an entry of the wrong version fails the cast. No change event is
                     // fired.
                     Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc2x3)parameters.get(0);
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Radius = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference, including listeners and inverse sets, but leaves
                     // stepLineNumber unchanged.
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     160, 90, 109, 109, 109, 141
                 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // The inverse keys for this version are "LayerAssignments" and "StyledByItem".
                     // The Ifc4 instance uses "LayerAssignment", so a caller must pass the key that
@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     160, 103, 109, 103, 109, 103
                 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (name.Equals("LayerAssignments"))
                     {
@@ -286,9 +286,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     160, 115, 109, 98, 109, 98
                 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
-                    // Returns true for exactly the names that a(string, object) and a(string)
+                    // Returns true for exactly the names that setInverseValue(string, object) and getInverseValue(string)
                     // accept. All three must be changed together.
                     if (name.Equals("LayerAssignments"))
                     {
@@ -304,10 +304,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(245)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Type names in attribute order. They must stay index-aligned with c() and
-                    // with the reads in a(ArrayList).
+                    // Type names in attribute order. They must stay index-aligned with getParameterClasses() and
+                    // with the reads in setParameterList(ArrayList).
                     return new string[] {
                         "IfcAxis2Placement3D",
                         "IfcPositiveLengthMeasure",
@@ -317,9 +317,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(253)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
-                    // Expected classes, index-aligned with b(). Position is given as the Instance
+                    // Expected classes, index-aligned with getParameterTypes(). Position is given as the Instance
                     // class, while both measures are given as the version interface.
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc2x3.Instance>.Value,
@@ -378,7 +378,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Assigns the number used as "#n" in getStepLine and getStepParameter. Nothing
                 // here checks it for uniqueness or sign.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -391,13 +391,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneObjects = objects;
                 }
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 Radius;
 
                 // Named LayerAssignment, with no trailing "s", unlike the Ifc2x3 field. The key
-                // used in a(string, object), a(string) and b(string) follows the same spelling.
+                // used in setInverseValue(string, object), getInverseValue(string) and hasInverse(string) follows the same spelling.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET LayerAssignment_Inverse;
 
@@ -752,16 +752,16 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     161, 226, 114, 114, 146
                 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
-                    // Index order must match b() and c(). Entries must be Ifc4 types, or the casts
+                    // Index order must match getParameterTypes() and getParameterClasses(). Entries must be Ifc4 types, or the casts
                     // throw.
                     Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc4)parameters.get(0);
                     Height = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(1);
                     Radius = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Clears all references. stepLineNumber keeps its value.
                     listeners = null;
@@ -777,7 +777,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     161, 252, 109, 109, 109, 141
                 })]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // The accepted keys here are "LayerAssignment" and "StyledByItem". Passing the
                     // Ifc2x3 spelling "LayerAssignments" throws below.
@@ -801,7 +801,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     162, 9, 109, 103, 109, 103
                 })]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (name.Equals("LayerAssignment"))
                     {
@@ -821,9 +821,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     162, 21, 109, 98, 109, 98
                 })]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
-                    // Must accept exactly the keys that a(string, object) and a(string) handle.
+                    // Must accept exactly the keys that setInverseValue(string, object) and getInverseValue(string) handle.
                     if (name.Equals("LayerAssignment"))
                     {
                         return true;
@@ -838,10 +838,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(663)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Same names and order as the Ifc2x3 version. They stay index-aligned with c()
-                    // and a(ArrayList).
+                    // Same names and order as the Ifc2x3 version. They stay index-aligned with getParameterClasses()
+                    // and setParameterList(ArrayList).
                     return new string[] {
                         "IfcAxis2Placement3D",
                         "IfcPositiveLengthMeasure",
@@ -851,7 +851,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(671)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc4.Instance>.Value,
@@ -901,7 +901,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -914,13 +914,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     cloneObjects = objects;
                 }

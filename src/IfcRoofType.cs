@@ -596,7 +596,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
 
       /// <summary>
       /// Type names of the ten explicit attributes in exchange-file order, parallel to
-      /// getAttributeTypes.
+      /// getParameterClasses.
       /// </summary>
       internal sealed override String[] getParameterTypes() {
         return new String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcRoofTypeEnum"};
@@ -605,7 +605,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       /// <summary>
       /// Must stay in the same order as getParameterTypes and the indexes used by setParameterList.
       /// </summary>
-      internal sealed override java.lang.Class[] getAttributeTypes() {
+      internal sealed override java.lang.Class[] getParameterClasses() {
         return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcRoofTypeEnum.Ifc4>.Value};
       }
 
@@ -686,15 +686,15 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
         return "#" + this.stepLineNumber;
       }
 
-      internal sealed override java.util.ArrayList getList() {
+      internal sealed override java.util.ArrayList getStepParameters() {
         return this.userDefinedProperties;
       }
 
       /// <summary>
       /// The list is stored as given, not copied; later changes to it by the caller show through
-      /// getList.
+      /// getStepParameters.
       /// </summary>
-      internal sealed override void setList( java.util.ArrayList properties ) {
+      internal sealed override void setStepParameters( java.util.ArrayList properties ) {
         this.userDefinedProperties = properties;
       }
 

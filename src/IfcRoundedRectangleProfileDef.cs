@@ -226,10 +226,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 103, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// Fills the six attributes by position from a parsed STEP argument list. The
-					// order (type, name, position, XDim, YDim, radius) must match b(), c() and
+					// order (type, name, position, XDim, YDim, radius) must match getParameterTypes(), getParameterClasses() and
 					// getStepLine(). The list must hold at least six entries of the matching
 					// types, or get/cast throws. No change event is fired here.
 					ProfileType = (IfcProfileTypeEnum.Ifc2x3)e.get(0);
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RoundingRadius = (IfcPositiveLengthMeasure.Ifc2x3)e.get(5);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, forward references and every attribute. After this the
 					// object writes "$" for every attribute and notifies no one.
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(246)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// This schema version declares no inverse attributes, so every name is
 					// rejected with a RuntimeException.
@@ -266,32 +266,32 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(254)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// No inverse attributes exist here, so every lookup throws.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// Always false, because this schema version has no inverse attributes.
 					return false;
 				}
 
 				[LineNumberTable(274)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Names of the attribute types in STEP argument order. The length (6) and
-					// order must match c(), a(ArrayList) and getStepLine().
+					// order must match getParameterClasses(), setParameterList(ArrayList) and getStepLine().
 					return new string[6] { "IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(282)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes for the six attributes, in the same order as b(). Position
+					// Runtime classes for the six attributes, in the same order as getParameterTypes(). Position
 					// uses the concrete Instance class, unlike the other five, which use the
 					// interface type.
 					return new java.lang.Class[6] { ClassLiteral<IfcProfileTypeEnum.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcAxis2Placement2D.Ifc2x3.Instance>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value };
@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					// Sets the number used by getStepLine, getStepParameter and toString. Until it
 					// is called the number is 0.
@@ -338,14 +338,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					// Returns the stored list itself, not a copy.
 					return forwardReferences;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					forwardReferences = e;
 				}
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc4 RoundingRadius;
 				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 				
-				// Set through a(string, object) under the name "HasExternalReference". It is never
+				// Set through setInverseValue(string, object) under the name "HasExternalReference". It is never
 				// written to the STEP line.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasExternalReference_Inverse;
@@ -723,10 +723,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 162, 70, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
-					// Positional fill from a parsed argument list. It must stay in step with b(),
-					// c() and getStepLine(), and it fires no change event.
+					// Positional fill from a parsed argument list. It must stay in step with getParameterTypes(),
+					// getParameterClasses() and getStepLine(), and it fires no change event.
 					ProfileType = (IfcProfileTypeEnum.Ifc4)e.get(0);
 					ProfileName = (IfcLabel.Ifc4)e.get(1);
 					Position = (IfcAxis2Placement2D.Ifc4)e.get(2);
@@ -735,7 +735,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RoundingRadius = (IfcPositiveLengthMeasure.Ifc4)e.get(5);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Also clears both inverse sets, which only this schema version has.
 					objectChangeListeners = null;
@@ -752,7 +752,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 102, 109, 109, 109, 141 })]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// Stores an inverse set under its attribute name. Only "HasExternalReference"
 					// and "HasProperties" are accepted, and any other name throws. The value must
@@ -774,7 +774,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 115, 109, 103, 109, 103 })]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// Returns the stored set itself. The public getters below return a copy
 					// instead.
@@ -792,7 +792,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 127, 109, 98, 109, 98 })]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// True only for the two inverse attributes this schema version declares.
 					if (String.instancehelper_equals(e, "HasExternalReference"))
@@ -807,14 +807,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(769)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[6] { "IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(777)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[6] { ClassLiteral<IfcProfileTypeEnum.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcAxis2Placement2D.Ifc4.Instance>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value, ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value };
 				}
@@ -836,7 +836,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -850,13 +850,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return forwardReferences;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					forwardReferences = e;
 				}

@@ -33,7 +33,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcSIUnit$Ifc2x3" })]
             [IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public partial class Instance : InternalAccessClass, IfcSIUnit.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcNamedUnit.Ifc2x3, IfcNamedUnit, IfcUnit.Ifc2x3, IfcUnit, IfcSIUnit {
-                // Holds whatever list is passed to b(ArrayList) and hands it back from d().
+                // Holds whatever list is passed to setStepParameters(ArrayList) and hands it back from getStepParameters().
                 // Nothing in this class reads it otherwise, and clone() does not carry it over.
                 [IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneObjects;
@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // instance with no listeners holds no set.
                 [IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private java.util.HashSet listeners;
-                // Stays 0 until a(int) assigns it. It is the number written as "#n" in the record
+                // Stays 0 until setStepLineNumber(int) assigns it. It is the number written as "#n" in the record
                 // line and in references from other records.
                 private int stepLineNumber;
                 protected internal IfcDimensionalExponents.Ifc2x3 Dimensions;
@@ -141,8 +141,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)76, (byte)114, (byte)114, (byte)114, (byte)146 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
-                    // Expects at least four items in the order named by b(): dimensions, unit
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
+                    // Expects at least four items in the order named by getParameterTypes(): dimensions, unit
                     // type, prefix, name. A shorter list throws IndexOutOfBoundsException. An item
                     // of the wrong type throws ClassCastException, which may leave earlier fields
                     // already assigned.
@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 // Drops listeners, the clone list and all four attributes. stepLineNumber is left
                 // as it was.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     listeners = null;
                     cloneObjects = null;
                     Dimensions = null;
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)215)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     // This entity has no inverse attributes, so every name is rejected, including
                     // null.
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
@@ -171,24 +171,24 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)223)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
                 // Consistent with the two methods above: no name is an inverse attribute here.
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     return false;
                 }
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)243)]
-                internal sealed override string[] b() {
-                    // The order here must match the indices read in a(ArrayList) and the classes
-                    // returned by c().
+                internal sealed override string[] getParameterTypes() {
+                    // The order here must match the indices read in setParameterList(ArrayList) and the classes
+                    // returned by getParameterClasses().
                     return new string[]{"IfcDimensionalExponents", "IfcUnitEnum", "IfcSIPrefix", "IfcSIUnitName"};
                 }
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)251)]
-                internal sealed override java.lang.Class[] c() {
-                    // Parallel to b(): entry i is the expected class for attribute i. Dimensions
+                internal sealed override java.lang.Class[] getParameterClasses() {
+                    // Parallel to getParameterTypes(): entry i is the expected class for attribute i. Dimensions
                     // is given as the concrete Instance class; the others are the version
                     // interfaces.
                     return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcDimensionalExponents.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcUnitEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcSIPrefix.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcSIUnitName.Ifc2x3>.Value};
@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return java.lang.String.instancehelper_concat(stepLine, ");");
                 }
-                internal sealed override void a(int number) {
+                internal sealed override void setStepLineNumber(int number) {
                     stepLineNumber = number;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -235,11 +235,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return cloneObjects;
                 }
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     cloneObjects = list;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -382,7 +382,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcSIUnit$Ifc4" })]
             [IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public partial class Instance : InternalAccessClass, IfcSIUnit.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcNamedUnit.Ifc4, IfcNamedUnit, IfcUnit.Ifc4, IfcUnit, IfcSIUnit {
-                // Handled as in the Ifc2x3 Instance: stored and returned by b(ArrayList) and d()
+                // Handled as in the Ifc2x3 Instance: stored and returned by setStepParameters(ArrayList) and getStepParameters()
                 // only, and not copied by clone().
                 [IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneObjects;
@@ -477,8 +477,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)231, (byte)114, (byte)114, (byte)114, (byte)146 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
-                    // Needs at least four items in the order given by b(), otherwise
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
+                    // Needs at least four items in the order given by getParameterTypes(), otherwise
                     // IndexOutOfBoundsException. A wrong type may leave earlier fields already
                     // set.
                     Dimensions = (IfcDimensionalExponents.Ifc4)(object)parameters.@get(0);
@@ -487,7 +487,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     Name = (IfcSIUnitName.Ifc4)(object)parameters.@get(3);
                 }
                 // stepLineNumber survives this reset.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     listeners = null;
                     cloneObjects = null;
                     Dimensions = null;
@@ -497,28 +497,28 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)626)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     // No inverse attributes exist for this entity, so any name throws.
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)634)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new java.lang.RuntimeException(message);
                 }
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     return false;
                 }
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)654)]
-                internal sealed override string[] b() {
-                    // Must stay aligned with the indices in a(ArrayList) and the classes in c().
+                internal sealed override string[] getParameterTypes() {
+                    // Must stay aligned with the indices in setParameterList(ArrayList) and the classes in getParameterClasses().
                     return new string[]{"IfcDimensionalExponents", "IfcUnitEnum", "IfcSIPrefix", "IfcSIUnitName"};
                 }
                 [IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute((ushort)662)]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcDimensionalExponents.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcUnitEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcSIPrefix.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcSIUnitName.Ifc4>.Value};
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -545,7 +545,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return java.lang.String.instancehelper_concat(stepLine, ");");
                 }
-                internal sealed override void a(int number) {
+                internal sealed override void setStepLineNumber(int number) {
                     stepLineNumber = number;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -556,11 +556,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
                 [IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return cloneObjects;
                 }
                 [IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
                     cloneObjects = list;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// each cast fails if an entry has the wrong schema type. Listeners are not
 				/// notified.
 				/// </summary>
-				internal override void a(ArrayList arrayList)
+				internal override void setParameterList(ArrayList arrayList)
 				{
 					this.SectionType = (IfcSectionTypeEnum.Ifc2x3)arrayList.get(0);
 					this.StartProfile = (IfcProfileDef.Ifc2x3)arrayList.get(1);
@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference this record holds, including its listeners, so the record
 				/// no longer pins other model objects.
 				/// </summary>
-				internal override void a()
+				internal override void reset()
 				{
 					this.listeners = null;
 					this.cloneList = null;
@@ -163,12 +163,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
-				internal override void b(ArrayList aList)
+				internal override void setStepParameters(ArrayList aList)
 				{
 					this.cloneList = aList;
 				}
@@ -176,13 +176,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The 2x3 record has no inverse attributes, so every name is rejected.
 				/// </summary>
-				internal override void a(string attrName, object attrValue)
+				internal override void setInverseValue(string attrName, object attrValue)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attrName).toString();
 					throw new RuntimeException(text);
 				}
 
-				internal override object a(string attrName)
+				internal override object getInverseValue(string attrName)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attrName).toString();
 					throw new RuntimeException(text);
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Reports that no inverse attribute exists, matching the two methods above.
 				/// </summary>
-				internal override bool b(string attrName)
+				internal override bool hasInverse(string attrName)
 				{
 					return false;
 				}
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Declares the attribute type names in the same order used by the positional load
 				/// and the written line.
 				/// </summary>
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// For the 2x3 schema, the profile slots expect the general profile interface,
 				/// while the section type expects the 2x3 enum.
 				/// </summary>
-				internal override Class[] c()
+				internal override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal override void a(int stepLineNumber)
+				internal override void setStepLineNumber(int stepLineNumber)
 				{
 					this.stepLineNumber = stepLineNumber;
 				}
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Same positional layout as in 2x3, but each entry must be the Ifc4 variant.
 				/// </summary>
-				internal override void a(ArrayList arrayList)
+				internal override void setParameterList(ArrayList arrayList)
 				{
 					this.SectionType = (IfcSectionTypeEnum.Ifc4)arrayList.get(0);
 					this.StartProfile = (IfcProfileDef.Ifc4)arrayList.get(1);
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Also clears the inverse link set, so this record no longer points at external
 				/// reference objects.
 				/// </summary>
-				internal override void a()
+				internal override void reset()
 				{
 					this.listeners = null;
 					this.cloneList = null;
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// HasExternalReferences is the only inverse attribute, and it is filled from
 				/// outside when links are resolved. Any other name throws.
 				/// </summary>
-				internal override void a(string attrName, object attrValue)
+				internal override void setInverseValue(string attrName, object attrValue)
 				{
 					if (String.instancehelper_equals(attrName, "HasExternalReferences"))
 					{
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(text);
 				}
 
-				internal override object a(string attrName)
+				internal override object getInverseValue(string attrName)
 				{
 					if (String.instancehelper_equals(attrName, "HasExternalReferences"))
 					{
@@ -432,12 +432,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// True only for the name accepted by the two methods above.
 				/// </summary>
-				internal override bool b(string attrName)
+				internal override bool hasInverse(string attrName)
 				{
 					return String.instancehelper_equals(attrName, "HasExternalReferences");
 				}
 
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -451,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Unlike 2x3, the profile slots here name the concrete Ifc4 profile instance
 				/// class.
 				/// </summary>
-				internal override Class[] c()
+				internal override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override void a(int stepLineNumber)
+				internal override void setStepLineNumber(int stepLineNumber)
 				{
 					this.stepLineNumber = stepLineNumber;
 				}
@@ -583,12 +583,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
-				internal override void b(ArrayList aList)
+				internal override void setStepParameters(ArrayList aList)
 				{
 					this.cloneList = aList;
 				}

@@ -103,8 +103,8 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.SourceFile("SourceFile")]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
             {
-                // Positional parameters cached from parsing, read through d() and replaced through
-                // b(list).
+                // Positional parameters cached from parsing, read through getStepParameters() and replaced through
+                // setStepParameters(list).
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList parameterList;
 
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {160, 237, 114, 114, 114, 114, 114, 146})]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Fills the attributes from a parsed parameter list by position, 0 through 5.
                     // The list must hold at least six entries in the schema order that the type
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
                     CrossSectionReinforcementDefinitions = (global::com.solnero.step.core.SET)(object)parameters.get(5);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Releases every reference held by this object, including listeners and the
                     // cached parameter list, so that nothing points back into the model.
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(380)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // Ifc2x3 declares no inverse attributes, so every name is rejected.
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
@@ -329,20 +329,20 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(388)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     // With no inverse attributes in Ifc2x3, every lookup throws.
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     return false;
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(408)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Declared attribute type names, in the same positional order as the parameter
                     // list and the record written by getStepLine. Keep this array, the class array
@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(416)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // Runtime types per attribute position, used alongside the name array. The
                     // section slot names the concrete Instance class rather than the interface.
@@ -441,7 +441,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // Sets the record number used by getStepLine, getStepParameter and toString.
                     stepLineNumber = lineNumber;
@@ -458,13 +458,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return parameterList;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     parameterList = list;
                 }
@@ -798,7 +798,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET CrossSectionReinforcementDefinitions;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum.Ifc4 ReinforcementRole;
 
-                // Inverse relation filled through a(name, value). It is neither serialized nor
+                // Inverse relation filled through setInverseValue(name, value). It is neither serialized nor
                 // cloned.
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasExternalReferences_Inverse;
@@ -963,7 +963,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {163, 127, 114, 114, 114, 114, 114, 146})]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Loads by fixed position 0 through 5 without going through the setters. No
                     // listeners are notified and the bar-definition set is not type-checked. The
@@ -976,7 +976,7 @@ namespace com.solnero.ifctoolbox.ifc
                     CrossSectionReinforcementDefinitions = (global::com.solnero.step.core.SET)(object)parameters.get(5);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops all held references, including the Ifc4 inverse set.
                     changeListeners = null;
@@ -992,7 +992,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {163, 158, 109, 141})]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // HasExternalReferences is the only inverse attribute; any other name throws.
                     // The value is stored as given, without a copy or a type check.
@@ -1007,7 +1007,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {163, 169, 109, 103})]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     // Returns the stored set itself rather than a copy, unlike
                     // getHasExternalReferences_Inverse.
@@ -1021,7 +1021,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {163, 179, 109, 98})]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     // Reports true only for HasExternalReferences, matching the two accessors
                     // above.
@@ -1033,7 +1033,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1075)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -1048,9 +1048,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(1083)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
-                    // The Ifc4 runtime types per position. They must stay in step with b() and
+                    // The Ifc4 runtime types per position. They must stay in step with getParameterTypes() and
                     // with the positional loader.
                     return new java.lang.Class[]
                     {
@@ -1125,7 +1125,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -1140,13 +1140,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return parameterList;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     parameterList = list;
                 }

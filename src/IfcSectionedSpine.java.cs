@@ -300,10 +300,10 @@ namespace com.solnero.ifctoolbox.ifc
                     146
                 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList arrayList)
+                internal sealed override void setParameterList(java.util.ArrayList arrayList)
                 {
                     // Fills the attributes positionally: index 0 is the curve, 1 the profile list
-                    // and 2 the position list, the same order as b() and c(). A wrong element type
+                    // and 2 the position list, the same order as getParameterTypes() and getParameterClasses(). A wrong element type
                     // throws a cast exception. Nothing is type-checked against the schema variant,
                     // and no change event fires.
                     SpineCurve = (IfcCompositeCurve.Ifc2x3)arrayList.get(0);
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference held by this object, including listeners, the
                     // parameter list and both inverse sets. stepLineNumber is left unchanged.
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109, 
                     141
                 })]
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     // In this schema the accepted inverse names are "LayerAssignments" (plural)
                     // and "StyledByItem". Any other name throws, so callers must use the exact
@@ -367,9 +367,9 @@ namespace com.solnero.ifctoolbox.ifc
                     109, 
                     103
                 })]
-                internal sealed override object a(string fieldName)
+                internal sealed override object getInverseValue(string fieldName)
                 {
-                    // Reads inverses by the same two names that a(string, object) accepts. Unknown
+                    // Reads inverses by the same two names that setInverseValue(string, object) accepts. Unknown
                     // names throw instead of returning null.
                     if (String.instancehelper_equals(fieldName, "LayerAssignments"))
                     {
@@ -394,9 +394,9 @@ namespace com.solnero.ifctoolbox.ifc
                     98
                 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
-                    // Must accept exactly the names that a(string, object) and a(string) handle.
+                    // Must accept exactly the names that setInverseValue(string, object) and getInverseValue(string) handle.
                     // Otherwise a name reported as valid would still throw on set or get.
                     if (String.instancehelper_equals(s, "LayerAssignments"))
                     {
@@ -411,10 +411,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [LineNumberTable((ushort)395)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Declared type of each attribute, in output order. Keep it in step with c()
-                    // and with the positional reads in a(ArrayList).
+                    // Declared type of each attribute, in output order. Keep it in step with getParameterClasses()
+                    // and with the positional reads in setParameterList(ArrayList).
                     return new string[]
                     {
                         "IfcCompositeCurve", 
@@ -425,9 +425,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [LineNumberTable((ushort)403)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime class for each attribute, in the same order as b(). Both list
+                    // Runtime class for each attribute, in the same order as getParameterTypes(). Both list
                     // attributes share the plain LIST class.
                     return new java.lang.Class[]
                     {
@@ -463,8 +463,8 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepLine()
                 {
                     // Builds one exchange-file line. The three values are written in the order
-                    // spine curve, cross sections, positions, which must match the order in b(),
-                    // c() and the indices read in a(ArrayList). A null attribute is written as
+                    // spine curve, cross sections, positions, which must match the order in getParameterTypes(),
+                    // getParameterClasses() and the indices read in setParameterList(ArrayList). A null attribute is written as
                     // "$". Only the last value has no trailing comma. For example, with
                     // stepLineNumber 12 and all three attributes null the result is "#12=
                     // IFCSECTIONEDSPINE($,$,$);".
@@ -501,7 +501,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // Sets the number used by both getStepLine and getStepParameter. Until it is
                     // called the number is 0.
@@ -519,13 +519,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return parameterList;
                 }
 
 
-                internal sealed override void b(java.util.ArrayList arrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList arrayList)
                 {
                     parameterList = arrayList;
                 }
@@ -1173,9 +1173,9 @@ namespace com.solnero.ifctoolbox.ifc
                     146
                 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList arrayList)
+                internal sealed override void setParameterList(java.util.ArrayList arrayList)
                 {
-                    // Positional order 0, 1, 2 matches b() and c(). There are no checks and no
+                    // Positional order 0, 1, 2 matches getParameterTypes() and getParameterClasses(). There are no checks and no
                     // events.
                     SpineCurve = (IfcCompositeCurve.Ifc4)arrayList.get(0);
                     CrossSections = (LIST)arrayList.get(1);
@@ -1184,7 +1184,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Clears every reference. The line number is kept.
                     changeListeners = null;
@@ -1207,7 +1207,7 @@ namespace com.solnero.ifctoolbox.ifc
                     109, 
                     141
                 })]
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     // Ifc4 spells this inverse "LayerAssignment" without an s, unlike the Ifc2x3
                     // class. Unknown names throw.
@@ -1236,9 +1236,9 @@ namespace com.solnero.ifctoolbox.ifc
                     103
                 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string fieldName)
+                internal sealed override object getInverseValue(string fieldName)
                 {
-                    // Accepts the same names as a(string, object), or throws.
+                    // Accepts the same names as setInverseValue(string, object), or throws.
                     if (String.instancehelper_equals(fieldName, "LayerAssignment"))
                     {
                         return LayerAssignment_Inverse;
@@ -1262,9 +1262,9 @@ namespace com.solnero.ifctoolbox.ifc
                     98
                 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
-                    // Must match the names handled by both a(string, object) and a(string).
+                    // Must match the names handled by both setInverseValue(string, object) and getInverseValue(string).
                     if (String.instancehelper_equals(s, "LayerAssignment"))
                     {
                         return true;
@@ -1278,9 +1278,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [LineNumberTable((ushort)1054)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Keep the order in step with c() and a(ArrayList).
+                    // Keep the order in step with getParameterClasses() and setParameterList(ArrayList).
                     return new string[]
                     {
                         "IfcCompositeCurve", 
@@ -1291,7 +1291,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 [LineNumberTable((ushort)1062)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[]
                     {
@@ -1358,7 +1358,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -1372,13 +1372,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return parameterList;
                 }
 
 
-                internal sealed override void b(java.util.ArrayList arrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList arrayList)
                 {
                     parameterList = arrayList;
                 }

@@ -97,7 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcSensorType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcDistributionControlElementType.Ifc2x3, IfcDistributionControlElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcSensorType
 			{
 				
-				// Kept only for the clone bookkeeping exposed through d() and b(list). It is null
+				// Kept only for the clone bookkeeping exposed through getStepParameters() and setStepParameters(list). It is null
 				// until assigned.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Adds this object to the DefinesType reverse set of one property set. The target
 				// set is created lazily on first use. A null argument is ignored. A property set
-				// whose b("DefinesType") is false is left untouched.
+				// whose hasInverse("DefinesType") is false is left untouched.
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]{162, 174, 131, 146, 146, 149, 188})]
 				private void addDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
@@ -161,15 +161,15 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return;
 					}
-					if (((InternalAccessClass)propertySet).b("DefinesType"))
+					if (((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The reverse set starts out null, so it has to be created before the
 						// first add, or the cast and add below would fail on null.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -196,9 +196,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]{162, 201, 131, 146, 146, 220})]
 				private void removeDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -233,13 +233,13 @@ namespace com.solnero.ifctoolbox.ifc
 					while (iterator.hasNext())
 					{
 						IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
-						if (((InternalAccessClass)propertySet).b("DefinesType"))
+						if (((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 						{
-							if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+							if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 							{
-								((InternalAccessClass)propertySet).a("DefinesType", new SET());
+								((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+							((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 						}
 					}
 				}
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 255, 114, 114, 114, 114, 114, 114, 114, 114,
 					114, 115, 104
 				}), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds, including the listeners, the clone
 				// bookkeeping and the inverse sets. It touches nothing on the referenced objects,
 				// so DefinesType entries elsewhere that point back to this object stay in place.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 42, 109, 109, 109, 109, 109, 109, 109, 109,
 					109, 141
 				})]
-				internal sealed override void a(string inverseAttributeName, object setOfContaining)
+				internal sealed override void setInverseValue(string inverseAttributeName, object setOfContaining)
 				{
 					if (String.instancehelper_equals(inverseAttributeName, "HasAssignments"))
 					{
@@ -571,7 +571,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 61, 109, 103, 109, 103, 109, 103, 109, 103,
 					109, 103
 				})]
-				internal sealed override object a(string inverseAttributeName)
+				internal sealed override object getInverseValue(string inverseAttributeName)
 				{
 					if (String.instancehelper_equals(inverseAttributeName, "HasAssignments"))
 					{
@@ -599,14 +599,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reports whether a name is one of the reverse attributes handled above. It never
-				// throws, so callers can test a name with it before calling a(name), which throws
+				// throws, so callers can test a name with it before calling getInverseValue(name), which throws
 				// for an unknown name. DefinesType is not among the names this type accepts.
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 				{
 					161, 79, 109, 98, 109, 98, 109, 98, 109, 98,
 					109, 98
 				})]
-				internal sealed override bool b(string inverseAttributeName)
+				internal sealed override bool hasInverse(string inverseAttributeName)
 				{
 					if (String.instancehelper_equals(inverseAttributeName, "HasAssignments"))
 					{
@@ -624,9 +624,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Schema type names of the ten attributes, in positional order. They must stay
-				// aligned index by index with c() and with a(ArrayList).
+				// aligned index by index with getParameterClasses() and with setParameterList(ArrayList).
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -634,10 +634,10 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Runtime classes of the ten attributes, in the same order as b(). For owner
+				// Runtime classes of the ten attributes, in the same order as getParameterTypes(). For owner
 				// history the concrete Instance class is listed, not the interface.
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -659,7 +659,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Attributes are written in a fixed positional order, and a null attribute is
 					// written as "$". For example, with line number 7 and every attribute null,
 					// the result is "#7= IFCSENSORTYPE($,$,$,$,$,$,$,$,$,$);". The order must
-					// match b() and c(), and the indexes that a(ArrayList) reads.
+					// match getParameterTypes() and getParameterClasses(), and the indexes that setParameterList(ArrayList) reads.
 					var text = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCSENSORTYPE(");
 					if (GlobalId != null)
 					{
@@ -749,7 +749,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepLine, getStepParameter and toString. Until it is
 				// assigned, the number is 0.
-				internal sealed override void a(int inLineNumber)
+				internal sealed override void setStepLineNumber(int inLineNumber)
 				{
 					stepLineNumber = inLineNumber;
 				}
@@ -763,13 +763,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -1075,7 +1075,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// All public inverse getters return a copy, or null when the reverse set was never
-				// assigned through a(name, set).
+				// assigned through setInverseValue(name, set).
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 				{
 					164, 1, 104, 110
@@ -1462,7 +1462,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcSensorType.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcDistributionControlElementType.Ifc4, IfcDistributionControlElementType, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcSensorType
 			{
 				
-				// Kept only for the clone bookkeeping exposed through d() and b(list). It is null
+				// Kept only for the clone bookkeeping exposed through getStepParameters() and setStepParameters(list). It is null
 				// until assigned.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -1530,7 +1530,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Adds this object to the DefinesType reverse set of one property set. The target
 				// set is created lazily on first use. A null argument is ignored. A property set
-				// whose b("DefinesType") is false is left untouched.
+				// whose hasInverse("DefinesType") is false is left untouched.
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]{166, 150, 131, 146, 146, 149, 188})]
 				private void addDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
@@ -1538,15 +1538,15 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return;
 					}
-					if (((InternalAccessClass)propertySet).b("DefinesType"))
+					if (((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The reverse set starts out null, so it has to be created before the
 						// first add, or the cast and add below would fail on null.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -1573,9 +1573,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]{166, 177, 131, 146, 146, 220})]
 				private void removeDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -1610,13 +1610,13 @@ namespace com.solnero.ifctoolbox.ifc
 					while (iterator.hasNext())
 					{
 						IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
-						if (((InternalAccessClass)propertySet).b("DefinesType"))
+						if (((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 						{
-							if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+							if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 							{
-								((InternalAccessClass)propertySet).a("DefinesType", new SET());
+								((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+							((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 						}
 					}
 				}
@@ -1859,7 +1859,7 @@ namespace com.solnero.ifctoolbox.ifc
 					164, 203, 114, 114, 114, 114, 114, 114, 114, 114,
 					114, 115, 104
 				}), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1879,7 +1879,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds, including the listeners, the clone
 				// bookkeeping and the inverse sets. It touches nothing on the referenced objects,
 				// so DefinesType entries elsewhere that point back to this object stay in place.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -1913,7 +1913,7 @@ namespace com.solnero.ifctoolbox.ifc
 					164, 250, 109, 109, 109, 109, 109, 109, 109, 109,
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 141
 				})]
-				internal sealed override void a(string inverseAttributeName, object setOfContaining)
+				internal sealed override void setInverseValue(string inverseAttributeName, object setOfContaining)
 				{
 					if (String.instancehelper_equals(inverseAttributeName, "HasAssignments"))
 					{
@@ -1973,7 +1973,7 @@ namespace com.solnero.ifctoolbox.ifc
 					165, 21, 109, 103, 109, 103, 109, 103, 109, 103,
 					109, 103, 109, 103, 109, 103, 109, 103, 109, 103
 				})]
-				internal sealed override object a(string inverseAttributeName)
+				internal sealed override object getInverseValue(string inverseAttributeName)
 				{
 					if (String.instancehelper_equals(inverseAttributeName, "HasAssignments"))
 					{
@@ -2016,14 +2016,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reports whether a name is one of the reverse attributes handled above. It never
-				// throws, so callers can test a name with it before calling a(name), which throws
+				// throws, so callers can test a name with it before calling getInverseValue(name), which throws
 				// for an unknown name. DefinesType is not among the names this type accepts.
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 				{
 					165, 47, 109, 98, 109, 98, 109, 98, 109, 98,
 					109, 98, 109, 98, 109, 98, 109, 98, 109, 98
 				})]
-				internal sealed override bool b(string inverseAttributeName)
+				internal sealed override bool hasInverse(string inverseAttributeName)
 				{
 					if (String.instancehelper_equals(inverseAttributeName, "HasAssignments"))
 					{
@@ -2061,10 +2061,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Schema type names of the ten attributes, in positional order. Entry 4 is
-				// IfcIdentifier in this schema. They must stay aligned index by index with c() and
-				// with a(ArrayList).
+				// IfcIdentifier in this schema. They must stay aligned index by index with getParameterClasses() and
+				// with setParameterList(ArrayList).
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2072,10 +2072,10 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Runtime classes of the ten attributes, in the same order as b(). For owner
+				// Runtime classes of the ten attributes, in the same order as getParameterTypes(). For owner
 				// history the concrete Instance class is listed, not the interface.
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(1494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -2097,7 +2097,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Attributes are written in a fixed positional order, and a null attribute is
 					// written as "$". For example, with line number 7 and every attribute null,
 					// the result is "#7= IFCSENSORTYPE($,$,$,$,$,$,$,$,$,$);". The order must
-					// match b() and c(), and the indexes that a(ArrayList) reads.
+					// match getParameterTypes() and getParameterClasses(), and the indexes that setParameterList(ArrayList) reads.
 					var text = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCSENSORTYPE(");
 					if (GlobalId != null)
 					{
@@ -2187,7 +2187,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepLine, getStepParameter and toString. Until it is
 				// assigned, the number is 0.
-				internal sealed override void a(int inLineNumber)
+				internal sealed override void setStepLineNumber(int inLineNumber)
 				{
 					stepLineNumber = inLineNumber;
 				}
@@ -2201,13 +2201,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -2513,7 +2513,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// All public inverse getters return a copy, or null when the reverse set was never
-				// assigned through a(name, set).
+				// assigned through setInverseValue(name, set).
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 				{
 					167, 233, 104, 110

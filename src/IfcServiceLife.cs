@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ServiceLifeDuration = (IfcTimeMeasure.Ifc2x3)arrayList.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.hso = null;
 					this.hsn = null;
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object o)
+				internal sealed override void setInverseValue(string attributeName, object o)
 				{
 					if (String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -516,13 +516,13 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return String.instancehelper_equals(attributeName, "HasAssignments") || String.instancehelper_equals(attributeName, "IsDecomposedBy") || String.instancehelper_equals(attributeName, "Decomposes") || String.instancehelper_equals(attributeName, "HasAssociations") || String.instancehelper_equals(attributeName, "IsDefinedBy") || String.instancehelper_equals(attributeName, "Controls");
 				}
 
 				[LineNumberTable(395)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -538,7 +538,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(403)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.hsp = i;
 				}
@@ -669,13 +669,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.hsn;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					this.hsn = arrayList;
 				}

@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcServiceLifeFactor.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcPropertySetDefinition.Ifc2x3, IfcPropertyDefinition.Ifc2x3, IfcPropertyDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcPropertySetDefinition, IfcServiceLifeFactor
 			{
-				// This list is only stored and handed back through d() and b(ArrayList); this
+				// This list is only stored and handed back through getStepParameters() and setStepParameters(ArrayList); this
 				// class never reads its contents.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -94,11 +94,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// This stays 0 until a(int) assigns the entity's number in the exchange file.
+				// This stays 0 until setStepLineNumber(int) assigns the entity's number in the exchange file.
 				private int stepLineNumber;
 
 				// These attribute fields hold the same order as the exchange line and the
-				// a(ArrayList) positions.
+				// setParameterList(ArrayList) positions.
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
 
 				protected internal IfcOwnerHistory.Ifc2x3 OwnerHistory;
@@ -114,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcMeasureValue.Ifc2x3 LowerValue;
 				protected internal IfcServiceLifeFactorTypeEnum.Ifc2x3 PredefinedType;
 
-				// The inverse sets are only filled through a(string, object). They stay null
+				// The inverse sets are only filled through setInverseValue(string, object). They stay null
 				// otherwise.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc2x3;>;")]
 				protected internal SET HasAssociations_Inverse;
@@ -310,9 +310,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 203, 114, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(ArrayList attributes)
+				internal sealed override void setParameterList(ArrayList attributes)
 				{
-					// Positions 0 to 7 must follow the same order as b(), c() and getStepLine(). A
+					// Positions 0 to 7 must follow the same order as getParameterTypes(), getParameterClasses() and getStepLine(). A
 					// list shorter than eight entries fails on get(), and an entry of the wrong
 					// type fails its cast. No change event is fired.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)attributes.get(0);
@@ -325,7 +325,7 @@ namespace com.solnero.ifctoolbox.ifc
 					LowerValue = (IfcMeasureValue.Ifc2x3)attributes.get(7);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Everything is dropped, including listeners and inverse links. The object
 					// keeps only its line number.
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 240, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the three inverse names below are accepted; the match is exact and
 					// case-sensitive. Any other name throws a RuntimeException instead of being
@@ -372,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 255, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This uses the same three names as the setter above. An unknown name throws,
 					// and a known one that was never assigned returns null.
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 13, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// This is a non-throwing test for the names that the two methods above accept.
 					// Keep all three lists in step.
@@ -414,9 +414,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(401)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These are type names per attribute position, in the order a(ArrayList) reads
+					// These are type names per attribute position, in the order setParameterList(ArrayList) reads
 					// them. Positions 5, 6 and 7 are all IfcMeasureValue (upper, most used,
 					// lower).
 					return new string[]
@@ -434,9 +434,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(409)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// These are the expected classes per attribute position, kept parallel to b().
+					// These are the expected classes per attribute position, kept parallel to getParameterTypes().
 					// Position 1 names the Instance class of IfcOwnerHistory.Ifc2x3, while the
 					// other positions name interfaces.
 					return new Class[]
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -556,13 +556,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcShadingDeviceTypeEnum.Ifc4 PredefinedType;
 
-				// Inverse sets are filled from outside through a(name, value) and are only read
+				// Inverse sets are filled from outside through setInverseValue(name, value) and are only read
 				// here.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -217,16 +217,16 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Only a property set that answers true for the name "DefinesType" takes the
 					// back link; null and other sets are skipped without error.
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType"))
 					{
 						// The back-link collection on the property set is created lazily the first
 						// time any type links to it.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
 
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -260,9 +260,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal is skipped when the property set has no back-link collection yet, so
 					// unlinking a set that was never linked does nothing.
-					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -307,14 +307,14 @@ namespace com.solnero.ifctoolbox.ifc
 							// The cast to InternalAccessClass assumes every element of
 							// HasPropertySets is a generated entity; a foreign element here makes
 							// the cast throw.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
 
-								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -608,7 +608,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Fills the attributes from a parsed parameter list. The list must hold at least
-				// ten entries, or get throws; each entry must already have the type listed in c()
+				// ten entries, or get throws; each entry must already have the type listed in getParameterClasses()
 				// at the same position, or the cast throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
@@ -616,10 +616,10 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 59, 114, 114, 114, 114, 114, 114, 
 					114, 114, 114, 115, 104
 				})]
-				internal override sealed void a(global::java.util.ArrayList parameters)
+				internal override sealed void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positions 0 to 9 follow the attribute order of the entity, the same order as
-					// b(), c() and getStepLine. Reordering any one of these breaks the others.
+					// getParameterTypes(), getParameterClasses() and getStepLine. Reordering any one of these breaks the others.
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4) parameters.get(1);
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4) parameters.get(2);
@@ -638,7 +638,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference held by this object, including listeners and inverse sets,
 				// so nothing it held is kept alive through it. The back links stored in property
 				// sets are not touched here.
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -671,7 +671,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 109, 109, 109, 
 					109, 109, 109, 141
 				})]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					// Names are compared character by character and are case sensitive, so
 					// "hasassignments" is rejected.
@@ -730,7 +730,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103, 109, 103, 109, 103, 
 					109, 103, 109, 103
 				})]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					if (global::System.Linq.Enumerable.SequenceEqual(name, "HasAssignments"))
 					{
@@ -782,15 +782,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Tells whether a name is one of this entity's inverse attributes. It never
-				// throws; unknown names return false, so callers can test before calling a(name)
-				// or a(name, value).
+				// throws; unknown names return false, so callers can test before calling getInverseValue(name)
+				// or setInverseValue(name, value).
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					161, 159, 109, 98, 109, 98, 109, 98, 
 					109, 98, 109, 98, 109, 98, 109, 98, 
 					109, 98, 109, 98
 				})]
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					if (global::System.Linq.Enumerable.SequenceEqual(name, "HasAssignments"))
 					{
@@ -843,7 +843,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Type names of the ten explicit attributes in schema order; entry i describes
 				// parameter i of the step line and of the parser list.
 				[global::IKVM.Attributes.LineNumberTable(574)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcGloballyUniqueId",
@@ -859,11 +859,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Classes expected for the ten attributes, parallel to b(). OwnerHistory is given
+				// Classes expected for the ten attributes, parallel to getParameterTypes(). OwnerHistory is given
 				// by its Instance class while the others use the Ifc4 interface.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(582)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -998,7 +998,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in #n references and as the head of the step line; both
 				// getStepLine and getStepParameter read it.
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1014,14 +1014,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Hands back the stored cloneable objects list itself, not a copy.
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				// Stores the given list as is; a later change to it is seen here too.
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList list)
+				internal override sealed void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}

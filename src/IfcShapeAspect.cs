@@ -125,13 +125,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A link is recorded only when the model declares the OfShapeAspect inverse.
 					// Null models are ignored.
-					if (shapeModel != null && ((InternalAccessClass) shapeModel).b("OfShapeAspect"))
+					if (shapeModel != null && ((InternalAccessClass) shapeModel).hasInverse("OfShapeAspect"))
 					{
-						if (((InternalAccessClass) shapeModel).a("OfShapeAspect") == null)
+						if (((InternalAccessClass) shapeModel).getInverseValue("OfShapeAspect") == null)
 						{
-							((InternalAccessClass) shapeModel).a("OfShapeAspect", new SET());
+							((InternalAccessClass) shapeModel).setInverseValue("OfShapeAspect", new SET());
 						}
-						((SET) ((InternalAccessClass) shapeModel).a("OfShapeAspect")).add(this);
+						((SET) ((InternalAccessClass) shapeModel).getInverseValue("OfShapeAspect")).add(this);
 					}
 				}
 
@@ -155,9 +155,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal tolerates a model that has no set yet, so unlinking a model that was
 					// never linked does nothing.
-					if (shapeModel != null && ((InternalAccessClass) shapeModel).b("OfShapeAspect") && ((InternalAccessClass) shapeModel).a("OfShapeAspect") != null)
+					if (shapeModel != null && ((InternalAccessClass) shapeModel).hasInverse("OfShapeAspect") && ((InternalAccessClass) shapeModel).getInverseValue("OfShapeAspect") != null)
 					{
-						((SET) ((InternalAccessClass) shapeModel).a("OfShapeAspect")).remove(this);
+						((SET) ((InternalAccessClass) shapeModel).getInverseValue("OfShapeAspect")).remove(this);
 					}
 				}
 
@@ -189,25 +189,25 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcShapeModel ifcShapeModel;
 							// Unlike addOfShapeAspect, there is no null check here, so a null
 							// element in the list would fail on the cast access.
-							if (((InternalAccessClass) (ifcShapeModel = (IfcShapeModel) iterator.next())).b("OfShapeAspect"))
+							if (((InternalAccessClass) (ifcShapeModel = (IfcShapeModel) iterator.next())).hasInverse("OfShapeAspect"))
 							{
-								if (((InternalAccessClass) ifcShapeModel).a("OfShapeAspect") == null)
+								if (((InternalAccessClass) ifcShapeModel).getInverseValue("OfShapeAspect") == null)
 								{
-									((InternalAccessClass) ifcShapeModel).a("OfShapeAspect", new SET());
+									((InternalAccessClass) ifcShapeModel).setInverseValue("OfShapeAspect", new SET());
 								}
-								((SET) ((InternalAccessClass) ifcShapeModel).a("OfShapeAspect")).add(this);
+								((SET) ((InternalAccessClass) ifcShapeModel).getInverseValue("OfShapeAspect")).add(this);
 							}
 						}
 					}
 					// Only this direction is registered. The aspect has no inverse attributes of
-					// its own (b(name) returns false), so nothing points back into it here.
-					if (PartOfProductDefinitionShape != null && ((InternalAccessClass) PartOfProductDefinitionShape).b("HasShapeAspects"))
+					// its own (hasInverse(name) returns false), so nothing points back into it here.
+					if (PartOfProductDefinitionShape != null && ((InternalAccessClass) PartOfProductDefinitionShape).hasInverse("HasShapeAspects"))
 					{
-						if (((InternalAccessClass) PartOfProductDefinitionShape).a("HasShapeAspects") == null)
+						if (((InternalAccessClass) PartOfProductDefinitionShape).getInverseValue("HasShapeAspects") == null)
 						{
-							((InternalAccessClass) PartOfProductDefinitionShape).a("HasShapeAspects", new SET());
+							((InternalAccessClass) PartOfProductDefinitionShape).setInverseValue("HasShapeAspects", new SET());
 						}
-						((SET) ((InternalAccessClass) PartOfProductDefinitionShape).a("HasShapeAspects")).add(this);
+						((SET) ((InternalAccessClass) PartOfProductDefinitionShape).getInverseValue("HasShapeAspects")).add(this);
 					}
 				}
 
@@ -266,9 +266,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Unlinks this aspect from the old part's HasShapeAspects set before the field
 					// is replaced. If this step is skipped, the old part keeps a back-reference to
 					// an aspect that no longer points to it.
-					if (ifc2x != null && ((InternalAccessClass) ifc2x).b("HasShapeAspects") && ((InternalAccessClass) ifc2x).a("HasShapeAspects") != null)
+					if (ifc2x != null && ((InternalAccessClass) ifc2x).hasInverse("HasShapeAspects") && ((InternalAccessClass) ifc2x).getInverseValue("HasShapeAspects") != null)
 					{
-						((SET) ((InternalAccessClass) ifc2x).a("HasShapeAspects")).remove(instance);
+						((SET) ((InternalAccessClass) ifc2x).getInverseValue("HasShapeAspects")).remove(instance);
 					}
 					PartOfProductDefinitionShape = (IfcProductDefinitionShape.Ifc2x3) ipds;
 					Instance instance2 = this;
@@ -277,13 +277,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// A back-reference is kept only when the target reports that it has a
 					// HasShapeAspects inverse (b returns true). The set is created lazily the
 					// first time, so a null set means no aspects have been recorded yet.
-					if (ifc2x != null && ((InternalAccessClass) ifc2x).b("HasShapeAspects"))
+					if (ifc2x != null && ((InternalAccessClass) ifc2x).hasInverse("HasShapeAspects"))
 					{
-						if (((InternalAccessClass) ifc2x).a("HasShapeAspects") == null)
+						if (((InternalAccessClass) ifc2x).getInverseValue("HasShapeAspects") == null)
 						{
-							((InternalAccessClass) ifc2x).a("HasShapeAspects", new SET());
+							((InternalAccessClass) ifc2x).setInverseValue("HasShapeAspects", new SET());
 						}
-						((SET) ((InternalAccessClass) ifc2x).a("HasShapeAspects")).add(instance);
+						((SET) ((InternalAccessClass) ifc2x).getInverseValue("HasShapeAspects")).add(instance);
 					}
 					// Listeners are notified only after both sides of the link are consistent, so
 					// a listener that reads the back-references sees the new state.
@@ -372,10 +372,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 190, 114, 114, 114, 114, 114, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(java.util.ArrayList parameters)
+				internal override sealed void setParameterList(java.util.ArrayList parameters)
 				{
-					// The parameter positions match the exchange-file attribute order given by b()
-					// and c(): 0 for the list, 1 Name, 2 Description, 3 ProductDefinitional, 4 the
+					// The parameter positions match the exchange-file attribute order given by getParameterTypes()
+					// and getParameterClasses(): 0 for the list, 1 Name, 2 Description, 3 ProductDefinitional, 4 the
 					// part. A different order would throw a cast exception or bind the wrong
 					// field.
 					ShapeRepresentations = (LIST) parameters.get(0);
@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held by this instance, including listeners. The
 				// back-references on the linked objects are not removed.
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					listeners = null;
 					attributeList = null;
@@ -401,7 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(331)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					// This entity declares no inverse attributes, so any name is rejected.
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(339)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
@@ -418,22 +418,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always false, which tells the linked objects that they need not keep
 				// back-references in this entity.
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(385)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// These are the declared type names of the five attributes, in file order.
-					// They must stay aligned with c() and with a(ArrayList).
+					// They must stay aligned with getParameterClasses() and with setParameterList(ArrayList).
 					return new string[] { "LIST<IfcShapeModel>", "IfcLabel", "IfcText", "LOGICAL", "IfcProductDefinitionShape" };
 				}
 
 				[LineNumberTable(393)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed java.lang.Class[] c()
+				internal override sealed java.lang.Class[] getParameterClasses()
 				{
 					// The last entry is the concrete Instance class rather than the interface,
 					// which differs from the Ifc4 variant.
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -509,13 +509,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed java.util.ArrayList d()
+				internal override sealed java.util.ArrayList getStepParameters()
 				{
 					return attributeList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(java.util.ArrayList list)
+				internal override sealed void setStepParameters(java.util.ArrayList list)
 				{
 					attributeList = list;
 				}
@@ -794,13 +794,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addOfShapeAspect(IfcShapeModel.Ifc4 shapeModel)
 				{
-					if (shapeModel != null && ((InternalAccessClass) shapeModel).b("OfShapeAspect"))
+					if (shapeModel != null && ((InternalAccessClass) shapeModel).hasInverse("OfShapeAspect"))
 					{
-						if (((InternalAccessClass) shapeModel).a("OfShapeAspect") == null)
+						if (((InternalAccessClass) shapeModel).getInverseValue("OfShapeAspect") == null)
 						{
-							((InternalAccessClass) shapeModel).a("OfShapeAspect", new SET());
+							((InternalAccessClass) shapeModel).setInverseValue("OfShapeAspect", new SET());
 						}
-						((SET) ((InternalAccessClass) shapeModel).a("OfShapeAspect")).add(this);
+						((SET) ((InternalAccessClass) shapeModel).getInverseValue("OfShapeAspect")).add(this);
 					}
 				}
 
@@ -822,9 +822,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeOfShapeAspect(IfcShapeModel.Ifc4 shapeModel)
 				{
-					if (shapeModel != null && ((InternalAccessClass) shapeModel).b("OfShapeAspect") && ((InternalAccessClass) shapeModel).a("OfShapeAspect") != null)
+					if (shapeModel != null && ((InternalAccessClass) shapeModel).hasInverse("OfShapeAspect") && ((InternalAccessClass) shapeModel).getInverseValue("OfShapeAspect") != null)
 					{
-						((SET) ((InternalAccessClass) shapeModel).a("OfShapeAspect")).remove(this);
+						((SET) ((InternalAccessClass) shapeModel).getInverseValue("OfShapeAspect")).remove(this);
 					}
 				}
 
@@ -851,23 +851,23 @@ namespace com.solnero.ifctoolbox.ifc
 						for (java.util.Iterator iterator = ShapeRepresentations.iterator(); iterator.hasNext(); )
 						{
 							IfcShapeModel ifcShapeModel;
-							if (((InternalAccessClass) (ifcShapeModel = (IfcShapeModel) iterator.next())).b("OfShapeAspect"))
+							if (((InternalAccessClass) (ifcShapeModel = (IfcShapeModel) iterator.next())).hasInverse("OfShapeAspect"))
 							{
-								if (((InternalAccessClass) ifcShapeModel).a("OfShapeAspect") == null)
+								if (((InternalAccessClass) ifcShapeModel).getInverseValue("OfShapeAspect") == null)
 								{
-									((InternalAccessClass) ifcShapeModel).a("OfShapeAspect", new SET());
+									((InternalAccessClass) ifcShapeModel).setInverseValue("OfShapeAspect", new SET());
 								}
-								((SET) ((InternalAccessClass) ifcShapeModel).a("OfShapeAspect")).add(this);
+								((SET) ((InternalAccessClass) ifcShapeModel).getInverseValue("OfShapeAspect")).add(this);
 							}
 						}
 					}
-					if (PartOfProductDefinitionShape != null && ((InternalAccessClass) PartOfProductDefinitionShape).b("HasShapeAspects"))
+					if (PartOfProductDefinitionShape != null && ((InternalAccessClass) PartOfProductDefinitionShape).hasInverse("HasShapeAspects"))
 					{
-						if (((InternalAccessClass) PartOfProductDefinitionShape).a("HasShapeAspects") == null)
+						if (((InternalAccessClass) PartOfProductDefinitionShape).getInverseValue("HasShapeAspects") == null)
 						{
-							((InternalAccessClass) PartOfProductDefinitionShape).a("HasShapeAspects", new SET());
+							((InternalAccessClass) PartOfProductDefinitionShape).setInverseValue("HasShapeAspects", new SET());
 						}
-						((SET) ((InternalAccessClass) PartOfProductDefinitionShape).a("HasShapeAspects")).add(this);
+						((SET) ((InternalAccessClass) PartOfProductDefinitionShape).getInverseValue("HasShapeAspects")).add(this);
 					}
 				}
 
@@ -923,21 +923,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// owners' HasShapeAspects sets stay consistent.
 					IfcProductRepresentationSelect.Ifc4 ifc = PartOfProductDefinitionShape;
 					Instance instance = this;
-					if (ifc != null && ((InternalAccessClass) ifc).b("HasShapeAspects") && ((InternalAccessClass) ifc).a("HasShapeAspects") != null)
+					if (ifc != null && ((InternalAccessClass) ifc).hasInverse("HasShapeAspects") && ((InternalAccessClass) ifc).getInverseValue("HasShapeAspects") != null)
 					{
-						((SET) ((InternalAccessClass) ifc).a("HasShapeAspects")).remove(instance);
+						((SET) ((InternalAccessClass) ifc).getInverseValue("HasShapeAspects")).remove(instance);
 					}
 					PartOfProductDefinitionShape = (IfcProductRepresentationSelect.Ifc4) iprs;
 					Instance instance2 = this;
 					ifc = PartOfProductDefinitionShape;
 					instance = instance2;
-					if (ifc != null && ((InternalAccessClass) ifc).b("HasShapeAspects"))
+					if (ifc != null && ((InternalAccessClass) ifc).hasInverse("HasShapeAspects"))
 					{
-						if (((InternalAccessClass) ifc).a("HasShapeAspects") == null)
+						if (((InternalAccessClass) ifc).getInverseValue("HasShapeAspects") == null)
 						{
-							((InternalAccessClass) ifc).a("HasShapeAspects", new SET());
+							((InternalAccessClass) ifc).setInverseValue("HasShapeAspects", new SET());
 						}
-						((SET) ((InternalAccessClass) ifc).a("HasShapeAspects")).add(instance);
+						((SET) ((InternalAccessClass) ifc).getInverseValue("HasShapeAspects")).add(instance);
 					}
 					fireChangeEvent();
 				}
@@ -1012,9 +1012,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 163, 149, 114, 114, 114, 114, 114, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(java.util.ArrayList parameters)
+				internal override sealed void setParameterList(java.util.ArrayList parameters)
 				{
-					// The indices follow b() and c(): list, Name, Description,
+					// The indices follow getParameterTypes() and getParameterClasses(): list, Name, Description,
 					// ProductDefinitional, part.
 					ShapeRepresentations = (LIST) parameters.get(0);
 					Name = (IfcLabel.Ifc4) parameters.get(1);
@@ -1024,7 +1024,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initInverseAttributes();
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					listeners = null;
 					attributeList = null;
@@ -1037,7 +1037,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1058)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
@@ -1045,26 +1045,26 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1066)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(1112)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[] { "LIST<IfcShapeModel>", "IfcLabel", "IfcText", "LOGICAL", "IfcProductRepresentationSelect" };
 				}
 
 				[LineNumberTable(1120)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed java.lang.Class[] c()
+				internal override sealed java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<LOGICAL>.Value, ClassLiteral<IfcProductRepresentationSelect.Ifc4>.Value };
 				}
@@ -1122,7 +1122,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1135,13 +1135,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed java.util.ArrayList d()
+				internal override sealed java.util.ArrayList getStepParameters()
 				{
 					return attributeList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(java.util.ArrayList list)
+				internal override sealed void setStepParameters(java.util.ArrayList list)
 				{
 					attributeList = list;
 				}

@@ -131,13 +131,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void  addToContextRepresentations()
 				{
-					if (ContextOfItems != null && (((InternalAccessClass)((ClassInterface)ContextOfItems))).b("RepresentationsInContext"))
+					if (ContextOfItems != null && (((InternalAccessClass)((ClassInterface)ContextOfItems))).hasInverse("RepresentationsInContext"))
 					{
-						if ((((InternalAccessClass)((ClassInterface)ContextOfItems))).a("RepresentationsInContext") == null)
+						if ((((InternalAccessClass)((ClassInterface)ContextOfItems))).getInverseValue("RepresentationsInContext") == null)
 						{
-							(((InternalAccessClass)((ClassInterface)ContextOfItems))).a("RepresentationsInContext", new SET());
+							(((InternalAccessClass)((ClassInterface)ContextOfItems))).setInverseValue("RepresentationsInContext", new SET());
 						}
-						((SET)((InternalAccessClass)((ClassInterface)ContextOfItems)).a("RepresentationsInContext")).add(this);
+						((SET)((InternalAccessClass)((ClassInterface)ContextOfItems)).getInverseValue("RepresentationsInContext")).add(this);
 					}
 				}
 				
@@ -216,9 +216,9 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcShapeRepresentation.Ifc2x3.Instance self = this;
 					IfcRepresentationContext.Ifc2x3 context = ContextOfItems;
 					IfcShapeRepresentation.Ifc2x3.Instance owner = self;
-					if (context != null && (((InternalAccessClass)((ClassInterface)context))).b("RepresentationsInContext") && (((InternalAccessClass)((ClassInterface)context))).a("RepresentationsInContext") != null)
+					if (context != null && (((InternalAccessClass)((ClassInterface)context))).hasInverse("RepresentationsInContext") && (((InternalAccessClass)((ClassInterface)context))).getInverseValue("RepresentationsInContext") != null)
 					{
-						((SET)((InternalAccessClass)((ClassInterface)context)).a("RepresentationsInContext")).remove(owner);
+						((SET)((InternalAccessClass)((ClassInterface)context)).getInverseValue("RepresentationsInContext")).remove(owner);
 					}
 					// The old context's back-reference set loses this entry before the field
 					// changes, so a context never keeps listing a shape that has moved to another
@@ -231,13 +231,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new context only gets a back-reference when it reports a
 					// RepresentationsInContext inverse via b; its set is created on first use, so
 					// a null set here means no shape has joined that context yet.
-					if (context != null && (((InternalAccessClass)((ClassInterface)context))).b("RepresentationsInContext"))
+					if (context != null && (((InternalAccessClass)((ClassInterface)context))).hasInverse("RepresentationsInContext"))
 					{
-						if ((((InternalAccessClass)((ClassInterface)context))).a("RepresentationsInContext") == null)
+						if ((((InternalAccessClass)((ClassInterface)context))).getInverseValue("RepresentationsInContext") == null)
 						{
-							(((InternalAccessClass)((ClassInterface)context))).a("RepresentationsInContext", new SET());
+							(((InternalAccessClass)((ClassInterface)context))).setInverseValue("RepresentationsInContext", new SET());
 						}
-						((SET)((InternalAccessClass)((ClassInterface)context)).a("RepresentationsInContext")).add(owner);
+						((SET)((InternalAccessClass)((ClassInterface)context)).getInverseValue("RepresentationsInContext")).add(owner);
 					}
 					fireChangeEvent();
 				}
@@ -384,7 +384,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 3 follow the attribute order in the exchange line: context,
 					// identifier, type, items. A list shorter than four entries throws from get,
@@ -397,7 +397,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including the inverse sets, but does not unregister
 					// from the context's RepresentationsInContext set.
@@ -428,10 +428,10 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, Object value)
+				internal sealed override void setInverseValue(string name, Object value)
 				{
 					// Only these four names are inverse attributes of this entry; any other name
-					// throws, so callers should test with b(name) first, as
+					// throws, so callers should test with hasInverse(name) first, as
 					// addToContextRepresentations does for the context.
 					if (String.instancehelper_equals(name, "RepresentationMap"))
 					{
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override Object a(string name)
+				internal sealed override Object getInverseValue(string name)
 				{
 					// Returns the live inverse set and not a copy, so the caller can add to it
 					// directly; the public get..._Inverse methods return copies.
@@ -511,10 +511,10 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Says whether the name is an inverse attribute, so a caller can test it
-					// before a and a(name, value), which throw on unknown names.
+					// before a and setInverseValue(name, value), which throw on unknown names.
 					if (String.instancehelper_equals(name, "RepresentationMap"))
 					{
 						return true;
@@ -536,10 +536,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				
 				[LineNumberTable((ushort)322)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the four explicit attributes, in the same order as the
-					// parameters read by a(ArrayList) and written by getStepLine.
+					// parameters read by setParameterList(ArrayList) and written by getStepLine.
 					return new string[]
 					{
 						"IfcRepresentationContext", 
@@ -552,9 +552,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable((ushort)330)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Runtime classes of the four attributes, in the same order as b(). In this
+					// Runtime classes of the four attributes, in the same order as getParameterTypes(). In this
 					// version the context slot names the concrete Instance class.
 					return new Class[]
 					{
@@ -629,7 +629,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -645,14 +645,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 				
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneObjects = objects;
 				}
@@ -1091,13 +1091,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addToContextRepresentations()
 				{
-					if (ContextOfItems != null && (((InternalAccessClass)((ClassInterface)ContextOfItems))).b("RepresentationsInContext"))
+					if (ContextOfItems != null && (((InternalAccessClass)((ClassInterface)ContextOfItems))).hasInverse("RepresentationsInContext"))
 					{
-						if ((((InternalAccessClass)((ClassInterface)ContextOfItems))).a("RepresentationsInContext") == null)
+						if ((((InternalAccessClass)((ClassInterface)ContextOfItems))).getInverseValue("RepresentationsInContext") == null)
 						{
-							(((InternalAccessClass)((ClassInterface)ContextOfItems))).a("RepresentationsInContext", new SET());
+							(((InternalAccessClass)((ClassInterface)ContextOfItems))).setInverseValue("RepresentationsInContext", new SET());
 						}
-						((SET)((InternalAccessClass)((ClassInterface)ContextOfItems)).a("RepresentationsInContext")).add(this);
+						((SET)((InternalAccessClass)((ClassInterface)ContextOfItems)).getInverseValue("RepresentationsInContext")).add(this);
 					}
 				}
 				
@@ -1175,9 +1175,9 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcShapeRepresentation.Ifc4.Instance self = this;
 					IfcRepresentationContext.Ifc4 context = ContextOfItems;
 					IfcShapeRepresentation.Ifc4.Instance owner = self;
-					if (context != null && (((InternalAccessClass)((ClassInterface)context))).b("RepresentationsInContext") && (((InternalAccessClass)((ClassInterface)context))).a("RepresentationsInContext") != null)
+					if (context != null && (((InternalAccessClass)((ClassInterface)context))).hasInverse("RepresentationsInContext") && (((InternalAccessClass)((ClassInterface)context))).getInverseValue("RepresentationsInContext") != null)
 					{
-						((SET)((InternalAccessClass)((ClassInterface)context)).a("RepresentationsInContext")).remove(owner);
+						((SET)((InternalAccessClass)((ClassInterface)context)).getInverseValue("RepresentationsInContext")).remove(owner);
 					}
 					// Same order as the Ifc2x3 version: leave the old context's set first, then
 					// join the new one.
@@ -1185,13 +1185,13 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcShapeRepresentation.Ifc4.Instance current = this;
 					context = ContextOfItems;
 					owner = current;
-					if (context != null && (((InternalAccessClass)((ClassInterface)context))).b("RepresentationsInContext"))
+					if (context != null && (((InternalAccessClass)((ClassInterface)context))).hasInverse("RepresentationsInContext"))
 					{
-						if ((((InternalAccessClass)((ClassInterface)context))).a("RepresentationsInContext") == null)
+						if ((((InternalAccessClass)((ClassInterface)context))).getInverseValue("RepresentationsInContext") == null)
 						{
-							(((InternalAccessClass)((ClassInterface)context))).a("RepresentationsInContext", new SET());
+							(((InternalAccessClass)((ClassInterface)context))).setInverseValue("RepresentationsInContext", new SET());
 						}
-						((SET)((InternalAccessClass)((ClassInterface)context)).a("RepresentationsInContext")).add(owner);
+						((SET)((InternalAccessClass)((ClassInterface)context)).getInverseValue("RepresentationsInContext")).add(owner);
 					}
 					fireChangeEvent();
 				}
@@ -1326,7 +1326,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameter order: context, identifier, type, items; a short list or a wrong
 					// type throws.
@@ -1338,7 +1338,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneObjects = null;
@@ -1367,7 +1367,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, Object value)
+				internal sealed override void setInverseValue(string name, Object value)
 				{
 					// Only four inverse names are accepted; any other name throws.
 					if (String.instancehelper_equals(name, "RepresentationMap"))
@@ -1409,7 +1409,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override Object a(string name)
+				internal sealed override Object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "RepresentationMap"))
 					{
@@ -1448,7 +1448,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (String.instancehelper_equals(name, "RepresentationMap"))
 					{
@@ -1473,7 +1473,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)918)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1486,7 +1486,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable((ushort)926)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Unlike the Ifc2x3 table, the context slot names the general interface here.
 					return new Class[]
@@ -1556,7 +1556,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(line, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1569,13 +1569,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneObjects = objects;
 				}

@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 internal sealed override string[] getParameterTypes()
                 {
-                    // Type names listed in attribute order, matching getAttributeTypes position
+                    // Type names listed in attribute order, matching getParameterClasses position
                     // by position. Some type names repeat, for example IfcLabel and IfcUnit, so
                     // positions must not be looked up by name.
                     return new string[] {
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] getAttributeTypes()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // Classes listed in attribute order. OwnerHistory and Enumerators map to their
                     // Instance classes, while the others map to Ifc4 interfaces. The array length
@@ -512,17 +512,17 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// This list is filled and read only through setParameterList and getList,
+                /// This list is filled and read only through setParameterList and getStepParameters,
                 /// and destruct sets it back to null.
                 /// </summary>
                 private global::java.util.ArrayList parameterList;
 
-                internal sealed override global::java.util.ArrayList getList()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.parameterList;
                 }
 
-                internal sealed override void setList(global::java.util.ArrayList parameters)
+                internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
                 {
                     this.parameterList = parameters;
                 }

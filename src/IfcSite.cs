@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc {
                , com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement
             {
                 /// <summary>
-                /// Holds the list given by setList and hands it back from getList. Nothing in this
+                /// Holds the list given by setStepParameters and hands it back from getStepParameters. Nothing in this
                 /// class reads its contents. reset sets it to null.
                 /// </summary>
                 private global::java.util.ArrayList objectList;
@@ -541,7 +541,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 /// <summary>
                 /// Fills the attributes by position when the instance is built from a parsed list.
-                /// Index 0 to 13 must follow the same order as getParameterTypes, getAttributeTypes
+                /// Index 0 to 13 must follow the same order as getParameterTypes, getParameterClasses
                 /// and the fields in getStepLine. Reordering any one of them silently swaps
                 /// attributes.
                 /// </summary>
@@ -758,7 +758,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Runtime classes for the same 14 positions. Some entries name an Instance class
                 /// and others an interface. The order must stay aligned with getParameterTypes.
                 /// </summary>
-                internal sealed override global::java.lang.Class[] getAttributeTypes()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -883,12 +883,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList getList()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void setList(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }
@@ -1860,7 +1860,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] getAttributeTypes()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] {
                         ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
@@ -1971,12 +1971,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + this.stepLineNumber;
                 }
 
-                internal sealed override global::java.util.ArrayList getList()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.objectList;
                 }
 
-                internal sealed override void setList(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     this.objectList = list;
                 }

@@ -128,7 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 			public partial class Instance : InternalAccessClass, IfcSolarDeviceType.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType, IfcSolarDeviceType
 			{
-				// List handed in through setList and returned unchanged by getList; this
+				// List handed in through setStepParameters and returned unchanged by getStepParameters; this
 				// class never reads it otherwise.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList _parent;
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Schema type names of the ten attributes in step order. Keep this in step with
-				// getAttributeTypes and setParameterList.
+				// getParameterClasses and setParameterList.
 				[LineNumberTable((ushort)574)]
 				internal override sealed string[] getParameterTypes()
 				{
@@ -734,7 +734,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// the concrete Instance class rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)582)]
-				internal override sealed global::java.lang.Class[] getAttributeTypes()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[10]
 					{
@@ -859,13 +859,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList getList()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return _parent;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void setList(global::java.util.ArrayList arrayList)
+				internal override sealed void setStepParameters(global::java.util.ArrayList arrayList)
 				{
 					_parent = arrayList;
 				}

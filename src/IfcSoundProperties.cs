@@ -295,10 +295,10 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 
 		/// <summary>
 		/// Fills the seven explicit attributes by position. Index 0 is GlobalId and index 6 is
-		/// SoundValues, the same order used by b(), c() and getStepLine, so all four must be
+		/// SoundValues, the same order used by getParameterTypes(), getParameterClasses() and getStepLine, so all four must be
 		/// changed together. A list entry of the wrong type throws an invalid cast here.
 		/// </summary>
-		internal sealed override void a(java.util.ArrayList list){
+		internal sealed override void setParameterList(java.util.ArrayList list){
 			this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)list.get(0);
 			this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)list.get(1);
 			this.Name = (IfcLabel.Ifc2x3)list.get(2);
@@ -311,7 +311,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		/// <summary>
 		/// Drops every reference, including listeners, the attribute list and the inverse sets.
 		/// </summary>
-		internal sealed override void a(){
+		internal sealed override void reset(){
 			this.mmodifiedListeners = null;
 			this.attributes = null;
 			this.GlobalId = null;
@@ -330,7 +330,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		/// Stores an inverse set by its schema name. Any name other than the three known ones
 		/// throws a RuntimeException.
 		/// </summary>
-		internal sealed override void a(string name, object list){
+		internal sealed override void setInverseValue(string name, object list){
 			if("HasAssociations".Equals(name)){
 				this.HasAssociations_Inverse = (com.solnero.step.core.SET)list;
 			}
@@ -350,7 +350,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		/// Returns the stored inverse set itself, not a copy, and throws for unknown names in the
 		/// same way as the setter.
 		/// </summary>
-		internal sealed override object a(string name){
+		internal sealed override object getInverseValue(string name){
 			if("HasAssociations".Equals(name)){
 				return this.HasAssociations_Inverse;
 			}
@@ -369,7 +369,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		/// <summary>
 		/// True only for the three inverse attribute names this entity has.
 		/// </summary>
-		internal sealed override bool b(string name){
+		internal sealed override bool hasInverse(string name){
 			if("HasAssociations".Equals(name)){
 				return true;
 			}
@@ -386,18 +386,18 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		}
 
 		/// <summary>
-		/// Schema type names of the explicit attributes, index for index with c() and with the
-		/// positions read in a(ArrayList).
+		/// Schema type names of the explicit attributes, index for index with getParameterClasses() and with the
+		/// positions read in setParameterList(ArrayList).
 		/// </summary>
-		internal sealed override string[] b(){
+		internal sealed override string[] getParameterTypes(){
 			return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcBoolean", "IfcSoundScaleEnum", "LIST<IfcSoundValue>"};
 		}
 
 		/// <summary>
-		/// Runtime classes of the explicit attributes, in the same order as b(). OwnerHistory is
+		/// Runtime classes of the explicit attributes, in the same order as getParameterTypes(). OwnerHistory is
 		/// listed by its Instance class, while the others are listed by their interface.
 		/// </summary>
-		internal sealed override java.lang.Class[] c(){
+		internal sealed override java.lang.Class[] getParameterClasses(){
 			return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcBoolean.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcSoundScaleEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value};
 		}
 
@@ -447,7 +447,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 			return line + ");";
 		}
 
-		internal sealed override void a(int i){
+		internal sealed override void setStepLineNumber(int i){
 			this.step_line = i;
 		}
 
@@ -459,11 +459,11 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 			return "#" + this.step_line;
 		}
 
-		internal sealed override java.util.ArrayList d(){
+		internal sealed override java.util.ArrayList getStepParameters(){
 			return attributes;
 		}
 
-		internal sealed override void b(java.util.ArrayList list){
+		internal sealed override void setStepParameters(java.util.ArrayList list){
 			attributes = list;
 		}
 

@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 170, 114, 114, 114, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)e.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)e.get(1);
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 					SoundLevelSingleValue = (IfcDerivedMeasureValue.Ifc2x3)e.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					observers = null;
 					attributeAssigmentOrder = null;
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 205, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					if(String.instancehelper_equals(e, "HasAssociations"))
 					{
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 220, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if(String.instancehelper_equals(e, "HasAssociations"))
 						return HasAssociations_Inverse;
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 234, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if(String.instancehelper_equals(e, "HasAssociations"))
 						return true;
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(366)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(374)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					line = e;
 				}
@@ -427,13 +427,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return attributeAssigmentOrder;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					attributeAssigmentOrder = e;
 				}

@@ -173,13 +173,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 ipsd)
 				{
-					if (ipsd != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType"))
+					if (ipsd != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType");
+						SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType");
 						// Adding twice leaves a single entry when the set has set semantics, so
 						// repeated registration is harmless.
 						definesType.add(this);
@@ -228,9 +228,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removes this type from the property set's DefinesType set only when that set
 					// exists. Null arguments and absent sets are ignored.
-					if (ipsd != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") != null)
+					if (ipsd != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") != null)
 					{
-						global::com.solnero.step.core.SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType");
+						global::com.solnero.step.core.SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType");
 						definesType.remove(this);
 					}
 				}
@@ -283,13 +283,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next();
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType");
+								SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType");
 								definesType.add(this);
 							}
 						}
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList properties)
+				internal sealed override void setParameterList(global::java.util.ArrayList properties)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(object)properties.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)(object)properties.get(1);
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every attribute, every inverse set and all listeners, so the object keeps
 				// no references. Back-links already held by property sets are left as they are.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.HasChange_Listeners = null;
 					this.IfcFileObject_Properties = null;
@@ -704,7 +704,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -751,7 +751,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -793,13 +793,13 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return global::java.lang.String.instancehelper_equals(name, "HasAssignments") || global::java.lang.String.instancehelper_equals(name, "IsDecomposedBy") || global::java.lang.String.instancehelper_equals(name, "Decomposes") || global::java.lang.String.instancehelper_equals(name, "HasAssociations") || global::java.lang.String.instancehelper_equals(name, "ObjectTypeOf");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -818,7 +818,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(494)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -885,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					string s = global::java.lang.String.instancehelper_concat(new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString(), "IFCSPACEHEATERTYPE(");
 					// Parameters go out in the same fixed order as the ten slots read by
-					// a(ArrayList) and listed by b() and c(). An unset attribute is written as "$"
+					// setParameterList(ArrayList) and listed by getParameterTypes() and getParameterClasses(). An unset attribute is written as "$"
 					// so that the positions stay aligned.
 					if (this.getGlobalId() != null)
 					{
@@ -973,7 +973,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(s, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -986,13 +986,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.IfcFileObject_Properties;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList properties)
+				internal sealed override void setStepParameters(global::java.util.ArrayList properties)
 				{
 					this.IfcFileObject_Properties = properties;
 				}
@@ -1941,13 +1941,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				private void addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 ipsd)
 				{
-					if (ipsd != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType"))
+					if (ipsd != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType");
+						SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType");
 						definesType.add(this);
 					}
 				}
@@ -1989,9 +1989,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 ipsd)
 				{
-					if (ipsd != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType") != null)
+					if (ipsd != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType") != null)
 					{
-						global::com.solnero.step.core.SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).a("DefinesType");
+						global::com.solnero.step.core.SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ipsd).getInverseValue("DefinesType");
 						definesType.remove(this);
 					}
 				}
@@ -2044,13 +2044,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next();
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).a("DefinesType");
+								SET definesType = (global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType");
 								definesType.add(this);
 							}
 						}
@@ -2399,7 +2399,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList properties)
+				internal sealed override void setParameterList(global::java.util.ArrayList properties)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)properties.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)properties.get(1);
@@ -2416,7 +2416,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all attributes, all nine inverse sets and all listeners. Back-links held
 				// by property sets stay in place.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.HasChange_Listeners = null;
 					this.IfcFileObject_Properties = null;
@@ -2465,7 +2465,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2540,7 +2540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2606,13 +2606,13 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return global::java.lang.String.instancehelper_equals(name, "HasAssignments") || global::java.lang.String.instancehelper_equals(name, "Nests") || global::java.lang.String.instancehelper_equals(name, "IsNestedBy") || global::java.lang.String.instancehelper_equals(name, "HasContext") || global::java.lang.String.instancehelper_equals(name, "IsDecomposedBy") || global::java.lang.String.instancehelper_equals(name, "Decomposes") || global::java.lang.String.instancehelper_equals(name, "HasAssociations") || global::java.lang.String.instancehelper_equals(name, "Types") || global::java.lang.String.instancehelper_equals(name, "ReferencedBy");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2631,7 +2631,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(1494)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -2785,7 +2785,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(s, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -2798,13 +2798,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.IfcFileObject_Properties;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList properties)
+				internal sealed override void setStepParameters(global::java.util.ArrayList properties)
 				{
 					this.IfcFileObject_Properties = properties;
 				}

@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.HashSet changeListeners;
 
 				// Number written as "#n" in the exchange file. It is assigned from outside through
-				// a(int) and stays 0 until then.
+				// setStepLineNumber(int) and stays 0 until then.
 				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3 StandardRequiredArea;
 
 				// Inverse relation sets are never filled by the setters. They are filled only
-				// through a(string, object).
+				// through setInverseValue(string, object).
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 37, 114, 114, 114, 114, 114, 114, 114, 114, 114, 147 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)e.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)e.get(1);
@@ -428,7 +428,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds, including listeners and inverse sets.
 				// Afterwards the object behaves like a newly built empty instance, except that the
 				// line number is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneObjects = null;
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// naming the attribute.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 83, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// that the public inverse getters build.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 108, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					object result;
 
@@ -557,7 +557,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// calling the accessors that throw.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 132, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					bool result;
 
@@ -598,10 +598,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Schema type names of the ten explicit attributes, in the order used by
-				// a(ArrayList) and getStepLine. IfcLabel appears twice because Name and ObjectType
+				// setParameterList(ArrayList) and getStepLine. IfcLabel appears twice because Name and ObjectType
 				// share that type.
 				[global::IKVM.Attributes.LineNumberTable(530)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Any reorder here must match the name table and the list loader.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(538)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -749,7 +749,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Assigns the number used for "#n" in this entity's own line and in references to
 				// it. It must be set before any line that refers to this entity is written.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -763,15 +763,15 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
-				// Returns the list stored by b(ArrayList), or null if none was stored.
+				// Returns the list stored by setStepParameters(ArrayList), or null if none was stored.
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}

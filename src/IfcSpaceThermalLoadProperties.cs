@@ -559,7 +559,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             114, 114, 114, 114, 
             114, 114, 114, 115, 
             115, 115, 115, 147})]
-            internal sealed override void a(global::java.util.ArrayList parameters) {
+            internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                 this.GlobalId = ((com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(parameters.@get(0)));
                 this.OwnerHistory = ((com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)(parameters.@get(1)));
                 this.Name = ((com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(parameters.@get(2)));
@@ -576,7 +576,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
                 this.ThermalLoadType = ((com.solnero.ifctoolbox.ifc.IfcThermalLoadTypeEnum.Ifc2x3)(parameters.@get(13)));
             }
             
-            internal sealed override void a() {
+            internal sealed override void reset() {
                 this.changeListeners = null;
                 this.sharedAttributesList = null;
                 this.GlobalId = null;
@@ -603,7 +603,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
             161, 194, 109, 109, 
             109, 109, 109, 141})]
-            internal sealed override void a(string attributeName, object value) {
+            internal sealed override void setInverseValue(string attributeName, object value) {
                 if (attributeName.Equals("HasAssociations")) {
                     this.HasAssociations_Inverse = ((com.solnero.step.core.SET)(value));
                 }
@@ -628,7 +628,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
             161, 209, 109, 103, 
             109, 103, 109, 103})]
-            internal sealed override object a(string attributeName) {
+            internal sealed override object getInverseValue(string attributeName) {
                 if (attributeName.Equals("HasAssociations")) {
                     return this.HasAssociations_Inverse;
                 }
@@ -652,7 +652,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.LineNumberTable(new byte[] {
             161, 223, 109, 98, 
             109, 98, 109, 98})]
-            internal sealed override bool b(string attributeName) {
+            internal sealed override bool hasInverse(string attributeName) {
                 if (attributeName.Equals("HasAssociations")) {
                     return true;
                 }
@@ -677,7 +677,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             ///  
             /// </summary>
             [global::IKVM.Attributes.LineNumberTable(611)]
-            internal sealed override string[] b() {
+            internal sealed override string[] getParameterTypes() {
                 string[] parameter = new string[] {
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -698,7 +698,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             
             [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
             [global::IKVM.Attributes.LineNumberTable(619)]
-            internal sealed override global::java.lang.Class[] c() {
+            internal sealed override global::java.lang.Class[] getParameterClasses() {
                 global::java.lang.Class[] klass = new global::java.lang.Class[] {
                         global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3).TypeHandle),
                         global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance).TypeHandle),
@@ -823,7 +823,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
                 return new global::java.lang.StringBuilder().append(stepLine).append(");").toString();
             }
             
-            internal sealed override void a(int lineNumber) {
+            internal sealed override void setStepLineNumber(int lineNumber) {
                 this.stepLineNumber = lineNumber;
             }
             
@@ -834,12 +834,12 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             }
             
             [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-            internal sealed override global::java.util.ArrayList d() {
+            internal sealed override global::java.util.ArrayList getStepParameters() {
                 return this.sharedAttributesList;
             }
             
             [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-            internal sealed override void b(global::java.util.ArrayList attributes) {
+            internal sealed override void setStepParameters(global::java.util.ArrayList attributes) {
                 this.sharedAttributesList = attributes;
             }
             

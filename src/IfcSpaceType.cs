@@ -89,12 +89,12 @@ namespace com.solnero.ifctoolbox.ifc
 		  {
 
 			/// <summary>
-			/// This holds the list stored by b(ArrayList) and returned by d().
+			/// This holds the list stored by setStepParameters(ArrayList) and returned by getStepParameters().
 			/// </summary>
 			private ArrayList parameters;
 			private HashSet listenerList;
 			/// <summary>
-			/// This stays 0 until a(int) assigns a line number.
+			/// This stays 0 until setStepLineNumber(int) assigns a line number.
 			/// </summary>
 			private int stepLineNumber;
 			protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 			protected internal IfcSpaceTypeEnum.Ifc2x3 PredefinedType;
 
 			/// <summary>
-			/// These inverse sets are filled from outside through a(string, object). Their getters
+			/// These inverse sets are filled from outside through setInverseValue(string, object). Their getters
 			/// return copies.
 			/// </summary>
 			protected internal SET HasAssignments_Inverse;
@@ -126,15 +126,15 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 			  // The link is written only when the property set answers true for "DefinesType". A
 			  // null entry is skipped, so null members never throw here.
-			  if (psd != null && ((InternalAccessClass)psd).b("DefinesType"))
+			  if (psd != null && ((InternalAccessClass)psd).hasInverse("DefinesType"))
 			  {
 				// The inverse SET on the property set is created on first use. The first type to
 				// link a property set therefore starts a fresh SET.
-				if (((InternalAccessClass)psd).a("DefinesType") == null)
+				if (((InternalAccessClass)psd).getInverseValue("DefinesType") == null)
 				{
-					((InternalAccessClass)psd).a("DefinesType", new SET());
+					((InternalAccessClass)psd).setInverseValue("DefinesType", new SET());
 				}
-				((SET)((InternalAccessClass)psd).a("DefinesType")).add((CloneableObject)this);
+				((SET)((InternalAccessClass)psd).getInverseValue("DefinesType")).add((CloneableObject)this);
 			  }
 			}
 
@@ -154,9 +154,9 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 			  // Removal does nothing when the property set has no DefinesType SET yet. Unlinking
 			  // something that was never linked does not throw.
-			  if (psd != null && ((InternalAccessClass)psd).b("DefinesType") && ((InternalAccessClass)psd).a("DefinesType") != null)
+			  if (psd != null && ((InternalAccessClass)psd).hasInverse("DefinesType") && ((InternalAccessClass)psd).getInverseValue("DefinesType") != null)
 			  {
-				((SET)((InternalAccessClass)psd).a("DefinesType")).remove(this);
+				((SET)((InternalAccessClass)psd).getInverseValue("DefinesType")).remove(this);
 			  }
 			}
 
@@ -185,13 +185,13 @@ namespace com.solnero.ifctoolbox.ifc
 				while (it.hasNext())
 				{
 				  IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)it.next();
-				  if (((InternalAccessClass)ipsd).b("DefinesType"))
+				  if (((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 				  {
-					if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+					if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 					{
-						((InternalAccessClass)ipsd).a("DefinesType", new SET());
+						((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
 					}
-					((SET)((InternalAccessClass)ipsd).a("DefinesType")).add((CloneableObject)this);
+					((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add((CloneableObject)this);
 				  }
 				}
 			  }
@@ -410,10 +410,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// This fills the attributes by position from a parsed parameter list. Indices 0 to 9
-			/// follow STEP attribute order, which must match b(), c() and getStepLine. No change
+			/// follow STEP attribute order, which must match getParameterTypes(), getParameterClasses() and getStepLine. No change
 			/// events fire, and the SET and LIST are stored as given, without a type check.
 			/// </summary>
-			internal override void a(ArrayList parameterList)
+			internal override void setParameterList(ArrayList parameterList)
 			{
 			  GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameterList.get(0);
 			  OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameterList.get(1);
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// This drops every reference, including listeners, parameters and inverse sets, and
 			/// leaves an empty object. DefinesType SETs held by property sets are left as they are.
 			/// </summary>
-			internal override void a()
+			internal override void reset()
 			{
 			  listenerList = null;
 			  parameters = null;
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// This stores an inverse SET under its schema name. Any other name throws
 			/// RuntimeException, so a misspelled name never creates silent state.
 			/// </summary>
-			internal override void a(string attributeName, object value)
+			internal override void setInverseValue(string attributeName, object value)
 			{
 			  if (attributeName.Equals("HasAssignments"))
 			  {
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// This returns the stored inverse SET itself, not a copy, so changes made through it
 			/// alter this object. Unknown names throw, as in the setter.
 			/// </summary>
-			internal override object a(string attributeName)
+			internal override object getInverseValue(string attributeName)
 			{
 			  if (attributeName.Equals("HasAssignments"))
 			  {
@@ -518,10 +518,10 @@ namespace com.solnero.ifctoolbox.ifc
 		  }
 
 			/// <summary>
-			/// This returns true exactly for the five names that a(string) and a(string, object)
+			/// This returns true exactly for the five names that getInverseValue(string) and setInverseValue(string, object)
 			/// accept. Callers can test with it first and avoid the exception.
 			/// </summary>
-			internal override bool b(string attributeName)
+			internal override bool hasInverse(string attributeName)
 			{
 			  if (attributeName.Equals("HasAssignments"))
 			  {
@@ -548,10 +548,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// These are the schema type names of the ten explicit attributes in STEP order. They
-			/// must stay aligned position by position with c() and with the indices in
-			/// a(ArrayList).
+			/// must stay aligned position by position with getParameterClasses() and with the indices in
+			/// setParameterList(ArrayList).
 			/// </summary>
-			internal override string[] b()
+			internal override string[] getParameterTypes()
 			{
 			  return new string[]
 			  {
@@ -572,7 +572,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// These are the runtime classes for the same ten positions. OwnerHistory is given as
 			/// its Instance class, while the other entries are the interface types.
 			/// </summary>
-			internal override java.lang.Class[] c()
+			internal override java.lang.Class[] getParameterClasses()
 			{
 			  return new java.lang.Class[]
 			  {
@@ -685,7 +685,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <param name="lineNumber">
 			///            the stepLineNumber to set </param>
-			internal override void a(int lineNumber)
+			internal override void setStepLineNumber(int lineNumber)
 			{
 			  stepLineNumber = lineNumber;
 			}
@@ -699,12 +699,12 @@ namespace com.solnero.ifctoolbox.ifc
 			  return (new StringBuilder()).Append("#").Append(stepLineNumber).ToString();
 			}
 
-			internal override ArrayList d()
+			internal override ArrayList getStepParameters()
 			{
 			  return parameters;
 			}
 
-			internal override void b(ArrayList parameterList)
+			internal override void setStepParameters(ArrayList parameterList)
 			{
 			  parameters = parameterList;
 			}
@@ -1252,13 +1252,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 			private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 psd)
 			{
-			  if (psd != null && ((InternalAccessClass)psd).b("DefinesType"))
+			  if (psd != null && ((InternalAccessClass)psd).hasInverse("DefinesType"))
 			  {
-				if (((InternalAccessClass)psd).a("DefinesType") == null)
+				if (((InternalAccessClass)psd).getInverseValue("DefinesType") == null)
 				{
-					((InternalAccessClass)psd).a("DefinesType", new SET());
+					((InternalAccessClass)psd).setInverseValue("DefinesType", new SET());
 				}
-				((SET)((InternalAccessClass)psd).a("DefinesType")).add((CloneableObject)this);
+				((SET)((InternalAccessClass)psd).getInverseValue("DefinesType")).add((CloneableObject)this);
 			  }
 			}
 
@@ -1276,9 +1276,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 			private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 psd)
 			{
-			  if (psd != null && ((InternalAccessClass)psd).b("DefinesType") && ((InternalAccessClass)psd).a("DefinesType") != null)
+			  if (psd != null && ((InternalAccessClass)psd).hasInverse("DefinesType") && ((InternalAccessClass)psd).getInverseValue("DefinesType") != null)
 			  {
-				((SET)((InternalAccessClass)psd).a("DefinesType")).remove(this);
+				((SET)((InternalAccessClass)psd).getInverseValue("DefinesType")).remove(this);
 			  }
 			}
 
@@ -1306,13 +1306,13 @@ namespace com.solnero.ifctoolbox.ifc
 				while (it.hasNext())
 				{
 				  IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)it.next();
-				  if (((InternalAccessClass)ipsd).b("DefinesType"))
+				  if (((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 				  {
-					if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+					if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 					{
-						((InternalAccessClass)ipsd).a("DefinesType", new SET());
+						((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
 					}
-					((SET)((InternalAccessClass)ipsd).a("DefinesType")).add((CloneableObject)this);
+					((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add((CloneableObject)this);
 				  }
 				}
 			  }
@@ -1538,9 +1538,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <summary>
 			/// Indices 0 to 10 follow the Ifc4 attribute order, with LongName last at index 10.
-			/// That order must match b(), c() and getStepLine.
+			/// That order must match getParameterTypes(), getParameterClasses() and getStepLine.
 			/// </summary>
-			internal override void a(ArrayList parameterList)
+			internal override void setParameterList(ArrayList parameterList)
 			{
 			  GlobalId = (IfcGloballyUniqueId.Ifc4)parameterList.get(0);
 			  OwnerHistory = (IfcOwnerHistory.Ifc4)parameterList.get(1);
@@ -1560,7 +1560,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// This clears all eleven attributes and all nine inverse sets. Links stored on
 			/// property sets are left as they are.
 			/// </summary>
-			internal override void a()
+			internal override void reset()
 			{
 			  listenerList = null;
 			  parameters = null;
@@ -1591,7 +1591,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// Ifc4 accepts nine inverse names, four more than Ifc2x3 (Nests, IsNestedBy,
 			/// HasContext, Types, ReferencedBy replace ObjectTypeOf). Any other name throws.
 			/// </summary>
-			internal override void a(string attributeName, object value)
+			internal override void setInverseValue(string attributeName, object value)
 			{
 			  if (attributeName.Equals("HasAssignments"))
 			  {
@@ -1636,7 +1636,7 @@ namespace com.solnero.ifctoolbox.ifc
 			  }
 			}
 
-			internal override object a(string attributeName)
+			internal override object getInverseValue(string attributeName)
 			{
 			  if (attributeName.Equals("HasAssignments"))
 			  {
@@ -1681,7 +1681,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <summary>
 			/// This returns true exactly for the nine Ifc4 inverse names handled by the accessors.
 			/// </summary>
-			internal override bool b(string attributeName)
+			internal override bool hasInverse(string attributeName)
 			{
 			  if (attributeName.Equals("HasAssignments"))
 			  {
@@ -1726,7 +1726,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// There are eleven names here. The fifth is IfcIdentifier, not IfcLabel, and the last
 			/// is LongName.
 			/// </summary>
-			internal override string[] b()
+			internal override string[] getParameterTypes()
 			{
 			  return new string[]
 			  {
@@ -1744,7 +1744,7 @@ namespace com.solnero.ifctoolbox.ifc
 			  };
 			}
 
-			internal override java.lang.Class[] c()
+			internal override java.lang.Class[] getParameterClasses()
 			{
 			  return new java.lang.Class[]
 			  {
@@ -1866,7 +1866,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			/// <param name="lineNumber">
 			///            the stepLineNumber to set </param>
-			internal override void a(int lineNumber)
+			internal override void setStepLineNumber(int lineNumber)
 			{
 			  stepLineNumber = lineNumber;
 			}
@@ -1876,12 +1876,12 @@ namespace com.solnero.ifctoolbox.ifc
 			  return (new StringBuilder()).Append("#").Append(stepLineNumber).ToString();
 			}
 
-			internal override ArrayList d()
+			internal override ArrayList getStepParameters()
 			{
 			  return parameters;
 			}
 
-			internal override void b(ArrayList parameterList)
+			internal override void setStepParameters(ArrayList parameterList)
 			{
 			  parameters = parameterList;
 			}

@@ -144,8 +144,8 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcSpatialZoneType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcSpatialElementType.Ifc4, IfcSpatialElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcSpatialZoneType {
-				// This field holds the working list exposed through d() and b(ArrayList). This
-				// class never fills it, and a() resets it to null.
+				// This field holds the working list exposed through getStepParameters() and setStepParameters(ArrayList). This
+				// class never fills it, and reset() resets it to null.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneList;
 
@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet changeListeners;
 
 				// This number is written after "#" in both the entity line and every reference to
-				// this entity. It stays 0 until assigned by a(int).
+				// this entity. It stays 0 until assigned by setStepLineNumber(int).
 				private int stepLineNumber = 0;
 
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcSpatialZoneTypeEnum.Ifc4 PredefinedType;
 
 				// These inverse sets are stored here but filled only by other objects through
-				// a(string, object).
+				// setInverseValue(string, object).
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
 
 				// This creates an instance with every attribute null and step line number 0. The
-				// parsing path fills it later through a(ArrayList) and a(int).
+				// parsing path fills it later through setParameterList(ArrayList) and setStepLineNumber(int).
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					160,
@@ -238,11 +238,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// does so when the property set accepts "DefinesType" as an inverse name
 					// through b, and it creates that set lazily on first use. A null argument is
 					// ignored.
-					if (ifc4 != null && ((InternalAccessClass) (object) ifc4).b("DefinesType")) {
-						if (((InternalAccessClass) (object) ifc4).a("DefinesType") == null) {
-							((InternalAccessClass) (object) ifc4).a("DefinesType", (object) new com.solnero.step.core.SET());
+					if (ifc4 != null && ((InternalAccessClass) (object) ifc4).hasInverse("DefinesType")) {
+						if (((InternalAccessClass) (object) ifc4).getInverseValue("DefinesType") == null) {
+							((InternalAccessClass) (object) ifc4).setInverseValue("DefinesType", (object) new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc4).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc4).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 					}
 				}
 
@@ -280,8 +280,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// This is the counterpart of addDefinesType. It only acts when the property
 					// set accepts "DefinesType" and already has a set for it, so it never creates
 					// an empty inverse set.
-					if ((ifc4 != null && ((InternalAccessClass) (object) ifc4).b("DefinesType")) && (((InternalAccessClass) (object) ifc4).a("DefinesType") != null)) {
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc4).a("DefinesType")).remove((object) this);
+					if ((ifc4 != null && ((InternalAccessClass) (object) ifc4).hasInverse("DefinesType")) && (((InternalAccessClass) (object) ifc4).getInverseValue("DefinesType") != null)) {
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc4).getInverseValue("DefinesType")).remove((object) this);
 					}
 				}
 
@@ -323,17 +323,17 @@ namespace com.solnero.ifctoolbox.ifc
 				private void linkPropertySets() {
 					// This rebuilds the DefinesType back-links for every current property set. The
 					// paths that assign HasPropertySets directly call it: the copy constructor,
-					// setParameters and a(ArrayList). Unlike addDefinesType, it has no null check
+					// setParameters and setParameterList(ArrayList). Unlike addDefinesType, it has no null check
 					// on an element, so a null member would fail at the b call.
 					if (this.HasPropertySets != null) {
 						Iterator iterator = this.HasPropertySets.iterator();
 						while (iterator.hasNext()) {
 							IfcPropertySetDefinition ifc;
-							if (((InternalAccessClass) (object) (ifc = (IfcPropertySetDefinition) iterator.next())).b("DefinesType")) {
-								if (((InternalAccessClass) (object) ifc).a("DefinesType") == null) {
-									((InternalAccessClass) (object) ifc).a("DefinesType", (object) new com.solnero.step.core.SET());
+							if (((InternalAccessClass) (object) (ifc = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType")) {
+								if (((InternalAccessClass) (object) ifc).getInverseValue("DefinesType") == null) {
+									((InternalAccessClass) (object) ifc).setInverseValue("DefinesType", (object) new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+								((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.PredefinedType = iszti.getPredefinedType();
 					this.LongName = iszti.getLongName();
 					// Only the forward links from the copied property sets are restored here.
-					// Inverse fields stay null until something assigns them through a(string,
+					// Inverse fields stay null until something assigns them through setInverseValue(string,
 					// object).
 					this.linkPropertySets();
 				}
@@ -700,9 +700,9 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal override sealed void a(ArrayList parameters) {
-					// The indices 0 to 10 follow the attribute order used in getStepLine, b() and
-					// c(). A list shorter than 11 entries fails on get, and an entry of the wrong
+				internal override sealed void setParameterList(ArrayList parameters) {
+					// The indices 0 to 10 follow the attribute order used in getStepLine, getParameterTypes() and
+					// getParameterClasses(). A list shorter than 11 entries fails on get, and an entry of the wrong
 					// kind fails on its cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -720,7 +720,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkPropertySets();
 				}
 
-				internal override sealed void a() {
+				internal override sealed void reset() {
 					// This drops every reference held by the instance, including listeners, the
 					// clone list and all inverse sets. Property sets that were linked keep this
 					// object in their DefinesType sets, because no removeDefinesType pass happens
@@ -772,7 +772,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string text, object obj) {
+				internal override sealed void setInverseValue(string text, object obj) {
 					// This stores an inverse set by its attribute name, without the "_Inverse"
 					// suffix. The name match uses Java string equality and is case sensitive. An
 					// unknown name throws a RuntimeException that names it.
@@ -841,7 +841,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object a(string text) {
+				internal override sealed object getInverseValue(string text) {
 					// This returns the stored inverse set itself, not a copy, so callers such as
 					// addDefinesType on other objects can change it in place. The public
 					// get…_Inverse methods return copies instead.
@@ -900,18 +900,18 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool b(string text) {
+				internal override sealed bool hasInverse(string text) {
 					// The names accepted here must stay the same as those handled by both
-					// a(string) overloads. Other objects call this before reading or writing an
+					// getInverseValue(string) overloads. Other objects call this before reading or writing an
 					// inverse.
 					return java.lang.String.instancehelper_equals(text, "HasAssignments") || java.lang.String.instancehelper_equals(text, "Nests") || java.lang.String.instancehelper_equals(text, "IsNestedBy") || java.lang.String.instancehelper_equals(text, "HasContext") || java.lang.String.instancehelper_equals(text, "IsDecomposedBy") || java.lang.String.instancehelper_equals(text, "Decomposes") || java.lang.String.instancehelper_equals(text, "HasAssociations") || java.lang.String.instancehelper_equals(text, "Types") || java.lang.String.instancehelper_equals(text, "ReferencedBy");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(609)]
-				internal override sealed string[] b() {
+				internal override sealed string[] getParameterTypes() {
 					// These are the declared type names of the eleven explicit attributes, in
-					// exchange-line order. The list must stay index-aligned with c() and
-					// a(ArrayList).
+					// exchange-line order. The list must stay index-aligned with getParameterClasses() and
+					// setParameterList(ArrayList).
 					return new string[] {
 						"IfcGloballyUniqueId",
 						"IfcOwnerHistory",
@@ -929,8 +929,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(617)]
-				internal override sealed Class[] c() {
-					// These are the runtime classes matching b() position by position. The
+				internal override sealed Class[] getParameterClasses() {
+					// These are the runtime classes matching getParameterTypes() position by position. The
 					// collection attributes are listed by their raw SET and LIST classes, so
 					// member types are not shown here.
 					return new Class[] {
@@ -1073,7 +1073,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This sets the number used by both getStepLine and getStepParameter. It stays 0
 				// until assigned.
-				internal override sealed void a(int number) {
+				internal override sealed void setStepLineNumber(int number) {
 					this.stepLineNumber = number;
 				}
 
@@ -1086,12 +1086,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d() {
+				internal override sealed ArrayList getStepParameters() {
 					return this.cloneList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList al) {
+				internal override sealed void setStepParameters(ArrayList al) {
 					this.cloneList = al;
 				}
 
@@ -1462,7 +1462,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse() {
 					// Each inverse getter returns a copy or null. The stored set can only be
-					// replaced through a(string, object).
+					// replaced through setInverseValue(string, object).
 					if (this.HasAssignments_Inverse != null) {
 						return new com.solnero.step.core.SET(this.HasAssignments_Inverse);
 					}

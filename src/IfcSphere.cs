@@ -80,11 +80,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 /// <summary>
                 /// Fills attributes from a parsed parameter list by position: index 0 is Position
-                /// and index 1 is Radius, the same order as b() and c(). Fields are assigned
+                /// and index 1 is Radius, the same order as getParameterTypes() and getParameterClasses(). Fields are assigned
                 /// directly, so no change event fires while a file is read. A list shorter than two
                 /// fails on get, and a wrong element type fails the cast.
                 /// </summary>
-                internal sealed override void a(ArrayList parameters) {
+                internal sealed override void setParameterList(ArrayList parameters) {
                     Position = (IfcAxis2Placement3D.Ifc2x3)(object)parameters.get(0);
                     Radius = (IfcPositiveLengthMeasure.Ifc2x3)(object)parameters.get(1);
                 }
@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Clears every reference held by this object, including listeners and inverse
                 /// links. The step line number is left unchanged.
                 /// </summary>
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     parameterObjects = null;
                     Position = null;
@@ -103,9 +103,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Stores an inverse link set by its attribute name. Only "LayerAssignments" and
                 /// "StyledByItem" are known in this version; any other name throws, so a caller
-                /// should check with b(string) first.
+                /// should check with hasInverse(string) first.
                 /// </summary>
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (String.instancehelper_equals(name, "LayerAssignments")) {
                         LayerAssignments_Inverse = (SET)value;
                         return;
@@ -117,7 +117,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new RuntimeException(message);
                 }
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (String.instancehelper_equals(name, "LayerAssignments")) {
                         return LayerAssignments_Inverse;
                     }
@@ -128,10 +128,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new RuntimeException(message);
                 }
                 /// <summary>
-                /// Returns true for exactly the inverse names that a(string, object) and a(string)
+                /// Returns true for exactly the inverse names that setInverseValue(string, object) and getInverseValue(string)
                 /// accept; keep the three lists in step.
                 /// </summary>
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (String.instancehelper_equals(name, "LayerAssignments")) {
                         return true;
                     }
@@ -141,17 +141,17 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
                 /// <summary>
-                /// Type names of the attributes in file order; index i must match index i of c()
-                /// and of the list read by a(ArrayList).
+                /// Type names of the attributes in file order; index i must match index i of getParameterClasses()
+                /// and of the list read by setParameterList(ArrayList).
                 /// </summary>
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[]{"IfcAxis2Placement3D", "IfcPositiveLengthMeasure"};
                 }
                 /// <summary>
-                /// Expected classes per attribute, same order as b(). Position expects the concrete
+                /// Expected classes per attribute, same order as getParameterTypes(). Position expects the concrete
                 /// Instance class while Radius expects the interface.
                 /// </summary>
-                internal sealed override Class[] c() {
+                internal sealed override Class[] getParameterClasses() {
                     return new Class[]{ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcAxis2Placement3D.Ifc2x3.Instance).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc2x3).TypeHandle)};
                 }
                 public override string getStepLine() {
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return String.instancehelper_concat(stepLine, ");");
                 }
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 /// <summary>
@@ -186,10 +186,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override string getStepParameter(bool isSelectType) {
                     return new StringBuilder("#").append(stepLineNumber).toString();
                 }
-                internal sealed override ArrayList d() {
+                internal sealed override ArrayList getStepParameters() {
                     return parameterObjects;
                 }
-                internal sealed override void b(ArrayList objects) {
+                internal sealed override void setStepParameters(ArrayList objects) {
                     parameterObjects = objects;
                 }
                 /// <summary>
@@ -326,14 +326,14 @@ namespace com.solnero.ifctoolbox.ifc {
                     Radius = iplmi;
                 }
                 /// <summary>
-                /// Index 0 is Position and index 1 is Radius, matching b() and c(); no change event
+                /// Index 0 is Position and index 1 is Radius, matching getParameterTypes() and getParameterClasses(); no change event
                 /// fires.
                 /// </summary>
-                internal sealed override void a(ArrayList parameters) {
+                internal sealed override void setParameterList(ArrayList parameters) {
                     Position = (IfcAxis2Placement3D.Ifc4)(object)parameters.get(0);
                     Radius = (IfcPositiveLengthMeasure.Ifc4)(object)parameters.get(1);
                 }
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     parameterObjects = null;
                     Position = null;
@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// In this version the known inverse names are "LayerAssignment" and
                 /// "StyledByItem"; "LayerAssignments" from the other version throws here.
                 /// </summary>
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (String.instancehelper_equals(name, "LayerAssignment")) {
                         LayerAssignment_Inverse = (SET)value;
                         return;
@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new RuntimeException(message);
                 }
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (String.instancehelper_equals(name, "LayerAssignment")) {
                         return LayerAssignment_Inverse;
                     }
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
                     throw new RuntimeException(message);
                 }
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (String.instancehelper_equals(name, "LayerAssignment")) {
                         return true;
                     }
@@ -376,10 +376,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return false;
                 }
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[]{"IfcAxis2Placement3D", "IfcPositiveLengthMeasure"};
                 }
-                internal sealed override Class[] c() {
+                internal sealed override Class[] getParameterClasses() {
                     return new Class[]{ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcAxis2Placement3D.Ifc4.Instance).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPositiveLengthMeasure.Ifc4).TypeHandle)};
                 }
                 /// <summary>
@@ -400,16 +400,16 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     return String.instancehelper_concat(stepLine, ");");
                 }
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 public override string getStepParameter(bool isSelectType) {
                     return new StringBuilder("#").append(stepLineNumber).toString();
                 }
-                internal sealed override ArrayList d() {
+                internal sealed override ArrayList getStepParameters() {
                     return parameterObjects;
                 }
-                internal sealed override void b(ArrayList objects) {
+                internal sealed override void setStepParameters(ArrayList objects) {
                     parameterObjects = objects;
                 }
                 public override void addObjectChangeListener(ObjectChangeListener ocl) {

@@ -181,18 +181,18 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					// Only a definition that answers true to b("DefinesType") gets a back-link; a
+					// Only a definition that answers true to hasInverse("DefinesType") gets a back-link; a
 					// null definition or one that answers false is skipped without error.
-					if (definition != null && ((InternalAccessClass)definition).b("DefinesType"))
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
 						// The "DefinesType" collection is created on first use, so it must exist
 						// before this object is added to it; without this step the cast and add
 						// would fail on a null value.
-						if (((InternalAccessClass)definition).a("DefinesType") == null)
+						if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)definition).a("DefinesType", new SET());
+							((InternalAccessClass)definition).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)definition).a("DefinesType")).@add((CloneableObject)this);
+						((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).@add((CloneableObject)this);
 					}
 				}
 
@@ -236,11 +236,11 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
 					// All three checks are needed: a null definition, one that answers false to
-					// b("DefinesType"), or one with no collection yet is left alone instead of
+					// hasInverse("DefinesType"), or one with no collection yet is left alone instead of
 					// failing.
-					if (definition != null && ((InternalAccessClass)definition).b("DefinesType") && ((InternalAccessClass)definition).a("DefinesType") != null)
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType") && ((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)definition).a("DefinesType")).@remove(this);
+						((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).@remove(this);
 					}
 				}
 
@@ -299,13 +299,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ifcPropertySetDefinition;
 							// Unlike the single-item helper, this loop has no null check, so every
 							// element of HasPropertySets must be non-null here.
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).@add((CloneableObject)this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).@add((CloneableObject)this);
 							}
 						}
 					}
@@ -679,7 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					// Values arrive by position in the order of the STEP line: 0 GlobalId, 1
 					// OwnerHistory, 2 Name, 3 Description, 4 ApplicableOccurrence, 5
@@ -701,7 +701,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.connectDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this object, listeners and inverse sets
 					// included; the step line number is kept.
@@ -740,10 +740,10 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Inverse attributes are matched by exact, case-sensitive name; the names
-					// accepted here must stay the same as those in a(string) and b(string).
+					// accepted here must stay the same as those in getInverseValue(string) and hasInverse(string).
 					if (string.Equals(name, "HasAssignments"))
 					{
 						this.HasAssignments_Inverse = (SET)value;
@@ -790,7 +790,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored set itself, not a copy, so a caller can change it in
 					// place; the public getters return copies instead.
@@ -835,17 +835,17 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// The same five names as a(string) and a(string, object); a name added in one
+					// The same five names as getInverseValue(string) and setInverseValue(string, object); a name added in one
 					// place has to be added in all three.
 					return string.Equals(name, "HasAssignments") || string.Equals(name, "IsDecomposedBy") || string.Equals(name, "Decomposes") || string.Equals(name, "HasAssociations") || string.Equals(name, "ObjectTypeOf");
 				}
 
 				[LineNumberTable((ushort)486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names in attribute order, the same order used by a(ArrayList) and
+					// Type names in attribute order, the same order used by setParameterList(ArrayList) and
 					// getStepLine; entries 2, 4, 7 and 8 are all labels.
 					return new string[]
 					{
@@ -864,7 +864,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Classes in the same attribute order; for the owner history the concrete
 					// Instance class is given rather than the interface.
@@ -1028,7 +1028,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1043,13 +1043,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -1474,7 +1474,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual SET getHasAssignments_Inverse()
 				{
 					// Inverse getters return a copy, so the set can only be changed through
-					// a(string, object).
+					// setInverseValue(string, object).
 					if (this.HasAssignments_Inverse != null)
 					{
 						return new SET(this.HasAssignments_Inverse);
@@ -2022,17 +2022,17 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 definition)
 				{
-					// Only a definition that answers true to b("DefinesType") gets a back-link; a
+					// Only a definition that answers true to hasInverse("DefinesType") gets a back-link; a
 					// null definition or one that answers false is skipped.
-					if (definition != null && ((InternalAccessClass)definition).b("DefinesType"))
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
 						// The "DefinesType" collection is created on first use so the add below
 						// always has a collection to work on.
-						if (((InternalAccessClass)definition).a("DefinesType") == null)
+						if (((InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)definition).a("DefinesType", new SET());
+							((InternalAccessClass)definition).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)definition).a("DefinesType")).@add((CloneableObject)this);
+						((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).@add((CloneableObject)this);
 					}
 				}
 
@@ -2076,11 +2076,11 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 definition)
 				{
 					// All three checks are needed: a null definition, one that answers false to
-					// b("DefinesType"), or one with no collection yet is left alone instead of
+					// hasInverse("DefinesType"), or one with no collection yet is left alone instead of
 					// failing.
-					if (definition != null && ((InternalAccessClass)definition).b("DefinesType") && ((InternalAccessClass)definition).a("DefinesType") != null)
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("DefinesType") && ((InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)definition).a("DefinesType")).@remove(this);
+						((SET)((InternalAccessClass)definition).getInverseValue("DefinesType")).@remove(this);
 					}
 				}
 
@@ -2139,13 +2139,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ifcPropertySetDefinition;
 							// Unlike the single-item helper, this loop has no null check, so every
 							// element of HasPropertySets must be non-null here.
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).@add((CloneableObject)this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).@add((CloneableObject)this);
 							}
 						}
 					}
@@ -2515,7 +2515,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					// Values arrive by position in the order of the STEP line: 0 GlobalId, 1
 					// OwnerHistory, 2 Name, 3 Description, 4 ApplicableOccurrence as an
@@ -2536,7 +2536,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.connectDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this object, listeners and inverse sets
 					// included; the step line number is kept.
@@ -2587,11 +2587,11 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Inverse attributes are matched by exact, case-sensitive name; the Ifc4
-					// schema has nine of them, and the list must stay the same across a(string),
-					// a(string, object) and b(string).
+					// schema has nine of them, and the list must stay the same across getInverseValue(string),
+					// setInverseValue(string, object) and hasInverse(string).
 					if (string.Equals(name, "HasAssignments"))
 					{
 						this.HasAssignments_Inverse = (SET)value;
@@ -2666,7 +2666,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored set itself, not a copy, so a caller can change it in
 					// place; the public getters return copies instead.
@@ -2734,14 +2734,14 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// The same nine names as a(string) and a(string, object).
+					// The same nine names as getInverseValue(string) and setInverseValue(string, object).
 					return string.Equals(name, "HasAssignments") || string.Equals(name, "Nests") || string.Equals(name, "IsNestedBy") || string.Equals(name, "HasContext") || string.Equals(name, "IsDecomposedBy") || string.Equals(name, "Decomposes") || string.Equals(name, "HasAssociations") || string.Equals(name, "Types") || string.Equals(name, "ReferencedBy");
 				}
 
 				[LineNumberTable((ushort)1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names in attribute order; in Ifc4 entry 4 is an identifier rather than
 					// a label.
@@ -2762,7 +2762,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)1494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Classes in the same attribute order, with the concrete Instance class for
 					// the owner history.
@@ -2920,7 +2920,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -2935,13 +2935,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -3357,7 +3357,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual SET getHasAssignments_Inverse()
 				{
 					// Inverse getters return a copy, so the set can only be changed through
-					// a(string, object).
+					// setInverseValue(string, object).
 					if (this.HasAssignments_Inverse != null)
 					{
 						return new SET(this.HasAssignments_Inverse);

@@ -109,14 +109,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcStairFlightType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcBuildingElementType.Ifc2x3, IfcBuildingElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcStairFlightType
 			{
-				// This is exposed only through d() and b(ArrayList). It is nulled by a().
+				// This is exposed only through getStepParameters() and setStepParameters(ArrayList). It is nulled by reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Set through a(int), and used for both the line and references to this object. It
+				// Set through setStepLineNumber(int), and used for both the line and references to this object. It
 				// stays 0 until assigned.
 				private int stepLineNumber;
 
@@ -182,15 +182,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The link is added only when the property set knows a DefinesType inverse
 					// attribute. Its set is created on first use, and nulls are skipped.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// This is created lazily, so a property set without links keeps a null
 						// rather than an empty set.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -237,9 +237,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Nothing happens for null, for a property set without the attribute, or for a
 					// set that was never created. An emptied set is left in place and is not reset
 					// to null.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -295,13 +295,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (enumerator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)enumerator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)enumerator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -673,7 +673,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 9 follow the same attribute order as the exchange-file line
 					// and the type name arrays below. Reordering any one of them breaks the
@@ -692,7 +692,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkPropertySets();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every field is nulled, including listeners and all inverse sets. Nothing is
 					// unlinked from the other side first.
@@ -731,7 +731,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the five Ifc2x3 inverse names are accepted. Any other name throws a
 					// RuntimeException. The value must be a SET or the cast fails.
@@ -781,9 +781,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
-					// The accepted names must match the setter above and the check in b(string).
+					// The accepted names must match the setter above and the check in hasInverse(string).
 					// An unknown name throws rather than returning null.
 					if (String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -826,7 +826,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns true only for the five names handled by the two methods above.
 					// Callers can test with this before calling them, so they never throw.
@@ -834,7 +834,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Ten schema type names, one per attribute, in file order. In Ifc2x3 entry 4
 					// is IfcLabel.
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The classes follow the same ten positions as the name array. Owner history
 					// is given by its Instance class, not by the interface.
@@ -1015,7 +1015,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1030,13 +1030,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.cloneList = list;
 				}
@@ -1950,13 +1950,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The link is added only when the property set knows a DefinesType inverse
 					// attribute. Its set is created on first use.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -2001,9 +2001,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Nothing happens for null, for a missing attribute, or for a set that was
 					// never created. An emptied set stays in place.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -2057,13 +2057,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (enumerator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)enumerator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)enumerator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2428,7 +2428,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 9 follow the attribute order used by getStepLine and the type
 					// name arrays. They must be changed together.
@@ -2446,7 +2446,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkPropertySets();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every field is nulled, including listeners and all inverse sets. Nothing is
 					// unlinked from the other side first.
@@ -2497,7 +2497,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the nine Ifc4 inverse names are accepted. Any other name throws. Ifc4
 					// adds Nests, IsNestedBy, HasContext, Types and ReferencedBy, and has no
@@ -2576,10 +2576,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// The accepted names must stay in step with the setter above and with
-					// b(string).
+					// hasInverse(string).
 					if (String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
 						return this.HasAssignments_Inverse;
@@ -2645,14 +2645,14 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns true for exactly the nine names handled by the two methods above.
 					return String.instancehelper_equals(attributeName, "HasAssignments") || (String.instancehelper_equals(attributeName, "Nests") || (String.instancehelper_equals(attributeName, "IsNestedBy") || (String.instancehelper_equals(attributeName, "HasContext") || (String.instancehelper_equals(attributeName, "IsDecomposedBy") || (String.instancehelper_equals(attributeName, "Decomposes") || (String.instancehelper_equals(attributeName, "HasAssociations") || (String.instancehelper_equals(attributeName, "Types") || String.instancehelper_equals(attributeName, "ReferencedBy"))))))));
 				}
 
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// In Ifc4, entry 4 is IfcIdentifier, matching the ApplicableOccurrence field
 					// type.
@@ -2673,7 +2673,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1494)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The same ten positions as the name array. Entry 4 is the Ifc4 identifier
 					// class.
@@ -2831,7 +2831,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -2846,13 +2846,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.cloneList = list;
 				}

@@ -220,15 +220,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// Nothing happens for a null set or for one that does not report DefinesType
 					// as a known inverse, so b must be asked before a or a throws for an unknown
 					// name.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The inverse set is created lazily on first link, so a property set that
 						// has never been linked holds null here rather than an empty set.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -274,9 +274,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Unlinking is the mirror of addDefinesTypeReference. A null set, one without
 					// a DefinesType inverse, or one whose inverse set was never created is left
 					// untouched.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -335,13 +335,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition propertySet;
-							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(propertySet = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)propertySet).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)propertySet).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -715,7 +715,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Loads attributes from a parsed STEP parameter list in the exact IFCSTAIRTYPE
 					// order 0 to 9. The list must hold at least ten entries, each castable to the
@@ -735,7 +735,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every attribute, inverse set, listener and clone bookkeeping entry. Other
 				// objects' inverse sets that still contain this instance are not touched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneList = null;
@@ -784,10 +784,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Stores an inverse set by its attribute name. The names accepted here must
-					// stay the same as those in b(string) and a(string). An unknown name throws
+					// stay the same as those in hasInverse(string) and getInverseValue(string). An unknown name throws
 					// instead of being ignored.
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -862,7 +862,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the live inverse set, not a copy, which lets addDefinesTypeReference
 					// on a related object change it in place.
@@ -930,19 +930,19 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// Reports whether name is one of the nine inverse attributes that a(string)
-					// and a(string, object) accept. Callers use it as a guard before those
+					// Reports whether name is one of the nine inverse attributes that getInverseValue(string)
+					// and setInverseValue(string, object) accept. Callers use it as a guard before those
 					// methods, which throw on other names.
 					return java.lang.String.instancehelper_equals(name, "HasAssignments") || java.lang.String.instancehelper_equals(name, "Nests") || java.lang.String.instancehelper_equals(name, "IsNestedBy") || java.lang.String.instancehelper_equals(name, "HasContext") || java.lang.String.instancehelper_equals(name, "IsDecomposedBy") || java.lang.String.instancehelper_equals(name, "Decomposes") || java.lang.String.instancehelper_equals(name, "HasAssociations") || java.lang.String.instancehelper_equals(name, "Types") || java.lang.String.instancehelper_equals(name, "ReferencedBy");
 				}
 
 				[LineNumberTable(574)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Schema type names of the ten explicit attributes, in the same order as the
-					// parameters read by a(ArrayList) and written by getStepLine.
+					// parameters read by setParameterList(ArrayList) and written by getStepLine.
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -960,7 +960,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(582)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes for the same ten attribute positions. Position 1 names the
 					// concrete OwnerHistory instance class rather than the interface.
@@ -1121,7 +1121,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1130,19 +1130,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(667)]
 				public override string getStepParameter(bool b)
 				{
-					// References to this entity are written by line number, so a(int) must assign
+					// References to this entity are written by line number, so setStepLineNumber(int) must assign
 					// the number before any entity that points here is written.
 					return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					this.cloneList = list;
 				}
@@ -1558,7 +1558,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
 					// Each inverse getter returns a copy, so callers cannot change the back links.
-					// The live sets change only through a(string, object) or a(string).
+					// The live sets change only through setInverseValue(string, object) or getInverseValue(string).
 					if (this.HasAssignments_Inverse != null)
 					{
 						return new com.solnero.step.core.SET(this.HasAssignments_Inverse);

@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcSystem.Ifc2x3, IfcStructuralAnalysisModel.Ifc2x3, ClassInterface_Ifc2x3, RootInterface, ClassInterface, CloneableObject, Cloneable.__Interface
 			{
-				// Set and read only through b(ArrayList) and d(). This class itself never fills
+				// Set and read only through setStepParameters(ArrayList) and getStepParameters(). This class itself never fills
 				// the list.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects = null;
@@ -159,7 +159,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners = null;
 
-				// Zero until a(int) is called, and not copied by clone.
+				// Zero until setStepLineNumber(int) is called, and not copied by clone.
 				private int stepLineNumber = 0;
 
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -214,17 +214,17 @@ namespace com.solnero.ifctoolbox.ifc
 				private void registerWithLoadGroup(IfcStructuralLoadGroup.Ifc2x3 loadGroup)
 				{
 					// A reverse entry is added only if the group answers true to
-					// b("LoadGroupFor"). Groups that do not report that attribute are left
+					// hasInverse("LoadGroupFor"). Groups that do not report that attribute are left
 					// untouched rather than being made to throw.
-					if (loadGroup != null && ((InternalAccessClass)(object)loadGroup).b("LoadGroupFor"))
+					if (loadGroup != null && ((InternalAccessClass)(object)loadGroup).hasInverse("LoadGroupFor"))
 					{
 						// The group's reverse set starts out null. It is created here on the first
 						// registration, so later registrations add to that same set.
-						if (((InternalAccessClass)(object)loadGroup).a("LoadGroupFor") == null)
+						if (((InternalAccessClass)(object)loadGroup).getInverseValue("LoadGroupFor") == null)
 						{
-							((InternalAccessClass)(object)loadGroup).a("LoadGroupFor", new SET());
+							((InternalAccessClass)(object)loadGroup).setInverseValue("LoadGroupFor", new SET());
 						}
-						((SET)((InternalAccessClass)(object)loadGroup).a("LoadGroupFor")).add(this);
+						((SET)((InternalAccessClass)(object)loadGroup).getInverseValue("LoadGroupFor")).add(this);
 					}
 				}
 
@@ -234,13 +234,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Mirrors registerWithLoadGroup, using the "ResultGroupFor" attribute on
 					// result groups.
-					if (resultGroup != null && ((InternalAccessClass)(object)resultGroup).b("ResultGroupFor"))
+					if (resultGroup != null && ((InternalAccessClass)(object)resultGroup).hasInverse("ResultGroupFor"))
 					{
-						if (((InternalAccessClass)(object)resultGroup).a("ResultGroupFor") == null)
+						if (((InternalAccessClass)(object)resultGroup).getInverseValue("ResultGroupFor") == null)
 						{
-							((InternalAccessClass)(object)resultGroup).a("ResultGroupFor", new SET());
+							((InternalAccessClass)(object)resultGroup).setInverseValue("ResultGroupFor", new SET());
 						}
-						((SET)((InternalAccessClass)(object)resultGroup).a("ResultGroupFor")).add(this);
+						((SET)((InternalAccessClass)(object)resultGroup).getInverseValue("ResultGroupFor")).add(this);
 					}
 				}
 
@@ -271,9 +271,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal also checks that the reverse set exists, because a group that was
 					// never registered still holds null there.
-					if (loadGroup != null && ((InternalAccessClass)(object)loadGroup).b("LoadGroupFor") && ((InternalAccessClass)(object)loadGroup).a("LoadGroupFor") != null)
+					if (loadGroup != null && ((InternalAccessClass)(object)loadGroup).hasInverse("LoadGroupFor") && ((InternalAccessClass)(object)loadGroup).getInverseValue("LoadGroupFor") != null)
 					{
-						((SET)((InternalAccessClass)(object)loadGroup).a("LoadGroupFor")).remove(this);
+						((SET)((InternalAccessClass)(object)loadGroup).getInverseValue("LoadGroupFor")).remove(this);
 					}
 				}
 
@@ -283,9 +283,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A null reverse set on the result group means there is nothing to remove, and
 					// calling remove on it would fail.
-					if (resultGroup != null && ((InternalAccessClass)(object)resultGroup).b("ResultGroupFor") && ((InternalAccessClass)(object)resultGroup).a("ResultGroupFor") != null)
+					if (resultGroup != null && ((InternalAccessClass)(object)resultGroup).hasInverse("ResultGroupFor") && ((InternalAccessClass)(object)resultGroup).getInverseValue("ResultGroupFor") != null)
 					{
-						((SET)((InternalAccessClass)(object)resultGroup).a("ResultGroupFor")).remove(this);
+						((SET)((InternalAccessClass)(object)resultGroup).getInverseValue("ResultGroupFor")).remove(this);
 					}
 				}
 
@@ -350,7 +350,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private void registerInverses()
 				{
 					// This re-creates the group-side reverse links for relations assigned directly
-					// to fields. The copy constructor, setParameters and a(ArrayList) bypass the
+					// to fields. The copy constructor, setParameters and setParameterList(ArrayList) bypass the
 					// setters, so they need it.
 					if (LoadedBy != null)
 					{
@@ -360,13 +360,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcStructuralLoadGroup ifcStructuralLoadGroup;
 							// Unlike registerWithLoadGroup, there is no null check on the element
 							// here, so a null entry in LoadedBy would fail at this call.
-							if (((InternalAccessClass)(object)(ifcStructuralLoadGroup = (IfcStructuralLoadGroup)(object)iterator.next())).b("LoadGroupFor"))
+							if (((InternalAccessClass)(object)(ifcStructuralLoadGroup = (IfcStructuralLoadGroup)(object)iterator.next())).hasInverse("LoadGroupFor"))
 							{
-								if (((InternalAccessClass)(object)ifcStructuralLoadGroup).a("LoadGroupFor") == null)
+								if (((InternalAccessClass)(object)ifcStructuralLoadGroup).getInverseValue("LoadGroupFor") == null)
 								{
-									((InternalAccessClass)(object)ifcStructuralLoadGroup).a("LoadGroupFor", new SET());
+									((InternalAccessClass)(object)ifcStructuralLoadGroup).setInverseValue("LoadGroupFor", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcStructuralLoadGroup).a("LoadGroupFor")).add(this);
+								((SET)((InternalAccessClass)(object)ifcStructuralLoadGroup).getInverseValue("LoadGroupFor")).add(this);
 							}
 						}
 					}
@@ -378,13 +378,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcStructuralResultGroup ifcStructuralResultGroup;
-							if (((InternalAccessClass)(object)(ifcStructuralResultGroup = (IfcStructuralResultGroup)(object)iterator.next())).b("ResultGroupFor"))
+							if (((InternalAccessClass)(object)(ifcStructuralResultGroup = (IfcStructuralResultGroup)(object)iterator.next())).hasInverse("ResultGroupFor"))
 							{
-								if (((InternalAccessClass)(object)ifcStructuralResultGroup).a("ResultGroupFor") == null)
+								if (((InternalAccessClass)(object)ifcStructuralResultGroup).getInverseValue("ResultGroupFor") == null)
 								{
-									((InternalAccessClass)(object)ifcStructuralResultGroup).a("ResultGroupFor", new SET());
+									((InternalAccessClass)(object)ifcStructuralResultGroup).setInverseValue("ResultGroupFor", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcStructuralResultGroup).a("ResultGroupFor")).add(this);
+								((SET)((InternalAccessClass)(object)ifcStructuralResultGroup).getInverseValue("ResultGroupFor")).add(this);
 							}
 						}
 					}
@@ -441,7 +441,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return PredefinedType;
 				}
 
-				// Returns 0 until a number has been assigned through a(int).
+				// Returns 0 until a number has been assigned through setStepLineNumber(int).
 				public override int getStepLineNumber()
 				{
 					return stepLineNumber;
@@ -639,11 +639,11 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 114, 114, 114, 114, 104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The list is read by position: 0 GlobalId, 1 OwnerHistory, 2 Name, 3
 					// Description, 4 ObjectType, 5 PredefinedType, 6 OrientationOf2DPlane, 7
-					// LoadedBy, 8 HasResults. This matches the order of b() and c() and of the
+					// LoadedBy, 8 HasResults. This matches the order of getParameterTypes() and getParameterClasses() and of the
 					// written line.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.get(1);
@@ -660,7 +660,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is cleared, including the listeners and the inverse sets. No
 					// group-side reverse entry is removed here.
@@ -691,10 +691,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					// The attribute name is matched exactly and is case-sensitive. An unknown name
-					// throws, so callers are expected to test it with b(string) first, as the
+					// throws, so callers are expected to test it with hasInverse(string) first, as the
 					// register methods do.
 					if (String.instancehelper_equals(attribute, (object)"HasAssignments"))
 					{
@@ -745,7 +745,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					// Returns the stored inverse field itself, not a copy. This is what lets group
 					// code add to it in place.
@@ -777,7 +777,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return ServicesBuildings_Inverse;
 					}
-					// Same failure as the setter for an unrecognised name. b(string) answers false
+					// Same failure as the setter for an unrecognised name. hasInverse(string) answers false
 					// for the same names instead of throwing.
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attribute).toString());
 				}
@@ -789,9 +789,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
-					// Lists exactly the names that a(string) and a(string, object) accept. A name
+					// Lists exactly the names that getInverseValue(string) and setInverseValue(string, object) accept. A name
 					// added there must be added here too, or the register methods will skip it.
 					if (String.instancehelper_equals(attribute, (object)"HasAssignments"))
 					{
@@ -825,10 +825,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)621)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The type names are in parameter order and line up index for index with c()
-					// and with a(ArrayList). "IfcLabel" appears twice because both Name and
+					// The type names are in parameter order and line up index for index with getParameterClasses()
+					// and with setParameterList(ArrayList). "IfcLabel" appears twice because both Name and
 					// ObjectType use it.
 					return new string[]
 					{
@@ -846,7 +846,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)629)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Two entries name an Instance class rather than the interface, and both sets
 					// are given only as SET. Their element types are not checked at this point.
@@ -967,7 +967,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Sets the number used both as this object's own "#n" and as its reference in
 				// other lines. Changing it after other lines have been written makes those
 				// references point elsewhere.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -977,18 +977,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other lines refer to this model by "#" plus its number, for example "#12".
-					// Until a(int) assigns a number, that reference reads "#0".
+					// Until setStepLineNumber(int) assigns a number, that reference reads "#0".
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -1700,13 +1700,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Only the Ifc4 load group variant is accepted. Registration follows the same
 					// rule as in Ifc2x3: only groups reporting "LoadGroupFor" are linked.
-					if (loadGroup != null && ((InternalAccessClass)(object)loadGroup).b("LoadGroupFor"))
+					if (loadGroup != null && ((InternalAccessClass)(object)loadGroup).hasInverse("LoadGroupFor"))
 					{
-						if (((InternalAccessClass)(object)loadGroup).a("LoadGroupFor") == null)
+						if (((InternalAccessClass)(object)loadGroup).getInverseValue("LoadGroupFor") == null)
 						{
-							((InternalAccessClass)(object)loadGroup).a("LoadGroupFor", new SET());
+							((InternalAccessClass)(object)loadGroup).setInverseValue("LoadGroupFor", new SET());
 						}
-						((SET)((InternalAccessClass)(object)loadGroup).a("LoadGroupFor")).add(this);
+						((SET)((InternalAccessClass)(object)loadGroup).getInverseValue("LoadGroupFor")).add(this);
 					}
 				}
 
@@ -1714,13 +1714,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void registerWithResultGroup(IfcStructuralResultGroup.Ifc4 resultGroup)
 				{
-					if (resultGroup != null && ((InternalAccessClass)(object)resultGroup).b("ResultGroupFor"))
+					if (resultGroup != null && ((InternalAccessClass)(object)resultGroup).hasInverse("ResultGroupFor"))
 					{
-						if (((InternalAccessClass)(object)resultGroup).a("ResultGroupFor") == null)
+						if (((InternalAccessClass)(object)resultGroup).getInverseValue("ResultGroupFor") == null)
 						{
-							((InternalAccessClass)(object)resultGroup).a("ResultGroupFor", new SET());
+							((InternalAccessClass)(object)resultGroup).setInverseValue("ResultGroupFor", new SET());
 						}
-						((SET)((InternalAccessClass)(object)resultGroup).a("ResultGroupFor")).add(this);
+						((SET)((InternalAccessClass)(object)resultGroup).getInverseValue("ResultGroupFor")).add(this);
 					}
 				}
 
@@ -1746,9 +1746,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void unregisterFromLoadGroup(IfcStructuralLoadGroup.Ifc4 loadGroup)
 				{
-					if (loadGroup != null && ((InternalAccessClass)(object)loadGroup).b("LoadGroupFor") && ((InternalAccessClass)(object)loadGroup).a("LoadGroupFor") != null)
+					if (loadGroup != null && ((InternalAccessClass)(object)loadGroup).hasInverse("LoadGroupFor") && ((InternalAccessClass)(object)loadGroup).getInverseValue("LoadGroupFor") != null)
 					{
-						((SET)((InternalAccessClass)(object)loadGroup).a("LoadGroupFor")).remove(this);
+						((SET)((InternalAccessClass)(object)loadGroup).getInverseValue("LoadGroupFor")).remove(this);
 					}
 				}
 
@@ -1756,9 +1756,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void unregisterFromResultGroup(IfcStructuralResultGroup.Ifc4 resultGroup)
 				{
-					if (resultGroup != null && ((InternalAccessClass)(object)resultGroup).b("ResultGroupFor") && ((InternalAccessClass)(object)resultGroup).a("ResultGroupFor") != null)
+					if (resultGroup != null && ((InternalAccessClass)(object)resultGroup).hasInverse("ResultGroupFor") && ((InternalAccessClass)(object)resultGroup).getInverseValue("ResultGroupFor") != null)
 					{
-						((SET)((InternalAccessClass)(object)resultGroup).a("ResultGroupFor")).remove(this);
+						((SET)((InternalAccessClass)(object)resultGroup).getInverseValue("ResultGroupFor")).remove(this);
 					}
 				}
 
@@ -1830,13 +1830,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcStructuralLoadGroup ifcStructuralLoadGroup;
 							// No null check on the element here, so a null entry in the set fails
 							// at this call.
-							if (((InternalAccessClass)(object)(ifcStructuralLoadGroup = (IfcStructuralLoadGroup)(object)iterator.next())).b("LoadGroupFor"))
+							if (((InternalAccessClass)(object)(ifcStructuralLoadGroup = (IfcStructuralLoadGroup)(object)iterator.next())).hasInverse("LoadGroupFor"))
 							{
-								if (((InternalAccessClass)(object)ifcStructuralLoadGroup).a("LoadGroupFor") == null)
+								if (((InternalAccessClass)(object)ifcStructuralLoadGroup).getInverseValue("LoadGroupFor") == null)
 								{
-									((InternalAccessClass)(object)ifcStructuralLoadGroup).a("LoadGroupFor", new SET());
+									((InternalAccessClass)(object)ifcStructuralLoadGroup).setInverseValue("LoadGroupFor", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcStructuralLoadGroup).a("LoadGroupFor")).add(this);
+								((SET)((InternalAccessClass)(object)ifcStructuralLoadGroup).getInverseValue("LoadGroupFor")).add(this);
 							}
 						}
 					}
@@ -1846,13 +1846,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcStructuralResultGroup ifcStructuralResultGroup;
-							if (((InternalAccessClass)(object)(ifcStructuralResultGroup = (IfcStructuralResultGroup)(object)iterator.next())).b("ResultGroupFor"))
+							if (((InternalAccessClass)(object)(ifcStructuralResultGroup = (IfcStructuralResultGroup)(object)iterator.next())).hasInverse("ResultGroupFor"))
 							{
-								if (((InternalAccessClass)(object)ifcStructuralResultGroup).a("ResultGroupFor") == null)
+								if (((InternalAccessClass)(object)ifcStructuralResultGroup).getInverseValue("ResultGroupFor") == null)
 								{
-									((InternalAccessClass)(object)ifcStructuralResultGroup).a("ResultGroupFor", new SET());
+									((InternalAccessClass)(object)ifcStructuralResultGroup).setInverseValue("ResultGroupFor", new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcStructuralResultGroup).a("ResultGroupFor")).add(this);
+								((SET)((InternalAccessClass)(object)ifcStructuralResultGroup).getInverseValue("ResultGroupFor")).add(this);
 							}
 						}
 					}
@@ -2103,7 +2103,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0 to 8 match the Ifc2x3 order. Index 9 is SharedPlacement, so the
 					// list must hold at least ten entries.
@@ -2122,7 +2122,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all fields, including the thirteen inverse attributes of this schema.
 				// Group-side entries are not touched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -2160,7 +2160,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attribute, object value)
+				internal sealed override void setInverseValue(string attribute, object value)
 				{
 					// Accepts thirteen inverse names, all stored as SETs in this schema. Any other
 					// name throws.
@@ -2244,7 +2244,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					if (String.instancehelper_equals(attribute, (object)"HasAssignments"))
 					{
@@ -2310,7 +2310,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					// Must list the same names as the two a methods, or the register methods will
 					// skip those attributes.
@@ -2370,9 +2370,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)1841)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Ten type names in parameter order. They match c(), a(ArrayList) and the
+					// Ten type names in parameter order. They match getParameterClasses(), setParameterList(ArrayList) and the
 					// written line.
 					return new string[]
 					{
@@ -2391,7 +2391,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)1849)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The last entry is the placement interface, not an Instance class. Both sets
 					// appear only as SET.
@@ -2514,7 +2514,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2529,13 +2529,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

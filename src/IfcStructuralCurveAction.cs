@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				
 				#pragma warning disable 8625
-				// Set by b(list), returned by d() and cleared by a(). clone does not carry it over
+				// Set by setStepParameters(list), returned by getStepParameters() and cleared by reset(). clone does not carry it over
 				// to the copy.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneableObjectList;
@@ -134,10 +134,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet listenerList;
 				
-				// 0 until a(int) assigns it.
+				// 0 until setStepLineNumber(int) assigns it.
 				private int stepLineNumber;
 				
-				// The attribute fields follow the positional order used by a(ArrayList), b(), c()
+				// The attribute fields follow the positional order used by setParameterList(ArrayList), getParameterTypes(), getParameterClasses()
 				// and getStepLine. Each one holds the Ifc4 variant of its type.
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 				
@@ -161,8 +161,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveActivityTypeEnum.Ifc4 PredefinedType;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 				
-				// Inverse sets stay null until attached through a(name, value). The public getters
-				// return null for them until then, and a() resets them to null.
+				// Inverse sets stay null until attached through setInverseValue(name, value). The public getters
+				// return null for them until then, and reset() resets them to null.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				
@@ -220,23 +220,23 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 227, 136, 151, 151, 154, 191, 2, 136, 151, 151, 154, 191, 2 })]
 				private void registerInverseReferences()
 				{
-					if (this.ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.ObjectPlacement).b("PlacesObject"))
+					if (this.ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.ObjectPlacement).hasInverse("PlacesObject"))
 					{
 						// Created lazily, as in setObjectPlacement, so the first object attached
 						// to this placement allocates the set.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.ObjectPlacement).a("PlacesObject") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.ObjectPlacement).getInverseValue("PlacesObject") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.ObjectPlacement).a("PlacesObject", new com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.ObjectPlacement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.ObjectPlacement).a("PlacesObject")).add(this);
+						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.ObjectPlacement).getInverseValue("PlacesObject")).add(this);
 					}
-					if (this.Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Representation).b("ShapeOfProduct"))
+					if (this.Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Representation).a("ShapeOfProduct") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Representation).a("ShapeOfProduct")).add(this);
+						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)this.Representation).getInverseValue("ShapeOfProduct")).add(this);
 					}
 				}
 				
@@ -384,12 +384,12 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveAction.Ifc4.Instance self = this;
 					global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 placement = this.ObjectPlacement;
 					global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveAction.Ifc4.Instance instance = self;
-					// Detaches only when the old placement answers b("PlacesObject") with true and
+					// Detaches only when the old placement answers hasInverse("PlacesObject") with true and
 					// already holds a set. A placement whose set is still null cannot list this
 					// object, so there is nothing to remove.
-					if (placement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).b("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).a("PlacesObject") != null)
+					if (placement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).hasInverse("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).getInverseValue("PlacesObject") != null)
 					{
-						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).a("PlacesObject")).remove(instance);
+						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).getInverseValue("PlacesObject")).remove(instance);
 					}
 					this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)iop;
 					global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveAction.Ifc4.Instance newSelf = this;
@@ -397,13 +397,13 @@ namespace com.solnero.ifctoolbox.ifc
 					instance = newSelf;
 					// The set is created on first use, so the first object attached to a given
 					// placement allocates it and later ones add to the same set.
-					if (placement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).b("PlacesObject"))
+					if (placement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).hasInverse("PlacesObject"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).a("PlacesObject") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).getInverseValue("PlacesObject") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).a("PlacesObject", new com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).a("PlacesObject")).add(instance);
+						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)placement).getInverseValue("PlacesObject")).add(instance);
 					}
 					this.fireChangeEvent();
 				}
@@ -451,21 +451,21 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveAction.Ifc4.Instance self = this;
 					global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 representation = this.Representation;
 					global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveAction.Ifc4.Instance instance = self;
-					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).b("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).a("ShapeOfProduct") != null)
+					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).hasInverse("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).getInverseValue("ShapeOfProduct") != null)
 					{
-						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).a("ShapeOfProduct")).remove(instance);
+						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).remove(instance);
 					}
 					this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)ipr;
 					global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveAction.Ifc4.Instance newSelf = this;
 					representation = this.Representation;
 					instance = newSelf;
-					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).b("ShapeOfProduct"))
+					if (representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).a("ShapeOfProduct") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).a("ShapeOfProduct")).add(instance);
+						((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).add(instance);
 					}
 					this.fireChangeEvent();
 				}
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Fills the twelve attributes from a list in the same positional order that
-				// getStepLine writes them and that b() and c() list their types: index 0 is
+				// getStepLine writes them and that getParameterTypes() and getParameterClasses() list their types: index 0 is
 				// GlobalId, 5 ObjectPlacement, 6 Representation, 9 DestabilizingLoad, 11
 				// PredefinedType. The list needs at least twelve entries, or get throws
 				// IndexOutOfBoundsException. Each entry must match the cast at its index, or
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 71, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 104 })]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// all inverse sets. The line number is kept. This object is not removed from the
 				// PlacesObject or ShapeOfProduct sets of the placement and representation it held.
 				// Afterwards getStepLine writes all twelve attributes as $.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listenerList = null;
 					this.cloneableObjectList = null;
@@ -601,14 +601,14 @@ namespace com.solnero.ifctoolbox.ifc
 					this.AssignedToStructuralItem_Inverse = null;
 				}
 				
-				// Attaches an inverse set under one of the thirteen names that b(name) accepts; a
+				// Attaches an inverse set under one of the thirteen names that hasInverse(name) accepts; a
 				// null value clears it. Names are compared case-sensitively. Any other name,
 				// PlacesObject and ShapeOfProduct included, throws RuntimeException. For example,
 				// "Foo" gives the message "Unknown inverse attribute: Foo". A value that is not a
 				// SET fails the cast.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 126, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -685,7 +685,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Unknown names throw the same RuntimeException as the setter.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 161, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -748,7 +748,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// handle it, so all three lists have to change together.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 195, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return java.lang.String.instancehelper_equals(name, "HasAssignments") || java.lang.String.instancehelper_equals(name, "Nests") || java.lang.String.instancehelper_equals(name, "IsNestedBy") || java.lang.String.instancehelper_equals(name, "HasContext") || java.lang.String.instancehelper_equals(name, "IsDecomposedBy") || java.lang.String.instancehelper_equals(name, "Decomposes") || java.lang.String.instancehelper_equals(name, "HasAssociations") || java.lang.String.instancehelper_equals(name, "IsDeclaredBy") || java.lang.String.instancehelper_equals(name, "Declares") || java.lang.String.instancehelper_equals(name, "IsTypedBy") || java.lang.String.instancehelper_equals(name, "IsDefinedBy") || java.lang.String.instancehelper_equals(name, "ReferencedBy") || java.lang.String.instancehelper_equals(name, "AssignedToStructuralItem");
 				}
@@ -757,7 +757,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// twice, at index 2 for Name and index 4 for ObjectType, so a lookup has to go by
 				// index, not by type name.
 				[global::IKVM.Attributes.LineNumberTable(626)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcObjectPlacement", "IfcProductRepresentation", "IfcStructuralLoad", "IfcGlobalOrLocalEnum", "BOOLEAN", "IfcProjectedOrTrueLengthEnum", "IfcStructuralCurveActivityTypeEnum" };
 				}
@@ -768,15 +768,15 @@ namespace com.solnero.ifctoolbox.ifc
 				// BOOLEAN. The other positions hold Ifc4 variants.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(634)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveActivityTypeEnum.Ifc4>.Value };
 				}
 				
-				// Writes the attributes in the order a(ArrayList) reads them, separated by commas.
+				// Writes the attributes in the order setParameterList(ArrayList) reads them, separated by commas.
 				// An unset attribute is written as $, and a set one as the text of its
-				// getStepParameter(false). Any reordering here has to be mirrored in a(ArrayList),
-				// b() and c(), or files written and read back will shift attributes into the wrong
+				// getStepParameter(false). Any reordering here has to be mirrored in setParameterList(ArrayList),
+				// getParameterTypes() and getParameterClasses(), or files written and read back will shift attributes into the wrong
 				// fields.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 16, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
@@ -891,7 +891,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Sets the number printed by getStepLine, getStepParameter and toString. No check
 				// is made for duplicate or negative values.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -904,13 +904,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjectList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjectList = list;
 				}
@@ -1035,7 +1035,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This and the following inverse getters return a new SET built from the stored
 				// one, not the stored set itself. They return null, not an empty set, when nothing
-				// has been attached through a(name, value).
+				// has been attached through setInverseValue(name, value).
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 46, 104, 110 })]

@@ -236,21 +236,21 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{161, 170, 136, 151, 151, 154, 191, 2, 136, 151, 151, 154, 191, 2}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void registerInverseReferences()
 				{
-					if (ObjectPlacement != null && ((InternalAccessClass) ObjectPlacement).b("PlacesObject"))
+					if (ObjectPlacement != null && ((InternalAccessClass) ObjectPlacement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass) ObjectPlacement).a("PlacesObject") == null)
+						if (((InternalAccessClass) ObjectPlacement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass) ObjectPlacement).a("PlacesObject", new SET());
+							((InternalAccessClass) ObjectPlacement).setInverseValue("PlacesObject", new SET());
 						}
-						((SET) ((InternalAccessClass) ObjectPlacement).a("PlacesObject")).add(this);
+						((SET) ((InternalAccessClass) ObjectPlacement).getInverseValue("PlacesObject")).add(this);
 					}
-					if (Representation != null && ((InternalAccessClass) Representation).b("ShapeOfProduct"))
+					if (Representation != null && ((InternalAccessClass) Representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass) Representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass) Representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass) Representation).a("ShapeOfProduct", new SET());
+							((InternalAccessClass) Representation).setInverseValue("ShapeOfProduct", new SET());
 						}
-						((SET) ((InternalAccessClass) Representation).a("ShapeOfProduct")).add(this);
+						((SET) ((InternalAccessClass) Representation).getInverseValue("ShapeOfProduct")).add(this);
 					}
 				}
 
@@ -361,19 +361,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setObjectPlacement(IfcObjectPlacement iop)
 				{
 					IfcObjectPlacement.Ifc4 ifc4 = ObjectPlacement;
-					if (ifc4 != null && ((InternalAccessClass) ifc4).b("PlacesObject") && ((InternalAccessClass) ifc4).a("PlacesObject") != null)
+					if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("PlacesObject") && ((InternalAccessClass) ifc4).getInverseValue("PlacesObject") != null)
 					{
-						((SET) ((InternalAccessClass) ifc4).a("PlacesObject")).remove(this);
+						((SET) ((InternalAccessClass) ifc4).getInverseValue("PlacesObject")).remove(this);
 					}
 					ObjectPlacement = (IfcObjectPlacement.Ifc4) iop;
 					ifc4 = ObjectPlacement;
-					if (ifc4 != null && ((InternalAccessClass) ifc4).b("PlacesObject"))
+					if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass) ifc4).a("PlacesObject") == null)
+						if (((InternalAccessClass) ifc4).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass) ifc4).a("PlacesObject", new SET());
+							((InternalAccessClass) ifc4).setInverseValue("PlacesObject", new SET());
 						}
-						((SET) ((InternalAccessClass) ifc4).a("PlacesObject")).add(this);
+						((SET) ((InternalAccessClass) ifc4).getInverseValue("PlacesObject")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -403,19 +403,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRepresentation(IfcProductRepresentation ipr)
 				{
 					IfcProductRepresentation.Ifc4 ifc4 = Representation;
-					if (ifc4 != null && ((InternalAccessClass) ifc4).b("ShapeOfProduct") && ((InternalAccessClass) ifc4).a("ShapeOfProduct") != null)
+					if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("ShapeOfProduct") && ((InternalAccessClass) ifc4).getInverseValue("ShapeOfProduct") != null)
 					{
-						((SET) ((InternalAccessClass) ifc4).a("ShapeOfProduct")).remove(this);
+						((SET) ((InternalAccessClass) ifc4).getInverseValue("ShapeOfProduct")).remove(this);
 					}
 					Representation = (IfcProductRepresentation.Ifc4) ipr;
 					ifc4 = Representation;
-					if (ifc4 != null && ((InternalAccessClass) ifc4).b("ShapeOfProduct"))
+					if (ifc4 != null && ((InternalAccessClass) ifc4).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass) ifc4).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass) ifc4).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass) ifc4).a("ShapeOfProduct", new SET());
+							((InternalAccessClass) ifc4).setInverseValue("ShapeOfProduct", new SET());
 						}
-						((SET) ((InternalAccessClass) ifc4).a("ShapeOfProduct")).add(this);
+						((SET) ((InternalAccessClass) ifc4).getInverseValue("ShapeOfProduct")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[]{161, 18, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104}), MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4) arrayList.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) arrayList.get(1);
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerInverseReferences();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneObjects = null;
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[]{161, 69, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object value)
+				internal sealed override void setInverseValue(string f, object value)
 				{
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -586,7 +586,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[]{161, 104, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[]{161, 138, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -703,14 +703,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(569)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcObjectPlacement", "IfcProductRepresentation", "IfcStructuralLoad", "IfcGlobalOrLocalEnum", "IfcStructuralCurveActivityTypeEnum"};
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(577)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcObjectPlacement>.Value, ikvm.@internal.ClassLiteral<IfcProductRepresentation>.Value, ikvm.@internal.ClassLiteral<IfcStructuralLoad>.Value, ikvm.@internal.ClassLiteral<IfcGlobalOrLocalEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcStructuralCurveActivityTypeEnum.Ifc4>.Value};
 				}
@@ -802,7 +802,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int value)
+				internal sealed override void setStepLineNumber(int value)
 				{
 					stepLineNumber = value;
 				}
@@ -814,13 +814,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					cloneObjects = arrayList;
 				}

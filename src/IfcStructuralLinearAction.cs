@@ -77,12 +77,12 @@ public partial interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterf
 
 			/// <summary>
 			/// The Ifc2x3 instance has twelve explicit attributes, written in STEP order, plus
-			/// back-link slots that are filled only through a(name, value).
+			/// back-link slots that are filled only through setInverseValue(name, value).
 			/// </summary>
 			private global::java.util.ArrayList linkedObjects;
 			private global::java.util.HashSet changeListeners;
 			/// <summary>
-			/// This is 0 until a(int) assigns a number, and it is never copied by clone or the copy
+			/// This is 0 until setStepLineNumber(int) assigns a number, and it is never copied by clone or the copy
 			/// constructor.
 			/// </summary>
 			private int stepLineNumber;
@@ -103,7 +103,7 @@ public partial interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterf
 			protected internal global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc2x3 ProjectedOrTrue;
 			protected internal global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
 			/// <summary>
-			/// The inverse slots below are written only through a(name, value) and cleared by a().
+			/// The inverse slots below are written only through setInverseValue(name, value) and cleared by reset().
 			/// No setter of this class changes them.
 			/// </summary>
 			protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -126,28 +126,28 @@ public Instance(){
 /// <summary>
 /// This adds the instance to the back-link sets of whatever it references now: "PlacesObject" on
 /// the placement, "ShapeOfProduct" on the representation and "Causes" on the reaction. A target
-/// whose b(name) answers false is skipped, and a null set is replaced by a new SET before the add.
-/// It runs after the copy constructor, setParameters and a(ArrayList), which write fields directly
+/// whose hasInverse(name) answers false is skipped, and a null set is replaced by a new SET before the add.
+/// It runs after the copy constructor, setParameters and setParameterList(ArrayList), which write fields directly
 /// and so bypass the setters that keep these links.
 /// </summary>
 private void registerInverseAttributes(){
-				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).b("PlacesObject")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject", new global::com.solnero.step.core.SET());
+				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
-				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).b("ShapeOfProduct")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct", new global::com.solnero.step.core.SET());
+				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).hasInverse("ShapeOfProduct")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
-				if (CausedBy != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).b("Causes")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).a("Causes") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).a("Causes", new global::com.solnero.step.core.SET());
+				if (CausedBy != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).hasInverse("Causes")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).getInverseValue("Causes") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).setInverseValue("Causes", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).a("Causes")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).getInverseValue("Causes")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
 			}
 
@@ -222,21 +222,21 @@ public virtual void setAppliedLoad(global::com.solnero.ifctoolbox.ifc.IfcStructu
 public virtual void setCausedBy(global::com.solnero.ifctoolbox.ifc.IfcStructuralReaction isr){
 				// The instance is removed from the old reaction's "Causes" set before CausedBy is
 				// overwritten, because once the field holds the new value the old reaction can no
-				// longer be reached from here and its stale entry would stay. The a("Causes") !=
+				// longer be reached from here and its stale entry would stay. The getInverseValue("Causes") !=
 				// null test keeps remove from running on a reaction whose set was never created.
-				if (CausedBy != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).b("Causes") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).a("Causes") != null){
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).a("Causes")).remove(this);
+				if (CausedBy != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).hasInverse("Causes") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).getInverseValue("Causes") != null){
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).getInverseValue("Causes")).remove(this);
 				}
 				CausedBy = (global::com.solnero.ifctoolbox.ifc.IfcStructuralReaction.Ifc2x3)isr;
 				// After the swap, the instance is added to the new reaction's "Causes" set, and
-				// that set is created through a(name, set) on first use. Passing null only leaves
+				// that set is created through setInverseValue(name, set) on first use. Passing null only leaves
 				// the old link removed. Setting the same reaction again removes and re-adds the
 				// entry, so it ends up in the set once.
-				if (CausedBy != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).b("Causes")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).a("Causes") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).a("Causes", new global::com.solnero.step.core.SET());
+				if (CausedBy != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).hasInverse("Causes")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).getInverseValue("Causes") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).setInverseValue("Causes", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).a("Causes")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)CausedBy).getInverseValue("Causes")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
 				// The event fires only after both sides of the link are updated, so a listener
 				// that reads the reaction's "Causes" set already sees this action in it.
@@ -271,20 +271,20 @@ public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il){
 public virtual void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop){
 				// The instance leaves the old placement's "PlacesObject" set before the field
 				// changes, because after the assignment the old placement is no longer reachable
-				// from here. The null test on a(name) skips placements that never had a set
+				// from here. The null test on getInverseValue(name) skips placements that never had a set
 				// created.
-				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).b("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject") != null){
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject")).remove(this);
+				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") != null){
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).remove(this);
 				}
 				ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc2x3)iop;
 				// The new placement gets this instance in its "PlacesObject" set, and a missing
 				// set is created first. Null clears the link. Re-setting the same placement
 				// removes and re-adds the entry.
-				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).b("PlacesObject")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject", new global::com.solnero.step.core.SET());
+				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
 				// The event fires after the back-link is moved, so listeners see both sides agree.
 				fireChangeEvent();
@@ -309,17 +309,17 @@ public virtual void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProd
 				// The instance leaves the old representation's "ShapeOfProduct" set while the old
 				// reference is still in the field. The null test skips representations that never
 				// created the set.
-				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).b("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct") != null){
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct")).remove(this);
+				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).hasInverse("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") != null){
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).remove(this);
 				}
 				Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc2x3)ipr;
 				// The new representation gets this instance in its "ShapeOfProduct" set, with the
 				// set created on first use. A null argument only leaves the old link removed.
-				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).b("ShapeOfProduct")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct", new global::com.solnero.step.core.SET());
+				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).hasInverse("ShapeOfProduct")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
 				// The event is raised after both ends of the link have changed.
 				fireChangeEvent();
@@ -393,7 +393,7 @@ public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGlobally
 /// another type throws InvalidCastException, and a null entry leaves the attribute null. No change
 /// event fires, and back-links are added at the end.
 /// </summary>
-internal sealed override void a(global::java.util.ArrayList parameters){
+internal sealed override void setParameterList(global::java.util.ArrayList parameters){
 				GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 				OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
 				Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(2);
@@ -414,7 +414,7 @@ internal sealed override void a(global::java.util.ArrayList parameters){
 			/// stepLineNumber keeps its value. getStepLine afterwards prints the old number with
 			/// twelve "$" parameters. Other objects' back-link sets are not touched here.
 			/// </summary>
-			internal sealed override void a(){
+			internal sealed override void reset(){
 				changeListeners = null;
 				linkedObjects = null;
 				GlobalId = null;
@@ -442,9 +442,9 @@ internal sealed override void a(global::java.util.ArrayList parameters){
 /// This stores a back-link value under one of the seven inverse-attribute names. Names are matched
 /// with String.equals, so they are case-sensitive. Any other name throws RuntimeException with the
 /// text "Unknown inverse attribute: " followed by the name, which is why the back-link code tests
-/// b(name) first.
+/// hasInverse(name) first.
 /// </summary>
-internal sealed override void a(string attributeName, object value){
+internal sealed override void setInverseValue(string attributeName, object value){
 				if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments")){
 					HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
 					return;
@@ -484,7 +484,7 @@ internal sealed override void a(string attributeName, object value){
 /// public get..._Inverse methods that return a new SET. An unknown name throws the same
 /// RuntimeException as the setter.
 /// </summary>
-internal sealed override object a(string attributeName){
+internal sealed override object getInverseValue(string attributeName){
 				if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments")){
 					return HasAssignments_Inverse;
 				}
@@ -510,10 +510,10 @@ internal sealed override object a(string attributeName){
 			}
 
 /// <summary>
-/// This answers true for exactly the seven names that a(name) and a(name, value) accept, so when it
+/// This answers true for exactly the seven names that getInverseValue(name) and setInverseValue(name, value) accept, so when it
 /// returns true those calls never throw for that name.
 /// </summary>
-internal sealed override bool b(string attributeName){
+internal sealed override bool hasInverse(string attributeName){
 				if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments")){
 					return true;
 				}
@@ -537,10 +537,10 @@ internal sealed override bool b(string attributeName){
 
 /// <summary>
 /// These are the type names of the twelve explicit attributes in STEP order. "IfcLabel" appears
-/// twice, for Name and ObjectType. Entry i describes parameters.get(i) in a(ArrayList) and the i-th
+/// twice, for Name and ObjectType. Entry i describes parameters.get(i) in setParameterList(ArrayList) and the i-th
 /// value written by getStepLine.
 /// </summary>
-internal sealed override string[] b(){
+internal sealed override string[] getParameterTypes(){
 				return new string[12]
 				{
 					"IfcGloballyUniqueId",
@@ -559,11 +559,11 @@ internal sealed override string[] b(){
 			}
 
 /// <summary>
-/// These are class objects in the same order as b(), twelve entries. Adding or moving an attribute
-/// means changing b(), c(), a(ArrayList), both constructors, setParameters and getStepLine
+/// These are class objects in the same order as getParameterTypes(), twelve entries. Adding or moving an attribute
+/// means changing getParameterTypes(), getParameterClasses(), setParameterList(ArrayList), both constructors, setParameters and getStepLine
 /// together.
 /// </summary>
-internal sealed override global::java.lang.Class[] c(){
+internal sealed override global::java.lang.Class[] getParameterClasses(){
 				return new global::java.lang.Class[12]
 				{
 					global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -671,7 +671,7 @@ internal sealed override global::java.lang.Class[] c(){
 			/// This sets the number used by getStepLine, getStepParameter and toString. Nothing
 			/// here checks it for duplicates or sign.
 			/// </summary>
-			internal sealed override void a(int lineNumber){
+			internal sealed override void setStepLineNumber(int lineNumber){
 				stepLineNumber = lineNumber;
 			}
 
@@ -684,14 +684,14 @@ public override string getStepParameter(bool flag){
 			}
 
 			/// <summary>
-			/// This returns the list last passed to b(ArrayList), the same instance. It is null
-			/// before that call and after a().
+			/// This returns the list last passed to setStepParameters(ArrayList), the same instance. It is null
+			/// before that call and after reset().
 			/// </summary>
-			internal sealed override global::java.util.ArrayList d(){
+			internal sealed override global::java.util.ArrayList getStepParameters(){
 				return linkedObjects;
 			}
 
-			internal sealed override void b(global::java.util.ArrayList objects){
+			internal sealed override void setStepParameters(global::java.util.ArrayList objects){
 				linkedObjects = objects;
 			}
 
@@ -725,7 +725,7 @@ public override void removeObjectChangeListener(global::com.solnero.step.core.Ob
 			/// through the setters. The copy therefore registers its back-links on the objects
 			/// those clone() calls return, not on this object's targets. Null attributes are
 			/// skipped and stay null. The copy starts with no listeners, linked objects or inverse
-			/// sets, and its step line number is 0 until a(int) assigns one.
+			/// sets, and its step line number is 0 until setStepLineNumber(int) assigns one.
 			/// </summary>
 			public override object clone(){
 				global::com.solnero.ifctoolbox.ifc.IfcStructuralLinearAction.Ifc2x3.Instance islai = new global::com.solnero.ifctoolbox.ifc.IfcStructuralLinearAction.Ifc2x3.Instance();
@@ -1154,17 +1154,17 @@ public Instance(){
 /// CausedBy attribute.
 /// </summary>
 private void registerInverseAttributes(){
-				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).b("PlacesObject")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject", new global::com.solnero.step.core.SET());
+				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
-				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).b("ShapeOfProduct")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct", new global::com.solnero.step.core.SET());
+				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).hasInverse("ShapeOfProduct")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
 			}
 
@@ -1268,17 +1268,17 @@ public virtual void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObj
 				// placement's "PlacesObject" set before the field is replaced, because afterwards
 				// the old placement cannot be reached. Placements without a created set are
 				// skipped.
-				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).b("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject") != null){
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject")).remove(this);
+				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") != null){
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).remove(this);
 				}
 				ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)iop;
 				// The new placement receives this instance, and its "PlacesObject" set is created
-				// when a(name) returns null. Null leaves the link removed.
-				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).b("PlacesObject")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject", new global::com.solnero.step.core.SET());
+				// when getInverseValue(name) returns null. Null leaves the link removed.
+				if (ObjectPlacement != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
 				fireChangeEvent();
 			}
@@ -1306,17 +1306,17 @@ public virtual void setProjectedOrTrue(global::com.solnero.ifctoolbox.ifc.IfcPro
 public virtual void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr){
 				// The instance is removed from the old representation's "ShapeOfProduct" set while
 				// the old reference is still held, and only if that set exists.
-				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).b("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct") != null){
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct")).remove(this);
+				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).hasInverse("ShapeOfProduct") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") != null){
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).remove(this);
 				}
 				Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)ipr;
 				// The instance is added to the new representation's "ShapeOfProduct" set, creating
 				// it on first use. Re-setting the same representation leaves one entry.
-				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).b("ShapeOfProduct")){
-					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct") == null){
-						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct", new global::com.solnero.step.core.SET());
+				if (Representation != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).hasInverse("ShapeOfProduct")){
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null){
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new global::com.solnero.step.core.SET());
 					}
-					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
 				}
 				fireChangeEvent();
 			}
@@ -1381,11 +1381,11 @@ public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGlobally
 			}
 
 /// <summary>
-/// Index 10 is ProjectedOrTrue and index 11 is PredefinedType, matching b(). A short list throws
+/// Index 10 is ProjectedOrTrue and index 11 is PredefinedType, matching getParameterTypes(). A short list throws
 /// IndexOutOfBoundsException, and a wrongly typed entry throws InvalidCastException. No change
 /// event fires.
 /// </summary>
-internal sealed override void a(global::java.util.ArrayList parameters){
+internal sealed override void setParameterList(global::java.util.ArrayList parameters){
 				GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
 				OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
 				Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(2);
@@ -1405,7 +1405,7 @@ internal sealed override void a(global::java.util.ArrayList parameters){
 			/// This works as in the Ifc2x3 variant: all fields and all thirteen inverse slots
 			/// become null, and the step line number is kept.
 			/// </summary>
-			internal sealed override void a(){
+			internal sealed override void reset(){
 				changeListeners = null;
 				linkedObjects = null;
 				GlobalId = null;
@@ -1439,7 +1439,7 @@ internal sealed override void a(global::java.util.ArrayList parameters){
 /// The Ifc4 variant accepts thirteen inverse names, matched case-sensitively. Any other name throws
 /// RuntimeException "Unknown inverse attribute: &lt;name&gt;".
 /// </summary>
-internal sealed override void a(string attributeName, object value){
+internal sealed override void setInverseValue(string attributeName, object value){
 				if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments")){
 					HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
 					return;
@@ -1500,7 +1500,7 @@ internal sealed override void a(string attributeName, object value){
 /// <summary>
 /// This returns the stored field itself, or null when unset. An unknown name throws.
 /// </summary>
-internal sealed override object a(string attributeName){
+internal sealed override object getInverseValue(string attributeName){
 				if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments")){
 					return HasAssignments_Inverse;
 				}
@@ -1544,10 +1544,10 @@ internal sealed override object a(string attributeName){
 			}
 
 /// <summary>
-/// This answers true for the same thirteen names the two a(...) overloads accept, and false for all
+/// This answers true for the same thirteen names setInverseValue and getInverseValue accept, and false for all
 /// others.
 /// </summary>
-internal sealed override bool b(string attributeName){
+internal sealed override bool hasInverse(string attributeName){
 				if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments")){
 					return true;
 				}
@@ -1589,9 +1589,9 @@ internal sealed override bool b(string attributeName){
 
 /// <summary>
 /// For Ifc4 the last two entries are ProjectedOrTrue then PredefinedType. This order is shared with
-/// a(ArrayList), the constructor and getStepLine.
+/// setParameterList(ArrayList), the constructor and getStepLine.
 /// </summary>
-internal sealed override string[] b(){
+internal sealed override string[] getParameterTypes(){
 				return new string[12]
 				{
 					"IfcGloballyUniqueId",
@@ -1610,10 +1610,10 @@ internal sealed override string[] b(){
 			}
 
 /// <summary>
-/// These are class objects in the same order as b(). Both arrays must keep twelve entries aligned
+/// These are class objects in the same order as getParameterTypes(). Both arrays must keep twelve entries aligned
 /// with the parameter indices.
 /// </summary>
-internal sealed override global::java.lang.Class[] c(){
+internal sealed override global::java.lang.Class[] getParameterClasses(){
 				return new global::java.lang.Class[12]
 				{
 					global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -1714,7 +1714,7 @@ internal sealed override global::java.lang.Class[] c(){
 				return text + ");";
 			}
 
-			internal sealed override void a(int lineNumber){
+			internal sealed override void setStepLineNumber(int lineNumber){
 				stepLineNumber = lineNumber;
 			}
 
@@ -1725,11 +1725,11 @@ public override string getStepParameter(bool flag){
 				return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 			}
 
-			internal sealed override global::java.util.ArrayList d(){
+			internal sealed override global::java.util.ArrayList getStepParameters(){
 				return linkedObjects;
 			}
 
-			internal sealed override void b(global::java.util.ArrayList objects){
+			internal sealed override void setStepParameters(global::java.util.ArrayList objects){
 				linkedObjects = objects;
 			}
 

@@ -131,15 +131,15 @@ namespace com.solnero.ifctoolbox.ifc {
             [SourceFile("SourceFile")]
             public partial class Instance : InternalAccessClass, IfcStructuralLinearActionVarying.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcStructuralLinearAction.Ifc2x3, IfcStructuralAction.Ifc2x3, IfcStructuralAction, IfcStructuralActivity.Ifc2x3, IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProduct, IfcStructuralActivity, IfcStructuralLinearAction, IfcStructuralLinearActionVarying {
 
-                // This cache is filled and read only through b(ArrayList) and d(). It is cleared
-                // by a(), and clone does not copy it.
+                // This cache is filled and read only through setStepParameters(ArrayList) and getStepParameters(). It is cleared
+                // by reset(), and clone does not copy it.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList parameterList;
 
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet changeListeners;
 
-                // Zero until a(int) assigns the line number. getStepLine and getStepParameter both
+                // Zero until setStepLineNumber(int) assigns the line number. getStepLine and getStepParameter both
                 // use it.
                 private int stepLineNumber;
 
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Adds this object to the inverse sets of its placement, representation and
                 // causing reaction. It is used by the copy constructor, setParameters and
-                // a(ArrayList), because those assign the fields directly and bypass the setters
+                // setParameterList(ArrayList), because those assign the fields directly and bypass the setters
                 // that keep these links. It never removes a link, so calling it twice on the same
                 // object relies on SET treating a second add of this object as a duplicate.
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -205,25 +205,25 @@ namespace com.solnero.ifctoolbox.ifc {
                 private void connectInverseReferences() {
                     // Each target is linked only if it is non-null and reports the named inverse
                     // attribute through b. Otherwise it is skipped without error.
-                    if(this.ObjectPlacement != null && ((InternalAccessClass)this.ObjectPlacement).b("PlacesObject")) {
+                    if(this.ObjectPlacement != null && ((InternalAccessClass)this.ObjectPlacement).hasInverse("PlacesObject")) {
                         // The inverse set on the target is created on demand. Targets that are
                         // never referenced keep null instead of an empty set.
-                        if(((InternalAccessClass)this.ObjectPlacement).a("PlacesObject") == null) {
-                            ((InternalAccessClass)this.ObjectPlacement).a("PlacesObject", new SET());
+                        if(((InternalAccessClass)this.ObjectPlacement).getInverseValue("PlacesObject") == null) {
+                            ((InternalAccessClass)this.ObjectPlacement).setInverseValue("PlacesObject", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.ObjectPlacement).a("PlacesObject")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)this.ObjectPlacement).getInverseValue("PlacesObject")).add((CloneableObject)this);
                     }
-                    if(this.Representation != null && ((InternalAccessClass)this.Representation).b("ShapeOfProduct")) {
-                        if(((InternalAccessClass)this.Representation).a("ShapeOfProduct") == null) {
-                            ((InternalAccessClass)this.Representation).a("ShapeOfProduct", new SET());
+                    if(this.Representation != null && ((InternalAccessClass)this.Representation).hasInverse("ShapeOfProduct")) {
+                        if(((InternalAccessClass)this.Representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((InternalAccessClass)this.Representation).setInverseValue("ShapeOfProduct", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.Representation).a("ShapeOfProduct")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)this.Representation).getInverseValue("ShapeOfProduct")).add((CloneableObject)this);
                     }
-                    if(this.CausedBy != null && ((InternalAccessClass)this.CausedBy).b("Causes")) {
-                        if(((InternalAccessClass)this.CausedBy).a("Causes") == null) {
-                            ((InternalAccessClass)this.CausedBy).a("Causes", new SET());
+                    if(this.CausedBy != null && ((InternalAccessClass)this.CausedBy).hasInverse("Causes")) {
+                        if(((InternalAccessClass)this.CausedBy).getInverseValue("Causes") == null) {
+                            ((InternalAccessClass)this.CausedBy).setInverseValue("Causes", new SET());
                         }
-                        ((SET)((InternalAccessClass)this.CausedBy).a("Causes")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)this.CausedBy).getInverseValue("Causes")).add((CloneableObject)this);
                     }
                 }
 
@@ -317,8 +317,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The old set is only touched when the reaction reports through b that it
                     // carries "Causes" and a set already exists there. A missing set means nothing
                     // was ever added, so nothing needs removing.
-                    if(reaction != null && ((InternalAccessClass)reaction).b("Causes") && ((InternalAccessClass)reaction).a("Causes") != null) {
-                        ((SET)((InternalAccessClass)reaction).a("Causes")).remove((object)owner);
+                    if(reaction != null && ((InternalAccessClass)reaction).hasInverse("Causes") && ((InternalAccessClass)reaction).getInverseValue("Causes") != null) {
+                        ((SET)((InternalAccessClass)reaction).getInverseValue("Causes")).remove((object)owner);
                     }
                     this.CausedBy = (IfcStructuralReaction.Ifc2x3)(object)isr;
                     IfcStructuralLinearActionVarying.Ifc2x3.Instance current = this;
@@ -328,11 +328,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // created on first use, so a reaction that no object names keeps a null set
                     // rather than an empty one. Passing null unlinks the old reaction and links
                     // nothing.
-                    if(reaction != null && ((InternalAccessClass)reaction).b("Causes")) {
-                        if(((InternalAccessClass)reaction).a("Causes") == null) {
-                            ((InternalAccessClass)reaction).a("Causes", new SET());
+                    if(reaction != null && ((InternalAccessClass)reaction).hasInverse("Causes")) {
+                        if(((InternalAccessClass)reaction).getInverseValue("Causes") == null) {
+                            ((InternalAccessClass)reaction).setInverseValue("Causes", new SET());
                         }
-                        ((SET)((InternalAccessClass)reaction).a("Causes")).add((CloneableObject)owner);
+                        ((SET)((InternalAccessClass)reaction).getInverseValue("Causes")).add((CloneableObject)owner);
                     }
                     // Listeners are notified last, so they see both the new field value and the
                     // updated back link.
@@ -386,8 +386,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Remove is tried only when the old placement has the "PlacesObject" attribute
                     // and its set is not null. A placement without that attribute is left as it
                     // is.
-                    if(placement != null && ((InternalAccessClass)placement).b("PlacesObject") && ((InternalAccessClass)placement).a("PlacesObject") != null) {
-                        ((SET)((InternalAccessClass)placement).a("PlacesObject")).remove((object)owner);
+                    if(placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject") && ((InternalAccessClass)placement).getInverseValue("PlacesObject") != null) {
+                        ((SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).remove((object)owner);
                     }
                     this.ObjectPlacement = (IfcObjectPlacement.Ifc2x3)(object)iop;
                     IfcStructuralLinearActionVarying.Ifc2x3.Instance current = this;
@@ -395,11 +395,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     owner = current;
                     // The "PlacesObject" set is created lazily the first time any object is
                     // attached to this placement.
-                    if(placement != null && ((InternalAccessClass)placement).b("PlacesObject")) {
-                        if(((InternalAccessClass)placement).a("PlacesObject") == null) {
-                            ((InternalAccessClass)placement).a("PlacesObject", new SET());
+                    if(placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject")) {
+                        if(((InternalAccessClass)placement).getInverseValue("PlacesObject") == null) {
+                            ((InternalAccessClass)placement).setInverseValue("PlacesObject", new SET());
                         }
-                        ((SET)((InternalAccessClass)placement).a("PlacesObject")).add((CloneableObject)owner);
+                        ((SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).add((CloneableObject)owner);
                     }
                     this.fireChangeEvent();
                 }
@@ -435,8 +435,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     IfcStructuralLinearActionVarying.Ifc2x3.Instance owner = instance;
                     // A representation whose "ShapeOfProduct" set is still null holds no link to
                     // this object, so there is nothing to remove.
-                    if(representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct") && ((InternalAccessClass)representation).a("ShapeOfProduct") != null) {
-                        ((SET)((InternalAccessClass)representation).a("ShapeOfProduct")).remove((object)owner);
+                    if(representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct") && ((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") != null) {
+                        ((SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).remove((object)owner);
                     }
                     this.Representation = (IfcProductRepresentation.Ifc2x3)(object)ipr;
                     IfcStructuralLinearActionVarying.Ifc2x3.Instance current = this;
@@ -445,11 +445,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The set is created on first use, then this object is added. Adding twice has
                     // no extra effect only if SET ignores duplicates, so repeated calls should
                     // pass through this setter and not through the set directly.
-                    if(representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct")) {
-                        if(((InternalAccessClass)representation).a("ShapeOfProduct") == null) {
-                            ((InternalAccessClass)representation).a("ShapeOfProduct", new SET());
+                    if(representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct")) {
+                        if(((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") == null) {
+                            ((InternalAccessClass)representation).setInverseValue("ShapeOfProduct", new SET());
                         }
-                        ((SET)((InternalAccessClass)representation).a("ShapeOfProduct")).add((CloneableObject)owner);
+                        ((SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).add((CloneableObject)owner);
                     }
                     this.fireChangeEvent();
                 }
@@ -555,14 +555,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 // Fills the attributes by position from a parameter list. The index order 0 to 13
-                // must match the order returned by b() and c() and the order written by
+                // must match the order returned by getParameterTypes() and getParameterClasses() and the order written by
                 // getStepLine. Reordering any one of them shifts every later attribute. A list
                 // shorter than fourteen entries fails at the first missing index, and an entry of
                 // the wrong type fails at its cast.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 138, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 115, 104 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList parameters) {
+                internal sealed override void setParameterList(ArrayList parameters) {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.get(1);
                     this.Name = (IfcLabel.Ifc2x3)(object)parameters.get(2);
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Releases every reference this object holds, including listeners, the cached
                 // parameter list and all inverse sets. Other objects that still list this one in
                 // their own inverse sets are not changed.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.parameterList = null;
                     this.GlobalId = null;
@@ -613,10 +613,10 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Stores an inverse attribute by its name, without the "_Inverse" suffix. Any name
                 // not listed here throws, so a new inverse attribute has to be added to this
-                // method, to a(string) and to b(string) together.
+                // method, to getInverseValue(string) and to hasInverse(string) together.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 191, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string attribute, object value) {
+                internal sealed override void setInverseValue(string attribute, object value) {
                     if(String.instancehelper_equals(attribute, (object)"HasAssignments")) {
                         this.HasAssignments_Inverse = (SET)value;
                         return;
@@ -653,7 +653,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // instead of returning null.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 214, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string attribute) {
+                internal sealed override object getInverseValue(string attribute) {
                     if(String.instancehelper_equals(attribute, (object)"HasAssignments")) {
                         return (object)this.HasAssignments_Inverse;
                     }
@@ -679,11 +679,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 // Reports which inverse attribute names this type accepts. Other objects ask this
-                // before calling a(string) or a(string, object), so a name answered true here must
+                // before calling getInverseValue(string) or setInverseValue(string, object), so a name answered true here must
                 // also be handled in both of those methods, or the call will throw.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 236, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string attribute) {
+                internal sealed override bool hasInverse(string attribute) {
                     if(String.instancehelper_equals(attribute, (object)"HasAssignments")) {
                         return true;
                     }
@@ -709,10 +709,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 // Type names of the fourteen explicit attributes, in the order used by
-                // a(ArrayList) and getStepLine. "IfcLabel" appears twice, once for Name and once
+                // setParameterList(ArrayList) and getStepLine. "IfcLabel" appears twice, once for Name and once
                 // for ObjectType.
                 [LineNumberTable(666)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -736,7 +736,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // check based on this array is stricter at some positions than at others.
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(674)]
-                internal sealed override Class[] c() {
+                internal sealed override Class[] getParameterClasses() {
                     return new Class[] {
                         ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
                         ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -764,7 +764,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 56, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
                 public override string getStepLine() {
-                    // The line number comes from a(int). If it was never set, the default 0 is
+                    // The line number comes from setStepLineNumber(int). If it was never set, the default 0 is
                     // written as "#0".
                     string s = new StringBuilder().insert(0, "#").append(this.stepLineNumber).append("= ").ToString();
                     s = String.instancehelper_concat(s, "IFCSTRUCTURALLINEARACTIONVARYING(");
@@ -859,7 +859,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // Sets the number used both as this object's own line label and as the reference
                 // that other lines write for it.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
 
@@ -873,12 +873,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d() {
+                internal sealed override ArrayList getStepParameters() {
                     return this.parameterList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList parameters) {
+                internal sealed override void setStepParameters(ArrayList parameters) {
                     this.parameterList = parameters;
                 }
 

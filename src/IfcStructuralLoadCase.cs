@@ -478,8 +478,8 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
             })]
             [MethodImpl(MethodImplOptions.NoInlining)]
             [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-            internal sealed override void a(java.util.ArrayList arrayList) {
-                // The positions here must match the order in b(), c() and the getStepLine output:
+            internal sealed override void setParameterList(java.util.ArrayList arrayList) {
+                // The positions here must match the order in getParameterTypes(), getParameterClasses() and the getStepLine output:
                 // 0 GlobalId through 10 SelfWeightCoefficients. Reordering any one of them shifts
                 // every later attribute. Fields are assigned directly, so no change event is
                 // fired. A list shorter than eleven entries fails at the first missing index.
@@ -499,7 +499,7 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
             // Drops every reference, including listeners, the clone list and all inverse sets.
             // stepLineNumber is left as it is. No change event is fired, because the listeners are
             // already gone.
-            internal sealed override void a() {
+            internal sealed override void reset() {
                 this.changeListeners = null;
                 this.cloneableObjects = null;
                 this.GlobalId = null;
@@ -541,7 +541,7 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
                 109, 141
             })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal sealed override void a(string s, object obj) {
+            internal sealed override void setInverseValue(string s, object obj) {
                 // Stores an inverse set by attribute name. The names are matched exactly and are
                 // case-sensitive. An unmatched name throws a RuntimeException and changes nothing.
                 // No change event is fired.
@@ -593,8 +593,8 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
                 109, 103
             })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal sealed override object a(string s) {
-                // Read-side counterpart of a(string, object), over the same fourteen names. It
+            internal sealed override object getInverseValue(string s) {
+                // Read-side counterpart of setInverseValue(string, object), over the same fourteen names. It
                 // returns the stored set itself, not a copy, and can return null when nothing was
                 // registered.
                 if (java.lang.String.instancehelper_equals(s, "HasAssignments")) {
@@ -657,16 +657,16 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
                 109, 98
             })]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal sealed override bool b(string s) {
+            internal sealed override bool hasInverse(string s) {
                 // True exactly for the fourteen names accepted by the two methods above. Keep the
                 // three lists in step when an inverse attribute is added or removed.
                 return java.lang.String.instancehelper_equals(s, "HasAssignments") || java.lang.String.instancehelper_equals(s, "Nests") || java.lang.String.instancehelper_equals(s, "IsNestedBy") || java.lang.String.instancehelper_equals(s, "HasContext") || java.lang.String.instancehelper_equals(s, "IsDecomposedBy") || java.lang.String.instancehelper_equals(s, "Decomposes") || java.lang.String.instancehelper_equals(s, "HasAssociations") || java.lang.String.instancehelper_equals(s, "IsDeclaredBy") || java.lang.String.instancehelper_equals(s, "Declares") || java.lang.String.instancehelper_equals(s, "IsTypedBy") || java.lang.String.instancehelper_equals(s, "IsDefinedBy") || java.lang.String.instancehelper_equals(s, "IsGroupedBy") || java.lang.String.instancehelper_equals(s, "SourceOfResultGroup") || java.lang.String.instancehelper_equals(s, "LoadGroupFor");
             }
 
             [LineNumberTable((ushort)651)]
-            internal sealed override string[] b() {
+            internal sealed override string[] getParameterTypes() {
                 // Declared type names of the eleven explicit attributes, in file order. The order
-                // must stay the same as in c(), a(ArrayList) and getStepLine. "IfcLabel" appears
+                // must stay the same as in getParameterClasses(), setParameterList(ArrayList) and getStepLine. "IfcLabel" appears
                 // three times, for Name, ObjectType and Purpose.
                 return new string[]
                 {
@@ -686,8 +686,8 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
 
             [Signature("()[Ljava/lang/Class<*>;")]
             [LineNumberTable((ushort)659)]
-            internal sealed override java.lang.Class[] c() {
-                // Runtime classes for the same eleven slots, in the same order as b().
+            internal sealed override java.lang.Class[] getParameterClasses() {
+                // Runtime classes for the same eleven slots, in the same order as getParameterTypes().
                 // OwnerHistory is given as the concrete Instance class, not the interface. The
                 // last slot is the raw LIST class, so element types are not carried here.
                 return new java.lang.Class[]
@@ -730,7 +730,7 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
             public override string getStepLine() {
                 // Each line starts with "#", the line number and "= ", then the entity keyword.
                 // With stepLineNumber 42 the prefix is "#42= IFCSTRUCTURALLOADCASE(". The line
-                // number must be set first through a(int), or every line is written as "#0".
+                // number must be set first through setStepLineNumber(int), or every line is written as "#0".
                 string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCSTRUCTURALLOADCASE(");
                 // The ten scalar attributes below each add a value and a trailing comma. A null
                 // attribute adds the "$" placeholder instead, so the attribute positions stay
@@ -794,13 +794,13 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
                 }
                 // With every attribute null and line number 7 the result is "#7=
                 // IFCSTRUCTURALLOADCASE($,$,$,$,$,$,$,$,$,$,$);": eleven slots, matching the
-                // eleven entries of b() and c().
+                // eleven entries of getParameterTypes() and getParameterClasses().
                 return java.lang.String.instancehelper_concat(text, ");");
             }
 
             // Sets the number used as "#n" in getStepLine, getStepParameter and toString. It does
             // not fire a change event.
-            internal sealed override void a(int i) {
+            internal sealed override void setStepLineNumber(int i) {
                 this.stepLineNumber = i;
             }
 
@@ -813,12 +813,12 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
             }
 
             [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-            internal sealed override java.util.ArrayList d() {
+            internal sealed override java.util.ArrayList getStepParameters() {
                 return this.cloneableObjects;
             }
 
             [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-            internal sealed override void b(java.util.ArrayList arrayList) {
+            internal sealed override void setStepParameters(java.util.ArrayList arrayList) {
                 this.cloneableObjects = arrayList;
             }
 

@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.SignatureAttribute(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 193, 114, 114, 146})]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Parameters are taken by position: 0 is the label, 1 the values and 2 the
                     // locations. This matches the order of the type names and classes listed below
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Locations = (global::com.solnero.step.core.LIST)parameters.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Every reference is dropped, including listeners and the cloneable object
                     // list. After this call no listener is notified and all attributes read as
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(330)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // A stack trace is printed before the exception is thrown. This entity has no
                     // inverse attributes, so any name passed here ends in a RuntimeException.
@@ -298,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(338)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     // Reading any inverse attribute by name fails the same way, since this entity
                     // has none.
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     // Reports false for every name, matching the two methods above that reject all
                     // inverse attribute names.
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [IKVM.Attributes.LineNumberTableAttribute(358)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // The three type names are positional and must stay in step with the classes
                     // below and with the parameter order used above.
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [IKVM.Attributes.SignatureAttribute(@"()[Ljava/lang/Class<*>;")]
                 [IKVM.Attributes.LineNumberTableAttribute(366)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // Both list attributes report the raw LIST class, so element types are not
                     // visible here. The element checks are made in the setters.
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return line + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // This number is the N in "#N" used by getStepLine, getStepParameter and
                     // toString.
@@ -388,13 +388,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [IKVM.Attributes.SignatureAttribute(@"()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
 
                 [IKVM.Attributes.SignatureAttribute(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }

@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Get the attribute types in attribute order.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // The classes are the 2x3 variants, in the same order as the names above. A
                     // reader would produce a value of exactly this type for each slot.
@@ -453,7 +453,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Method getInverseReferencesFrom.
                 /// </summary>
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this.inverseReferencesFrom;
                 }
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Method setInverseReferencesFrom.
                 /// </summary>
-                internal sealed override void setList(java.util.ArrayList al)
+                internal sealed override void setStepParameters(java.util.ArrayList al)
                 {
                     this.inverseReferencesFrom = al;
                 }
@@ -931,7 +931,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Get the attribute types in attribute order.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] {
                         typeof(IfcLabel.Ifc4),
@@ -1040,7 +1040,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Method getInverseReferencesFrom.
                 /// </summary>
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this.inverseReferencesFrom;
                 }
@@ -1048,7 +1048,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Method setInverseReferencesFrom.
                 /// </summary>
-                internal sealed override void setList(java.util.ArrayList al)
+                internal sealed override void setStepParameters(java.util.ArrayList al)
                 {
                     this.inverseReferencesFrom = al;
                 }

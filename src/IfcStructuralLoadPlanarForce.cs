@@ -180,9 +180,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 89, 114, 114, 114, 146 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Positions 0 to 3 must follow the order of b() and c(). A list shorter than
+					// Positions 0 to 3 must follow the order of getParameterTypes() and getParameterClasses(). A list shorter than
 					// four elements throws, and an element of the wrong type fails its cast. This
 					// path fills the fields directly, so no change event is fired.
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(object)parameters.get(0);
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.PlanarForceZ = (global::com.solnero.ifctoolbox.ifc.IfcPlanarForceMeasure.Ifc2x3)(object)parameters.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including its listeners. Afterwards
 					// getStepLine writes "$" for all four slots.
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(228)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so any name is rejected.
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
@@ -214,33 +214,33 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(236)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This entity has no inverse attributes, so any name is rejected.
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// No inverse attribute exists, so this returns false for every name.
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(256)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names in attribute order. This order must match c(), a(list) and
+					// Type names in attribute order. This order must match getParameterClasses(), setParameterList(list) and
 					// getStepLine.
 					return new string[] { "IfcLabel", "IfcPlanarForceMeasure", "IfcPlanarForceMeasure", "IfcPlanarForceMeasure" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(264)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Classes of this version, in the same order as b(). A value parsed for slot i
-					// has to be an instance of entry i to pass the cast in a(list).
+					// Classes of this version, in the same order as getParameterTypes(). A value parsed for slot i
+					// has to be an instance of entry i to pass the cast in setParameterList(list).
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlanarForceMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlanarForceMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlanarForceMeasure.Ifc2x3>.Value };
 				}
 
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Name, X, Y, Z, and an unset attribute is written as "$". With line number 5
 					// and nothing set, the output is "#5= IFCSTRUCTURALLOADPLANARFORCE($,$,$,$);".
 					// Changing this order would misalign the attributes against the positions that
-					// a(list) reads back.
+					// setParameterList(list) reads back.
 					string text = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCSTRUCTURALLOADPLANARFORCE(");
 					if (this.Name != null)
 					{
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used both in the line's "#n=" prefix and in every reference
 					// to this object.
@@ -306,19 +306,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// When another entity points at this one, the reference is always written as
-					// "#" plus the assigned line number, whatever b is. Before a(int) runs, the
+					// "#" plus the assigned line number, whatever b is. Before setStepLineNumber(int) runs, the
 					// number is 0, so the output is "#0".
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					// Keeps the list object passed in, not a copy of it.
 					this.parameterObjects = list;
@@ -601,9 +601,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 4, 114, 114, 114, 146 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Positions 0 to 3 must follow the order of b() and c(). A list shorter than
+					// Positions 0 to 3 must follow the order of getParameterTypes() and getParameterClasses(). A list shorter than
 					// four elements throws, and an element of the wrong type fails its cast. This
 					// path fills the fields directly, so no change event is fired.
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(object)parameters.get(0);
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.PlanarForceZ = (global::com.solnero.ifctoolbox.ifc.IfcPlanarForceMeasure.Ifc4)(object)parameters.get(3);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including its listeners. Afterwards
 					// getStepLine writes "$" for all four slots.
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(655)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so any name is rejected.
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
@@ -635,33 +635,33 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(663)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This entity has no inverse attributes, so any name is rejected.
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// No inverse attribute exists, so this returns false for every name.
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(683)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Type names in attribute order. This order must match c(), a(list) and
+					// Type names in attribute order. This order must match getParameterClasses(), setParameterList(list) and
 					// getStepLine.
 					return new string[] { "IfcLabel", "IfcPlanarForceMeasure", "IfcPlanarForceMeasure", "IfcPlanarForceMeasure" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(691)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Classes of this version, in the same order as b(). A value parsed for slot i
-					// has to be an instance of entry i to pass the cast in a(list).
+					// Classes of this version, in the same order as getParameterTypes(). A value parsed for slot i
+					// has to be an instance of entry i to pass the cast in setParameterList(list).
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlanarForceMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlanarForceMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlanarForceMeasure.Ifc4>.Value };
 				}
 
@@ -674,7 +674,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Name, X, Y, Z, and an unset attribute is written as "$". With line number 5
 					// and nothing set, the output is "#5= IFCSTRUCTURALLOADPLANARFORCE($,$,$,$);".
 					// Changing this order would misalign the attributes against the positions that
-					// a(list) reads back.
+					// setParameterList(list) reads back.
 					string text = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCSTRUCTURALLOADPLANARFORCE(");
 					if (this.Name != null)
 					{
@@ -713,7 +713,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used both in the line's "#n=" prefix and in every reference
 					// to this object.
@@ -725,19 +725,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// When another entity points at this one, the reference is always written as
-					// "#" plus the assigned line number, whatever b is. Before a(int) runs, the
+					// "#" plus the assigned line number, whatever b is. Before setStepLineNumber(int) runs, the
 					// number is 0, so the output is "#0".
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					// Keeps the list object passed in, not a copy of it.
 					this.parameterObjects = list;

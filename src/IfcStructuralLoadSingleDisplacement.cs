@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcStructuralLoadSingleDisplacement.Ifc2x3, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcStructuralLoadSingleDisplacement, com.solnero.ifctoolbox.ifc.IfcStructuralLoadStatic.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcStructuralLoad.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcStructuralLoad, com.solnero.ifctoolbox.ifc.IfcStructuralLoadStatic
 			{
-				// Set and read only through b(list) and d(). This class never fills it and clone
+				// Set and read only through setStepParameters(list) and getStepParameters(). This class never fills it and clone
 				// does not copy it.
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// last one is removed. Every reader must check for null.
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
-				// Zero until a(int) assigns it. It is the number written after "#" in getStepLine
+				// Zero until setStepLineNumber(int) assigns it. It is the number written after "#" in getStepLine
 				// and getStepParameter.
 				private int stepLineNumber;
 				// Null means unset and is written as "$" in the exchange line.
@@ -260,9 +260,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 188, 114, 114, 114, 114, 114, 114, 146 })]
-				internal override sealed void a(global::java.util.ArrayList attributes)
+				internal override sealed void setParameterList(global::java.util.ArrayList attributes)
 				{
-					// The positions must stay in step with b(), c() and the field order in
+					// The positions must stay in step with getParameterTypes(), getParameterClasses() and the field order in
 					// getStepLine.
 					Name = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(object)attributes.get(0);
 					DisplacementX = (com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)(object)attributes.get(1);
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners and the stored list, without
 				// notifying anyone. stepLineNumber is kept.
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -289,10 +289,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This entity has no inverse attributes, so any name is rejected with a
-				// RuntimeException. b(string) returning false matches this.
+				// RuntimeException. hasInverse(string) returning false matches this.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(333)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -301,31 +301,31 @@ namespace com.solnero.ifctoolbox.ifc
 				// Reading an inverse attribute fails the same way for every name.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(341)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				// Always false; there are no inverse attributes to report.
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					return false;
 				}
 
-				// Type names of the seven attributes, in the same order that a(ArrayList) reads
+				// Type names of the seven attributes, in the same order that setParameterList(ArrayList) reads
 				// them.
 				[global::IKVM.Attributes.LineNumberTableAttribute(361)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[]{"IfcLabel", "IfcLengthMeasure", "IfcLengthMeasure", "IfcLengthMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure"};
 				}
 
-				// Ifc2x3 classes for the same seven positions. The length and order must match b()
-				// and a(ArrayList).
+				// Ifc2x3 classes for the same seven positions. The length and order must match getParameterTypes()
+				// and setParameterList(ArrayList).
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(369)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3>.Value};
 				}
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 7, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
 				public override string getStepLine()
 				{
-					// Until a(int) runs, the prefix reads "#0= ".
+					// Until setStepLineNumber(int) runs, the prefix reads "#0= ".
 					string line = new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString() + "IFCSTRUCTURALLOADSINGLEDISPLACEMENT(";
 					if ((object)Name != null)
 					{
@@ -406,7 +406,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in "#n" references. Callers must give distinct numbers
 				// within one file, because nothing here checks for duplicates.
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -421,13 +421,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList list)
+				internal override sealed void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}
@@ -696,7 +696,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// last one is removed.
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
-				// Zero until a(int) assigns it.
+				// Zero until setStepLineNumber(int) assigns it.
 				private int stepLineNumber;
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
 				protected internal com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 DisplacementX;
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 0, 114, 114, 114, 114, 114, 114, 146 })]
-				internal override sealed void a(global::java.util.ArrayList attributes)
+				internal override sealed void setParameterList(global::java.util.ArrayList attributes)
 				{
 					Name = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(object)attributes.get(0);
 					DisplacementX = (com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)(object)attributes.get(1);
@@ -888,7 +888,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Clears listeners, the stored list and all attributes. The line number is kept.
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -904,7 +904,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity has no inverse attributes, so every name is rejected.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(913)]
-				internal override sealed void a(string name, object value)
+				internal override sealed void setInverseValue(string name, object value)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -912,28 +912,28 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(921)]
-				internal override sealed object a(string name)
+				internal override sealed object getInverseValue(string name)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal override sealed bool b(string name)
+				internal override sealed bool hasInverse(string name)
 				{
 					return false;
 				}
 
-				// The order must match a(ArrayList), c() and getStepLine.
+				// The order must match setParameterList(ArrayList), getParameterClasses() and getStepLine.
 				[global::IKVM.Attributes.LineNumberTableAttribute(941)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[]{"IfcLabel", "IfcLengthMeasure", "IfcLengthMeasure", "IfcLengthMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure"};
 				}
 
-				// Ifc4 classes for the seven positions. The length and order must match b().
+				// Ifc4 classes for the seven positions. The length and order must match getParameterTypes().
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(949)]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value};
 				}
@@ -1006,7 +1006,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Numbers are not checked for uniqueness.
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1020,13 +1020,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList d()
+				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(global::java.util.ArrayList list)
+				internal override sealed void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}

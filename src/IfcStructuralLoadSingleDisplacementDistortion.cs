@@ -290,14 +290,14 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override string[] getParameterTypes()
 				{
 					// The order and count here must stay in step with initialize,
-					// getAttributeTypes and the written line: one label, three lengths, three
+					// getParameterClasses and the written line: one label, three lengths, three
 					// plane angles, one curvature.
 					string[] typeNames = new string[] { "IfcLabel", "IfcLengthMeasure", "IfcLengthMeasure", "IfcLengthMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure", "IfcCurvatureMeasure" };
 					return typeNames;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)326)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Index for index, these are the Ifc2x3 counterparts of the names in
 					// getParameterTypes.
@@ -391,12 +391,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void setList(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -833,14 +833,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable((ushort)871)]
 				internal sealed override string[] getParameterTypes()
 				{
-					// Must stay in the same order and count as initialize, getAttributeTypes and
+					// Must stay in the same order and count as initialize, getParameterClasses and
 					// getStepLine.
 					string[] typeNames = new string[] { "IfcLabel", "IfcLengthMeasure", "IfcLengthMeasure", "IfcLengthMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure", "IfcCurvatureMeasure" };
 					return typeNames;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)879)]
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Each entry is the Ifc4 type for the name at the same index in
 					// getParameterTypes.
@@ -931,12 +931,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void setList(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -301,11 +301,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Fills the attributes by position, with no change event. Index 0 is Name, 1
 					// to 3 are ForceX to ForceZ, and 4 to 6 are MomentX to MomentZ. This order
-					// must match the arrays from b() and c(). A list with fewer than seven entries
+					// must match the arrays from getParameterTypes() and getParameterClasses(). A list with fewer than seven entries
 					// throws, and so does an entry of another type or of the other schema version.
 					// A null entry leaves that attribute unset.
 					Name = (IfcLabel.Ifc2x3)parameters.get(0);
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 					MomentZ = (IfcTorqueMeasure.Ifc2x3)parameters.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the clone list and every attribute. stepLineNumber is kept,
 					// so getStepParameter still returns the old reference.
@@ -334,39 +334,39 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(333)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so every name is rejected here,
-					// matching b(string) returning false.
+					// matching hasInverse(string) returning false.
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
 				[LineNumberTable(341)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(361)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names in the same positional order as a(ArrayList) and
+					// Attribute type names in the same positional order as setParameterList(ArrayList) and
 					// getStepLine. Reordering one of them without the others mismatches them.
 					return new string[] { "IfcLabel", "IfcForceMeasure", "IfcForceMeasure", "IfcForceMeasure", "IfcTorqueMeasure", "IfcTorqueMeasure", "IfcTorqueMeasure" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(369)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Attribute classes in the same order as b(). Each is the 2x3 variant,
-					// matching the casts in a(ArrayList).
+					// Attribute classes in the same order as getParameterTypes(). Each is the 2x3 variant,
+					// matching the casts in setParameterList(ArrayList).
 					return new java.lang.Class[] { ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcForceMeasure.Ifc2x3>.Value, ClassLiteral<IfcForceMeasure.Ifc2x3>.Value, ClassLiteral<IfcForceMeasure.Ifc2x3>.Value, ClassLiteral<IfcTorqueMeasure.Ifc2x3>.Value, ClassLiteral<IfcTorqueMeasure.Ifc2x3>.Value, ClassLiteral<IfcTorqueMeasure.Ifc2x3>.Value };
 				}
 
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used by getStepLine, getStepParameter and toString.
 					stepLineNumber = lineNumber;
@@ -459,18 +459,18 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Returns only a reference to this entity's line, for example "#12". The flag
 					// is ignored. The value is "#0" until a line number has been assigned through
-					// a(int).
+					// setStepLineNumber(int).
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -895,11 +895,11 @@ namespace com.solnero.ifctoolbox.ifc
 					163, 0, 114, 114, 114, 114, 114, 114,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Fills the attributes by position, with no change event. Index 0 is Name, 1
 					// to 3 are ForceX to ForceZ, and 4 to 6 are MomentX to MomentZ. This order
-					// must match the arrays from b() and c(). A list with fewer than seven entries
+					// must match the arrays from getParameterTypes() and getParameterClasses(). A list with fewer than seven entries
 					// throws, and so does an entry of another type or of the other schema version.
 					// A null entry leaves that attribute unset.
 					Name = (IfcLabel.Ifc4)parameters.get(0);
@@ -911,7 +911,7 @@ namespace com.solnero.ifctoolbox.ifc
 					MomentZ = (IfcTorqueMeasure.Ifc4)parameters.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the clone list and every attribute. stepLineNumber is kept,
 					// so getStepParameter still returns the old reference.
@@ -928,39 +928,39 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(913)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so every name is rejected here,
-					// matching b(string) returning false.
+					// matching hasInverse(string) returning false.
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
 				[LineNumberTable(921)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(941)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names in the same positional order as a(ArrayList) and
+					// Attribute type names in the same positional order as setParameterList(ArrayList) and
 					// getStepLine. Reordering one of them without the others mismatches them.
 					return new string[] { "IfcLabel", "IfcForceMeasure", "IfcForceMeasure", "IfcForceMeasure", "IfcTorqueMeasure", "IfcTorqueMeasure", "IfcTorqueMeasure" };
 				}
 
 				[LineNumberTable(949)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Attribute classes in the same order as b(). Each is the Ifc4 variant,
-					// matching the casts in a(ArrayList).
+					// Attribute classes in the same order as getParameterTypes(). Each is the Ifc4 variant,
+					// matching the casts in setParameterList(ArrayList).
 					return new java.lang.Class[] { ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcForceMeasure.Ifc4>.Value, ClassLiteral<IfcForceMeasure.Ifc4>.Value, ClassLiteral<IfcForceMeasure.Ifc4>.Value, ClassLiteral<IfcTorqueMeasure.Ifc4>.Value, ClassLiteral<IfcTorqueMeasure.Ifc4>.Value, ClassLiteral<IfcTorqueMeasure.Ifc4>.Value };
 				}
 
@@ -1041,7 +1041,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used by getStepLine, getStepParameter and toString.
 					stepLineNumber = lineNumber;
@@ -1053,18 +1053,18 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Returns only a reference to this entity's line, for example "#12". The flag
 					// is ignored. The value is "#0" until a line number has been assigned through
-					// a(int).
+					// setStepLineNumber(int).
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

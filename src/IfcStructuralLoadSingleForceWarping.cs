@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClass(null, Modifiers.Public | Modifiers.Static, "Instance")]
             public class Instance : InternalAccessClass, IfcStructuralLoadSingleForceWarping.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcStructuralLoadSingleForce.Ifc2x3, IfcStructuralLoadSingleForce, IfcStructuralLoadStatic.Ifc2x3, IfcStructuralLoad.Ifc2x3, IfcStructuralLoad, IfcStructuralLoadStatic, IfcStructuralLoadSingleForceWarping
             {
-                // The list is held here and handed out by d(). b(ArrayList) sets it, a() clears
+                // The list is held here and handed out by getStepParameters(). setStepParameters(ArrayList) sets it, reset() clears
                 // it, and it is not copied by clone.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList cloneableObjects;
@@ -88,7 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet changeListeners;
 
-                // Record number written as "#n". It is assigned only through a(int) and is 0
+                // Record number written as "#n". It is assigned only through setStepLineNumber(int) and is 0
                 // before that.
                 private int stepLineNumber;
 
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return Name;
                 }
 
-                // This is 0 until a(int) assigns a number.
+                // This is 0 until setStepLineNumber(int) assigns a number.
                 public override int getStepLineNumber()
                 {
                     return stepLineNumber;
@@ -301,10 +301,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 143, 114, 114, 114, 114, 114, 114, 114, 146 })]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
-                    // The list positions must match the order in getStepLine and in the b() and
-                    // c() arrays: 0 name, 1 to 3 forces X/Y/Z, 4 to 6 moments X/Y/Z, 7 warping
+                    // The list positions must match the order in getStepLine and in the getParameterTypes() and
+                    // getParameterClasses() arrays: 0 name, 1 to 3 forces X/Y/Z, 4 to 6 moments X/Y/Z, 7 warping
                     // moment. A list shorter than eight entries throws on get, and an element of
                     // the wrong type fails its cast.
                     Name = (IfcLabel.Ifc2x3)(object)parameters.get(0);
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
                     WarpingMoment = (IfcWarpingMomentMeasure.Ifc2x3)(object)parameters.get(7);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops the listeners, the cloneable-object list and every attribute, leaving
                     // the instance with no values. The step line number is not reset here.
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(290)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // This entity has no inverse attributes, so every name is rejected with a
                     // RuntimeException that carries the requested name.
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(298)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     // Reading an inverse attribute fails the same way as setting one, because none
                     // exist on this entity.
@@ -355,7 +355,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     // Always false: no attribute name is reported as an inverse attribute here,
                     // consistent with the two throwing methods above.
@@ -363,10 +363,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(318)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // There is one type name per attribute, in the same positional order as
-                    // a(ArrayList) and getStepLine, so the array length must stay 8.
+                    // setParameterList(ArrayList) and getStepLine, so the array length must stay 8.
                     return new string[8]
                     {
           "IfcLabel",
@@ -382,9 +382,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(326)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
-                    // These class entries parallel the names returned by b(), position for
+                    // These class entries parallel the names returned by getParameterTypes(), position for
                     // position. They are the Ifc2x3 variants, matching the field types.
                     return new java.lang.Class[8]
                     {
@@ -406,11 +406,11 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepLine()
                 {
                     // The record opens with the entity reference and keyword, e.g. "#12=
-                    // IFCSTRUCTURALLOADSINGLEFORCEWARPING(". stepLineNumber stays 0 until a(int)
+                    // IFCSTRUCTURALLOADSINGLEFORCEWARPING(". stepLineNumber stays 0 until setStepLineNumber(int)
                     // sets it, so an unnumbered instance writes "#0= ".
                     string str = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCSTRUCTURALLOADSINGLEFORCEWARPING(");
-                    // The eight attributes are written in the same fixed order that a(ArrayList),
-                    // b() and c() use. Reordering any one of these places breaks round-tripping
+                    // The eight attributes are written in the same fixed order that setParameterList(ArrayList),
+                    // getParameterTypes() and getParameterClasses() use. Reordering any one of these places breaks round-tripping
                     // between reading and writing.
                     if ((object)Name != null)
                     {
@@ -488,7 +488,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(str, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // Sets the number used by getStepLine, getStepParameter and toString. Set it
                     // before writing, otherwise those produce "#0".
@@ -505,17 +505,17 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
-                    // Returns the list held by this instance as is, and null unless b(ArrayList)
+                    // Returns the list held by this instance as is, and null unless setStepParameters(ArrayList)
                     // has stored one.
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
-                    // Stores the given list by reference. Clearing through a() drops it again.
+                    // Stores the given list by reference. Clearing through reset() drops it again.
                     cloneableObjects = objects;
                 }
 
@@ -1035,9 +1035,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 184, 114, 114, 114, 114, 114, 114, 114, 146 })]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
-                    // The same positional layout as getStepLine and the b() and c() arrays, with
+                    // The same positional layout as getStepLine and the getParameterTypes() and getParameterClasses() arrays, with
                     // eight entries at indexes 0 to 7. A shorter list throws on get.
                     Name = (IfcLabel.Ifc4)(object)parameters.get(0);
                     ForceX = (IfcForceMeasure.Ifc4)(object)parameters.get(1);
@@ -1049,7 +1049,7 @@ namespace com.solnero.ifctoolbox.ifc
                     WarpingMoment = (IfcWarpingMomentMeasure.Ifc4)(object)parameters.get(7);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Clears listeners, the cloneable-object list and all attributes.
                     // stepLineNumber is kept.
@@ -1067,7 +1067,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(843)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // There are no inverse attributes, so any name is rejected with a
                     // RuntimeException naming it.
@@ -1078,14 +1078,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(851)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     string str = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
                     Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(str);
                 }
 
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     // No attribute name is reported as an inverse attribute, which matches the two
                     // throwing methods above.
@@ -1093,7 +1093,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(871)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[8]
                     {
@@ -1110,9 +1110,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(879)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
-                    // These are the Ifc4 class entries, parallel to the type names in b() and to
+                    // These are the Ifc4 class entries, parallel to the type names in getParameterTypes() and to
                     // the field order.
                     return new java.lang.Class[8]
                     {
@@ -1207,7 +1207,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(str, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -1221,13 +1221,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }

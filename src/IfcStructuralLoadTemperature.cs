@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[4] { "IfcLabel", "IfcThermodynamicTemperatureMeasure", "IfcThermodynamicTemperatureMeasure", "IfcThermodynamicTemperatureMeasure" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -291,12 +291,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableArrayList;
 				}
 
-				internal sealed override void setList(global::java.util.ArrayList al)
+				internal sealed override void setStepParameters(global::java.util.ArrayList al)
 				{
 					cloneableArrayList = al;
 				}
@@ -582,7 +582,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[4] { "IfcLabel", "IfcThermodynamicTemperatureMeasure", "IfcThermodynamicTemperatureMeasure", "IfcThermodynamicTemperatureMeasure" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeTypes()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -646,12 +646,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getList()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableArrayList;
 				}
 
-				internal sealed override void setList(global::java.util.ArrayList al)
+				internal sealed override void setStepParameters(global::java.util.ArrayList al)
 				{
 					cloneableArrayList = al;
 				}

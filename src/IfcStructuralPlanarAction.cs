@@ -130,29 +130,29 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void connectInverseReferences()
 				{
-					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).b("PlacesObject"))
+					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass)ObjectPlacement).a("PlacesObject") == null)
+						if (((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass)ObjectPlacement).a("PlacesObject", new com.solnero.step.core.SET());
+							((InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ObjectPlacement).a("PlacesObject")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).@add(this);
 					}
-					if (Representation != null && ((InternalAccessClass)Representation).b("ShapeOfProduct"))
+					if (Representation != null && ((InternalAccessClass)Representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)Representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)Representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)Representation).a("ShapeOfProduct")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).@add(this);
 					}
-					if (CausedBy != null && ((InternalAccessClass)CausedBy).b("Causes"))
+					if (CausedBy != null && ((InternalAccessClass)CausedBy).hasInverse("Causes"))
 					{
-						if (((InternalAccessClass)CausedBy).a("Causes") == null)
+						if (((InternalAccessClass)CausedBy).getInverseValue("Causes") == null)
 						{
-							((InternalAccessClass)CausedBy).a("Causes", new com.solnero.step.core.SET());
+							((InternalAccessClass)CausedBy).setInverseValue("Causes", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)CausedBy).a("Causes")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)CausedBy).getInverseValue("Causes")).@add(this);
 					}
 				}
 				
@@ -279,21 +279,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc2x3.Instance self = this;
 					IfcStructuralReaction.Ifc2x3 reaction = CausedBy;
 					IfcStructuralPlanarAction.Ifc2x3.Instance target = self;
-					if (reaction != null && ((InternalAccessClass)reaction).b("Causes") && ((InternalAccessClass)reaction).a("Causes") != null)
+					if (reaction != null && ((InternalAccessClass)reaction).hasInverse("Causes") && ((InternalAccessClass)reaction).getInverseValue("Causes") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)reaction).a("Causes")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)reaction).getInverseValue("Causes")).@remove(target);
 					}
 					CausedBy = (IfcStructuralReaction.Ifc2x3)isr;
 					IfcStructuralPlanarAction.Ifc2x3.Instance current = this;
 					reaction = CausedBy;
 					target = current;
-					if (reaction != null && ((InternalAccessClass)reaction).b("Causes"))
+					if (reaction != null && ((InternalAccessClass)reaction).hasInverse("Causes"))
 					{
-						if (((InternalAccessClass)reaction).a("Causes") == null)
+						if (((InternalAccessClass)reaction).getInverseValue("Causes") == null)
 						{
-							((InternalAccessClass)reaction).a("Causes", new com.solnero.step.core.SET());
+							((InternalAccessClass)reaction).setInverseValue("Causes", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)reaction).a("Causes")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)reaction).getInverseValue("Causes")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -400,21 +400,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc2x3.Instance self = this;
 					IfcObjectPlacement.Ifc2x3 placement = ObjectPlacement;
 					IfcStructuralPlanarAction.Ifc2x3.Instance target = self;
-					if (placement != null && ((InternalAccessClass)placement).b("PlacesObject") && ((InternalAccessClass)placement).a("PlacesObject") != null)
+					if (placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject") && ((InternalAccessClass)placement).getInverseValue("PlacesObject") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)placement).a("PlacesObject")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).@remove(target);
 					}
 					ObjectPlacement = (IfcObjectPlacement.Ifc2x3)iop;
 					IfcStructuralPlanarAction.Ifc2x3.Instance current = this;
 					placement = ObjectPlacement;
 					target = current;
-					if (placement != null && ((InternalAccessClass)placement).b("PlacesObject"))
+					if (placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass)placement).a("PlacesObject") == null)
+						if (((InternalAccessClass)placement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass)placement).a("PlacesObject", new com.solnero.step.core.SET());
+							((InternalAccessClass)placement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)placement).a("PlacesObject")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -493,21 +493,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc2x3.Instance self = this;
 					IfcProductRepresentation.Ifc2x3 representation = Representation;
 					IfcStructuralPlanarAction.Ifc2x3.Instance target = self;
-					if (representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct") && ((InternalAccessClass)representation).a("ShapeOfProduct") != null)
+					if (representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct") && ((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)representation).a("ShapeOfProduct")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).@remove(target);
 					}
 					Representation = (IfcProductRepresentation.Ifc2x3)ipr;
 					IfcStructuralPlanarAction.Ifc2x3.Instance current = this;
 					representation = Representation;
 					target = current;
-					if (representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct"))
+					if (representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((InternalAccessClass)representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)representation).a("ShapeOfProduct")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.@get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.@get(1);
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
 					connectInverseReferences();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					linkedObjects = null;
@@ -703,7 +703,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -765,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -820,7 +820,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -854,7 +854,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(502)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -875,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(510)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -1054,7 +1054,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1067,13 +1067,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					linkedObjects = list;
 				}
@@ -1825,21 +1825,21 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void connectInverseReferences()
 				{
-					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).b("PlacesObject"))
+					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass)ObjectPlacement).a("PlacesObject") == null)
+						if (((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass)ObjectPlacement).a("PlacesObject", new com.solnero.step.core.SET());
+							((InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ObjectPlacement).a("PlacesObject")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).@add(this);
 					}
-					if (Representation != null && ((InternalAccessClass)Representation).b("ShapeOfProduct"))
+					if (Representation != null && ((InternalAccessClass)Representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)Representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)Representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)Representation).a("ShapeOfProduct")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).@add(this);
 					}
 				}
 				
@@ -2041,21 +2041,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc4.Instance self = this;
 					IfcObjectPlacement.Ifc4 placement = ObjectPlacement;
 					IfcStructuralPlanarAction.Ifc4.Instance target = self;
-					if (placement != null && ((InternalAccessClass)placement).b("PlacesObject") && ((InternalAccessClass)placement).a("PlacesObject") != null)
+					if (placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject") && ((InternalAccessClass)placement).getInverseValue("PlacesObject") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)placement).a("PlacesObject")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).@remove(target);
 					}
 					ObjectPlacement = (IfcObjectPlacement.Ifc4)iop;
 					IfcStructuralPlanarAction.Ifc4.Instance current = this;
 					placement = ObjectPlacement;
 					target = current;
-					if (placement != null && ((InternalAccessClass)placement).b("PlacesObject"))
+					if (placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass)placement).a("PlacesObject") == null)
+						if (((InternalAccessClass)placement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass)placement).a("PlacesObject", new com.solnero.step.core.SET());
+							((InternalAccessClass)placement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)placement).a("PlacesObject")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -2148,21 +2148,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc4.Instance self = this;
 					IfcProductRepresentation.Ifc4 representation = Representation;
 					IfcStructuralPlanarAction.Ifc4.Instance target = self;
-					if (representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct") && ((InternalAccessClass)representation).a("ShapeOfProduct") != null)
+					if (representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct") && ((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)representation).a("ShapeOfProduct")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).@remove(target);
 					}
 					Representation = (IfcProductRepresentation.Ifc4)ipr;
 					IfcStructuralPlanarAction.Ifc4.Instance current = this;
 					representation = Representation;
 					target = current;
-					if (representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct"))
+					if (representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((InternalAccessClass)representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)representation).a("ShapeOfProduct")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -2296,7 +2296,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.@get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.@get(1);
@@ -2313,7 +2313,7 @@ namespace com.solnero.ifctoolbox.ifc
 					connectInverseReferences();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					linkedObjects = null;
@@ -2376,7 +2376,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2480,7 +2480,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2571,7 +2571,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2629,7 +2629,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(1504)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2650,7 +2650,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1512)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -2829,7 +2829,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2842,13 +2842,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					linkedObjects = list;
 				}

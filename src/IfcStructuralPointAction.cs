@@ -569,7 +569,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// <summary>
 		/// Same order and length as getParameterTypes.
 		/// </summary>
-		internal override java.lang.Class[] getAttributeTypes() {
+		internal override java.lang.Class[] getParameterClasses() {
 			java.lang.Class[] classes = new java.lang.Class[11];
 		    classes[0]=typeof(IfcGloballyUniqueId.Ifc2x3);
 		    classes[1]=typeof(IfcOwnerHistory.Ifc2x3.Instance);
@@ -686,11 +686,11 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 			return ("#"+ (stepLineNumber));
 		}
 
-		internal override ArrayList getList() {
+		internal override ArrayList getStepParameters() {
 			return externalIdList;
 		}
 
-		internal override void setList(ArrayList list) {
+		internal override void setStepParameters(ArrayList list) {
 			externalIdList = list;
 		}
 
@@ -1562,7 +1562,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// <summary>
 		/// Same order and length as getParameterTypes, ten entries.
 		/// </summary>
-		internal override java.lang.Class[] getAttributeTypes() {
+		internal override java.lang.Class[] getParameterClasses() {
 			java.lang.Class[] classes = new java.lang.Class[10];
 		    classes[0]=typeof(IfcGloballyUniqueId.Ifc4);
 		    classes[1]=typeof(IfcOwnerHistory.Ifc4.Instance);
@@ -1665,11 +1665,11 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 			return ("#"+ (stepLineNumber));
 		}
 
-		internal override ArrayList getList() {
+		internal override ArrayList getStepParameters() {
 			return externalIdList;
 		}
 
-		internal override void setList(ArrayList list) {
+		internal override void setStepParameters(ArrayList list) {
 			externalIdList = list;
 		}
 

@@ -444,7 +444,7 @@ if( ((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == n
 			internal sealed override string[] getParameterTypes(){
 			  return new string[]{"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcLabel","IfcObjectPlacement","IfcProductRepresentation","IfcBoundaryCondition","IfcAxis2Placement3D"};
 			}
-			internal sealed override global::java.lang.Class[] getAttributeTypes(){
+			internal sealed override global::java.lang.Class[] getParameterClasses(){
 			  return new global::java.lang.Class[]{
 			    global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcGloballyUniqueId.Ifc4).TypeHandle),
 			    global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcOwnerHistory.Ifc4.Instance).TypeHandle),
@@ -501,10 +501,10 @@ if( ((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == n
 			  var v = "#"+this.lineNumber;
 			  return  v;
 			}
-			internal sealed override global::java.util.ArrayList getList(){
+			internal sealed override global::java.util.ArrayList getStepParameters(){
 			  return this.owner;
 			}
-			internal sealed override void setList(global::java.util.ArrayList list){
+			internal sealed override void setStepParameters(global::java.util.ArrayList list){
 			  this.owner=list;
 			}
 				#endregion stepLine

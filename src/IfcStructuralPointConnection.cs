@@ -417,7 +417,7 @@ if( ((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == n
 			internal sealed override string[] getParameterTypes(){
 			  return new string[]{"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcLabel","IfcObjectPlacement","IfcProductRepresentation","IfcBoundaryCondition"};
 			}
-			internal sealed override global::java.lang.Class[] getAttributeTypes(){
+			internal sealed override global::java.lang.Class[] getParameterClasses(){
 			  return new global::java.lang.Class[]{
 			    global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcGloballyUniqueId.Ifc2x3).TypeHandle),
 			    global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcOwnerHistory.Ifc2x3.Instance).TypeHandle),
@@ -475,10 +475,10 @@ if( ((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == n
 			  var v = "#"+this.lineNumber;
 			  return  v;
 			}
-			internal sealed override global::java.util.ArrayList getList(){
+			internal sealed override global::java.util.ArrayList getStepParameters(){
 			  return this.owner;
 			}
-			internal sealed override void setList(global::java.util.ArrayList list){
+			internal sealed override void setStepParameters(global::java.util.ArrayList list){
 			  this.owner=list;
 			}
 				#endregion stepLine

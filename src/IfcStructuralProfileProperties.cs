@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 /// <summary>
                 /// Fields are declared in STEP attribute order, which is also the order of the
-                /// constructor parameters, setParameters, a(ArrayList), b(), c() and getStepLine.
+                /// constructor parameters, setParameters, setParameterList(ArrayList), getParameterTypes(), getParameterClasses() and getStepLine.
                 /// </summary>
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
                 
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Reads the number last set by a(int), or 0 if it was never set.
+                /// Reads the number last set by setStepLineNumber(int), or 0 if it was never set.
                 /// </summary>
                 public override int getStepLineNumber() {
                     return this.stepLineNumber;
@@ -582,14 +582,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Fills all 23 attributes by position, in the same order as getStepLine, b() and
-                /// c(); changing one of these orders without the others shifts every later
+                /// Fills all 23 attributes by position, in the same order as getStepLine, getParameterTypes() and
+                /// getParameterClasses(); changing one of these orders without the others shifts every later
                 /// attribute. The list must hold at least 23 entries, or get throws
                 /// IndexOutOfBoundsException. Each entry must be null or an object of the matching
                 /// Ifc2x3 type, or the cast throws. Fields assigned before a failing index keep
                 /// their new values. No change event fires.
                 /// </summary>
-                internal override sealed void a(global::java.util.ArrayList parameters) {
+                internal override sealed void setParameterList(global::java.util.ArrayList parameters) {
                     this.ProfileName = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(parameters.get(0)));
                     this.ProfileDefinition = ((global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc2x3)(parameters.get(1)));
                     this.PhysicalWeight = ((global::com.solnero.ifctoolbox.ifc.IfcMassPerLengthMeasure.Ifc2x3)(parameters.get(2)));
@@ -621,7 +621,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// fires, because the listeners are cleared first and the fields are assigned
                 /// directly.
                 /// </summary>
-                internal override sealed void a() {
+                internal override sealed void reset() {
                     this.objectChangeListeners = null;
                     this.cloneableObjects = null;
                     this.ProfileName = null;
@@ -653,7 +653,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// This entity declares no inverse attributes, so every name is rejected with a
                 /// RuntimeException naming it.
                 /// </summary>
-                internal override sealed void a(string name, object value) {
+                internal override sealed void setInverseValue(string name, object value) {
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
@@ -662,7 +662,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Same rule as the two-argument overload: any name throws, since there is no
                 /// inverse attribute to return.
                 /// </summary>
-                internal override sealed object a(string name) {
+                internal override sealed object getInverseValue(string name) {
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
@@ -670,16 +670,16 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Answers false for every name without looking at it.
                 /// </summary>
-                internal override sealed bool b(string name) {
+                internal override sealed bool hasInverse(string name) {
                     return false;
                 }
                 
                 /// <summary>
                 /// Type names of the 23 attributes, index for index with the fields read by
-                /// a(ArrayList) and written by getStepLine. The three IfcPositiveLengthMeasure
+                /// setParameterList(ArrayList) and written by getStepLine. The three IfcPositiveLengthMeasure
                 /// entries, for example, sit at indexes 3, 4 and 5.
                 /// </summary>
-                internal override sealed string[] b() {
+                internal override sealed string[] getParameterTypes() {
                     return new string[] {
                             "IfcLabel",
                             "IfcProfileDef",
@@ -707,10 +707,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 /// <summary>
-                /// Class objects for the same 23 positions as b(). Keep both arrays the same length
+                /// Class objects for the same 23 positions as getParameterTypes(). Keep both arrays the same length
                 /// and in the same order when an attribute is added or moved.
                 /// </summary>
-                internal override sealed global::java.lang.Class[] c() {
+                internal override sealed global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                             global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
                             global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileDef>.Value,
@@ -790,7 +790,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// The number set here is used both in this entity's own line and in every
                 /// reference to it. Until it is called it stays 0, so the outputs read "#0".
                 /// </summary>
-                internal override sealed void a(int lineNumber) {
+                internal override sealed void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -806,14 +806,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Returns the stored list itself, not a copy, so callers that change it change
                 /// this instance's list.
                 /// </summary>
-                internal override sealed global::java.util.ArrayList d() {
+                internal override sealed global::java.util.ArrayList getStepParameters() {
                     return this.cloneableObjects;
                 }
                 
                 /// <summary>
-                /// Keeps the caller's list by reference. a() later sets it back to null.
+                /// Keeps the caller's list by reference. reset() later sets it back to null.
                 /// </summary>
-                internal override sealed void b(global::java.util.ArrayList objects) {
+                internal override sealed void setStepParameters(global::java.util.ArrayList objects) {
                     this.cloneableObjects = objects;
                 }
                 

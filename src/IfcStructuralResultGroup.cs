@@ -162,14 +162,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// ResultForLoadGroup directly call this, because they bypass
 					// setResultForLoadGroup. Nothing is removed from any earlier load group here,
 					// so this is meant for objects whose link was unset before.
-					if (this.ResultForLoadGroup != null && ((InternalAccessClass) this.ResultForLoadGroup).b("SourceOfResultGroup"))
+					if (this.ResultForLoadGroup != null && ((InternalAccessClass) this.ResultForLoadGroup).hasInverse("SourceOfResultGroup"))
 					{
-						if (((InternalAccessClass) this.ResultForLoadGroup).a("SourceOfResultGroup") == null)
+						if (((InternalAccessClass) this.ResultForLoadGroup).getInverseValue("SourceOfResultGroup") == null)
 						{
-							((InternalAccessClass) this.ResultForLoadGroup).a("SourceOfResultGroup", new SET());
+							((InternalAccessClass) this.ResultForLoadGroup).setInverseValue("SourceOfResultGroup", new SET());
 						}
 
-						((SET) ((InternalAccessClass) this.ResultForLoadGroup).a("SourceOfResultGroup")).add(this);
+						((SET) ((InternalAccessClass) this.ResultForLoadGroup).getInverseValue("SourceOfResultGroup")).add(this);
 					}
 				}
 
@@ -319,9 +319,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The removal runs only if the old load group accepts the name
 					// SourceOfResultGroup and already holds a set for it. A null old value, as on
 					// first assignment, skips the removal.
-					if (loadGroup != null && ((InternalAccessClass) loadGroup).b("SourceOfResultGroup") && ((InternalAccessClass) loadGroup).a("SourceOfResultGroup") != null)
+					if (loadGroup != null && ((InternalAccessClass) loadGroup).hasInverse("SourceOfResultGroup") && ((InternalAccessClass) loadGroup).getInverseValue("SourceOfResultGroup") != null)
 					{
-						((SET) ((InternalAccessClass) loadGroup).a("SourceOfResultGroup")).remove(self);
+						((SET) ((InternalAccessClass) loadGroup).getInverseValue("SourceOfResultGroup")).remove(self);
 					}
 
 					// A null argument is allowed. It clears the link, and the registration step
@@ -333,14 +333,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// Registers with the new load group. The back-link set is created lazily on
 					// first use, so the load group can hold null until some result group points at
 					// it.
-					if (loadGroup != null && ((InternalAccessClass) loadGroup).b("SourceOfResultGroup"))
+					if (loadGroup != null && ((InternalAccessClass) loadGroup).hasInverse("SourceOfResultGroup"))
 					{
-						if (((InternalAccessClass) loadGroup).a("SourceOfResultGroup") == null)
+						if (((InternalAccessClass) loadGroup).getInverseValue("SourceOfResultGroup") == null)
 						{
-							((InternalAccessClass) loadGroup).a("SourceOfResultGroup", new SET());
+							((InternalAccessClass) loadGroup).setInverseValue("SourceOfResultGroup", new SET());
 						}
 
-						((SET) ((InternalAccessClass) loadGroup).a("SourceOfResultGroup")).add(self);
+						((SET) ((InternalAccessClass) loadGroup).getInverseValue("SourceOfResultGroup")).add(self);
 					}
 
 					// Listeners are notified only after both sides of the link are consistent, so
@@ -438,11 +438,11 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList args)
+				internal sealed override void setParameterList(ArrayList args)
 				{
 					// The list positions follow the attribute order of the exchange-file line,
-					// with GlobalId at 0 through IsLinear at 7, which is the same order as b() and
-					// c(). The list needs at least 8 entries, otherwise get throws. An element of
+					// with GlobalId at 0 through IsLinear at 7, which is the same order as getParameterTypes() and
+					// getParameterClasses(). The list needs at least 8 entries, otherwise get throws. An element of
 					// the wrong type fails the cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) args.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3) args.get(1);
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every attribute, inverse set, listener and the clone list. The load
 				// group's SourceOfResultGroup set is not touched, so it still refers to this
 				// object afterwards.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneList = null;
@@ -485,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Stores an inverse relation by its attribute name. The names are exact and
 					// case-sensitive. Any other name throws a RuntimeException rather than being
@@ -544,10 +544,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Read counterpart of the two-argument setter above. It accepts the same names
-					// and throws on any other, so callers should check with b(string) first.
+					// and throws on any other, so callers should check with hasInverse(string) first.
 					if (String.instancehelper_equals(name, "HasAssignments"))
 					{
 						return this.HasAssignments_Inverse;
@@ -593,10 +593,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Reports whether a name is one of the inverse attributes accepted by
-					// a(string) and a(string, object). This group reports false for
+					// getInverseValue(string) and setInverseValue(string, object). This group reports false for
 					// SourceOfResultGroup, so a load group's own check decides whether a result
 					// group links back to it.
 					if (String.instancehelper_equals(name, "HasAssignments"))
@@ -633,10 +633,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(433)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the eight explicit attributes in exchange-file order. They
-					// must stay aligned with c(), with a(ArrayList) and with the parameter order
+					// must stay aligned with getParameterClasses(), with setParameterList(ArrayList) and with the parameter order
 					// of getStepLine.
 					return new string[]
 					{
@@ -647,9 +647,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(441)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Runtime classes matching the names in b() position by position. For
+					// Runtime classes matching the names in getParameterTypes() position by position. For
 					// OwnerHistory and ResultForLoadGroup the concrete Instance class is listed
 					// rather than the interface.
 					return new Class[]
@@ -775,7 +775,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used in the "#n" prefix and in references. Before it is set the
 				// number is 0, which makes both getStepLine and getStepParameter emit "#0".
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -790,13 +790,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arraylist)
+				internal sealed override void setStepParameters(ArrayList arraylist)
 				{
 					this.cloneList = arraylist;
 				}
@@ -1363,14 +1363,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void registerWithLoadGroup()
 				{
-					if (this.ResultForLoadGroup != null && ((InternalAccessClass) this.ResultForLoadGroup).b("SourceOfResultGroup"))
+					if (this.ResultForLoadGroup != null && ((InternalAccessClass) this.ResultForLoadGroup).hasInverse("SourceOfResultGroup"))
 					{
-						if (((InternalAccessClass) this.ResultForLoadGroup).a("SourceOfResultGroup") == null)
+						if (((InternalAccessClass) this.ResultForLoadGroup).getInverseValue("SourceOfResultGroup") == null)
 						{
-							((InternalAccessClass) this.ResultForLoadGroup).a("SourceOfResultGroup", new SET());
+							((InternalAccessClass) this.ResultForLoadGroup).setInverseValue("SourceOfResultGroup", new SET());
 						}
 
-						((SET) ((InternalAccessClass) this.ResultForLoadGroup).a("SourceOfResultGroup")).add(this);
+						((SET) ((InternalAccessClass) this.ResultForLoadGroup).getInverseValue("SourceOfResultGroup")).add(this);
 					}
 				}
 
@@ -1512,23 +1512,23 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance current = this;
 					IfcStructuralLoadGroup.Ifc4 loadGroup = this.ResultForLoadGroup;
 					Instance self = current;
-					if (loadGroup != null && ((InternalAccessClass) loadGroup).b("SourceOfResultGroup") && ((InternalAccessClass) loadGroup).a("SourceOfResultGroup") != null)
+					if (loadGroup != null && ((InternalAccessClass) loadGroup).hasInverse("SourceOfResultGroup") && ((InternalAccessClass) loadGroup).getInverseValue("SourceOfResultGroup") != null)
 					{
-						((SET) ((InternalAccessClass) loadGroup).a("SourceOfResultGroup")).remove(self);
+						((SET) ((InternalAccessClass) loadGroup).getInverseValue("SourceOfResultGroup")).remove(self);
 					}
 
 					this.ResultForLoadGroup = (IfcStructuralLoadGroup.Ifc4) islg;
 					Instance updated = this;
 					loadGroup = this.ResultForLoadGroup;
 					self = updated;
-					if (loadGroup != null && ((InternalAccessClass) loadGroup).b("SourceOfResultGroup"))
+					if (loadGroup != null && ((InternalAccessClass) loadGroup).hasInverse("SourceOfResultGroup"))
 					{
-						if (((InternalAccessClass) loadGroup).a("SourceOfResultGroup") == null)
+						if (((InternalAccessClass) loadGroup).getInverseValue("SourceOfResultGroup") == null)
 						{
-							((InternalAccessClass) loadGroup).a("SourceOfResultGroup", new SET());
+							((InternalAccessClass) loadGroup).setInverseValue("SourceOfResultGroup", new SET());
 						}
 
-						((SET) ((InternalAccessClass) loadGroup).a("SourceOfResultGroup")).add(self);
+						((SET) ((InternalAccessClass) loadGroup).getInverseValue("SourceOfResultGroup")).add(self);
 					}
 
 					this.fireChangeEvent();
@@ -1615,10 +1615,10 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList args)
+				internal sealed override void setParameterList(ArrayList args)
 				{
-					// Indices 0 to 7 follow the exchange-file attribute order and must match b(),
-					// c() and getStepLine.
+					// Indices 0 to 7 follow the exchange-file attribute order and must match getParameterTypes(),
+					// getParameterClasses() and getStepLine.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4) args.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4) args.get(1);
 					this.Name = (IfcLabel.Ifc4) args.get(2);
@@ -1632,7 +1632,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all state, including the Ifc4-only inverse sets. The load group's
 				// back-link set still refers to this object.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneList = null;
@@ -1666,7 +1666,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1758,7 +1758,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1836,7 +1836,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1904,7 +1904,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1246)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1915,7 +1915,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1254)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -2034,7 +2034,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(line, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					this.stepLineNumber = i;
 				}
@@ -2047,13 +2047,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arraylist)
+				internal sealed override void setStepParameters(ArrayList arraylist)
 				{
 					this.cloneList = arraylist;
 				}

@@ -82,8 +82,8 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcStructuralSteelProfileProperties$Ifc2x3" })]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcStructuralSteelProfileProperties.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcStructuralProfileProperties.Ifc2x3, IfcGeneralProfileProperties.Ifc2x3, IfcGeneralProfileProperties, IfcProfileProperties.Ifc2x3, IfcProfileProperties, IfcStructuralProfileProperties, IfcStructuralSteelProfileProperties {
-                // Only handed out by d() and replaced by b(ArrayList); this class never reads its
-                // elements. a() sets it to null.
+                // Only handed out by getStepParameters() and replaced by setStepParameters(ArrayList); this class never reads its
+                // elements. reset() sets it to null.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneableObjects;
                 // Null whenever no listener is registered. It is created by the first add and
@@ -91,12 +91,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 // null as nobody to notify.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private java.util.HashSet listeners;
-                // 0 until a(int) assigns it. getStepLine, getStepParameter and toString all print
+                // 0 until setStepLineNumber(int) assigns it. getStepLine, getStepParameter and toString all print
                 // it, so an unnumbered object prints "#0". Neither clone() nor either copying
                 // constructor carries it over.
                 private int stepLineNumber;
                 // Attribute fields, declared in file order; the comments give each field's index
-                // in getStepLine and a(ArrayList). Null means unset and is written as "$". Code in
+                // in getStepLine and setParameterList(ArrayList). Null means unset and is written as "$". Code in
                 // subclasses or in this assembly can assign these directly; that bypasses the
                 // setters, so no change event fires. ProfileName is index 0.
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return (global::com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3)ShearDeformationAreaZ;
                 }
                 
-                // 0 until a(int) has been called.
+                // 0 until setStepLineNumber(int) has been called.
                 public override int getStepLineNumber() {
                     return stepLineNumber;
                 }
@@ -608,16 +608,16 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Fills all 27 attributes from a positional list whose index is the attribute's
-                // place in the file line, in the same order as getStepLine and b(). The list must
+                // place in the file line, in the same order as getStepLine and getParameterTypes(). The list must
                 // hold at least 27 entries or java.util.ArrayList.get throws
                 // IndexOutOfBoundsException. Entries past index 26 are ignored. Each entry must be
-                // null or the Ifc2x3 type b() names for its index, or the cast throws
+                // null or the Ifc2x3 type getParameterTypes() names for its index, or the cast throws
                 // InvalidCastException. Fields before the failing index then keep their new
                 // values. Fields are assigned directly, so no change event fires.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 50, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 147 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     ProfileName = (IfcLabel.Ifc2x3)parameters.@get(0);
                     ProfileDefinition = (IfcProfileDef.Ifc2x3)parameters.@get(1);
                     PhysicalWeight = (IfcMassPerLengthMeasure.Ifc2x3)parameters.@get(2);
@@ -652,7 +652,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Nulls the listener set, the cloneableObjects list and all 27 attributes.
                 // stepLineNumber keeps its value, so getStepLine afterwards still prints the old
                 // number, followed by 27 "$". No listener is called again until one is added.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     listeners = null;
                     cloneableObjects = null;
                     ProfileName = null;
@@ -688,49 +688,49 @@ namespace com.solnero.ifctoolbox.ifc {
                 // the name, for every name including null; this class accepts none here.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(747)]
-                internal sealed override void a(string attributeName, object value) {
+                internal sealed override void setInverseValue(string attributeName, object value) {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
                 
                 // Always throws, for every name, and never returns a value. Together with the
-                // method above and b(string), which answers false, the three agree that no name is
+                // method above and hasInverse(string), which answers false, the three agree that no name is
                 // known.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(755)]
-                internal sealed override object a(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
                 
                 // Answers false for every name, matching the two methods above that throw for
                 // every name.
-                internal sealed override bool b(string attributeName) {
+                internal sealed override bool hasInverse(string attributeName) {
                     return false;
                 }
                 
                 // 27 type names, one per attribute in file order; entry i names the type read at
-                // a(ArrayList) index i. Repeated names are distinct attributes that share a type,
+                // setParameterList(ArrayList) index i. Repeated names are distinct attributes that share a type,
                 // so the array must keep its length of 27.
                 [global::IKVM.Attributes.LineNumberTableAttribute(775)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[]{"IfcLabel", "IfcProfileDef", "IfcMassPerLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcAreaMeasure", "IfcMomentOfInertiaMeasure", "IfcMomentOfInertiaMeasure", "IfcMomentOfInertiaMeasure", "IfcMomentOfInertiaMeasure", "IfcWarpingConstantMeasure", "IfcLengthMeasure", "IfcLengthMeasure", "IfcAreaMeasure", "IfcAreaMeasure", "IfcSectionModulusMeasure", "IfcSectionModulusMeasure", "IfcSectionModulusMeasure", "IfcSectionModulusMeasure", "IfcSectionModulusMeasure", "IfcLengthMeasure", "IfcLengthMeasure", "IfcAreaMeasure", "IfcAreaMeasure", "IfcPositiveRatioMeasure", "IfcPositiveRatioMeasure"};
                 }
                 
-                // 27 Class objects in the same order as b(). Adding, removing or reordering an
-                // attribute needs the matching change here, in b(), in a(ArrayList) and in
+                // 27 Class objects in the same order as getParameterTypes(). Adding, removing or reordering an
+                // attribute needs the matching change here, in getParameterTypes(), in setParameterList(ArrayList) and in
                 // getStepLine.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(783)]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return (global::java.lang.Class[])new global::java.lang.Class[]{((global::java.lang.Class)(object)ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3).TypeHandle)), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcProfileDef).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcMassPerLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcMomentOfInertiaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcMomentOfInertiaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcMomentOfInertiaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcMomentOfInertiaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcWarpingConstantMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcSectionModulusMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcSectionModulusMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcSectionModulusMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcSectionModulusMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcSectionModulusMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3).TypeHandle) };
                 }
                 
                 // Writes this entity as one line of the exchange file: "#", the line number, "= ",
                 // the upper-case entity name, then all 27 attributes in parentheses, separated by
                 // commas and closed by ");". This is file order, not the alphabetical order of the
-                // getters. It must stay in step with the index order of a(ArrayList), the name
-                // list b(), the class list c(), setParameters and the 27-argument constructor;
+                // getters. It must stay in step with the index order of setParameterList(ArrayList), the name
+                // list getParameterTypes(), the class list getParameterClasses(), setParameters and the 27-argument constructor;
                 // moving one attribute here without the others shifts every later value into the
                 // wrong slot on reading.
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -884,9 +884,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Sets the number printed after "#". It is not checked for sign or uniqueness. For
-                // example, a(17) makes getStepParameter return "#17" and getStepLine start with
+                // example, setStepLineNumber(17) makes getStepParameter return "#17" and getStepLine start with
                 // "#17= ".
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     stepLineNumber = lineNumber;
                 }
                 
@@ -899,16 +899,16 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
                 
-                // Returns the stored list itself, or null when it was never set or after a().
+                // Returns the stored list itself, or null when it was never set or after reset().
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return cloneableObjects;
                 }
                 
                 // Stores the caller's list by reference; later changes the caller makes to it show
-                // through d().
+                // through getStepParameters().
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList objects) {
+                internal sealed override void setStepParameters(java.util.ArrayList objects) {
                     cloneableObjects = objects;
                 }
                 
@@ -948,7 +948,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Builds a fresh instance and gives it the clone() result of every non-null
                 // attribute instead of the same reference. Unset attributes stay null. Listeners,
                 // cloneableObjects and the line number are not copied, so the result prints "#0"
-                // until a(int) numbers it.
+                // until setStepLineNumber(int) numbers it.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 136, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118 })]
                 public override object clone() {

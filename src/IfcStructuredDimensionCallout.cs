@@ -188,14 +188,14 @@ namespace com.solnero.ifctoolbox.ifc
                                               {
                                                   117, 146
                                               })]
-                internal sealed override void a(java.util.ArrayList parameters)
+                internal sealed override void setParameterList(java.util.ArrayList parameters)
                 {
                     // Expects the contents set at index 0 of the parameter list. An empty list
                     // makes get(0) throw, and any other type at that index makes the cast throw.
                     this.Contents = (com.solnero.step.core.SET)parameters.get(0);
                 }
                 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference this object holds, including listeners and inverse
                     // links. Afterwards the object reads as if no attribute had ever been set.
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
                                               {
                                                   160, 77, 109, 109, 109, 109, 109, 109, 109, 141
                                               })]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // Inverse attributes are matched by their schema names, without the "_Inverse"
                     // suffix the fields carry. The matching is exact and case-sensitive.
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
                                               {
                                                   160, 94, 109, 103, 109, 103, 109, 103, 109, 103
                                               })]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"LayerAssignments"))
                     {
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc
                                               {
                                                   160, 110, 109, 98, 109, 98, 109, 98, 109, 98
                                               })]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"LayerAssignments"))
                     {
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTableAttribute((ushort)244)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // One entry per explicit attribute, in file order. The type name here and the
                     // class below must keep the same length and order.
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [LineNumberTableAttribute((ushort)252)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // Runtime type of the single explicit attribute. It is paired by index with
                     // the type-name array above.
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Assigns the number used in "#n" references and in the line written by
                 // getStepLine.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -366,13 +366,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
                 
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList objects)
+                internal sealed override void setStepParameters(java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }

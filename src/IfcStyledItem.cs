@@ -117,17 +117,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void registerStyledByItem()
 				{
-					// Only items that report StyledByItem through b() get the reverse link; a null
+					// Only items that report StyledByItem through getParameterTypes() get the reverse link; a null
 					// Item is skipped.
-					if (this.Item != null && ((InternalAccessClass)this.Item).b("StyledByItem"))
+					if (this.Item != null && ((InternalAccessClass)this.Item).hasInverse("StyledByItem"))
 					{
 						// The item's StyledByItem set is created lazily on first use, so it may be
 						// null until some styled item registers.
-						if (((InternalAccessClass)this.Item).a("StyledByItem") == null)
+						if (((InternalAccessClass)this.Item).getInverseValue("StyledByItem") == null)
 						{
-							((InternalAccessClass)this.Item).a("StyledByItem", new SET());
+							((InternalAccessClass)this.Item).setInverseValue("StyledByItem", new SET());
 						}
-						SET value = (SET)((InternalAccessClass)this.Item).a("StyledByItem");
+						SET value = (SET)((InternalAccessClass)this.Item).getInverseValue("StyledByItem");
 						// The set is fetched again after creation so the add goes into the
 						// instance the item actually stores.
 						value.add(this);
@@ -215,11 +215,11 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setItem(IfcRepresentationItem iri)
 				{
 					// Unlink this object from the old item's StyledByItem set before replacing it,
-					// so the old item stops listing it; the a("StyledByItem") null check skips
+					// so the old item stops listing it; the getInverseValue("StyledByItem") null check skips
 					// items whose set was never created.
-					if (this.Item != null && ((InternalAccessClass)this.Item).b("StyledByItem") && ((InternalAccessClass)this.Item).a("StyledByItem") != null)
+					if (this.Item != null && ((InternalAccessClass)this.Item).hasInverse("StyledByItem") && ((InternalAccessClass)this.Item).getInverseValue("StyledByItem") != null)
 					{
-						((SET)((InternalAccessClass)this.Item).a("StyledByItem")).remove(this);
+						((SET)((InternalAccessClass)this.Item).getInverseValue("StyledByItem")).remove(this);
 					}
 					// The cast throws if a different schema version's item is passed; by then the
 					// old link is already removed and no event has fired.
@@ -347,10 +347,10 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters are positional: 0 is the item, 1 the styles set, 2 the name, in
-					// the order b() and c() list them. Fewer than three entries throw, and a wrong
+					// the order getParameterTypes() and getParameterClasses() list them. Fewer than three entries throw, and a wrong
 					// type fails the cast.
 					this.Item = (IfcRepresentationItem.Ifc2x3)parameters.get(0);
 					this.Styles = (SET)parameters.get(1);
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.registerStyledByItem();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this object, including listeners and both
 					// inverse sets.
@@ -381,10 +381,10 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only LayerAssignments and StyledByItem are accepted; any other name throws,
-					// and b() gives the same answer.
+					// and getParameterTypes() gives the same answer.
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
 						this.LayerAssignments_Inverse = (SET)value;
@@ -409,7 +409,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					object result;
 					// Returns the stored set itself, not a copy, and null while the set is unset.
@@ -438,18 +438,18 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Tells callers whether a name is one of the inverse attributes that a(string)
-					// and a(string, object) accept.
+					// Tells callers whether a name is one of the inverse attributes that getInverseValue(string)
+					// and setInverseValue(string, object) accept.
 					return String.instancehelper_equals(attributeName, "LayerAssignments") || String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(291)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Declared parameter types as text, in the same order as the positional
-					// parameters read by a(ArrayList).
+					// parameters read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcRepresentationItem",
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(299)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Runtime classes for the three positional parameters: the item is given as
 					// the general IfcRepresentationItem and the name as IfcLabel.Ifc2x3.
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -545,13 +545,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.parameterList = list;
 				}
@@ -926,13 +926,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void registerStyledByItem()
 				{
-					if (this.Item != null && ((InternalAccessClass)this.Item).b("StyledByItem"))
+					if (this.Item != null && ((InternalAccessClass)this.Item).hasInverse("StyledByItem"))
 					{
-						if (((InternalAccessClass)this.Item).a("StyledByItem") == null)
+						if (((InternalAccessClass)this.Item).getInverseValue("StyledByItem") == null)
 						{
-							((InternalAccessClass)this.Item).a("StyledByItem", new SET());
+							((InternalAccessClass)this.Item).setInverseValue("StyledByItem", new SET());
 						}
-						SET value = (SET)((InternalAccessClass)this.Item).a("StyledByItem");
+						SET value = (SET)((InternalAccessClass)this.Item).getInverseValue("StyledByItem");
 						value.add(this);
 					}
 				}
@@ -1017,9 +1017,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlink this object from the old item's StyledByItem set before replacing it,
 					// so the old item stops listing it.
-					if (this.Item != null && ((InternalAccessClass)this.Item).b("StyledByItem") && ((InternalAccessClass)this.Item).a("StyledByItem") != null)
+					if (this.Item != null && ((InternalAccessClass)this.Item).hasInverse("StyledByItem") && ((InternalAccessClass)this.Item).getInverseValue("StyledByItem") != null)
 					{
-						((SET)((InternalAccessClass)this.Item).a("StyledByItem")).remove(this);
+						((SET)((InternalAccessClass)this.Item).getInverseValue("StyledByItem")).remove(this);
 					}
 					// The cast throws if a different schema version's item is passed; the old link
 					// is already removed by then.
@@ -1138,16 +1138,16 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Positional order: 0 item, 1 styles, 2 name, matching b() and c().
+					// Positional order: 0 item, 1 styles, 2 name, matching getParameterTypes() and getParameterClasses().
 					this.Item = (IfcRepresentationItem.Ifc4)parameters.get(0);
 					this.Styles = (SET)parameters.get(1);
 					this.Name = (IfcLabel.Ifc4)parameters.get(2);
 					this.registerStyledByItem();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.parameterList = null;
@@ -1168,7 +1168,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This version's layer inverse is named LayerAssignment, singular; the name
 					// LayerAssignments used by Ifc2x3 throws here.
@@ -1196,7 +1196,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					object result;
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
@@ -1224,15 +1224,15 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// Must accept the same names as a(string) and a(string, object), or
+					// Must accept the same names as getInverseValue(string) and setInverseValue(string, object), or
 					// registration on this item would throw.
 					return String.instancehelper_equals(attributeName, "LayerAssignment") || String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(882)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1244,7 +1244,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(890)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -1337,19 +1337,19 @@ namespace com.solnero.ifctoolbox.ifc
 					this.listeners.add(ocl);
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.parameterList = list;
 				}

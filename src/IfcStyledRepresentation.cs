@@ -97,15 +97,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// Registers this object in its context's inverse set without removing it from
 					// any earlier context. Callers use it right after raw field assignment, where
 					// no earlier link of this object has to be undone.
-					if (ContextOfItems != null && ((InternalAccessClass)(object)ContextOfItems).b("RepresentationsInContext"))
+					if (ContextOfItems != null && ((InternalAccessClass)(object)ContextOfItems).hasInverse("RepresentationsInContext"))
 					{
 						// The context creates its inverse set lazily, so it may still be null
 						// here.
-						if (((InternalAccessClass)(object)ContextOfItems).a("RepresentationsInContext") == null)
+						if (((InternalAccessClass)(object)ContextOfItems).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)(object)this.ContextOfItems).a("RepresentationsInContext", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.ContextOfItems).setInverseValue("RepresentationsInContext", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ContextOfItems).a("RepresentationsInContext")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ContextOfItems).getInverseValue("RepresentationsInContext")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -163,9 +163,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// so a representation is never listed under two contexts. The removal runs
 					// only when the old context declares the inverse and its set already exists,
 					// so a missing set is not an error.
-					if (ifc2x != null && ((InternalAccessClass)(object)ifc2x).b("RepresentationsInContext") && ((InternalAccessClass)(object)ifc2x).a("RepresentationsInContext") != null)
+					if (ifc2x != null && ((InternalAccessClass)(object)ifc2x).hasInverse("RepresentationsInContext") && ((InternalAccessClass)(object)ifc2x).getInverseValue("RepresentationsInContext") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc2x).a("RepresentationsInContext")).remove(instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc2x).getInverseValue("RepresentationsInContext")).remove(instance2);
 					}
 					this.ContextOfItems = (IfcRepresentationContext.Ifc2x3)irc;
 					IfcStyledRepresentation.Ifc2x3.Instance instance3 = this;
@@ -174,13 +174,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Mirror of the step above for the new context: if it declares the inverse but
 					// has no set yet, one is created, then this object is added. A null argument
 					// leaves the field null and adds no link.
-					if (ifc2x != null && ((InternalAccessClass)(object)ifc2x).b("RepresentationsInContext"))
+					if (ifc2x != null && ((InternalAccessClass)(object)ifc2x).hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)(object)ifc2x).a("RepresentationsInContext") == null)
+						if (((InternalAccessClass)(object)ifc2x).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)(object)ifc2x).a("RepresentationsInContext", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)ifc2x).setInverseValue("RepresentationsInContext", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc2x).a("RepresentationsInContext")).add((com.solnero.step.core.CloneableObject)instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc2x).getInverseValue("RepresentationsInContext")).add((com.solnero.step.core.CloneableObject)instance2);
 					}
 					// Fire only after both inverse sets are consistent, so listeners see the final
 					// state of the context link.
@@ -281,9 +281,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 106, 114, 114, 114, 114, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
-					// Positions 0 to 3 follow the attribute order in b() and c(): context,
+					// Positions 0 to 3 follow the attribute order in getParameterTypes() and getParameterClasses(): context,
 					// identifier, type, items. Any other order makes the casts fail.
 					ContextOfItems = (IfcRepresentationContext.Ifc2x3)f.get(0);
 					RepresentationIdentifier = (IfcLabel.Ifc2x3)f.get(1);
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference this object holds, including listeners and inverse sets.
 				// Nothing is removed from the context's inverse set here.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -310,10 +310,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 135, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// Only these three inverse names are known. Any other name throws, so callers
-					// are expected to check b(string) first.
+					// are expected to check hasInverse(string) first.
 					if (global::java.lang.String.instancehelper_equals(f, "RepresentationMap"))
 					{
 						this.RepresentationMap_Inverse = (com.solnero.step.core.SET)g;
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// directly. The public getters return copies instead.
 				[LineNumberTable(new byte[] { 160, 150, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "RepresentationMap"))
 					{
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// two a overloads accept.
 				[LineNumberTable(new byte[] { 160, 164, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "RepresentationMap"))
 					{
@@ -376,10 +376,10 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				// Attribute type names in STEP order. They must stay aligned with c() and with the
-				// indexes used in a(ArrayList).
+				// Attribute type names in STEP order. They must stay aligned with getParameterClasses() and with the
+				// indexes used in setParameterList(ArrayList).
 				[LineNumberTable(308)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -390,11 +390,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Runtime classes for the same four positions as b(). Here the context entry is
+				// Runtime classes for the same four positions as getParameterTypes(). Here the context entry is
 				// the concrete Instance class, not the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(316)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -464,13 +464,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					cloneableObjects = f;
 				}
@@ -653,7 +653,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual com.solnero.step.core.SET getRepresentationMap_Inverse()
 				{
 					// Each inverse getter returns a copy or null. The stored set can only be
-					// changed through a(string, object).
+					// changed through setInverseValue(string, object).
 					if (RepresentationMap_Inverse != null)
 					{
 						return new com.solnero.step.core.SET(RepresentationMap_Inverse);
@@ -789,13 +789,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void updateContextInverse()
 				{
-					if (ContextOfItems != null && ((InternalAccessClass)(object)ContextOfItems).b("RepresentationsInContext"))
+					if (ContextOfItems != null && ((InternalAccessClass)(object)ContextOfItems).hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)(object)ContextOfItems).a("RepresentationsInContext") == null)
+						if (((InternalAccessClass)(object)ContextOfItems).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)(object)this.ContextOfItems).a("RepresentationsInContext", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.ContextOfItems).setInverseValue("RepresentationsInContext", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ContextOfItems).a("RepresentationsInContext")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ContextOfItems).getInverseValue("RepresentationsInContext")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -846,9 +846,9 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStyledRepresentation.Ifc4.Instance instance2 = instance;
 					// Same rule as in Ifc2x3: remove this object from the old context's inverse,
 					// if that set exists, before the field changes.
-					if (ifc != null && ((InternalAccessClass)(object)ifc).b("RepresentationsInContext") && ((InternalAccessClass)(object)ifc).a("RepresentationsInContext") != null)
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("RepresentationsInContext") && ((InternalAccessClass)(object)ifc).getInverseValue("RepresentationsInContext") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).a("RepresentationsInContext")).remove(instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("RepresentationsInContext")).remove(instance2);
 					}
 					this.ContextOfItems = (IfcRepresentationContext.Ifc4)irc;
 					IfcStyledRepresentation.Ifc4.Instance instance3 = this;
@@ -856,13 +856,13 @@ namespace com.solnero.ifctoolbox.ifc
 					instance2 = instance3;
 					// Create the new context's inverse set if needed, then add this object. A null
 					// context adds no link.
-					if (ifc != null && ((InternalAccessClass)(object)ifc).b("RepresentationsInContext"))
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)(object)ifc).a("RepresentationsInContext") == null)
+						if (((InternalAccessClass)(object)ifc).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)(object)ifc).a("RepresentationsInContext", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)ifc).setInverseValue("RepresentationsInContext", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).a("RepresentationsInContext")).add((com.solnero.step.core.CloneableObject)instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("RepresentationsInContext")).add((com.solnero.step.core.CloneableObject)instance2);
 					}
 					fireChangeEvent();
 				}
@@ -944,11 +944,11 @@ namespace com.solnero.ifctoolbox.ifc
 					updateContextInverse();
 				}
 
-				// Indexes 0 to 3 must match the order in b() and c().
+				// Indexes 0 to 3 must match the order in getParameterTypes() and getParameterClasses().
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 162, 170, 114, 114, 114, 114, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					ContextOfItems = (IfcRepresentationContext.Ifc4)f.get(0);
 					RepresentationIdentifier = (IfcLabel.Ifc4)f.get(1);
@@ -957,7 +957,7 @@ namespace com.solnero.ifctoolbox.ifc
 					updateContextInverse();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -970,10 +970,10 @@ namespace com.solnero.ifctoolbox.ifc
 					OfProductRepresentation_Inverse = null;
 				}
 
-				// An unknown inverse name throws, so check with b(string) first.
+				// An unknown inverse name throws, so check with hasInverse(string) first.
 				[LineNumberTable(new byte[] { 162, 199, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "RepresentationMap"))
 					{
@@ -997,7 +997,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Returns the stored set, not a copy.
 				[LineNumberTable(new byte[] { 162, 214, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "RepresentationMap"))
 					{
@@ -1017,7 +1017,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 162, 228, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "RepresentationMap"))
 					{
@@ -1035,7 +1035,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(884)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1049,7 +1049,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Unlike Ifc2x3, the context entry here is the interface type, not Instance.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(892)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1102,7 +1102,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -1116,13 +1116,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					cloneableObjects = f;
 				}

@@ -191,13 +191,13 @@ namespace com.solnero.ifctoolbox.ifc
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
 					IfcSubContractResourceType.Ifc4.Instance instance = this;
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)instance);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)instance);
 					}
 				}
 
@@ -223,9 +223,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
 					IfcSubContractResourceType.Ifc4.Instance instance = this;
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove((object)instance);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)instance);
 					}
 				}
 
@@ -256,13 +256,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 99, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 104 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					IfcSubContractResourceType.Ifc4.Instance instance = this;
 					instance.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
@@ -545,7 +545,7 @@ namespace com.solnero.ifctoolbox.ifc
 					instance.initDefinesTypeInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					storedObjects = null;
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 150, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					IfcSubContractResourceType.Ifc4.Instance instance = this;
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
@@ -621,7 +621,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 177, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					IfcSubContractResourceType.Ifc4.Instance instance = this;
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
@@ -665,21 +665,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 203, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					IfcSubContractResourceType.Ifc4.Instance instance = this;
 					return java.lang.String.instancehelper_equals(attributeName, "HasAssignments") || java.lang.String.instancehelper_equals(attributeName, "Nests") || java.lang.String.instancehelper_equals(attributeName, "IsNestedBy") || java.lang.String.instancehelper_equals(attributeName, "HasContext") || java.lang.String.instancehelper_equals(attributeName, "IsDecomposedBy") || java.lang.String.instancehelper_equals(attributeName, "Decomposes") || java.lang.String.instancehelper_equals(attributeName, "HasAssociations") || java.lang.String.instancehelper_equals(attributeName, "Types") || java.lang.String.instancehelper_equals(attributeName, "ResourceOf");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)618)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "IfcIdentifier", "IfcText", "IfcLabel", "LIST<IfcAppliedValue>", "IfcPhysicalQuantity", "IfcSubContractResourceTypeEnum" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)626)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<IfcPhysicalQuantity>.Value, ikvm.@internal.ClassLiteral<IfcSubContractResourceTypeEnum.Ifc4>.Value };
 				}
@@ -705,7 +705,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					IfcSubContractResourceType.Ifc4.Instance instance = this;
 					instance.stepLineNumber = lineNumber;
@@ -720,13 +720,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return storedObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					storedObjects = objects;
 				}

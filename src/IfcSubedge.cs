@@ -60,14 +60,14 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 
 				// These three fields are written in this order by getStepLine and read in the same
-				// order by a(ArrayList), b() and c().
+				// order by setParameterList(ArrayList), getParameterTypes() and getParameterClasses().
 				protected internal IfcVertex.Ifc2x3 EdgeStart;
 
 				protected internal IfcVertex.Ifc2x3 EdgeEnd;
 
 				protected internal IfcEdge.Ifc2x3 ParentEdge;
 
-				// Only a(string, object) fills this field, under the name "LayerAssignments". The
+				// Only setInverseValue(string, object) fills this field, under the name "LayerAssignments". The
 				// field stays null until then.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
 				protected internal SET LayerAssignments_Inverse;
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 115, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(java.util.ArrayList arraylist)
+				internal override sealed void setParameterList(java.util.ArrayList arraylist)
 				{
 					EdgeStart = (IfcVertex.Ifc2x3)arraylist.get(0);
 					EdgeEnd = (IfcVertex.Ifc2x3)arraylist.get(1);
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference, including listeners and inverse sets. Afterwards
 				// getStepLine writes "$" for all three attributes.
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Any other name throws RuntimeException, and nothing is stored.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 77, 109, 109, 109, 141 })]
-				internal override sealed void a(string s, object obj)
+				internal override sealed void setInverseValue(string s, object obj)
 				{
 					if (java.lang.String.instancehelper_equals(s, "LayerAssignments"))
 					{
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// getters. An unknown name throws instead of returning null.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 90, 109, 103, 109, 103 })]
-				internal override sealed object a(string s)
+				internal override sealed object getInverseValue(string s)
 				{
 					if (java.lang.String.instancehelper_equals(s, "LayerAssignments"))
 					{
@@ -242,11 +242,11 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s1);
 				}
 
-				// This accepts the same two names as a(string, object) and a(string) but never
+				// This accepts the same two names as setInverseValue(string, object) and getInverseValue(string) but never
 				// throws. Use it to test a name before calling them.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 102, 109, 98, 109, 98 })]
-				internal override sealed bool b(string s)
+				internal override sealed bool hasInverse(string s)
 				{
 					if (java.lang.String.instancehelper_equals(s, "LayerAssignments"))
 					{
@@ -262,16 +262,16 @@ namespace com.solnero.ifctoolbox.ifc
 				// One entry per attribute, in the same order as the fields in the written line.
 				// Both vertex slots name IfcVertex.
 				[LineNumberTable((ushort)232)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[] { "IfcVertex", "IfcVertex", "IfcEdge" };
 				}
 
-				// Expected Ifc2x3 instance classes, kept in line with b() and with the index order
-				// in a(ArrayList).
+				// Expected Ifc2x3 instance classes, kept in line with getParameterTypes() and with the index order
+				// in setParameterList(ArrayList).
 				[LineNumberTable((ushort)240)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed java.lang.Class[] c()
+				internal override sealed java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<IfcVertex.Ifc2x3.Instance>.Value, ClassLiteral<IfcVertex.Ifc2x3.Instance>.Value, ClassLiteral<IfcEdge.Ifc2x3.Instance>.Value };
 				}
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// The line number defaults to 0 until this is called. getStepParameter,
 				// getStepLine and toString all read it.
-				internal override sealed void a(int i)
+				internal override sealed void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -331,16 +331,16 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				// This returns the stored list itself. b(ArrayList) stores the caller's list
+				// This returns the stored list itself. setStepParameters(ArrayList) stores the caller's list
 				// without copying it.
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed java.util.ArrayList d()
+				internal override sealed java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(java.util.ArrayList arraylist)
+				internal override sealed void setStepParameters(java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcEdge.Ifc4 ParentEdge;
 
-				// Filled only through a(string, object) under the name "LayerAssignment".
+				// Filled only through setInverseValue(string, object) under the name "LayerAssignment".
 				// "LayerAssignments" is rejected here.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
 				protected internal SET LayerAssignment_Inverse;
@@ -643,14 +643,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 200, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(java.util.ArrayList arraylist)
+				internal override sealed void setParameterList(java.util.ArrayList arraylist)
 				{
 					EdgeStart = (IfcVertex.Ifc4)arraylist.get(0);
 					EdgeEnd = (IfcVertex.Ifc4)arraylist.get(1);
 					ParentEdge = (IfcEdge.Ifc4)arraylist.get(2);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -665,7 +665,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// RuntimeException.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 226, 109, 109, 109, 141 })]
-				internal override sealed void a(string s, object obj)
+				internal override sealed void setInverseValue(string s, object obj)
 				{
 					if (java.lang.String.instancehelper_equals(s, "LayerAssignment"))
 					{
@@ -683,7 +683,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 239, 109, 103, 109, 103 })]
-				internal override sealed object a(string s)
+				internal override sealed object getInverseValue(string s)
 				{
 					if (java.lang.String.instancehelper_equals(s, "LayerAssignment"))
 					{
@@ -697,10 +697,10 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s1);
 				}
 
-				// This accepts the same two names as a(string, object) here and never throws.
+				// This accepts the same two names as setInverseValue(string, object) here and never throws.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 251, 109, 98, 109, 98 })]
-				internal override sealed bool b(string s)
+				internal override sealed bool hasInverse(string s)
 				{
 					if (java.lang.String.instancehelper_equals(s, "LayerAssignment"))
 					{
@@ -714,15 +714,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)637)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[] { "IfcVertex", "IfcVertex", "IfcEdge" };
 				}
 
-				// Expected Ifc4 instance classes, in the same order as b().
+				// Expected Ifc4 instance classes, in the same order as getParameterTypes().
 				[LineNumberTable((ushort)645)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed java.lang.Class[] c()
+				internal override sealed java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<IfcVertex.Ifc4.Instance>.Value, ClassLiteral<IfcVertex.Ifc4.Instance>.Value, ClassLiteral<IfcEdge.Ifc4.Instance>.Value };
 				}
@@ -764,7 +764,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return s;
 				}
 
-				internal override sealed void a(int i)
+				internal override sealed void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -777,13 +777,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed java.util.ArrayList d()
+				internal override sealed java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(java.util.ArrayList arraylist)
+				internal override sealed void setStepParameters(java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}

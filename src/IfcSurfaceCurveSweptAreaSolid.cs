@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 					"IfcSurface"};}
 
 				//To get class
-				internal sealed override java.lang.Class[] getAttributeTypes() {
+				internal sealed override java.lang.Class[] getParameterClasses() {
 					// Entries line up by index with getParameterTypes and setParameterList.
 					return new java.lang.Class[]{
 							typeof(com.solnero.ifctoolbox.ifc.IfcProfileDef),
@@ -365,11 +365,11 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.ifcLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getList() {
+				internal sealed override java.util.ArrayList getStepParameters() {
 					return this.attributesList;
 				}
 
-				internal sealed override void setList(java.util.ArrayList attr) {
+				internal sealed override void setStepParameters(java.util.ArrayList attr) {
 					this.attributesList = attr;
 				}
 
@@ -748,7 +748,7 @@ namespace com.solnero.ifctoolbox.ifc
 					"IfcSurface"};}
 
 				//To get class
-				internal sealed override java.lang.Class[] getAttributeTypes() {
+				internal sealed override java.lang.Class[] getParameterClasses() {
 					// Entries line up by index with getParameterTypes and setParameterList.
 					return new java.lang.Class[]{
 							typeof(com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4.Instance),
@@ -824,11 +824,11 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.ifcLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getList() {
+				internal sealed override java.util.ArrayList getStepParameters() {
 					return this.attributesList;
 				}
 
-				internal sealed override void setList(java.util.ArrayList attr) {
+				internal sealed override void setStepParameters(java.util.ArrayList attr) {
 					this.attributesList = attr;
 				}
 

@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters are read by position: 0 is SweptCurve, 1 is Position, 2 is
 					// ExtrudedDirection and 3 is Depth. A shorter list fails on get, and an
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference the object holds, including listeners, parameters and
 				// inverse sets. The STEP line number is kept, and no change event fires.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterObjects = null;
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 112, 109, 109, 109, 141
 				})]
-				internal sealed override void a(string attributeName, object inverseSet)
+				internal sealed override void setInverseValue(string attributeName, object inverseSet)
 				{
 					// Only "LayerAssignments" and "StyledByItem" are accepted here. The Ifc4 class
 					// spells the first name "LayerAssignment", so a name that is valid for one
@@ -262,10 +262,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 125, 109, 103, 109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
-					// The names accepted here must stay the same as those in a(string, object) and
-					// b(string); an unknown name throws rather than returning null.
+					// The names accepted here must stay the same as those in setInverseValue(string, object) and
+					// hasInverse(string); an unknown name throws rather than returning null.
 					if (java.lang.String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
 						return this.LayerAssignments_Inverse;
@@ -284,18 +284,18 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 137, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// This reports true for exactly the names that a(string) and a(string, object)
+					// This reports true for exactly the names that getInverseValue(string) and setInverseValue(string, object)
 					// accept without throwing.
 					return java.lang.String.instancehelper_equals(attributeName, "LayerAssignments") || java.lang.String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(267)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The four type names line up one for one with the parameter positions read by
-					// a(ArrayList) and written by getStepLine.
+					// setParameterList(ArrayList) and written by getStepLine.
 					return new string[4]
 					{
 						"IfcProfileDef",
@@ -307,9 +307,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(275)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The four classes follow the same parameter order as b(), one entry per
+					// The four classes follow the same parameter order as getParameterTypes(), one entry per
 					// position.
 					return new Class[4]
 					{
@@ -334,8 +334,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// result is "#42= IFCSURFACEOFLINEAREXTRUSION($,$,$,$);".
 					object obj = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new StringBuilder().append('#').append(this.stepLineNumber).append("= ").toString()), "IFCSURFACEOFLINEAREXTRUSION(");
 					// Attributes are written in the fixed order SweptCurve, Position,
-					// ExtrudedDirection, Depth, which must match the order used by a(ArrayList)
-					// and by b() and c(). An unset attribute is written as "$" so the later values
+					// ExtrudedDirection, Depth, which must match the order used by setParameterList(ArrayList)
+					// and by getParameterTypes() and getParameterClasses(). An unset attribute is written as "$" so the later values
 					// keep their positions.
 					if (this.SweptCurve != null)
 					{
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat((string)obj, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -392,16 +392,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					// The list is stored by reference, not copied, so later changes to it by the
-					// caller show through d().
+					// caller show through getStepParameters().
 					this.parameterObjects = parameters;
 				}
 
@@ -773,7 +773,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters are read by position: 0 is SweptCurve, 1 is Position, 2 is
 					// ExtrudedDirection and 3 is Depth. A shorter list or a wrong element type
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference the object holds, including listeners, parameters and
 				// inverse sets. The STEP line number is kept, and no change event fires.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterObjects = null;
@@ -803,7 +803,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 56, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object inverseSet)
+				internal sealed override void setInverseValue(string attributeName, object inverseSet)
 				{
 					// The Ifc4 class uses "LayerAssignment", in the singular, while the Ifc2x3
 					// class uses "LayerAssignments"; any other name throws a RuntimeException.
@@ -828,10 +828,10 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 69, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
-					// The names accepted here must stay the same as those in a(string, object) and
-					// b(string); an unknown name throws.
+					// The names accepted here must stay the same as those in setInverseValue(string, object) and
+					// hasInverse(string); an unknown name throws.
 					if (java.lang.String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
 						return this.LayerAssignment_Inverse;
@@ -850,18 +850,18 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 81, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// This reports true for exactly the names that a(string) and a(string, object)
+					// This reports true for exactly the names that getInverseValue(string) and setInverseValue(string, object)
 					// accept without throwing.
 					return java.lang.String.instancehelper_equals(attributeName, "LayerAssignment") || java.lang.String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(723)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The four type names line up one for one with the parameter positions read by
-					// a(ArrayList) and written by getStepLine.
+					// setParameterList(ArrayList) and written by getStepLine.
 					return new string[4]
 					{
 						"IfcProfileDef",
@@ -873,9 +873,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(731)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The four classes follow the same parameter order as b(), one entry per
+					// The four classes follow the same parameter order as getParameterTypes(), one entry per
 					// position.
 					return new Class[4]
 					{
@@ -931,7 +931,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat((string)obj, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -946,16 +946,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					// The list is stored by reference, not copied, so later changes to it by the
-					// caller show through d().
+					// caller show through getStepParameters().
 					this.parameterObjects = parameters;
 				}
 

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 
-				// Assigned only through a(int), and stays 0 until then.
+				// Assigned only through setStepLineNumber(int), and stays 0 until then.
 				private int stepLineNumber;
 
 				protected internal IfcProfileDef.Ifc2x3 SweptCurve;
@@ -70,8 +70,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcAxis1Placement.Ifc2x3 AxisPosition;
 
-				// Filled through a(string, object). It stays null until then and is cleared by
-				// a().
+				// Filled through setInverseValue(string, object). It stays null until then and is cleared by
+				// reset().
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
 				protected internal SET LayerAssignments_Inverse;
 
@@ -209,10 +209,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					115, 114, 114, 146
 				})]
-				internal override sealed void a(ArrayList parameters)
+				internal override sealed void setParameterList(ArrayList parameters)
 				{
 					// The list is positional: index 0 is the swept curve, 1 the placement and 2
-					// the axis. This is the same order as the names from b() and the attributes
+					// the axis. This is the same order as the names from getParameterTypes() and the attributes
 					// written by getStepLine. A list shorter than three throws
 					// IndexOutOfBoundsException, an element of another schema version fails the
 					// cast, and no change event is fired.
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 					AxisPosition = (IfcAxis1Placement.Ifc2x3) parameters.get(2);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Releases every reference this object holds, listeners included, while the
 					// step line number is kept.
@@ -240,10 +240,10 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 77, 109, 109,
 					109, 141
 				})]
-				internal override sealed void a(string attributeName, object value)
+				internal override sealed void setInverseValue(string attributeName, object value)
 				{
 					// In Ifc2x3 this inverse is named "LayerAssignments". The names handled here,
-					// in a(string) and in b(string) must stay the same set, and any other name
+					// in getInverseValue(string) and in hasInverse(string) must stay the same set, and any other name
 					// throws. A null name throws NullReferenceException.
 					if (attributeName.Equals("LayerAssignments"))
 					{
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 90, 109, 103,
 					109, 103
 				})]
-				internal override sealed object a(string attributeName)
+				internal override sealed object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignments"))
 					{
@@ -283,17 +283,17 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 102, 109, 98,
 					109, 98
 				})]
-				internal override sealed bool b(string attributeName)
+				internal override sealed bool hasInverse(string attributeName)
 				{
-					// Must list exactly the names a(string, object) and a(string) accept, so that
+					// Must list exactly the names setInverseValue(string, object) and getInverseValue(string) accept, so that
 					// a caller checking here first never reaches their exception.
 					return attributeName.Equals("LayerAssignments") || attributeName.Equals("StyledByItem");
 				}
 
 				[LineNumberTable(232)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
-					// Kept in the same order as the positional list read by a(ArrayList) and the
+					// Kept in the same order as the positional list read by setParameterList(ArrayList) and the
 					// attributes written by getStepLine.
 					return new string[]
 					{
@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(240)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -355,7 +355,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text2 + ");";
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -370,13 +370,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList objects)
+				internal override sealed void setStepParameters(ArrayList objects)
 				{
 					cloneObjects = objects;
 				}
@@ -435,7 +435,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The copy gets clones of the three parts, not shared references. Listeners,
 					// inverse sets, the clone list and the step line number are not carried over,
-					// so the copy writes as "#0" until a(int) gives it a number. Its setters fire
+					// so the copy writes as "#0" until setStepLineNumber(int) gives it a number. Its setters fire
 					// no events because it has no listeners yet.
 					IfcSurfaceOfRevolution.Ifc2x3.Instance copy = new IfcSurfaceOfRevolution.Ifc2x3.Instance();
 					if (SweptCurve != null)
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(367)]
 				public override string toString()
 				{
-					// Before a(int) assigns a number, this prints "IfcSurfaceOfRevolution(#0)".
+					// Before setStepLineNumber(int) assigns a number, this prints "IfcSurfaceOfRevolution(#0)".
 					return "IfcSurfaceOfRevolution(#" + getStepLineNumber() + ")";
 				}
 
@@ -738,9 +738,9 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 200, 114, 114,
 					146
 				})]
-				internal override sealed void a(ArrayList parameters)
+				internal override sealed void setParameterList(ArrayList parameters)
 				{
-					// Positional as in b(): 0 curve, 1 placement, 2 axis. A shorter list throws
+					// Positional as in getParameterTypes(): 0 curve, 1 placement, 2 axis. A shorter list throws
 					// IndexOutOfBoundsException, and a non-Ifc4 element fails the cast. No change
 					// event is fired.
 					SweptCurve = (IfcProfileDef.Ifc4) parameters.get(0);
@@ -748,7 +748,7 @@ namespace com.solnero.ifctoolbox.ifc
 					AxisPosition = (IfcAxis1Placement.Ifc4) parameters.get(2);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					changeListeners = null;
 					cloneObjects = null;
@@ -765,10 +765,10 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 226, 109, 109,
 					109, 141
 				})]
-				internal override sealed void a(string attributeName, object value)
+				internal override sealed void setInverseValue(string attributeName, object value)
 				{
 					// In Ifc4 this inverse is named "LayerAssignment", without the trailing s. The
-					// names must match a(string) and b(string), and any other name throws.
+					// names must match getInverseValue(string) and hasInverse(string), and any other name throws.
 					if (attributeName.Equals("LayerAssignment"))
 					{
 						LayerAssignment_Inverse = (SET) value;
@@ -788,7 +788,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 239, 109, 103,
 					109, 103
 				})]
-				internal override sealed object a(string attributeName)
+				internal override sealed object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("LayerAssignment"))
 					{
@@ -807,13 +807,13 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 251, 109, 98,
 					109, 98
 				})]
-				internal override sealed bool b(string attributeName)
+				internal override sealed bool hasInverse(string attributeName)
 				{
 					return attributeName.Equals("LayerAssignment") || attributeName.Equals("StyledByItem");
 				}
 
 				[LineNumberTable(637)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -825,7 +825,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(645)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed global::java.lang.Class[] c()
+				internal override sealed global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text2 + ");";
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -890,13 +890,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return cloneObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList objects)
+				internal override sealed void setStepParameters(ArrayList objects)
 				{
 					cloneObjects = objects;
 				}

@@ -285,10 +285,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal override sealed void a(ArrayList parameters)
+				internal override sealed void setParameterList(ArrayList parameters)
 				{
 					// Fills all four attributes from a positional list in the order Name, list 1,
-					// list 2, shear ratio. This order must match both b() and c(). Unlike the
+					// list 2, shear ratio. This order must match both getParameterTypes() and getParameterClasses(). Unlike the
 					// public setters, it casts without checking element types and raises no change
 					// event.
 					this.Name = (IfcLabel.Ifc4)parameters.get(0);
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ShearReinforcement = (IfcRatioMeasure.Ifc4)parameters.get(3);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Drops listeners, clone references and all attributes, so any reference this
 					// object held no longer reaches those values.
@@ -311,10 +311,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)365)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string attributeName, object value)
+				internal override sealed void setInverseValue(string attributeName, object value)
 				{
 					// This entity declares no inverse attributes, so every name counts as unknown
-					// and throws. This matches b(string), which always reports false.
+					// and throws. This matches hasInverse(string), which always reports false.
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					
 					Throwable.__suppressFillInStackTrace();
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)373)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string attributeName)
+				internal override sealed object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					
@@ -331,16 +331,16 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				internal override sealed bool b(string attributeName)
+				internal override sealed bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[LineNumberTable((ushort)393)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
-					// Type names are listed in attribute order and are kept parallel to c() and to
-					// the order used in a(ArrayList).
+					// Type names are listed in attribute order and are kept parallel to getParameterClasses() and to
+					// the order used in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcLabel",
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)401)]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					// Both lists appear as the raw LIST class because the element type cannot be
 					// expressed as a class literal. Element checking is done in the setters
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void a(int lineNumber)
+				internal override sealed void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -452,13 +452,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return this.cloneReferences;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList references)
+				internal override sealed void setStepParameters(ArrayList references)
 				{
 					this.cloneReferences = references;
 				}

@@ -220,10 +220,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					// Fills fields by position: index 0 is the name, 1 the side, 2 the set, in the
-					// same order as b() and c(). A list shorter than three items or holding other
+					// same order as getParameterTypes() and getParameterClasses(). A list shorter than three items or holding other
 					// types fails with a cast or index exception.
 					Name = (IfcLabel.Ifc2x3)arraylist.get(0);
 					Side = (IfcSurfaceSide.Ifc2x3)arraylist.get(1);
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, listeners included, so no change event reaches old
 				// listeners after this call.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterList = null;
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(262)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object text2)
+				internal sealed override void setInverseValue(string text, object text2)
 				{
 					// This entity declares no inverse attributes, so any name given here is
 					// rejected with a RuntimeException.
@@ -254,30 +254,30 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(270)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string text2 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// Returns false for every name, matching the absence of inverse attributes.
 					return false;
 				}
 
 				[LineNumberTable(290)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Attribute type names in write order; they must stay aligned with c() and
-					// with the positional reads in a(ArrayList).
+					// Attribute type names in write order; they must stay aligned with getParameterClasses() and
+					// with the positional reads in setParameterList(ArrayList).
 					return new string[] { "IfcLabel", "IfcSurfaceSide", "SET<IfcSurfaceStyleElementSelect>" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(298)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Expected Java classes per attribute position, tied to the Ifc2x3 schema; the
 					// Ifc4 instance lists the Ifc4 variants instead.
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (Name != null)
 					{
 						// Name and side are each followed by a comma, so the order Name, Side,
-						// Styles must match the order returned by b() and c().
+						// Styles must match the order returned by getParameterTypes() and getParameterClasses().
 						text = global::java.lang.String.instancehelper_concat(text, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(((com.solnero.step.core.RootInterface)Name).getStepParameter(false))).append(",").toString());
 					}
 					else
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -347,13 +347,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					parameterList = arraylist;
 				}
@@ -767,16 +767,16 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
-					// Positional read: 0 name, 1 side, 2 set, typed for Ifc4, and aligned with b()
-					// and c().
+					// Positional read: 0 name, 1 side, 2 set, typed for Ifc4, and aligned with getParameterTypes()
+					// and getParameterClasses().
 					Name = (IfcLabel.Ifc4)arraylist.get(0);
 					Side = (IfcSurfaceSide.Ifc4)arraylist.get(1);
 					Styles = (com.solnero.step.core.SET)arraylist.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterList = null;
@@ -787,7 +787,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(753)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object text2)
+				internal sealed override void setInverseValue(string text, object text2)
 				{
 					string text3 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
@@ -796,27 +796,27 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(761)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string text2 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
 					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
 
 				[LineNumberTable(781)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcSurfaceSide", "SET<IfcSurfaceStyleElementSelect>" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(789)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Expected classes per attribute position for the Ifc4 schema.
 					return new global::java.lang.Class[]
@@ -865,7 +865,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -878,13 +878,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					parameterList = arraylist;
 				}

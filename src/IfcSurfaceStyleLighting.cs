@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// an Ifc2x3 colour throws ClassCastException. No change event is fired.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 102, 114, 114, 114, 146 })]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					DiffuseTransmissionColour = (IfcColourRgb.Ifc2x3)values.get(0);
 					DiffuseReflectionColour = (IfcColourRgb.Ifc2x3)values.get(1);
@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops listeners, the stored list and all four colours, so a later getStepLine
 				// writes "$" in every slot. Listeners are not told.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					storedObjects = null;
@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// RuntimeException.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(241)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					var text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(249)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					var text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Reports false for every name, which matches the two inverse-attribute methods
 				// that always throw.
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Type names for the four attributes, in step-line order. Keep in step with the
 				// class array below and with the loading order.
 				[LineNumberTable(269)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// above.
 				[LineNumberTable(277)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return TransmissionColour;
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -259,13 +259,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return storedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					storedObjects = objects;
 				}
@@ -511,7 +511,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(717)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Resets to the empty state without notifying listeners. Afterwards every slot is
 				// written as "$".
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					storedObjects = null;
@@ -708,13 +708,13 @@ namespace com.solnero.ifctoolbox.ifc
 				// Ifc4 also defines no inverse attributes here, so every name throws.
 				[LineNumberTable(681)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					var text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
@@ -728,13 +728,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return storedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					storedObjects = objects;
 				}
@@ -743,7 +743,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// with the loading order.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(709)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -803,7 +803,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ")" + ";");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -817,7 +817,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws, and no event is fired.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 162, 30, 114, 114, 114, 146 })]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
 					DiffuseTransmissionColour = (IfcColourRgb.Ifc4)values.get(0);
 					DiffuseReflectionColour = (IfcColourRgb.Ifc4)values.get(1);
@@ -827,7 +827,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(689)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					var text = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new java.lang.RuntimeException(text);

@@ -146,16 +146,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					100, 114, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Parameters are read by position: index 0 is the refraction index and index 1
-					// the dispersion factor, matching the order in b() and c() and in the written
+					// the dispersion factor, matching the order in getParameterTypes() and getParameterClasses() and in the written
 					// step line. A list shorter than two throws.
 					RefractionIndex = (global::com.solnero.ifctoolbox.ifc.IfcReal.Ifc2x3) parameters.get(0);
 					DispersionFactor = (global::com.solnero.ifctoolbox.ifc.IfcReal.Ifc2x3) parameters.get(1);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears listeners, the cloneable list and both attributes, leaving the
 					// instance as if freshly built with the no-argument constructor, except for
@@ -168,7 +168,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(171)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This element has no inverse attributes, so any name given here is rejected
 					// with a runtime exception.
@@ -178,20 +178,20 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(179)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Always false, as the element declares no inverse attributes.
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(199)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the two attributes in declaration order: refraction index,
 					// then dispersion factor.
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(207)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcReal.Ifc2x3>.Value,
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -255,13 +255,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}
@@ -512,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					161, 118, 114, 146
 				})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Index 0 is the refraction index and index 1 the dispersion factor; fewer
 					// than two entries throws.
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
 					DispersionFactor = (global::com.solnero.ifctoolbox.ifc.IfcReal.Ifc4) parameters.get(1);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneableObjects = null;
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(509)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -538,19 +538,19 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(517)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(537)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcReal",
@@ -560,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(545)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] {
 						global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcReal.Ifc4>.Value,
@@ -593,7 +593,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return line + ");";
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -606,13 +606,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}

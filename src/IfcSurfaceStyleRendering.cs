@@ -95,14 +95,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			public partial class Instance:InternalAccessClass, IfcSurfaceStyleRendering.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcSurfaceStyleRendering, IfcSurfaceStyleShading.Ifc2x3, IfcSurfaceStyleElementSelect.Ifc2x3, IfcSurfaceStyleElementSelect, IfcSurfaceStyleShading
 			{
-				// Held and handed out through d() and b(ArrayList). It is not copied by clone.
+				// Held and handed out through getStepParameters() and setStepParameters(ArrayList). It is not copied by clone.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneableObjects;
 				
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 				
-				// Stays 0 until a(int) assigns it, so an unnumbered entry is written as "#0=".
+				// Stays 0 until setStepLineNumber(int) assigns it, so an unnumbered entry is written as "#0=".
 				private int stepLineNumber;
 				
 				protected internal IfcColourRgb.Ifc2x3 SurfaceColour;
@@ -320,13 +320,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Fills the attributes from a parsed parameter list by position, indexes 0 to 8.
-				// The positions must match the order in b(), c() and getStepLine. A list shorter
+				// The positions must match the order in getParameterTypes(), getParameterClasses() and getStepLine. A list shorter
 				// than nine entries makes get throw. An entry of another type fails its cast. No
 				// change event is fired.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {160, 254, 114, 114, 114, 114, 114, 114, 114, 114, 146})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(java.util.ArrayList parameters)
 				{
 					SurfaceColour = (IfcColourRgb.Ifc2x3) parameters.get(0);
 					Transparency = (IfcNormalisedRatioMeasure.Ifc2x3) parameters.get(1);
@@ -341,7 +341,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including the listener set and the object list. After
 				// this call, getters return null and getStepLine writes "$" for every attribute.
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// RuntimeException.
 				[LineNumberTable(403)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(System.String attributeName, System.Object value)
+				internal sealed override void  setInverseValue(System.String attributeName, System.Object value)
 				{
 					System.String ex = new System.Text.StringBuilder().Append("Unknown inverse attribute: ").Append(attributeName).ToString();
 					throw new java.lang.RuntimeException(ex);
@@ -369,7 +369,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Reading an inverse attribute always throws, because there are none to return.
 				[LineNumberTable(411)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override System.Object a(System.String attributeName)
+				internal sealed override System.Object getInverseValue(System.String attributeName)
 				{
 					System.String ex = new System.Text.StringBuilder().Append("Unknown inverse attribute: ").Append(attributeName).ToString();
 					throw new java.lang.RuntimeException(ex);
@@ -377,25 +377,25 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Reports false for every name, which is consistent with the two throwing methods
 				// above.
-				internal sealed override bool b(System.String attributeName)
+				internal sealed override bool hasInverse(System.String attributeName)
 				{
 					return false;
 				}
 
-				// Attribute type names, one per position. They are index-aligned with c() and with
-				// the parameter list read by a(ArrayList).
+				// Attribute type names, one per position. They are index-aligned with getParameterClasses() and with
+				// the parameter list read by setParameterList(ArrayList).
 				[LineNumberTable(431)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[]{"IfcColourRgb", "IfcNormalisedRatioMeasure", "IfcColourOrFactor", "IfcColourOrFactor", "IfcColourOrFactor", "IfcColourOrFactor", "IfcColourOrFactor", "IfcSpecularHighlightSelect", "IfcReflectanceMethodEnum"};
 				}
 
-				// Expected classes, one per position. They are index-aligned with b() and with
-				// a(ArrayList). The first entry names the concrete colour class, while the others
+				// Expected classes, one per position. They are index-aligned with getParameterTypes() and with
+				// setParameterList(ArrayList). The first entry names the concrete colour class, while the others
 				// name the interfaces.
 				[LineNumberTable(439)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcColourRgb.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcNormalisedRatioMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcSpecularHighlightSelect.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcReflectanceMethodEnum.Ifc2x3>.Value};
 				}
@@ -496,7 +496,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used both as the entry label in getStepLine and as the reference
 				// in getStepParameter.
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -511,13 +511,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(java.util.ArrayList objects)
+				internal sealed override void  setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -788,14 +788,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			public partial class Instance:InternalAccessClass, IfcSurfaceStyleRendering.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcSurfaceStyleRendering, IfcSurfaceStyleShading.Ifc4, IfcPresentationItem.Ifc4, IfcPresentationItem, IfcSurfaceStyleElementSelect.Ifc4, IfcSurfaceStyleElementSelect, IfcSurfaceStyleShading
 			{
-				// Held and handed out through d() and b(ArrayList). It is not copied by clone.
+				// Held and handed out through getStepParameters() and setStepParameters(ArrayList). It is not copied by clone.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneableObjects;
 				
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 				
-				// Stays 0 until a(int) assigns it, so an unnumbered entry is written as "#0=".
+				// Stays 0 until setStepLineNumber(int) assigns it, so an unnumbered entry is written as "#0=".
 				private int stepLineNumber;
 				
 				protected internal IfcColourRgb.Ifc4 SurfaceColour;
@@ -1013,13 +1013,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Fills the attributes from a parsed parameter list by position, indexes 0 to 8.
-				// The positions must match the order in b(), c() and getStepLine. A list shorter
+				// The positions must match the order in getParameterTypes(), getParameterClasses() and getStepLine. A list shorter
 				// than nine entries makes get throw. An entry of another type fails its cast. No
 				// change event is fired.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {163, 168, 114, 114, 114, 114, 114, 114, 114, 114, 146})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(java.util.ArrayList parameters)
+				internal sealed override void  setParameterList(java.util.ArrayList parameters)
 				{
 					SurfaceColour = (IfcColourRgb.Ifc4) parameters.get(0);
 					Transparency = (IfcNormalisedRatioMeasure.Ifc4) parameters.get(1);
@@ -1034,7 +1034,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including the listener set and the object list. After
 				// this call, getters return null and getStepLine writes "$" for every attribute.
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -1053,7 +1053,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// RuntimeException.
 				[LineNumberTable(1085)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void  a(System.String attributeName, System.Object value)
+				internal sealed override void  setInverseValue(System.String attributeName, System.Object value)
 				{
 					System.String ex = new System.Text.StringBuilder().Append("Unknown inverse attribute: ").Append(attributeName).ToString();
 					throw new java.lang.RuntimeException(ex);
@@ -1062,30 +1062,30 @@ namespace com.solnero.ifctoolbox.ifc
 				// Reading an inverse attribute always throws, because there are none to return.
 				[LineNumberTable(1093)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override System.Object a(System.String attributeName)
+				internal sealed override System.Object getInverseValue(System.String attributeName)
 				{
 					System.String ex = new System.Text.StringBuilder().Append("Unknown inverse attribute: ").Append(attributeName).ToString();
 					throw new java.lang.RuntimeException(ex);
 				}
 
-				internal sealed override bool b(System.String attributeName)
+				internal sealed override bool hasInverse(System.String attributeName)
 				{
 					return false;
 				}
 
-				// Attribute type names, one per position. They are index-aligned with c() and with
-				// the parameter list read by a(ArrayList).
+				// Attribute type names, one per position. They are index-aligned with getParameterClasses() and with
+				// the parameter list read by setParameterList(ArrayList).
 				[LineNumberTable(1113)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					return new System.String[]{"IfcColourRgb", "IfcNormalisedRatioMeasure", "IfcColourOrFactor", "IfcColourOrFactor", "IfcColourOrFactor", "IfcColourOrFactor", "IfcColourOrFactor", "IfcSpecularHighlightSelect", "IfcReflectanceMethodEnum"};
 				}
 
-				// Expected classes, one per position. They are index-aligned with b() and with
-				// a(ArrayList).
+				// Expected classes, one per position. They are index-aligned with getParameterTypes() and with
+				// setParameterList(ArrayList).
 				[LineNumberTable(1121)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcColourRgb.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcNormalisedRatioMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcColourOrFactor.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcSpecularHighlightSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcReflectanceMethodEnum.Ifc4>.Value};
 				}
@@ -1178,7 +1178,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used both as the entry label in getStepLine and as the reference
 				// in getStepParameter.
-				internal sealed override void  a(int lineNumber)
+				internal sealed override void  setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1193,13 +1193,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(java.util.ArrayList objects)
+				internal sealed override void  setStepParameters(java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -85,7 +85,7 @@
 						this.SurfaceColour = icri;
 					}
 
-					internal override sealed   void  a(ArrayList values)
+					internal override sealed   void  setParameterList(ArrayList values)
 					{
 						// Assumes the first value is already the resolved colour instance of this
 						// schema version; a wrong type throws a cast exception. Other positions
@@ -93,7 +93,7 @@
 						this.SurfaceColour = (IfcColourRgb.Ifc2x3) values.get(0);
 					}
 					
-					internal override sealed   void  a()
+					internal override sealed   void  reset()
 					{
 						// Drops listeners, the instance list and the colour, which leaves the
 						// object detached from any model.
@@ -102,30 +102,30 @@
 						this.SurfaceColour = null;
 					}
 					
-					internal override sealed   void  a(System.String s, System.Object o)
+					internal override sealed   void  setInverseValue(System.String s, System.Object o)
 					{
 						// This type has no inverse attributes, so any name given here is rejected.
 						throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 					}
 					
-					internal override sealed   System.Object a(System.String s)
+					internal override sealed   System.Object getInverseValue(System.String s)
 					{
 						throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 					}
 					
-					internal override sealed   bool  b(System.String s)
+					internal override sealed   bool  hasInverse(System.String s)
 					{
 						return false;
 					}
 					
-					internal override sealed   System.String[] b()
+					internal override sealed   System.String[] getParameterTypes()
 					{
 						// Attribute type names in order; the single entry matches the one value
-						// read by a(ArrayList).
+						// read by setParameterList(ArrayList).
 						return new System.String[]{ "IfcColourRgb" };
 					}
 					
-					internal override sealed   java.lang.Class[] c()
+					internal override sealed   java.lang.Class[] getParameterClasses()
 					{
 						return new java.lang.Class[]{ ClassLiteral<IfcColourRgb.Ifc2x3.Instance>.Value };
 					}
@@ -148,7 +148,7 @@
 						return stepLine + ");";
 					}
 					
-					internal override sealed   void  a(int i)
+					internal override sealed   void  setStepLineNumber(int i)
 					{
 						_stepLineNumber = i;
 					}
@@ -160,12 +160,12 @@
 						return "#" + _stepLineNumber;
 					}
 					
-					internal override sealed   ArrayList d()
+					internal override sealed   ArrayList getStepParameters()
 					{
 						return _allInstances;
 					}
 					
-					internal override sealed   void  b(ArrayList al)
+					internal override sealed   void  setStepParameters(ArrayList al)
 					{
 						_allInstances = al;
 					}
@@ -300,40 +300,40 @@
 						this.SurfaceColour = icri;
 					}
 
-					internal override sealed   void  a(ArrayList values)
+					internal override sealed   void  setParameterList(ArrayList values)
 					{
 						// Expects the resolved colour of this schema version as the first value.
 						this.SurfaceColour = (IfcColourRgb.Ifc4) values.get(0);
 					}
 					
-					internal override sealed   void  a()
+					internal override sealed   void  reset()
 					{
 						_changeListeners = null;
 						_allInstances = null;
 						this.SurfaceColour = null;
 					}
 					
-					internal override sealed   void  a(System.String s, System.Object o)
+					internal override sealed   void  setInverseValue(System.String s, System.Object o)
 					{
 						throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 					}
 					
-					internal override sealed   System.Object a(System.String s)
+					internal override sealed   System.Object getInverseValue(System.String s)
 					{
 						throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 					}
 					
-					internal override sealed   bool  b(System.String s)
+					internal override sealed   bool  hasInverse(System.String s)
 					{
 						return false;
 					}
 					
-					internal override sealed   System.String[] b()
+					internal override sealed   System.String[] getParameterTypes()
 					{
 						return new System.String[]{ "IfcColourRgb" };
 					}
 					
-					internal override sealed   java.lang.Class[] c()
+					internal override sealed   java.lang.Class[] getParameterClasses()
 					{
 						return new java.lang.Class[]{ ClassLiteral<IfcColourRgb.Ifc4.Instance>.Value };
 					}
@@ -354,7 +354,7 @@
 						return stepLine + ");";
 					}
 					
-					internal override sealed   void  a(int i)
+					internal override sealed   void  setStepLineNumber(int i)
 					{
 						_stepLineNumber = i;
 					}
@@ -364,12 +364,12 @@
 						return "#" + _stepLineNumber;
 					}
 					
-					internal override sealed   ArrayList d()
+					internal override sealed   ArrayList getStepParameters()
 					{
 						return _allInstances;
 					}
 					
-					internal override sealed   void  b(ArrayList al)
+					internal override sealed   void  setStepParameters(ArrayList al)
 					{
 						_allInstances = al;
 					}

@@ -75,12 +75,12 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// The first parsed parameter is the texture list and is stored as is.
                 /// </summary>
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     Textures = (com.solnero.step.core.LIST)parameters.get(0);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -104,27 +104,27 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLineNumber;
                 }
 
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
                 }
 
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
                 }
 
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]{"LIST<IfcSurfaceTexture>"};
                 }
 
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]{ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value};
                 }
@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return v + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -157,12 +157,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
                     updateUsedInStyles();
                 }
 
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     Textures = (com.solnero.step.core.LIST)parameters.get(0);
                     // The first parsed parameter is cast to LIST without a check. A non-LIST value
@@ -374,13 +374,13 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void addToUsedInStyles(IfcSurfaceTexture.Ifc4 texture)
                 {
-                    if (texture != null && ((InternalAccessClass)texture).b("UsedInStyles"))
+                    if (texture != null && ((InternalAccessClass)texture).hasInverse("UsedInStyles"))
                     {
-                        if (((InternalAccessClass)texture).a("UsedInStyles") == null)
+                        if (((InternalAccessClass)texture).getInverseValue("UsedInStyles") == null)
                         {
-                            ((InternalAccessClass)texture).a("UsedInStyles", new com.solnero.step.core.SET());
+                            ((InternalAccessClass)texture).setInverseValue("UsedInStyles", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)texture).a("UsedInStyles")).add(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)texture).getInverseValue("UsedInStyles")).add(this);
                     }
                 }
 
@@ -401,7 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops the listeners, the clone list and the textures without touching any
                 /// texture's UsedInStyles set.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -436,9 +436,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void removeFromUsedInStyles(IfcSurfaceTexture.Ifc4 texture)
                 {
-                    if (texture != null && ((InternalAccessClass)texture).b("UsedInStyles") && ((InternalAccessClass)texture).a("UsedInStyles") != null)
+                    if (texture != null && ((InternalAccessClass)texture).hasInverse("UsedInStyles") && ((InternalAccessClass)texture).getInverseValue("UsedInStyles") != null)
                     {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)texture).a("UsedInStyles")).remove(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)texture).getInverseValue("UsedInStyles")).remove(this);
                     }
                 }
 
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Adds this style to the UsedInStyles set of every texture in the current list.
                 /// The set is created on first use. Each element is cast to IfcSurfaceTexture, so a
-                /// null element would fail at the b() call, unlike addToUsedInStyles, which skips
+                /// null element would fail at the getParameterTypes() call, unlike addToUsedInStyles, which skips
                 /// nulls. It removes nothing, so it fits only where no old links need clearing.
                 /// </summary>
                 private void updateUsedInStyles()
@@ -469,24 +469,24 @@ namespace com.solnero.ifctoolbox.ifc
                         while (ip.hasNext())
                         {
                             IfcSurfaceTexture ist;
-                            if (((InternalAccessClass)(ist = (IfcSurfaceTexture)ip.next())).b("UsedInStyles"))
+                            if (((InternalAccessClass)(ist = (IfcSurfaceTexture)ip.next())).hasInverse("UsedInStyles"))
                             {
-                                if (((InternalAccessClass)ist).a("UsedInStyles") == null)
+                                if (((InternalAccessClass)ist).getInverseValue("UsedInStyles") == null)
                                 {
-                                    ((InternalAccessClass)ist).a("UsedInStyles", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)ist).setInverseValue("UsedInStyles", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)ist).a("UsedInStyles")).add(this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)ist).getInverseValue("UsedInStyles")).add(this);
                             }
                         }
                     }
                 }
 
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
                 }
 
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
                 }
@@ -495,21 +495,21 @@ namespace com.solnero.ifctoolbox.ifc
                 /// This entity has no inverse attributes of its own, so the name-based inverse
                 /// accessors above always throw.
                 /// </summary>
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     return false;
                 }
 
                 /// <summary>
-                /// The one entry matches the LIST type in c(). Both describe the single Textures
-                /// parameter that a(ArrayList) reads from index 0.
+                /// The one entry matches the LIST type in getParameterClasses(). Both describe the single Textures
+                /// parameter that setParameterList(ArrayList) reads from index 0.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]{"LIST<IfcSurfaceTexture>"};
                 }
 
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]{ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value};
                 }
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return v + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -546,12 +546,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -592,7 +592,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The clone gets a copied list through setTextures, so it links itself to the
                     // same textures as the original. It does not take the original's listeners,
-                    // its line number or the objects returned by d().
+                    // its line number or the objects returned by getStepParameters().
                     IfcSurfaceStyleWithTextures.Ifc4.Instance isswti = new IfcSurfaceStyleWithTextures.Ifc4.Instance();
                     if (Textures != null)
                     {

@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Reads the attributes by position, 0 to 4, in the same order getStepLine
 					// writes them. A list with fewer than five entries throws, and an entry of the
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 					EndParam = (IfcParameterValue.Ifc2x3)parameters.get(4);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including listeners and both inverse sets. After
 					// this call the object serialises as "#<n>= IFCSWEPTDISKSOLID($,$,$,$,$);".
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Ifc2x3 uses the inverse name "LayerAssignments", plural, while the Ifc4
 					// class uses "LayerAssignment". Any other name throws a RuntimeException.
@@ -258,10 +258,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored set itself, not a copy like the public getters return.
-					// The names accepted here match those in a(string, object) and b(string).
+					// The names accepted here match those in setInverseValue(string, object) and hasInverse(string).
 					if (java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
 						return LayerAssignments_Inverse;
@@ -275,9 +275,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// Reports true only for the two inverse names that a(string) and a(string,
+					// Reports true only for the two inverse names that getInverseValue(string) and setInverseValue(string,
 					// object) accept, so callers can check a name before using it.
 					if (java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -291,11 +291,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(328)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					{
 						// Gives the type name for each attribute, in the same order as getStepLine
-						// and a(ArrayList). The two radii and the two parameters share a type, so
+						// and setParameterList(ArrayList). The two radii and the two parameters share a type, so
 						// position alone tells them apart.
 						return new string[]{"IfcCurve", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcParameterValue", "IfcParameterValue"};
 					}
@@ -303,10 +303,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(336)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					{
-						// Gives the Java class for each attribute, in the same order as b(). Keep
+						// Gives the Java class for each attribute, in the same order as getParameterTypes(). Keep
 						// the two arrays the same length as the five attributes.
 						return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcCurve>.Value, ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcParameterValue.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcParameterValue.Ifc2x3>.Value};
 					}
@@ -318,8 +318,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds the text line as "#<n>= IFCSWEPTDISKSOLID(" and then appends the five
 					// attributes in a fixed order: Directrix, Radius, InnerRadius, StartParam,
-					// EndParam. That order has to match the order read by a(ArrayList) and the
-					// names in b(). A missing attribute is written as "$". For example, line 12
+					// EndParam. That order has to match the order read by setParameterList(ArrayList) and the
+					// names in getParameterTypes(). A missing attribute is written as "$". For example, line 12
 					// with every attribute set except InnerRadius gives "#12=
 					// IFCSWEPTDISKSOLID(#5,0.5,$,0.,1.);".
 					string e = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("").append("#").append(stepLineNumber).append("= ").toString()), "IFCSWEPTDISKSOLID(");
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(e, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used in both getStepLine and getStepParameter. It should be
 					// set before any line that refers to this solid is written.
@@ -393,14 +393,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored list itself, not a copy.
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Positions 0 to 4 match the write order in getStepLine.
 					Directrix = (IfcCurve.Ifc4)parameters.get(0);
@@ -733,7 +733,7 @@ namespace com.solnero.ifctoolbox.ifc
 					EndParam = (IfcParameterValue.Ifc4)parameters.get(4);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneableObjects = null;
@@ -747,7 +747,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// In Ifc4 the inverse name is singular, "LayerAssignment". Passing the Ifc2x3
 					// name "LayerAssignments" here throws.
@@ -766,7 +766,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -781,7 +781,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -795,7 +795,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(861)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					{
 						return new string[]{"IfcCurve", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcParameterValue", "IfcParameterValue"};
@@ -804,7 +804,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(869)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					{
 						return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcCurve>.Value, ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcParameterValue.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcParameterValue.Ifc4>.Value};
@@ -866,7 +866,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(e, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -879,13 +879,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}

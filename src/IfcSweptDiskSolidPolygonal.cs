@@ -230,7 +230,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 117, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Fills the six explicit attributes by position, with the same indexes as the
 					// STEP attribute order in getStepLine. The list must hold at least six
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 					FilletRadius = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(5);
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases every reference the instance holds: listeners, internal objects,
 					// attributes and inverse sets. After this call every getter returns null.
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 149, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Only the two inverse attributes, LayerAssignment and StyledByItem, can be
 					// stored. Any other name throws a RuntimeException whose message includes the
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 162, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Returns the stored inverse set itself, not a copy. Any other name throws, as
 					// in the setter above.
@@ -303,10 +303,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 174, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Reports whether the name is one of the two inverse attributes accepted by
-					// a(string, object). The names must be kept in step with that method.
+					// setInverseValue(string, object). The names must be kept in step with that method.
 					if (global::java.lang.String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
 						return true;
@@ -319,10 +319,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(304)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The STEP type names of the six explicit attributes, in attribute order. They
-					// must be kept aligned with c() and with a(ArrayList).
+					// must be kept aligned with getParameterClasses() and with setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcCurve",
@@ -336,10 +336,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(312)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The runtime classes of the six explicit attributes, in the same order as
-					// b().
+					// getParameterTypes().
 					return new global::java.lang.Class[]
 					{
 						global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcCurve).TypeHandle),
@@ -357,8 +357,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Every attribute is written in a fixed order: Directrix, Radius, InnerRadius,
 					// StartParam, EndParam, FilletRadius. This order must match the order the
-					// reader expects, the index order in a(ArrayList) and the type lists from b()
-					// and c(). A null attribute is written as the STEP unset marker "$". For
+					// reader expects, the index order in setParameterList(ArrayList) and the type lists from getParameterTypes()
+					// and getParameterClasses(). A null attribute is written as the STEP unset marker "$". For
 					// example, line number 12 with only Directrix (#5) and Radius set gives "#12=
 					// IFCSWEPTDISKSOLIDPOLYGONAL(#5,<radius>,$,$,$,$);".
 					string s = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCSWEPTDISKSOLIDPOLYGONAL(");
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Stores the number used by getStepLine, by getStepParameter and by other entities
 				// that refer to this one. Until it is set, the number is 0.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -432,13 +432,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return internalObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					// Stores the list by reference, without copying it.
 					internalObjects = objects;

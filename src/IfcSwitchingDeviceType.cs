@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 			public partial class Instance: InternalAccessClass, IfcSwitchingDeviceType.Ifc2x3 {
 				/// <summary>
-				/// Set through b(ArrayList) and read through d(). This class does nothing else with
+				/// Set through setStepParameters(ArrayList) and read through getStepParameters(). This class does nothing else with
 				/// it.
 				/// </summary>
 				private java.util.ArrayList referencedObjects;
@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				private java.util.HashSet changeListeners;
 
 				/// <summary>
-				/// Set only through a(int) and 0 until then. It is the number getStepLine and
+				/// Set only through setStepLineNumber(int) and 0 until then. It is the number getStepLine and
 				/// getStepParameter write after "#".
 				/// </summary>
 				private int stepLineNumber;
@@ -97,13 +97,13 @@ namespace com.solnero.ifctoolbox.ifc {
 					// The b check comes first so that a is only asked for an attribute the object
 					// reports having. In this class a throws a RuntimeException for any other
 					// name. A null property set is ignored.
-					if (itd!=null&&((InternalAccessClass) itd).b( "DefinesType")) {
+					if (itd!=null&&((InternalAccessClass) itd).hasInverse( "DefinesType")) {
 						// The DefinesType set is created on the first type that links to this
 						// property set.
-						if (((InternalAccessClass) itd).a( "DefinesType")==null) {
-							((InternalAccessClass) itd).a( "DefinesType",new SET());
+						if (((InternalAccessClass) itd).getInverseValue( "DefinesType")==null) {
+							((InternalAccessClass) itd).setInverseValue( "DefinesType",new SET());
 						}
-						((SET) ((InternalAccessClass) itd).a( "DefinesType")).add(this);
+						((SET) ((InternalAccessClass) itd).getInverseValue( "DefinesType")).add(this);
 					}
 				}
 
@@ -120,8 +120,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				private void removeFromDefinesType(IfcPropertySetDefinition.Ifc2x3 itd) {
 					// Unlinking is skipped when the property set has no DefinesType attribute or
 					// its set was never created, so removing an unlinked set changes nothing.
-					if (itd!=null&&((InternalAccessClass) itd).b( "DefinesType")&&((InternalAccessClass) itd).a( "DefinesType")!=null) {
-						((SET) ((InternalAccessClass) itd).a( "DefinesType")).remove(this);
+					if (itd!=null&&((InternalAccessClass) itd).hasInverse( "DefinesType")&&((InternalAccessClass) itd).getInverseValue( "DefinesType")!=null) {
+						((SET) ((InternalAccessClass) itd).getInverseValue( "DefinesType")).remove(this);
 					}
 				}
 
@@ -145,11 +145,11 @@ namespace com.solnero.ifctoolbox.ifc {
 						java.util.Iterator i=HasPropertySets.iterator();
 						while (i.hasNext()) {
 							IfcPropertySetDefinition ipsd;
-							if (((InternalAccessClass) (ipsd=((IfcPropertySetDefinition) i.next()))).b( "DefinesType")) {
-								if (((InternalAccessClass) ipsd).a( "DefinesType")==null) {
-									((InternalAccessClass) ipsd).a( "DefinesType",new SET());
+							if (((InternalAccessClass) (ipsd=((IfcPropertySetDefinition) i.next()))).hasInverse( "DefinesType")) {
+								if (((InternalAccessClass) ipsd).getInverseValue( "DefinesType")==null) {
+									((InternalAccessClass) ipsd).setInverseValue( "DefinesType",new SET());
 								}
-								((SET) ((InternalAccessClass) ipsd).a( "DefinesType")).add(this);
+								((SET) ((InternalAccessClass) ipsd).getInverseValue( "DefinesType")).add(this);
 							}
 						}
 					}
@@ -310,7 +310,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Assigns directly, like a(ArrayList): no change event and no type check, with
+				/// Assigns directly, like setParameterList(ArrayList): no change event and no type check, with
 				/// back-links added at the end.
 				/// </summary>
 				public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHistory.Ifc2x3 iohi, IfcLabel.Ifc2x3 ili1, IfcText.Ifc2x3 iti, IfcLabel.Ifc2x3 ili2, SET set, LIST list, IfcLabel.Ifc2x3 ili3, IfcLabel.Ifc2x3 ili4, IfcSwitchingDeviceTypeEnum.Ifc2x3 isdtei) {
@@ -329,12 +329,12 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				/// <summary>
 				/// Fills the attributes from a parsed parameter list. Indexes 0 to 9 follow the
-				/// step-file order, the same order as b(), c() and getStepLine, so the list needs
+				/// step-file order, the same order as getParameterTypes(), getParameterClasses() and getStepLine, so the list needs
 				/// at least ten entries. Fields are assigned directly, so no change event fires and
 				/// the collections skip the element type check. A value of the wrong type shows up
 				/// as a cast exception.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(java.util.ArrayList parameters) {
 					GlobalId=(IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
 					OwnerHistory=(IfcOwnerHistory.Ifc2x3) parameters.get(1);
 					Name=(IfcLabel.Ifc2x3) parameters.get(2);
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// Resets every attribute, inverse link, listener set and referencedObjects to
 				/// null. stepLineNumber is left as it is.
 				/// </summary>
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					changeListeners=null;
 					referencedObjects=null;
 					GlobalId=null;
@@ -375,9 +375,9 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				/// <summary>
 				/// Stores an inverse link by attribute name, and o must be a SET or null. Any name
-				/// not listed throws, so callers test it with b(string) first.
+				/// not listed throws, so callers test it with hasInverse(string) first.
 				/// </summary>
-				internal sealed override void a(string s, object o) {
+				internal sealed override void setInverseValue(string s, object o) {
 					if (s.Equals( "HasAssignments")) {
 						HasAssignments_Inverse=(SET) o;
 					}
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// Returns the stored inverse SET itself, not the new SET the public inverse
 				/// getters hand out. Unknown names throw.
 				/// </summary>
-				internal sealed override object a(string s) {
+				internal sealed override object getInverseValue(string s) {
 					if (s.Equals( "HasAssignments")) {
 						return HasAssignments_Inverse;
 					}
@@ -426,10 +426,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// True for exactly the names that a(string) and a(string, object) accept. Any
+				/// True for exactly the names that getInverseValue(string) and setInverseValue(string, object) accept. Any
 				/// other name gives false instead of throwing.
 				/// </summary>
-				internal sealed override bool b(string s) {
+				internal sealed override bool hasInverse(string s) {
 					if (s.Equals( "HasAssignments")) {
 						return true;
 					}
@@ -449,9 +449,9 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				/// <summary>
 				/// Attribute type names in step-file order. Positions must stay aligned with
-				/// a(ArrayList), c() and getStepLine.
+				/// setParameterList(ArrayList), getParameterClasses() and getStepLine.
 				/// </summary>
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[]{
 						"IfcGloballyUniqueId",
 						"IfcOwnerHistory",
@@ -467,11 +467,11 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// One class per attribute, in the same order as b(). Collections appear as the
-				/// plain SET and LIST classes, and their element types appear only in the b()
+				/// One class per attribute, in the same order as getParameterTypes(). Collections appear as the
+				/// plain SET and LIST classes, and their element types appear only in the getParameterTypes()
 				/// names.
 				/// </summary>
-				internal sealed override java.lang.Class[] c() {
+				internal sealed override java.lang.Class[] getParameterClasses() {
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcSwitchingDeviceTypeEnum.Ifc2x3>.Value };
 				}
 
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return s + ");";
 				}
 
-				internal sealed override void a(int i) {
+				internal sealed override void setStepLineNumber(int i) {
 					stepLineNumber=i;
 				}
 
@@ -507,11 +507,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList d() {
+				internal sealed override java.util.ArrayList getStepParameters() {
 					return referencedObjects;
 				}
 
-				internal sealed override void b(java.util.ArrayList list) {
+				internal sealed override void setStepParameters(java.util.ArrayList list) {
 					referencedObjects=list;
 				}
 
@@ -700,7 +700,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Inverse sets are filled only through a(string, object). Each getter returns a
+				/// Inverse sets are filled only through setInverseValue(string, object). Each getter returns a
 				/// new SET built from the stored one, or null when none was stored.
 				/// </summary>
 				public virtual SET getHasAssignments_Inverse() {
@@ -829,7 +829,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				/// <summary>
 				/// In this schema ApplicableOccurrence is an IfcIdentifier, not an IfcLabel as in
-				/// 2x3. That changes its setter, getter, parse cast, b() name and c() class.
+				/// 2x3. That changes its setter, getter, parse cast, getParameterTypes() name and getParameterClasses() class.
 				/// </summary>
 				protected internal IfcIdentifier.Ifc4 ApplicableOccurrence = null;
 
@@ -845,8 +845,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				/// <summary>
 				/// Nests, IsNestedBy, HasContext, Types and ReferencedBy exist only in this schema,
-				/// and ObjectTypeOf only in 2x3. The name tables in a(string), a(string, object)
-				/// and b(string) must list every inverse field.
+				/// and ObjectTypeOf only in 2x3. The name tables in getInverseValue(string), setInverseValue(string, object)
+				/// and hasInverse(string) must list every inverse field.
 				/// </summary>
 				protected internal SET Nests_Inverse = null;
 
@@ -870,11 +870,11 @@ namespace com.solnero.ifctoolbox.ifc {
 				private void addToDefinesType(IfcPropertySetDefinition.Ifc4 itd) {
 					// The b check comes first because a, as shown in this class, throws for names
 					// an object does not carry. A null property set is ignored.
-					if (itd!=null&&((InternalAccessClass) itd).b( "DefinesType")) {
-						if (((InternalAccessClass) itd).a( "DefinesType")==null) {
-							((InternalAccessClass) itd).a( "DefinesType",new SET());
+					if (itd!=null&&((InternalAccessClass) itd).hasInverse( "DefinesType")) {
+						if (((InternalAccessClass) itd).getInverseValue( "DefinesType")==null) {
+							((InternalAccessClass) itd).setInverseValue( "DefinesType",new SET());
 						}
-						((SET) ((InternalAccessClass) itd).a( "DefinesType")).add(this);
+						((SET) ((InternalAccessClass) itd).getInverseValue( "DefinesType")).add(this);
 					}
 				}
 
@@ -892,8 +892,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// Skipped when there is no DefinesType attribute or its set was never created.
 				/// </summary>
 				private void removeFromDefinesType(IfcPropertySetDefinition.Ifc4 itd) {
-					if (itd!=null&&((InternalAccessClass) itd).b( "DefinesType")&&((InternalAccessClass) itd).a( "DefinesType")!=null) {
-						((SET) ((InternalAccessClass) itd).a( "DefinesType")).remove(this);
+					if (itd!=null&&((InternalAccessClass) itd).hasInverse( "DefinesType")&&((InternalAccessClass) itd).getInverseValue( "DefinesType")!=null) {
+						((SET) ((InternalAccessClass) itd).getInverseValue( "DefinesType")).remove(this);
 					}
 				}
 
@@ -916,11 +916,11 @@ namespace com.solnero.ifctoolbox.ifc {
 						java.util.Iterator i=HasPropertySets.iterator();
 						while (i.hasNext()) {
 							IfcPropertySetDefinition ipsd;
-							if (((InternalAccessClass) (ipsd=((IfcPropertySetDefinition) i.next()))).b( "DefinesType")) {
-								if (((InternalAccessClass) ipsd).a( "DefinesType")==null) {
-									((InternalAccessClass) ipsd).a( "DefinesType",new SET());
+							if (((InternalAccessClass) (ipsd=((IfcPropertySetDefinition) i.next()))).hasInverse( "DefinesType")) {
+								if (((InternalAccessClass) ipsd).getInverseValue( "DefinesType")==null) {
+									((InternalAccessClass) ipsd).setInverseValue( "DefinesType",new SET());
 								}
-								((SET) ((InternalAccessClass) ipsd).a( "DefinesType")).add(this);
+								((SET) ((InternalAccessClass) ipsd).getInverseValue( "DefinesType")).add(this);
 							}
 						}
 					}
@@ -1091,10 +1091,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Indexes 0 to 9 follow step-file order and must match b(), c() and getStepLine.
+				/// Indexes 0 to 9 follow step-file order and must match getParameterTypes(), getParameterClasses() and getStepLine.
 				/// There are no events or type checks, and a wrong type throws a cast exception.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(java.util.ArrayList parameters) {
 					GlobalId=(IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					OwnerHistory=(IfcOwnerHistory.Ifc4) parameters.get(1);
 					Name=(IfcLabel.Ifc4) parameters.get(2);
@@ -1111,7 +1111,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// stepLineNumber is left as it is, and everything else becomes null.
 				/// </summary>
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					changeListeners=null;
 					referencedObjects=null;
 					GlobalId=null;
@@ -1138,7 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// o must be a SET or null, and unknown names throw.
 				/// </summary>
-				internal sealed override void a(string s, object o) {
+				internal sealed override void setInverseValue(string s, object o) {
 					if (s.Equals( "HasAssignments")) {
 						HasAssignments_Inverse=(SET) o;
 					}
@@ -1175,7 +1175,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// Returns the stored SET itself, not a new one.
 				/// </summary>
-				internal sealed override object a(string s) {
+				internal sealed override object getInverseValue(string s) {
 					if (s.Equals( "HasAssignments")) {
 						return HasAssignments_Inverse;
 					}
@@ -1210,10 +1210,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Accepts exactly the names handled by the two a(string) overloads, and gives
+				/// Accepts exactly the names handled by the two getInverseValue(string) overloads, and gives
 				/// false for any other.
 				/// </summary>
-				internal sealed override bool b(string s) {
+				internal sealed override bool hasInverse(string s) {
 					if (s.Equals( "HasAssignments")) {
 						return true;
 					}
@@ -1244,10 +1244,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Position 4 is IfcIdentifier in this schema. Order must match c(), a(ArrayList)
+				/// Position 4 is IfcIdentifier in this schema. Order must match getParameterClasses(), setParameterList(ArrayList)
 				/// and getStepLine.
 				/// </summary>
-				internal sealed override string[] b() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[]{
 						"IfcGloballyUniqueId",
 						"IfcOwnerHistory",
@@ -1262,7 +1262,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					};
 				}
 
-				internal sealed override java.lang.Class[] c() {
+				internal sealed override java.lang.Class[] getParameterClasses() {
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcSwitchingDeviceTypeEnum.Ifc4>.Value };
 				}
 
@@ -1281,7 +1281,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					return s + ");";
 				}
 
-				internal sealed override void a(int i) {
+				internal sealed override void setStepLineNumber(int i) {
 					stepLineNumber=i;
 				}
 
@@ -1292,11 +1292,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList d() {
+				internal sealed override java.util.ArrayList getStepParameters() {
 					return referencedObjects;
 				}
 
-				internal sealed override void b(java.util.ArrayList list) {
+				internal sealed override void setStepParameters(java.util.ArrayList list) {
 					referencedObjects=list;
 				}
 
@@ -1473,7 +1473,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Filled only through a(string, object). Getters return a new SET or null.
+				/// Filled only through setInverseValue(string, object). Getters return a new SET or null.
 				/// </summary>
 				public virtual SET getHasAssignments_Inverse() {
 					if (HasAssignments_Inverse!=null) {

@@ -143,7 +143,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 internal sealed override void setParameterList(ArrayList arrayList) {
                     // The list must hold Name at index 0 and StyleOfSymbol at index 1, the same
-                    // order as getParameterTypes and getAttributeTypes. A shorter list throws,
+                    // order as getParameterTypes and getParameterClasses. A shorter list throws,
                     // and a wrong element type fails the cast.
                     this.Name = (IfcLabel.Ifc2x3)arrayList.get(0);
                     this.StyleOfSymbol = (IfcSymbolStyleSelect.Ifc2x3)arrayList.get(1);
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(186)]
                 internal sealed override string[] getParameterTypes() {
-                    // The names and order here must match getAttributeTypes and the indices read
+                    // The names and order here must match getParameterClasses and the indices read
                     // in setParameterList.
                     return new string[] {
                             "IfcLabel", 
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(194)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] getAttributeTypes() {
+                internal sealed override Class[] getParameterClasses() {
                     return new Class[] {
                             ClassLiteral<IfcLabel.Ifc2x3>.Value, 
                             ClassLiteral<IfcSymbolStyleSelect.Ifc2x3>.Value};
@@ -234,12 +234,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList getList() {
+                internal sealed override ArrayList getStepParameters() {
                     return this.stepParameters;
                 }
                 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setList(ArrayList arrayList) {
+                internal sealed override void setStepParameters(ArrayList arrayList) {
                     this.stepParameters = arrayList;
                 }
                 

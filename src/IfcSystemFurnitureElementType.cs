@@ -118,13 +118,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The cast comes before the null test, but casting null does not throw, and
 					// the && guard below stops any call on a null target.
 					InternalAccessClass target = (InternalAccessClass)definition;
-					if (definition != null && target.b("DefinesType"))
+					if (definition != null && target.hasInverse("DefinesType"))
 					{
-						if (target.a("DefinesType") == null)
+						if (target.getInverseValue("DefinesType") == null)
 						{
-							target.a("DefinesType", new SET());
+							target.setInverseValue("DefinesType", new SET());
 						}
-						((SET)target.a("DefinesType")).add(this);
+						((SET)target.getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -153,9 +153,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 definition)
 				{
 					InternalAccessClass target = (InternalAccessClass)definition;
-					if (definition != null && target.b("DefinesType") && target.a("DefinesType") != null)
+					if (definition != null && target.hasInverse("DefinesType") && target.getInverseValue("DefinesType") != null)
 					{
-						((SET)target.a("DefinesType")).remove((object)this);
+						((SET)target.getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Rebuilds the DefinesType back-links for the whole current set. It is used by the
 				/// paths that assign the field directly (copy constructor, setParameters,
-				/// a(ArrayList)) instead of going through setHasPropertySets. It does not first
+				/// setParameterList(ArrayList)) instead of going through setHasPropertySets. It does not first
 				/// remove old links.
 				/// </summary>
 				private void initDefinesTypeInverses()
@@ -185,13 +185,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							InternalAccessClass current = (InternalAccessClass)(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next();
-							if (current.b("DefinesType"))
+							if (current.hasInverse("DefinesType"))
 							{
-								if (current.a("DefinesType") == null)
+								if (current.getInverseValue("DefinesType") == null)
 								{
-									current.a("DefinesType", new SET());
+									current.setInverseValue("DefinesType", new SET());
 								}
-								((SET)current.a("DefinesType")).add(this);
+								((SET)current.getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -388,10 +388,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Positional load: indexes 0 to 8 must follow the attribute order of b() and c().
+				/// Positional load: indexes 0 to 8 must follow the attribute order of getParameterTypes() and getParameterClasses().
 				/// A shorter list throws from get, and a wrong element type throws at the cast.
 				/// </summary>
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// and all inverse sets. It does not remove this type from the DefinesType
 				/// collections of its property sets.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.storedObjects = null;
@@ -433,9 +433,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Stores one inverse collection by its attribute name. The match is ordinal and
 				/// case-sensitive. An unknown name prints a stack trace and then throws, so callers
-				/// should check it with b(string) first.
+				/// should check it with hasInverse(string) first.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName.Equals("HasAssignments", StringComparison.Ordinal))
 					{
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the live inverse field itself, not a copy, unlike the public
 				/// get..._Inverse methods. Callers that add to it change this object's state.
 				/// </summary>
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("HasAssignments", StringComparison.Ordinal))
 					{
@@ -499,19 +499,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Must list exactly the names that a(string) and a(string, object) handle, or a
+				/// Must list exactly the names that getInverseValue(string) and setInverseValue(string, object) handle, or a
 				/// name accepted here would throw there.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return attributeName.Equals("HasAssignments", StringComparison.Ordinal) || attributeName.Equals("IsDecomposedBy", StringComparison.Ordinal) || attributeName.Equals("Decomposes", StringComparison.Ordinal) || attributeName.Equals("HasAssociations", StringComparison.Ordinal) || attributeName.Equals("ObjectTypeOf", StringComparison.Ordinal);
 				}
 
 				/// <summary>
 				/// Schema type names of the explicit attributes, in positional order; kept in step
-				/// with c() and a(ArrayList).
+				/// with getParameterClasses() and setParameterList(ArrayList).
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Runtime classes for the same nine positions. Owner history is given as the
 				/// concrete Instance class, while the other entries are given as interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Sets the number used in this object's own line and in references to it. The
 				/// number is assigned from outside, not here.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -652,14 +652,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The stored-object list is only held and handed back here. It is cleared by a().
+				/// The stored-object list is only held and handed back here. It is cleared by reset().
 				/// </summary>
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.storedObjects;
 				}
 
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.storedObjects = objects;
 				}
@@ -1218,13 +1218,13 @@ namespace com.solnero.ifctoolbox.ifc
 				private void addDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
 				{
 					InternalAccessClass target = (InternalAccessClass)definition;
-					if (definition != null && target.b("DefinesType"))
+					if (definition != null && target.hasInverse("DefinesType"))
 					{
-						if (target.a("DefinesType") == null)
+						if (target.getInverseValue("DefinesType") == null)
 						{
-							target.a("DefinesType", new SET());
+							target.setInverseValue("DefinesType", new SET());
 						}
-						((SET)target.a("DefinesType")).add(this);
+						((SET)target.getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -1253,9 +1253,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
 				{
 					InternalAccessClass target = (InternalAccessClass)definition;
-					if (definition != null && target.b("DefinesType") && target.a("DefinesType") != null)
+					if (definition != null && target.hasInverse("DefinesType") && target.getInverseValue("DefinesType") != null)
 					{
-						((SET)target.a("DefinesType")).remove((object)this);
+						((SET)target.getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -1274,7 +1274,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Rebuilds the DefinesType back-links for the whole current set. It is used by the
 				/// paths that assign the field directly (copy constructor, setParameters,
-				/// a(ArrayList)) instead of going through setHasPropertySets. It does not first
+				/// setParameterList(ArrayList)) instead of going through setHasPropertySets. It does not first
 				/// remove old links.
 				/// </summary>
 				private void initDefinesTypeInverses()
@@ -1285,13 +1285,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							InternalAccessClass current = (InternalAccessClass)(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next();
-							if (current.b("DefinesType"))
+							if (current.hasInverse("DefinesType"))
 							{
-								if (current.a("DefinesType") == null)
+								if (current.getInverseValue("DefinesType") == null)
 								{
-									current.a("DefinesType", new SET());
+									current.setInverseValue("DefinesType", new SET());
 								}
-								((SET)current.a("DefinesType")).add(this);
+								((SET)current.getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1500,10 +1500,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Positional load: indexes 0 to 9 must follow the attribute order of b() and c().
+				/// Positional load: indexes 0 to 9 must follow the attribute order of getParameterTypes() and getParameterClasses().
 				/// Index 9 is the predefined type, which the older schema does not have.
 				/// </summary>
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1523,7 +1523,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// and all inverse sets. It does not remove this type from the DefinesType
 				/// collections of its property sets.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.storedObjects = null;
@@ -1553,7 +1553,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// case-sensitive. The Ifc4 list adds Nests, IsNestedBy, HasContext, Types and
 				/// ReferencedBy. An unknown name throws.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName.Equals("HasAssignments", StringComparison.Ordinal))
 					{
@@ -1609,7 +1609,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the live inverse field itself, not a copy, unlike the public
 				/// get..._Inverse methods. Callers that add to it change this object's state.
 				/// </summary>
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName.Equals("HasAssignments", StringComparison.Ordinal))
 					{
@@ -1653,10 +1653,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Must list exactly the names that a(string) and a(string, object) handle, or a
+				/// Must list exactly the names that getInverseValue(string) and setInverseValue(string, object) handle, or a
 				/// name accepted here would throw there.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return attributeName.Equals("HasAssignments", StringComparison.Ordinal) || attributeName.Equals("Nests", StringComparison.Ordinal) || attributeName.Equals("IsNestedBy", StringComparison.Ordinal) || attributeName.Equals("HasContext", StringComparison.Ordinal) || attributeName.Equals("IsDecomposedBy", StringComparison.Ordinal) || attributeName.Equals("Decomposes", StringComparison.Ordinal) || attributeName.Equals("HasAssociations", StringComparison.Ordinal) || attributeName.Equals("Types", StringComparison.Ordinal) || attributeName.Equals("ReferencedBy", StringComparison.Ordinal);
 				}
@@ -1665,7 +1665,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Schema type names of the explicit attributes, in positional order. There are ten
 				/// entries, with the enum last.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1686,7 +1686,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Runtime classes for the same ten positions. Owner history is given as the
 				/// concrete Instance class, while the other entries are given as interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -1797,7 +1797,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Sets the number used in this object's own line and in references to it.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1812,14 +1812,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The stored-object list is only held and handed back here. It is cleared by a().
+				/// The stored-object list is only held and handed back here. It is cleared by reset().
 				/// </summary>
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.storedObjects;
 				}
 
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.storedObjects = objects;
 				}

@@ -344,11 +344,11 @@ namespace com.solnero.ifctoolbox.ifc
 
         /// <summary>
         /// This reads the attributes by position: index 0 is ProfileType and index 12 is
-        /// CentreOfGravityInY. The order must match b(), c() and getStepLine(). A list shorter than
+        /// CentreOfGravityInY. The order must match getParameterTypes(), getParameterClasses() and getStepLine(). A list shorter than
         /// 13 entries fails on get(), and a wrong element type fails on the cast. No change event
         /// is fired.
         /// </summary>
-        internal sealed override void a(global::java.util.ArrayList values)
+        internal sealed override void setParameterList(global::java.util.ArrayList values)
         {
             ProfileType = (com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)values.get(0);
             ProfileName = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)values.get(1);
@@ -369,7 +369,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Every reference is cleared, including listeners and referenced objects. The step line
         /// number is kept.
         /// </summary>
-        internal sealed override void a()
+        internal sealed override void reset()
         {
             changeListeners = null;
             referencedObjects = null;
@@ -392,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// The 2x3 profile has no inverse attributes, so any name is rejected with a
         /// RuntimeException.
         /// </summary>
-        internal sealed override void a(string name, object value)
+        internal sealed override void setInverseValue(string name, object value)
         {
             string message = (new java.lang.StringBuilder()).append("Unknown inverse attribute: ").append(name).toString();
             throw new java.lang.RuntimeException(message);
@@ -401,7 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// <summary>
         /// Reading any inverse attribute fails for the same reason.
         /// </summary>
-        internal sealed override object a(string name)
+        internal sealed override object getInverseValue(string name)
         {
             string message = (new java.lang.StringBuilder()).append("Unknown inverse attribute: ").append(name).toString();
             throw new java.lang.RuntimeException(message);
@@ -410,21 +410,21 @@ namespace com.solnero.ifctoolbox.ifc
         /// <summary>
         /// No name is an inverse attribute in 2x3.
         /// </summary>
-        internal sealed override bool b(string name)
+        internal sealed override bool hasInverse(string name)
         {
           return false;
         }
 
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
             // There is one type name per attribute, in the same positions as the values read by
-            // a(ArrayList). The 2x3 list has 13 entries.
+            // setParameterList(ArrayList). The 2x3 list has 13 entries.
             return new string[] { "IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure", "IfcPositiveLengthMeasure" };
         }
 
-        internal sealed override global::java.lang.Class[] c()
+        internal sealed override global::java.lang.Class[] getParameterClasses()
         {
-            // These are the expected classes by attribute position, matching b(). Position expects
+            // These are the expected classes by attribute position, matching getParameterTypes(). Position expects
             // the concrete placement Instance class rather than the interface.
             return new global::java.lang.Class[]
             {
@@ -447,8 +447,8 @@ namespace com.solnero.ifctoolbox.ifc
         public override string getStepLine()
         {
           // The line starts with "#", the line number and "= ", then the entity keyword.
-          // Attributes follow in the same order as the value list read in by a(ArrayList), b() and
-          // c(). For example, line 12 with only Depth 200 set gives "#12=
+          // Attributes follow in the same order as the value list read in by setParameterList(ArrayList), getParameterTypes() and
+          // getParameterClasses(). For example, line 12 with only Depth 200 set gives "#12=
           // IFCTSHAPEPROFILEDEF($,$,$,200,$,$,$,$,$,$,$,$,$);", assuming the measure writes itself
           // as "200".
           string s = (new java.lang.StringBuilder()).append("#").append(stepLineNumber).append("= ").toString() + ("IFCTSHAPEPROFILEDEF(");
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// The number is used by getStepLine(), getStepParameter() and toString(). It stays 0 until
         /// set.
         /// </summary>
-        internal sealed override void a(int lineNumber)
+        internal sealed override void setStepLineNumber(int lineNumber)
         {
             stepLineNumber = lineNumber;
         }
@@ -583,14 +583,14 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         /// <summary>
-        /// This returns the stored list itself, or null when none has been set or after a().
+        /// This returns the stored list itself, or null when none has been set or after reset().
         /// </summary>
-        internal sealed override global::java.util.ArrayList d()
+        internal sealed override global::java.util.ArrayList getStepParameters()
         {
             return referencedObjects;
         }
 
-        internal sealed override void b(global::java.util.ArrayList objects)
+        internal sealed override void setStepParameters(global::java.util.ArrayList objects)
         {
             referencedObjects = objects;
         }
@@ -1091,10 +1091,10 @@ namespace com.solnero.ifctoolbox.ifc
         /// <summary>
         /// This reads the attributes by position: index 0 is ProfileType and index 11 is
         /// FlangeSlope. Ifc4 has 12 attributes, with no CentreOfGravityInY. The order must match
-        /// b(), c() and getStepLine(). The three radii are non-negative measures here, not positive
+        /// getParameterTypes(), getParameterClasses() and getStepLine(). The three radii are non-negative measures here, not positive
         /// ones.
         /// </summary>
-        internal sealed override void a(global::java.util.ArrayList values)
+        internal sealed override void setParameterList(global::java.util.ArrayList values)
         {
             ProfileType = (com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)values.get(0);
             ProfileName = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)values.get(1);
@@ -1114,7 +1114,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Along with the attributes and listeners, this clears both inverse sets. The step line
         /// number is kept.
         /// </summary>
-        internal sealed override void a()
+        internal sealed override void reset()
         {
             changeListeners = null;
             referencedObjects = null;
@@ -1138,7 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Only "HasExternalReference" and "HasProperties" are accepted. Names are compared
         /// case-sensitively, and any other name throws. The value must be a SET or the cast fails.
         /// </summary>
-        internal sealed override void a(string name, object value)
+        internal sealed override void setInverseValue(string name, object value)
         {
             if (java.lang.String.instancehelper_equals(name, (object) "HasExternalReference"))
             {
@@ -1159,7 +1159,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// This returns the stored inverse set, which is null if it was never set. An unknown name
         /// throws, just as the setter does.
         /// </summary>
-        internal sealed override object a(string name)
+        internal sealed override object getInverseValue(string name)
         {
             if (java.lang.String.instancehelper_equals(name, (object) "HasExternalReference"))
             {
@@ -1174,10 +1174,10 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         /// <summary>
-        /// This is true only for the two inverse names that a(string, object) accepts. The two
+        /// This is true only for the two inverse names that setInverseValue(string, object) accepts. The two
         /// lists must stay in step.
         /// </summary>
-        internal sealed override bool b(string name)
+        internal sealed override bool hasInverse(string name)
         {
             if (java.lang.String.instancehelper_equals(name, (object) "HasExternalReference"))
             {
@@ -1190,16 +1190,16 @@ namespace com.solnero.ifctoolbox.ifc
             return false;
         }
 
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
             // There are 12 type names in attribute order. Positions 7 to 9 are
             // IfcNonNegativeLengthMeasure.
             return new string[] { "IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcPlaneAngleMeasure", "IfcPlaneAngleMeasure" };
         }
 
-        internal sealed override global::java.lang.Class[] c()
+        internal sealed override global::java.lang.Class[] getParameterClasses()
         {
-            // These classes must line up position by position with b() and a(ArrayList).
+            // These classes must line up position by position with getParameterTypes() and setParameterList(ArrayList).
             return new global::java.lang.Class[]
             {
                 global::ikvm.@internal.ClassLiteral<IfcProfileTypeEnum.Ifc4>.Value,
@@ -1325,7 +1325,7 @@ namespace com.solnero.ifctoolbox.ifc
           return s + (");");
         }
 
-        internal sealed override void a(int lineNumber)
+        internal sealed override void setStepLineNumber(int lineNumber)
         {
             stepLineNumber = lineNumber;
         }
@@ -1335,12 +1335,12 @@ namespace com.solnero.ifctoolbox.ifc
             return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
         }
 
-        internal sealed override global::java.util.ArrayList d()
+        internal sealed override global::java.util.ArrayList getStepParameters()
         {
             return referencedObjects;
         }
 
-        internal sealed override void b(global::java.util.ArrayList objects)
+        internal sealed override void setStepParameters(global::java.util.ArrayList objects)
         {
             referencedObjects = objects;
         }

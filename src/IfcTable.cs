@@ -77,12 +77,12 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 59, 131, 146, 179 })]
                 private void linkRow(global::com.solnero.ifctoolbox.ifc.IfcTableRow.Ifc2x3 row)
                 {
-                    // A null row is skipped; the row's a("OfTable", ...) is called with this table
-                    // only when its b("OfTable") returns true, otherwise the row is left
+                    // A null row is skipped; the row's setInverseValue("OfTable", ...) is called with this table
+                    // only when its hasInverse("OfTable") returns true, otherwise the row is left
                     // untouched.
-                    if (row == null || !(((InternalAccessClass)(object)row).b("OfTable")))
+                    if (row == null || !(((InternalAccessClass)(object)row).hasInverse("OfTable")))
                         return;
-                    ((InternalAccessClass)(object)row).a("OfTable", this);
+                    ((InternalAccessClass)(object)row).setInverseValue("OfTable", this);
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -111,9 +111,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Mirrors linkRow but passes null, so the row no longer points at any table.
                     // It is static because it never reads this table's state.
-                    if (row == null || !(((InternalAccessClass)(object)row).b("OfTable")))
+                    if (row == null || !(((InternalAccessClass)(object)row).hasInverse("OfTable")))
                         return;
-                    ((InternalAccessClass)(object)row).a("OfTable", null);
+                    ((InternalAccessClass)(object)row).setInverseValue("OfTable", null);
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -148,9 +148,9 @@ namespace com.solnero.ifctoolbox.ifc
                         global::com.solnero.ifctoolbox.ifc.IfcTableRow row;
                         // Unlike linkRow there is no null check here, so a null element in Rows
                         // throws a NullReferenceException.
-                        if (!(((InternalAccessClass)(object)(row = (global::com.solnero.ifctoolbox.ifc.IfcTableRow)(object)iterator.next())).b("OfTable")))
+                        if (!(((InternalAccessClass)(object)(row = (global::com.solnero.ifctoolbox.ifc.IfcTableRow)(object)iterator.next())).hasInverse("OfTable")))
                             continue;
-                        ((InternalAccessClass)(object)row).a("OfTable", this);
+                        ((InternalAccessClass)(object)row).setInverseValue("OfTable", this);
                     }
                 }
 
@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                // Returns 0 until a(int) assigns a number.
+                // Returns 0 until setStepLineNumber(int) assigns a number.
                 public override int getStepLineNumber()
                 {
                     return stepLineNumber;
@@ -244,10 +244,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 91, 114, 114, 104 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Fills the fields from a positional parameter list. Index 0 is the name and
-                    // index 1 the rows, matching the order in b() and c(). The list must have at
+                    // index 1 the rows, matching the order in getParameterTypes() and getParameterClasses(). The list must have at
                     // least two entries or get throws.
                     Name = (global::com.solnero.step.core.STRING)(object)parameters.get(0);
                     Rows = (global::com.solnero.step.core.LIST)(object)parameters.get(1);
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
                     linkAllRows();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference, including listeners and the clone list.
                     // stepLineNumber is kept.
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(226)]
-                internal sealed override void a(string attribute, object value)
+                internal sealed override void setInverseValue(string attribute, object value)
                 {
                     // This entity declares no inverse attributes, so every name is rejected with a
                     // RuntimeException.
@@ -277,14 +277,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(234)]
-                internal sealed override object a(string attribute)
+                internal sealed override object getInverseValue(string attribute)
                 {
                     // Same as the setter: no inverse attribute can be read from a table.
                     string message = "Unknown inverse attribute: " + attribute;
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string attribute)
+                internal sealed override bool hasInverse(string attribute)
                 {
                     // Returns false for every name, which agrees with the two accessors above that
                     // always throw.
@@ -292,18 +292,18 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(264)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Attribute type names in parameter order. They must stay in step with c() and
-                    // with the indices read in a(ArrayList).
+                    // Attribute type names in parameter order. They must stay in step with getParameterClasses() and
+                    // with the indices read in setParameterList(ArrayList).
                     return new string[] { "STRING", "LIST<IfcTableRow>" };
                 }
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(272)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime classes in the same order as b(). The row list is reported only as
+                    // Runtime classes in the same order as getParameterTypes(). The row list is reported only as
                     // LIST, without its element type.
                     return new global::java.lang.Class[] { global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.STRING).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.step.core.LIST).TypeHandle) };
                 }
@@ -341,7 +341,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return (result + ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // Stores the number that getStepLine and getStepParameter write after "#".
                     stepLineNumber = lineNumber;
@@ -358,14 +358,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
-                    // Returns the stored clone list, which a() resets to null.
+                    // Returns the stored clone list, which reset() resets to null.
                     return cloneList;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     // Stores the list reference as given, without copying it.
                     cloneList = list;
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcTableRow$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.LIST Rows;
 
-                // Third attribute, after Name and Rows. Its place in a(ArrayList), b(), c() and
+                // Third attribute, after Name and Rows. Its place in setParameterList(ArrayList), getParameterTypes(), getParameterClasses() and
                 // getStepLine has to match.
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcTableColumn$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.LIST Columns;
@@ -650,11 +650,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 125, 131, 146, 179 })]
                 private void linkRow(global::com.solnero.ifctoolbox.ifc.IfcTableRow.Ifc4 row)
                 {
-                    // A null row is skipped; the row's a("OfTable", ...) is called with this table
-                    // only when its b("OfTable") returns true.
-                    if (row == null || !(((InternalAccessClass)(object)row).b("OfTable")))
+                    // A null row is skipped; the row's setInverseValue("OfTable", ...) is called with this table
+                    // only when its hasInverse("OfTable") returns true.
+                    if (row == null || !(((InternalAccessClass)(object)row).hasInverse("OfTable")))
                         return;
-                    ((InternalAccessClass)(object)row).a("OfTable", this);
+                    ((InternalAccessClass)(object)row).setInverseValue("OfTable", this);
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -680,9 +680,9 @@ namespace com.solnero.ifctoolbox.ifc
                 private static void unlinkRow(global::com.solnero.ifctoolbox.ifc.IfcTableRow.Ifc4 row)
                 {
                     // Mirrors linkRow but passes null, so the row no longer points at any table.
-                    if (row == null || !(((InternalAccessClass)(object)row).b("OfTable")))
+                    if (row == null || !(((InternalAccessClass)(object)row).hasInverse("OfTable")))
                         return;
-                    ((InternalAccessClass)(object)row).a("OfTable", null);
+                    ((InternalAccessClass)(object)row).setInverseValue("OfTable", null);
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -714,9 +714,9 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         global::com.solnero.ifctoolbox.ifc.IfcTableRow row;
                         // A null element throws a NullReferenceException here.
-                        if (!(((InternalAccessClass)(object)(row = (global::com.solnero.ifctoolbox.ifc.IfcTableRow)(object)iterator.next())).b("OfTable")))
+                        if (!(((InternalAccessClass)(object)(row = (global::com.solnero.ifctoolbox.ifc.IfcTableRow)(object)iterator.next())).hasInverse("OfTable")))
                             continue;
-                        ((InternalAccessClass)(object)row).a("OfTable", this);
+                        ((InternalAccessClass)(object)row).setInverseValue("OfTable", this);
                     }
                 }
 
@@ -818,7 +818,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 148, 114, 114, 114, 104 })]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // Positional fill: index 0 is the label, 1 the rows and 2 the columns. The
                     // list needs at least three entries.
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
                     linkAllRows();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Clears every reference, including listeners and the clone list.
                     // stepLineNumber is kept.
@@ -841,7 +841,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(797)]
-                internal sealed override void a(string attribute, object value)
+                internal sealed override void setInverseValue(string attribute, object value)
                 {
                     // This entity has no inverse attributes, so every name is rejected.
                     string message = "Unknown inverse attribute: " + attribute;
@@ -850,24 +850,24 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(805)]
-                internal sealed override object a(string attribute)
+                internal sealed override object getInverseValue(string attribute)
                 {
                     // No inverse attribute can be read either.
                     string message = "Unknown inverse attribute: " + attribute;
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string attribute)
+                internal sealed override bool hasInverse(string attribute)
                 {
                     // Always false, which agrees with the accessors above that always throw.
                     return false;
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(835)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Type names in parameter order: label, rows, columns. They must match c() and
-                    // a(ArrayList).
+                    // Type names in parameter order: label, rows, columns. They must match getParameterClasses() and
+                    // setParameterList(ArrayList).
                     return new string[]
 			        {
 					"IfcLabel",
@@ -878,9 +878,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(843)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
-                    // Same order as b(). Both lists are reported only as LIST.
+                    // Same order as getParameterTypes(). Both lists are reported only as LIST.
                     return new global::java.lang.Class[]
 			        {
 					global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4).TypeHandle),
@@ -929,7 +929,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return str + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -944,13 +944,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return cloneList;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list)
+                internal sealed override void setStepParameters(global::java.util.ArrayList list)
                 {
                     cloneList = list;
                 }

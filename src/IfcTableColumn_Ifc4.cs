@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Unit = iui;
 					ReferencePath = iri;
 				}
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					Identifier = (IfcIdentifier.Ifc4)arrayList.get(0);
 					Name = (IfcLabel.Ifc4)arrayList.get(1);
@@ -124,7 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Unit = (IfcUnit.Ifc4)arrayList.get(3);
 					ReferencePath = (IfcReference.Ifc4)arrayList.get(4);
 				}
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					linkedObjects = null;
@@ -134,25 +134,25 @@ namespace com.solnero.ifctoolbox.ifc
 					Unit = null;
 					ReferencePath = null;
 				}
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(message);
 				}
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(message);
 				}
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcIdentifier", "IfcLabel", "IfcText", "IfcUnit", "IfcReference" };
 				}
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcUnit.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcReference.Ifc4.Instance>.Value };
 				}
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 					stepLine += ReferencePath != null ? ((RootInterface)ReferencePath).getStepParameter(false) : "$";
 					return stepLine + ");";
 				}
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -174,11 +174,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new StringBuilder("#").append(stepLineNumber).toString();
 				}
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					linkedObjects = arrayList;
 				}

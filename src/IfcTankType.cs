@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.HashSet changeListeners;
 
 				// Number used in "#n" references and at the start of this record's exchange-file
-				// line. It stays 0 until a(int) assigns it.
+				// line. It stays 0 until setStepLineNumber(int) assigns it.
 				private int stepLineNumber;
 
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -159,7 +159,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 ElementType;
 				protected internal IfcTankTypeEnum.Ifc2x3 PredefinedType;
 
-				// The inverse sets below are assigned by name through a(string, object). Only the
+				// The inverse sets below are assigned by name through setInverseValue(string, object). Only the
 				// relationship records fill them, never this class's own setters.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -186,19 +186,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Adds this record to the property set's "DefinesType" inverse. Null arguments are
 				// ignored, and so are property sets that do not report a "DefinesType" inverse
-				// through b(string). The b check comes first because a(string) throws on an
+				// through hasInverse(string). The b check comes first because getInverseValue(string) throws on an
 				// unknown inverse name. The inverse SET is created on first use.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
 				private void addToDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((com.solnero.step.core.CloneableObject)(object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 
@@ -228,9 +228,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220 })]
 				private void removeFromDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -267,13 +267,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition propertySet;
 							// The element is cast before the "DefinesType" check, so every element
 							// must be a property set record.
-							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((com.solnero.step.core.CloneableObject)(object)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -508,14 +508,14 @@ namespace com.solnero.ifctoolbox.ifc
 					linkPropertySetsToType();
 				}
 
-				// Positional loader. Index 0 to 9 follow the order of b() and c(): GlobalId,
+				// Positional loader. Index 0 to 9 follow the order of getParameterTypes() and getParameterClasses(): GlobalId,
 				// OwnerHistory, Name, Description, ApplicableOccurrence, HasPropertySets,
 				// RepresentationMaps, Tag, ElementType, PredefinedType. The list must hold at
 				// least ten entries, or get throws. A null entry leaves that attribute unset.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.get(1);
@@ -533,9 +533,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Drops every reference this record holds, including listeners, the list returned
-				// by d(), and all inverse sets. Property sets that still list this record in their
+				// by getStepParameters(), and all inverse sets. Property sets that still list this record in their
 				// "DefinesType" inverse are not touched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -558,10 +558,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets an inverse attribute by its schema name, without the "_Inverse" suffix. A
 				// name this record does not have throws a RuntimeException, so callers that are
-				// unsure check b(string) first.
+				// unsure check hasInverse(string) first.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// unknown name throws, as in the setter.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -628,7 +628,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// of throwing.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Schema type names of the ten explicit attributes, in loader order. Name,
 				// ApplicableOccurrence, Tag and ElementType all map to IfcLabel in this edition.
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[10]
 					{
@@ -673,11 +673,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Runtime classes matching b() entry by entry. The OwnerHistory entry names the
+				// Runtime classes matching getParameterTypes() entry by entry. The OwnerHistory entry names the
 				// Instance class rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[10]
 					{
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override string getStepLine()
 				{
-					// The prefix always carries the current line number, so a(int) must be called
+					// The prefix always carries the current line number, so setStepLineNumber(int) must be called
 					// before writing, or every line starts with "#0=".
 					string stepLine = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCTANKTYPE(");
 					if ((object)GlobalId != null)
@@ -798,7 +798,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Assigns the number used by getStepLine, getStepParameter and toString.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -813,13 +813,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}
@@ -1553,14 +1553,14 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcTankType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcFlowStorageDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowStorageDeviceType, IfcTankType
 			{
 				// Instance for the Ifc4 edition. It has the same ten-attribute order as the Ifc2x3
-				// class, shared by the positional loader, b(), c() and getStepLine.
+				// class, shared by the positional loader, getParameterTypes(), getParameterClasses() and getStepLine.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 
-				// Stays 0 until a(int) sets it, and it prefixes every "#n" this record writes.
+				// Stays 0 until setStepLineNumber(int) sets it, and it prefixes every "#n" this record writes.
 				private int stepLineNumber;
 
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -1586,7 +1586,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 ElementType;
 				protected internal IfcTankTypeEnum.Ifc4 PredefinedType;
 
-				// The inverse sets are filled by name through a(string, object) from the
+				// The inverse sets are filled by name through setInverseValue(string, object) from the
 				// relationship records.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -1622,19 +1622,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Ignores null arguments and property sets with no "DefinesType" inverse. The b
-				// check avoids the exception a(string) throws for unknown names. The inverse SET
+				// check avoids the exception getInverseValue(string) throws for unknown names. The inverse SET
 				// is created on first use.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
 				private void addToDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((com.solnero.step.core.CloneableObject)(object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 
@@ -1659,9 +1659,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220 })]
 				private void removeFromDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -1693,13 +1693,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition propertySet;
-							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+								if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add((com.solnero.step.core.CloneableObject)(object)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -1924,7 +1924,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.get(1);
@@ -1941,7 +1941,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops all references this record holds, including the nine inverse sets. The
 				// DefinesType inverses on linked property sets are left untouched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -1970,7 +1970,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// including the Ifc2x3-only "ObjectTypeOf".
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2025,7 +2025,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2070,7 +2070,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Non-throwing check for the nine Ifc4 inverse names.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2114,7 +2114,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Slot 4 is IfcIdentifier in this edition. Otherwise the table matches the Ifc2x3
 				// one.
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[10]
 					{
@@ -2133,7 +2133,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[10]
 					{
@@ -2248,7 +2248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2263,13 +2263,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneableObjects = list;
 				}

@@ -116,15 +116,15 @@ namespace com.solnero.ifctoolbox.ifc
             public partial class Instance : j.InternalAccessClass, j.IfcTaskTimeRecurring.Ifc4, j.ClassInterface_Ifc4, i.ClassInterface, i.RootInterface, i.CloneableObject, g.Cloneable.__Interface, j.IfcTaskTime.Ifc4, j.IfcSchedulingTime.Ifc4, j.IfcSchedulingTime, j.IfcTaskTime, j.IfcTaskTimeRecurring
             {
 
-                // This list is set from outside through b(ArrayList), read through d(), and
-                // cleared by a().
+                // This list is set from outside through setStepParameters(ArrayList), read through getStepParameters(), and
+                // cleared by reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private f.ArrayList cloneableObjects;
 
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private f.HashSet changeListeners;
 
-                // This is 0 until assigned through a(int). It is the number that appears after "#"
+                // This is 0 until assigned through setStepLineNumber(int). It is the number that appears after "#"
                 // in the exchange line.
                 private int stepLineNumber;
 
@@ -578,10 +578,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 161, 147, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 115, 147 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(f.ArrayList arraylist)
+                internal sealed override void setParameterList(f.ArrayList arraylist)
                 {
                     // The index of each element is its attribute position: 0 is Name, 20 is
-                    // Recurrance. This order must match the names from b(), the classes from c()
+                    // Recurrance. This order must match the names from getParameterTypes(), the classes from getParameterClasses()
                     // and the field order in getStepLine. A list with fewer than 21 elements
                     // throws from get, and an element of the wrong type fails its cast, which can
                     // leave the earlier fields already overwritten. No change event is raised.
@@ -608,7 +608,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Recurrance = (j.IfcRecurrencePattern.Ifc4)arraylist.get(20);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Every reference, including listeners and the clone list, is dropped, so
                     // later getters return null and getStepLine writes "$" for every attribute.
@@ -640,7 +640,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable((ushort)576)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     // This entity declares no inverse attributes, so every name is rejected,
                     // including null or empty names.
@@ -649,14 +649,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable((ushort)584)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     // Reading an inverse attribute fails for the same reason that setting one
                     // does.
                     throw new g.RuntimeException("Unknown inverse attribute: " + s);
                 }
 
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     // No name counts as an inverse attribute here, which matches the two throwing
                     // methods above.
@@ -664,12 +664,12 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable((ushort)604)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // One type name per attribute, in exchange order. Name and
                     // UserDefinedDataOrigin both use IfcLabel, so a name alone does not identify a
-                    // slot; use the position. The array has 21 entries, the same count as in c()
-                    // and in the list read by a(ArrayList).
+                    // slot; use the position. The array has 21 entries, the same count as in getParameterClasses()
+                    // and in the list read by setParameterList(ArrayList).
                     return new string[]
                     {
                         "IfcLabel",
@@ -698,9 +698,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable((ushort)612)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override g.Class[] c()
+                internal sealed override g.Class[] getParameterClasses()
                 {
-                    // Entry n is the expected class of attribute n, in the same order as b(). Keep
+                    // Entry n is the expected class of attribute n, in the same order as getParameterTypes(). Keep
                     // the two arrays the same length and aligned when an attribute is added or
                     // moved.
                     return new g.Class[]
@@ -893,7 +893,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return s + ");";
                 }
 
-                internal sealed override void a(int i)
+                internal sealed override void setStepLineNumber(int i)
                 {
                     // This sets the number that getStepLine, getStepParameter and toString print.
                     // Until it is set, all three use 0.
@@ -910,7 +910,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override f.ArrayList d()
+                internal sealed override f.ArrayList getStepParameters()
                 {
                     // The same list object is handed out, not a copy, so changes made by the
                     // caller are seen here.
@@ -918,7 +918,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(f.ArrayList arraylist)
+                internal sealed override void setStepParameters(f.ArrayList arraylist)
                 {
                     // The list is stored by reference. The caller keeps ownership and can still
                     // change it.

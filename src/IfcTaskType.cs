@@ -164,13 +164,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void linkPropertySet(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 				private void linkPropertySets(java.util.Collection propertySets)
@@ -192,9 +192,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void unlinkPropertySet(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 				private void unlinkPropertySets(java.util.Collection propertySets)
@@ -222,13 +222,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)iterator.next();
-							if (((InternalAccessClass)ipsd).b("DefinesType"))
+							if (((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+								if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsd).a("DefinesType", new SET());
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ipsd).a("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -488,11 +488,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// This fills the explicit attributes in model order from an 11-entry list,
-				/// matching the positions in b() and c(). For example, index 5 must be the SET of
+				/// matching the positions in getParameterTypes() and getParameterClasses(). For example, index 5 must be the SET of
 				/// property sets, and index 9 must be the predefined type enum. A list that is
 				/// shorter or out of order fails on get or on the cast.
 				/// </summary>
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -511,7 +511,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This drops every attribute, listener and inverse reference without unlinking
 				/// anything or firing an event.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					containedObjects = null;
@@ -538,10 +538,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// This stores an inverse set by its attribute name. The accepted names are the
-				/// same nine that b(string) reports as true. Any other name throws, so a caller
-				/// should check with b(string) first.
+				/// same nine that hasInverse(string) reports as true. Any other name throws, so a caller
+				/// should check with hasInverse(string) first.
 				/// </summary>
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (attributeName == "HasAssignments")
 					{
@@ -595,7 +595,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// can add to it in place. It returns null when the set has not been created, and
 				/// throws for unknown names.
 				/// </summary>
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (attributeName == "HasAssignments")
 					{
@@ -636,10 +636,10 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 				/// <summary>
-				/// This returns true only for the nine inverse attribute names that a(string) and
-				/// a(string, object) accept.
+				/// This returns true only for the nine inverse attribute names that getInverseValue(string) and
+				/// setInverseValue(string, object) accept.
 				/// </summary>
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (attributeName == "HasAssignments")
 					{
@@ -681,9 +681,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// These are the type names of the 11 explicit attributes, in STEP parameter order.
-				/// Their order must stay in step with c(), a(ArrayList) and getStepLine.
+				/// Their order must stay in step with getParameterClasses(), setParameterList(ArrayList) and getStepLine.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					string[] attributeTypes = new string[11];
 					attributeTypes[0] = "IfcGloballyUniqueId";
@@ -700,11 +700,11 @@ namespace com.solnero.ifctoolbox.ifc
 					return attributeTypes;
 				}
 				/// <summary>
-				/// These are the runtime classes for the same 11 positions as b(). Position 1 uses
+				/// These are the runtime classes for the same 11 positions as getParameterTypes(). Position 1 uses
 				/// the concrete OwnerHistory Instance class, while the other positions use
 				/// interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					java.lang.Class[] attributeClasses = new java.lang.Class[11];
 					attributeClasses[0] = ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value;
@@ -728,7 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string stepLine = "#" + stepLineNumber + "= ";
 					stepLine = stepLine + "IFCTASKTYPE(";
 					// The attribute order here must match the order of the constructor parameters
-					// and the order used by a(ArrayList).
+					// and the order used by setParameterList(ArrayList).
 					if (GlobalId != null)
 					{
 						stepLine = stepLine + GlobalId.getStepParameter(false) + ",";
@@ -824,7 +824,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This sets the number used both by this object's own STEP line and by every
 				/// reference to it.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -840,14 +840,14 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Getter for the contained objects
 				/// </summary>
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return containedObjects;
 				}
 				/// <summary>
 				/// Setter for the contained objects
 				/// </summary>
-				internal sealed override void b(java.util.ArrayList contained)
+				internal sealed override void setStepParameters(java.util.ArrayList contained)
 				{
 					containedObjects = contained;
 				}

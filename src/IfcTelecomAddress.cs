@@ -406,10 +406,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 144, 114, 114, 114, 114, 114, 114, 114, 146 })]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// Slot positions 0 to 7 must match the attribute order used in getStepLine and
-					// the type names returned by b() and c(). A mismatch causes a
+					// the type names returned by getParameterTypes() and getParameterClasses(). A mismatch causes a
 					// ClassCastException or silently swaps attributes. The fields are assigned
 					// directly, so no change event fires while the entity is being filled.
 					Purpose = (global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc2x3)e.get(0);
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
 					WWWHomePageURL = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)e.get(7);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Resets every field to null, including the listeners and the inverse links.
 					// After this the entity sends no change events and writes all eight attributes
@@ -445,7 +445,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 180, 109, 109, 109, 141 })]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// Inverse attributes are set by name. Only "OfPerson" and "OfOrganization" are
 					// accepted; any other name throws a RuntimeException that includes that name.
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 193, 109, 103, 109, 103 })]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Reads an inverse attribute by name. It returns the stored SET itself, not a
 					// copy, unlike getOfPerson_Inverse. An unknown name throws.
@@ -487,10 +487,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 205, 109, 98, 109, 98 })]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// Reports whether a name is one of the two inverse attributes accepted by
-					// a(string, object). Keep this list in step with that method.
+					// setInverseValue(string, object). Keep this list in step with that method.
 					if (text.Equals("OfPerson"))
 					{
 						return true;
@@ -503,16 +503,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(591)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The i-th name here describes the i-th slot read by a(ArrayList) and written
+					// The i-th name here describes the i-th slot read by setParameterList(ArrayList) and written
 					// by getStepLine. Keep all three in the same order.
 					return new string[] { "IfcAddressTypeEnum", "IfcText", "IfcLabel", "LIST<IfcLabel>", "LIST<IfcLabel>", "IfcLabel", "LIST<IfcLabel>", "IfcLabel" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(599)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// This holds the runtime classes for the same eight slots. The list slots can
 					// only be checked as LIST, because the element type is not visible here.
@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Builds one STEP data line of the form "#<n>= IFCTELECOMADDRESS(a,b,...);".
-					// The line number is the value given to a(int), and each attribute is written
+					// The line number is the value given to setStepLineNumber(int), and each attribute is written
 					// in schema order: Purpose, Description, UserDefinedPurpose, TelephoneNumbers,
 					// FacsimileNumbers, PagerNumber, ElectronicMailAddresses, WWWHomePageURL. For
 					// example, number 42 with only Purpose set gives "#42=
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Stores the STEP line number. It is used for the "#n" prefix in getStepLine, for
 				// references in getStepParameter, and for getStepLineNumber.
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
 					jay = num;
 				}
@@ -623,13 +623,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Returns the stored ArrayList itself, not a copy.
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return jaw;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arr)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arr)
 				{
 					jaw = arr;
 				}
@@ -1378,10 +1378,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 161, 114, 114, 114, 114, 114, 114, 114, 114, 146 })]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// Positions 0 to 8 follow the IFC4 attribute order, with MessagingIDs at index
-					// 8. They must stay in step with b(), c() and getStepLine.
+					// 8. They must stay in step with getParameterTypes(), getParameterClasses() and getStepLine.
 					Purpose = (global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc4)e.get(0);
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)e.get(1);
 					UserDefinedPurpose = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)e.get(2);
@@ -1393,7 +1393,7 @@ namespace com.solnero.ifctoolbox.ifc
 					MessagingIDs = (global::com.solnero.step.core.LIST)e.get(8);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// IFC4 reset. It also clears MessagingIDs and leaves the number returned by
 					// getStepLineNumber as it is.
@@ -1414,7 +1414,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 199, 109, 109, 109, 141 })]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					if (text.Equals("OfPerson"))
 					{
@@ -1434,7 +1434,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 212, 109, 103, 109, 103 })]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (text.Equals("OfPerson"))
 					{
@@ -1451,7 +1451,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 224, 109, 98, 109, 98 })]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					if (text.Equals("OfPerson"))
 					{
@@ -1465,7 +1465,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1634)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The IFC4 slot names add a ninth entry for MessagingIDs. WWWHomePageURL is an
 					// IfcURIReference here, not an IfcLabel.
@@ -1474,10 +1474,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1642)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// These are the runtime classes for the nine IFC4 slots, in the same order as
-					// b().
+					// getParameterTypes().
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcURIReference.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value };
 				}
 
@@ -1568,7 +1568,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return @string + ");";
 				}
 
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
 					jbb = num;
 				}
@@ -1582,13 +1582,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return jaz;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arr)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arr)
 				{
 					jaz = arr;
 				}

@@ -201,13 +201,13 @@ namespace com.solnero.ifctoolbox.ifc {
                             163, 6, 131, 146, 146, 149, 188})]
                 private void addDefinesType(IfcPropertySetDefinition.Ifc4 definition) {
                     if (((definition != null) 
-                                && ((InternalAccessClass)((object)definition)).b("DefinesType"))) {
+                                && ((InternalAccessClass)((object)definition)).hasInverse("DefinesType"))) {
                         // The reverse set on the definition may not exist yet, so it is created on
                         // first use before this object is added.
-                        if ((((InternalAccessClass)((object)definition)).a("DefinesType") == null)) {
-                            ((InternalAccessClass)((object)definition)).a("DefinesType", new com.solnero.step.core.SET());
+                        if ((((InternalAccessClass)((object)definition)).getInverseValue("DefinesType") == null)) {
+                            ((InternalAccessClass)((object)definition)).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)(((InternalAccessClass)((object)definition)).a("DefinesType"))).@add(((com.solnero.step.core.CloneableObject)(this)));
+                        ((com.solnero.step.core.SET)(((InternalAccessClass)((object)definition)).getInverseValue("DefinesType"))).@add(((com.solnero.step.core.CloneableObject)(this)));
                     }
                 }
                 
@@ -236,9 +236,9 @@ namespace com.solnero.ifctoolbox.ifc {
                             163, 33, 131, 146, 146, 220})]
                 private void removeDefinesType(IfcPropertySetDefinition.Ifc4 definition) {
                     if (((definition != null) 
-                                && (((InternalAccessClass)((object)definition)).b("DefinesType") 
-                                && (((InternalAccessClass)((object)definition)).a("DefinesType") != null)))) {
-                        ((com.solnero.step.core.SET)(((InternalAccessClass)((object)definition)).a("DefinesType"))).@remove(((object)(this)));
+                                && (((InternalAccessClass)((object)definition)).hasInverse("DefinesType") 
+                                && (((InternalAccessClass)((object)definition)).getInverseValue("DefinesType") != null)))) {
+                        ((com.solnero.step.core.SET)(((InternalAccessClass)((object)definition)).getInverseValue("DefinesType"))).@remove(((object)(this)));
                     }
                 }
                 
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Rebuilds the reverse "DefinesType" links for every member of HasPropertySets. It
                 // is used after the fields have been assigned directly without going through
-                // setHasPropertySets, as in the copy constructor, setParameters and a(ArrayList).
+                // setHasPropertySets, as in the copy constructor, setParameters and setParameterList(ArrayList).
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                             161, 183, 139, 154, 146, 146, 149, 252, 56, 235, 
@@ -275,13 +275,13 @@ namespace com.solnero.ifctoolbox.ifc {
                             // Each element is cast, so a member of HasPropertySets that is not a
                             // property-set definition throws here.
                             IfcPropertySetDefinition definition = ((IfcPropertySetDefinition)(iterator.next()));
-                            if (((InternalAccessClass)((object)definition)).b("DefinesType")) {
+                            if (((InternalAccessClass)((object)definition)).hasInverse("DefinesType")) {
                                 // As in addDefinesType, the reverse set is created lazily on the
                                 // definition the first time it is needed.
-                                if ((((InternalAccessClass)((object)definition)).a("DefinesType") == null)) {
-                                    ((InternalAccessClass)((object)definition)).a("DefinesType", new com.solnero.step.core.SET());
+                                if ((((InternalAccessClass)((object)definition)).getInverseValue("DefinesType") == null)) {
+                                    ((InternalAccessClass)((object)definition)).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)(((InternalAccessClass)((object)definition)).a("DefinesType"))).@add(((com.solnero.step.core.CloneableObject)(this)));
+                                ((com.solnero.step.core.SET)(((InternalAccessClass)((object)definition)).getInverseValue("DefinesType"))).@add(((com.solnero.step.core.CloneableObject)(this)));
                             }
                         }
                     }
@@ -523,14 +523,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Fills the attributes from a positional list. Index 0 to 9 follows the same order
-                // as getStepLine and b(). A list shorter than ten entries throws on get. An entry
+                // as getStepLine and getParameterTypes(). A list shorter than ten entries throws on get. An entry
                 // of the wrong type throws on the cast.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] {
                             161, 59, 114, 114, 114, 114, 114, 114, 114, 114, 
                             114, 115, 104})]
-                internal sealed override void a(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     this.GlobalId = ((IfcGloballyUniqueId.Ifc4)(parameters.get(0)));
                     this.OwnerHistory = ((IfcOwnerHistory.Ifc4)(parameters.get(1)));
                     this.Name = ((IfcLabel.Ifc4)(parameters.get(2)));
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Drops every reference this object holds: listeners, clone bookkeeping, all
                 // attributes and all inverse sets. Reverse links stored on property-set
                 // definitions are not removed here.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.listeners = null;
                     this.cloneObjects = null;
                     this.GlobalId = null;
@@ -574,14 +574,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Stores an inverse relationship set under its attribute name. Exactly nine names
-                // are accepted, matching the names for which b(string) returns true. Any other
+                // are accepted, matching the names for which hasInverse(string) returns true. Any other
                 // name throws a RuntimeException. The value must be a SET or null, or the cast
                 // throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                             161, 106, 109, 109, 109, 109, 109, 109, 109, 109, 
                             109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (name.Equals("HasAssignments")) {
                         this.HasAssignments_Inverse = ((com.solnero.step.core.SET)(value));
                         return;
@@ -631,7 +631,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [LineNumberTable(new byte[] {
                             161, 133, 109, 103, 109, 103, 109, 103, 109, 103, 
                             109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (name.Equals("HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -665,12 +665,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Reports whether the name is one of the nine inverse attributes this class
                 // stores. Any other name gives false and never throws, so callers can test with
-                // this before calling a(string) or a(string, object).
+                // this before calling getInverseValue(string) or setInverseValue(string, object).
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                             161, 159, 109, 98, 109, 98, 109, 98, 109, 98, 
                             109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (name.Equals("HasAssignments")) {
                         return true;
                     }
@@ -702,9 +702,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Gives the attribute type names in the positional order used by getStepLine and
-                // a(ArrayList). The collection entries carry their element type in angle brackets.
+                // setParameterList(ArrayList). The collection entries carry their element type in angle brackets.
                 [LineNumberTable(574)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcGloballyUniqueId", 
                             "IfcOwnerHistory", 
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // collections are given by their raw SET and LIST classes.
                 [Signature(@"()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(582)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                             ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, 
                             ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, 
@@ -751,8 +751,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     string line = new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCTENDONANCHORTYPE(";
                     // The ten attributes are written in the order GlobalId, OwnerHistory, Name,
                     // Description, ApplicableOccurrence, HasPropertySets, RepresentationMaps, Tag,
-                    // ElementType, PredefinedType. This is the same order that b(), c() and
-                    // a(ArrayList) use, so all four must change together.
+                    // ElementType, PredefinedType. This is the same order that getParameterTypes(), getParameterClasses() and
+                    // setParameterList(ArrayList) use, so all four must change together.
                     if ((this.GlobalId != null)) {
                         // Each present attribute writes its own parameter text, is passed false,
                         // and is followed by a comma. Referenced entities such as OwnerHistory
@@ -829,7 +829,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Stores the number used both in this object's own line prefix and in every "#n"
                 // reference to it. It must be set before getStepLine or getStepParameter is
                 // called, or both write "#0".
-                internal sealed override void a(int number) {
+                internal sealed override void setStepLineNumber(int number) {
                     this.stepLineNumber = number;
                 }
                 
@@ -841,15 +841,15 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
                 
-                // Returns the clone bookkeeping list as it was stored through b(ArrayList). It is
+                // Returns the clone bookkeeping list as it was stored through setStepParameters(ArrayList). It is
                 // null until that method is called.
                 [Signature(@"()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.cloneObjects;
                 }
                 
                 [Signature(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList list) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList list) {
                     this.cloneObjects = list;
                 }
                 
@@ -1109,7 +1109,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // The inverse getters each return a new SET holding the same members, or null when
-                // no set was ever stored through a(string, object).
+                // no set was ever stored through setInverseValue(string, object).
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature(@"()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 [LineNumberTable(new byte[] {

@@ -115,13 +115,13 @@ namespace com.solnero.ifctoolbox.ifc
             public partial class Instance : InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcTendonType.Ifc4
             {
                 /// <summary>
-                /// stepParameters is stored and read through b(ArrayList) and d(). Nothing in this
+                /// stepParameters is stored and read through setStepParameters(ArrayList) and getStepParameters(). Nothing in this
                 /// class reads it directly.
                 /// </summary>
                 private java.util.ArrayList stepParameters;
                 private java.util.HashSet changeListeners;
                 /// <summary>
-                /// This is set by a(int) and used as the "#n" identifier in getStepLine,
+                /// This is set by setStepLineNumber(int) and used as the "#n" identifier in getStepLine,
                 /// getStepParameter and toString.
                 /// </summary>
                 private int stepLineNumber;
@@ -155,16 +155,16 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// This keeps the "DefinesType" collection on each property set in step with
                 /// HasPropertySets. It does nothing for a null argument, or for an object whose
-                /// b("DefinesType") is false. It creates the collection the first time it is
+                /// hasInverse("DefinesType") is false. It creates the collection the first time it is
                 /// needed.
                 /// </summary>
                 private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 ifc4PropertySetDefinition)
                 {
-                    if (ifc4PropertySetDefinition == null || !((InternalAccessClass) ifc4PropertySetDefinition).b("DefinesType"))
+                    if (ifc4PropertySetDefinition == null || !((InternalAccessClass) ifc4PropertySetDefinition).hasInverse("DefinesType"))
                         return;
-                    if (((InternalAccessClass) ifc4PropertySetDefinition).a("DefinesType") == null)
-                        ((InternalAccessClass) ifc4PropertySetDefinition).a("DefinesType", new SET());
-                    ((SET) ((InternalAccessClass) ifc4PropertySetDefinition).a("DefinesType")).add((CloneableObject) this);
+                    if (((InternalAccessClass) ifc4PropertySetDefinition).getInverseValue("DefinesType") == null)
+                        ((InternalAccessClass) ifc4PropertySetDefinition).setInverseValue("DefinesType", new SET());
+                    ((SET) ((InternalAccessClass) ifc4PropertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject) this);
                 }
 
                 private void addDefinesTypeInverses(java.util.Collection collection)
@@ -182,9 +182,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 ifc4PropertySetDefinition)
                 {
-                    if (ifc4PropertySetDefinition == null || !((InternalAccessClass) ifc4PropertySetDefinition).b("DefinesType") || ((InternalAccessClass) ifc4PropertySetDefinition).a("DefinesType") == null)
+                    if (ifc4PropertySetDefinition == null || !((InternalAccessClass) ifc4PropertySetDefinition).hasInverse("DefinesType") || ((InternalAccessClass) ifc4PropertySetDefinition).getInverseValue("DefinesType") == null)
                         return;
-                    ((SET) ((InternalAccessClass) ifc4PropertySetDefinition).a("DefinesType")).remove(this);
+                    ((SET) ((InternalAccessClass) ifc4PropertySetDefinition).getInverseValue("DefinesType")).remove(this);
                 }
 
                 private void removeDefinesTypeInverses(java.util.Collection collection)
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// This rebuilds the back-references from the current HasPropertySets. It is used
                 /// by the paths that assign the field directly, without going through
-                /// setHasPropertySets: the copy constructor, setParameters and a(ArrayList).
+                /// setHasPropertySets: the copy constructor, setParameters and setParameterList(ArrayList).
                 /// </summary>
                 private void initDefinesTypeInverses()
                 {
@@ -211,11 +211,11 @@ namespace com.solnero.ifctoolbox.ifc
                         // Each element is cast and dereferenced here, so HasPropertySets is
                         // expected to hold only IfcPropertySetDefinition objects.
                         IfcPropertySetDefinition propertySetDefinition = (IfcPropertySetDefinition) iterator.next();
-                        if (((InternalAccessClass) propertySetDefinition).b("DefinesType"))
+                        if (((InternalAccessClass) propertySetDefinition).hasInverse("DefinesType"))
                         {
-                            if (((InternalAccessClass) propertySetDefinition).a("DefinesType") == null)
-                                ((InternalAccessClass) propertySetDefinition).a("DefinesType", new SET());
-                            ((SET) ((InternalAccessClass) propertySetDefinition).a("DefinesType")).add((CloneableObject) this);
+                            if (((InternalAccessClass) propertySetDefinition).getInverseValue("DefinesType") == null)
+                                ((InternalAccessClass) propertySetDefinition).setInverseValue("DefinesType", new SET());
+                            ((SET) ((InternalAccessClass) propertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject) this);
                         }
                     }
                 }
@@ -463,10 +463,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// The list is read by position, 0 to 12, in the same order as the STEP attributes
-                /// and as b() and c(). It must hold at least 13 entries, or get throws. Reordering
+                /// and as getParameterTypes() and getParameterClasses(). It must hold at least 13 entries, or get throws. Reordering
                 /// any one of these four places without the others mixes attributes up.
                 /// </summary>
-                internal sealed override void a(java.util.ArrayList arrayList)
+                internal sealed override void setParameterList(java.util.ArrayList arrayList)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4) arrayList.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4) arrayList.get(1);
@@ -488,7 +488,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// This resets every field, listeners and cached parameters included, to null. The
                 /// step line number is left unchanged.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     stepParameters = null;
@@ -521,7 +521,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// a RuntimeException. The first branch has no return, but it is the first branch
                 /// of an if/else, so none of the later tests run.
                 /// </summary>
-                internal sealed override void a(string associatedFile, object obj)
+                internal sealed override void setInverseValue(string associatedFile, object obj)
                 {
                     if (associatedFile.Equals("HasAssignments"))
                     {
@@ -574,10 +574,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// This is the read side of a(string, object). It accepts the same nine names and
+                /// This is the read side of setInverseValue(string, object). It accepts the same nine names and
                 /// also throws on any other name. It returns the stored object itself, not a copy.
                 /// </summary>
-                internal sealed override object a(string feature)
+                internal sealed override object getInverseValue(string feature)
                 {
                     if (feature.Equals("HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -602,9 +602,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// This reports whether a name is one of the nine inverse attributes. Callers check
-                /// it before a(string) so that the exception is not thrown.
+                /// it before getInverseValue(string) so that the exception is not thrown.
                 /// </summary>
-                internal sealed override bool b(string feature)
+                internal sealed override bool hasInverse(string feature)
                 {
                     if (feature.Equals("HasAssignments"))
                         return true;
@@ -627,9 +627,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// These are the type names of the thirteen attributes, in STEP order, matching
-                /// a(ArrayList) and getStepLine.
+                /// setParameterList(ArrayList) and getStepLine.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[13] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcTendonTypeEnum", "IfcPositiveLengthMeasure", "IfcAreaMeasure", "IfcPositiveLengthMeasure" };
                 }
@@ -638,7 +638,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// These are the runtime classes of the thirteen attributes, in the same order. For
                 /// IfcOwnerHistory the class given is the Instance class, not the interface.
                 /// </summary>
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[13] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcTendonTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcAreaMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcPositiveLengthMeasure.Ifc4>.Value };
                 }
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stringBuilder + ");";
                 }
 
-                internal sealed override void a(int initStepLineNumber)
+                internal sealed override void setStepLineNumber(int initStepLineNumber)
                 {
                     this.stepLineNumber = initStepLineNumber;
                 }
@@ -724,12 +724,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this.stepParameters;
                 }
 
-                internal sealed override void b(java.util.ArrayList arrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList arrayList)
                 {
                     this.stepParameters = arrayList;
                 }

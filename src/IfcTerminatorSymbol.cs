@@ -106,24 +106,24 @@ namespace com.solnero.ifctoolbox.ifc
                     // item or curve also allocates that item's set. Calling this twice adds this
                     // object again, and whether that makes a duplicate depends on how SET handles
                     // repeated adds.
-                    if (Item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).b("StyledByItem"))
+                    if (Item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).hasInverse("StyledByItem"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).a("StyledByItem") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).getInverseValue("StyledByItem") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).a("StyledByItem", (object)new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).setInverseValue("StyledByItem", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).a("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Item).getInverseValue("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     // The curve gets the same treatment under AnnotatedBySymbols. The b check
                     // skips any target that reports no such inverse attribute, so the following a
                     // calls are never made on a name the target would reject.
-                    if (AnnotatedCurve != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)AnnotatedCurve).b("AnnotatedBySymbols"))
+                    if (AnnotatedCurve != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)AnnotatedCurve).hasInverse("AnnotatedBySymbols"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)AnnotatedCurve).a("AnnotatedBySymbols") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)AnnotatedCurve).getInverseValue("AnnotatedBySymbols") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)AnnotatedCurve).a("AnnotatedBySymbols", (object)new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)AnnotatedCurve).setInverseValue("AnnotatedBySymbols", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)AnnotatedCurve).a("AnnotatedBySymbols")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)AnnotatedCurve).getInverseValue("AnnotatedBySymbols")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 
@@ -175,22 +175,22 @@ namespace com.solnero.ifctoolbox.ifc
                     // old curve can no longer be reached, and its AnnotatedBySymbols set would
                     // keep listing this symbol.
                     global::com.solnero.ifctoolbox.ifc.IfcAnnotationCurveOccurrence.Ifc2x3 curve = AnnotatedCurve;
-                    if (curve != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).b("AnnotatedBySymbols") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).a("AnnotatedBySymbols") != null)
+                    if (curve != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).hasInverse("AnnotatedBySymbols") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).getInverseValue("AnnotatedBySymbols") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).a("AnnotatedBySymbols")).remove((object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).getInverseValue("AnnotatedBySymbols")).remove((object)this);
                     }
                     // The cast throws when the argument is not the Ifc2x3 variant, and it throws
                     // before the field changes, so the new link is never half made. Null passes
                     // the cast and simply leaves the symbol without a curve.
                     AnnotatedCurve = (global::com.solnero.ifctoolbox.ifc.IfcAnnotationCurveOccurrence.Ifc2x3)iaco;
                     curve = AnnotatedCurve;
-                    if (curve != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).b("AnnotatedBySymbols"))
+                    if (curve != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).hasInverse("AnnotatedBySymbols"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).a("AnnotatedBySymbols") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).getInverseValue("AnnotatedBySymbols") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).a("AnnotatedBySymbols", (object)new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).setInverseValue("AnnotatedBySymbols", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).a("AnnotatedBySymbols")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)curve).getInverseValue("AnnotatedBySymbols")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     // Fires after both the unlink and the relink, so a listener sees the
                     // back-links already updated.
@@ -208,21 +208,21 @@ namespace com.solnero.ifctoolbox.ifc
                     // item's StyledByItem set would keep listing this object after the link moves
                     // elsewhere.
                     global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3 item = Item;
-                    if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("StyledByItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("StyledByItem") != null)
+                    if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("StyledByItem") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("StyledByItem") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("StyledByItem")).remove((object)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("StyledByItem")).remove((object)this);
                     }
                     // Same rule as for the curve: a non-Ifc2x3 item throws here, and null clears
                     // the link without registering anything.
                     Item = (global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3)iri;
                     item = Item;
-                    if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("StyledByItem"))
+                    if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).hasInverse("StyledByItem"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("StyledByItem") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("StyledByItem") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("StyledByItem", (object)new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).setInverseValue("StyledByItem", (object)new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).getInverseValue("StyledByItem")).add((global::com.solnero.step.core.CloneableObject)this);
                     }
                     fireChangeEvent();
                 }
@@ -315,11 +315,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         160, 112, 114, 114, 114, 114, 104})]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     // The list must hold the four attributes in file order: item, styles, name,
-                    // curve. This matches the type names returned by b() and the classes returned
-                    // by c(). A wrong element type makes a cast throw partway through, leaving the
+                    // curve. This matches the type names returned by getParameterTypes() and the classes returned
+                    // by getParameterClasses(). A wrong element type makes a cast throw partway through, leaving the
                     // earlier fields already assigned.
                     Item = (global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3)parameters.get(0);
                     Styles = (SET)parameters.get(1);
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc
                     registerInverseReferences();
                 }
                 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference this object holds, including listeners and both
                     // inverse sets. The back-links that other objects hold to this one are left as
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         160, 140, 109, 109, 109, 141})]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // Only LayerAssignments and StyledByItem are inverse attributes of this type;
                     // any other name throws. The stored set is the caller's own instance, not a
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         160, 153, 109, 103, 109, 103})]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     // Returns the live inverse set, unlike the public getters, which return
                     // copies. Callers use it to add or remove entries in place. The result is null
@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         160, 165, 109, 98, 109, 98})]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     // Reports whether a name is an inverse attribute here, so callers can ask
                     // first and avoid the exception thrown by the two a overloads.
@@ -404,17 +404,17 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(318)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // The attribute type names in the order the STEP line writes them. This order
-                    // has to stay in step with c(), the parameter list read by a(ArrayList) and
+                    // has to stay in step with getParameterClasses(), the parameter list read by setParameterList(ArrayList) and
                     // getStepLine.
                     return new string[] {"IfcRepresentationItem", "SET<IfcPresentationStyleAssignment>", "IfcLabel", "IfcAnnotationCurveOccurrence"};
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(326)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // The classes for the same four positions. They are not all the types the
                     // fields use: the curve entry names the concrete Instance class, and the
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return global::java.lang.String.instancehelper_concat(text, ");");
                 }
                 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     // The step number is set from outside when the file is read or numbered. It
                     // stays 0 until then, which gives the text "#0".
@@ -487,13 +487,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList cloneableObjects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList cloneableObjects)
                 {
                     this.cloneableObjects = cloneableObjects;
                 }
@@ -700,7 +700,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (StyledByItem_Inverse != null)
                     {
                         // A copy; the live set is reachable only through the internal accessor
-                        // a("StyledByItem").
+                        // getInverseValue("StyledByItem").
                         return new SET((global::java.util.ArrayList)StyledByItem_Inverse);
                     }
                     return null;

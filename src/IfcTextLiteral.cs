@@ -146,9 +146,9 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
 
-    internal override void a(java.util.ArrayList e) {
+    internal override void setParameterList(java.util.ArrayList e) {
         // The list is read by position: 0 is Literal, 1 is Placement, 2 is Path. This is the order
-        // named by b() and c(). No change event fires, and a list shorter than three entries fails
+        // named by getParameterTypes() and getParameterClasses(). No change event fires, and a list shorter than three entries fails
         // on get.
         this.Literal = (IfcPresentableText.Ifc2x3) e.get(0);
         this.Placement = (IfcAxis2Placement.Ifc2x3) e.get(1);
@@ -159,7 +159,7 @@ namespace com.solnero.ifctoolbox.ifc {
       /// This resets the object to its empty state. Listeners, the cloneable list, all attributes
       /// and both inverse sets become null. The line number is kept.
       /// </summary>
-      internal override void a() {
+      internal override void reset() {
         this.changeListener = null;
         this.list = null;
       this.Literal = null;
@@ -171,10 +171,10 @@ namespace com.solnero.ifctoolbox.ifc {
 
       /// <summary>
       /// Only "LayerAssignments" and "StyledByItem" are accepted. The match is exact and
-      /// case-sensitive. Any other name throws, so this list must stay in step with a(String) and
-      /// b(String).
+      /// case-sensitive. Any other name throws, so this list must stay in step with getInverseValue(String) and
+      /// hasInverse(String).
       /// </summary>
-      internal override void a(String e, object f) {
+      internal override void setInverseValue(String e, object f) {
         if (e.Equals("LayerAssignments"))
         {
           this.LayerAssignments_Inverse = (SET/*<IfcPresentationLayerAssignment>*/) f;
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc {
       /// This returns the stored set itself rather than a copy, unlike the public inverse getters.
       /// Unknown names throw.
       /// </summary>
-      internal override object a(String e)
+      internal override object getInverseValue(String e)
       {
         if (e.Equals("LayerAssignments"))
         {
@@ -219,9 +219,9 @@ namespace com.solnero.ifctoolbox.ifc {
       
       /// <summary>
       /// Unknown names return false here instead of throwing. Callers can use this to test a name
-      /// before calling a(String) or a(String, object).
+      /// before calling getInverseValue(String) or setInverseValue(String, object).
       /// </summary>
-      internal override bool b(String e)
+      internal override bool hasInverse(String e)
       {
         if (e.Equals("LayerAssignments"))
         {
@@ -240,17 +240,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
       }
 
-      internal override string[] b()
+      internal override string[] getParameterTypes()
       {
         // The type names follow the constructor order Literal, Placement, Path. They must match
-        // c() and a(ArrayList) index by index.
+        // getParameterClasses() and setParameterList(ArrayList) index by index.
         return new String[] { "IfcPresentableText", "IfcAxis2Placement", "IfcTextPath" };      
       }
 
-      internal override java.lang.Class[] c()
+      internal override java.lang.Class[] getParameterClasses()
       {
         // These class objects come from the Ifc2x3 interfaces through the IKVM type-handle bridge.
-        // They follow the same order as b().
+        // They follow the same order as getParameterTypes().
         return new java.lang.Class[] { ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPresentableText.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcAxis2Placement.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcTextPath.Ifc2x3).TypeHandle) }; 
       }
 
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc {
     public override String getStepLine()
     {
       // Same layout as the Ifc4 writer. Keep the attribute order Literal, Placement, Path in step
-      // with b(), c() and a(ArrayList).
+      // with getParameterTypes(), getParameterClasses() and setParameterList(ArrayList).
       String sLine = new StringBuilder("#").Append(lineNumber).Append("= ").ToString() + "IFCTEXTLITERAL(";
 
         if (Literal != null) {
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc {
     /// <summary>
     /// The line number must be set before writing. Otherwise the object serializes as "#0".
     /// </summary>
-    internal override void a(int e)
+    internal override void setStepLineNumber(int e)
     {
       this.lineNumber = e;
     }
@@ -297,12 +297,12 @@ namespace com.solnero.ifctoolbox.ifc {
         return new StringBuilder("#").Append(lineNumber).ToString();
       }
 
-      internal override java.util.ArrayList/*<CloneableObject>*/ d()
+      internal override java.util.ArrayList/*<CloneableObject>*/ getStepParameters()
       {
         return this.list;
       }
     
-      internal override void b(java.util.ArrayList/*<CloneableObject>*/ e)
+      internal override void setStepParameters(java.util.ArrayList/*<CloneableObject>*/ e)
       {
         this.list = e;
       }
@@ -522,15 +522,15 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
 
-    internal override void a(java.util.ArrayList e) {
-        // The list is read by position: 0 is Literal, 1 is Placement, 2 is Path, matching b() and
-        // c(). No change event fires here.
+    internal override void setParameterList(java.util.ArrayList e) {
+        // The list is read by position: 0 is Literal, 1 is Placement, 2 is Path, matching getParameterTypes() and
+        // getParameterClasses(). No change event fires here.
         this.Literal = (IfcPresentableText.Ifc4) e.get(0);
         this.Placement = (IfcAxis2Placement.Ifc4) e.get(1);
         this.Path = (IfcTextPath.Ifc4) e.get(2);
     }
 
-      internal override void a() {
+      internal override void reset() {
         this.changeListener = null;
         this.list = null;
       this.Literal = null;
@@ -544,7 +544,7 @@ namespace com.solnero.ifctoolbox.ifc {
       /// The Ifc4 inverse is spelled "LayerAssignment", with no trailing s, unlike the Ifc2x3
       /// class. Callers must use the spelling that fits the schema.
       /// </summary>
-      internal override void a(String e, object f) {
+      internal override void setInverseValue(String e, object f) {
         if (e.Equals("LayerAssignment"))
         {
           this.LayerAssignment_Inverse = (SET/*<IfcPresentationLayerAssignment>*/) f;
@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc {
         }
       }
 
-      internal override object a(String e)
+      internal override object getInverseValue(String e)
       {
         if (e.Equals("LayerAssignment"))
         {
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc {
         }
       }
       
-      internal override bool b(String e)
+      internal override bool hasInverse(String e)
       {
         if (e.Equals("LayerAssignment"))
         {
@@ -602,14 +602,14 @@ namespace com.solnero.ifctoolbox.ifc {
         }
       }
 
-      internal override string[] b()
+      internal override string[] getParameterTypes()
       {
         return new String[] { "IfcPresentableText", "IfcAxis2Placement", "IfcTextPath" };      
       }
 
-      internal override java.lang.Class[] c()
+      internal override java.lang.Class[] getParameterClasses()
       {
-        // These class objects come from the Ifc4 interfaces and follow the same order as b().
+        // These class objects come from the Ifc4 interfaces and follow the same order as getParameterTypes().
         return new java.lang.Class[] { ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcPresentableText.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcAxis2Placement.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcTextPath.Ifc4).TypeHandle) }; 
       }
 
@@ -644,7 +644,7 @@ namespace com.solnero.ifctoolbox.ifc {
       return sLine + ");";
     }
       
-    internal override void a(int e)
+    internal override void setStepLineNumber(int e)
     {
       this.lineNumber = e;
     }
@@ -655,12 +655,12 @@ namespace com.solnero.ifctoolbox.ifc {
         return new StringBuilder("#").Append(lineNumber).ToString();
       }
 
-      internal override java.util.ArrayList/*<CloneableObject>*/ d()
+      internal override java.util.ArrayList/*<CloneableObject>*/ getStepParameters()
       {
         return this.list;
       }
     
-      internal override void b(java.util.ArrayList/*<CloneableObject>*/ e)
+      internal override void setStepParameters(java.util.ArrayList/*<CloneableObject>*/ e)
       {
         this.list = e;
       }

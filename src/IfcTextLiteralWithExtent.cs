@@ -301,9 +301,9 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void a(ArrayList parameters)
+				internal override void setParameterList(ArrayList parameters)
 				{
-					// Positional load. Index 0 to 4 must follow the order that b() and c() report:
+					// Positional load. Index 0 to 4 must follow the order that getParameterTypes() and getParameterClasses() report:
 					// literal, placement, path, extent, box alignment. The list needs at least
 					// five entries, and any entry of the wrong type makes the cast throw. Fields
 					// are assigned directly, so no change listener is notified.
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops all references, including listeners and inverse sets, without firing a
 				// change event. stepLineNumber keeps its value.
-				internal override void a()
+				internal override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override void a(string attributeName, object value)
+				internal override void setInverseValue(string attributeName, object value)
 				{
 					// Only two inverse attributes are accepted, and both names are case sensitive.
 					// Any other name throws a RuntimeException instead of being ignored.
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override object a(string attributeName)
+				internal override object getInverseValue(string attributeName)
 				{
 					// Reads back the raw inverse set. Unlike getLayerAssignments_Inverse, it does
 					// not copy the set and can return null. Unknown names throw.
@@ -393,10 +393,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override bool b(string attributeName)
+				internal override bool hasInverse(string attributeName)
 				{
 					// Tells whether a name is one of this entity's inverse attributes. It never
-					// throws, so a caller can check with it before calling a(string) or a(string,
+					// throws, so a caller can check with it before calling getInverseValue(string) or setInverseValue(string,
 					// object).
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -410,9 +410,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(289)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
-					// Attribute type names in the same positional order that a(ArrayList) reads
+					// Attribute type names in the same positional order that setParameterList(ArrayList) reads
 					// and getStepLine writes. Keep these three in step.
 					return new string[]
 					{
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(297)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override Class[] c()
+				internal override Class[] getParameterClasses()
 				{
 					// The expected runtime class for each position. Extent is given as the
 					// concrete Instance class, while the other four are given as interfaces.
@@ -526,7 +526,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -536,22 +536,22 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other entities refer to this one by "#" plus its line number, so the number
-					// set through a(int) has to be assigned before any line that refers to this
+					// set through setStepLineNumber(int) has to be assigned before any line that refers to this
 					// entity is written. Until then it stays 0 and the reference comes out as
 					// "#0".
 					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					// The list of cloneable objects is stored and returned as the same reference,
-					// with no copy made. It is null until b(ArrayList) sets it.
+					// with no copy made. It is null until setStepParameters(ArrayList) sets it.
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList objects)
+				internal override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -987,10 +987,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void a(ArrayList parameters)
+				internal override void setParameterList(ArrayList parameters)
 				{
 					// Same positional contract as the 2x3 variant: indices 0 to 4 in the order
-					// that b() and c() return, with no change event fired.
+					// that getParameterTypes() and getParameterClasses() return, with no change event fired.
 					this.Literal = (IfcPresentableText.Ifc4)parameters.get(0);
 					this.Placement = (IfcAxis2Placement.Ifc4)parameters.get(1);
 					this.Path = (IfcTextPath.Ifc4)parameters.get(2);
@@ -1000,7 +1000,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears every reference field. The line number is left as it was, and no listener
 				// is told.
-				internal override void a()
+				internal override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -1023,7 +1023,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override void a(string attributeName, object value)
+				internal override void setInverseValue(string attributeName, object value)
 				{
 					// This schema version uses the name "LayerAssignment" (singular), while the
 					// 2x3 variant uses "LayerAssignments". Passing the 2x3 name here throws.
@@ -1051,7 +1051,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override object a(string attributeName)
+				internal override object getInverseValue(string attributeName)
 				{
 					// Accepts the singular "LayerAssignment" for this version. Unknown names
 					// throw.
@@ -1077,7 +1077,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override bool b(string attributeName)
+				internal override bool hasInverse(string attributeName)
 				{
 					// Same check as the 2x3 variant, using the singular "LayerAssignment".
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
@@ -1092,7 +1092,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(783)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1106,9 +1106,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(791)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override Class[] c()
+				internal override Class[] getParameterClasses()
 				{
-					// Same order as b(). Here too Extent is the concrete Instance class and the
+					// Same order as getParameterTypes(). Here too Extent is the concrete Instance class and the
 					// rest are interfaces.
 					return new Class[]
 					{
@@ -1202,7 +1202,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1217,14 +1217,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
-					// Returns the list by reference. It stays null until b(ArrayList) is called.
+					// Returns the list by reference. It stays null until setStepParameters(ArrayList) is called.
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList objects)
+				internal override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -182,10 +182,10 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void a(ArrayList e)
+        internal sealed override void setParameterList(ArrayList e)
         {
           // The positions are fixed: 0 Name, 1 TextCharacterAppearance, 2 TextStyle, 3
-          // TextFontStyle. This matches the order of the names in b() and the classes in c(). A
+          // TextFontStyle. This matches the order of the names in getParameterTypes() and the classes in getParameterClasses(). A
           // list shorter than four elements makes ArrayList.get throw. An element of the wrong
           // type makes the cast throw.
           this.Name = (IfcLabel.Ifc2x3) e.get(0);
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
           this.TextFontStyle = (IfcTextFontSelect.Ifc2x3) e.get(3);
         }
 
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           // This resets the object completely: listeners, the attribute list and all four
           // attributes become null. The step line number is left unchanged.
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(200)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override void a(string e, object f)
+        internal sealed override void setInverseValue(string e, object f)
         {
           // This entity has no inverse attributes, so any name passed here is rejected with a
           // RuntimeException.
@@ -217,29 +217,29 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(208)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override object a(string e)
+        internal sealed override object getInverseValue(string e)
         {
           throw new RuntimeException(new StringBuilder().append((object) "Unknown inverse attribute: ").append((object) e).toString());
         }
 
         // This always returns false, whatever name is passed, consistent with there being no
         // inverse attributes.
-        internal sealed override bool b(string e)
+        internal sealed override bool hasInverse(string e)
         {
           return false;
         }
 
         [LineNumberTable(228)]
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
-          // The order of these names must match the positions read in a(ArrayList) and the classes
-          // returned by c().
+          // The order of these names must match the positions read in setParameterList(ArrayList) and the classes
+          // returned by getParameterClasses().
           return new string[4]{ "IfcLabel", "IfcCharacterStyleSelect", "IfcTextStyleSelect", "IfcTextFontSelect" };
         }
 
         [LineNumberTable(236)]
         [Signature("()[Ljava/lang/Class<*>;")]
-        internal sealed override Class[] c()
+        internal sealed override Class[] getParameterClasses()
         {
           return new Class[4]{ ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcCharacterStyleSelect.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcTextStyleSelect.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcTextFontSelect.Ifc2x3>.Value };
         }
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         // The line number is 0 until this is called, and getStepLine, getStepParameter and
         // toString all use whatever value is set.
-        internal sealed override void a(int e)
+        internal sealed override void setStepLineNumber(int e)
         {
           this.stepLineNumber = e;
         }
@@ -297,13 +297,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override ArrayList d()
+        internal sealed override ArrayList getStepParameters()
         {
           return this.attributeObjects;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(ArrayList e)
+        internal sealed override void setStepParameters(ArrayList e)
         {
           this.attributeObjects = e;
         }
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object clone()
         {
-          // The copy starts with no listeners and line number 0 until a(int) assigns one. Each
+          // The copy starts with no listeners and line number 0 until setStepLineNumber(int) assigns one. Each
           // non-null attribute is cloned through its own clone(). Null attributes stay null, so
           // they are written as "$".
           IfcTextStyle.Ifc2x3.Instance instance = new IfcTextStyle.Ifc2x3.Instance();
@@ -565,10 +565,10 @@ namespace com.solnero.ifctoolbox.ifc
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
         [LineNumberTable(new byte[] {161, 251, 114, 114, 114, 114, 146})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override void a(ArrayList e)
+        internal sealed override void setParameterList(ArrayList e)
         {
           // The positions are fixed: 0 to 3 as in the older version, plus 4 for ModelOrDraughting,
-          // matching b() and c(). A list with fewer than five elements throws.
+          // matching getParameterTypes() and getParameterClasses(). A list with fewer than five elements throws.
           this.Name = (IfcLabel.Ifc4) e.get(0);
           this.TextCharacterAppearance = (IfcTextStyleForDefinedFont.Ifc4) e.get(1);
           this.TextStyle = (IfcTextStyleTextModel.Ifc4) e.get(2);
@@ -576,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc
           this.ModelOrDraughting = (BOOLEAN) e.get(4);
         }
 
-        internal sealed override void a()
+        internal sealed override void reset()
         {
           // This clears listeners, the attribute list and all five attributes. stepLineNumber
           // keeps its value.
@@ -591,33 +591,33 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(648)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal sealed override void a(string e, object f)
+        internal sealed override void setInverseValue(string e, object f)
         {
           throw new RuntimeException(new StringBuilder().append((object) "Unknown inverse attribute: ").append((object) e).toString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(656)]
-        internal sealed override object a(string e)
+        internal sealed override object getInverseValue(string e)
         {
           throw new RuntimeException(new StringBuilder().append((object) "Unknown inverse attribute: ").append((object) e).toString());
         }
 
-        internal sealed override bool b(string e)
+        internal sealed override bool hasInverse(string e)
         {
           return false;
         }
 
         [LineNumberTable(676)]
-        internal sealed override string[] b()
+        internal sealed override string[] getParameterTypes()
         {
-          // There are five entries here, in the same order as a(ArrayList) reads positions 0 to 4.
+          // There are five entries here, in the same order as setParameterList(ArrayList) reads positions 0 to 4.
           return new string[5]{ "IfcLabel", "IfcTextStyleForDefinedFont", "IfcTextStyleTextModel", "IfcTextFontSelect", "BOOLEAN" };
         }
 
         [Signature("()[Ljava/lang/Class<*>;")]
         [LineNumberTable(684)]
-        internal sealed override Class[] c()
+        internal sealed override Class[] getParameterClasses()
         {
           return new Class[5]{ ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcTextStyleForDefinedFont.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcTextStyleTextModel.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcTextFontSelect.Ifc4>.Value, ikvm.@internal.ClassLiteral<BOOLEAN>.Value };
         }
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc
           return String.instancehelper_concat(str1, ");");
         }
 
-        internal sealed override void a(int e)
+        internal sealed override void setStepLineNumber(int e)
         {
           this.stepLineNumber = e;
         }
@@ -671,13 +671,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal sealed override ArrayList d()
+        internal sealed override ArrayList getStepParameters()
         {
           return this.attributeObjects;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal sealed override void b(ArrayList e)
+        internal sealed override void setStepParameters(ArrayList e)
         {
           this.attributeObjects = e;
         }

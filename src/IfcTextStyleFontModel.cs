@@ -373,10 +373,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// The positions 0 to 5 follow the STEP attribute order used by getStepLine and
-					// b(). The list must hold at least six entries, and each entry must cast to
+					// getParameterTypes(). The list must hold at least six entries, and each entry must cast to
 					// the Ifc2x3 type at its position. The fields are assigned directly, so no
 					// change event fires.
 					this.Name = (IfcLabel.Ifc2x3)parameters.get(0);
@@ -389,7 +389,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Releases every reference this object holds: listeners, the cloneable list and
 				// all six attributes. The step line number is left as it is.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -404,28 +404,28 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity has no inverse attributes, so every name is rejected.
 				[LineNumberTable(367)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
 				[LineNumberTable(375)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(395)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The type names are in STEP attribute order and line up index by index with
-					// the classes returned by c().
+					// the classes returned by getParameterClasses().
 					return new string[]
 					{
 						"IfcLabel",
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(403)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The family is checked only as a LIST, so its element type is not checked
 					// here.
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds "#<line>= IFCTEXTSTYLEFONTMODEL(" and then the six attributes in the
 					// order Name, FontFamily, FontStyle, FontVariant, FontWeight, FontSize, which
-					// is the same order as a(ArrayList) and b(). If that order changes here, it
+					// is the same order as setParameterList(ArrayList) and getParameterTypes(). If that order changes here, it
 					// has to change in all three places. An unset attribute is written as "$". For
 					// example, with line 12 and only Name set, the result is "#12=
 					// IFCTEXTSTYLEFONTMODEL(<name>,$,$,$,$,$);".
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -565,13 +565,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -1178,10 +1178,10 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// The positions 0 to 5 follow the STEP attribute order used by getStepLine and
-					// b(). The list must hold at least six entries, and each entry must cast to
+					// getParameterTypes(). The list must hold at least six entries, and each entry must cast to
 					// the Ifc4 type at its position. The fields are assigned directly, so no
 					// change event fires.
 					this.Name = (IfcLabel.Ifc4)parameters.get(0);
@@ -1194,7 +1194,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Releases every reference this object holds: listeners, the cloneable list and
 				// all six attributes. The step line number is left as it is.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -1209,28 +1209,28 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity has no inverse attributes, so every name is rejected.
 				[LineNumberTable(1011)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
 				[LineNumberTable(1019)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(1039)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The type names are in STEP attribute order and line up index by index with
-					// the classes returned by c().
+					// the classes returned by getParameterClasses().
 					return new string[]
 					{
 						"IfcLabel",
@@ -1244,7 +1244,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1047)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// The family is checked only as a LIST, so its element type is not checked
 					// here.
@@ -1297,7 +1297,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same layout as the Ifc2x3 edition. The six attributes appear in the order
 					// Name, FontFamily, FontStyle, FontVariant, FontWeight, FontSize, matching
-					// a(ArrayList) and b(). An unset attribute is written as "$".
+					// setParameterList(ArrayList) and getParameterTypes(). An unset attribute is written as "$".
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append('#').append(this.stepLineNumber).append("= ").toString()), "IFCTEXTSTYLEFONTMODEL(");
 					if (this.Name != null)
 					{
@@ -1352,7 +1352,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1367,13 +1367,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList objects)
+				internal sealed override void setStepParameters(java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

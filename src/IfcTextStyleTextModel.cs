@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 /// <summary>
                 /// Schema type names of the seven attributes in file order. Index i here must
-                /// describe the same attribute as index i in getAttributeTypes and initialize.
+                /// describe the same attribute as index i in getParameterClasses and initialize.
                 /// </summary>
                 internal sealed override string[] getParameterTypes() {
                     return new string[] { "IfcSizeSelect", "IfcTextAlignment", "IfcTextDecoration", "IfcSizeSelect", "IfcSizeSelect", "IfcTextTransformation", "IfcSizeSelect" };
@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Runtime classes matching getParameterTypes entry by entry. They are the
                 /// Ifc2x3 variants, which the parameters handed to initialize must satisfy.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeTypes() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextAlignment.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextDecoration.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextTransformation.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3>.Value };
                 }
                 /// <summary>
@@ -293,10 +293,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override string getStepParameter(bool isSelectType) {
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
-                internal sealed override global::java.util.ArrayList getList() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return stepParameters;
                 }
-                internal sealed override void setList(global::java.util.ArrayList parameters) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList parameters) {
                     stepParameters = parameters;
                 }
                 /// <summary>
@@ -571,12 +571,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return false;
                 }
                 /// <summary>
-                /// Index order must agree with getAttributeTypes, initialize and getStepLine.
+                /// Index order must agree with getParameterClasses, initialize and getStepLine.
                 /// </summary>
                 internal sealed override string[] getParameterTypes() {
                     return new string[] { "IfcSizeSelect", "IfcTextAlignment", "IfcTextDecoration", "IfcSizeSelect", "IfcSizeSelect", "IfcTextTransformation", "IfcSizeSelect" };
                 }
-                internal sealed override java.lang.Class[] getAttributeTypes() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextAlignment.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextDecoration.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextTransformation.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4>.Value };
                 }
                 /// <summary>
@@ -640,10 +640,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override string getStepParameter(bool isSelectType) {
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
-                internal sealed override global::java.util.ArrayList getList() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return stepParameters;
                 }
-                internal sealed override void setList(global::java.util.ArrayList parameters) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList parameters) {
                     stepParameters = parameters;
                 }
                 /// <summary>

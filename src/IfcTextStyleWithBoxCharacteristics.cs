@@ -339,10 +339,10 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// The list must hold five entries in attribute order: height, width, slant,
-					// rotate, spacing. That order matches b() and c(). A shorter list fails in
+					// rotate, spacing. That order matches getParameterTypes() and getParameterClasses(). A shorter list fails in
 					// get, and an entry of the wrong type fails in the cast.
 					this.BoxHeight = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(0);
 					this.BoxWidth = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(1);
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.CharacterSpacing = (IfcSizeSelect.Ifc2x3)parameters.get(4);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Releases all references, including listeners and the clone list. After this
 					// call getStepLine writes every parameter as "$".
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used as "#n" in getStepLine and getStepParameter. Until it
 					// is set, the number is 0.
@@ -466,20 +466,20 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjectList = objects;
 				}
 
 				[LineNumberTable(276)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This entity has no inverse attributes, so any name is rejected.
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
@@ -487,22 +487,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(284)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// No inverse attributes exist, so the answer is false for every name.
 					return false;
 				}
 
 				[LineNumberTable(304)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These names are in the same order as the parameter positions read in
-					// a(ArrayList) and written in getStepLine. Reordering one without the others
+					// setParameterList(ArrayList) and written in getStepLine. Reordering one without the others
 					// shifts every attribute.
 					return new string[]
 					{
@@ -516,9 +516,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(312)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// The types follow the same positional order as the names in b(), one entry
+					// The types follow the same positional order as the names in getParameterTypes(), one entry
 					// per attribute.
 					return new java.lang.Class[]
 					{

@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcSimpleValue$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.LIST Parameter;
 
-				// Only a(string, object) assigns this set. The class never changes it in any other
+				// Only setInverseValue(string, object) assigns this set. The class never changes it in any other
 				// way.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcAnnotationSurface$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET AnnotatedSurface_Inverse;
@@ -106,16 +106,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 122, 114, 146 })]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
-					// Index 0 is Mode and index 1 is Parameter, the same order as b() and c(). All
+					// Index 0 is Mode and index 1 is Parameter, the same order as getParameterTypes() and getParameterClasses(). All
 					// three must be reordered together.
 					this.Mode = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3) values.get(0);
 					this.Parameter = (global::com.solnero.step.core.LIST) values.get(1);
 				}
 
 				// Drops every reference, including the listeners. stepLineNumber is left as it is.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.attributeObjects = null;
@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 81, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// "AnnotatedSurface" is the only inverse name accepted, and the match is
 					// case-sensitive. Any other name throws a RuntimeException.
@@ -139,7 +139,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 92, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if ((java.lang.String.instancehelper_equals(attributeName, "AnnotatedSurface")) != false)
 					{
@@ -150,7 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 102, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					bool flag;
 					// Returns true only for the exact name "AnnotatedSurface".
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)230)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the explicit attributes, in the order they are written and
 					// read.
@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)238)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Only the container class LIST is given for Parameter; its element type is
 					// not part of this array.
@@ -204,19 +204,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number that getStepLine, getStepParameter and toString print. It must
 				// be assigned before writing, or "#0" appears.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.attributeObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					this.attributeObjects = list;
 				}
@@ -516,9 +516,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 26, 114, 114, 114, 104 })]
-				internal sealed override void a(java.util.ArrayList values)
+				internal sealed override void setParameterList(java.util.ArrayList values)
 				{
-					// Index order is Maps, Mode, Parameter, matching b() and c(). The fields are
+					// Index order is Maps, Mode, Parameter, matching getParameterTypes() and getParameterClasses(). The fields are
 					// assigned directly, so initIsMappedBy has to run afterwards to create the
 					// reverse links.
 					this.Maps = (com.solnero.step.core.LIST) values.get(0);
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears references without unlinking this object from the textures' IsMappedBy
 				// sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.attributeObjects = null;
@@ -539,28 +539,28 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)675)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
-					// This version has no inverse attributes, so every name throws. b(string)
+					// This version has no inverse attributes, so every name throws. hasInverse(string)
 					// always returns false.
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)683)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)718)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the explicit attributes, in the order they are written and
 					// read.
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)726)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					java.lang.Class[] classes = new java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value };
 					return classes;
@@ -602,19 +602,19 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.attributeObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					this.attributeObjects = list;
 				}
@@ -901,11 +901,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Adds the reverse link only when the texture is not null and its b accepts
 					// "IsMappedBy". The set is created on first use.
-					if (texture != null && ((InternalAccessClass)texture).b("IsMappedBy"))
+					if (texture != null && ((InternalAccessClass)texture).hasInverse("IsMappedBy"))
 					{
-						if (((InternalAccessClass)texture).a("IsMappedBy") == null)
-							((InternalAccessClass)texture).a("IsMappedBy", (object) new com.solnero.step.core.SET());
-						((global::com.solnero.step.core.SET)((InternalAccessClass)texture).a("IsMappedBy")).add((com.solnero.step.core.CloneableObject) this);
+						if (((InternalAccessClass)texture).getInverseValue("IsMappedBy") == null)
+							((InternalAccessClass)texture).setInverseValue("IsMappedBy", (object) new com.solnero.step.core.SET());
+						((global::com.solnero.step.core.SET)((InternalAccessClass)texture).getInverseValue("IsMappedBy")).add((com.solnero.step.core.CloneableObject) this);
 					}
 				}
 
@@ -930,8 +930,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Does nothing for a null texture, when b rejects "IsMappedBy", or when no set
 					// exists yet.
-					if (texture != null && ((InternalAccessClass)texture).b("IsMappedBy") && ((InternalAccessClass)texture).a("IsMappedBy") != null)
-						((global::com.solnero.step.core.SET)((InternalAccessClass)texture).a("IsMappedBy")).remove((object) this);
+					if (texture != null && ((InternalAccessClass)texture).hasInverse("IsMappedBy") && ((InternalAccessClass)texture).getInverseValue("IsMappedBy") != null)
+						((global::com.solnero.step.core.SET)((InternalAccessClass)texture).getInverseValue("IsMappedBy")).remove((object) this);
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 27, 131, 149, 7, 232, 69 })]
@@ -953,7 +953,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 71, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
 				private void initIsMappedBy()
 				{
-					// Builds the reverse links after direct field assignment in a(values),
+					// Builds the reverse links after direct field assignment in setParameterList(values),
 					// setParameters and the copy constructor. Elements must not be null here,
 					// because each one is dereferenced without the null check that addToIsMappedBy
 					// has.
@@ -965,11 +965,11 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture texture;
 							// Elements are cast to IfcSurfaceTexture, so anything else in Maps
 							// throws here.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (texture = (global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture) iterator.next())).b("IsMappedBy") != false)
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (texture = (global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture) iterator.next())).hasInverse("IsMappedBy") != false)
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) texture).a("IsMappedBy") == null)
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) texture).a("IsMappedBy", (object) new com.solnero.step.core.SET());
-								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) texture).a("IsMappedBy")).add((com.solnero.step.core.CloneableObject) this);
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) texture).getInverseValue("IsMappedBy") == null)
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) texture).setInverseValue("IsMappedBy", (object) new com.solnero.step.core.SET());
+								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) texture).getInverseValue("IsMappedBy")).add((com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}

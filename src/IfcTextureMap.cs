@@ -115,14 +115,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {89, 146})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					TextureMaps = (global::com.solnero.step.core.SET)parameters.get(0);
 				}
 				
 				// This drops all state, including listeners and inverse sets. The step line number
 				// is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = (global::java.util.HashSet)null;
 					cloneList = (global::java.util.ArrayList)null;
@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {110, 109, 141})]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"AnnotatedSurface"))
 					{
@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {121, 109, 103})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"AnnotatedSurface"))
 					{
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 67, 109, 98})]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"AnnotatedSurface"))
 					{
@@ -175,14 +175,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(195)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return (string[])(new string[] {"SET<IfcVertexBasedTextureMap>"});
 				}
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(203)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return (global::java.lang.Class[])(new global::java.lang.Class[] {global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value});
 				}
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -216,13 +216,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneList = list;
 				}
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet listeners;
 				
-				// This is -1-free raw state. It is set only through a(int) and defaults to 0 until
+				// This is -1-free raw state. It is set only through setStepLineNumber(int) and defaults to 0 until
 				// a line number is assigned.
 				private int stepLineNumber;
 				
@@ -439,13 +439,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 188, 131, 146, 146, 149, 188})]
 				private void addMappedBy(global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture.Ifc4 texture)
 				{
-					if (texture != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).b("IsMappedBy"))
+					if (texture != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).hasInverse("IsMappedBy"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).a("IsMappedBy") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).getInverseValue("IsMappedBy") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).a("IsMappedBy", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).setInverseValue("IsMappedBy", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).a("IsMappedBy")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).getInverseValue("IsMappedBy")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -469,9 +469,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 215, 131, 146, 146, 220})]
 				private void removeMappedBy(global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture.Ifc4 texture)
 				{
-					if (texture != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).b("IsMappedBy") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).a("IsMappedBy") != null)
+					if (texture != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).hasInverse("IsMappedBy") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).getInverseValue("IsMappedBy") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).a("IsMappedBy")).remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).getInverseValue("IsMappedBy")).remove((object)this);
 					}
 				}
 				
@@ -503,23 +503,23 @@ namespace com.solnero.ifctoolbox.ifc
 							global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture texture = (global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture)(object)iterator.next();
 							// A texture whose edition has no IsMappedBy inverse reports false here
 							// and is skipped silently rather than throwing.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).b("IsMappedBy"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).hasInverse("IsMappedBy"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).a("IsMappedBy") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).getInverseValue("IsMappedBy") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).a("IsMappedBy", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).setInverseValue("IsMappedBy", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).a("IsMappedBy")).add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)texture).getInverseValue("IsMappedBy")).add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
-					if (MappedTo != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedTo).b("HasTextureMaps"))
+					if (MappedTo != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedTo).hasInverse("HasTextureMaps"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedTo).a("HasTextureMaps") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedTo).getInverseValue("HasTextureMaps") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedTo).a("HasTextureMaps", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedTo).setInverseValue("HasTextureMaps", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedTo).a("HasTextureMaps")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)MappedTo).getInverseValue("HasTextureMaps")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 				
@@ -551,21 +551,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// removal only runs when that face declares the inverse attribute and its set
 					// already exists, so no empty set is created just to remove from.
 					global::com.solnero.ifctoolbox.ifc.IfcFace.Ifc4 face = MappedTo;
-					if (face != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).b("HasTextureMaps") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).a("HasTextureMaps") != null)
+					if (face != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).hasInverse("HasTextureMaps") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).getInverseValue("HasTextureMaps") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).a("HasTextureMaps")).remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).getInverseValue("HasTextureMaps")).remove((object)this);
 					}
 					MappedTo = (global::com.solnero.ifctoolbox.ifc.IfcFace.Ifc4)(object)@if;
 					face = MappedTo;
 					// A face's HasTextureMaps set is created lazily on the first link. Assigning
 					// null only unlinks, and listeners are still notified.
-					if (face != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).b("HasTextureMaps"))
+					if (face != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).hasInverse("HasTextureMaps"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).a("HasTextureMaps") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).getInverseValue("HasTextureMaps") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).a("HasTextureMaps", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).setInverseValue("HasTextureMaps", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).a("HasTextureMaps")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)face).getInverseValue("HasTextureMaps")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -644,7 +644,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, 217, 114, 114, 114, 104})]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					Maps = (global::com.solnero.step.core.LIST)parameters.get(0);
 					Vertices = (global::com.solnero.step.core.LIST)parameters.get(1);
@@ -652,7 +652,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverseAttributes();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = (global::java.util.HashSet)null;
 					cloneList = (global::java.util.ArrayList)null;
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(610)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -671,26 +671,26 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(618)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(664)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return (string[])(new string[] {"LIST<IfcSurfaceTexture>", "LIST<IfcTextureVertex>", "IfcFace"});
 				}
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(672)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return (global::java.lang.Class[])(new global::java.lang.Class[] {global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcFace.Ifc4.Instance>.Value});
 				}
@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -740,13 +740,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					cloneList = list;
 				}

@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTableAttribute(new byte[] {
                         160, 72, 146})]
-                internal sealed override void a(global::java.util.ArrayList e) {
+                internal sealed override void setParameterList(global::java.util.ArrayList e) {
                     // Reader hook: the attribute values arrive as an ordered list and the
                     // coordinate list sits at index 0, because this entity has exactly one
                     // attribute. The value is stored directly, with no type check and no change
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     Coordinates = ((global::com.solnero.step.core.LIST)(e.get(0)));
                 }
                 
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     // Releases the listeners, the parameter list and the coordinates so the
                     // instance keeps no references. After this call the vertex serializes as "#n=
                     // IFCTEXTUREVERTEX($);".
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTableAttribute(205)]
-                internal sealed override void a(string e, object f) {
+                internal sealed override void setInverseValue(string e, object f) {
                     // This entity declares no inverse attributes, so any name passed in is unknown
                     // and the call always throws.
                     string g = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
@@ -175,32 +175,32 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTableAttribute(213)]
-                internal sealed override object a(string e) {
+                internal sealed override object getInverseValue(string e) {
                     // Same rule as the setter: there are no inverse attributes to read, so every
                     // lookup throws.
                     string f = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
                     throw new global::java.lang.RuntimeException(f);
                 }
                 
-                internal sealed override bool b(string e) {
+                internal sealed override bool hasInverse(string e) {
                     // Always false, which matches the throwing accessors above: no inverse
                     // attribute name is recognised.
                     return false;
                 }
                 
                 [LineNumberTableAttribute(233)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Attribute type names, one per attribute and in the same order as the classes
-                    // returned by c().
+                    // returned by getParameterClasses().
                     return new string[] {
                             "LIST<IfcParameterValue>"};
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [LineNumberTableAttribute(241)]
-                internal sealed override global::java.lang.Class[] c() {
-                    // Runtime class of each attribute, parallel to b(). The single entry matches
-                    // the one list at index 0 that a(ArrayList) reads.
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
+                    // Runtime class of each attribute, parallel to getParameterTypes(). The single entry matches
+                    // the one list at index 0 that setParameterList(ArrayList) reads.
                     return new global::java.lang.Class[] {
                             global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value};
                 }
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return s + ");";
                 }
                 
-                internal sealed override void a(int e) {
+                internal sealed override void setStepLineNumber(int e) {
                     stepLineNumber = e;
                 }
                 
@@ -244,12 +244,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return parameterList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList e) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList e) {
                     parameterList = e;
                 }
                 
@@ -511,13 +511,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTableAttribute(new byte[] {
                         161, 218, 146})]
-                internal sealed override void a(global::java.util.ArrayList e) {
+                internal sealed override void setParameterList(global::java.util.ArrayList e) {
                     // The single attribute is read from index 0 of the values read in, and no type
                     // check applies.
                     Coordinates = ((global::com.solnero.step.core.LIST)(e.get(0)));
                 }
                 
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     // Drops every reference held by the instance, so afterwards the coordinates
                     // write as "$".
                     listeners = null;
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTableAttribute(607)]
-                internal sealed override void a(string e, object f) {
+                internal sealed override void setInverseValue(string e, object f) {
                     // This entity has no inverse attributes in Ifc4 either, so the call always
                     // throws.
                     string g = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
@@ -536,24 +536,24 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTableAttribute(615)]
-                internal sealed override object a(string e) {
+                internal sealed override object getInverseValue(string e) {
                     string f = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
                     throw new global::java.lang.RuntimeException(f);
                 }
                 
-                internal sealed override bool b(string e) {
+                internal sealed override bool hasInverse(string e) {
                     return false;
                 }
                 
                 [LineNumberTableAttribute(635)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "LIST<IfcParameterValue>"};
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [LineNumberTableAttribute(643)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                             global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value};
                 }
@@ -577,7 +577,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return s + ");";
                 }
                 
-                internal sealed override void a(int e) {
+                internal sealed override void setStepLineNumber(int e) {
                     stepLineNumber = e;
                 }
                 
@@ -588,12 +588,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return parameterList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList e) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList e) {
                     parameterList = e;
                 }
                 

@@ -125,43 +125,43 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Takes the list from position 0 of the parameters without checks or an event.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					TexCoordsList = (LIST)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterObjects = null;
 					TexCoordsList = null;
 				}
 
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName)
 						.toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName)
 						.toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[1] { "LIST<LIST<IfcParameterValue>>" };
 				}
 
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[1] { global::ikvm.@internal.ClassLiteral<LIST>.Value };
 				}
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -199,12 +199,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 			new void setThermalConductivity(IfcThermalConductivityMeasure itcm);
 
 			// Holds the five attributes, the listener set, the clone list and the step line
-			// number. Setters notify listeners. Constructors, setParameters and a(ArrayList)
+			// number. Setters notify listeners. Constructors, setParameters and setParameterList(ArrayList)
 			// assign without notifying.
 			[InnerClass(null, Modifiers.Private | Modifiers.Static)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcThermalMaterialProperties$Ifc2x3" })]
@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.HashSet listeners;
 
 				// Number written after "#" in this object's STEP line and in references to it. It
-				// stays 0 until a(int) sets it, giving "#0".
+				// stays 0 until setStepLineNumber(int) sets it, giving "#0".
 				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3 Material;
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 122, 114, 114, 114, 114, 146
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					// Positions 0 to 4 follow the same order as getStepLine. Fields are assigned
 					// directly, so no change event fires. An element of the wrong type makes its
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ThermalConductivity = (global::com.solnero.ifctoolbox.ifc.IfcThermalConductivityMeasure.Ifc2x3)parameters.get(4);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops the listeners, the clone list and all attributes. The step line number
 					// is kept.
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(263)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This type has no inverse attributes, so every name is rejected, e.g.
 					// "Unknown inverse attribute: X".
@@ -292,14 +292,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(271)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Rejects every name, like the setter form above.
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns false for every name, matching the two methods above that reject all
 					// inverse attribute names.
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(291)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names in attribute order. Boiling and freezing point share a type, so a
 					// name alone cannot tell positions 2 and 3 apart.
@@ -325,9 +325,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(299)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Same order as b(). The first entry is the concrete IfcMaterial Instance
+					// Same order as getParameterTypes(). The first entry is the concrete IfcMaterial Instance
 					// class; the rest are the Ifc2x3 measure types.
 					return new global::java.lang.Class[]
 					{
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Writes the five attributes in a fixed order: Material, SpecificHeatCapacity,
 					// BoilingPoint, FreezingPoint, ThermalConductivity. This order must match the
-					// positions read in a(ArrayList) and listed by b() and c(). With step line
+					// positions read in setParameterList(ArrayList) and listed by getParameterTypes() and getParameterClasses(). With step line
 					// number 12 and nothing set, the result is "#12=
 					// IFCTHERMALMATERIALPROPERTIES($,$,$,$,$);".
 					string text = new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString();
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -421,15 +421,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
-					// Stores the list as given, and d() returns that same reference.
+					// Stores the list as given, and getStepParameters() returns that same reference.
 					this.cloneList = list;
 				}
 

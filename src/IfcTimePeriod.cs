@@ -152,14 +152,14 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 100, 114, 146 })]
-                internal override sealed void a(ArrayList arrayList)
+                internal override sealed void setParameterList(ArrayList arrayList)
                 {
                     StartTime = (IfcTime.Ifc4)arrayList.get(0);
                     EndTime = (IfcTime.Ifc4)arrayList.get(1);
                 }
 
                 // Releases every reference, including listeners, which are not told about this.
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
                     listeners = null;
                     stepParameters = null;
@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // This type has no inverse attributes, so any name is rejected.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(171)]
-                internal override sealed void a(string text, object obj)
+                internal override sealed void setInverseValue(string text, object obj)
                 {
                     string text2 = new StringBuilder("Unknown inverse attribute: ").append(text).toString();
                     throw new RuntimeException(text2);
@@ -178,21 +178,21 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(179)]
-                internal override sealed object a(string text)
+                internal override sealed object getInverseValue(string text)
                 {
                     string text2 = new StringBuilder("Unknown inverse attribute: ").append(text).toString();
                     throw new RuntimeException(text2);
                 }
 
-                internal override sealed bool b(string text)
+                internal override sealed bool hasInverse(string text)
                 {
                     return false;
                 }
 
-                // Both attribute type names and the classes in c() follow the order of the file
+                // Both attribute type names and the classes in getParameterClasses() follow the order of the file
                 // line: start first, then end.
                 [global::IKVM.Attributes.LineNumberTable(199)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(207)]
-                internal override sealed Class[] c()
+                internal override sealed Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(text, ");");
                 }
 
-                internal override sealed void a(int i)
+                internal override sealed void setStepLineNumber(int i)
                 {
                     stepLineNumber = i;
                 }
@@ -255,13 +255,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
                     return stepParameters;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList arrayList)
+                internal override sealed void setStepParameters(ArrayList arrayList)
                 {
                     stepParameters = arrayList;
                 }

@@ -103,16 +103,16 @@ namespace com.solnero.ifctoolbox.ifc
 				private void e()
 				{
 					// The back-link is kept only when the time series answers true to
-					// b("DocumentedBy"). The set under that name is created on first use, so the
+					// hasInverse("DocumentedBy"). The set under that name is created on first use, so the
 					// first relationship that points at a series allocates it, and later ones only
 					// add themselves to it.
-					if (this.ReferencedTimeSeries != null && ((InternalAccessClass)(object)this.ReferencedTimeSeries).b("DocumentedBy"))
+					if (this.ReferencedTimeSeries != null && ((InternalAccessClass)(object)this.ReferencedTimeSeries).hasInverse("DocumentedBy"))
 					{
-						if (((InternalAccessClass)(object)this.ReferencedTimeSeries).a("DocumentedBy") == null)
+						if (((InternalAccessClass)(object)this.ReferencedTimeSeries).getInverseValue("DocumentedBy") == null)
 						{
-							((InternalAccessClass)(object)this.ReferencedTimeSeries).a("DocumentedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.ReferencedTimeSeries).setInverseValue("DocumentedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ReferencedTimeSeries).a("DocumentedBy")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.ReferencedTimeSeries).getInverseValue("DocumentedBy")).@add(this);
 					}
 				}
 
@@ -162,11 +162,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old target must drop this relationship from its DocumentedBy set before
 					// the field is overwritten. After the assignment that series can no longer be
 					// reached from here, and it would keep listing this relationship.
-					if (referencedTimeSeries != null && ((InternalAccessClass)(object)referencedTimeSeries).b("DocumentedBy"))
+					if (referencedTimeSeries != null && ((InternalAccessClass)(object)referencedTimeSeries).hasInverse("DocumentedBy"))
 					{
-						if (((InternalAccessClass)(object)referencedTimeSeries).a("DocumentedBy") != null)
+						if (((InternalAccessClass)(object)referencedTimeSeries).getInverseValue("DocumentedBy") != null)
 						{
-							((com.solnero.step.core.SET)((InternalAccessClass)(object)referencedTimeSeries).a("DocumentedBy")).@remove(instance2);
+							((com.solnero.step.core.SET)((InternalAccessClass)(object)referencedTimeSeries).getInverseValue("DocumentedBy")).@remove(instance2);
 						}
 					}
 					// A value that is not an IfcTimeSeries.Ifc2x3 fails this cast before any
@@ -179,13 +179,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// This mirrors e() on the new value, so a null argument leaves no back-link
 					// anywhere. Setting the same series again removes the link and then adds it
 					// back.
-					if (referencedTimeSeries != null && ((InternalAccessClass)(object)referencedTimeSeries).b("DocumentedBy"))
+					if (referencedTimeSeries != null && ((InternalAccessClass)(object)referencedTimeSeries).hasInverse("DocumentedBy"))
 					{
-						if (((InternalAccessClass)(object)referencedTimeSeries).a("DocumentedBy") == null)
+						if (((InternalAccessClass)(object)referencedTimeSeries).getInverseValue("DocumentedBy") == null)
 						{
-							((InternalAccessClass)(object)referencedTimeSeries).a("DocumentedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)referencedTimeSeries).setInverseValue("DocumentedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)referencedTimeSeries).a("DocumentedBy")).@add(instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)referencedTimeSeries).getInverseValue("DocumentedBy")).@add(instance2);
 					}
 					// Listeners are told only after both sides of the link agree.
 					this.fireChangeEvent();
@@ -265,9 +265,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList f)
+				internal sealed override void setParameterList(java.util.ArrayList f)
 				{
-					// The list order must match b() and c(): index 0 is the time series and index
+					// The list order must match getParameterTypes() and getParameterClasses(): index 0 is the time series and index
 					// 1 is the reference set.
 					this.ReferencedTimeSeries = (IfcTimeSeries.Ifc2x3)f.get(0);
 					this.TimeSeriesReferences = (com.solnero.step.core.SET)f.get(1);
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every link and listener without touching the time series'
 				// DocumentedBy set.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneObjects = null;
@@ -286,32 +286,32 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(240)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// This entity itself exposes no inverse attributes. Any name given here or to
-					// a(string) throws, and b(string) answers false to match.
+					// getInverseValue(string) throws, and hasInverse(string) answers false to match.
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(248)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(280)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the declared types in the order the attributes are written, in
-					// step with c() and with a(ArrayList).
+					// step with getParameterClasses() and with setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcTimeSeries",
@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(288)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					this.StepLineNumber = f;
 				}
@@ -379,13 +379,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return this.cloneObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList f)
+				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
 					this.cloneObjects = f;
 				}
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string toString()
 				{
-					// The line number is 0 until a(int) assigns one.
+					// The line number is 0 until setStepLineNumber(int) assigns one.
 					return new java.lang.StringBuilder().append("IfcTimeSeriesReferenceRelationship(#").append(this.getStepLineNumber()).append(")").toString();
 				}
 

@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void a(ArrayList e)
+				internal override sealed void setParameterList(ArrayList e)
 				{
 					// Fills attributes by position from a parsed parameter list. Index 0 is
 					// GlobalId and index 7 is TimeSeries, the same order getStepLine writes. The
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc
 					TimeSeries = (IfcTimeSeries.Ifc2x3)(object)e.get(7);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Drops every reference, including listeners, the stored parameter list and
 					// the inverse sets. After this the instance holds only its step line number.
@@ -431,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed void a(string e, object f)
+				internal override sealed void setInverseValue(string e, object f)
 				{
 					// Stores an inverse relation set under its schema name. The name must match
 					// exactly, since String.Equals is case sensitive. An unknown name throws
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed object a(string e)
+				internal override sealed object getInverseValue(string e)
 				{
 					// Returns the stored inverse set itself, not a copy as the public
 					// get..._Inverse methods do. Unknown names throw, in the same way as the
@@ -515,9 +515,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override sealed bool b(string e)
+				internal override sealed bool hasInverse(string e)
 				{
-					// Reports which names a(string) and a(string, object) accept. These six names
+					// Reports which names getInverseValue(string) and setInverseValue(string, object) accept. These six names
 					// must stay in step with both of those methods.
 					if (e.Equals("HasAssignments"))
 					{
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(0x1F3)]
-				internal override sealed string[] b()
+				internal override sealed string[] getParameterTypes()
 				{
 					// Schema type names of the eight attributes, in STEP parameter order. The name
 					// IfcLabel appears twice, once for Name and once for ObjectType.
@@ -566,9 +566,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(0x1FB)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
-					// Runtime classes of the eight attributes, in the same order as b().
+					// Runtime classes of the eight attributes, in the same order as getParameterTypes().
 					// OwnerHistory is the concrete Instance class, while LIST and IfcTimeSeries
 					// are the plain types.
 					return new Class[]
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one STEP data line of the form "#<n>=
 					// IFCTIMESERIESSCHEDULE(a1,...,a8);". The eight attributes are written in a
 					// fixed order that matches the parameter order used by the constructor,
-					// setParameters, a(ArrayList), b() and c(). Reordering any one of these breaks
+					// setParameters, setParameterList(ArrayList), getParameterTypes() and getParameterClasses(). Reordering any one of these breaks
 					// reading or writing of the others.
 					string str3 = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCTIMESERIESSCHEDULE(";
 					// A null attribute is written as "$", the STEP marker for an unset value. Each
@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str8 + ");";
 				}
 
-				internal override sealed void a(int e)
+				internal override sealed void setStepLineNumber(int e)
 				{
 					// Set while lines are being numbered. getStepLine, getStepParameter and
 					// toString all depend on this value.
@@ -635,15 +635,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
-					// Raw parameter list kept for later resolution by a(ArrayList). It is null
-					// unless b(ArrayList) has stored one.
+					// Raw parameter list kept for later resolution by setParameterList(ArrayList). It is null
+					// unless setStepParameters(ArrayList) has stored one.
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList e)
+				internal override sealed void setStepParameters(ArrayList e)
 				{
 					parameterList = e;
 				}

@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -395,12 +395,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void setList(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					parameterList = list;
 				}
@@ -919,7 +919,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -988,12 +988,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void setList(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					parameterList = list;
 				}

@@ -96,14 +96,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			public partial class Instance : InternalAccessClass, IfcTransformerType.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcEnergyConversionDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType, IfcTransformerType
 			{
-				// Held only for d() and b(ArrayList); nothing in this class reads it.
+				// Held only for getStepParameters() and setStepParameters(ArrayList); nothing in this class reads it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet listeners;
 
-				// The entity's number in the exchange file. It is set only through a(int) and is
+				// The entity's number in the exchange file. It is set only through setStepLineNumber(int) and is
 				// read by getStepLine, getStepParameter and toString.
 				private int stepLineNumber;
 
@@ -159,16 +159,16 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A property set gets a back link only when b reports that it has a
 					// DefinesType inverse. A null argument is skipped and adds nothing.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The DefinesType set is created the first time it is needed, so the add
 						// below never runs against a null set.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
 
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -204,9 +204,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// All three checks must pass before the removal. A property set with no
 					// DefinesType inverse, or with no set created yet, is left as it is, and no
 					// error is raised.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -253,14 +253,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 							// Unlike addDefinesTypeLink, this loop has no null check on the
 							// element, and it casts to the schema-neutral property set type.
-							if (((InternalAccessClass)(instance = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(instance = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)instance).a("DefinesType") == null)
+								if (((InternalAccessClass)instance).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)instance).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)instance).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
 
-								((com.solnero.step.core.SET)((InternalAccessClass)instance).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)instance).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Fills the attributes from a positional list. Index 0 through 9 follow the order
-				// of b() and c(): GlobalId, OwnerHistory, Name, Description, ApplicableOccurrence,
+				// of getParameterTypes() and getParameterClasses(): GlobalId, OwnerHistory, Name, Description, ApplicableOccurrence,
 				// HasPropertySets, RepresentationMaps, Tag, ElementType, PredefinedType. A list
 				// shorter than ten fails in get, and an element of the wrong type fails in its
 				// cast.
@@ -573,7 +573,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				} )]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -592,7 +592,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference the instance holds, including listeners, the clone list
 				// and all inverse sets. No change event is fired, and no back link is taken out of
 				// the property sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneList = null;
@@ -621,7 +621,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,	141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -655,13 +655,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reads an inverse set by name. An unknown name throws, so callers should first
-				// ask b(name), which answers false instead of throwing.
+				// ask hasInverse(name), which answers false instead of throwing.
 				[LineNumberTable(new byte[] {
 					161,	61,	109,	103,	109,	103,	109,	103,	109,	103,	
 					109,	103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 						return HasAssignments_Inverse;
@@ -677,14 +677,14 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s);
 				}
 
-				// Reports whether name is one of the inverse attributes accepted by a(name) and
-				// a(name, value). The three methods must list the same names.
+				// Reports whether name is one of the inverse attributes accepted by getInverseValue(name) and
+				// setInverseValue(name, value). The three methods must list the same names.
 				[LineNumberTable(new byte[] {
 					161,	79,	109,	98,	109,	98,	109,	98,	109,	98,	
 					109,	98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 						return true;
@@ -702,7 +702,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Gives the schema type names of the ten explicit attributes, in the same order as
 				// the step line and the parameter list.
 				[LineNumberTable(486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcGloballyUniqueId", 
@@ -718,11 +718,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Gives the runtime types that match b() position for position. Keep the two
+				// Gives the runtime types that match getParameterTypes() position for position. Keep the two
 				// arrays aligned with each other.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] {
 						typeof(IfcGloballyUniqueId.Ifc2x3), 
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str;
 				}
 
-				internal sealed override void a(int n)
+				internal sealed override void setStepLineNumber(int n)
 				{
 					stepLineNumber = n;
 				}
@@ -872,13 +872,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					cloneList = arrayList;
 				}
@@ -1247,7 +1247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// The inverse getters each return a new SET wrapping the stored one, or null when
-				// the inverse was never set through a(name, value).
+				// the inverse was never set through setInverseValue(name, value).
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				[LineNumberTable(new byte[]
 				{
@@ -1636,14 +1636,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcTransformerType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType, IfcTransformerType
 			{
-				// Held only for d() and b(ArrayList); nothing in this class reads it.
+				// Held only for getStepParameters() and setStepParameters(ArrayList); nothing in this class reads it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet listeners;
 
-				// The entity's number in the exchange file. It is set only through a(int) and is
+				// The entity's number in the exchange file. It is set only through setStepLineNumber(int) and is
 				// read by getStepLine, getStepParameter and toString.
 				private int stepLineNumber;
 
@@ -1672,7 +1672,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Ifc4 replaces the two decomposition inverses of Ifc2x3 with nesting, context,
 				// aggregation and product-reference sets. Each one here needs a matching name in
-				// a(name), a(name, value) and b(name).
+				// getInverseValue(name), setInverseValue(name, value) and hasInverse(name).
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET Nests_Inverse;
 
@@ -1713,16 +1713,16 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A property set gets a back link only when b reports that it has a
 					// DefinesType inverse. A null argument is skipped and adds nothing.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The DefinesType set is created the first time it is needed, so the add
 						// below never runs against a null set.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
 
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -1758,9 +1758,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// All three checks must pass before the removal. A property set with no
 					// DefinesType inverse, or with no set created yet, is left as it is, and no
 					// error is raised.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -1807,14 +1807,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 							// Unlike addDefinesTypeLink, this loop has no null check on the
 							// element, and it casts to the schema-neutral property set type.
-							if (((InternalAccessClass)(instance = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(instance = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)instance).a("DefinesType") == null)
+								if (((InternalAccessClass)instance).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)instance).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)instance).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
 
-								((com.solnero.step.core.SET)((InternalAccessClass)instance).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)instance).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2115,7 +2115,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Fills the attributes from a positional list. Index 0 through 9 follow the order
-				// of b() and c(): GlobalId, OwnerHistory, Name, Description, ApplicableOccurrence,
+				// of getParameterTypes() and getParameterClasses(): GlobalId, OwnerHistory, Name, Description, ApplicableOccurrence,
 				// HasPropertySets, RepresentationMaps, Tag, ElementType, PredefinedType. A list
 				// shorter than ten fails in get, and an element of the wrong type fails in its
 				// cast.
@@ -2127,7 +2127,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				} )]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -2146,7 +2146,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference the instance holds, including listeners, the clone list
 				// and all inverse sets. No change event is fired, and no back link is taken out of
 				// the property sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					cloneList = null;
@@ -2179,7 +2179,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,	109,	109,	109,	109,	109,	109,	109,	109,	141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2233,13 +2233,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reads an inverse set by name. An unknown name throws, so callers should first
-				// ask b(name), which answers false instead of throwing.
+				// ask hasInverse(name), which answers false instead of throwing.
 				[LineNumberTable(new byte[] {
 					165,	21,	109,	103,	109,	103,	109,	103,	109,	103,	
 					109,	103,	109,	103,	109,	103,	109,	103,	109,	103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 						return HasAssignments_Inverse;
@@ -2263,14 +2263,14 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s);
 				}
 
-				// Reports whether name is one of the inverse attributes accepted by a(name) and
-				// a(name, value). The three methods must list the same names.
+				// Reports whether name is one of the inverse attributes accepted by getInverseValue(name) and
+				// setInverseValue(name, value). The three methods must list the same names.
 				[LineNumberTable(new byte[] {
 					165,	47,	109,	98,	109,	98,	109,	98,	109,	98,	
 					109,	98,	109,	98,	109,	98,	109,	98,	109,	98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 						return true;
@@ -2297,7 +2297,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// the step line and the parameter list. Position 4 is IfcIdentifier in this
 				// schema, not IfcLabel.
 				[LineNumberTable(1486)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcGloballyUniqueId", 
@@ -2313,11 +2313,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Gives the runtime types that match b() position for position. Keep the two
+				// Gives the runtime types that match getParameterTypes() position for position. Keep the two
 				// arrays aligned with each other.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] {
 						typeof(IfcGloballyUniqueId.Ifc4), 
@@ -2452,7 +2452,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return str;
 				}
 
-				internal sealed override void a(int n)
+				internal sealed override void setStepLineNumber(int n)
 				{
 					stepLineNumber = n;
 				}
@@ -2467,13 +2467,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					cloneList = arrayList;
 				}
@@ -2842,7 +2842,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// The inverse getters each return a new SET wrapping the stored one, or null when
-				// the inverse was never set through a(name, value).
+				// the inverse was never set through setInverseValue(name, value).
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				[LineNumberTable(new byte[]
 				{

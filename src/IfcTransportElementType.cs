@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcTransportElementType.Ifc2x3
 			{
 				/// <summary>
-				/// Positional parameter list, stored and returned as is by b(ArrayList) and d().
+				/// Positional parameter list, stored and returned as is by setStepParameters(ArrayList) and getStepParameters().
 				/// </summary>
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterList;
@@ -145,19 +145,19 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Records this type in the definition's "DefinesType" inverse set, so the link can
 				/// be walked from the property set back to this type. A null definition is skipped.
-				/// A definition whose b("DefinesType") is false is skipped too. The inverse set is
+				/// A definition whose hasInverse("DefinesType") is false is skipped too. The inverse set is
 				/// created lazily on first use, because it may still be null.
 				/// </summary>
 				private void linkPropertySet(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType"))
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", (object)(new global::com.solnero.step.core.SET()));
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)(new global::com.solnero.step.core.SET()));
 						}
 						
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -184,9 +184,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void unlinkPropertySet(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") != null)
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@remove((object)this);
 					}
 				}
 
@@ -221,14 +221,14 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition definition;
 							
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", (object)(new global::com.solnero.step.core.SET()));
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)(new global::com.solnero.step.core.SET()));
 								}
 								
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.@get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.@get(1);
@@ -474,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// attributes and all inverse sets. It does not unlink the property sets, so any
 				/// "DefinesType" entries pointing here stay in place.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -498,10 +498,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Stores an inverse set by attribute name. Names are matched exactly and are
 				/// case-sensitive. An unknown name throws a RuntimeException naming it. This
-				/// edition accepts five names. The name list must stay in step with a(string) and
-				/// b(string).
+				/// edition accepts five names. The name list must stay in step with getInverseValue(string) and
+				/// hasInverse(string).
 				/// </summary>
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -542,7 +542,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Unlike the public getters, it returns the field itself, not a copy, so callers
 				/// can add to it in place. An unknown name throws.
 				/// </summary>
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -574,10 +574,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Returns true exactly for the five names a(string, object) accepts and false
-				/// otherwise, so callers can test a name before a(string) would throw.
+				/// Returns true exactly for the five names setInverseValue(string, object) accepts and false
+				/// otherwise, so callers can test a name before getInverseValue(string) would throw.
 				/// </summary>
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -611,7 +611,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Schema type names of the ten explicit attributes, in positional order. Index 4
 				/// is IfcLabel in this edition.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcGloballyUniqueId",
@@ -628,9 +628,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the ten attributes, index for index with b(). Owner
+					// Runtime classes of the ten attributes, index for index with getParameterTypes(). Owner
 					// history is given as its concrete Instance class, and the collections as the
 					// raw SET and LIST.
 					return new java.lang.Class[] {
@@ -651,8 +651,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds the exchange line as "#<n>= IFCTRANSPORTELEMENTTYPE(" followed by ten
 					// comma-separated parameters and ");". The parameters are written in the same
-					// order as the ten entries returned by b() and c(), and in the same order
-					// a(ArrayList) reads them. Changing the order in one place would misalign the
+					// order as the ten entries returned by getParameterTypes() and getParameterClasses(), and in the same order
+					// setParameterList(ArrayList) reads them. Changing the order in one place would misalign the
 					// file on a round trip. For example, line 7 with every attribute null gives
 					// "#7= IFCTRANSPORTELEMENTTYPE($,$,$,$,$,$,$,$,$,$);".
 					string s = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCTRANSPORTELEMENTTYPE(");
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Sets the number used in "#n" references and in the line header. It stays 0 until
 				/// this is called.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -725,13 +725,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}
@@ -965,7 +965,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
 					// Inverse getters return a copy, or null when the relation was never set
-					// through a(string, object).
+					// through setInverseValue(string, object).
 					if ((object)HasAssignments_Inverse != null)
 						return (global::com.solnero.step.core.SET)(new global::com.solnero.step.core.SET((java.util.ArrayList)HasAssignments_Inverse));
 					else
@@ -1220,7 +1220,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcTransportElementType.Ifc4
 			{
 				/// <summary>
-				/// Positional parameter list, stored and returned as is by b(ArrayList) and d().
+				/// Positional parameter list, stored and returned as is by setStepParameters(ArrayList) and getStepParameters().
 				/// </summary>
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterList;
@@ -1285,19 +1285,19 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Records this type in the definition's "DefinesType" inverse set, so the link can
 				/// be walked from the property set back to this type. A null definition is skipped.
-				/// A definition whose b("DefinesType") is false is skipped too. The inverse set is
+				/// A definition whose hasInverse("DefinesType") is false is skipped too. The inverse set is
 				/// created lazily on first use, because it may still be null.
 				/// </summary>
 				private void linkPropertySet(IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType"))
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", (object)(new global::com.solnero.step.core.SET()));
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)(new global::com.solnero.step.core.SET()));
 						}
 						
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1324,9 +1324,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void unlinkPropertySet(IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") != null)
+					if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@remove((object)this);
 					}
 				}
 
@@ -1361,14 +1361,14 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition definition;
 							
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(definition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType", (object)(new global::com.solnero.step.core.SET()));
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).setInverseValue("DefinesType", (object)(new global::com.solnero.step.core.SET()));
 								}
 								
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).a("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)definition).getInverseValue("DefinesType")).@add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -1592,7 +1592,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.@get(1);
@@ -1614,7 +1614,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// attributes and all inverse sets. It does not unlink the property sets, so any
 				/// "DefinesType" entries pointing here stay in place.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -1642,10 +1642,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Stores an inverse set by attribute name. Names are matched exactly and are
 				/// case-sensitive. An unknown name throws a RuntimeException naming it. This
-				/// edition accepts nine names. The name list must stay in step with a(string) and
-				/// b(string).
+				/// edition accepts nine names. The name list must stay in step with getInverseValue(string) and
+				/// hasInverse(string).
 				/// </summary>
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -1710,7 +1710,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Unlike the public getters, it returns the field itself, not a copy, so callers
 				/// can add to it in place. An unknown name throws.
 				/// </summary>
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -1762,10 +1762,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Returns true exactly for the nine names a(string, object) accepts and false
-				/// otherwise, so callers can test a name before a(string) would throw.
+				/// Returns true exactly for the nine names setInverseValue(string, object) accepts and false
+				/// otherwise, so callers can test a name before getInverseValue(string) would throw.
 				/// </summary>
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"HasAssignments"))
 					{
@@ -1819,7 +1819,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Schema type names of the ten explicit attributes, in positional order. Index 4
 				/// is IfcIdentifier in this edition.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcGloballyUniqueId",
@@ -1836,9 +1836,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the ten attributes, index for index with b(). Owner
+					// Runtime classes of the ten attributes, index for index with getParameterTypes(). Owner
 					// history is given as its concrete Instance class, and the collections as the
 					// raw SET and LIST.
 					return new java.lang.Class[] {
@@ -1859,8 +1859,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds the exchange line as "#<n>= IFCTRANSPORTELEMENTTYPE(" followed by ten
 					// comma-separated parameters and ");". The parameters are written in the same
-					// order as the ten entries returned by b() and c(), and in the same order
-					// a(ArrayList) reads them. Changing the order in one place without the others
+					// order as the ten entries returned by getParameterTypes() and getParameterClasses(), and in the same order
+					// setParameterList(ArrayList) reads them. Changing the order in one place without the others
 					// would misalign the file on a round trip. For example, with stepLineNumber 42
 					// and every attribute null, the result is "#42=
 					// IFCTRANSPORTELEMENTTYPE($,$,$,$,$,$,$,$,$,$);".
@@ -1920,7 +1920,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Sets the number used in "#n" references and in the line header. It stays 0 until
 				/// this is called.
 				/// </summary>
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1935,13 +1935,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}
@@ -2175,7 +2175,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
 					// Inverse getters return a copy, or null when the relation was never set
-					// through a(string, object).
+					// through setInverseValue(string, object).
 					if ((object)HasAssignments_Inverse != null)
 						return (global::com.solnero.step.core.SET)(new global::com.solnero.step.core.SET((java.util.ArrayList)HasAssignments_Inverse));
 					else

@@ -121,8 +121,8 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcTrimmedCurve.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBoundedCurve.Ifc2x3, IfcBoundedCurve, IfcCurve.Ifc2x3, IfcCurve, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc2x3, IfcGeometricSetSelect, IfcCurveOrEdgeCurve.Ifc2x3, IfcCurveOrEdgeCurve, IfcTrimmedCurve
 			{
 				// Ifc2x3 data object for the trimmed curve. Its fields use the Ifc2x3 types, and
-				// the setters cast into them. This list is reached only through d() and
-				// b(ArrayList), and a() nulls it.
+				// the setters cast into them. This list is reached only through getStepParameters() and
+				// setStepParameters(ArrayList), and reset() nulls it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList referencedObjects;
 
@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
 
-				// 0 until a(int) sets it.
+				// 0 until setStepLineNumber(int) sets it.
 				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc2x3 BasisCurve;
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.BOOLEAN SenseAgreement;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcTrimmingPreference.Ifc2x3 MasterRepresentation;
 
-				// Inverse sets have no public setter. They are filled only by a(String, Object)
+				// Inverse sets have no public setter. They are filled only by setInverseValue(String, Object)
 				// under the names "LayerAssignments" and "StyledByItem".
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET LayerAssignments_Inverse;
@@ -266,8 +266,8 @@ namespace com.solnero.ifctoolbox.ifc
 				public Instance(global::com.solnero.ifctoolbox.ifc.IfcCurve ic, global::com.solnero.step.core.SET set1, global::com.solnero.step.core.SET set2, global::com.solnero.step.core.BOOLEAN boolean, global::com.solnero.ifctoolbox.ifc.IfcTrimmingPreference itp)
 				{
 					// Goes through the setters, so each argument gets the same casts and schema
-					// checks as a later set call. Arguments keep the attribute order of b() and
-					// c().
+					// checks as a later set call. Arguments keep the attribute order of getParameterTypes() and
+					// getParameterClasses().
 					this.setBasisCurve(ic);
 					this.setTrim1(set1);
 					this.setTrim2(set2);
@@ -304,8 +304,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Fills the attributes by position: 0 basis curve, 1 Trim1, 2 Trim2, 3 sense
-				// agreement, 4 trimming preference. This is the order of the names in b() and the
-				// classes in c(). A list of fewer than five entries makes ArrayList.get throw
+				// agreement, 4 trimming preference. This is the order of the names in getParameterTypes() and the
+				// classes in getParameterClasses(). A list of fewer than five entries makes ArrayList.get throw
 				// IndexOutOfBoundsException, and a wrong type at a position throws
 				// InvalidCastException. No change event is fired.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 24, 114, 114, 114, 114, 146
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.BasisCurve = (global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc2x3)parameters.get(0);
 					this.Trim1 = (global::com.solnero.step.core.SET)parameters.get(1);
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops listeners, referenced objects, all five attributes and both inverse sets.
 				// The step line number is the one field left as it was.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.referencedObjects = null;
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// first one "LayerAssignment".
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 54, 109, 109, 109, 141 })]
-				internal sealed override void a(global::System.String name, global::System.Object value)
+				internal sealed override void setInverseValue(global::System.String name, global::System.Object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignments"))
 					{
@@ -363,11 +363,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Returns the stored inverse SET itself, unlike the public getters, which build a
-				// new SET. The result is null until a(String, Object) has set it. Unknown names
+				// new SET. The result is null until setInverseValue(String, Object) has set it. Unknown names
 				// throw as in the setter.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 67, 109, 103, 109, 103 })]
-				internal sealed override global::System.Object a(global::System.String name)
+				internal sealed override global::System.Object getInverseValue(global::System.String name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignments"))
 					{
@@ -381,18 +381,18 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				// True for exactly the two names that a(String, Object) and a(String) accept
+				// True for exactly the two names that setInverseValue(String, Object) and getInverseValue(String) accept
 				// without throwing. Keep the three lists the same when adding an inverse
 				// attribute.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98 })]
-				internal sealed override bool b(global::System.String name)
+				internal sealed override bool hasInverse(global::System.String name)
 				{
 					return global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignments") || global::java.lang.String.instancehelper_equals(name, (object)"StyledByItem");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(465)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// Type names in attribute order. Both trim sets appear as
 					// SET<IfcTrimmingSelect> with no schema suffix.
@@ -401,9 +401,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(473)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Same order as b(). The first entry is the schema-neutral IfcCurve, while the
+					// Same order as getParameterTypes(). The first entry is the schema-neutral IfcCurve, while the
 					// last is IfcTrimmingPreference.Ifc2x3.
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcCurve>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTrimmingPreference.Ifc2x3>.Value };
 				}
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepLine, getStepParameter and toString. Until this
 				// runs the number is 0, so a reference to this curve comes out as "#0".
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -483,17 +483,17 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append((object)"#").append(this.stepLineNumber).toString();
 				}
 
-				// Returns the stored list itself. It is null until b(ArrayList) stores one, and
-				// again after a().
+				// Returns the stored list itself. It is null until setStepParameters(ArrayList) stores one, and
+				// again after reset().
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.referencedObjects;
 				}
 
 				// Keeps the caller's list reference as given.
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.referencedObjects = objects;
 				}
@@ -751,7 +751,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return this.SenseAgreement;
 				}
 
-				// A new SET object built from the stored inverse set, or null when a(String,
+				// A new SET object built from the stored inverse set, or null when setInverseValue(String,
 				// Object) has not set it.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 24, 104, 110 })]
@@ -765,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 
-				// A new SET object built from the stored inverse set, or null when a(String,
+				// A new SET object built from the stored inverse set, or null when setInverseValue(String,
 				// Object) has not set it.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 36, 104, 110 })]
@@ -862,7 +862,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Ifc4 data object for the trimmed curve. Same rules as the Ifc2x3 instance, but
 				// with Ifc4 types throughout and the inverse name "LayerAssignment". This list is
-				// reached only through d() and b(ArrayList).
+				// reached only through getStepParameters() and setStepParameters(ArrayList).
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList referencedObjects;
 
@@ -882,7 +882,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.BOOLEAN SenseAgreement;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcTrimmingPreference.Ifc4 MasterRepresentation;
 
-				// Filled only by a(String, Object) under the singular name "LayerAssignment".
+				// Filled only by setInverseValue(String, Object) under the singular name "LayerAssignment".
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET LayerAssignment_Inverse;
 
@@ -1035,7 +1035,7 @@ namespace com.solnero.ifctoolbox.ifc
 					164, 17, 114, 114, 114, 114, 146
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.BasisCurve = (global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc4)parameters.get(0);
 					this.Trim1 = (global::com.solnero.step.core.SET)parameters.get(1);
@@ -1045,7 +1045,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Drops everything except the step line number.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.referencedObjects = null;
@@ -1062,7 +1062,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// name "LayerAssignments" is rejected with RuntimeException.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 47, 109, 109, 109, 141 })]
-				internal sealed override void a(global::System.String name, global::System.Object value)
+				internal sealed override void setInverseValue(global::System.String name, global::System.Object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment"))
 					{
@@ -1083,7 +1083,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Returns the stored inverse set itself. An unknown name throws RuntimeException.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 60, 109, 103, 109, 103 })]
-				internal sealed override global::System.Object a(global::System.String name)
+				internal sealed override global::System.Object getInverseValue(global::System.String name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment"))
 					{
@@ -1101,22 +1101,22 @@ namespace com.solnero.ifctoolbox.ifc
 				// overloads accept.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 72, 109, 98, 109, 98 })]
-				internal sealed override bool b(global::System.String name)
+				internal sealed override bool hasInverse(global::System.String name)
 				{
 					return global::java.lang.String.instancehelper_equals(name, (object)"LayerAssignment") || global::java.lang.String.instancehelper_equals(name, (object)"StyledByItem");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1226)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[] { "IfcCurve", "SET<IfcTrimmingSelect>", "SET<IfcTrimmingSelect>", "BOOLEAN", "IfcTrimmingPreference" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1234)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Same order as b(); the last entry is IfcTrimmingPreference.Ifc4.
+					// Same order as getParameterTypes(); the last entry is IfcTrimmingPreference.Ifc4.
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcCurve>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcTrimmingPreference.Ifc4>.Value };
 				}
 
@@ -1171,7 +1171,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Until this runs the number is 0, and references come out as "#0".
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -1184,13 +1184,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.referencedObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList objects)
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects)
 				{
 					this.referencedObjects = objects;
 				}
@@ -1430,7 +1430,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return this.SenseAgreement;
 				}
 
-				// A new SET object built from the stored set, or null when a(String, Object) has
+				// A new SET object built from the stored set, or null when setInverseValue(String, Object) has
 				// not set it.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 17, 104, 110 })]

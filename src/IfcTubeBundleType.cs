@@ -384,7 +384,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Fills the attributes from a positional list. Index 0..9 must follow the order of
-                /// getAttributeTypes; an entry of the wrong type throws InvalidCastException. The
+                /// getParameterClasses; an entry of the wrong type throws InvalidCastException. The
                 /// list must hold at least ten entries, or get throws.
                 /// </summary>
                 internal sealed override void setParameterList(java.util.ArrayList list)
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Schema type names in attribute order. Index i here describes index i in
-                /// initialize, getAttributeTypes and the fields of getStepLine.
+                /// initialize, getParameterClasses and the fields of getStepLine.
                 /// </summary>
                 internal sealed override string[] getParameterTypes()
                 {
@@ -541,7 +541,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// history is given as its concrete Instance class, while the other entries are
                 /// interfaces.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcTubeBundleTypeEnum.Ifc2x3>.Value };
                 }
@@ -686,12 +686,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return parameterObjects;
                 }
 
-                internal sealed override void setList(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     parameterObjects = list;
                 }
@@ -1789,7 +1789,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcTubeBundleTypeEnum" };
                 }
 
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcTubeBundleTypeEnum.Ifc4>.Value };
                 }
@@ -1928,12 +1928,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return parameterObjects;
                 }
 
-                internal sealed override void setList(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     parameterObjects = list;
                 }

@@ -95,26 +95,26 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(216)]
 				internal sealed override string[] getParameterTypes()
 				{
-					// Order must match getAttributeTypes and setParameterList, with the first
+					// Order must match getParameterClasses and setParameterList, with the first
 					// repeat factor first.
 					return new string[] { "IfcVector", "IfcVector" };
 				}
                  
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(224)]
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<IfcVector.Ifc2x3.Instance>.Value, ClassLiteral<IfcVector.Ifc2x3.Instance>.Value };
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return instance_in_sets;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(java.util.ArrayList sets)
+				internal sealed override void setStepParameters(java.util.ArrayList sets)
 				{
 					instance_in_sets = sets;
 				}
@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void setParameterList(java.util.ArrayList attributes)
 				{
 					// The indices must follow the order of getParameterTypes,
-					// getAttributeTypes and getStepLine. Fewer than two entries throws from get,
+					// getParameterClasses and getStepLine. Fewer than two entries throws from get,
 					// and an entry of another type fails the cast. No change event is fired here.
 					RepeatFactor = (IfcVector.Ifc2x3)attributes.get(0);
 					SecondRepeatFactor = (IfcVector.Ifc2x3)attributes.get(1);

@@ -117,13 +117,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySetDefinition)
 				{
-					if (propertySetDefinition != null && ((InternalAccessClass)propertySetDefinition).b("DefinesType"))
+					if (propertySetDefinition != null && ((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySetDefinition).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySetDefinition).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)propertySetDefinition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -148,9 +148,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// All three checks are needed: a null argument, a property set whose b check
 					// for "DefinesType" fails, or a back-link set that was never created all leave
 					// nothing to remove.
-					if (propertySetDefinition != null && ((InternalAccessClass)propertySetDefinition).b("DefinesType") && ((InternalAccessClass)propertySetDefinition).a("DefinesType") != null)
+					if (propertySetDefinition != null && ((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType") && ((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -185,15 +185,15 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ipsd;
 							// A member whose b check for "DefinesType" fails is skipped silently
 							// and stays in HasPropertySets without a back-link.
-							if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
 								// The back-link set is created lazily on the property set, so the
 								// first type object linked to it allocates the SET.
-								if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+								if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsd).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// sets, to null. It leaves stepLineNumber unchanged and does not touch the
 				/// back-links held by property sets.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterList = null;
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -466,16 +466,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// These are the STEP type names of the six explicit attributes, in parameter
-				/// order. They must stay aligned with c(), with the indexes read in a(ArrayList),
+				/// order. They must stay aligned with getParameterClasses(), with the indexes read in setParameterList(ArrayList),
 				/// and with the field order in getStepLine.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[6] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[6]
 					{
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -514,13 +514,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}
@@ -905,13 +905,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void addDefinesType(IfcPropertySetDefinition.Ifc4 propertySetDefinition)
 				{
-					if (propertySetDefinition != null && ((InternalAccessClass)propertySetDefinition).b("DefinesType"))
+					if (propertySetDefinition != null && ((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySetDefinition).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySetDefinition).a("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)propertySetDefinition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).a("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -933,9 +933,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeDefinesType(IfcPropertySetDefinition.Ifc4 propertySetDefinition)
 				{
-					if (propertySetDefinition != null && ((InternalAccessClass)propertySetDefinition).b("DefinesType") && ((InternalAccessClass)propertySetDefinition).a("DefinesType") != null)
+					if (propertySetDefinition != null && ((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType") && ((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -962,13 +962,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ipsd;
-							if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+								if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsd).a("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1110,7 +1110,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1121,7 +1121,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkHasPropertySets();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					parameterList = null;
@@ -1142,7 +1142,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1189,7 +1189,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1228,7 +1228,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1266,16 +1266,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The order must stay aligned with c(), with the a(ArrayList) indexes and with
+				/// The order must stay aligned with getParameterClasses(), with the setParameterList(ArrayList) indexes and with
 				/// getStepLine.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[6] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[6]
 					{
@@ -1302,7 +1302,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1314,13 +1314,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}

@@ -156,15 +156,15 @@ namespace com.solnero.ifctoolbox.ifc
 				private void linkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
 					// Records this type in the property set's DefinesType back-link. The set is
-					// created on first use. Sets whose b("DefinesType") is false are skipped, so a
+					// created on first use. Sets whose hasInverse("DefinesType") is false are skipped, so a
 					// property set without that inverse is never touched.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -191,9 +191,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Removes this type from the property set's DefinesType back-link. Nothing
 					// happens when the set is null, when it has no DefinesType inverse, or when
 					// that inverse was never created.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -228,13 +228,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ifcPropertySetDefinition;
 							// Unlike linkDefinesType, this loop has no null check, so a null
 							// element in HasPropertySets would fail on the cast call.
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -452,10 +452,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList items)
+				internal sealed override void setParameterList(java.util.ArrayList items)
 				{
 					// The items are read by position, 0 to 7, in the same order as the attribute
-					// list returned by b() and c(). The list must hold at least eight entries, or
+					// list returned by getParameterTypes() and getParameterClasses(). The list must hold at least eight entries, or
 					// get throws.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)items.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)items.get(1);
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkAllPropertySets();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This clears every field, including listeners and all inverse sets, but it
 					// does not unlink the property sets' DefinesType back-links.
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This sets an inverse attribute by its name as it appears in the schema. Any
 					// name not listed here throws a RuntimeException.
@@ -534,10 +534,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// This reads an inverse attribute by name. Unknown names throw, so callers
-					// check b(name) first, as linkDefinesType does on the property set.
+					// check hasInverse(name) first, as linkDefinesType does on the property set.
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
 						return HasAssignments_Inverse;
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// This reports whether the name is an inverse attribute of this entity. It
 					// returns false rather than throwing for unknown names.
@@ -596,17 +596,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(489)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the type names of the eight explicit attributes, in exchange-file
-					// order. They must match the indices used in a(ArrayList) and the order
+					// order. They must match the indices used in setParameterList(ArrayList) and the order
 					// written by getStepLine.
 					return new string[8] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel" };
 				}
 
 				[LineNumberTable(497)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// These are the runtime classes for the same eight positions. The
 					// owner-history slot names the Instance class rather than the interface.
@@ -708,7 +708,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(line, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					_StepLine = lineNumber;
 				}
@@ -723,13 +723,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return _StepItems;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList items)
+				internal sealed override void setStepParameters(java.util.ArrayList items)
 				{
 					_StepItems = items;
 				}
@@ -1278,13 +1278,13 @@ namespace com.solnero.ifctoolbox.ifc
 				private void linkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
 					// Same as the Ifc2x3 linking, but this works with Ifc4 property sets.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -1308,9 +1308,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -1342,13 +1342,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1553,7 +1553,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(java.util.ArrayList items)
+				internal sealed override void setParameterList(java.util.ArrayList items)
 				{
 					// The items are read by position, 0 to 7. Slot 4 is an IfcIdentifier in this
 					// edition, not an IfcLabel.
@@ -1570,7 +1570,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This clears all fields and the nine inverse sets without unlinking the property
 				// sets.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					_ObjectChangeListeners = null;
 					_StepItems = null;
@@ -1599,7 +1599,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// The Ifc4 edition has nine inverse attributes, including Nests, IsNestedBy,
 					// HasContext, Types and ReferencedBy. Unknown names throw.
@@ -1658,7 +1658,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103, 109, 103, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1706,9 +1706,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98, 109, 98, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// The names listed here must match those handled by the two a(string)
+					// The names listed here must match those handled by the two getInverseValue(string)
 					// overloads, or linking code would read a name that then throws.
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1750,7 +1750,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1461)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Slot 4 is IfcIdentifier in this edition. The other seven slots match the
 					// Ifc2x3 list.
@@ -1759,7 +1759,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1469)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[8]
 					{
@@ -1854,7 +1854,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(line, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					_StepLine = lineNumber;
 				}
@@ -1867,13 +1867,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return _StepItems;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList items)
+				internal sealed override void setStepParameters(java.util.ArrayList items)
 				{
 					_StepItems = items;
 				}

@@ -357,7 +357,7 @@ CentreOfGravityInX = iplmi7;
 114, 114, 114, 114, 114, 
 114, 115, 147
 })]
-internal sealed override void a(java.util.ArrayList parameters)
+internal sealed override void setParameterList(java.util.ArrayList parameters)
 {
 ProfileType = (IfcProfileTypeEnum.Ifc2x3) parameters.get(0);
 ProfileName = (IfcLabel.Ifc2x3) parameters.get(1);
@@ -372,7 +372,7 @@ FlangeSlope = (IfcPlaneAngleMeasure.Ifc2x3) parameters.get(9);
 CentreOfGravityInX = (IfcPositiveLengthMeasure.Ifc2x3) parameters.get(10);
 }
 
-internal sealed override void a()
+internal sealed override void reset()
 {
 listeners = null;
 cloneableObjects = null;
@@ -391,7 +391,7 @@ CentreOfGravityInX = null;
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute(405)]
-internal sealed override void a(string name, object value)
+internal sealed override void setInverseValue(string name, object value)
 {
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 global::java.lang.Throwable.__suppressFillInStackTrace();
@@ -400,27 +400,27 @@ throw new java.lang.RuntimeException(message);
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute(413)]
-internal sealed override object a(string name)
+internal sealed override object getInverseValue(string name)
 {
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 
-internal sealed override bool b(string name)
+internal sealed override bool hasInverse(string name)
 {
 return false;
 }
 
 [global::IKVM.Attributes.LineNumberTableAttribute(433)]
-internal sealed override string[] b()
+internal sealed override string[] getParameterTypes()
 {
 return new string[]{"IfcProfileTypeEnum","IfcLabel","IfcAxis2Placement2D","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPlaneAngleMeasure","IfcPositiveLengthMeasure"};
 }
 
 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTableAttribute(441)]
-internal sealed override java.lang.Class[] c()
+internal sealed override java.lang.Class[] getParameterClasses()
 {
 return new java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value};
 }
@@ -533,7 +533,7 @@ stepLine = java.lang.String.instancehelper_concat(stepLine, "$");
 return java.lang.String.instancehelper_concat(stepLine, ");");
 }
 
-internal sealed override void a(int lineNumber)
+internal sealed override void setStepLineNumber(int lineNumber)
 {
 stepLineNumber = lineNumber;
 }
@@ -546,13 +546,13 @@ return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 }
 
 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList d()
+internal sealed override java.util.ArrayList getStepParameters()
 {
 return cloneableObjects;
 }
 
 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void b(java.util.ArrayList objects)
+internal sealed override void setStepParameters(java.util.ArrayList objects)
 {
 cloneableObjects = objects;
 }
@@ -1146,7 +1146,7 @@ FlangeSlope = ipami;
 114, 114, 114, 114, 114, 
 114, 147
 })]
-internal sealed override void a(java.util.ArrayList parameters)
+internal sealed override void setParameterList(java.util.ArrayList parameters)
 {
 ProfileType = (IfcProfileTypeEnum.Ifc4) parameters.get(0);
 ProfileName = (IfcLabel.Ifc4) parameters.get(1);
@@ -1160,7 +1160,7 @@ EdgeRadius = (IfcNonNegativeLengthMeasure.Ifc4) parameters.get(8);
 FlangeSlope = (IfcPlaneAngleMeasure.Ifc4) parameters.get(9);
 }
 
-internal sealed override void a()
+internal sealed override void reset()
 {
 listeners = null;
 cloneableObjects = null;
@@ -1184,7 +1184,7 @@ HasProperties_Inverse = null;
 164, 9, 109, 109, 109, 
 141
 })]
-internal sealed override void a(string name, object value)
+internal sealed override void setInverseValue(string name, object value)
 {
 if (java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 {
@@ -1208,7 +1208,7 @@ HasProperties_Inverse = (com.solnero.step.core.SET) value;
 164, 22, 109, 103, 109, 
 103
 })]
-internal sealed override object a(string name)
+internal sealed override object getInverseValue(string name)
 {
 if (java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 {
@@ -1229,7 +1229,7 @@ throw new java.lang.RuntimeException(message);
 164, 34, 109, 98, 109, 
 98
 })]
-internal sealed override bool b(string name)
+internal sealed override bool hasInverse(string name)
 {
 if (!java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 {
@@ -1242,14 +1242,14 @@ return true;
 }
 
 [global::IKVM.Attributes.LineNumberTableAttribute(1188)]
-internal sealed override string[] b()
+internal sealed override string[] getParameterTypes()
 {
 return new string[]{"IfcProfileTypeEnum","IfcLabel","IfcAxis2Placement2D","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcNonNegativeLengthMeasure","IfcNonNegativeLengthMeasure","IfcPlaneAngleMeasure"};
 }
 
 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTableAttribute(1196)]
-internal sealed override java.lang.Class[] c()
+internal sealed override java.lang.Class[] getParameterClasses()
 {
 return new java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value};
 }
@@ -1354,7 +1354,7 @@ stepLine = java.lang.String.instancehelper_concat(stepLine, "$");
 return java.lang.String.instancehelper_concat(stepLine, ");");
 }
 
-internal sealed override void a(int lineNumber)
+internal sealed override void setStepLineNumber(int lineNumber)
 {
 stepLineNumber = lineNumber;
 }
@@ -1367,13 +1367,13 @@ return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 }
 
 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList d()
+internal sealed override java.util.ArrayList getStepParameters()
 {
 return cloneableObjects;
 }
 
 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void b(java.util.ArrayList objects)
+internal sealed override void setStepParameters(java.util.ArrayList objects)
 {
 cloneableObjects = objects;
 }

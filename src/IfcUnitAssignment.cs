@@ -182,14 +182,14 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 72, 146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// Takes the units from slot 0 of the list. This throws if that slot is not a
 					// SET or the list is empty. No change event fires.
 					this.Units = (SET)e.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, object streams and units together. Afterwards no events
 					// fire and getStepLine writes "$".
@@ -200,33 +200,33 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(205)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(e)
 						.toString();
 					// This type has no inverse attributes, so any name is rejected here and in the
-					// getter below. b(string) also returns false for every name.
+					// getter below. hasInverse(string) also returns false for every name.
 					throw new RuntimeException(message);
 				}
 
 				[LineNumberTable(213)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(e)
 						.toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
 
 				[LineNumberTable(233)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// One entry per explicit attribute. This array and the Class array from c()
+					// One entry per explicit attribute. This array and the Class array from getParameterClasses()
 					// must stay the same length and in the same order: here one SET attribute.
 					return new string[]
 					{
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(241)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Example: with step line number 12 and no units this gives "#12=
-					// IFCUNITASSIGNMENT($);". The number is 0 until a(int) sets it.
+					// IFCUNITASSIGNMENT($);". The number is 0 until setStepLineNumber(int) sets it.
 					string text = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()
 						+ "IFCUNITASSIGNMENT(";
 					if (this.Units != null)
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.stepLineNumber = e;
 				}
@@ -283,13 +283,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.objectStreams;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					this.objectStreams = e;
 				}
@@ -622,13 +622,13 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 218, 146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// Slot 0 must hold a SET. No event fires.
 					this.Units = (SET)e.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.objectStreams = null;
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(607)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(e)
 						.toString();
@@ -646,20 +646,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(615)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(e)
 						.toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
 
 				[LineNumberTable(635)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -669,7 +669,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(643)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -700,7 +700,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.stepLineNumber = e;
 				}
@@ -714,13 +714,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.objectStreams;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					this.objectStreams = e;
 				}

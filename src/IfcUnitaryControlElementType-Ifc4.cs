@@ -198,13 +198,13 @@ namespace com.solnero.ifctoolbox.ifc
 				private void addDefinesTypeLink( IfcPropertySetDefinition.Ifc4 propertySet )
 				{
 					if (propertySet != null) {
-						if (((InternalAccessClass)(object)propertySet).b( "DefinesType" )) {
+						if (((InternalAccessClass)(object)propertySet).hasInverse( "DefinesType" )) {
 							// The inverse slot may exist but still be null, so it is filled with
 							// an empty SET before anything is added to it.
-							if ((object)((InternalAccessClass)(object)propertySet).a( "DefinesType" ) == null) {
-								((InternalAccessClass)(object)propertySet).a( "DefinesType", (object)new com.solnero.step.core.SET() );
+							if ((object)((InternalAccessClass)(object)propertySet).getInverseValue( "DefinesType" ) == null) {
+								((InternalAccessClass)(object)propertySet).setInverseValue( "DefinesType", (object)new com.solnero.step.core.SET() );
 							}
-							((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a( "DefinesType" )).add( (com.solnero.step.core.CloneableObject)this );
+							((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue( "DefinesType" )).add( (com.solnero.step.core.CloneableObject)this );
 						}
 					}
 				}
@@ -233,8 +233,8 @@ namespace com.solnero.ifctoolbox.ifc
 				private void removeDefinesTypeLink( IfcPropertySetDefinition.Ifc4 propertySet )
 				{
 					if (propertySet != null) {
-						if (((InternalAccessClass)(object)propertySet).b( "DefinesType" ) && ((InternalAccessClass)(object)propertySet).a( "DefinesType" ) != null) {
-							((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a( "DefinesType" )).remove( (object)this );
+						if (((InternalAccessClass)(object)propertySet).hasInverse( "DefinesType" ) && ((InternalAccessClass)(object)propertySet).getInverseValue( "DefinesType" ) != null) {
+							((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue( "DefinesType" )).remove( (object)this );
 						}
 					}
 				}
@@ -265,14 +265,14 @@ namespace com.solnero.ifctoolbox.ifc
 						java.util.Iterator iterator = HasPropertySets.iterator();
 						while (iterator.hasNext()) {
 							IfcPropertySetDefinition propertySet;
-							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b( "DefinesType" )) {
+							if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse( "DefinesType" )) {
 								// The back-link set is created lazily on the property set, so the
 								// first type to claim a property set allocates it and later types
 								// add to the same set.
-								if ((object)((InternalAccessClass)(object)propertySet).a( "DefinesType" ) == null) {
-									((InternalAccessClass)(object)propertySet).a( "DefinesType", (object)new com.solnero.step.core.SET() );
+								if ((object)((InternalAccessClass)(object)propertySet).getInverseValue( "DefinesType" ) == null) {
+									((InternalAccessClass)(object)propertySet).setInverseValue( "DefinesType", (object)new com.solnero.step.core.SET() );
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).a( "DefinesType" )).add( (com.solnero.step.core.CloneableObject)this );
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)propertySet).getInverseValue( "DefinesType" )).add( (com.solnero.step.core.CloneableObject)this );
 							}
 						}
 					}
@@ -489,12 +489,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Fills the explicit attributes from a positional value list in the same order as
 				// the STEP line: index 0 is GlobalId and index 9 is PredefinedType. The list must
-				// hold at least ten entries, and each entry must match the class returned by c()
+				// hold at least ten entries, and each entry must match the class returned by getParameterClasses()
 				// at the same index, or a cast fails. Like setParameters, it fires no change event
 				// and only adds back-links.
 				[Signature( "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
 				[LineNumberTable( new byte[]{ 161, 59, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 } )]
-				internal sealed override void a( java.util.ArrayList values )
+				internal sealed override void setParameterList( java.util.ArrayList values )
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)values.get( 0 );
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)values.get( 1 );
@@ -512,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this instance holds, including its listeners and the
 				// stored objects, and sets every inverse set to null. Property sets that link back
 				// to this type are not touched.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					storedObjects = null;
@@ -538,11 +538,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Sets an inverse attribute by its schema name. Only the nine names accepted by
-				// b(string) are valid here. Any other name throws a RuntimeException that names
-				// the attribute, so callers are expected to check b(string) first, as
+				// hasInverse(string) are valid here. Any other name throws a RuntimeException that names
+				// the attribute, so callers are expected to check hasInverse(string) first, as
 				// addDefinesTypeLink does on property sets.
 				[LineNumberTable( new byte[]{ 161, 106, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 } )]
-				internal sealed override void a( string attributeName, object value )
+				internal sealed override void setInverseValue( string attributeName, object value )
 				{
 					if (java.lang.String.instancehelper_equals( attributeName, (object)"HasAssignments" )) {
 						HasAssignments_Inverse = (com.solnero.step.core.SET)value;
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// callers may change it in place. This is how other objects add themselves to
 				// these sets. An unknown name throws, as in the setter.
 				[LineNumberTable( new byte[]{ 161, 133, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 } )]
-				internal sealed override object a( string attributeName )
+				internal sealed override object getInverseValue( string attributeName )
 				{
 					if (java.lang.String.instancehelper_equals( attributeName, (object)"HasAssignments" )) {
 						return HasAssignments_Inverse;
@@ -624,10 +624,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Reports whether the name is one of this type's inverse attributes. It must
-				// accept exactly the same names as the two a(...) accessors, or callers that test
+				// accept exactly the same names as setInverseValue and getInverseValue, or callers that test
 				// first and then read or write would throw.
 				[LineNumberTable( new byte[]{ 161, 159, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 } )]
-				internal sealed override bool b( string attributeName )
+				internal sealed override bool hasInverse( string attributeName )
 				{
 					if (java.lang.String.instancehelper_equals( attributeName, (object)"HasAssignments" )) {
 						return true;
@@ -660,10 +660,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// STEP type names of the ten explicit attributes in positional order. This list
-				// must stay aligned with c(), with the loader in a(ArrayList) and with the field
+				// must stay aligned with getParameterClasses(), with the loader in setParameterList(ArrayList) and with the field
 				// order in getStepLine.
 				[LineNumberTable( 574 )]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -684,7 +684,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// concrete Instance class, while the other attributes use their Ifc4 interfaces.
 				[Signature( "()[Ljava/lang/Class<*>;" )]
 				[LineNumberTable( 582 )]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -765,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat( line, ");" );
 				}
 
-				internal sealed override void a( int lineNumber )
+				internal sealed override void setStepLineNumber( int lineNumber )
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -780,13 +780,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature( "()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;" )]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return storedObjects;
 				}
 
 				[Signature( "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V" )]
-				internal sealed override void b( java.util.ArrayList objects )
+				internal sealed override void setStepParameters( java.util.ArrayList objects )
 				{
 					storedObjects = objects;
 				}
@@ -1025,7 +1025,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// All inverse getters return a new SET copy of the field, or null when the inverse
 				// was never set. Changing the copy does not change the inverse, which is changed
-				// only through a(string, object).
+				// only through setInverseValue(string, object).
 				[Signature( "()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;" )]
 				[LineNumberTable( new byte[]{ 164, 89, 104, 110 } )]
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse()

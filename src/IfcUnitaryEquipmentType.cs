@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentType.Ifc2x3
 			{
                 /// <summary>
-                /// Attribute list held for the reader, exposed through d() and b(list).
+                /// Attribute list held for the reader, exposed through getStepParameters() and setStepParameters(list).
                 /// </summary>
                 private java.util.ArrayList attributes;
 
@@ -84,7 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private java.util.HashSet objectChangeListeners;
 
                 /// <summary>
-                /// Set through a(int), and used for "#n" references and the line header. It is 0
+                /// Set through setStepLineNumber(int), and used for "#n" references and the line header. It is 0
                 /// until assigned.
                 /// </summary>
                 private int stepLineNumber;
@@ -135,13 +135,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void addDefinesType(IfcPropertySetDefinition.Ifc2x3 ipsd)
                 {
-                    if (ipsd != null && ((InternalAccessClass)ipsd).b("DefinesType"))
+                    if (ipsd != null && ((InternalAccessClass)ipsd).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+                        if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)ipsd).a("DefinesType", new com.solnero.step.core.SET());
+                            ((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
 
                 }
@@ -172,9 +172,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void removeDefinesType(IfcPropertySetDefinition.Ifc2x3 ipsd)
                 {
-                    if (ipsd != null && ((InternalAccessClass)ipsd).b("DefinesType") && ((InternalAccessClass)ipsd).a("DefinesType") != null)
+                    if (ipsd != null && ((InternalAccessClass)ipsd).hasInverse("DefinesType") && ((InternalAccessClass)ipsd).getInverseValue("DefinesType") != null)
                     {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).remove(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -210,13 +210,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition ipsd;
-                            if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+                                if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)ipsd).a("DefinesType", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -445,11 +445,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// The list positions are fixed: 0 GlobalId through 9 PredefinedType. They must
-                /// stay in step with b(), c() and the order in getStepLine. A shorter list throws
+                /// stay in step with getParameterTypes(), getParameterClasses() and the order in getStepLine. A shorter list throws
                 /// on get, and a value of the wrong type throws on its cast.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList values)
+                internal sealed override void setParameterList(java.util.ArrayList values)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)values.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3)values.get(1);
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops every reference, including the listeners and the inverse sets. The step
                 /// line number is kept.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     objectChangeListeners = null;
                     attributes = null;
@@ -492,11 +492,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Stores an inverse set under its attribute name. The accepted names are exactly
-                /// those for which b(string) returns true. Any other name throws a RuntimeException
+                /// those for which hasInverse(string) returns true. Any other name throws a RuntimeException
                 /// that names it.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string text, object obj)
+                internal sealed override void setInverseValue(string text, object obj)
                 {
                     if (java.lang.@String.instancehelper_equals(text, "HasAssignments"))
                     {
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// sets. An unknown name throws.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string text)
+                internal sealed override object getInverseValue(string text)
                 {
                     if (java.lang.@String.instancehelper_equals(text, "HasAssignments"))
                     {
@@ -566,7 +566,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// with this first instead of catching the exception from the accessors.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string text)
+                internal sealed override bool hasInverse(string text)
                 {
                     if (java.lang.@String.instancehelper_equals(text, "HasAssignments"))
                     {
@@ -595,7 +595,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Declared type names in attribute order. The fifth entry is IfcLabel in this
                 /// schema version and IfcIdentifier in the other.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -613,10 +613,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Runtime classes in the same attribute order as b(). OwnerHistory is given as the
+                /// Runtime classes in the same attribute order as getParameterTypes(). OwnerHistory is given as the
                 /// concrete Instance class, unlike the other entries.
                 /// </summary>
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[]
                     {
@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.@String.instancehelper_concat(text, ");");
                 }
 
-                internal sealed override void a(int num)
+                internal sealed override void setStepLineNumber(int num)
                 {
                     stepLineNumber = num;
                 }
@@ -742,12 +742,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this.attributes;
                 }
 
-                internal sealed override void b(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     this.attributes = list;
                 }
@@ -1380,7 +1380,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentType.Ifc4
 			{
                 /// <summary>
-                /// Attribute list held for the reader, exposed through d() and b(list).
+                /// Attribute list held for the reader, exposed through getStepParameters() and setStepParameters(list).
                 /// </summary>
                 private java.util.ArrayList attributes;
 
@@ -1390,7 +1390,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private java.util.HashSet objectChangeListeners;
 
                 /// <summary>
-                /// Set through a(int), and used for "#n" references. It is 0 until assigned.
+                /// Set through setStepLineNumber(int), and used for "#n" references. It is 0 until assigned.
                 /// </summary>
                 private int stepLineNumber;
 
@@ -1448,13 +1448,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void addDefinesType(IfcPropertySetDefinition.Ifc4 ipsd)
                 {
-                    if (ipsd != null && ((InternalAccessClass)ipsd).b("DefinesType"))
+                    if (ipsd != null && ((InternalAccessClass)ipsd).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+                        if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)ipsd).a("DefinesType", new com.solnero.step.core.SET());
+                            ((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
 
@@ -1483,9 +1483,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void removeDefinesType(IfcPropertySetDefinition.Ifc4 ipsd)
                 {
-                    if (ipsd != null && ((InternalAccessClass)ipsd).b("DefinesType") && ((InternalAccessClass)ipsd).a("DefinesType") != null)
+                    if (ipsd != null && ((InternalAccessClass)ipsd).hasInverse("DefinesType") && ((InternalAccessClass)ipsd).getInverseValue("DefinesType") != null)
                     {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).remove(this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -1520,13 +1520,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition ipsd;
-                            if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(ipsd = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)ipsd).a("DefinesType") == null)
+                                if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)ipsd).a("DefinesType", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1752,11 +1752,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// The list positions are fixed: 0 GlobalId through 9 PredefinedType, with 4
-                /// holding an IfcIdentifier here. They must stay in step with b(), c() and
+                /// holding an IfcIdentifier here. They must stay in step with getParameterTypes(), getParameterClasses() and
                 /// getStepLine.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList values)
+                internal sealed override void setParameterList(java.util.ArrayList values)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)values.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)values.get(1);
@@ -1775,7 +1775,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops every reference, including the listeners and all nine inverse sets. The
                 /// step line number is kept.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     objectChangeListeners = null;
                     attributes = null;
@@ -1802,10 +1802,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Stores an inverse set under its attribute name. The accepted names match
-                /// b(string), and any other name throws a RuntimeException.
+                /// hasInverse(string), and any other name throws a RuntimeException.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string text, object obj)
+                internal sealed override void setInverseValue(string text, object obj)
                 {
                     if (java.lang.@String.instancehelper_equals(text, "HasAssignments"))
                     {
@@ -1861,7 +1861,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the stored inverse set itself, not a copy. An unknown name throws.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string text)
+                internal sealed override object getInverseValue(string text)
                 {
                     if (java.lang.@String.instancehelper_equals(text, "HasAssignments"))
                     {
@@ -1909,7 +1909,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// test with this instead of catching the exception.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string text)
+                internal sealed override bool hasInverse(string text)
                 {
                     if (java.lang.@String.instancehelper_equals(text, "HasAssignments"))
                     {
@@ -1954,7 +1954,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Declared type names in attribute order. The fifth entry is IfcIdentifier here,
                 /// where the other schema version uses IfcLabel.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -1972,10 +1972,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Runtime classes in the same order as b(). OwnerHistory is given as the concrete
+                /// Runtime classes in the same order as getParameterTypes(). OwnerHistory is given as the concrete
                 /// Instance class.
                 /// </summary>
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[]
                     {
@@ -2084,7 +2084,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.@String.instancehelper_concat(text, ");");
                 }
 
-                internal sealed override void a(int num)
+                internal sealed override void setStepLineNumber(int num)
                 {
                     stepLineNumber = num;
                 }
@@ -2099,12 +2099,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this.attributes;
                 }
 
-                internal sealed override void b(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     this.attributes = list;
                 }

@@ -349,7 +349,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ElementType = (IfcLabel.Ifc2x3) attributes.get(8);
 					PredefinedType = (IfcValveTypeEnum.Ifc2x3) attributes.get(9);
 					// Positions 0 to 9 follow the file order of IFCVALVETYPE and must stay in step
-					// with getParameterTypes, getAttributeTypes and getStepLine. An element of the
+					// with getParameterTypes, getParameterClasses and getStepLine. An element of the
 					// wrong type fails at its cast.
 					addSelfToNewDefinedType();
 				}
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// names. Position 4 is IfcLabel in this edition.
 					return new System.String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcValveTypeEnum" };
 				}
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Each position must match the same position in getParameterTypes and
 					// setParameterList.
@@ -536,11 +536,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// Other entities refer to this one by its line number alone, e.g. "#12".
 					return new System.Text.StringBuilder().Append("#").Append(lineNumber).ToString();
 				}
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return attributesList;
 				}
-				internal sealed override void  setList(java.util.ArrayList attributes)
+				internal sealed override void  setStepParameters(java.util.ArrayList attributes)
 				{
 					attributesList = attributes;
 				}
@@ -1316,7 +1316,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Tag = (IfcLabel.Ifc4) attributes.get(7);
 					ElementType = (IfcLabel.Ifc4) attributes.get(8);
 					PredefinedType = (IfcValveTypeEnum.Ifc4) attributes.get(9);
-					// Positions 0 to 9 must stay in step with getParameterTypes, getAttributeTypes
+					// Positions 0 to 9 must stay in step with getParameterTypes, getParameterClasses
 					// and getStepLine.
 					addSelfToNewDefinedType();
 				}
@@ -1492,7 +1492,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Position 4 is IfcIdentifier in this edition, where Ifc2x3 has IfcLabel.
 					return new System.String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcValveTypeEnum" };
 				}
-				internal sealed override java.lang.Class[] getAttributeTypes()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcValveTypeEnum.Ifc4>.Value };
 				}
@@ -1552,11 +1552,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new System.Text.StringBuilder().Append("#").Append(lineNumber).ToString();
 				}
-				internal sealed override java.util.ArrayList getList()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return attributesList;
 				}
-				internal sealed override void  setList(java.util.ArrayList attributes)
+				internal sealed override void  setStepParameters(java.util.ArrayList attributes)
 				{
 					attributesList = attributes;
 				}

@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Magnitude = ilmi;
 				}
 
-				internal sealed override void a(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
 					// Values arrive in declared attribute order: index 0 is the direction, index 1
 					// the length. Fewer than two entries throws, and wrong types fail the cast.
@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Magnitude = (IfcLengthMeasure.Ifc2x3)values.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners and inverse links, leaving the
 					// object empty; the line number is kept.
@@ -139,7 +139,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.StyledByItem_Inverse = null;
 				}
 
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Inverse attribute names differ between schema versions: this version uses
 					// "LayerAssignments" (plural). Any other name throws.
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return name.Equals("LayerAssignments") || name.Equals("StyledByItem");
 				}
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Type names listed in the same order as the attributes consumed when reading
 				/// values.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Expected runtime classes for each attribute, in the same order as the type names
 				/// above.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -246,12 +246,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList values)
+				internal sealed override void setStepParameters(global::java.util.ArrayList values)
 				{
 					this.cloneList = values;
 				}
@@ -457,13 +457,13 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Magnitude = ilmi;
 				}
 
-				internal sealed override void a(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
 					this.Orientation = (IfcDirection.Ifc4)values.get(0);
 					this.Magnitude = (IfcLengthMeasure.Ifc4)values.get(1);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneList = null;
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.StyledByItem_Inverse = null;
 				}
 
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// The newer schema names this inverse "LayerAssignment" (singular); using the
 					// older name here throws.
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -505,12 +505,12 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return name.Equals("LayerAssignment") || name.Equals("StyledByItem");
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -519,7 +519,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -560,12 +560,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneList;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList values)
+				internal sealed override void setStepParameters(global::java.util.ArrayList values)
 				{
 					this.cloneList = values;
 				}

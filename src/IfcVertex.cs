@@ -45,12 +45,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{}
 				public virtual void setParameters()
 				{}
-				internal override void a(ArrayList objects)
+				internal override void setParameterList(ArrayList objects)
 				{}
 				/// <summary>
 				/// Clears listeners, references and inverse links; the line number is kept.
 				/// </summary>
-				internal override void a()
+				internal override void reset()
 				{
 					changeListeners = null;
 					referencedObjects = null;
@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 					StyledByItem_Inverse = null;
 				}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override void a(string attributeName, object value)
+				internal override void setInverseValue(string attributeName, object value)
 				{
 					// Only "LayerAssignments" and "StyledByItem" are accepted; any other name
 					// throws, so callers must use these exact spellings for this schema version.
@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override object a(string attributeName)
+				internal override object getInverseValue(string attributeName)
 				{
 					// Same names as the setter above; an unknown name throws instead of returning
 					// null.
@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override bool b(string attributeName)
+				internal override bool hasInverse(string attributeName)
 				{
 					// Reports whether the name is one of this entity's inverse attributes, without
 					// throwing, so callers can test a name before using the getter or setter.
@@ -112,13 +112,13 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return false;
 				}
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					// The vertex has no explicit attributes and no attribute types, so both lists
 					// are empty.
 					return new string[0];
 				}
-								internal override Class[] c()
+								internal override Class[] getParameterClasses()
 				{
 					return new Class[0];
 				}
@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Sets the number used by getStepLine, getStepParameter and toString; no check is
 				/// made for duplicates or negative values.
 				/// </summary>
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -145,11 +145,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// result.
 					return new StringBuilder("#").append(stepLineNumber).toString();
 				}
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return referencedObjects;
 				}
-				internal override void b(ArrayList objects)
+				internal override void setStepParameters(ArrayList objects)
 				{
 					referencedObjects = objects;
 				}
@@ -275,9 +275,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{}
 				public virtual void setParameters()
 				{}
-				internal override void a(ArrayList objects)
+				internal override void setParameterList(ArrayList objects)
 				{}
-				internal override void a()
+				internal override void reset()
 				{
 					changeListeners = null;
 					referencedObjects = null;
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 					StyledByItem_Inverse = null;
 				}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override void a(string attributeName, object value)
+				internal override void setInverseValue(string attributeName, object value)
 				{
 					// The attribute name here is singular, "LayerAssignment", unlike the plural
 					// "LayerAssignments" used by the Ifc2x3 class; any other name, including the
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override object a(string attributeName)
+				internal override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override bool b(string attributeName)
+				internal override bool hasInverse(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -334,11 +334,11 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return false;
 				}
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[0];
 				}
-								internal override Class[] c()
+								internal override Class[] getParameterClasses()
 				{
 					return new Class[0];
 				}
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return String.instancehelper_concat(String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCVERTEX("), ");");
 				}
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -356,11 +356,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new StringBuilder("#").append(stepLineNumber).toString();
 				}
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
 					return referencedObjects;
 				}
-				internal override void b(ArrayList objects)
+				internal override void setStepParameters(ArrayList objects)
 				{
 					referencedObjects = objects;
 				}

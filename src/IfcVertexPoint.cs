@@ -172,15 +172,15 @@ namespace com.solnero.ifctoolbox.ifc
 					75,
 					146
 				})]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Index 0 must match the single entry returned by b() and c(). A missing entry
+					// Index 0 must match the single entry returned by getParameterTypes() and getParameterClasses(). A missing entry
 					// throws, and an element that is not an IfcPoint.Ifc2x3 fails the cast. No
 					// change event is fired.
 					this.VertexGeometry = (IfcPoint.Ifc2x3)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops every reference held by the object, but stepLineNumber is kept.
 					this.listeners = null;
@@ -199,9 +199,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
-					// These keys must be the same strings accepted by a(string) and b(string). Any
+					// These keys must be the same strings accepted by getInverseValue(string) and hasInverse(string). Any
 					// other name throws, so there is no silent ignore.
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -251,9 +251,9 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
-					// This returns true for exactly the names that a(string, object) and a(string)
+					// This returns true for exactly the names that setInverseValue(string, object) and getInverseValue(string)
 					// accept without throwing.
 					if (String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -267,10 +267,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)188)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// This lists a single parameter, the point. It is kept in the same order as
-					// c() and the index used in a(ArrayList).
+					// getParameterClasses() and the index used in setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcPoint"
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)196)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds "#<n>= IFCVERTEXPOINT(". For example, with stepLineNumber 12 and no
 					// point the full result is "#12= IFCVERTEXPOINT($);". The line number is 0
-					// until a(int) has assigned one.
+					// until setStepLineNumber(int) has assigned one.
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCVERTEXPOINT(");
 					if (this.VertexGeometry != null)
 					{
@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -335,13 +335,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -622,14 +622,14 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
-					// Index 0 must match b() and c(). A wrong element type fails the cast, and no
+					// Index 0 must match getParameterTypes() and getParameterClasses(). A wrong element type fails the cast, and no
 					// event is fired.
 					this.VertexGeometry = (IfcPoint.Ifc4)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// stepLineNumber survives this reset.
 					this.listeners = null;
@@ -649,10 +649,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
-					// This key is singular here and must stay the same as in a(string) and
-					// b(string). Any other name throws.
+					// This key is singular here and must stay the same as in getInverseValue(string) and
+					// hasInverse(string). Any other name throws.
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
 						this.LayerAssignment_Inverse = (SET)value;
@@ -677,7 +677,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -701,7 +701,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// This returns true exactly for the names that the accessor and mutator above
 					// accept.
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)517)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)525)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -765,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -778,13 +778,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList list)
+				internal sealed override void setStepParameters(ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}

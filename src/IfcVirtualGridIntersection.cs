@@ -115,20 +115,20 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Adds this intersection to the axis's "HasIntersections" set. A null axis, or an
-				// axis whose b("HasIntersections") returns false, is left alone. The set is
+				// axis whose hasInverse("HasIntersections") returns false, is left alone. The set is
 				// created on first use, so the add always has a target.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 124, 131, 146, 146, 149, 188 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				
 				private void addInverse(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc2x3 axis)
 				{
-					if (axis != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).b("HasIntersections"))
+					if (axis != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).hasInverse("HasIntersections"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).setInverseValue("HasIntersections", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections")).add(this);
 					}
 				}
 				
@@ -158,9 +158,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				private void removeInverse(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc2x3 axis)
 				{
-					if (axis != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).b("HasIntersections") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections") != null)
+					if (axis != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).hasInverse("HasIntersections") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections")).remove(this);
 					}
 				}
 				
@@ -197,13 +197,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcGridAxis axis;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(axis = (global::com.solnero.ifctoolbox.ifc.IfcGridAxis)iterator.next())).b("HasIntersections"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(axis = (global::com.solnero.ifctoolbox.ifc.IfcGridAxis)iterator.next())).hasInverse("HasIntersections"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).setInverseValue("HasIntersections", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections")).add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections")).add(this);
 							}
 						}
 					}
@@ -318,11 +318,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Takes the two attribute values by position: index 0 is the axes list and
-					// index 1 the offsets list, the same order as the type names returned by b()
-					// and the classes returned by c(). The values are stored as given, with no
+					// index 1 the offsets list, the same order as the type names returned by getParameterTypes()
+					// and the classes returned by getParameterClasses(). The values are stored as given, with no
 					// type check and no change event. linkInverses then registers this object with
 					// each axis.
 					IntersectingAxes = (global::com.solnero.step.core.LIST)parameters.get(0);
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverses();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, stored parameters and both attributes. The axes'
 					// back-references to this object are not touched here.
@@ -343,10 +343,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable((ushort)308)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This type holds no inverse attributes, so every name is rejected with a
-					// RuntimeException. It matches b(name), which always returns false.
+					// RuntimeException. It matches hasInverse(name), which always returns false.
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
@@ -354,7 +354,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable((ushort)316)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Every name is rejected here for the same reason: this type keeps no inverse
 					// attributes.
@@ -362,24 +362,24 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)351)]
 				
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The order of these names must match the parameter indexes read in
-					// a(ArrayList) and the order in c().
+					// setParameterList(ArrayList) and the order in getParameterClasses().
 					return new string[]{"LIST<IfcGridAxis>","LIST<IfcLengthMeasure>"};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)359)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value,global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value};
 				}
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -432,14 +432,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}
@@ -771,20 +771,20 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Adds this intersection to the axis's "HasIntersections" set. A null axis, or an
-				// axis whose b("HasIntersections") returns false, is left alone. The set is
+				// axis whose hasInverse("HasIntersections") returns false, is left alone. The set is
 				// created on first use, so the add always has a target.
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 255, 131, 146, 146, 149, 188 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				
 				private void addInverse(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc4 axis)
 				{
-					if (axis != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).b("HasIntersections"))
+					if (axis != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).hasInverse("HasIntersections"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).setInverseValue("HasIntersections", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections")).add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections")).add(this);
 					}
 				}
 				
@@ -814,9 +814,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				private void removeInverse(global::com.solnero.ifctoolbox.ifc.IfcGridAxis.Ifc4 axis)
 				{
-					if (axis != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).b("HasIntersections") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections") != null)
+					if (axis != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).hasInverse("HasIntersections") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections")).remove(this);
 					}
 				}
 				
@@ -853,13 +853,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcGridAxis axis;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(axis = (global::com.solnero.ifctoolbox.ifc.IfcGridAxis)iterator.next())).b("HasIntersections"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(axis = (global::com.solnero.ifctoolbox.ifc.IfcGridAxis)iterator.next())).hasInverse("HasIntersections"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).setInverseValue("HasIntersections", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).a("HasIntersections")).add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)axis).getInverseValue("HasIntersections")).add(this);
 							}
 						}
 					}
@@ -974,11 +974,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Takes the two attribute values by position: index 0 is the axes list and
-					// index 1 the offsets list, the same order as the type names returned by b()
-					// and the classes returned by c(). The values are stored as given, with no
+					// index 1 the offsets list, the same order as the type names returned by getParameterTypes()
+					// and the classes returned by getParameterClasses(). The values are stored as given, with no
 					// type check and no change event. linkInverses then registers this object with
 					// each axis.
 					IntersectingAxes = (global::com.solnero.step.core.LIST)parameters.get(0);
@@ -986,7 +986,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverses();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, stored parameters and both attributes. The axes'
 					// back-references to this object are not touched here.
@@ -999,10 +999,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable((ushort)951)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This type holds no inverse attributes, so every name is rejected with a
-					// RuntimeException. It matches b(name), which always returns false.
+					// RuntimeException. It matches hasInverse(name), which always returns false.
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
@@ -1010,7 +1010,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable((ushort)959)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Every name is rejected here for the same reason: this type keeps no inverse
 					// attributes.
@@ -1018,24 +1018,24 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)994)]
 				
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The order of these names must match the parameter indexes read in
-					// a(ArrayList) and the order in c().
+					// setParameterList(ArrayList) and the order in getParameterClasses().
 					return new string[]{"LIST<IfcGridAxis>","LIST<IfcLengthMeasure>"};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)1002)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value,global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value};
 				}
@@ -1071,7 +1071,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return string.Concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1088,14 +1088,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				
-				internal sealed override void b(global::java.util.ArrayList parameters)
+				internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
 				{
 					stepParameters = parameters;
 				}

@@ -32,8 +32,8 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 		void setPredefinedType(IfcWallTypeEnum iwte);
 		public partial class Instance : InternalAccessClass, IfcWallType.Ifc4{
 			/// <summary>
-			/// List held for the model through d() and b(ArrayList). This class only stores it,
-			/// hands it back and clears it in a().
+			/// List held for the model through getStepParameters() and setStepParameters(ArrayList). This class only stores it,
+			/// hands it back and clears it in reset().
 			/// </summary>
 			private global::java.util.ArrayList cloneableObjects;
 			/// <summary>
@@ -42,7 +42,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// </summary>
 			private global::java.util.HashSet changeListeners;
 			/// <summary>
-			/// Number written after '#' in the STEP output. It is assigned only by a(int), and is 0
+			/// Number written after '#' in the STEP output. It is assigned only by setStepLineNumber(int), and is 0
 			/// until then.
 			/// </summary>
 			private int stepLineNumber;
@@ -70,15 +70,15 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// Adds this wall type to the DefinesType set of one property set, creating that set
-			/// when it is missing. A null argument, or an object whose b("DefinesType") is false,
+			/// when it is missing. A null argument, or an object whose hasInverse("DefinesType") is false,
 			/// is skipped.
 			/// </summary>
 			private void linkPropertySet(IfcPropertySetDefinition.Ifc4 f) {
-				if (f != null && ((InternalAccessClass)f).b("DefinesType")) {
-					if (((InternalAccessClass)f).a("DefinesType") == null) {
-						((InternalAccessClass)f).a("DefinesType", new SET());
+				if (f != null && ((InternalAccessClass)f).hasInverse("DefinesType")) {
+					if (((InternalAccessClass)f).getInverseValue("DefinesType") == null) {
+						((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
 					}
-					((SET)((InternalAccessClass)f).a("DefinesType")).add((CloneableObject)this);
+					((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add((CloneableObject)this);
 				}
 			}
 			/// <summary>
@@ -100,8 +100,8 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// drops that set.
 			/// </summary>
 			private void unlinkPropertySet(IfcPropertySetDefinition.Ifc4 f) {
-				if (f != null && ((InternalAccessClass)f).b("DefinesType") && ((InternalAccessClass)f).a("DefinesType") != null) {
-					((SET)((InternalAccessClass)f).a("DefinesType")).remove((object)this);
+				if (f != null && ((InternalAccessClass)f).hasInverse("DefinesType") && ((InternalAccessClass)f).getInverseValue("DefinesType") != null) {
+					((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).remove((object)this);
 				}
 			}
 			private void unlinkPropertySets(global::java.util.Collection f) {
@@ -122,11 +122,11 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 					global::java.util.Iterator f = HasPropertySets.iterator();
 					while (f.hasNext()) {
 						global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
-						if (((InternalAccessClass)((g = (IfcPropertySetDefinition)(object)f.next()))).b("DefinesType")) {
-							if (((InternalAccessClass)g).a("DefinesType") == null) {
-								((InternalAccessClass)g).a("DefinesType", new SET());
+						if (((InternalAccessClass)((g = (IfcPropertySetDefinition)(object)f.next()))).hasInverse("DefinesType")) {
+							if (((InternalAccessClass)g).getInverseValue("DefinesType") == null) {
+								((InternalAccessClass)g).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)g).a("DefinesType")).add((CloneableObject)this);
+							((SET)((InternalAccessClass)g).getInverseValue("DefinesType")).add((CloneableObject)this);
 						}
 					}
 				}
@@ -162,7 +162,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 				return PredefinedType;
 			}
 			/// <summary>
-			/// Returns 0 until a(int) has run.
+			/// Returns 0 until setStepLineNumber(int) has run.
 			/// </summary>
 			public override int getStepLineNumber() {
 				return stepLineNumber;
@@ -289,7 +289,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// Reads the attributes from positions 0 to 9 in STEP order. A shorter list fails at
 			/// the first missing index, and the fields before it stay assigned.
 			/// </summary>
-			internal sealed override void a(global::java.util.ArrayList f) {
+			internal sealed override void setParameterList(global::java.util.ArrayList f) {
 				GlobalId = (IfcGloballyUniqueId.Ifc4)(object)f.get(0);
 				OwnerHistory = (IfcOwnerHistory.Ifc4)(object)f.get(1);
 				Name = (IfcLabel.Ifc4)(object)f.get(2);
@@ -307,7 +307,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// Clears every field, including listeners and inverse sets. Property sets that
 			/// reference this object through DefinesType keep those references.
 			/// </summary>
-			internal sealed override void a() {
+			internal sealed override void reset() {
 				changeListeners = null;
 				cloneableObjects = null;
 				GlobalId = null;
@@ -335,7 +335,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// name throws RuntimeException. A non-null value that is not a SET throws
 			/// ClassCastException.
 			/// </summary>
-			internal sealed override void a(string f, object g) {
+			internal sealed override void setInverseValue(string f, object g) {
 				if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
 					HasAssignments_Inverse = (SET)g;
 					return;
@@ -379,7 +379,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// Returns the live inverse set for a name, or null if none is assigned. Unknown names
 			/// throw the same exception as the setter.
 			/// </summary>
-			internal sealed override object a(string f) {
+			internal sealed override object getInverseValue(string f) {
 				if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
 					return (object)HasAssignments_Inverse;
 				}
@@ -414,7 +414,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// True exactly for the nine names handled by the two a overloads, so it can be used as
 			/// a guard before calling them.
 			/// </summary>
-			internal sealed override bool b(string f) {
+			internal sealed override bool hasInverse(string f) {
 				if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
 					return true;
 				}
@@ -446,16 +446,16 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// Attribute type names in STEP order. The fifth entry is IfcIdentifier in this
-			/// edition. It must stay aligned with c() and a(ArrayList).
+			/// edition. It must stay aligned with getParameterClasses() and setParameterList(ArrayList).
 			/// </summary>
-			internal sealed override string[] b() {
+			internal sealed override string[] getParameterTypes() {
 				return new[] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcWallTypeEnum"};
 			}
 			/// <summary>
-			/// Runtime classes in the same order as b(). OwnerHistory is the only entry given as an
+			/// Runtime classes in the same order as getParameterTypes(). OwnerHistory is the only entry given as an
 			/// Instance class.
 			/// </summary>
-			internal sealed override java.lang.Class[] c() {
+			internal sealed override java.lang.Class[] getParameterClasses() {
 				return new[] {ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcWallTypeEnum.Ifc4>.Value};
 			}
 			/// <summary>
@@ -523,7 +523,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// Nothing here enforces uniqueness. Two entities given the same number would write the
 			/// same reference.
 			/// </summary>
-			internal sealed override void a(int i) {
+			internal sealed override void setStepLineNumber(int i) {
 				stepLineNumber = i;
 			}
 			/// <summary>
@@ -532,10 +532,10 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			public override string getStepParameter(bool flag) {
 				return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 			}
-			internal sealed override global::java.util.ArrayList d() {
+			internal sealed override global::java.util.ArrayList getStepParameters() {
 				return cloneableObjects;
 			}
-			internal sealed override void b(global::java.util.ArrayList f) {
+			internal sealed override void setStepParameters(global::java.util.ArrayList f) {
 				cloneableObjects = f;
 			}
 			/// <summary>
@@ -734,7 +734,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// Each inverse getter returns a new SET, or null when the set was never assigned. The
-			/// live set is available through a(string).
+			/// live set is available through getInverseValue(string).
 			/// </summary>
 			public virtual SET getHasAssignments_Inverse() {
 				if (HasAssignments_Inverse != null) {

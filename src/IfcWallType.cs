@@ -58,8 +58,8 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 		void setPredefinedType(IfcWallTypeEnum iwte);
 		public partial class Instance : InternalAccessClass, IfcWallType.Ifc2x3{
 			/// <summary>
-			/// List held for the model through d() and b(ArrayList). This class only stores it,
-			/// hands it back and clears it in a().
+			/// List held for the model through getStepParameters() and setStepParameters(ArrayList). This class only stores it,
+			/// hands it back and clears it in reset().
 			/// </summary>
 			private global::java.util.ArrayList cloneableObjects;
 			/// <summary>
@@ -69,7 +69,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			private global::java.util.HashSet changeListeners;
 			/// <summary>
 			/// Number written after '#' in getStepLine and getStepParameter. It is set only through
-			/// a(int), and stays 0 until then.
+			/// setStepLineNumber(int), and stays 0 until then.
 			/// </summary>
 			private int stepLineNumber;
 			protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -92,15 +92,15 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// Adds this wall type to the DefinesType set of one property set, creating that set on
-			/// first use. A null argument, or an object whose b("DefinesType") is false, is
+			/// first use. A null argument, or an object whose hasInverse("DefinesType") is false, is
 			/// skipped. SET.add decides whether linking twice leaves a duplicate.
 			/// </summary>
 			private void linkPropertySet(IfcPropertySetDefinition.Ifc2x3 f) {
-				if (f != null && ((InternalAccessClass)f).b("DefinesType")) {
-					if (((InternalAccessClass)f).a("DefinesType") == null) {
-						((InternalAccessClass)f).a("DefinesType", new SET());
+				if (f != null && ((InternalAccessClass)f).hasInverse("DefinesType")) {
+					if (((InternalAccessClass)f).getInverseValue("DefinesType") == null) {
+						((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
 					}
-					((SET)((InternalAccessClass)f).a("DefinesType")).add((CloneableObject)this);
+					((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add((CloneableObject)this);
 				}
 			}
 			/// <summary>
@@ -123,8 +123,8 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// discards the target's DefinesType set. A null argument or a missing set is ignored.
 			/// </summary>
 			private void unlinkPropertySet(IfcPropertySetDefinition.Ifc2x3 f) {
-				if (f != null && ((InternalAccessClass)f).b("DefinesType") && ((InternalAccessClass)f).a("DefinesType") != null) {
-					((SET)((InternalAccessClass)f).a("DefinesType")).remove((object)this);
+				if (f != null && ((InternalAccessClass)f).hasInverse("DefinesType") && ((InternalAccessClass)f).getInverseValue("DefinesType") != null) {
+					((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).remove((object)this);
 				}
 			}
 			private void unlinkPropertySets(global::java.util.Collection f) {
@@ -147,11 +147,11 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 					global::java.util.Iterator f = HasPropertySets.iterator();
 					while (f.hasNext()) {
 						global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
-						if (((InternalAccessClass)((g = (IfcPropertySetDefinition)(object)f.next()))).b("DefinesType")) {
-							if (((InternalAccessClass)g).a("DefinesType") == null) {
-								((InternalAccessClass)g).a("DefinesType", new SET());
+						if (((InternalAccessClass)((g = (IfcPropertySetDefinition)(object)f.next()))).hasInverse("DefinesType")) {
+							if (((InternalAccessClass)g).getInverseValue("DefinesType") == null) {
+								((InternalAccessClass)g).setInverseValue("DefinesType", new SET());
 							}
-							((SET)((InternalAccessClass)g).a("DefinesType")).add((CloneableObject)this);
+							((SET)((InternalAccessClass)g).getInverseValue("DefinesType")).add((CloneableObject)this);
 						}
 					}
 				}
@@ -187,7 +187,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 				return PredefinedType;
 			}
 			/// <summary>
-			/// Returns 0 until a(int) assigns a line number.
+			/// Returns 0 until setStepLineNumber(int) assigns a line number.
 			/// </summary>
 			public override int getStepLineNumber() {
 				return stepLineNumber;
@@ -324,7 +324,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// attribute order. A shorter list throws at the first missing index, after the earlier
 			/// fields have already been set.
 			/// </summary>
-			internal sealed override void a(global::java.util.ArrayList f) {
+			internal sealed override void setParameterList(global::java.util.ArrayList f) {
 				GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)f.get(0);
 				OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)f.get(1);
 				Name = (IfcLabel.Ifc2x3)(object)f.get(2);
@@ -344,7 +344,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// Drops every reference held by this object, including listeners and inverse sets.
 			/// Property sets that link back to it through DefinesType are not unlinked.
 			/// </summary>
-			internal sealed override void a() {
+			internal sealed override void reset() {
 				changeListeners = null;
 				cloneableObjects = null;
 				GlobalId = null;
@@ -365,10 +365,10 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// Stores the inverse set under its attribute name. A name outside the five listed here
-			/// throws RuntimeException, so callers should check with b(string) first. The argument
+			/// throws RuntimeException, so callers should check with hasInverse(string) first. The argument
 			/// is cast to SET, so a non-null object of any other type throws ClassCastException.
 			/// </summary>
-			internal sealed override void a(string f, object g) {
+			internal sealed override void setInverseValue(string f, object g) {
 				if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
 					HasAssignments_Inverse = (SET)g;
 					return;
@@ -393,11 +393,11 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 				throw new java.lang.RuntimeException(h);
 			}
 			/// <summary>
-			/// Read counterpart of a(string, object), with the same five names and the same
+			/// Read counterpart of setInverseValue(string, object), with the same five names and the same
 			/// exception for an unknown name. It returns the live field and not a copy, which is
 			/// what lets the linking code add to another object's inverse set in place.
 			/// </summary>
-			internal sealed override object a(string f) {
+			internal sealed override object getInverseValue(string f) {
 				if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
 					return (object)HasAssignments_Inverse;
 				}
@@ -417,10 +417,10 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 				throw new java.lang.RuntimeException(g);
 			}
 			/// <summary>
-			/// Returns true exactly for the names that a(string) and a(string, object) accept, so
+			/// Returns true exactly for the names that getInverseValue(string) and setInverseValue(string, object) accept, so
 			/// it can be used as a guard that avoids their exception.
 			/// </summary>
-			internal sealed override bool b(string f) {
+			internal sealed override bool hasInverse(string f) {
 				if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
 					return true;
 				}
@@ -440,16 +440,16 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// Type names of the ten explicit attributes in STEP order. This array stays aligned
-			/// index for index with c() and with the list read by a(ArrayList).
+			/// index for index with getParameterClasses() and with the list read by setParameterList(ArrayList).
 			/// </summary>
-			internal sealed override string[] b() {
+			internal sealed override string[] getParameterTypes() {
 				return new[] {"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcWallTypeEnum"};
 			}
 			/// <summary>
 			/// Runtime classes of the same ten attributes. OwnerHistory is given as its Instance
 			/// class, while every other position uses the interface type.
 			/// </summary>
-			internal sealed override java.lang.Class[] c() {
+			internal sealed override java.lang.Class[] getParameterClasses() {
 				return new[] {ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcWallTypeEnum.Ifc2x3>.Value};
 			}
 			/// <summary>
@@ -520,7 +520,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			/// Sets the number used by getStepLine, getStepParameter and toString. Nothing here
 			/// checks that it is unique or positive.
 			/// </summary>
-			internal sealed override void a(int i) {
+			internal sealed override void setStepLineNumber(int i) {
 				stepLineNumber = i;
 			}
 			/// <summary>
@@ -530,10 +530,10 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			public override string getStepParameter(bool flag) {
 				return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 			}
-			internal sealed override global::java.util.ArrayList d() {
+			internal sealed override global::java.util.ArrayList getStepParameters() {
 				return cloneableObjects;
 			}
-			internal sealed override void b(global::java.util.ArrayList f) {
+			internal sealed override void setStepParameters(global::java.util.ArrayList f) {
 				cloneableObjects = f;
 			}
 			/// <summary>
@@ -742,7 +742,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// The inverse getters return a new SET built from the stored one, or null when the set
-			/// was never assigned. Use a(string) to get the live set.
+			/// was never assigned. Use getInverseValue(string) to get the live set.
 			/// </summary>
 			public virtual SET getHasAssignments_Inverse() {
 				if (HasAssignments_Inverse != null) {

@@ -88,7 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClassAttribute(null, Modifiers.Public | Modifiers.Static)]
             public class Instance : InternalAccessClass, IfcWasteTerminalType.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcFlowTerminalType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcWasteTerminalType
             {
-                // Storage for the base class's d()/b(ArrayList) pair. This class only stores the
+                // Storage for the base class's getStepParameters()/setStepParameters(ArrayList) pair. This class only stores the
                 // list and never reads it itself.
                 [SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList cloneableObjects;
@@ -97,9 +97,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet changeListeners;
                 // Entity number used in the "#n" references written by getStepLine and
-                // getStepParameter. It is assigned through a(int).
+                // getStepParameter. It is assigned through setStepLineNumber(int).
                 private int stepLineNumber;
-                // These fields are written directly by setParameters, by a(ArrayList) and by the
+                // These fields are written directly by setParameters, by setParameterList(ArrayList) and by the
                 // copy constructor, which bypasses the setters' casts and change events.
                 protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
                 protected internal IfcOwnerHistory.Ifc2x3 OwnerHistory;
@@ -113,8 +113,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc2x3 Tag;
                 protected internal IfcLabel.Ifc2x3 ElementType;
                 protected internal IfcWasteTerminalTypeEnum.Ifc2x3 PredefinedType;
-                // The inverse sets are assigned only through a(string, object). Clearing them with
-                // a() is the only other write.
+                // The inverse sets are assigned only through setInverseValue(string, object). Clearing them with
+                // reset() is the only other write.
                 [SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal SET HasAssignments_Inverse;
                 [SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -134,23 +134,23 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                 }
                 // Adds this type to the property set's DefinesType inverse, creating that SET on
-                // first use. The call does nothing for a null set or when b("DefinesType") is
+                // first use. The call does nothing for a null set or when hasInverse("DefinesType") is
                 // false.
                 [MethodImplAttribute(MethodImplOptions.NoInlining)]
                 [LineNumberTableAttribute(new byte[] { 
             162, 174, 131, 146, 146, 149, 188 })]
                 private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    // The b check comes first, so a("DefinesType") is only called on sets that
+                    // The b check comes first, so getInverseValue("DefinesType") is only called on sets that
                     // answer true for that name.
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
                         // The inverse starts as null, so it is created here before the add.
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((CloneableObject)this);
                     }
                 }
                 // Applies the single-item link to every element. A null collection is ignored,
@@ -181,9 +181,9 @@ namespace com.solnero.ifctoolbox.ifc
             162, 201, 131, 146, 146, 220 })]
                 private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@remove((object)this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@remove((object)this);
                     }
                 }
                 // Unlinks every element. A null collection is ignored, so setHasPropertySets can
@@ -223,13 +223,13 @@ namespace com.solnero.ifctoolbox.ifc
                             IfcPropertySetDefinition propertySet;
                             // The element is cast to InternalAccessClass without a check, so every
                             // entry must derive from it.
-                            if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                                if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+                                    ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
                                 }
-                                ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((CloneableObject)this);
+                                ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((CloneableObject)this);
                             }
                         }
                     }
@@ -463,14 +463,14 @@ namespace com.solnero.ifctoolbox.ifc
                     linkPropertySets();
                 }
                 // Fills the attributes from a positional list of exactly the order returned by
-                // b(). Index 0 is the id and index 9 is the predefined type. Fewer than ten
+                // getParameterTypes(). Index 0 is the id and index 9 is the predefined type. Fewer than ten
                 // entries throw from get.
                 [MethodImplAttribute(MethodImplOptions.NoInlining)]
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTableAttribute(new byte[] { 
             160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 
             114, 115, 104 })]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)(object)parameters.@get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3)(object)parameters.@get(1);
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // Drops every reference, including listeners and inverses, without firing events
                 // or removing this type from any property set's DefinesType inverse.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTableAttribute(new byte[] { 
             161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 
             109, 141 })]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // java.lang.String equality is used, so a null name matches nothing and ends
                     // in the exception.
@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTableAttribute(new byte[] { 
             161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 
             109, 103 })]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -591,7 +591,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTableAttribute(new byte[] { 
             161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 
             109, 98 })]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -616,9 +616,9 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
                 // Declared schema types of the ten explicit attributes, in file order. The
-                // positions must match a(ArrayList) and c().
+                // positions must match setParameterList(ArrayList) and getParameterClasses().
                 [LineNumberTableAttribute(486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[10] 
 { 
@@ -638,7 +638,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // concrete Instance class, while the others are interfaces.
                 [SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [LineNumberTableAttribute(494)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[10]
   {
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
             140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
                 public override string getStepLine()
                 {
-                    // The "#n= " prefix is built from stepLineNumber, which stays 0 until a(int)
+                    // The "#n= " prefix is built from stepLineNumber, which stays 0 until setStepLineNumber(int)
                     // assigns it.
                     string stepLine = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCWASTETERMINALTYPE(");
                     if ((object)GlobalId != null)
@@ -759,7 +759,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // Sets the number used in "#n" references. It is not validated, so a duplicate
                 // number would make two entities share one reference.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -772,12 +772,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
                 [SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }
@@ -867,7 +867,7 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         ((IfcWasteTerminalType.Ifc2x3)copy).setPredefinedType((IfcWasteTerminalTypeEnum)PredefinedType.clone());
                     }
-                    // The clone has stepLineNumber 0 until a(int) is called, so its getStepLine
+                    // The clone has stepLineNumber 0 until setStepLineNumber(int) is called, so its getStepLine
                     // would start "#0=".
                     return copy;
                 }
@@ -1446,7 +1446,7 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClassAttribute(null, Modifiers.Public | Modifiers.Static)]
             public class Instance : InternalAccessClass, IfcWasteTerminalType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcFlowTerminalType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcWasteTerminalType
             {
-                // Only stored and returned through d()/b(ArrayList). Nothing else in this class
+                // Only stored and returned through getStepParameters()/setStepParameters(ArrayList). Nothing else in this class
                 // reads it.
                 [SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList cloneableObjects;
@@ -1455,7 +1455,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet changeListeners;
                 private int stepLineNumber;
-                // These fields are assigned directly by setParameters, by a(ArrayList) and by the
+                // These fields are assigned directly by setParameters, by setParameterList(ArrayList) and by the
                 // copy constructor, which skips the casts and change events.
                 protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
                 protected internal IfcOwnerHistory.Ifc4 OwnerHistory;
@@ -1469,7 +1469,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc4 Tag;
                 protected internal IfcLabel.Ifc4 ElementType;
                 protected internal IfcWasteTerminalTypeEnum.Ifc4 PredefinedType;
-                // The inverse sets are written only through a(string, object) and cleared by a().
+                // The inverse sets are written only through setInverseValue(string, object) and cleared by reset().
                 [SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal SET HasAssignments_Inverse;
                 [SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
@@ -1496,19 +1496,19 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 // Registers this type in the property set's DefinesType inverse, creating that SET
                 // when it is still null. A null argument is ignored, and so is a set whose
-                // b("DefinesType") is false.
+                // hasInverse("DefinesType") is false.
                 [MethodImplAttribute(MethodImplOptions.NoInlining)]
                 [LineNumberTableAttribute(new byte[] { 
             166, 150, 131, 146, 146, 149, 188 })]
                 private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((CloneableObject)this);
                     }
                 }
                 // Collection form. A null collection is ignored, and an element of the wrong
@@ -1536,9 +1536,9 @@ namespace com.solnero.ifctoolbox.ifc
             166, 177, 131, 146, 146, 220 })]
                 private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@remove((object)this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@remove((object)this);
                     }
                 }
                 // Collection form of the unlink. A null collection is a no-op.
@@ -1572,13 +1572,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySet;
-                            if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(object)(propertySet = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                                if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)propertySet).a("DefinesType", (object)new SET());
+                                    ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", (object)new SET());
                                 }
-                                ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).@add((CloneableObject)this);
+                                ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).@add((CloneableObject)this);
                             }
                         }
                     }
@@ -1798,14 +1798,14 @@ namespace com.solnero.ifctoolbox.ifc
                     PredefinedType = iwttei;
                     linkPropertySets();
                 }
-                // Reads the ten attributes by position, in the same order as b() and c(). A list
+                // Reads the ten attributes by position, in the same order as getParameterTypes() and getParameterClasses(). A list
                 // with fewer entries throws.
                 [MethodImplAttribute(MethodImplOptions.NoInlining)]
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTableAttribute(new byte[] { 
             164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 
             114, 115, 104 })]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)(object)parameters.@get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)(object)parameters.@get(1);
@@ -1822,7 +1822,7 @@ namespace com.solnero.ifctoolbox.ifc
                     linkPropertySets();
                 }
                 // Releases all references without notifying listeners or unlinking property sets.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -1852,7 +1852,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTableAttribute(new byte[] { 
             164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 
             109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -1909,7 +1909,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTableAttribute(new byte[] { 
             165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 
             109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -1956,7 +1956,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTableAttribute(new byte[] { 
             165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 
             109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -1999,7 +1999,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Schema type names for positions 0 to 9. Position 4 differs from the older
                 // edition.
                 [LineNumberTableAttribute(1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[10] 
 { 
@@ -2019,7 +2019,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Instance class.
                 [SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [LineNumberTableAttribute(1494)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[10]
   {
@@ -2046,7 +2046,7 @@ namespace com.solnero.ifctoolbox.ifc
             140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
                 public override string getStepLine()
                 {
-                    // Until a(int) is called, stepLineNumber is 0, so references print as "#0".
+                    // Until setStepLineNumber(int) is called, stepLineNumber is 0, so references print as "#0".
                     string stepLine = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCWASTETERMINALTYPE(");
                     if ((object)GlobalId != null)
                     {
@@ -2132,7 +2132,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat(stepLine, ");");
                 }
                 // Accepts any int with no uniqueness check.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -2144,12 +2144,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
                 [SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
                 [SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     cloneableObjects = objects;
                 }

@@ -85,8 +85,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcWorkTime.Ifc4
 			{
-				// Raw parameter list handed over through b(ArrayList). It is kept by reference and
-				// returned unchanged by d().
+				// Raw parameter list handed over through setStepParameters(ArrayList). It is kept by reference and
+				// returned unchanged by getStepParameters().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList stepParameters;
 				
@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet changeListeners;
 				
-				// STEP instance number. It is 0 until a(int) assigns it, and getStepLine,
+				// STEP instance number. It is 0 until setStepLineNumber(int) assigns it, and getStepLine,
 				// getStepParameter and toString all read it.
 				private int stepLine;
 				
@@ -260,13 +260,13 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Finish = idi2;
 				}
 				
-				// Slots 0 to 5 follow the attribute order used by b(), c() and getStepLine. A list
+				// Slots 0 to 5 follow the attribute order used by getParameterTypes(), getParameterClasses() and getStepLine. A list
 				// with fewer than six entries throws from get, and a wrongly typed entry throws on
 				// its cast.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[]{160, 129, 114, 114, 114, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0);
 					this.DataOrigin = (global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4)parameters.get(1);
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Drops listeners, parameters and every attribute but keeps the step line number.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.stepParameters = null;
@@ -292,34 +292,34 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity has no inverse attributes, so every name is rejected.
 				[LineNumberTable(272)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					throw new RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 				
 				[LineNumberTable(280), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new RuntimeException("Unknown inverse attribute: " + attributeName);
 				}
 				
 				// Reports no inverse attribute for any name.
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
-				// Type names of the six attributes, in the same order as a(ArrayList) and
+				// Type names of the six attributes, in the same order as setParameterList(ArrayList) and
 				// getStepLine.
 				[LineNumberTable(300)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcLabel", "IfcDataOriginEnum", "IfcLabel", "IfcRecurrencePattern", "IfcDate", "IfcDate"};
 				}
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(308)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcRecurrencePattern.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDate.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDate.Ifc4>.Value};
 				}
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Sets the number that this entity's line and every reference to it will use.
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLine = lineNumber;
 				}
@@ -396,13 +396,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					this.stepParameters = parameters;
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.stepParameters;
 				}
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Deep-copies each non-null attribute through the setters. The copy starts without
-				// listeners, step line or step parameters, so it writes "#0" until a(int) assigns
+				// listeners, step line or step parameters, so it writes "#0" until setStepLineNumber(int) assigns
 				// a number.
 				[LineNumberTable(new byte[]{161, 68, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118})]
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// for null first.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
-				// Defaults to 0 until a line number is assigned through a(int). Until then the
+				// Defaults to 0 until a line number is assigned through setStepLineNumber(int). Until then the
 				// entity writes itself as "#0".
 				private int stepLineNumber;
 				protected internal IfcLabel.Ifc2x3 ProfileName;
@@ -93,10 +93,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 200, 114, 114, 114, 114, 114, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void a(global::java.util.ArrayList arrayList)
+				internal override void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					// Positional load from parsed parameters. Indexes 0 to 8 follow the attribute
-					// order that b(), c() and getStepLine also use, so reordering any one of them
+					// order that getParameterTypes(), getParameterClasses() and getStepLine also use, so reordering any one of them
 					// breaks reading or writing. The list must hold at least 9 entries, and each
 					// entry must already be the matching Ifc2x3 type or the cast throws. Null
 					// entries are stored as unset attributes. No change event is raised.
@@ -112,7 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Drops every attribute, the listener set and the parameter list. stepLineNumber
 				// is kept. After this the entity writes as all "$" until it is filled again.
-				internal override void a()
+				internal override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -127,10 +127,10 @@ namespace com.solnero.ifctoolbox.ifc
 					this.EdgeRadius = null;
 				}
 				// This schema version declares no inverse attributes, so every name is rejected
-				// with a RuntimeException. b(string) always reports false, consistent with this.
+				// with a RuntimeException. hasInverse(string) always reports false, consistent with this.
 				[LineNumberTable(349)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override void a(string name, object o)
+				internal override void setInverseValue(string name, object o)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(text);
@@ -139,26 +139,26 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws.
 				[LineNumberTable(357)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override object a(string name)
+				internal override object getInverseValue(string name)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 				// Always false, because this version has no inverse attributes to report.
-				internal override bool b(string name)
+				internal override bool hasInverse(string name)
 				{
 					return false;
 				}
 				[LineNumberTable(377)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
-					// Type names per attribute slot, in the same 0 to 8 order as a(ArrayList). The
+					// Type names per attribute slot, in the same 0 to 8 order as setParameterList(ArrayList). The
 					// four dimensions and both radii share one measure type.
 					return new string[] { "IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
 				}
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(385)]
-				internal override global::java.lang.Class[] c()
+				internal override global::java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes per slot, in the same order. Slot 2 names the concrete
 					// placement Instance class, while the other slots name versioned interface
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Assigns the line number used both in the line header and in every reference to
 				// this entity from other lines.
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -306,12 +306,12 @@ namespace com.solnero.ifctoolbox.ifc
 				// Returns the stored parameter list as is, without a copy. The caller shares it
 				// with this entity.
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override global::java.util.ArrayList d()
+				internal override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(global::java.util.ArrayList arrayList)
+				internal override void setStepParameters(global::java.util.ArrayList arrayList)
 				{
 					this.parameterList = arrayList;
 				}
@@ -664,7 +664,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// and null again once the last one is removed.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet changeListeners;
-				// 0 until assigned through a(int).
+				// 0 until assigned through setStepLineNumber(int).
 				private int stepLineNumber;
 				protected internal IfcLabel.Ifc4 ProfileName;
 				protected internal IfcAxis2Placement2D.Ifc4 Position;
@@ -676,7 +676,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcNonNegativeLengthMeasure.Ifc4 EdgeRadius;
 				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 				// Inverse side of external reference relationships pointing at this profile. Set
-				// by name through a(string, object), and null when none was assigned.
+				// by name through setInverseValue(string, object), and null when none was assigned.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal SET HasExternalReference_Inverse;
 				// Inverse side of profile property sets pointing at this profile. Null when none
@@ -711,9 +711,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 163, 90, 114, 114, 114, 114, 114, 114, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void a(global::java.util.ArrayList arrayList)
+				internal override void setParameterList(global::java.util.ArrayList arrayList)
 				{
-					// Slots 0 to 8 in the same order as b(), c() and getStepLine. Slots 7 and 8
+					// Slots 0 to 8 in the same order as getParameterTypes(), getParameterClasses() and getStepLine. Slots 7 and 8
 					// must be non-negative length measures here. Any other type in a slot throws
 					// on the cast, and the list must hold at least 9 entries.
 					this.ProfileType = (IfcProfileTypeEnum.Ifc4)arrayList.get(0);
@@ -728,7 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Clears attributes, listeners, the parameter list and both inverse sets. The line
 				// number survives.
-				internal override void a()
+				internal override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -843,7 +843,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return text + ");";
 				}
-				internal override void a(int lineNumber)
+				internal override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -860,12 +860,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Returns the shared parameter list, not a copy.
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override global::java.util.ArrayList d()
+				internal override global::java.util.ArrayList getStepParameters()
 				{
 					return this.parameterList;
 				}
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(global::java.util.ArrayList arrayList)
+				internal override void setStepParameters(global::java.util.ArrayList arrayList)
 				{
 					this.parameterList = arrayList;
 				}
@@ -875,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// cast throws. Null is accepted and clears the set.
 				[LineNumberTable(new byte[] { 163, 128, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override void a(string name, object o)
+				internal override void setInverseValue(string name, object o)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 					{
@@ -894,7 +894,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Unknown names throw, as in the setter.
 				[LineNumberTable(new byte[] { 163, 141, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override object a(string name)
+				internal override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 					{
@@ -907,11 +907,11 @@ namespace com.solnero.ifctoolbox.ifc
 					string text = global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 					throw new global::java.lang.RuntimeException(text);
 				}
-				// Reports which names a(string) and a(string, object) accept, so callers can check
+				// Reports which names getInverseValue(string) and setInverseValue(string, object) accept, so callers can check
 				// before calling and avoid the exception.
 				[LineNumberTable(new byte[] { 163, 153, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal override bool b(string name)
+				internal override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 					{
@@ -924,14 +924,14 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				[LineNumberTable(1051)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					// Slot type names. Slots 7 and 8 differ from the other schema version.
 					return new string[] { "IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcNonNegativeLengthMeasure" };
 				}
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1059)]
-				internal override global::java.lang.Class[] c()
+				internal override global::java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes per slot. Slot 2 is the concrete placement Instance class.
 					return new global::java.lang.Class[]

@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance:InternalAccessClass, IfcZone.Ifc2x3
 			{
 				
-				// Only stored by b(ArrayList) and returned by d(). This class does not otherwise
+				// Only stored by setStepParameters(ArrayList) and returned by getStepParameters(). This class does not otherwise
 				// read it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList parameterList;
@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners;
 				
-				// Set only by a(int) and 0 until then. getStepLine, getStepParameter and toString
+				// Set only by setStepLineNumber(int) and 0 until then. getStepLine, getStepParameter and toString
 				// print it as "#0" before it is set.
 				private int stepLineNumber;
 				
@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				protected internal IfcLabel.Ifc2x3 ObjectType;
 				
-				// Each inverse relation stays null until a(String, Object) stores it. The public
+				// Each inverse relation stays null until setInverseValue(String, Object) stores it. The public
 				// getters then return null rather than an empty set.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 160, 88, 114, 114, 114, 114, 146 })]
-				internal sealed override void  a(java.util.ArrayList localArrayList)
+				internal sealed override void  setParameterList(java.util.ArrayList localArrayList)
 				{
 					// Fills the attributes from a positional list: index 0 GlobalId, 1
 					// OwnerHistory, 2 Name, 3 Description, 4 ObjectType. The list must hold at
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ObjectType = (IfcLabel.Ifc2x3) localArrayList.get(4);
 				}
 				
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					// Drops every reference the entity holds: listeners, the parameter list, all
 					// attributes and all inverse relations. The step line number is kept.
@@ -273,11 +273,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 160, 122, 109, 109, 109, 109, 109, 109, 109, 
 					109, 109, 109, 109, 141 })]
-				internal sealed override void  a(System.String s, System.Object value)
+				internal sealed override void  setInverseValue(System.String s, System.Object value)
 				{
 					// Stores an inverse relation by its attribute name. The names accepted here
-					// must stay the same set as those answered true by b(String) and read by
-					// a(String). An unknown name throws a RuntimeException carrying that name
+					// must stay the same set as those answered true by hasInverse(String) and read by
+					// getInverseValue(String). An unknown name throws a RuntimeException carrying that name
 					// instead of being ignored.
 					if (s.Equals("HasAssignments"))
 					{
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 160, 143, 109, 103, 109, 103, 109, 103, 109, 
 					103, 109, 103, 109, 103 })]
-				internal sealed override System.Object a(System.String s)
+				internal sealed override System.Object getInverseValue(System.String s)
 				{
 					// Returns the stored field itself, not a new SET as the public getters do, so
 					// anything done to the returned object acts on this entity's relation. An
@@ -386,10 +386,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 160, 163, 109, 98, 109, 98, 109, 98, 109, 
 					98, 109, 98, 109, 98 })]
-				internal sealed override bool b(System.String s)
+				internal sealed override bool hasInverse(System.String s)
 				{
 					// Tells whether a name is one of this entity's inverse attributes. Unlike
-					// a(String) and a(String, Object), an unknown name yields false instead of
+					// getInverseValue(String) and setInverseValue(String, Object), an unknown name yields false instead of
 					// throwing, so a caller can test a name before using those.
 					if (s.Equals("HasAssignments"))
 					{
@@ -434,17 +434,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(301)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					// Type names for the five attribute positions in STEP order. IfcLabel appears
 					// twice, for Name at index 2 and ObjectType at index 4. Length and order must
-					// match a(ArrayList) and c().
+					// match setParameterList(ArrayList) and getParameterClasses().
 					return new System.String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel"};
 				}
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(309)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes for the same five positions. OwnerHistory is given by its
 					// Instance class, the others by their interfaces.
@@ -460,8 +460,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// number, then "= IFCZONE(", then each attribute in schema order separated by
 					// commas, with "$" for an unset attribute, and finally ");". With number 7 and
 					// nothing set the result is "#7= IFCZONE($,$,$,$,$);". The attribute order
-					// here must match the index order in a(ArrayList) and the lists returned by
-					// b() and c().
+					// here must match the index order in setParameterList(ArrayList) and the lists returned by
+					// getParameterTypes() and getParameterClasses().
 					System.String text = ("#" + stepLineNumber + "= ") + "IFCZONE(";
 					if (GlobalId != null)
 						text = text + GlobalId.getStepParameter(false) + ",";
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 				
-				internal sealed override void  a(int i)
+				internal sealed override void  setStepLineNumber(int i)
 				{
 					// The number under which this entity is written and referenced. Nothing here
 					// checks that it is unique.
@@ -501,19 +501,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override System.String getStepParameter(bool b)
 				{
 					// The flag is ignored. Another line always refers to this entity as "#" plus
-					// its step line number, e.g. "#7". Before a(int) has run the number is 0 and
+					// its step line number, e.g. "#7". Before setStepLineNumber(int) has run the number is 0 and
 					// the reference reads "#0".
 					return "#" + stepLineNumber;
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(java.util.ArrayList localArrayList)
+				internal sealed override void  setStepParameters(java.util.ArrayList localArrayList)
 				{
 					parameterList = localArrayList;
 				}
@@ -1015,7 +1015,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 162, 148, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void  a(java.util.ArrayList localArrayList)
+				internal sealed override void  setParameterList(java.util.ArrayList localArrayList)
 				{
 					// Same positional fill as Ifc2x3 with index 5 for LongName, so the list must
 					// hold at least six entries of the Ifc4 types. No change event fires.
@@ -1027,7 +1027,7 @@ namespace com.solnero.ifctoolbox.ifc
 					LongName = (IfcLabel.Ifc4) localArrayList.get(5);
 				}
 				
-				internal sealed override void  a()
+				internal sealed override void  reset()
 				{
 					// Drops listeners, the parameter list, all six attributes and all twelve
 					// inverse relations. The step line number is kept.
@@ -1058,10 +1058,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 162, 191, 109, 109, 109, 109, 109, 109, 109, 
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 
 					109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void  a(System.String s, System.Object value)
+				internal sealed override void  setInverseValue(System.String s, System.Object value)
 				{
 					// Stores one of twelve inverse relations by name. The names must stay in step
-					// with b(String) and a(String), and an unknown name throws a RuntimeException
+					// with hasInverse(String) and getInverseValue(String), and an unknown name throws a RuntimeException
 					// carrying it.
 					if (s.Equals("HasAssignments"))
 					{
@@ -1165,7 +1165,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 162, 226, 109, 103, 109, 103, 109, 103, 109, 
 					103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 
 					109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override System.Object a(System.String s)
+				internal sealed override System.Object getInverseValue(System.String s)
 				{
 					// Returns the stored field itself for the named inverse. An unknown name
 					// throws a RuntimeException.
@@ -1268,7 +1268,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 163, 4, 109, 98, 109, 98, 109, 98, 109, 
 					98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 
 					98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(System.String s)
+				internal sealed override bool hasInverse(System.String s)
 				{
 					// Same test over the twelve Ifc4 inverse names; false for anything else, never
 					// an exception.
@@ -1364,7 +1364,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(924)]
-				internal sealed override System.String[] b()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					// Six type names in STEP order. IfcLabel fills positions 2, 4 and 5, for Name,
 					// ObjectType and LongName.
@@ -1373,7 +1373,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(932)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes for the six positions, with OwnerHistory again given by its
 					// Instance class.
@@ -1388,7 +1388,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same layout as the Ifc2x3 line, with LongName as a sixth attribute. With
 					// number 7 and nothing set: "#7= IFCZONE($,$,$,$,$,$);". The order must match
-					// a(ArrayList), b() and c() of this class.
+					// setParameterList(ArrayList), getParameterTypes() and getParameterClasses() of this class.
 					System.String text = ("#" + stepLineNumber + "= ") + "IFCZONE(";
 					if (GlobalId != null)
 						text = text + GlobalId.getStepParameter(false) + ",";
@@ -1419,7 +1419,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 				
-				internal sealed override void  a(int i)
+				internal sealed override void  setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -1429,18 +1429,18 @@ namespace com.solnero.ifctoolbox.ifc
 				public override System.String getStepParameter(bool b)
 				{
 					// The flag is ignored, as in Ifc2x3; the reference is "#" plus the step line
-					// number, "#0" until a(int) sets it.
+					// number, "#0" until setStepLineNumber(int) sets it.
 					return "#" + stepLineNumber;
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return parameterList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void  b(java.util.ArrayList localArrayList)
+				internal sealed override void  setStepParameters(java.util.ArrayList localArrayList)
 				{
 					parameterList = localArrayList;
 				}

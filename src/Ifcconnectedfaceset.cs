@@ -103,14 +103,14 @@ namespace com.solnero.ifctoolbox.ifc
                     CfsFaces = set;
                 }
 
-                internal override void a(java.util.ArrayList arrayList)
+                internal override void setParameterList(java.util.ArrayList arrayList)
                 {
                     // Takes the single explicit attribute from slot 0 with a cast; a list with no
                     // element throws, and an element that is not a SET fails the cast.
                     CfsFaces = (SET)arrayList.get(0);
                 }
 
-                internal override void a()
+                internal override void reset()
                 {
                     // Releases every reference, including listeners and inverse sets; the line
                     // number is left as it is.
@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
                     StyledByItem_Inverse = null;
                 }
 
-                internal override void a(string text, object @object)
+                internal override void setInverseValue(string text, object @object)
                 {
                     // The accepted inverse names differ between schemas: this version uses
                     // "LayerAssignments", the other "LayerAssignment"; any other name throws.
@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + text);
                 }
 
-                internal override object a(string text)
+                internal override object getInverseValue(string text)
                 {
                     if (text.Equals("LayerAssignments"))
                     {
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + text);
                 }
 
-                internal override bool b(string text)
+                internal override bool hasInverse(string text)
                 {
                     // Must accept exactly the names that the inverse getter and setter handle, or
                     // callers that test first and then read will hit the exception.
@@ -166,14 +166,14 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Holds one entry per explicit attribute, in the same order as the list read
-                    // in a(ArrayList) and as the classes returned by c().
+                    // in setParameterList(ArrayList) and as the classes returned by getParameterClasses().
                     return new string[1] { "SET<IfcFace>" };
                 }
 
-                internal override java.lang.Class[] c()
+                internal override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[1] { ClassLiteral<SET>.Value };
                 }
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return text + ");";
                 }
 
-                internal override void a(int num)
+                internal override void setStepLineNumber(int num)
                 {
                     stepLineNumber = num;
                 }
@@ -207,12 +207,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal override java.util.ArrayList d()
+                internal override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
-                internal override void b(java.util.ArrayList arrayList)
+                internal override void setStepParameters(java.util.ArrayList arrayList)
                 {
                     cloneableObjects = arrayList;
                 }
@@ -446,14 +446,14 @@ namespace com.solnero.ifctoolbox.ifc
                     CfsFaces = set;
                 }
 
-                internal override void a(java.util.ArrayList arrayList)
+                internal override void setParameterList(java.util.ArrayList arrayList)
                 {
                     // Takes the single explicit attribute from slot 0 with a cast; a list with no
                     // element throws, and an element that is not a SET fails the cast.
                     CfsFaces = (SET)arrayList.get(0);
                 }
 
-                internal override void a()
+                internal override void reset()
                 {
                     // Releases every reference, including listeners and inverse sets; the line
                     // number is left as it is.
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
                     StyledByItem_Inverse = null;
                 }
 
-                internal override void a(string text, object @object)
+                internal override void setInverseValue(string text, object @object)
                 {
                     // The accepted inverse names differ between schemas: this version uses
                     // "LayerAssignment", the other "LayerAssignments"; any other name throws.
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + text);
                 }
 
-                internal override object a(string text)
+                internal override object getInverseValue(string text)
                 {
                     if (text.Equals("LayerAssignment"))
                     {
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + text);
                 }
 
-                internal override bool b(string text)
+                internal override bool hasInverse(string text)
                 {
                     // Must accept exactly the names that the inverse getter and setter handle, or
                     // callers that test first and then read will hit the exception.
@@ -509,14 +509,14 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Holds one entry per explicit attribute, in the same order as the list read
-                    // in a(ArrayList) and as the classes returned by c().
+                    // in setParameterList(ArrayList) and as the classes returned by getParameterClasses().
                     return new string[1] { "SET<IfcFace>" };
                 }
 
-                internal override java.lang.Class[] c()
+                internal override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[1] { ClassLiteral<SET>.Value };
                 }
@@ -538,7 +538,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return text + ");";
                 }
 
-                internal override void a(int num)
+                internal override void setStepLineNumber(int num)
                 {
                     stepLineNumber = num;
                 }
@@ -550,12 +550,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal override java.util.ArrayList d()
+                internal override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
-                internal override void b(java.util.ArrayList arrayList)
+                internal override void setStepParameters(java.util.ArrayList arrayList)
                 {
                     cloneableObjects = arrayList;
                 }

@@ -107,21 +107,21 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void linkInverseAttributes()
 				{
-					if (Item != null && ((InternalAccessClass)this.Item).b("StyledByItem"))
+					if (Item != null && ((InternalAccessClass)this.Item).hasInverse("StyledByItem"))
 					{
-						if (((InternalAccessClass)this.Item).a("StyledByItem") == null)
+						if (((InternalAccessClass)this.Item).getInverseValue("StyledByItem") == null)
 						{
-							((InternalAccessClass)this.Item).a("StyledByItem", (object)new SET());
+							((InternalAccessClass)this.Item).setInverseValue("StyledByItem", (object)new SET());
 						}
-						((SET)((InternalAccessClass)this.Item).a("StyledByItem")).add(this);
+						((SET)((InternalAccessClass)this.Item).getInverseValue("StyledByItem")).add(this);
 					}
-					if (AnnotatedCurve != null && ((InternalAccessClass)AnnotatedCurve).b("AnnotatedBySymbols"))
+					if (AnnotatedCurve != null && ((InternalAccessClass)AnnotatedCurve).hasInverse("AnnotatedBySymbols"))
 					{
-						if (((InternalAccessClass)AnnotatedCurve).a("AnnotatedBySymbols") == null)
+						if (((InternalAccessClass)AnnotatedCurve).getInverseValue("AnnotatedBySymbols") == null)
 						{
-							((InternalAccessClass)AnnotatedCurve).a("AnnotatedBySymbols", (object)new SET());
+							((InternalAccessClass)AnnotatedCurve).setInverseValue("AnnotatedBySymbols", (object)new SET());
 						}
-						((SET)((InternalAccessClass)AnnotatedCurve).a("AnnotatedBySymbols")).add(this);
+						((SET)((InternalAccessClass)AnnotatedCurve).getInverseValue("AnnotatedBySymbols")).add(this);
 					}
 				}
 
@@ -179,9 +179,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// reassigned, so the curve's AnnotatedBySymbols set never keeps a terminator
 					// that no longer points at it; the removal is skipped when that set was never
 					// created.
-					if (curve != null && ((InternalAccessClass)curve).b("AnnotatedBySymbols") && ((InternalAccessClass)curve).a("AnnotatedBySymbols") != null)
+					if (curve != null && ((InternalAccessClass)curve).hasInverse("AnnotatedBySymbols") && ((InternalAccessClass)curve).getInverseValue("AnnotatedBySymbols") != null)
 					{
-						((SET)((InternalAccessClass)curve).a("AnnotatedBySymbols")).remove(owner);
+						((SET)((InternalAccessClass)curve).getInverseValue("AnnotatedBySymbols")).remove(owner);
 					}
 					AnnotatedCurve = (IfcAnnotationCurveOccurrence.Ifc2x3)iaco;
 					Instance current = this;
@@ -190,13 +190,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new curve gets its AnnotatedBySymbols set created on first use and then
 					// receives this instance; passing null only unlinks, leaving AnnotatedCurve
 					// null with no back link added.
-					if (curve != null && ((InternalAccessClass)curve).b("AnnotatedBySymbols"))
+					if (curve != null && ((InternalAccessClass)curve).hasInverse("AnnotatedBySymbols"))
 					{
-						if (((InternalAccessClass)curve).a("AnnotatedBySymbols") == null)
+						if (((InternalAccessClass)curve).getInverseValue("AnnotatedBySymbols") == null)
 						{
-							((InternalAccessClass)curve).a("AnnotatedBySymbols", (object)new SET());
+							((InternalAccessClass)curve).setInverseValue("AnnotatedBySymbols", (object)new SET());
 						}
-						((SET)((InternalAccessClass)curve).a("AnnotatedBySymbols")).add(owner);
+						((SET)((InternalAccessClass)curve).getInverseValue("AnnotatedBySymbols")).add(owner);
 					}
 					fireChangeEvent();
 				}
@@ -212,9 +212,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same order as setAnnotatedCurve: the old item drops this instance from its
 					// StyledByItem set first, so reassigning the item never leaves a stale back
 					// link on the previous one.
-					if (item != null && ((InternalAccessClass)item).b("StyledByItem") && ((InternalAccessClass)item).a("StyledByItem") != null)
+					if (item != null && ((InternalAccessClass)item).hasInverse("StyledByItem") && ((InternalAccessClass)item).getInverseValue("StyledByItem") != null)
 					{
-						((SET)((InternalAccessClass)item).a("StyledByItem")).remove(owner);
+						((SET)((InternalAccessClass)item).getInverseValue("StyledByItem")).remove(owner);
 					}
 					Item = (IfcRepresentationItem.Ifc2x3)iri;
 					Instance current = this;
@@ -222,13 +222,13 @@ namespace com.solnero.ifctoolbox.ifc
 					owner = current;
 					// The back link is added only when the item reports that it carries a
 					// StyledByItem inverse; items without one are stored but not linked.
-					if (item != null && ((InternalAccessClass)item).b("StyledByItem"))
+					if (item != null && ((InternalAccessClass)item).hasInverse("StyledByItem"))
 					{
-						if (((InternalAccessClass)item).a("StyledByItem") == null)
+						if (((InternalAccessClass)item).getInverseValue("StyledByItem") == null)
 						{
-							((InternalAccessClass)item).a("StyledByItem", (object)new SET());
+							((InternalAccessClass)item).setInverseValue("StyledByItem", (object)new SET());
 						}
-						((SET)((InternalAccessClass)item).a("StyledByItem")).add(owner);
+						((SET)((InternalAccessClass)item).getInverseValue("StyledByItem")).add(owner);
 					}
 					fireChangeEvent();
 				}
@@ -316,10 +316,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 132, 114, 114, 114, 114, 114, 104 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList f)
+				internal sealed override void setParameterList(ArrayList f)
 				{
-					// Positional fill from a parameter list: the order 0 to 4 must match b() and
-					// c() (Item, Styles, Name, AnnotatedCurve, Role). A list shorter than five
+					// Positional fill from a parameter list: the order 0 to 4 must match getParameterTypes() and
+					// getParameterClasses() (Item, Styles, Name, AnnotatedCurve, Role). A list shorter than five
 					// entries or holding another type throws.
 					Item = (IfcRepresentationItem.Ifc2x3)f.get(0);
 					Styles = (SET)f.get(1);
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears every reference, including listeners, clone references and both inverse
 				// sets, without touching the back links held by the related items.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneReferences = null;
@@ -346,10 +346,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 162, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// Only LayerAssignments and StyledByItem are accepted as inverse names;
-					// b(string) reports exactly these two, and any other name throws a
+					// hasInverse(string) reports exactly these two, and any other name throws a
 					// RuntimeException.
 					if (java.lang.String.instancehelper_equals(f, "LayerAssignments"))
 					{
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 175, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (java.lang.String.instancehelper_equals(f, "LayerAssignments"))
 					{
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 187, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (java.lang.String.instancehelper_equals(f, "LayerAssignments"))
 					{
@@ -400,20 +400,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(340)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the five exchange parameters, in the same order as the fields
-					// read by a(ArrayList) and written by getStepLine.
+					// read by setParameterList(ArrayList) and written by getStepLine.
 					return new string[5] { "IfcRepresentationItem", "SET<IfcPresentationStyleAssignment>", "IfcLabel", "IfcAnnotationCurveOccurrence", "IfcDimensionExtentUsage" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(348)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// Runtime classes for the same five positions; keep the order aligned with
-					// b().
+					// getParameterTypes().
 					return new Class[5]
 					{
 						ClassLiteral<IfcRepresentationItem>.Value,
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -491,19 +491,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other entities refer to this one only by its line number, so the number set
-					// through a(int) must be assigned before any line that references this
+					// through setStepLineNumber(int) must be assigned before any line that references this
 					// instance is written.
 					return new StringBuilder("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneReferences;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList f)
+				internal sealed override void setStepParameters(ArrayList f)
 				{
 					cloneReferences = f;
 				}

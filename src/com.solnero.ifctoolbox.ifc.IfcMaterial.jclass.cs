@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcMaterial, global::com.solnero.ifctoolbox.ifc.IfcMaterialSelect.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcMaterialSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectReferenceSelect.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectReferenceSelect
 			{
-				// This list is only stored and handed back through b(ArrayList) and d(). a()
+				// This list is only stored and handed back through setStepParameters(ArrayList) and getStepParameters(). reset()
 				// clears it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet listeners;
 
-				// The value stays zero until a(int) assigns it. Zero is also what a new or cloned
+				// The value stays zero until setStepLineNumber(int) assigns it. Zero is also what a new or cloned
 				// object starts with.
 				private int stepLineNumber;
 
@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 77, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Only index 0 is read. The list must hold an IfcLabel.Ifc2x3, or null, at
 					// that index. An empty list throws from get, and an element of any other type
@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(0);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is set to null, including listeners and the inverse sets.
 					// The line number is kept.
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 99, 109, 109, 109, 141 })]
-				internal sealed override void a(global::System.String attributeName, object value)
+				internal sealed override void setInverseValue(global::System.String attributeName, object value)
 				{
 					// The string comparison is exact and case-sensitive. Only the two inverse
 					// names of this schema version are accepted.
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 112, 109, 103, 109, 103 })]
-				internal sealed override object a(global::System.String attributeName)
+				internal sealed override object getInverseValue(global::System.String attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasRepresentation"))
 					{
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 124, 109, 98, 109, 98 })]
-				internal sealed override bool b(global::System.String attributeName)
+				internal sealed override bool hasInverse(global::System.String attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasRepresentation"))
 					{
@@ -224,16 +224,16 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return true;
 					}
-					// The names and order checked here match a(String, object) and a(String). A
+					// The names and order checked here match setInverseValue(String, object) and getInverseValue(String). A
 					// name unknown here makes both of them throw.
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(190)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
-					// The order here must match the parameter order read by a(ArrayList) and the
-					// class listed by c() at the same index.
+					// The order here must match the parameter order read by setParameterList(ArrayList) and the
+					// class listed by getParameterClasses() at the same index.
 					return new string[]{
 						"IfcLabel"
 					};
@@ -241,9 +241,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(198)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// There is one entry per parameter, at the same index as its name in b().
+					// There is one entry per parameter, at the same index as its name in getParameterTypes().
 					return new global::java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value
 					};
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 					159, 5, 108, 108 })]
 				public override global::System.String getStepLine()
 				{
-					// The line starts with "#", the number set through a(int), and "= ". With
+					// The line starts with "#", the number set through setStepLineNumber(int), and "= ". With
 					// number 12 and no name this method returns "#12= IFCMATERIAL($);". A null
 					// Name is written as "$", the STEP marker for an unset attribute, so the one
 					// slot is always filled.
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// This number is used both for the "#n=" prefix and for references from other
 					// lines, so changing it after writing leaves those references stale.
@@ -290,13 +290,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}
@@ -592,9 +592,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 131, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
-					// Indices 0 to 2 follow the order given by b() and c(): name, description,
+					// Indices 0 to 2 follow the order given by getParameterTypes() and getParameterClasses(): name, description,
 					// category. The list needs at least three entries, and each must match the
 					// class listed at its index.
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0);
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Category = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// All references go, the six inverse sets included. stepLineNumber is an int
 					// and stays as it is.
@@ -622,7 +622,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 161, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109,
 					109, 141 })]
-				internal sealed override void a(global::System.String attributeName, object value)
+				internal sealed override void setInverseValue(global::System.String attributeName, object value)
 				{
 					// Six inverse names are accepted here. Each one stores the given SET as it is,
 					// without copying it, and a value of another type throws on the cast.
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 182, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103,
 					109, 103 })]
-				internal sealed override object a(global::System.String attributeName)
+				internal sealed override object getInverseValue(global::System.String attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"AssociatedTo"))
 					{
@@ -696,7 +696,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 202, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98,
 					109, 98 })]
-				internal sealed override bool b(global::System.String attributeName)
+				internal sealed override bool hasInverse(global::System.String attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, (object)"AssociatedTo"))
 					{
@@ -727,10 +727,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(596)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// Name and category are both "IfcLabel", so position alone tells them apart.
-					// Keep the order in step with c() and a(ArrayList).
+					// Keep the order in step with getParameterClasses() and setParameterList(ArrayList).
 					return new string[]{
 						"IfcLabel",
 						"IfcText",
@@ -740,10 +740,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(604)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Index 0 is the name, 1 the description, and 2 the category, matching b() and
-					// the reads in a(ArrayList).
+					// Index 0 is the name, 1 the description, and 2 the category, matching getParameterTypes() and
+					// the reads in setParameterList(ArrayList).
 					return new global::java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
 						ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value,
@@ -790,7 +790,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(stepLine, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -803,13 +803,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList list)
+				internal sealed override void setStepParameters(global::java.util.ArrayList list)
 				{
 					this.cloneableObjects = list;
 				}

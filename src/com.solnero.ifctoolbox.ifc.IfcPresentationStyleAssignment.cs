@@ -139,11 +139,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     160, 72, 146
                 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList parameters) => Styles = (com.solnero.step.core.SET) parameters.get(0);
+                internal sealed override void setParameterList(java.util.ArrayList parameters) => Styles = (com.solnero.step.core.SET) parameters.get(0);
 
                 // This drops listeners, the cloneable-object list and the styles in one step, with
                 // no change event.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     cloneableObjects = null;
                     Styles = null;
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(205)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value) {
+                internal sealed override void setInverseValue(string attributeName, object value) {
                     // This entity has no inverse attributes, so any name is rejected with a
                     // RuntimeException.
                     var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(213)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     // As with the setter above, every inverse attribute name is unknown here and
                     // throws.
                     var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
@@ -169,18 +169,18 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 // This returns false for every name, which matches the two inverse-attribute
                 // methods above that reject every name.
-                internal sealed override bool b(string attributeName) => false;
+                internal sealed override bool hasInverse(string attributeName) => false;
 
-                // There is one entry, in the same order as the class array returned by c(), since
+                // There is one entry, in the same order as the class array returned by getParameterClasses(), since
                 // the entity has a single explicit attribute.
                 [LineNumberTable(233)]
-                internal sealed override string[] b() => new string[] {
+                internal sealed override string[] getParameterTypes() => new string[] {
                     "SET<IfcPresentationStyleSelect>"
                 };
 
                 /// <signature>()[Ljava/lang/Class<*>;</signature>
                 [LineNumberTable(241)]
-                internal sealed override java.lang.Class[] c() => new java.lang.Class[] {
+                internal sealed override java.lang.Class[] getParameterClasses() => new java.lang.Class[] {
                     ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value
                 };
 
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return str + ");";
                 }
 
-                internal sealed override void a(int lineNumber) => stepLineNumber = lineNumber;
+                internal sealed override void setStepLineNumber(int lineNumber) => stepLineNumber = lineNumber;
 
                 // When another line refers to this entity, it uses only the reference "#" plus the
                 // step line number, for example "#12", not the full line.
@@ -207,10 +207,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override string getStepParameter(bool b) => new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 
                 /// <signature>()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;</signature>
-                internal sealed override java.util.ArrayList d() => cloneableObjects;
+                internal sealed override java.util.ArrayList getStepParameters() => cloneableObjects;
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList objects) => cloneableObjects = objects;
+                internal sealed override void setStepParameters(java.util.ArrayList objects) => cloneableObjects = objects;
 
                 [LineNumberTable(new byte[] {
                     160, 192, 104, 113, 109
@@ -468,11 +468,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     161, 218, 146
                 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList parameters) => Styles = (com.solnero.step.core.SET) parameters.get(0);
+                internal sealed override void setParameterList(java.util.ArrayList parameters) => Styles = (com.solnero.step.core.SET) parameters.get(0);
 
                 // This resets listeners, the cloneable-object list and the styles to null without
                 // notifying anyone.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     cloneableObjects = null;
                     Styles = null;
@@ -480,7 +480,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(607)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value) {
+                internal sealed override void setInverseValue(string attributeName, object value) {
                     // Any inverse attribute name is rejected, since this entity declares none.
                     var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new java.lang.RuntimeException(message);
@@ -488,23 +488,23 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(615)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     // Every name throws here as well.
                     var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool b(string attributeName) => false;
+                internal sealed override bool hasInverse(string attributeName) => false;
 
-                // This is kept in step with the single-element class array returned by c().
+                // This is kept in step with the single-element class array returned by getParameterClasses().
                 [LineNumberTable(635)]
-                internal sealed override string[] b() => new string[] {
+                internal sealed override string[] getParameterTypes() => new string[] {
                     "SET<IfcPresentationStyleSelect>"
                 };
 
                 /// <signature>()[Ljava/lang/Class<*>;</signature>
                 [LineNumberTable(643)]
-                internal sealed override java.lang.Class[] c() => new java.lang.Class[] {
+                internal sealed override java.lang.Class[] getParameterClasses() => new java.lang.Class[] {
                     ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value
                 };
 
@@ -520,17 +520,17 @@ namespace com.solnero.ifctoolbox.ifc {
                     return str + ");";
                 }
 
-                internal sealed override void a(int lineNumber) => stepLineNumber = lineNumber;
+                internal sealed override void setStepLineNumber(int lineNumber) => stepLineNumber = lineNumber;
 
                 [LineNumberTable(683)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool b) => new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 
                 /// <signature>()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;</signature>
-                internal sealed override java.util.ArrayList d() => cloneableObjects;
+                internal sealed override java.util.ArrayList getStepParameters() => cloneableObjects;
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList objects) => cloneableObjects = objects;
+                internal sealed override void setStepParameters(java.util.ArrayList objects) => cloneableObjects = objects;
 
                 [LineNumberTable(new byte[] {
                     162, 82, 104, 113, 109

@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.PredefinedType = (IfcWorkCalendarTypeEnum.Ifc4)parameters.get(8);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.observers = null;
                     this.cloneableObjects = null;
@@ -454,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (String.instancehelper_equals(attributeName, "HasAssignments"))
                     {
@@ -521,7 +521,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (String.instancehelper_equals(attributeName, "HasAssignments"))
                     {
@@ -576,13 +576,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     return String.instancehelper_equals(attributeName, "HasAssignments") || String.instancehelper_equals(attributeName, "Nests") || String.instancehelper_equals(attributeName, "IsNestedBy") || String.instancehelper_equals(attributeName, "HasContext") || String.instancehelper_equals(attributeName, "IsDecomposedBy") || String.instancehelper_equals(attributeName, "Decomposes") || String.instancehelper_equals(attributeName, "HasAssociations") || String.instancehelper_equals(attributeName, "IsDeclaredBy") || String.instancehelper_equals(attributeName, "Declares") || String.instancehelper_equals(attributeName, "IsTypedBy") || String.instancehelper_equals(attributeName, "IsDefinedBy") || String.instancehelper_equals(attributeName, "Controls");
                 }
 
                 [LineNumberTable(673)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -600,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(681)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -695,7 +695,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(text, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -708,13 +708,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }

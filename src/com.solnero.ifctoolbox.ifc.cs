@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Placement = iapi;
                 }
 
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     // Fills the attributes from a parsed parameter list by position: index 0 is
                     // SizeInX, 1 is SizeInY, 2 is Placement, matching the order in the step line
@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Placement = (IfcAxis2Placement.Ifc2x3)parameters.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Drops every reference this object holds, listeners, the object list and the
                     // inverse sets included, leaving it as if newly built with no step line number
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
                     StyledByItem_Inverse = null;
                 }
 
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // Inverse attribute names are matched exactly and by case; the 2x3 schema
                     // spells this one "LayerAssignments", plural, while the Ifc4 class uses
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
                 }
 
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName == "LayerAssignments")
                     {
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
                 }
 
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (attributeName == "LayerAssignments")
                     {
@@ -235,14 +235,14 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Declared type names of the three explicit attributes, position for position
                     // with the parameter list; both lengths share one type name.
                     return new string[] { "IfcLengthMeasure", "IfcLengthMeasure", "IfcAxis2Placement" };
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // Runtime classes of the three attributes in the same order as the type names
                     // above; they name the 2x3 interfaces, so a value from the other schema
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLine + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -304,12 +304,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return objectList;
                 }
 
-                internal sealed override void b(ArrayList list)
+                internal sealed override void setStepParameters(ArrayList list)
                 {
                     objectList = list;
                 }
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Placement = iapi;
                 }
 
-                internal sealed override void a(ArrayList parameters)
+                internal sealed override void setParameterList(ArrayList parameters)
                 {
                     // Same positional order as the 2x3 form, cast to the Ifc4 types.
                     SizeInX = (IfcLengthMeasure.Ifc4)parameters.get(0);
@@ -535,7 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Placement = (IfcAxis2Placement.Ifc4)parameters.get(2);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     listeners = null;
                     objectList = null;
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
                     StyledByItem_Inverse = null;
                 }
 
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // The Ifc4 name is singular here, unlike the 2x3 "LayerAssignments"; a caller
                     // using the 2x3 spelling gets the unknown attribute exception.
@@ -563,7 +563,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
                 }
 
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName == "LayerAssignment")
                     {
@@ -576,7 +576,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
                 }
 
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (attributeName == "LayerAssignment")
                     {
@@ -589,12 +589,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcLengthMeasure", "IfcLengthMeasure", "IfcAxis2Placement" };
                 }
 
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcAxis2Placement.Ifc4>.Value };
                 }
@@ -629,7 +629,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLine + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -639,12 +639,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return objectList;
                 }
 
-                internal sealed override void b(ArrayList list)
+                internal sealed override void setStepParameters(ArrayList list)
                 {
                     objectList = list;
                 }

@@ -365,7 +365,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Builds a complete entity from all fifteen attributes in schema order. The order
-                // here matches getStepLine, b() and c().
+                // here matches getStepLine, getParameterTypes() and getParameterClasses().
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistor" +
                     "y;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lcom/solnero/ifctoolbox/ifc/IfcText;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lco" +
@@ -463,11 +463,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Positional loader used by the model's internal access. Index i must match the
-                // i-th entry of b() and c().
+                // i-th entry of getParameterTypes() and getParameterClasses().
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 217, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 115, 147})]
-                internal sealed override void a(global::java.util.ArrayList values)
+                internal sealed override void setParameterList(global::java.util.ArrayList values)
                 {
                     // The list must hold at least 15 entries. Index 0 is GlobalId and index 14 is
                     // UserDefinedControlType. A shorter list throws from get, and a null entry
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Resets the instance completely: listeners, raw parameters, every explicit
                 // attribute and every inverse set. The line number is the only state left
                 // untouched.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     // Listeners are dropped first. Nothing here fires an event, so the order has
                     // no effect on notifications.
@@ -524,10 +524,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Stores one inverse set by its schema attribute name. The names are exact and
-                // case-sensitive, and must stay identical to those in a(string) and b(string).
+                // case-sensitive, and must stay identical to those in getInverseValue(string) and hasInverse(string).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 15, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // Each match returns at once, so at most one field is written per call.
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
@@ -590,7 +590,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // a new SET object, unlike the public getters.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 36, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -629,7 +629,7 @@ namespace com.solnero.ifctoolbox.ifc
                                         else
                                         {
                                             // An unknown name throws, so callers should check with
-                                            // b(string) first.
+                                            // hasInverse(string) first.
                                             string s = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
                                             throw new global::java.lang.RuntimeException(s);
                                         }
@@ -644,7 +644,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // throws, and returns false for unknown names and for null.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 56, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -695,9 +695,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Schema type names of the fifteen explicit attributes in positional order. They
-                // are parallel to c() and to the indices used by the positional loader.
+                // are parallel to getParameterClasses() and to the indices used by the positional loader.
                 [global::IKVM.Attributes.LineNumberTableAttribute(450)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // The creators entry is written as "SET<IfcPerson>" with its element type.
                     // Labels repeat because several attributes share the label type.
@@ -719,14 +719,14 @@ namespace com.solnero.ifctoolbox.ifc
                             "IfcLabel"};
                 }
                 
-                // Runtime classes of the fifteen attributes, parallel to b(). The owner history
+                // Runtime classes of the fifteen attributes, parallel to getParameterTypes(). The owner history
                 // entry names the concrete Instance class instead of the interface.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(458)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     // Creators is listed as the raw SET class, so its element type cannot be seen
-                    // here. Only b() names it.
+                    // here. Only getParameterTypes() names it.
                     return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTimeMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTimeMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcWorkControlTypeEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value};
                 }
                 
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Assigned by the model when numbering entities. It changes what this entity
                 // writes as its own prefix and as a reference from others.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -892,13 +892,13 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Returns the stored raw parameter list itself, or null after a reset.
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return stepParameters;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList parameters)
+                internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
                 {
                     stepParameters = parameters;
                 }

@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Builds a complete entity from fourteen attributes in schema order, one fewer
-                // than 2x3. The order matches getStepLine, b() and c().
+                // than 2x3. The order matches getStepLine, getParameterTypes() and getParameterClasses().
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistor" +
                     "y;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lcom/solnero/ifctoolbox/ifc/IfcText;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lco" +
@@ -396,11 +396,11 @@ namespace com.solnero.ifctoolbox.ifc
                     PredefinedType = iwstei;
                 }
                 
-                // Positional loader. Index i must match the i-th entry of b() and c().
+                // Positional loader. Index i must match the i-th entry of getParameterTypes() and getParameterClasses().
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 215, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 147})]
-                internal sealed override void a(global::java.util.ArrayList values)
+                internal sealed override void setParameterList(global::java.util.ArrayList values)
                 {
                     // The list needs at least 14 entries, from index 0 for GlobalId to index 13
                     // for PredefinedType. Fewer entries throw from get, and null entries leave
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Full reset: listeners, raw parameters, all fourteen explicit attributes and all
                 // twelve inverse sets go back to null. Only the line number is kept.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     stepParameters = null;
@@ -458,10 +458,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Stores one inverse set by its exact, case-sensitive schema name. The twelve
-                // names here must match a(string) and b(string).
+                // names here must match getInverseValue(string) and hasInverse(string).
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 17, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     // The first matching name wins and returns. The value is cast to SET, and null
                     // clears that inverse.
@@ -572,7 +572,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // object as the public getters do.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 50, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                                 }
                                                                 else
                                                                 {
-                                                                    // An unknown name throws, so check with b(string)
+                                                                    // An unknown name throws, so check with hasInverse(string)
                                                                     // first.
                                                                     string s = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
                                                                     throw new global::java.lang.RuntimeException(s);
@@ -668,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // throws and returns false otherwise.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 82, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"HasAssignments"))
                     {
@@ -760,9 +760,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Schema type names of the fourteen explicit attributes in positional order,
-                // parallel to c() and the positional loader.
+                // parallel to getParameterClasses() and the positional loader.
                 [global::IKVM.Attributes.LineNumberTableAttribute(1512)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Dates are listed as "IfcDateTime" and durations as "IfcDuration", matching
                     // the Ifc4 field types.
@@ -783,11 +783,11 @@ namespace com.solnero.ifctoolbox.ifc
                             "IfcWorkScheduleTypeEnum"};
                 }
                 
-                // Runtime classes parallel to b(). Owner history again names the concrete Instance
+                // Runtime classes parallel to getParameterTypes(). Owner history again names the concrete Instance
                 // class, and creators is the raw SET.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1520)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDuration.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDuration.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcWorkScheduleTypeEnum.Ifc4>.Value};
                 }
@@ -924,7 +924,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // The model sets the number that is used in the prefix and in references from
                 // other entities.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     stepLineNumber = lineNumber;
                 }
@@ -940,13 +940,13 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Returns the stored raw parameter list itself, or null after a reset.
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return stepParameters;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList parameters)
+                internal sealed override void setStepParameters(global::java.util.ArrayList parameters)
                 {
                     stepParameters = parameters;
                 }

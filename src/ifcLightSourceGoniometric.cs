@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 161, 0, 114, 114, 114, 114, 114, 114, 114, 114, 114, 147 })]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					// Fills the attributes by position from a list of ten values. Index 0 is Name
 					// and index 9 is LightDistributionDataSource, the same order getStepLine
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 					LightDistributionDataSource = (IfcLightDistributionDataSourceSelect.Ifc2x3)values.get(9);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this instance, including listeners, inverse
 					// lists and inverse sets. stepLineNumber is left as it is, so toString and
@@ -382,7 +382,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 40, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Stores an inverse set by its attribute name. For this schema the names are
 					// "LayerAssignments" (plural) and "StyledByItem". Any other name throws a
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 53, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Reads an inverse set by the same two names that the setter accepts. It
 					// returns null while the set has never been assigned, and throws for an
@@ -422,18 +422,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 65, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Reports whether a name is one of this entity's inverse attributes. It must
-					// accept exactly the names handled by a(string, object) and a(string).
+					// accept exactly the names handled by setInverseValue(string, object) and getInverseValue(string).
 					return String.instancehelper_equals(attributeName, "LayerAssignments") || String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(451)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the ten attributes, in the positional order of getStepLine and
-					// a(ArrayList). The two NormalisedRatioMeasure entries are AmbientIntensity
+					// setParameterList(ArrayList). The two NormalisedRatioMeasure entries are AmbientIntensity
 					// (index 2) and Intensity (index 3).
 					return new string[]
 					{
@@ -452,9 +452,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(459)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes of the ten attributes, in the same positional order as b().
+					// Runtime classes of the ten attributes, in the same positional order as getParameterTypes().
 					// Entity-valued attributes such as colour and placement are given as their
 					// Instance classes, while measure and select attributes are given as their
 					// interface types.
@@ -488,8 +488,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// always in the same positional order: Name, LightColour, AmbientIntensity,
 					// Intensity, Position, ColourAppearance, ColourTemperature, LuminousFlux,
 					// LightEmissionSource, LightDistributionDataSource. This order must match the
-					// value indices read back in a(ArrayList) and the entries returned by b() and
-					// c(). With stepLineNumber 17 and every attribute null, the result is "#17=
+					// value indices read back in setParameterList(ArrayList) and the entries returned by getParameterTypes() and
+					// getParameterClasses(). With stepLineNumber 17 and every attribute null, the result is "#17=
 					// IFCLIGHTSOURCEGONIOMETRIC($,$,$,$,$,$,$,$,$,$);".
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCLIGHTSOURCEGONIOMETRIC(");
 					// Each present attribute is written as its own step parameter followed by a
@@ -582,7 +582,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Sets the number used as "#n" in getStepLine, getStepParameter and toString.
 					// The field stays 0 until this is called.
@@ -599,14 +599,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					// Returns the stored list itself, or null when none has been assigned.
 					return inverseInstances;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList instances)
+				internal sealed override void setStepParameters(ArrayList instances)
 				{
 					inverseInstances = instances;
 				}
@@ -1256,7 +1256,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 163, 224, 114, 114, 114, 114, 114, 114, 114, 114, 114, 147 })]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					// Positional fill from ten values in the written order, with each value cast
 					// to its IFC4 type. No change events are fired.
@@ -1272,7 +1272,7 @@ namespace com.solnero.ifctoolbox.ifc
 					LightDistributionDataSource = (IfcLightDistributionDataSourceSelect.Ifc4)values.get(9);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears references only; the line number survives.
 					changeListeners = null;
@@ -1293,7 +1293,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 8, 109, 109, 109, 141 })]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// In this schema the layer inverse is named "LayerAssignment" (singular). The
 					// other schema's name "LayerAssignments" is therefore rejected here with a
@@ -1314,7 +1314,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 21, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Accepts the same two names as the setter, and returns null when the set has
 					// not been assigned.
@@ -1332,7 +1332,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 33, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Must match the names handled by the inverse getter and setter of this
 					// schema.
@@ -1340,7 +1340,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1187)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in positional order, identical to the other schema's
 					// list.
@@ -1361,7 +1361,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1195)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// IFC4 classes per position; entity attributes are given as their Instance
 					// classes.
@@ -1392,8 +1392,8 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Same record layout as the other schema version: ten positional attributes,
-					// with "$" standing for each null. This order must agree with a(ArrayList),
-					// b() and c(). With line number 5 and only the last attribute null, the record
+					// with "$" standing for each null. This order must agree with setParameterList(ArrayList),
+					// getParameterTypes() and getParameterClasses(). With line number 5 and only the last attribute null, the record
 					// still ends with "$);".
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCLIGHTSOURCEGONIOMETRIC(");
 					if (Name != null)
@@ -1481,7 +1481,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Stored number for "#n" references; it is 0 until assigned.
 					stepLineNumber = lineNumber;
@@ -1496,13 +1496,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return inverseInstances;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList instances)
+				internal sealed override void setStepParameters(ArrayList instances)
 				{
 					inverseInstances = instances;
 				}

@@ -177,29 +177,29 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 0xa2, 0, 0x88, 0x97, 0x97, 0x9a, 0xbf, 2, 0x88, 0x97, 0x97, 0x9a, 0xbf, 2, 0x88, 0x97, 0x97, 0x9a, 0xbf, 2 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void registerInverseReferences()
                 {
-                    if ((this.ObjectPlacement != null) && ((InternalAccessClass) this.ObjectPlacement).b("PlacesObject"))
+                    if ((this.ObjectPlacement != null) && ((InternalAccessClass) this.ObjectPlacement).hasInverse("PlacesObject"))
                     {
-                        if (((InternalAccessClass) this.ObjectPlacement).a("PlacesObject") == null)
+                        if (((InternalAccessClass) this.ObjectPlacement).getInverseValue("PlacesObject") == null)
                         {
-                            ((InternalAccessClass) this.ObjectPlacement).a("PlacesObject", new com.solnero.step.core.SET());
+                            ((InternalAccessClass) this.ObjectPlacement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) this.ObjectPlacement).a("PlacesObject")).add(this);
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) this.ObjectPlacement).getInverseValue("PlacesObject")).add(this);
                     }
-                    if ((this.Representation != null) && ((InternalAccessClass) this.Representation).b("ShapeOfProduct"))
+                    if ((this.Representation != null) && ((InternalAccessClass) this.Representation).hasInverse("ShapeOfProduct"))
                     {
-                        if (((InternalAccessClass) this.Representation).a("ShapeOfProduct") == null)
+                        if (((InternalAccessClass) this.Representation).getInverseValue("ShapeOfProduct") == null)
                         {
-                            ((InternalAccessClass) this.Representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+                            ((InternalAccessClass) this.Representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) this.Representation).a("ShapeOfProduct")).add(this);
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) this.Representation).getInverseValue("ShapeOfProduct")).add(this);
                     }
-                    if ((this.CausedBy != null) && ((InternalAccessClass) this.CausedBy).b("Causes"))
+                    if ((this.CausedBy != null) && ((InternalAccessClass) this.CausedBy).hasInverse("Causes"))
                     {
-                        if (((InternalAccessClass) this.CausedBy).a("Causes") == null)
+                        if (((InternalAccessClass) this.CausedBy).getInverseValue("Causes") == null)
                         {
-                            ((InternalAccessClass) this.CausedBy).a("Causes", new com.solnero.step.core.SET());
+                            ((InternalAccessClass) this.CausedBy).setInverseValue("Causes", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET) ((InternalAccessClass) this.CausedBy).a("Causes")).add(this);
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) this.CausedBy).getInverseValue("Causes")).add(this);
                     }
                 }
 
@@ -272,19 +272,19 @@ namespace com.solnero.ifctoolbox.ifc
                 public virtual void setCausedBy(IfcStructuralReaction isr)
                 {
                     InternalAccessClass reaction = (InternalAccessClass) this.CausedBy;
-                    if (((reaction != null) && reaction.b("Causes")) && (reaction.a("Causes") != null))
+                    if (((reaction != null) && reaction.hasInverse("Causes")) && (reaction.getInverseValue("Causes") != null))
                     {
-                        ((com.solnero.step.core.SET) reaction.a("Causes")).remove(this);
+                        ((com.solnero.step.core.SET) reaction.getInverseValue("Causes")).remove(this);
                     }
                     this.CausedBy = (IfcStructuralReaction.Ifc2x3) isr;
                     reaction = (InternalAccessClass) this.CausedBy;
-                    if ((reaction != null) && reaction.b("Causes"))
+                    if ((reaction != null) && reaction.hasInverse("Causes"))
                     {
-                        if (reaction.a("Causes") == null)
+                        if (reaction.getInverseValue("Causes") == null)
                         {
-                            reaction.a("Causes", new com.solnero.step.core.SET());
+                            reaction.setInverseValue("Causes", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET) reaction.a("Causes")).add(this);
+                        ((com.solnero.step.core.SET) reaction.getInverseValue("Causes")).add(this);
                     }
                     this.fireChangeEvent();
                 }
@@ -331,19 +331,19 @@ namespace com.solnero.ifctoolbox.ifc
                 public virtual void setObjectPlacement(IfcObjectPlacement iop)
                 {
                     InternalAccessClass placement = (InternalAccessClass) this.ObjectPlacement;
-                    if (((placement != null) && placement.b("PlacesObject")) && (placement.a("PlacesObject") != null))
+                    if (((placement != null) && placement.hasInverse("PlacesObject")) && (placement.getInverseValue("PlacesObject") != null))
                     {
-                        ((com.solnero.step.core.SET) placement.a("PlacesObject")).remove(this);
+                        ((com.solnero.step.core.SET) placement.getInverseValue("PlacesObject")).remove(this);
                     }
                     this.ObjectPlacement = (IfcObjectPlacement.Ifc2x3) iop;
                     placement = (InternalAccessClass) this.ObjectPlacement;
-                    if ((placement != null) && placement.b("PlacesObject"))
+                    if ((placement != null) && placement.hasInverse("PlacesObject"))
                     {
-                        if (placement.a("PlacesObject") == null)
+                        if (placement.getInverseValue("PlacesObject") == null)
                         {
-                            placement.a("PlacesObject", new com.solnero.step.core.SET());
+                            placement.setInverseValue("PlacesObject", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET) placement.a("PlacesObject")).add(this);
+                        ((com.solnero.step.core.SET) placement.getInverseValue("PlacesObject")).add(this);
                     }
                     this.fireChangeEvent();
                 }
@@ -376,19 +376,19 @@ namespace com.solnero.ifctoolbox.ifc
                 public virtual void setRepresentation(IfcProductRepresentation ipr)
                 {
                     InternalAccessClass representation = (InternalAccessClass) this.Representation;
-                    if (((representation != null) && representation.b("ShapeOfProduct")) && (representation.a("ShapeOfProduct") != null))
+                    if (((representation != null) && representation.hasInverse("ShapeOfProduct")) && (representation.getInverseValue("ShapeOfProduct") != null))
                     {
-                        ((com.solnero.step.core.SET) representation.a("ShapeOfProduct")).remove(this);
+                        ((com.solnero.step.core.SET) representation.getInverseValue("ShapeOfProduct")).remove(this);
                     }
                     this.Representation = (IfcProductRepresentation.Ifc2x3) ipr;
                     representation = (InternalAccessClass) this.Representation;
-                    if ((representation != null) && representation.b("ShapeOfProduct"))
+                    if ((representation != null) && representation.hasInverse("ShapeOfProduct"))
                     {
-                        if (representation.a("ShapeOfProduct") == null)
+                        if (representation.getInverseValue("ShapeOfProduct") == null)
                         {
-                            representation.a("ShapeOfProduct", new com.solnero.step.core.SET());
+                            representation.setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET) representation.a("ShapeOfProduct")).add(this);
+                        ((com.solnero.step.core.SET) representation.getInverseValue("ShapeOfProduct")).add(this);
                     }
                     this.fireChangeEvent();
                 }
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc
                     0xa1, 0x8a, 0x72, 0x72, 0x72, 0x72, 0x72, 0x72, 0x72, 0x72, 0x72, 0x73, 0x73, 0x73, 0x73, 0x73, 
                     0x68
                  }), MethodImpl(MethodImplOptions.NoInlining), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(java.util.ArrayList parameters)
+                internal sealed override void setParameterList(java.util.ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3) parameters.get(1);
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.registerInverseReferences();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneList = null;
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 
                     0xa1, 0xbf, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x6d, 0x8d
                  }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (name.Equals("HasAssignments"))
                     {
@@ -573,7 +573,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 
                     0xa1, 0xd6, 0x6d, 0x67, 0x6d, 0x67, 0x6d, 0x67, 0x6d, 0x67, 0x6d, 0x67, 0x6d, 0x67, 0x6d, 0x67
                  }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (name.Equals("HasAssignments"))
                     {
@@ -611,7 +611,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 
                     0xa1, 0xec, 0x6d, 0x62, 0x6d, 0x62, 0x6d, 0x62, 0x6d, 0x62, 0x6d, 0x62, 0x6d, 0x62, 0x6d, 0x62
                  }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (name.Equals("HasAssignments"))
                     {
@@ -641,11 +641,11 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(0x29a)]
-                internal sealed override string[] b() => 
+                internal sealed override string[] getParameterTypes() => 
                     new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcObjectPlacement", "IfcProductRepresentation", "IfcStructuralLoad", "IfcGlobalOrLocalEnum", "BOOLEAN", "IfcStructuralReaction", "IfcProjectedOrTrueLengthEnum", "IfcShapeAspect", "LIST<IfcStructuralLoad>" };
 
                 [LineNumberTable(0x2a2), Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override java.lang.Class[] c() => 
+                internal sealed override java.lang.Class[] getParameterClasses() => 
                     new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcObjectPlacement>.Value, ClassLiteral<IfcProductRepresentation.Ifc2x3.Instance>.Value, ClassLiteral<IfcStructuralLoad>.Value, ClassLiteral<IfcGlobalOrLocalEnum.Ifc2x3>.Value, ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<IfcStructuralReaction>.Value, ClassLiteral<IfcProjectedOrTrueLengthEnum.Ifc2x3>.Value, ClassLiteral<IfcShapeAspect.Ifc2x3.Instance>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value };
 
                 [LineNumberTable(new byte[] { 
@@ -773,7 +773,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return (str + ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -783,11 +783,11 @@ namespace com.solnero.ifctoolbox.ifc
                     "#" + this.stepLineNumber;
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() => 
+                internal sealed override java.util.ArrayList getStepParameters() => 
                     this.cloneList;
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     this.cloneList = list;
                 }

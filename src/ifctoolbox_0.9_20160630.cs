@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 			public partial class Instance : InternalAccessClass, IfcLaborResource.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstructionResource.Ifc2x3, IfcConstructionResource, IfcResource.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcResource, IfcLaborResource
 			{
-				// This holds the list kept for cloning, set and read through b(ArrayList) and d().
+				// This holds the list kept for cloning, set and read through setStepParameters(ArrayList) and getStepParameters().
 				// It is released when the object is cleared.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneList;
@@ -432,11 +432,11 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					147
 				})]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// This fills attributes by position, 0 to 9. The positions must stay in the
-					// same order as the constructor parameters, the string list returned by b()
-					// and the Class list returned by c(). A shorter list throws on get, and an
+					// same order as the constructor parameters, the string list returned by getParameterTypes()
+					// and the Class list returned by getParameterClasses(). A shorter list throws on get, and an
 					// element of the wrong type throws on the cast. No change event is fired here.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)e.@get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)e.@get(1);
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 					SkillSet = (IfcText.Ifc2x3)e.@get(9);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This drops every reference, including listeners, the clone list and all
 					// inverse sets. The object then holds no attribute values, and no change event
@@ -493,12 +493,12 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// This stores the inverse relation set under its attribute name. The name must
 					// match exactly, because the comparison is case-sensitive. Any name not listed
-					// throws a RuntimeException, so the list here must stay in step with a(string)
-					// and b(string).
+					// throws a RuntimeException, so the list here must stay in step with getInverseValue(string)
+					// and hasInverse(string).
 					if (String.instancehelper_equals(e, (object)"HasAssignments"))
 					{
 						HasAssignments_Inverse = (SET)f;
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// This reads an inverse set by attribute name. The result is null while it has
 					// not been set. An unknown name throws instead of returning null.
@@ -600,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// This reports whether a name is one of the six inverse attributes of this
 					// version. Callers can check here first to avoid the exception thrown by the
@@ -609,7 +609,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(360)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are the type names of the ten explicit attributes, in parameter order.
 					// Entries repeat where two attributes share a type, so index is the only key.
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(368)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These are the runtime classes for the ten attributes, index-aligned with the
 					// name list above. For owner history and base quantity the entries name the
@@ -795,7 +795,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					// This sets the number used both in getStepLine and in references from other
 					// entities. It should be unique within a file.
@@ -812,13 +812,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					cloneList = e;
 				}
@@ -1721,7 +1721,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// Positions 0 to 10 map onto the eleven attributes in declaration order.
 					// Position 8 is stored as the LIST it is, with no element type check, unlike
@@ -1739,7 +1739,7 @@ namespace com.solnero.ifctoolbox.ifc
 					PredefinedType = (IfcLaborResourceTypeEnum.Ifc4)e.@get(10);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// This clears all attributes, lists, listeners and inverse sets without
 					// notifying anyone.
@@ -1800,7 +1800,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// The newer schema has twelve inverse attributes. An unknown name throws a
 					// RuntimeException, just like the other version.
@@ -1889,7 +1889,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// This is a lookup by exact name over the twelve inverse attributes. A set
 					// that is not filled yields null.
@@ -1975,14 +1975,14 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// Keep this list equal to the names handled by the two lookup methods above.
 					return String.instancehelper_equals(e, (object)"HasAssignments") || String.instancehelper_equals(e, (object)"Nests") || String.instancehelper_equals(e, (object)"IsNestedBy") || String.instancehelper_equals(e, (object)"HasContext") || String.instancehelper_equals(e, (object)"IsDecomposedBy") || String.instancehelper_equals(e, (object)"Decomposes") || String.instancehelper_equals(e, (object)"HasAssociations") || String.instancehelper_equals(e, (object)"IsDeclaredBy") || String.instancehelper_equals(e, (object)"Declares") || String.instancehelper_equals(e, (object)"IsTypedBy") || String.instancehelper_equals(e, (object)"IsDefinedBy") || String.instancehelper_equals(e, (object)"ResourceOf");
 				}
 
 				[LineNumberTable(1168)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The eleven type names are in parameter order. The list attribute is spelled
 					// with its element type, "LIST<IfcAppliedValue>".
@@ -2004,7 +2004,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1176)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These are the classes index-aligned with the eleven names above. Position 8
 					// is the raw LIST class, because element type information is not kept at
@@ -2179,7 +2179,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					stepLineNumber = e;
 				}
@@ -2194,13 +2194,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
 					cloneList = e;
 				}

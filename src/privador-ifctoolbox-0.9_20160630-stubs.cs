@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.SourceFile("SourceFile")]
             public partial class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcInterceptorType.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcFlowTreatmentDeviceType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcFlowTreatmentDeviceType, global::com.solnero.ifctoolbox.ifc.IfcInterceptorType {
                 
-                // Assigned only by b(ArrayList) and cleared by a().
+                // Assigned only by setStepParameters(ArrayList) and cleared by reset().
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList parameterObjects;
                 
@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
                 
-                // 0 until a(int) assigns it.
+                // 0 until setStepLineNumber(int) assigns it.
                 private int stepLineNumber;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -163,8 +163,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
                 
-                // The nine inverse sets are written only through a(string, object) and cleared by
-                // a(). None of them appears in getStepLine.
+                // The nine inverse sets are written only through setInverseValue(string, object) and cleared by
+                // reset(). None of them appears in getStepLine.
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
                 
@@ -203,19 +203,19 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Adds this type to the property set's DefinesType inverse set, so the relation
                 // can be followed from the property set back to this type. A null property set is
-                // skipped, and so is one for which b("DefinesType") is false.
+                // skipped, and so is one for which hasInverse("DefinesType") is false.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     163, 6, 131, 146, 146, 149, 188})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f) {
                     if (((f != null)
-                                && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("DefinesType"))) {
-                        // The inverse set is created on first use, when a("DefinesType") still
+                                && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("DefinesType"))) {
+                        // The inverse set is created on first use, when getInverseValue("DefinesType") still
                         // returns null, so the add below always has a set to go into.
-                        if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType") == null)) {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                        if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType") == null)) {
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                         }
-                        ((global::com.solnero.step.core.SET)(((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType"))).add(this);
+                        ((global::com.solnero.step.core.SET)(((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType"))).add(this);
                     }
                 }
                 
@@ -239,16 +239,16 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Mirror of addDefinesTypeLink. It does nothing for a null property set, when
-                // b("DefinesType") is false, or when the inverse set was never created. It removes
+                // hasInverse("DefinesType") is false, or when the inverse set was never created. It removes
                 // this type even when the property set was never a member of HasPropertySets.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     163, 33, 131, 146, 146, 220})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesTypeLink(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f) {
                     if ((((f != null)
-                                && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("DefinesType"))
-                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType") != null))) {
-                        ((global::com.solnero.step.core.SET)(((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType"))).remove(this);
+                                && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("DefinesType"))
+                                && (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType") != null))) {
+                        ((global::com.solnero.step.core.SET)(((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType"))).remove(this);
                     }
                 }
                 
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Links every current member of HasPropertySets. It runs after the copy
-                // constructor, setParameters and a(ArrayList) have assigned the field directly.
+                // constructor, setParameters and setParameterList(ArrayList) have assigned the field directly.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     161, 183, 139, 154, 146, 146, 149, 252, 56, 235,
                     76})]
@@ -284,11 +284,11 @@ namespace com.solnero.ifctoolbox.ifc {
                             // Members are cast only to IfcPropertySetDefinition, not its Ifc4
                             // form. There is no null check as in addDefinesTypeLink, so a null
                             // member throws when b is called on it.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(g = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(f.next())))).b("DefinesType")) {
-                                if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType") == null)) {
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(g = ((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(f.next())))).hasInverse("DefinesType")) {
+                                if ((((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).getInverseValue("DefinesType") == null)) {
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).setInverseValue("DefinesType", ((object)(new global::com.solnero.step.core.SET())));
                                 }
-                                ((global::com.solnero.step.core.SET)(((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType"))).add(this);
+                                ((global::com.solnero.step.core.SET)(((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).getInverseValue("DefinesType"))).add(this);
                             }
                         }
                     }
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.linkHasPropertySets();
                 }
                 
-                // Same direct assignment as a(ArrayList), but the arguments are already in their
+                // Same direct assignment as setParameterList(ArrayList), but the arguments are already in their
                 // Ifc4 forms, so no cast can fail here and no change event fires. Arguments follow
                 // getStepLine order. Only members of the new set are linked; setHasPropertySets is
                 // the path that also unlinks the members of a previous set.
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     114, 115, 104})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList f) {
+                internal sealed override void setParameterList(global::java.util.ArrayList f) {
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(f.get(0)));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(f.get(1)));
                     this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(f.get(2)));
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // and all inverse sets. After this, every getter returns null and fireChangeEvent
                 // reaches no one. stepLineNumber is not reset and keeps its last value. No
                 // DefinesType unlinking happens here.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.parameterObjects = null;
                     this.GlobalId = null;
@@ -590,12 +590,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Java string equality. Any other name throws a RuntimeException whose message is
                 // "Unknown inverse attribute: " plus the name, e.g. "Unknown inverse attribute:
                 // DefinesType". The value must be a SET or null; anything else fails the cast. The
-                // nine names must stay the same here, in a(string) and in b(string).
+                // nine names must stay the same here, in getInverseValue(string) and in hasInverse(string).
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     161, 106, 109, 109, 109, 109, 109, 109, 109, 109,
                     109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string f, object g) {
+                internal sealed override void setInverseValue(string f, object g) {
                     if (global::java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         this.HasAssignments_Inverse = ((global::com.solnero.step.core.SET)(g));
                         return;
@@ -639,12 +639,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Returns the stored inverse set object itself, not a new SET as the public
                 // getters do, so a caller holding it changes this object's state directly. The
                 // result is null for a known name whose set was never stored. An unknown name
-                // throws the same RuntimeException as a(string, object).
+                // throws the same RuntimeException as setInverseValue(string, object).
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     161, 133, 109, 103, 109, 103, 109, 103, 109, 103,
                     109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string f) {
+                internal sealed override object getInverseValue(string f) {
                     if (global::java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -676,14 +676,14 @@ namespace com.solnero.ifctoolbox.ifc {
                     throw new global::java.lang.RuntimeException(g);
                 }
                 
-                // Returns true for exactly the nine names that a(string) and a(string, object)
+                // Returns true for exactly the nine names that getInverseValue(string) and setInverseValue(string, object)
                 // accept, so a caller can test first and avoid their exception. For example,
-                // b("Types") is true and b("DefinesType") is false.
+                // hasInverse("Types") is true and hasInverse("DefinesType") is false.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     161, 159, 109, 98, 109, 98, 109, 98, 109, 98,
                     109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string f) {
+                internal sealed override bool hasInverse(string f) {
                     if (global::java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         return true;
                     }
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Schema type names of the ten attributes in getStepLine order. IfcLabel appears
                 // three times, at positions 2, 7 and 8, for Name, Tag and ElementType.
                 [global::IKVM.Attributes.LineNumberTable(574)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcGloballyUniqueId",
                             "IfcOwnerHistory",
@@ -731,13 +731,13 @@ namespace com.solnero.ifctoolbox.ifc {
                             "IfcInterceptorTypeEnum"};
                 }
                 
-                // Runtime classes for the same ten positions, index for index with b(). Position 1
+                // Runtime classes for the same ten positions, index for index with getParameterTypes(). Position 1
                 // names the concrete IfcOwnerHistory.Ifc4.Instance class, while the other entity
                 // positions name Ifc4 interfaces. SET and LIST appear without element types, since
                 // Java class objects carry none.
                 [global::IKVM.Attributes.LineNumberTable(582)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                             global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
                             global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -767,7 +767,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     string f = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCINTERCEPTORTYPE(");
                     // Each of the first nine attributes writes its own step parameter and then a
                     // comma, or "$," when it is null, so this order fixes the slot of every value
-                    // in the line. The order must match b(), c(), a(ArrayList), setParameters and
+                    // in the line. The order must match getParameterTypes(), getParameterClasses(), setParameterList(ArrayList), setParameters and
                     // the full constructor. If one attribute moves here and not in the others,
                     // every later value lands in the wrong slot when the line is read back.
                     if ((this.GlobalId != null)) {
@@ -840,7 +840,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // The only place stepLineNumber is assigned. getStepParameter, getStepLine and
                 // toString print whatever it holds, which is 0 until this is called.
-                internal sealed override void a(int f) {
+                internal sealed override void setStepLineNumber(int f) {
                     this.stepLineNumber = f;
                 }
                 
@@ -850,15 +850,15 @@ namespace com.solnero.ifctoolbox.ifc {
                     return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
                 
-                // Returns the parameter object list exactly as stored by b(ArrayList), which may
-                // be null. a() clears it, and clone does not copy it.
+                // Returns the parameter object list exactly as stored by setStepParameters(ArrayList), which may
+                // be null. reset() clears it, and clone does not copy it.
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d() {
+                internal sealed override global::java.util.ArrayList getStepParameters() {
                     return this.parameterObjects;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList f) {
+                internal sealed override void setStepParameters(global::java.util.ArrayList f) {
                     this.parameterObjects = f;
                 }
                 
@@ -900,7 +900,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Builds a new instance through the no-argument constructor. Each non-null
                 // attribute's own clone() result is passed to the matching setter. Listeners,
                 // inverse sets, parameter objects and the step line number are not copied, so the
-                // clone prints "#0" until a(int) numbers it. The setters fire change events on the
+                // clone prints "#0" until setStepLineNumber(int) numbers it. The setters fire change events on the
                 // clone, which has no listeners yet.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     162, 107, 102, 104, 118, 104, 118, 104, 118, 104,
@@ -1134,7 +1134,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 // Inverse getters return a new SET, or null when the inverse was never stored
-                // through a(string, object). This class offers no public method that changes these
+                // through setInverseValue(string, object). This class offers no public method that changes these
                 // sets.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                     164, 89, 104, 110})]

@@ -88,18 +88,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Adds this object to the member's "PartOfComplex" set. It does nothing for a null
-				/// member or for one whose b("PartOfComplex") is false. The set is created on first
+				/// member or for one whose hasInverse("PartOfComplex") is false. The set is created on first
 				/// use, so a fresh member with a null inverse still gets linked.
 				/// </summary>
 				private void addToPartOfComplex(global::com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("PartOfComplex"))
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("PartOfComplex"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("PartOfComplex") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).setInverseValue("PartOfComplex", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("PartOfComplex")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 
@@ -127,9 +127,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeFromPartOfComplex(global::com.solnero.ifctoolbox.ifc.IfcProperty.Ifc2x3 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("PartOfComplex") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex") != null)
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("PartOfComplex") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("PartOfComplex") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex")).remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("PartOfComplex")).remove((object)this);
 					}
 				}
 
@@ -162,13 +162,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcProperty ifcProperty;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(ifcProperty = (global::com.solnero.ifctoolbox.ifc.IfcProperty)iterator.next())).b("PartOfComplex"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(ifcProperty = (global::com.solnero.ifctoolbox.ifc.IfcProperty)iterator.next())).hasInverse("PartOfComplex"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).a("PartOfComplex") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).getInverseValue("PartOfComplex") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).a("PartOfComplex", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).setInverseValue("PartOfComplex", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).a("PartOfComplex")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).getInverseValue("PartOfComplex")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The value assigned through a(int). The same number is written as "#n" in
+				/// The value assigned through setStepLineNumber(int). The same number is written as "#n" in
 				/// getStepLine and getStepParameter.
 				/// </summary>
 				public override int getStepLineNumber()
@@ -301,11 +301,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Fills the attributes from a positional list. Index 0 is Name, 1 is Description,
-				/// 2 is UsageName and 3 is HasProperties, in the same order as b() and c(). The
+				/// 2 is UsageName and 3 is HasProperties, in the same order as getParameterTypes() and getParameterClasses(). The
 				/// list must have at least four entries. Members are linked back, but no change
 				/// event fires.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3)f.get(0);
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)f.get(1);
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every attribute, listener and inverse set. Members of HasProperties are
 				/// not unlinked first, so their "PartOfComplex" sets still hold this object.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -334,10 +334,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Stores an inverse set by attribute name. The name must match exactly and is
 				/// case-sensitive. Any name outside the three handled here throws a
-				/// RuntimeException, so b(string) should be checked first, as addToPartOfComplex
+				/// RuntimeException, so hasInverse(string) should be checked first, as addToPartOfComplex
 				/// does.
 				/// </summary>
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					if (f.Equals("PropertyForDependance"))
 					{
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns the stored inverse set itself, not a copy, which lets callers add to it
 				/// in place. An unknown name throws.
 				/// </summary>
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (f.Equals("PropertyForDependance"))
 					{
@@ -387,10 +387,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// True exactly for the names that a(string) and a(string, object) accept. Keep the
+				/// True exactly for the names that getInverseValue(string) and setInverseValue(string, object) accept. Keep the
 				/// three lists identical when adding an inverse.
 				/// </summary>
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (f.Equals("PropertyForDependance"))
 					{
@@ -409,14 +409,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Type names of the four explicit attributes, in STEP parameter order. They match
-				/// the classes in c() entry by entry.
+				/// the classes in getParameterClasses() entry by entry.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcIdentifier", "IfcText", "IfcIdentifier", "SET<IfcProperty>" };
 				}
 
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value };
 				}
@@ -465,7 +465,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -479,12 +479,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					stepParameters = f;
 				}
@@ -773,13 +773,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addToPartOfComplex(global::com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("PartOfComplex"))
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("PartOfComplex"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("PartOfComplex") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex", (object)new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).setInverseValue("PartOfComplex", (object)new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("PartOfComplex")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 
@@ -801,9 +801,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeFromPartOfComplex(global::com.solnero.ifctoolbox.ifc.IfcProperty.Ifc4 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("PartOfComplex") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex") != null)
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("PartOfComplex") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("PartOfComplex") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("PartOfComplex")).remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("PartOfComplex")).remove((object)this);
 					}
 				}
 
@@ -832,13 +832,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcProperty ifcProperty;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(ifcProperty = (global::com.solnero.ifctoolbox.ifc.IfcProperty)iterator.next())).b("PartOfComplex"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(ifcProperty = (global::com.solnero.ifctoolbox.ifc.IfcProperty)iterator.next())).hasInverse("PartOfComplex"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).a("PartOfComplex") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).getInverseValue("PartOfComplex") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).a("PartOfComplex", (object)new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).setInverseValue("PartOfComplex", (object)new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).a("PartOfComplex")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)ifcProperty).getInverseValue("PartOfComplex")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 							}
 						}
 					}
@@ -953,7 +953,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// List order is Name, Description, UsageName, HasProperties, and it needs at least
 				/// four entries.
 				/// </summary>
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)f.get(0);
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)f.get(1);
@@ -966,7 +966,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears everything, including the two schema 4 inverses, without unlinking
 				/// members.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					stepParameters = null;
@@ -984,7 +984,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Accepts five inverse names. Any other name throws a RuntimeException.
 				/// </summary>
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					if (f.Equals("HasExternalReferences"))
 					{
@@ -1028,7 +1028,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Returns the stored set itself. Unknown names throw.
 				/// </summary>
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (f.Equals("HasExternalReferences"))
 					{
@@ -1055,9 +1055,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Must list the same five names as the two a(string...) overloads.
+				/// Must list the same five names as setInverseValue and getInverseValue.
 				/// </summary>
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (f.Equals("HasExternalReferences"))
 					{
@@ -1082,12 +1082,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcIdentifier", "IfcText", "IfcIdentifier", "SET<IfcProperty>" };
 				}
 
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value };
 				}
@@ -1134,7 +1134,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					stepLineNumber = f;
 				}
@@ -1144,12 +1144,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return stepParameters;
 				}
 
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					stepParameters = f;
 				}

@@ -112,11 +112,11 @@ namespace com {
                                 // The back-link is written only when the texture is non-null and b
                                 // returns true for IsMappedBy. If the stored set is null, an empty
                                 // SET is created first and then this map is added to it.
-                                if (texture != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).b("IsMappedBy")) {
-                                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).a("IsMappedBy") == null) {
-                                        ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).a("IsMappedBy", (object) new global::com.solnero.step.core.SET());
+                                if (texture != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).hasInverse("IsMappedBy")) {
+                                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).getInverseValue("IsMappedBy") == null) {
+                                        ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).setInverseValue("IsMappedBy", (object) new global::com.solnero.step.core.SET());
                                     }
-                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).a("IsMappedBy")).add((global::com.solnero.step.core.CloneableObject) this);
+                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).getInverseValue("IsMappedBy")).add((global::com.solnero.step.core.CloneableObject) this);
                                 }
                             }
                             
@@ -136,8 +136,8 @@ namespace com {
                                 // The back-link is removed only when the texture's IsMappedBy set
                                 // exists. A texture that was never linked, or a null texture, is
                                 // left untouched.
-                                if (texture != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).b("IsMappedBy") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).a("IsMappedBy") != null) {
-                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).a("IsMappedBy")).remove((object) this);
+                                if (texture != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).hasInverse("IsMappedBy") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).getInverseValue("IsMappedBy") != null) {
+                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).getInverseValue("IsMappedBy")).remove((object) this);
                                 }
                             }
                             
@@ -162,22 +162,22 @@ namespace com {
                                         global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture texture;
                                         // Unlike addMappedByInverse, this loop does not test each
                                         // element for null before the cast and the b call.
-                                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) (texture = (global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture) i.next())).b("IsMappedBy")) {
-                                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).a("IsMappedBy") == null) {
-                                                ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).a("IsMappedBy", (object) new global::com.solnero.step.core.SET());
+                                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) (texture = (global::com.solnero.ifctoolbox.ifc.IfcSurfaceTexture) i.next())).hasInverse("IsMappedBy")) {
+                                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).getInverseValue("IsMappedBy") == null) {
+                                                ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).setInverseValue("IsMappedBy", (object) new global::com.solnero.step.core.SET());
                                             }
-                                            ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).a("IsMappedBy")).add((global::com.solnero.step.core.CloneableObject) this);
+                                            ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) texture).getInverseValue("IsMappedBy")).add((global::com.solnero.step.core.CloneableObject) this);
                                         }
                                     }
                                 }
                                 // The face set gets this map in its HasTextures set, following the
                                 // same create-if-null rule as setMappedTo, but no old link is
                                 // removed here.
-                                if (this.MappedTo != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) this.MappedTo).b("HasTextures")) {
-                                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) this.MappedTo).a("HasTextures") == null) {
-                                        ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) this.MappedTo).a("HasTextures", (object) new global::com.solnero.step.core.SET());
+                                if (this.MappedTo != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) this.MappedTo).hasInverse("HasTextures")) {
+                                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) this.MappedTo).getInverseValue("HasTextures") == null) {
+                                        ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) this.MappedTo).setInverseValue("HasTextures", (object) new global::com.solnero.step.core.SET());
                                     }
-                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) this.MappedTo).a("HasTextures")).add((global::com.solnero.step.core.CloneableObject) this);
+                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) this.MappedTo).getInverseValue("HasTextures")).add((global::com.solnero.step.core.CloneableObject) this);
                                 }
                             }
                             
@@ -207,8 +207,8 @@ namespace com {
                                 // The previous face set loses its HasTextures entry for this map
                                 // before the field changes. Otherwise a face set that was swapped
                                 // out would still list this map.
-                                if (faceSet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).b("HasTextures") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).a("HasTextures") != null) {
-                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).a("HasTextures")).remove((object) this);
+                                if (faceSet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).hasInverse("HasTextures") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).getInverseValue("HasTextures") != null) {
+                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).getInverseValue("HasTextures")).remove((object) this);
                                 }
                                 // The cast means a face set that is not an Ifc4 face set fails
                                 // here, after the old back-link has already been removed and
@@ -218,11 +218,11 @@ namespace com {
                                 // The new face set gets this map added to its HasTextures set, and
                                 // the set is created first if it is still null. A null argument
                                 // just clears the link.
-                                if (faceSet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).b("HasTextures")) {
-                                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).a("HasTextures") == null) {
-                                        ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).a("HasTextures", (object) new global::com.solnero.step.core.SET());
+                                if (faceSet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).hasInverse("HasTextures")) {
+                                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).getInverseValue("HasTextures") == null) {
+                                        ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).setInverseValue("HasTextures", (object) new global::com.solnero.step.core.SET());
                                     }
-                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).a("HasTextures")).add((global::com.solnero.step.core.CloneableObject) this);
+                                    ((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (object) faceSet).getInverseValue("HasTextures")).add((global::com.solnero.step.core.CloneableObject) this);
                                 }
                                 // Listeners are told only after both ends of the link are
                                 // consistent, so a listener that reads MappedTo or HasTextures
@@ -312,7 +312,7 @@ namespace com {
                             }
                             
                             [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                            internal sealed override void a(global::java.util.ArrayList parameters) {
+                            internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                                 this.Maps = (global::com.solnero.step.core.LIST) parameters.get(0);
                                 this.MappedTo = (global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet.Ifc4) parameters.get(1);
                                 this.TexCoords = (global::com.solnero.ifctoolbox.ifc.IfcTextureVertexList.Ifc4) parameters.get(2);
@@ -323,7 +323,7 @@ namespace com {
                             // Sets every field to null, including listeners and the reference
                             // list. The back-links on textures and on the face set are not
                             // touched.
-                            internal sealed override void a() {
+                            internal sealed override void reset() {
                                 this.changeListeners = null;
                                 this.referenceList = null;
                                 this.Maps = null;
@@ -334,35 +334,35 @@ namespace com {
                             
                             // This entity has no inverse attributes of its own, so any name passed
                             // here is rejected with a runtime exception.
-                            internal sealed override void a(global::System.String attributeName, object value) {
+                            internal sealed override void setInverseValue(global::System.String attributeName, object value) {
                                 System.String message = "Unknown inverse attribute: " + attributeName;
                                 throw new global::java.lang.RuntimeException(message);
                             }
                             
-                            internal sealed override object a(System.String attributeName) {
+                            internal sealed override object getInverseValue(System.String attributeName) {
                                 System.String message = "Unknown inverse attribute: " + attributeName;
                                 throw new global::java.lang.RuntimeException(message);
                             }
                             
                             // Always false, which is what makes other maps skip writing back-links
                             // into this entity.
-                            internal sealed override bool b(global::System.String attributeName) {
+                            internal sealed override bool hasInverse(global::System.String attributeName) {
                                 return false;
                             }
                             
-                            internal sealed override global::System.String[] b() {
+                            internal sealed override global::System.String[] getParameterTypes() {
                                 return new global::System.String[]{"LIST<IfcSurfaceTexture>", "IfcTessellatedFaceSet", "IfcTextureVertexList", "LIST<LIST<INTEGER>>"};
                             }
                             
                             [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                            internal sealed override global::java.lang.Class[] c() {
+                            internal sealed override global::java.lang.Class[] getParameterClasses() {
                                 return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextureVertexList.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value};
                             }
                             
                             public  override System.String getStepLine() {
                                 // Produces a line of the form #12=
                                 // IFCINDEXEDTRIANGLETEXTUREMAP(...);, where 12 is the line number
-                                // assigned through a(int).
+                                // assigned through setStepLineNumber(int).
                                 System.String line = "#" + this.stepLineNumber + "= " + "IFCINDEXEDTRIANGLETEXTUREMAP(";
                                 if ((object) this.Maps != null) {
                                     line = line + ((global::com.solnero.step.core.RootInterface) this.Maps).getStepParameter(false) + ",";
@@ -396,7 +396,7 @@ namespace com {
                                 return line + ");";
                             }
                             
-                            internal sealed override void a(int lineNumber) {
+                            internal sealed override void setStepLineNumber(int lineNumber) {
                                 this.stepLineNumber = lineNumber;
                             }
                             
@@ -408,12 +408,12 @@ namespace com {
                             }
                             
                             [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                            internal sealed override global::java.util.ArrayList d() {
+                            internal sealed override global::java.util.ArrayList getStepParameters() {
                                 return this.referenceList;
                             }
                             
                             [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                            internal sealed override void b(global::java.util.ArrayList list) {
+                            internal sealed override void setStepParameters(global::java.util.ArrayList list) {
                                 this.referenceList = list;
                             }
                             

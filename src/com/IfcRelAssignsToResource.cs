@@ -103,7 +103,7 @@ namespace com
 							protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 							
 							// Adds this relationship to the object's HasAssignments set. A null
-							// object, or one whose b("HasAssignments") is false, is left
+							// object, or one whose hasInverse("HasAssignments") is false, is left
 							// untouched. The set is created on first use, so the object's side can
 							// start out null.
 							[LineNumberTable(new byte[]{161, 243, 131, 146, 146, 149, 188})]
@@ -111,13 +111,13 @@ namespace com
 							private void  addToAssignments(IfcObjectDefinition.Ifc2x3 f)
 							{
 								
-								if (f != null && ((InternalAccessClass) f).b("HasAssignments"))
+								if (f != null && ((InternalAccessClass) f).hasInverse("HasAssignments"))
 								{
-									if (((InternalAccessClass) f).a("HasAssignments") == null)
+									if (((InternalAccessClass) f).getInverseValue("HasAssignments") == null)
 									{
-										((InternalAccessClass) f).a("HasAssignments", new com.solnero.step.core.SET());
+										((InternalAccessClass) f).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
 									}
-									((com.solnero.step.core.SET) ((InternalAccessClass) f).a("HasAssignments")).add((com.solnero.step.core.CloneableObject) this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("HasAssignments")).add((com.solnero.step.core.CloneableObject) this);
 								}
 							}
 							
@@ -144,7 +144,7 @@ namespace com
 							}
 							
 							// Reverse of addToAssignments. It does nothing when the object is
-							// null, when b("HasAssignments") is false, or when its HasAssignments
+							// null, when hasInverse("HasAssignments") is false, or when its HasAssignments
 							// set was never created, so removing an object that was never linked
 							// is a no-op.
 							[LineNumberTable(new byte[]{162, 14, 131, 146, 146, 220})]
@@ -152,9 +152,9 @@ namespace com
 							private void  removeFromAssignments(IfcObjectDefinition.Ifc2x3 f)
 							{
 								
-								if (f != null && ((InternalAccessClass) f).b("HasAssignments") && ((InternalAccessClass) f).a("HasAssignments") != null)
+								if (f != null && ((InternalAccessClass) f).hasInverse("HasAssignments") && ((InternalAccessClass) f).getInverseValue("HasAssignments") != null)
 								{
-									((com.solnero.step.core.SET) ((InternalAccessClass) f).a("HasAssignments")).remove(this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("HasAssignments")).remove(this);
 								}
 							}
 							
@@ -180,7 +180,7 @@ namespace com
 							
 							// Rebuilds the reverse links from the current field values after
 							// fields were assigned directly rather than through the setters. Each
-							// related object whose b("HasAssignments") is true gets this instance
+							// related object whose hasInverse("HasAssignments") is true gets this instance
 							// added to its HasAssignments set, which is created when still null,
 							// and the relating resource gets the same for ResourceOf. Nothing is
 							// removed here, so links left on objects that were previously
@@ -199,24 +199,24 @@ namespace com
 										// Unlike addToAssignments, this loop has no null check on
 										// the element, so a null entry in RelatedObjects throws
 										// here.
-										if (((InternalAccessClass) (ifcobjectdefinition = (IfcObjectDefinition) iterator.next())).b("HasAssignments"))
+										if (((InternalAccessClass) (ifcobjectdefinition = (IfcObjectDefinition) iterator.next())).hasInverse("HasAssignments"))
 										{
-											if (((InternalAccessClass) ifcobjectdefinition).a("HasAssignments") == null)
+											if (((InternalAccessClass) ifcobjectdefinition).getInverseValue("HasAssignments") == null)
 											{
-												((InternalAccessClass) ifcobjectdefinition).a("HasAssignments", new com.solnero.step.core.SET());
+												((InternalAccessClass) ifcobjectdefinition).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
 											}
-											((com.solnero.step.core.SET) ((InternalAccessClass) ifcobjectdefinition).a("HasAssignments")).add((com.solnero.step.core.CloneableObject) this);
+											((com.solnero.step.core.SET) ((InternalAccessClass) ifcobjectdefinition).getInverseValue("HasAssignments")).add((com.solnero.step.core.CloneableObject) this);
 										}
 									}
 								}
 								
-								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).b("ResourceOf"))
+								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).hasInverse("ResourceOf"))
 								{
-									if (((InternalAccessClass) RelatingResource).a("ResourceOf") == null)
+									if (((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf") == null)
 									{
-										((InternalAccessClass) RelatingResource).a("ResourceOf", new com.solnero.step.core.SET());
+										((InternalAccessClass) RelatingResource).setInverseValue("ResourceOf", new com.solnero.step.core.SET());
 									}
-									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).a("ResourceOf")).add((com.solnero.step.core.CloneableObject) this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf")).add((com.solnero.step.core.CloneableObject) this);
 								}
 							}
 							
@@ -362,18 +362,18 @@ namespace com
 							public virtual void  setRelatingResource(IfcResource ir)
 							{
 								
-								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).b("ResourceOf") && ((InternalAccessClass) RelatingResource).a("ResourceOf") != null)
+								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).hasInverse("ResourceOf") && ((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf") != null)
 								{
-									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).a("ResourceOf")).remove(this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf")).remove(this);
 								}
 								RelatingResource = (IfcResource.Ifc2x3) ir;
-								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).b("ResourceOf"))
+								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).hasInverse("ResourceOf"))
 								{
-									if (((InternalAccessClass) RelatingResource).a("ResourceOf") == null)
+									if (((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf") == null)
 									{
-										((InternalAccessClass) RelatingResource).a("ResourceOf", new com.solnero.step.core.SET());
+										((InternalAccessClass) RelatingResource).setInverseValue("ResourceOf", new com.solnero.step.core.SET());
 									}
-									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).a("ResourceOf")).add((com.solnero.step.core.CloneableObject) this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf")).add((com.solnero.step.core.CloneableObject) this);
 								}
 								fireChangeEvent();
 							}
@@ -444,14 +444,14 @@ namespace com
 							}
 							
 							// Fills the attributes from a positional list. Index order 0 to 6 must
-							// match the order returned by b() and c(): GlobalId, OwnerHistory,
+							// match the order returned by getParameterTypes() and getParameterClasses(): GlobalId, OwnerHistory,
 							// Name, Description, RelatedObjects, RelatedObjectsType,
 							// RelatingResource. The list needs at least seven entries, or get
 							// throws. Reverse links are made afterwards and no change event fires.
 							[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 							[LineNumberTable(new byte[]{160, 144, 114, 114, 114, 114, 114, 114, 114, 104})]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							internal sealed override void  a(java.util.ArrayList f)
+							internal sealed override void  setParameterList(java.util.ArrayList f)
 							{
 								
 								GlobalId = (IfcGloballyUniqueId.Ifc2x3) f.get(0);
@@ -467,7 +467,7 @@ namespace com
 							// Drops every reference held by this instance, including listeners and
 							// stored step parameters. Reverse links already placed on other
 							// objects are not touched.
-							internal sealed override void  a()
+							internal sealed override void  reset()
 							{
 								
 								listeners = null;
@@ -485,7 +485,7 @@ namespace com
 							// rejected with a RuntimeException carrying that name.
 							[LineNumberTable((ushort) 289)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							internal sealed override void  a(System.String f, object g)
+							internal sealed override void  setInverseValue(System.String f, object g)
 							{
 								
 								string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
@@ -497,7 +497,7 @@ namespace com
 							// RuntimeException naming it.
 							[LineNumberTable((ushort) 297)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							internal sealed override object a(System.String f)
+							internal sealed override object getInverseValue(System.String f)
 							{
 								
 								string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
@@ -507,26 +507,26 @@ namespace com
 							
 							// Always false, consistent with the two methods above that throw for
 							// every name.
-							internal sealed override bool b(System.String f)
+							internal sealed override bool hasInverse(System.String f)
 							{
 								
 								return false;
 							}
 							
 							// Type names in attribute order. Entry i describes index i of the list
-							// read by a(ArrayList), so the two must change together.
+							// read by setParameterList(ArrayList), so the two must change together.
 							[LineNumberTable((ushort) 343)]
-							internal sealed override System.String[] b()
+							internal sealed override System.String[] getParameterTypes()
 							{
 								
 								return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcResource"};
 							}
 							
-							// Class objects in the same attribute order as b(). The last entry is
+							// Class objects in the same attribute order as getParameterTypes(). The last entry is
 							// the plain IfcResource class rather than its 2x3 variant.
 							[Signature("()[Ljava/lang/Class<*>;")]
 							[LineNumberTable((ushort) 351)]
-							internal sealed override global::java.lang.Class[] c()
+							internal sealed override global::java.lang.Class[] getParameterClasses()
 							{
 								
 								return new global::java.lang.Class[]{ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcResource>.Value};
@@ -609,7 +609,7 @@ namespace com
 							
 							// Sets the number used by getStepLine, getStepParameter and toString.
 							// Until it is called the number is 0, so those write "#0".
-							internal sealed override void  a(int f)
+							internal sealed override void  setStepLineNumber(int f)
 							{
 								
 								stepLineNumber = f;
@@ -626,14 +626,14 @@ namespace com
 							}
 							
 							[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-							internal sealed override java.util.ArrayList d()
+							internal sealed override java.util.ArrayList getStepParameters()
 							{
 								
 								return stepParameters;
 							}
 							
 							[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-							internal sealed override void  b(java.util.ArrayList f)
+							internal sealed override void  setStepParameters(java.util.ArrayList f)
 							{
 								
 								stepParameters = f;
@@ -1085,13 +1085,13 @@ namespace com
 							private void  addToAssignments(IfcObjectDefinition.Ifc4 f)
 							{
 								
-								if (f != null && ((InternalAccessClass) f).b("HasAssignments"))
+								if (f != null && ((InternalAccessClass) f).hasInverse("HasAssignments"))
 								{
-									if (((InternalAccessClass) f).a("HasAssignments") == null)
+									if (((InternalAccessClass) f).getInverseValue("HasAssignments") == null)
 									{
-										((InternalAccessClass) f).a("HasAssignments", new com.solnero.step.core.SET());
+										((InternalAccessClass) f).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
 									}
-									((com.solnero.step.core.SET) ((InternalAccessClass) f).a("HasAssignments")).add((com.solnero.step.core.CloneableObject) this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("HasAssignments")).add((com.solnero.step.core.CloneableObject) this);
 								}
 							}
 							
@@ -1117,9 +1117,9 @@ namespace com
 							private void  removeFromAssignments(IfcObjectDefinition.Ifc4 f)
 							{
 								
-								if (f != null && ((InternalAccessClass) f).b("HasAssignments") && ((InternalAccessClass) f).a("HasAssignments") != null)
+								if (f != null && ((InternalAccessClass) f).hasInverse("HasAssignments") && ((InternalAccessClass) f).getInverseValue("HasAssignments") != null)
 								{
-									((com.solnero.step.core.SET) ((InternalAccessClass) f).a("HasAssignments")).remove(this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) f).getInverseValue("HasAssignments")).remove(this);
 								}
 							}
 							
@@ -1153,24 +1153,24 @@ namespace com
 									{
 										IfcObjectDefinition ifcobjectdefinition;
 										
-										if (((InternalAccessClass) (ifcobjectdefinition = (IfcObjectDefinition) iterator.next())).b("HasAssignments"))
+										if (((InternalAccessClass) (ifcobjectdefinition = (IfcObjectDefinition) iterator.next())).hasInverse("HasAssignments"))
 										{
-											if (((InternalAccessClass) ifcobjectdefinition).a("HasAssignments") == null)
+											if (((InternalAccessClass) ifcobjectdefinition).getInverseValue("HasAssignments") == null)
 											{
-												((InternalAccessClass) ifcobjectdefinition).a("HasAssignments", new com.solnero.step.core.SET());
+												((InternalAccessClass) ifcobjectdefinition).setInverseValue("HasAssignments", new com.solnero.step.core.SET());
 											}
-											((com.solnero.step.core.SET) ((InternalAccessClass) ifcobjectdefinition).a("HasAssignments")).add((com.solnero.step.core.CloneableObject) this);
+											((com.solnero.step.core.SET) ((InternalAccessClass) ifcobjectdefinition).getInverseValue("HasAssignments")).add((com.solnero.step.core.CloneableObject) this);
 										}
 									}
 								}
 								
-								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).b("ResourceOf"))
+								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).hasInverse("ResourceOf"))
 								{
-									if (((InternalAccessClass) RelatingResource).a("ResourceOf") == null)
+									if (((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf") == null)
 									{
-										((InternalAccessClass) RelatingResource).a("ResourceOf", new com.solnero.step.core.SET());
+										((InternalAccessClass) RelatingResource).setInverseValue("ResourceOf", new com.solnero.step.core.SET());
 									}
-									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).a("ResourceOf")).add((com.solnero.step.core.CloneableObject) this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf")).add((com.solnero.step.core.CloneableObject) this);
 								}
 							}
 							
@@ -1300,18 +1300,18 @@ namespace com
 							public virtual void  setRelatingResource(IfcResourceSelect irs)
 							{
 								
-								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).b("ResourceOf") && ((InternalAccessClass) RelatingResource).a("ResourceOf") != null)
+								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).hasInverse("ResourceOf") && ((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf") != null)
 								{
-									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).a("ResourceOf")).remove(this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf")).remove(this);
 								}
 								RelatingResource = (IfcResourceSelect.Ifc4) irs;
-								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).b("ResourceOf"))
+								if (RelatingResource != null && ((InternalAccessClass) RelatingResource).hasInverse("ResourceOf"))
 								{
-									if (((InternalAccessClass) RelatingResource).a("ResourceOf") == null)
+									if (((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf") == null)
 									{
-										((InternalAccessClass) RelatingResource).a("ResourceOf", new com.solnero.step.core.SET());
+										((InternalAccessClass) RelatingResource).setInverseValue("ResourceOf", new com.solnero.step.core.SET());
 									}
-									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).a("ResourceOf")).add((com.solnero.step.core.CloneableObject) this);
+									((com.solnero.step.core.SET) ((InternalAccessClass) RelatingResource).getInverseValue("ResourceOf")).add((com.solnero.step.core.CloneableObject) this);
 								}
 								fireChangeEvent();
 							}
@@ -1368,12 +1368,12 @@ namespace com
 								linkInverseAttributes();
 							}
 							
-							// Positional fill, with indexes 0 to 6 in the order given by b() and
-							// c() below.
+							// Positional fill, with indexes 0 to 6 in the order given by getParameterTypes() and
+							// getParameterClasses() below.
 							[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 							[LineNumberTable(new byte[]{163, 93, 114, 114, 114, 114, 114, 114, 114, 104})]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							internal sealed override void  a(java.util.ArrayList f)
+							internal sealed override void  setParameterList(java.util.ArrayList f)
 							{
 								
 								GlobalId = (IfcGloballyUniqueId.Ifc4) f.get(0);
@@ -1386,7 +1386,7 @@ namespace com
 								linkInverseAttributes();
 							}
 							
-							internal sealed override void  a()
+							internal sealed override void  reset()
 							{
 								
 								listeners = null;
@@ -1402,7 +1402,7 @@ namespace com
 							
 							[LineNumberTable((ushort) 1006)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							internal sealed override void  a(System.String f, object g)
+							internal sealed override void  setInverseValue(System.String f, object g)
 							{
 								
 								string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
@@ -1412,7 +1412,7 @@ namespace com
 							
 							[LineNumberTable((ushort) 1014)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							internal sealed override object a(System.String f)
+							internal sealed override object getInverseValue(System.String f)
 							{
 								
 								string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
@@ -1420,16 +1420,16 @@ namespace com
 								throw new global::java.lang.RuntimeException(text);
 							}
 							
-							internal sealed override bool b(System.String f)
+							internal sealed override bool hasInverse(System.String f)
 							{
 								
 								return false;
 							}
 							
 							// Attribute type names, here ending in IfcResourceSelect,
-							// index-aligned with a(ArrayList).
+							// index-aligned with setParameterList(ArrayList).
 							[LineNumberTable((ushort) 1060)]
-							internal sealed override System.String[] b()
+							internal sealed override System.String[] getParameterTypes()
 							{
 								
 								return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcResourceSelect"};
@@ -1437,7 +1437,7 @@ namespace com
 							
 							[Signature("()[Ljava/lang/Class<*>;")]
 							[LineNumberTable((ushort) 1068)]
-							internal sealed override global::java.lang.Class[] c()
+							internal sealed override global::java.lang.Class[] getParameterClasses()
 							{
 								
 								return new global::java.lang.Class[]{ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcResourceSelect.Ifc4>.Value};
@@ -1513,7 +1513,7 @@ namespace com
 								return new global::java.lang.StringBuilder().append(text).append(");").toString();
 							}
 							
-							internal sealed override void  a(int f)
+							internal sealed override void  setStepLineNumber(int f)
 							{
 								
 								stepLineNumber = f;
@@ -1528,14 +1528,14 @@ namespace com
 							}
 							
 							[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-							internal sealed override java.util.ArrayList d()
+							internal sealed override java.util.ArrayList getStepParameters()
 							{
 								
 								return stepParameters;
 							}
 							
 							[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-							internal sealed override void  b(java.util.ArrayList f)
+							internal sealed override void  setStepParameters(java.util.ArrayList f)
 							{
 								
 								stepParameters = f;

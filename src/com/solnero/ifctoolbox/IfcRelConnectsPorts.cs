@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox {
                     // the concrete 2x3 Instance class.
                     [Signature("()[Ljava/lang/Class<*>;")]
                     [LineNumberTable((ushort)353)]
-                    internal override Class[] getAttributeTypes() {
+                    internal override Class[] getParameterClasses() {
                         return new Class[]{
                         ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
                         ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -467,13 +467,13 @@ namespace com.solnero.ifctoolbox {
 
 
                     [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                    internal override ArrayList getList() {
+                    internal override ArrayList getStepParameters() {
                         return this.inverses;
                     }
 
 
                     [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                    internal override void setList(ArrayList al) {
+                    internal override void setStepParameters(ArrayList al) {
                         this.inverses = al;
                     }
 
@@ -1001,7 +1001,7 @@ namespace com.solnero.ifctoolbox {
 
                     [Signature("()[Ljava/lang/Class<*>;")]
                     [LineNumberTable((ushort)983)]
-                    internal override Class[] getAttributeTypes() {
+                    internal override Class[] getParameterClasses() {
                         return new Class[]{
                         ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
                         ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -1074,13 +1074,13 @@ namespace com.solnero.ifctoolbox {
 
 
                     [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                    internal override ArrayList getList() {
+                    internal override ArrayList getStepParameters() {
                         return this.inverses;
                     }
 
 
                     [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                    internal override void setList(ArrayList al) {
+                    internal override void setStepParameters(ArrayList al) {
                         this.inverses = al;
                     }
 

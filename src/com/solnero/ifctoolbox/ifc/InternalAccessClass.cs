@@ -2,10 +2,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	/// <summary>
 	/// Base of every IFC entity instance (the nested Instance classes). The internal members are
-	/// what InternalAccess and the inverse links between instances use; each is there under a
-	/// short and a long name, and each name by default calls the other, so a subclass
-	/// overrides one name of each pair and callers may use either. A pair that a subclass
-	/// overrides under neither name recurses without end.
+	/// what InternalAccess and the inverse links between instances use.
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
 		"com.solnero.step.parser.InternalAccessClassInterface",
@@ -20,120 +17,36 @@ namespace com.solnero.ifctoolbox.ifc
 
 		// Sets the attribute fields from the typed parameters, in attribute order.
 		[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-		internal virtual void a(global::java.util.ArrayList parameters)
-		{
-			setParameterList(parameters);
-		}
-
-		[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-		internal virtual void setParameterList(global::java.util.ArrayList parameters)
-		{
-			a(parameters);
-		}
+		internal abstract void setParameterList(global::java.util.ArrayList parameters);
 
 		// Clears the attributes and the listeners.
-		internal virtual void a()
-		{
-			reset();
-		}
-
-		internal virtual void reset()
-		{
-			a();
-		}
+		internal abstract void reset();
 
 		// Sets the inverse attribute of that name.
-		internal virtual void a(string name, object value)
-		{
-			setInverseValue(name, value);
-		}
-
-		internal virtual void setInverseValue(string name, object value)
-		{
-			a(name, value);
-		}
+		internal abstract void setInverseValue(string name, object value);
 
 		// The inverse attribute of that name.
-		internal virtual object a(string name)
-		{
-			return getInverseValue(name);
-		}
-
-		internal virtual object getInverseValue(string name)
-		{
-			return a(name);
-		}
+		internal abstract object getInverseValue(string name);
 
 		// Whether the entity has an inverse attribute of that name.
-		internal virtual bool b(string name)
-		{
-			return hasInverse(name);
-		}
-
-		internal virtual bool hasInverse(string name)
-		{
-			return b(name);
-		}
+		internal abstract bool hasInverse(string name);
 
 		// The type names of the attributes written in the file (not the inverse ones), in
 		// attribute order, e.g. "IfcLabel" or "SET<IfcFace>".
-		internal virtual string[] b()
-		{
-			return getParameterTypes();
-		}
-
-		internal virtual string[] getParameterTypes()
-		{
-			return b();
-		}
+		internal abstract string[] getParameterTypes();
 
 		// The classes of the same attributes, in the same order.
 		[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-		internal virtual global::java.lang.Class[] c()
-		{
-			return getAttributeTypes();
-		}
+		internal abstract global::java.lang.Class[] getParameterClasses();
 
-		[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-		internal virtual global::java.lang.Class[] getAttributeTypes()
-		{
-			return c();
-		}
-
-		internal virtual void a(int i)
-		{
-			setStepLineNumber(i);
-		}
-
-		internal virtual void setStepLineNumber(int i)
-		{
-			a(i);
-		}
+		internal abstract void setStepLineNumber(int i);
 
 		// The raw parameters kept from the parser until the instance is initialized.
 		[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-		internal virtual global::java.util.ArrayList d()
-		{
-			return getList();
-		}
-
-		[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-		internal virtual global::java.util.ArrayList getList()
-		{
-			return d();
-		}
+		internal abstract global::java.util.ArrayList getStepParameters();
 
 		[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-		internal virtual void b(global::java.util.ArrayList list)
-		{
-			setList(list);
-		}
-
-		[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-		internal virtual void setList(global::java.util.ArrayList list)
-		{
-			b(list);
-		}
+		internal abstract void setStepParameters(global::java.util.ArrayList list);
 
 		public abstract string getStepLine();
 

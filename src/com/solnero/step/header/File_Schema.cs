@@ -82,7 +82,7 @@ namespace com.solnero.step.header
 		}
 
 		[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-		internal override global::java.lang.Class[] getAttributeTypes()
+		internal override global::java.lang.Class[] getParameterClasses()
 		{
 			return new global::java.lang.Class[] { ClassLiteral<LIST>.Value };
 		}
@@ -93,13 +93,13 @@ namespace com.solnero.step.header
 		}
 
 		[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-		internal override global::java.util.ArrayList getList()
+		internal override global::java.util.ArrayList getStepParameters()
 		{
 			return cloneList;
 		}
 
 		[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-		internal override void setList(global::java.util.ArrayList clones)
+		internal override void setStepParameters(global::java.util.ArrayList clones)
 		{
 			cloneList = clones;
 		}

@@ -28,7 +28,7 @@ namespace com.solnero.step.header
 		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/parser/InternalAccessClassInterface;)[Ljava/lang/Class<*>;")]
 		public virtual global::java.lang.Class[] getNonInverseAttributeClasses(global::com.solnero.step.parser.InternalAccessClassInterface iaci)
 		{
-			return ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).getAttributeTypes();
+			return ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).getParameterClasses();
 		}
 
 		public virtual void setStepLineNumber(global::com.solnero.step.parser.InternalAccessClassInterface iaci, int i)
@@ -41,13 +41,13 @@ namespace com.solnero.step.header
 		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/parser/InternalAccessClassInterface;Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 		public virtual void setStepParameter(global::com.solnero.step.parser.InternalAccessClassInterface iaci, global::java.util.ArrayList al)
 		{
-			((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).setList(al);
+			((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).setStepParameters(al);
 		}
 
 		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/parser/InternalAccessClassInterface;)Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 		public virtual global::java.util.ArrayList getStepParameter(global::com.solnero.step.parser.InternalAccessClassInterface iaci)
 		{
-			return ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).getList();
+			return ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).getStepParameters();
 		}
 
 		// Clears the entity's attributes and listeners.
