@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public partial class Instance : InternalAccessClass, IfcAirTerminalType.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcAirTerminalType, IfcFlowTerminalType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType
 			{
-				private ArrayList frefs;
+				private ArrayList objectList;
 
 				private HashSet changeListeners;
 
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void reset()
 				{
 					changeListeners = null;
-					frefs = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -662,12 +662,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override ArrayList getStepParameters()
 				{
-					return frefs;
+					return objectList;
 				}
 
 				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
-					frefs = arrayList;
+					objectList = arrayList;
 				}
 
 				/// <summary>
@@ -706,7 +706,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override object clone()
 				{
 					// The copy is built through the setters, so it registers itself in the
-					// DefinesType back-link of every property set it takes over. Listeners, frefs,
+					// DefinesType back-link of every property set it takes over. Listeners, objectList,
 					// inverse sets and the line number are not carried over, so the copy starts at
 					// line number 0.
 					IfcAirTerminalType.Ifc2x3.Instance instance = new IfcAirTerminalType.Ifc2x3.Instance();
@@ -1218,7 +1218,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public partial class Instance : InternalAccessClass, IfcAirTerminalType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcAirTerminalType, IfcFlowTerminalType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType
 			{
-				private ArrayList frefs;
+				private ArrayList objectList;
 
 				private HashSet changeListeners;
 
@@ -1538,7 +1538,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void reset()
 				{
 					changeListeners = null;
-					frefs = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1808,12 +1808,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override ArrayList getStepParameters()
 				{
-					return frefs;
+					return objectList;
 				}
 
 				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
-					frefs = arrayList;
+					objectList = arrayList;
 				}
 
 				/// <summary>

@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
         // Stays null until the first listener is added, and goes back to null when the last one is
         // removed. Every reader must allow for null.
         [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-        private HashSet listeningModel;
+        private HashSet changeListeners;
 
         // The number written as "#n" in the exchange file. It stays 0 until setStepLineNumber
         // assigns it.
@@ -118,9 +118,9 @@ namespace com.solnero.ifctoolbox.ifc
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent()
         {
-          if (this.listeningModel == null)
+          if (this.changeListeners == null)
             return;
-          Iterator iterator = new ArrayList(this.listeningModel).iterator();
+          Iterator iterator = new ArrayList(this.changeListeners).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
         // No change event fires, and later calls see null fields.
         internal override void reset()
         {
-          this.listeningModel = (HashSet) null;
+          this.changeListeners = (HashSet) null;
           this.cloneList = (ArrayList) null;
           this.OuterBoundary = (IfcCurve.Ifc2x3) null;
           this.InnerBoundaries = (SET) null;
@@ -346,28 +346,28 @@ namespace com.solnero.ifctoolbox.ifc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void addObjectChangeListener(ObjectChangeListener ocl)
         {
-          if (this.listeningModel == null)
-            this.listeningModel = new HashSet(1, 1f);
-          this.listeningModel.add((object) ocl);
+          if (this.changeListeners == null)
+            this.changeListeners = new HashSet(1, 1f);
+          this.changeListeners.add((object) ocl);
         }
 
-        // Drops the whole set once it is empty, keeping the invariant that listeningModel is null
+        // Drops the whole set once it is empty, keeping the invariant that changeListeners is null
         // whenever there are no listeners.
         [LineNumberTable(new byte[] {161, 10, 136, 109, 109, 135})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void removeObjectChangeListener(ObjectChangeListener ocl)
         {
-          if (this.listeningModel == null)
+          if (this.changeListeners == null)
             return;
-          this.listeningModel.remove((object) ocl);
-          if (!this.listeningModel.isEmpty())
+          this.changeListeners.remove((object) ocl);
+          if (!this.changeListeners.isEmpty())
             return;
-          this.listeningModel = (HashSet) null;
+          this.changeListeners = (HashSet) null;
         }
 
         public override void removeAllObjectChangeListeners()
         {
-          this.listeningModel = (HashSet) null;
+          this.changeListeners = (HashSet) null;
         }
 
         // Copies the outer curve by cloning it. The inner set is copied through the set's own
@@ -544,7 +544,7 @@ namespace com.solnero.ifctoolbox.ifc
         private ArrayList cloneList;
 
         [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-        private HashSet listeningModel;
+        private HashSet changeListeners;
 
         private int lineNumber;
         protected internal IfcCurve.Ifc4 OuterBoundary;
@@ -571,9 +571,9 @@ namespace com.solnero.ifctoolbox.ifc
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent()
         {
-          if (this.listeningModel == null)
+          if (this.changeListeners == null)
             return;
-          Iterator iterator = new ArrayList(this.listeningModel).iterator();
+          Iterator iterator = new ArrayList(this.changeListeners).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
@@ -652,7 +652,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         internal override void reset()
         {
-          this.listeningModel = (HashSet) null;
+          this.changeListeners = (HashSet) null;
           this.cloneList = (ArrayList) null;
           this.OuterBoundary = (IfcCurve.Ifc4) null;
           this.InnerBoundaries = (SET) null;
@@ -775,9 +775,9 @@ namespace com.solnero.ifctoolbox.ifc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void addObjectChangeListener(ObjectChangeListener ocl)
         {
-          if (this.listeningModel == null)
-            this.listeningModel = new HashSet(1, 1f);
-          this.listeningModel.add((object) ocl);
+          if (this.changeListeners == null)
+            this.changeListeners = new HashSet(1, 1f);
+          this.changeListeners.add((object) ocl);
         }
 
         // Resets the field to null when the last listener leaves, so fireChangeEvent can test for
@@ -786,17 +786,17 @@ namespace com.solnero.ifctoolbox.ifc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void removeObjectChangeListener(ObjectChangeListener ocl)
         {
-          if (this.listeningModel == null)
+          if (this.changeListeners == null)
             return;
-          this.listeningModel.remove((object) ocl);
-          if (!this.listeningModel.isEmpty())
+          this.changeListeners.remove((object) ocl);
+          if (!this.changeListeners.isEmpty())
             return;
-          this.listeningModel = (HashSet) null;
+          this.changeListeners = (HashSet) null;
         }
 
         public override void removeAllObjectChangeListeners()
         {
-          this.listeningModel = (HashSet) null;
+          this.changeListeners = (HashSet) null;
         }
 
         // The outer curve is cloned. The inner set is copied through its own clone, and the new

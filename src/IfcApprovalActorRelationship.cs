@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcApprovalActorRelationship
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private java.util.ArrayList aik;
+				private java.util.ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet ail;
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Clears every reference, including the listeners, without unlinking this
 					// object from the approval's Actors set.
 					ail = null;
-					aik = null;
+					objectList = null;
 					Actor = null;
 					Approval = null;
 					Role = null;
@@ -323,13 +323,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override java.util.ArrayList getStepParameters()
 				{
-					return aik;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
-					aik = f;
+					objectList = f;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet listeners;
 
-                private int stepline;
+                private int stepLineNumber;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
 
@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.stepline;
+                    return this.stepLineNumber;
                 }
 
                 // The cast narrows the argument to the Ifc2x3 curve type, so a curve from another
@@ -250,9 +250,9 @@ namespace com.solnero.ifctoolbox.ifc
             };
                 }
 
-                // Builds one exchange-file record of the form "#<stepline>=
+                // Builds one exchange-file record of the form "#<stepLineNumber>=
                 // IFCARBITRARYOPENPROFILEDEF(type,name,curve);". An unset attribute is written as
-                // "$", so the record always has exactly three slots. For example, with stepline 7,
+                // "$", so the record always has exactly three slots. For example, with stepLineNumber 7,
                 // a type and a curve but no name, the output is "#7=
                 // IFCARBITRARYOPENPROFILEDEF(<type>,$,<curve>);".
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public override string getStepLine()
                 {
-                    string str = new global::java.lang.StringBuilder("#").append(this.stepline).append("= ").toString();
+                    string str = new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString();
                     str = str + "IFCARBITRARYOPENPROFILEDEF(";
                     if (this.ProfileType != null)
                         str = str + ((global::com.solnero.step.core.RootInterface)this.ProfileType).getStepParameter(false) + ",";
@@ -284,16 +284,16 @@ namespace com.solnero.ifctoolbox.ifc
                 // It stays 0 until this is called.
                 internal sealed override void setStepLineNumber(int e)
                 {
-                    this.stepline = e;
+                    this.stepLineNumber = e;
                 }
 
-                // Other records refer to this entity only as "#<stepline>", for example "#42". The
+                // Other records refer to this entity only as "#<stepLineNumber>", for example "#42". The
                 // flag is ignored.
                 [global::IKVM.Attributes.LineNumberTable(266)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool b)
                 {
-                    return new global::java.lang.StringBuilder("#").append(this.stepline).toString();
+                    return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
                 }
 
                 // Returns the stored list itself, not a copy, so changes to it are seen here. It
@@ -342,8 +342,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Each non-null attribute is cloned and set through the setters. That call fires
                 // events only on the new object's listeners, and the new object has none yet. The
-                // stepline number, listeners and verify list are not carried over, so the clone
-                // starts at stepline 0.
+                // stepLineNumber number, listeners and verify list are not carried over, so the clone
+                // starts at stepLineNumber 0.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 217, 102, 104, 118, 104, 118, 104, 118 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public override object clone()
@@ -465,7 +465,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet listeners;
 
-                private int stepline;
+                private int stepLineNumber;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
 
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.stepline;
+                    return this.stepLineNumber;
                 }
 
                 // The cast narrows the argument to the Ifc4 curve type, so a curve from another
@@ -692,9 +692,9 @@ namespace com.solnero.ifctoolbox.ifc
             };
                 }
 
-                // Builds one exchange-file record of the form "#<stepline>=
+                // Builds one exchange-file record of the form "#<stepLineNumber>=
                 // IFCARBITRARYOPENPROFILEDEF(type,name,curve);". An unset attribute is written as
-                // "$", so the record always has exactly three slots. For example, with stepline 42
+                // "$", so the record always has exactly three slots. For example, with stepLineNumber 42
                 // and no attributes set, the output is "#42= IFCARBITRARYOPENPROFILEDEF($,$,$);".
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
             161, 235, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5,
@@ -702,7 +702,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public override string getStepLine()
                 {
-                    string str = new global::java.lang.StringBuilder("#").append(this.stepline).append("= ").toString();
+                    string str = new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString();
                     str = str + "IFCARBITRARYOPENPROFILEDEF(";
                     if (this.ProfileType != null)
                         str = str + ((global::com.solnero.step.core.RootInterface)this.ProfileType).getStepParameter(false) + ",";
@@ -725,16 +725,16 @@ namespace com.solnero.ifctoolbox.ifc
                 // It stays 0 until this is called.
                 internal sealed override void setStepLineNumber(int e)
                 {
-                    this.stepline = e;
+                    this.stepLineNumber = e;
                 }
 
-                // Other records refer to this entity only as "#<stepline>", for example "#42". The
+                // Other records refer to this entity only as "#<stepLineNumber>", for example "#42". The
                 // flag is ignored.
                 [global::IKVM.Attributes.LineNumberTable(647)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool b)
                 {
-                    return new global::java.lang.StringBuilder("#").append(this.stepline).toString();
+                    return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
                 }
 
                 // Returns the stored list itself, not a copy, so changes to it are seen here. It
@@ -783,8 +783,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Each non-null attribute is cloned and set through the setters. That call fires
                 // events only on the new object's listeners, and the new object has none yet. The
-                // stepline number, listeners, verify list and reverse-reference sets are not
-                // carried over, so the clone starts at stepline 0.
+                // stepLineNumber number, listeners, verify list and reverse-reference sets are not
+                // carried over, so the clone starts at stepLineNumber 0.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 86, 102, 104, 118, 104, 118, 104, 118 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public override object clone()

@@ -54,12 +54,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcArbitraryProfileDefWithVoids.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcArbitraryClosedProfileDef.Ifc2x3, IfcArbitraryClosedProfileDef, IfcProfileDef.Ifc2x3, IfcProfileDef, IfcArbitraryProfileDefWithVoids
 			{
 				[SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList __objectexportstepLineattributes;
+				private global::java.util.ArrayList objectList;
 				// Stays null while no listener is registered; fireChangeEvent relies on that.
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet __changeeventlisteners;
+				private global::java.util.HashSet changeListeners;
 				// Stays 0 until setStepLineNumber(int) assigns a number.
-				private int __steplineNumber;
+				private int stepLineNumber;
 				protected internal IfcLabel.Ifc2x3 ProfileName;
 				protected internal IfcCurve.Ifc2x3 OuterCurve;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc2x3;>;")]
@@ -77,9 +77,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (__changeeventlisteners != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(__changeeventlisteners).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return __steplineNumber;
+					return stepLineNumber;
 				}
 
 				// Elements are checked against IfcCurve.Ifc2x3, and the field takes the checkType
@@ -216,8 +216,8 @@ namespace com.solnero.ifctoolbox.ifc
 				// event. The step line number is kept.
 				internal sealed override void reset()
 				{
-					__changeeventlisteners = null;
-					__objectexportstepLineattributes = null;
+					changeListeners = null;
+					objectList = null;
 					ProfileType = null;
 					ProfileName = null;
 					OuterCurve = null;
@@ -290,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = "#" + __steplineNumber + "= " + "IFCARBITRARYPROFILEDEFWITHVOIDS(";
+					string text = "#" + stepLineNumber + "= " + "IFCARBITRARYPROFILEDEFWITHVOIDS(";
 					if (ProfileType != null)
 					{
 						text = text + ((com.solnero.step.core.RootInterface)ProfileType).getStepParameter(false) + ",";
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// until this is called.
 				internal sealed override void setStepLineNumber(int number)
 				{
-					__steplineNumber = number;
+					stepLineNumber = number;
 				}
 
 				// Other lines refer to this object only by its line number, whatever association
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(global::System.Boolean association)
 				{
-					return "#" + __steplineNumber;
+					return "#" + stepLineNumber;
 				}
 
 				// Returns the stored attribute list as it is. It is null until setStepParameters(ArrayList) stores
@@ -348,14 +348,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return __objectexportstepLineattributes;
+					return objectList;
 				}
 
 				// Stores the list reference as given.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList attribs)
 				{
-					__objectexportstepLineattributes = attribs;
+					objectList = attribs;
 				}
 
 				// Capacity 1 with load factor 1 keeps the set small for the usual single listener.
@@ -364,11 +364,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (__changeeventlisteners == null)
+					if (changeListeners == null)
 					{
-						__changeeventlisteners = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					__changeeventlisteners.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 				// Drops the set when the last listener leaves, returning to the null state
@@ -381,12 +381,12 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (__changeeventlisteners != null)
+					if (changeListeners != null)
 					{
-						__changeeventlisteners.remove(ocl);
-						if (__changeeventlisteners.isEmpty())
+						changeListeners.remove(ocl);
+						if (changeListeners.isEmpty())
 						{
-							__changeeventlisteners = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Discards all listeners at once without notifying them.
 				public override void removeAllObjectChangeListeners()
 				{
-					__changeeventlisteners = null;
+					changeListeners = null;
 				}
 
 				// The copy starts with no listeners and step line number 0, so the setter events
@@ -651,11 +651,11 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcArbitraryProfileDefWithVoids.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcArbitraryClosedProfileDef.Ifc4, IfcArbitraryClosedProfileDef, IfcProfileDef.Ifc4, IfcProfileDef, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcArbitraryProfileDefWithVoids
 			{
 				[SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList __objectexportstepLineattributes;
+				private global::java.util.ArrayList objectList;
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet __changeeventlisteners;
+				private global::java.util.HashSet changeListeners;
 				// Stays 0 until setStepLineNumber(int) assigns a number.
-				private int __steplineNumber;
+				private int stepLineNumber;
 				protected internal IfcLabel.Ifc4 ProfileName;
 				protected internal IfcCurve.Ifc4 OuterCurve;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc4;>;")]
@@ -679,9 +679,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (__changeeventlisteners != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(__changeeventlisteners).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -706,7 +706,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return __steplineNumber;
+					return stepLineNumber;
 				}
 
 				// Same as the Ifc2x3 version, with elements checked against IfcCurve.Ifc4.
@@ -803,8 +803,8 @@ namespace com.solnero.ifctoolbox.ifc
 				// Like the Ifc2x3 reset, and it also drops both inverse links.
 				internal sealed override void reset()
 				{
-					__changeeventlisteners = null;
-					__objectexportstepLineattributes = null;
+					changeListeners = null;
+					objectList = null;
 					ProfileType = null;
 					ProfileName = null;
 					OuterCurve = null;
@@ -919,7 +919,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = "#" + __steplineNumber + "= " + "IFCARBITRARYPROFILEDEFWITHVOIDS(";
+					string text = "#" + stepLineNumber + "= " + "IFCARBITRARYPROFILEDEFWITHVOIDS(";
 					if (ProfileType != null)
 					{
 						text = text + ((com.solnero.step.core.RootInterface)ProfileType).getStepParameter(false) + ",";
@@ -957,37 +957,37 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int number)
 				{
-					__steplineNumber = number;
+					stepLineNumber = number;
 				}
 
 				[LineNumberTable(896)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(global::System.Boolean association)
 				{
-					return "#" + __steplineNumber;
+					return "#" + stepLineNumber;
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return __objectexportstepLineattributes;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList attribs)
 				{
-					__objectexportstepLineattributes = attribs;
+					objectList = attribs;
 				}
 
 				[LineNumberTable(new byte[]{ 163, 39, 104, 113, 109 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (__changeeventlisteners == null)
+					if (changeListeners == null)
 					{
-						__changeeventlisteners = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					__changeeventlisteners.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 				[LineNumberTable(new byte[]
@@ -997,19 +997,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (__changeeventlisteners != null)
+					if (changeListeners != null)
 					{
-						__changeeventlisteners.remove(ocl);
-						if (__changeeventlisteners.isEmpty())
+						changeListeners.remove(ocl);
+						if (changeListeners.isEmpty())
 						{
-							__changeeventlisteners = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					__changeeventlisteners = null;
+					changeListeners = null;
 				}
 
 				// Same as the Ifc2x3 clone. The inverse links stay null in the copy.

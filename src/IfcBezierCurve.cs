@@ -63,12 +63,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcBezierCurve.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcBSplineCurve.Ifc2x3, IfcBSplineCurve, global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve.Ifc2x3, IfcBoundedCurve, global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc2x3, IfcCurve, global::com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcGeometricSetSelect.Ifc2x3, IfcGeometricSetSelect, global::com.solnero.ifctoolbox.ifc.IfcCurveOrEdgeCurve.Ifc2x3, IfcCurveOrEdgeCurve, global::com.solnero.ifctoolbox.ifc.IfcBezierCurve
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList _listSelEntities;
+				private global::java.util.ArrayList objectList;
 
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet _hsetObjectChangeListener;
+				private global::java.util.HashSet changeListeners;
 
-				private int _iStepLineNumber;
+				private int stepLineNumber;
 
 				protected internal com.solnero.step.core.INTEGER Degree;
 
@@ -94,9 +94,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this._hsetObjectChangeListener != null)
+					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(this._hsetObjectChangeListener).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this._iStepLineNumber;
+					return this.stepLineNumber;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -197,8 +197,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void reset()
 				{
-					this._hsetObjectChangeListener = null;
-					this._listSelEntities = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.Degree = null;
 					this.ControlPointsList = null;
 					this.CurveForm = null;
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = global::java.lang.String.instancehelper_concat("#" + this._iStepLineNumber + "= ", "IFCBEZIERCURVE(");
+					string text = global::java.lang.String.instancehelper_concat("#" + this.stepLineNumber + "= ", "IFCBEZIERCURVE(");
 					if (this.Degree != null)
 					{
 						text = global::java.lang.String.instancehelper_concat(text, new global::java.lang.StringBuilder().append(this.Degree.getStepParameter(false)).append(",").ToString());
@@ -316,54 +316,54 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int iStepLineNumber)
 				{
-					this._iStepLineNumber = iStepLineNumber;
+					this.stepLineNumber = iStepLineNumber;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(372)]
 				public override string getStepParameter(bool b)
 				{
-					return new global::java.lang.StringBuilder().append("#").append(this._iStepLineNumber).ToString();
+					return new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).ToString();
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return this._listSelEntities;
+					return this.objectList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList _listSelEntities)
 				{
-					this._listSelEntities = _listSelEntities;
+					this.objectList = _listSelEntities;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this._hsetObjectChangeListener == null)
+					if (this.changeListeners == null)
 					{
-						this._hsetObjectChangeListener = new global::java.util.HashSet(1, 1f);
+						this.changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					this._hsetObjectChangeListener.add(ocl);
+					this.changeListeners.add(ocl);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this._hsetObjectChangeListener != null)
+					if (this.changeListeners != null)
 					{
-						this._hsetObjectChangeListener.remove(ocl);
-						if (this._hsetObjectChangeListener.isEmpty())
+						this.changeListeners.remove(ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this._hsetObjectChangeListener = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this._hsetObjectChangeListener = null;
+					this.changeListeners = null;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

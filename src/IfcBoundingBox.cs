@@ -48,13 +48,13 @@ namespace com.solnero.ifctoolbox.ifc
 
             /// <summary>
             /// Ifc2x3 bounding box. It holds a corner and three dimensions, keeps inverse link
-            /// sets, and writes itself as one exchange-file line numbered by step_line_nr.
+            /// sets, and writes itself as one exchange-file line numbered by stepLineNumber.
             /// </summary>
             public class Instance : InternalAccessClass, IfcBoundingBox.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcBoundingBox, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
             {
 
                 private global::java.util.ArrayList 
-                    vftblAllAttributesArrayList;
+                    objectList;
 
                 /// <summary>
                 /// This field is created lazily and set back to null when the last listener is
@@ -62,9 +62,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// that case.
                 /// </summary>
                 private global::java.util.HashSet 
-                    vftblObjectChangeListenerHashSet;
+                    changeListeners;
 
-                private int step_line_nr;
+                private int stepLineNumber;
 
                 protected internal IfcCartesianPoint.Ifc2x3 Corner;
 
@@ -85,9 +85,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
 				protected internal virtual void fireChangeEvent()
                 {
-                    if (vftblObjectChangeListenerHashSet != null)
+                    if (changeListeners != null)
                     {
-                        global::java.util.Iterator it = new global::java.util.ArrayList(vftblObjectChangeListenerHashSet).iterator();
+                        global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ObjectChangeListener ocli = 
@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return step_line_nr;
+                    return stepLineNumber;
                 }
 
                 public virtual IfcPositiveLengthMeasure.Ifc2x3 getXDim()
@@ -223,8 +223,8 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 internal sealed override void reset()
                 {
-                    vftblObjectChangeListenerHashSet = null;
-                    vftblAllAttributesArrayList = null;
+                    changeListeners = null;
+                    objectList = null;
                     Corner = null;
                     XDim = null;
                     YDim = null;
@@ -339,12 +339,12 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 /// <summary>
                 /// Each missing attribute is written as "$". Only the last one has no trailing
-                /// comma. With step_line_nr 12 and all four fields null, the result is "#12=
+                /// comma. With stepLineNumber 12 and all four fields null, the result is "#12=
                 /// IFCBOUNDINGBOX($,$,$,$);".
                 /// </summary>
                 public override string getStepLine()
                 {
-                    string line = "#" + step_line_nr + "= " + "IFCBOUNDINGBOX(";
+                    string line = "#" + stepLineNumber + "= " + "IFCBOUNDINGBOX(";
                     if (Corner != null)
                         line += Corner.getStepParameter(false) + ",";
                     else
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 internal sealed override void setStepLineNumber(int nr)
                 {
-                    this.step_line_nr = nr;
+                    this.stepLineNumber = nr;
                 }
                 
 
@@ -385,18 +385,18 @@ namespace com.solnero.ifctoolbox.ifc
                     // (this parameter is a dummy)  
                     bool dummy)
                 {
-                    return "#" + step_line_nr;
+                    return "#" + stepLineNumber;
                 }
                 
 
                 internal sealed override global::java.util.ArrayList getStepParameters()
                 {
-                    return vftblAllAttributesArrayList;
+                    return objectList;
                 }
                 
                 internal sealed override void setStepParameters(global::java.util.ArrayList al)
                 {
-                    vftblAllAttributesArrayList = al;
+                    objectList = al;
                 }
                 
                 public override void addObjectChangeListener(
@@ -404,30 +404,30 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Capacity 1 with load factor 1 keeps the set small, since most objects have
                     // one listener or none. Adding the same listener twice keeps a single entry.
-                    if (vftblObjectChangeListenerHashSet == null)
-                        vftblObjectChangeListenerHashSet = 
+                    if (changeListeners == null)
+                        changeListeners = 
                             new global::java.util.HashSet(1, 1f);
-                    vftblObjectChangeListenerHashSet.add(ocl);
+                    changeListeners.add(ocl);
                 }
                 
                 public override void removeObjectChangeListener(
                     ObjectChangeListener ocl)
                 {
-                    if (vftblObjectChangeListenerHashSet != null)
+                    if (changeListeners != null)
                     {
-                        vftblObjectChangeListenerHashSet.remove(ocl);
+                        changeListeners.remove(ocl);
                         // Setting the field back to null keeps the "null means empty" rule that
                         // fireChangeEvent relies on.
-                        if (vftblObjectChangeListenerHashSet.isEmpty())
+                        if (changeListeners.isEmpty())
                         {
-                            vftblObjectChangeListenerHashSet = null;
+                            changeListeners = null;
                         }
                     }
                 }
                 
                 public override void removeAllObjectChangeListeners()
                 {
-                    vftblObjectChangeListenerHashSet = null;
+                    changeListeners = null;
                 }
                 
                 /// <summary>
@@ -504,15 +504,15 @@ namespace com.solnero.ifctoolbox.ifc
             {
 
                 private global::java.util.ArrayList 
-                    vftblAllAttributesArrayList;
+                    objectList;
 
                 /// <summary>
                 /// Lazily created and set back to null when empty. Null means no listeners.
                 /// </summary>
                 private global::java.util.HashSet 
-                    vftblObjectChangeListenerHashSet;
+                    changeListeners;
 
-                private int step_line_nr;
+                private int stepLineNumber;
 
                 protected internal IfcCartesianPoint.Ifc4 Corner;
 
@@ -533,9 +533,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
 				protected internal virtual void fireChangeEvent()
                 {
-                    if (vftblObjectChangeListenerHashSet != null)
+                    if (changeListeners != null)
                     {
-                        global::java.util.Iterator it = new global::java.util.ArrayList(vftblObjectChangeListenerHashSet).iterator();
+                        global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ObjectChangeListener ocli = 
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return step_line_nr;
+                    return stepLineNumber;
                 }
 
                 public virtual IfcPositiveLengthMeasure.Ifc4 getXDim()
@@ -658,8 +658,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 internal sealed override void reset()
                 {
-                    vftblObjectChangeListenerHashSet = null;
-                    vftblAllAttributesArrayList = null;
+                    changeListeners = null;
+                    objectList = null;
                     Corner = null;
                     XDim = null;
                     YDim = null;
@@ -764,7 +764,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 public override string getStepLine()
                 {
-                    string line = "#" + step_line_nr + "= " + "IFCBOUNDINGBOX(";
+                    string line = "#" + stepLineNumber + "= " + "IFCBOUNDINGBOX(";
                     if (Corner != null)
                         line += Corner.getStepParameter(false) + ",";
                     else
@@ -793,7 +793,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 internal sealed override void setStepLineNumber(int nr)
                 {
-                    this.step_line_nr = nr;
+                    this.stepLineNumber = nr;
                 }
                 
 
@@ -804,18 +804,18 @@ namespace com.solnero.ifctoolbox.ifc
                     // (this parameter is a dummy)  
                     bool dummy)
                 {
-                    return "#" + step_line_nr;
+                    return "#" + stepLineNumber;
                 }
                 
 
                 internal sealed override global::java.util.ArrayList getStepParameters()
                 {
-                    return vftblAllAttributesArrayList;
+                    return objectList;
                 }
                 
                 internal sealed override void setStepParameters(global::java.util.ArrayList al)
                 {
-                    vftblAllAttributesArrayList = al;
+                    objectList = al;
                 }
                 
                 public override void addObjectChangeListener(
@@ -823,29 +823,29 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The small initial capacity suits the usual zero or one listener. Duplicates
                     // are kept only once.
-                    if (vftblObjectChangeListenerHashSet == null)
-                        vftblObjectChangeListenerHashSet = 
+                    if (changeListeners == null)
+                        changeListeners = 
                             new global::java.util.HashSet(1, 1f);
-                    vftblObjectChangeListenerHashSet.add(ocl);
+                    changeListeners.add(ocl);
                 }
                 
                 public override void removeObjectChangeListener(
                     ObjectChangeListener ocl)
                 {
-                    if (vftblObjectChangeListenerHashSet != null)
+                    if (changeListeners != null)
                     {
-                        vftblObjectChangeListenerHashSet.remove(ocl);
+                        changeListeners.remove(ocl);
                         // Going back to null keeps the "null means no listeners" rule.
-                        if (vftblObjectChangeListenerHashSet.isEmpty())
+                        if (changeListeners.isEmpty())
                         {
-                            vftblObjectChangeListenerHashSet = null;
+                            changeListeners = null;
                         }
                     }
                 }
                 
                 public override void removeAllObjectChangeListeners()
                 {
-                    vftblObjectChangeListenerHashSet = null;
+                    changeListeners = null;
                 }
                 
                 /// <summary>

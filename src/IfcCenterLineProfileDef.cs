@@ -29,9 +29,9 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef, global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcProfileDef, global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bal;
+				private global::java.util.ArrayList objectList;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet bam;
+				private global::java.util.HashSet changeListeners;
 				private int ban;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve.Ifc2x3 Curve;
@@ -49,9 +49,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 235, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.bam != null)
+					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bam).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -171,8 +171,8 @@ namespace com.solnero.ifctoolbox.ifc
 				// notified afterwards.
 				internal sealed override void reset()
 				{
-					this.bam = null;
-					this.bal = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.ProfileType = null;
 					this.ProfileName = null;
 					this.Curve = null;
@@ -280,13 +280,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return this.bal;
+					return this.objectList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					this.bal = e;
+					this.objectList = e;
 				}
 
 				// The set is created lazily with room for one entry. A listener that is already
@@ -295,11 +295,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 204, 104, 113, 109 })]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bam == null)
+					if (this.changeListeners == null)
 					{
-						this.bam = new global::java.util.HashSet(1, 1f);
+						this.changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					this.bam.add((object)ocl);
+					this.changeListeners.add((object)ocl);
 				}
 
 				// The set is released when its last listener is removed, so fireChangeEvent skips
@@ -308,19 +308,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 214, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bam != null)
+					if (this.changeListeners != null)
 					{
-						this.bam.remove((object)ocl);
-						if (this.bam.isEmpty())
+						this.changeListeners.remove((object)ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this.bam = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.bam = null;
+					this.changeListeners = null;
 				}
 
 				// Deep-copies each non-null attribute into a new instance. The copy has no
@@ -478,10 +478,10 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef, global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProfileDef, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bao;
+				private global::java.util.ArrayList objectList;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet bap;
-				private int baq;
+				private global::java.util.HashSet changeListeners;
+				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve.Ifc4 Curve;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 Thickness;
@@ -500,9 +500,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 142, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.bap != null)
+					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bap).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this.baq;
+					return this.stepLineNumber;
 				}
 
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getThickness()
@@ -615,8 +615,8 @@ namespace com.solnero.ifctoolbox.ifc
 				// Also clears both inverse sets along with the attributes and listeners.
 				internal sealed override void reset()
 				{
-					this.bap = null;
-					this.bao = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.ProfileType = null;
 					this.ProfileName = null;
 					this.Curve = null;
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same layout as the Ifc2x3 line. For example, number 7 with only a thickness
 					// gives "#7= IFCCENTERLINEPROFILEDEF($,$,$,<thickness>);". Inverse sets are
 					// never written.
-					global::System.String stepLine = "#" + this.baq + "= " + "IFCCENTERLINEPROFILEDEF(";
+					global::System.String stepLine = "#" + this.stepLineNumber + "= " + "IFCCENTERLINEPROFILEDEF(";
 					if (this.ProfileType != null)
 					{
 						stepLine = stepLine + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.ProfileType).getStepParameter(false)) + ",";
@@ -732,56 +732,56 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int e)
 				{
-					this.baq = e;
+					this.stepLineNumber = e;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(712)]
 				public override string getStepParameter(bool b)
 				{
-					return "#" + this.baq;
+					return "#" + this.stepLineNumber;
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return this.bao;
+					return this.objectList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					this.bao = e;
+					this.objectList = e;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 111, 104, 113, 109 })]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bap == null)
+					if (this.changeListeners == null)
 					{
-						this.bap = new global::java.util.HashSet(1, 1f);
+						this.changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					this.bap.add((object)ocl);
+					this.changeListeners.add((object)ocl);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 121, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bap != null)
+					if (this.changeListeners != null)
 					{
-						this.bap.remove((object)ocl);
-						if (this.bap.isEmpty())
+						this.changeListeners.remove((object)ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this.bap = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.bap = null;
+					this.changeListeners = null;
 				}
 
 				// The copy gets cloned attributes only. Inverse sets, listeners and the line

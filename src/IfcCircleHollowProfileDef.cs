@@ -73,9 +73,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Listeners are kept lazily, so a null set means none were ever added or all
 					// were removed.
-					if (this.bcs != null)
+					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bcs).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -105,7 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return this.bct;
+					return this.stepLineNumber;
 				}
 				
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getWallThickness()
@@ -266,8 +266,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Drops every reference held, including listeners and the list kept by the
 					// list setter, so the object keeps nothing it was linked to. The step line
 					// number is left unchanged.
-					this.bcs = null;
-					this.bcr = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.ProfileType = null;
 					this.ProfileName = null;
 					this.Position = null;
@@ -369,7 +369,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// IFCCIRCLEHOLLOWPROFILEDEF($,$,$,$,$);". The attribute order here must match
 					// the order used by the array loader and by the type-name list, or a written
 					// file reads back with its fields shifted.
-					string line = ("#" + this.bct + "=" + " ") + "IFCCIRCLEHOLLOWPROFILEDEF(";
+					string line = ("#" + this.stepLineNumber + "=" + " ") + "IFCCIRCLEHOLLOWPROFILEDEF(";
 					if (this.ProfileType != null)
 					{
 						line = line + ((global::com.solnero.step.core.RootInterface) this.ProfileType).getStepParameter(false) + ",";
@@ -422,7 +422,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Sets the number used both in this object's own line and in every reference
 					// to it from other lines.
-					this.bct = e;
+					this.stepLineNumber = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -431,19 +431,19 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// When this object is referenced from another line it appears only as "#<n>".
 					// The boolean argument is ignored.
-					return "#" + this.bct;
+					return "#" + this.stepLineNumber;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
-					return this.bcr;
+					return this.objectList;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal override sealed void setStepParameters(global::java.util.ArrayList e)
 				{
-					this.bcr = e;
+					this.objectList = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -456,15 +456,15 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bcs == null)
+					if (this.changeListeners == null)
 					{
 						// The set is created on first use with capacity 1 and load factor 1, which
 						// keeps the cost low for the common single-listener case. As a HashSet it
 						// ignores a listener that is already present, so adding one twice still
 						// gives a single notification.
-						this.bcs = new global::java.util.HashSet(1, 1f);
+						this.changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					this.bcs.add((global::java.lang.Object) ocl);
+					this.changeListeners.add((global::java.lang.Object) ocl);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -478,21 +478,21 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bcs != null)
+					if (this.changeListeners != null)
 					{
-						this.bcs.remove((global::java.lang.Object) ocl);
+						this.changeListeners.remove((global::java.lang.Object) ocl);
 						// Goes back to null when the last listener is removed, keeping "null means
 						// none" true for the firing loop.
-						if (this.bcs.isEmpty())
+						if (this.changeListeners.isEmpty())
 						{
-							this.bcs = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-					this.bcs = null;
+					this.changeListeners = null;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -696,12 +696,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bcr;
+				private global::java.util.ArrayList objectList;
 				
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet bcs;
+				private global::java.util.HashSet changeListeners;
 				
-				private int bct;
+				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3 Position;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 Radius;
@@ -754,9 +754,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same lazy listener set as in the other schema version: null means no
 					// listeners are registered.
-					if (this.bcv != null)
+					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bcv).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return this.bcw;
+					return this.stepLineNumber;
 				}
 				
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getWallThickness()
@@ -942,8 +942,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Besides the attributes and listeners, this also clears both inverse sets, so
 					// no stale back-links survive.
-					this.bcv = null;
-					this.bcu = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.ProfileType = null;
 					this.ProfileName = null;
 					this.Position = null;
@@ -1108,7 +1108,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// by the int-taking method and the five attributes follow in the same order.
 					// Only the inverse sets differ between versions, and they are never written to
 					// this line.
-					string line = ("#" + this.bcw + "=" + " ") + "IFCCIRCLEHOLLOWPROFILEDEF(";
+					string line = ("#" + this.stepLineNumber + "=" + " ") + "IFCCIRCLEHOLLOWPROFILEDEF(";
 					if (this.ProfileType != null)
 					{
 						line = line + ((global::com.solnero.step.core.RootInterface) this.ProfileType).getStepParameter(false) + ",";
@@ -1155,7 +1155,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal override sealed void setStepLineNumber(int e)
 				{
 					// Same role: the number that getStepLine and getStepParameter emit.
-					this.bcw = e;
+					this.stepLineNumber = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1163,19 +1163,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Reference form "#<n>". The argument has no effect.
-					return "#" + this.bcw;
+					return "#" + this.stepLineNumber;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
-					return this.bcu;
+					return this.objectList;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal override sealed void setStepParameters(global::java.util.ArrayList e)
 				{
-					this.bcu = e;
+					this.objectList = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1188,13 +1188,13 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bcv == null)
+					if (this.changeListeners == null)
 					{
 						// Lazily creates a small set. Adding the same listener again has no
 						// effect.
-						this.bcv = new global::java.util.HashSet(1, 1f);
+						this.changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					this.bcv.add((global::java.lang.Object) ocl);
+					this.changeListeners.add((global::java.lang.Object) ocl);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1208,21 +1208,21 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bcv != null)
+					if (this.changeListeners != null)
 					{
-						this.bcv.remove((global::java.lang.Object) ocl);
+						this.changeListeners.remove((global::java.lang.Object) ocl);
 						// Resets to null once empty, so the firing loop can skip work with its
 						// null check.
-						if (this.bcv.isEmpty())
+						if (this.changeListeners.isEmpty())
 						{
-							this.bcv = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-					this.bcv = null;
+					this.changeListeners = null;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1459,12 +1459,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bcu;
+				private global::java.util.ArrayList objectList;
 				
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet bcv;
+				private global::java.util.HashSet changeListeners;
 				
-				private int bcw;
+				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4 Position;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 Radius;

@@ -240,8 +240,8 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance
 				: InternalAccessClass,  IfcConstructionEquipmentResourceType.Ifc4
 			{
-				private global::java.util.ArrayList bou;
-				private global::java.util.HashSet bov;
+				private global::java.util.ArrayList objectList;
+				private global::java.util.HashSet changeListeners;
 				private int bow = 0;
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId = default(IfcGloballyUniqueId.Ifc4);
 				protected internal IfcOwnerHistory.Ifc4 OwnerHistory = default(IfcOwnerHistory.Ifc4);
@@ -383,14 +383,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Notifies every registered listener, passing this object. When no listener has
-				/// ever been added, bov is null and the call costs nothing.
+				/// ever been added, changeListeners is null and the call costs nothing.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (((object)(bov)) != null)
+					if (((object)(changeListeners)) != null)
 					{
-						java.util.Iterator f = new java.util.ArrayList(bov).iterator();
+						java.util.Iterator f = new java.util.ArrayList(changeListeners).iterator();
 						while (f.hasNext())
 						{
 							((ObjectChangeListener)f.next()).ifcModelObjectChange(this);
@@ -660,13 +660,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				/// <summary>
-				/// Drops every attribute, listener and inverse reference, along with bou. It does
+				/// Drops every attribute, listener and inverse reference, along with objectList. It does
 				/// not unlink the property sets' DefinesType back-references to this object.
 				/// </summary>
 				internal sealed override void reset()
 				{
-					bov = null;
-					bou = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1017,13 +1017,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return bou;
+					return objectList;
 				}
 
 
 				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
-					bou = f;
+					objectList = f;
 				}
 
 
@@ -1035,27 +1035,27 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (((object)(bov)) == null)
+					if (((object)(changeListeners)) == null)
 					{
-						bov = new global::java.util.HashSet(1, 1F);
+						changeListeners = new global::java.util.HashSet(1, 1F);
 					}
-					bov.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 
 				/// <summary>
-				/// Sets bov back to null once the last listener is gone, so fireChangeEvent can
+				/// Sets changeListeners back to null once the last listener is gone, so fireChangeEvent can
 				/// skip the loop again.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (((object)(bov)) != null)
+					if (((object)(changeListeners)) != null)
 					{
-						bov.remove(ocl);
-						if (bov.isEmpty())
+						changeListeners.remove(ocl);
+						if (changeListeners.isEmpty())
 						{
-							bov = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -1063,7 +1063,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override void removeAllObjectChangeListeners()
 				{
-					bov = null;
+					changeListeners = null;
 				}
 
 

@@ -69,12 +69,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResource.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResource, global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcConstructionResource, global::com.solnero.ifctoolbox.ifc.IfcResource.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcResource
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bpi;
+				private global::java.util.ArrayList objectList;
 				
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet bpj;
+				private global::java.util.HashSet changeListeners;
 				
-				private int bpk;
+				private int stepLineNumber;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
 				
@@ -128,8 +128,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 161, 200, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (bpj != null) {
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(bpj).iterator();
+					if (changeListeners != null) {
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.ifctoolbox.ifc.IfcObject)this);
 						}
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return bpk;
+					return stepLineNumber;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -334,12 +334,12 @@ namespace com.solnero.ifctoolbox.ifc
 					UsageRatio = (global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure.Ifc2x3)e.get(10);
 				}
 				
-				// This drops every reference the object holds, including the listener set, the bpi
+				// This drops every reference the object holds, including the listener set, the objectList
 				// list and all inverse links. Afterwards no change events reach former listeners.
 				internal sealed override void reset()
 				{
-					bpj = null;
-					bpi = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// line number 12 and every attribute null, the result is "#12=
 					// IFCCONSTRUCTIONMATERIALRESOURCE($,$,$,$,$,$,$,$,$,$,$);", which has eleven
 					// placeholders.
-					string text = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(bpk).append("= ").toString(), "IFCCONSTRUCTIONMATERIALRESOURCE(");
+					string text = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString(), "IFCCONSTRUCTIONMATERIALRESOURCE(");
 					// An unset attribute is written as "$", so the line always has eleven
 					// positions and readers can match attributes by index.
 					if (GlobalId != null) {
@@ -537,26 +537,26 @@ namespace com.solnero.ifctoolbox.ifc
 				// toString. It fires no change event.
 				internal sealed override void setStepLineNumber(int e)
 				{
-					bpk = e;
+					stepLineNumber = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(514)]
 				public override string getStepParameter(bool b)
 				{
-					return new global::java.lang.StringBuilder().append("#").append(bpk).toString();
+					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return bpi;
+					return objectList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					bpi = e;
+					objectList = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -566,10 +566,10 @@ namespace com.solnero.ifctoolbox.ifc
 					// The set is created only on first registration, with a small initial
 					// capacity. A listener that is added twice is held once, because this is a
 					// HashSet.
-					if (bpj == null) {
-						bpj = new global::java.util.HashSet(1, 1f);
+					if (changeListeners == null) {
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					bpj.add((object)ocl);
+					changeListeners.add((object)ocl);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -578,17 +578,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The set is dropped again when its last listener leaves. This keeps null as
 					// the only "no listeners" state that fireChangeEvent checks.
-					if (bpj != null) {
-						bpj.remove((object)ocl);
-						if (bpj.isEmpty()) {
-							bpj = null;
+					if (changeListeners != null) {
+						changeListeners.remove((object)ocl);
+						if (changeListeners.isEmpty()) {
+							changeListeners = null;
 						}
 					}
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-					bpj = null;
+					changeListeners = null;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1002,12 +1002,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResource.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResource, global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcConstructionResource, global::com.solnero.ifctoolbox.ifc.IfcResource.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcResource, global::com.solnero.ifctoolbox.ifc.IfcResourceSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceSelect
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bpl;
+				private global::java.util.ArrayList objectList;
 				
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet bpm;
 				
-				private int bpn;
+				private int stepLineNumber;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 				
@@ -1114,7 +1114,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return bpn;
+					return stepLineNumber;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1283,12 +1283,12 @@ namespace com.solnero.ifctoolbox.ifc
 					PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResourceTypeEnum.Ifc4)e.get(10);
 				}
 				
-				// All attributes, the twelve inverse links, the bpl list and the listener set are
+				// All attributes, the twelve inverse links, the objectList list and the listener set are
 				// released.
 				internal sealed override void reset()
 				{
 					bpm = null;
-					bpl = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1481,7 +1481,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// With line number 7 and nothing set, the result is "#7=
 					// IFCCONSTRUCTIONMATERIALRESOURCE($,$,$,$,$,$,$,$,$,$,$);".
-					string text = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(bpn).append("= ").toString(), "IFCCONSTRUCTIONMATERIALRESOURCE(");
+					string text = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString(), "IFCCONSTRUCTIONMATERIALRESOURCE(");
 					if (GlobalId != null) {
 						text = global::java.lang.String.instancehelper_concat(text, new global::java.lang.StringBuilder().append(((global::com.solnero.step.core.RootInterface)GlobalId).getStepParameter(false)).append(",").toString());
 					} else {
@@ -1542,26 +1542,26 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				internal sealed override void setStepLineNumber(int e)
 				{
-					bpn = e;
+					stepLineNumber = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(1432)]
 				public override string getStepParameter(bool b)
 				{
-					return new global::java.lang.StringBuilder().append("#").append(bpn).toString();
+					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return bpl;
+					return objectList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					bpl = e;
+					objectList = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Listeners notified on every attribute change. It stays null until the first
                 // listener is added and returns to null when the last is removed.
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private HashSet btv;
+                private HashSet changeListeners;
 
                 // Step line number used in "#N" references. It is 0 until setStepLineNumber(int) assigns it.
                 private int btw;
@@ -86,9 +86,9 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     // A null set means there are no listeners, so no iterator is created.
-                    if (btv != null)
+                    if (changeListeners != null)
                     {
-                        Iterator iterator = new ArrayList(btv).iterator();
+                        Iterator iterator = new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
                 internal sealed override void reset()
                 {
                     // Drops the listeners, the list and all attributes without notifying anyone.
-                    btv = null;
+                    changeListeners = null;
                     btu = null;
                     HourOffset = null;
                     MinuteOffset = null;
@@ -342,13 +342,13 @@ namespace com.solnero.ifctoolbox.ifc
 			    })]
                 public override void addObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (btv == null)
+                    if (changeListeners == null)
                     {
                         // Capacity 1 with load factor 1 keeps the set small for the usual one
                         // listener. Adding the same listener twice has no effect.
-                        btv = new HashSet(1, 1f);
+                        changeListeners = new HashSet(1, 1f);
                     }
-                    btv.add(ocl);
+                    changeListeners.add(ocl);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -358,14 +358,14 @@ namespace com.solnero.ifctoolbox.ifc
 			    })]
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (btv != null)
+                    if (changeListeners != null)
                     {
-                        btv.remove(ocl);
+                        changeListeners.remove(ocl);
                         // Dropping the empty set lets fireChangeEvent skip it through the null
                         // check.
-                        if (btv.isEmpty())
+                        if (changeListeners.isEmpty())
                         {
-                            btv = null;
+                            changeListeners = null;
                         }
                     }
                 }
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void removeAllObjectChangeListeners()
                 {
                     // Discards the set directly, without removing the listeners one by one.
-                    btv = null;
+                    changeListeners = null;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]

@@ -57,16 +57,16 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcCostItem.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcControl.Ifc2x3, IfcControl, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcCostItem
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList btx;
+				private ArrayList objectList;
 
 				// Null whenever no listener is registered. addObjectChangeListener creates it;
 				// removing the last listener, removeAllObjectChangeListeners and reset() set it back
 				// to null.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet bty;
+				private HashSet changeListeners;
 
 				// Line number written after "#"; 0 until setStepLineNumber(int) sets it.
-				private int btz;
+				private int stepLineNumber;
 
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
 
@@ -110,11 +110,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// bty is null whenever no listener is registered, including during
+					// changeListeners is null whenever no listener is registered, including during
 					// construction; then nobody is notified.
-					if (bty != null)
+					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = new java.util.ArrayList(bty).iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return btz;
+					return stepLineNumber;
 				}
 				
 				// Every setter here follows one pattern: cast to the Ifc2x3 type, store, notify.
@@ -255,13 +255,13 @@ namespace com.solnero.ifctoolbox.ifc
 					ObjectType = (IfcLabel.Ifc2x3)e.get(4);
 				}
 				
-				// Drops every reference this object holds: listeners, the btx list, all attributes
-				// and all inverse link sets. btz is left alone, so getStepLineNumber still returns
+				// Drops every reference this object holds: listeners, the objectList list, all attributes
+				// and all inverse link sets. stepLineNumber is left alone, so getStepLineNumber still returns
 				// the old number afterwards.
 				internal sealed override void reset()
 				{
-					bty = null;
-					btx = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -403,10 +403,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Writes this item as one exchange-file line of the form "#n= IFCCOSTITEM(...);",
-				// where n is btz. The five attributes go in the order GlobalId, OwnerHistory,
+				// where n is stepLineNumber. The five attributes go in the order GlobalId, OwnerHistory,
 				// Name, Description, ObjectType. setParameterList(ArrayList) reads by index in the same order,
 				// and getParameterTypes() and getParameterClasses() list it too. Changing one of these orders without the others
-				// misaligns reading and writing. With btz = 12 and nothing set, the result is
+				// misaligns reading and writing. With stepLineNumber = 12 and nothing set, the result is
 				// "#12= IFCCOSTITEM($,$,$,$,$);".
 				[LineNumberTable(new byte[] { 160, 209, 127, 11, 140, 104, 159, 15, 140, 104, 
 					159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(btz).append("= ").toString()), "IFCCOSTITEM(");
+					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCCOSTITEM(");
 					// A null attribute is written as $. A present one contributes its own
 					// getStepParameter(false) text followed by a comma.
 					if (GlobalId != null)
@@ -466,30 +466,30 @@ namespace com.solnero.ifctoolbox.ifc
 				// is called it is 0.
 				internal sealed override void setStepLineNumber(int e)
 				{
-					btz = e;
+					stepLineNumber = e;
 				}
 
-				// The reference form used when another line points at this item: with btz = 42 it
+				// The reference form used when another line points at this item: with stepLineNumber = 42 it
 				// returns "#42". The argument has no effect.
 				[LineNumberTable((ushort)375)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b)
 				{
-					return new java.lang.StringBuilder("#").append(btz).toString();
+					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				// getStepParameters() and setStepParameters(ArrayList) only read and replace btx; apart from reset(), which clears it,
+				// getStepParameters() and setStepParameters(ArrayList) only read and replace objectList; apart from reset(), which clears it,
 				// nothing else in this class uses it.
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return btx;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList e)
 				{
-					btx = e;
+					objectList = e;
 				}
 
 				// The set is created on first use with capacity 1 and load factor 1, so an item
@@ -499,38 +499,38 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (bty == null)
+					if (changeListeners == null)
 					{
-						bty = new java.util.HashSet(1, 1f);
+						changeListeners = new java.util.HashSet(1, 1f);
 					}
-					bty.add(ocl);
+					changeListeners.add(ocl);
 				}
 
-				// Removing the last listener sets bty back to null, the state in which
+				// Removing the last listener sets changeListeners back to null, the state in which
 				// fireChangeEvent does nothing and addObjectChangeListener creates a new set.
 				// Removing a listener that is not registered changes nothing.
 				[LineNumberTable(new byte[] { 161, 40, 136, 109, 109, 135 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (bty != null)
+					if (changeListeners != null)
 					{
-						bty.remove(ocl);
-						if (bty.isEmpty())
+						changeListeners.remove(ocl);
+						if (changeListeners.isEmpty())
 						{
-							bty = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					bty = null;
+					changeListeners = null;
 				}
 
 				// Builds a new instance and gives it clones of each non-null attribute through its
 				// setters. The new item has no listeners, so those setter calls notify nobody.
-				// Inverse links, btx and the line number are not carried over. The clone therefore
+				// Inverse links, objectList and the line number are not carried over. The clone therefore
 				// answers getStepParameter with "#0" until setStepLineNumber(int) is called on it.
 				[LineNumberTable(new byte[] { 161, 70, 102, 104, 118, 104, 118, 104, 118, 104, 
 					118, 104, 118 })]
@@ -846,13 +846,13 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcCostItem.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcControl.Ifc4, IfcControl, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcCostItem
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList bua;
+				private ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet bub;
+				private HashSet changeListeners;
 
 				// Line number written after "#"; 0 until setStepLineNumber(int) sets it.
-				private int buc;
+				private int stepLineNumber;
 
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
 
@@ -921,9 +921,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 164, 49, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (bub != null)
+					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = new java.util.ArrayList(bub).iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -958,7 +958,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return buc;
+					return stepLineNumber;
 				}
 
 				// Stores what CollectionUtils.checkType returns for the list and
@@ -1134,12 +1134,12 @@ namespace com.solnero.ifctoolbox.ifc
 					CostQuantities = (LIST)e.get(8);
 				}
 				
-				// Same as the Ifc2x3 reset, covering nine attributes and twelve inverse sets. buc
+				// Same as the Ifc2x3 reset, covering nine attributes and twelve inverse sets. stepLineNumber
 				// is kept.
 				internal sealed override void reset()
 				{
-					bub = null;
-					bua = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1362,7 +1362,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Same layout as the Ifc2x3 line but with nine attributes: the five shared ones,
 				// then Identification, PredefinedType, CostValues and CostQuantities. This matches
-				// positions 0 to 8 in setParameterList(ArrayList). With buc = 12 and nothing set, the result is
+				// positions 0 to 8 in setParameterList(ArrayList). With stepLineNumber = 12 and nothing set, the result is
 				// "#12= IFCCOSTITEM($,$,$,$,$,$,$,$,$);".
 				[LineNumberTable(new byte[] { 163, 177, 127, 11, 140, 104, 159, 15, 140, 104, 
 					159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 
@@ -1371,7 +1371,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(buc).append("= ").toString()), "IFCCOSTITEM(");
+					string text = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCCOSTITEM(");
 					if (GlobalId != null)
 					{
 						text = java.lang.String.instancehelper_concat(text, new java.lang.StringBuilder().append(((RootInterface)GlobalId).getStepParameter(false)).append(",").toString());
@@ -1453,27 +1453,27 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				internal sealed override void setStepLineNumber(int e)
 				{
-					buc = e;
+					stepLineNumber = e;
 				}
 				
-				// With buc = 42 this returns "#42"; the argument has no effect.
+				// With stepLineNumber = 42 this returns "#42"; the argument has no effect.
 				[LineNumberTable((ushort)1131)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b)
 				{
-					return new java.lang.StringBuilder("#").append(buc).toString();
+					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return bua;
+					return objectList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList e)
 				{
-					bua = e;
+					objectList = e;
 				}
 				
 				// Created on first use with capacity 1 and load factor 1; duplicates are kept
@@ -1482,31 +1482,31 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (bub == null)
+					if (changeListeners == null)
 					{
-						bub = new java.util.HashSet(1, 1f);
+						changeListeners = new java.util.HashSet(1, 1f);
 					}
-					bub.add(ocl);
+					changeListeners.add(ocl);
 				}
 
-				// Removing the last listener sets bub back to null.
+				// Removing the last listener sets changeListeners back to null.
 				[LineNumberTable(new byte[] { 164, 28, 136, 109, 109, 135 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (bub != null)
+					if (changeListeners != null)
 					{
-						bub.remove(ocl);
-						if (bub.isEmpty())
+						changeListeners.remove(ocl);
+						if (changeListeners.isEmpty())
 						{
-							bub = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					bub = null;
+					changeListeners = null;
 				}
 
 				// Same approach as the Ifc2x3 clone, over nine attributes. The lists are cloned

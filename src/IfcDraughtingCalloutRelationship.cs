@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Only held here and handed out through get/setStepParameters. clone
                 // does not copy it.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList fAids;
+                private java.util.ArrayList objectList;
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet<com.solnero.step.core.ObjectChangeListener> changeListeners;
                 // Stays 0 until setStepLineNumber assigns it. getStepLine, getStepParameter and
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
                 internal sealed override void reset()
                 {
                     this.changeListeners = null;
-                    this.fAids = null;
+                    this.objectList = null;
                     this.Name = null;
                     this.Description = null;
                     this.RelatingDraughtingCallout = null;
@@ -377,13 +377,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal sealed override java.util.ArrayList getStepParameters()
                 {
-                    return this.fAids;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal sealed override void setStepParameters(java.util.ArrayList paramArrayList)
                 {
-                    this.fAids = paramArrayList;
+                    this.objectList = paramArrayList;
                 }
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Every non-null attribute is cloned, the two callouts included. The copy is
                     // therefore linked to the cloned callouts, never to the originals. The step
-                    // line number (0 on the copy), the listeners and fAids are not carried over.
+                    // line number (0 on the copy), the listeners and objectList are not carried over.
                     IfcDraughtingCalloutRelationship.Ifc2x3.Instance localInstance = new IfcDraughtingCalloutRelationship.Ifc2x3.Instance();
                     if (this.Name != null)
                         ((IfcDraughtingCalloutRelationship.Ifc2x3)localInstance).setName((IfcLabel)this.Name.clone());

@@ -97,9 +97,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList interfaces;
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet ocl_Renamed_Field;
+				private global::java.util.HashSet changeListeners;
 				
-				private int line_Renamed_Field;
+				private int stepLineNumber;
 				
 				protected internal com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
 				
@@ -251,9 +251,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// With no listeners the field stays null, so this null check is what keeps
 					// unwatched objects from paying for notification.
-					if (ocl_Renamed_Field != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator f = new global::java.util.ArrayList(ocl_Renamed_Field).iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(changeListeners).iterator();
 						while (f.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) f.next()).ifcModelObjectChange(this);
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return this.line_Renamed_Field;
+					return this.stepLineNumber;
 				}
 				
 				public virtual com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getTag()
@@ -508,7 +508,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Drops listeners, the interfaces list, every attribute and every inverse set.
 					// Nothing is unlinked from the property sets first.
-					ocl_Renamed_Field = null;
+					changeListeners = null;
 					interfaces = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
@@ -650,7 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Writes the record as "#<line>= IFCELECTRICFLOWSTORAGEDEVICETYPE(...);". For
 					// example, line 42 with only GlobalId set gives "#42=
 					// IFCELECTRICFLOWSTORAGEDEVICETYPE('<id>',$,$,$,$,$,$,$,$,$);".
-					global::System.String f = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(line_Renamed_Field).append("= ").toString()), "IFCELECTRICFLOWSTORAGEDEVICETYPE(");
+					global::System.String f = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCELECTRICFLOWSTORAGEDEVICETYPE(");
 					if (GlobalId != null)
 					{
 						// A present attribute writes its own parameter text followed by a comma;
@@ -744,7 +744,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Sets the number that getStepLine, getStepParameter and toString print. It is
 					// 0 until this is called.
-					this.line_Renamed_Field = f;
+					this.stepLineNumber = f;
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -753,7 +753,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Other records refer to this one by its line number, for example "#42". The
 					// flag is ignored.
-					return new java.lang.StringBuilder("#").append(line_Renamed_Field).toString();
+					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -772,35 +772,35 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 234, 104, 113, 109})]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocl_Renamed_Field == null)
+					if (changeListeners == null)
 					{
 						// Capacity 1 with load factor 1 keeps the set small, since most objects
 						// have at most one listener. Adding the same listener twice keeps one
 						// entry.
-						ocl_Renamed_Field = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					ocl_Renamed_Field.add((object) ocl);
+					changeListeners.add((object) ocl);
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 244, 136, 109, 109, 135})]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocl_Renamed_Field != null)
+					if (changeListeners != null)
 					{
-						ocl_Renamed_Field.remove((object) ocl);
+						changeListeners.remove((object) ocl);
 						// An empty listener set is set back to null, which restores the cheap path
 						// in fireChangeEvent.
-						if (ocl_Renamed_Field.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							ocl_Renamed_Field = null;
+							changeListeners = null;
 						}
 					}
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-					ocl_Renamed_Field = null;
+					changeListeners = null;
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1501,9 +1501,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList interfaces;
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet ocl_Renamed_Field;
+				private global::java.util.HashSet changeListeners;
 				
-				private int line_Renamed_Field;
+				private int stepLineNumber;
 				
 				protected internal com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 				
@@ -1650,9 +1650,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 241, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (ocl_Renamed_Field != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator f = new global::java.util.ArrayList(ocl_Renamed_Field).iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(changeListeners).iterator();
 						while (f.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) f.next()).ifcModelObjectChange(this);
@@ -1692,7 +1692,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return this.line_Renamed_Field;
+					return this.stepLineNumber;
 				}
 				
 				public virtual com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getTag()
@@ -1889,7 +1889,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				internal sealed override void reset()
 				{
-					ocl_Renamed_Field = null;
+					changeListeners = null;
 					interfaces = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
@@ -2077,7 +2077,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same record layout as the Ifc2x3 version: ten attributes, "$" for each
 					// absent one, no comma after the last.
-					global::System.String f = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(line_Renamed_Field).append("= ").toString()), "IFCELECTRICFLOWSTORAGEDEVICETYPE(");
+					global::System.String f = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCELECTRICFLOWSTORAGEDEVICETYPE(");
 					if (GlobalId != null)
 					{
 						f = java.lang.String.instancehelper_concat(f, new java.lang.StringBuilder(java.lang.String.valueOf((object) ((com.solnero.step.core.RootInterface) GlobalId).getStepParameter(false))).append(",").toString());
@@ -2164,14 +2164,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				internal sealed override void setStepLineNumber(int f)
 				{
-					this.line_Renamed_Field = f;
+					this.stepLineNumber = f;
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x62B)]
 				public override global::System.String getStepParameter(bool b)
 				{
-					return new java.lang.StringBuilder("#").append(line_Renamed_Field).toString();
+					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -2190,32 +2190,32 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 210, 104, 113, 109})]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocl_Renamed_Field == null)
+					if (changeListeners == null)
 					{
 						// Sized for a single listener; duplicates collapse.
-						ocl_Renamed_Field = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					ocl_Renamed_Field.add((object) ocl);
+					changeListeners.add((object) ocl);
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 220, 136, 109, 109, 135})]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocl_Renamed_Field != null)
+					if (changeListeners != null)
 					{
-						ocl_Renamed_Field.remove((object) ocl);
+						changeListeners.remove((object) ocl);
 						// Going back to null keeps fireChangeEvent cheap.
-						if (ocl_Renamed_Field.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							ocl_Renamed_Field = null;
+							changeListeners = null;
 						}
 					}
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-					ocl_Renamed_Field = null;
+					changeListeners = null;
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]

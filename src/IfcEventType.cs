@@ -131,16 +131,16 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Holds whatever list hasInverse(arraylist) stored. getStepParameters() returns it, and reset() clears it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList drb;
+				private global::java.util.ArrayList objectList;
 				
 				// Change listeners. This is null while none are registered, and fireChangeEvent
 				// relies on that.
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet drc;
+				private global::java.util.HashSet changeListeners;
 
 				// The STEP line number, used for "#n" references. It stays 0 until setStepLineNumber(int) is
 				// called.
-				private int drd;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 
@@ -299,11 +299,11 @@ namespace com.solnero.ifctoolbox.ifc
 [MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// With no listener ever registered, drc is null and changes cost nothing. The
+					// With no listener ever registered, changeListeners is null and changes cost nothing. The
 					// iteration order of listeners is not defined.
-					if (drc != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator f = new global::java.util.ArrayList(drc).iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(changeListeners).iterator();
 						while (f.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)f.next()).ifcModelObjectChange(this);
@@ -564,29 +564,29 @@ namespace com.solnero.ifctoolbox.ifc
 					// References to this entity from other STEP lines use only "#" plus its line
 					// number, never its attribute values. The forSTEPFile flag does not change the
 					// output.
-					return "#" + drd;
+					return "#" + stepLineNumber;
 				}
 
 				public override int getStepLineNumber() {
-					return this.drd;
+					return this.stepLineNumber;
 				}
 
 				// Sets the number used by getStepParameter, getStepLine and toString. It must be
 				// assigned before writing, or every reference reads "#0".
 				internal sealed override void setStepLineNumber(int i) {
-					this.drd = i;
+					this.stepLineNumber = i;
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters() {
-					return drb;
+					return objectList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					// Stores the list by reference, with no copy.
-					drb = arraylist;
+					objectList = arraylist;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 112, 104, 113, 109 })]
@@ -595,27 +595,27 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The listener set is created on the first add with capacity 1, because most
 					// entities have one listener or none.
-					if (drc == null)
+					if (changeListeners == null)
 					{
-						drc = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
 					// Listeners are held in a hash set, so adding the same listener twice
 					// registers it once.
-					drc.add((object)ocl);
+					changeListeners.add((object)ocl);
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 122, 136, 109, 109, 135})]
 [MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (drc != null)
+					if (changeListeners != null)
 					{
-						drc.remove((object)ocl);
+						changeListeners.remove((object)ocl);
 						// An empty listener set is released and set back to null. This matches the
 						// null checks in fireChangeEvent and addObjectChangeListener.
-						if (drc.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							drc = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops all listeners at once. A later add creates a fresh set.
 				public override void removeAllObjectChangeListeners()
 				{
-					drc = null;
+					changeListeners = null;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, (byte)153, 102, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118})]
@@ -1108,11 +1108,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held by this entity: listeners, the list kept by
 				// hasInverse(arraylist), all twelve explicit attributes and all nine inverse sets. The step
-				// line number in drd is kept.
+				// line number in stepLineNumber is kept.
 				internal sealed override void reset()
 				{
-					drc = null;
-					drb = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1309,7 +1309,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one STEP data line, for example "#12=
 					// IFCEVENTTYPE('abc',#3,$,...,$);". Null attributes are written as "$", and
 					// attributes are separated by commas.
-					string s = (("#" + drd + "= ") + "IFCEVENTTYPE(");
+					string s = (("#" + stepLineNumber + "= ") + "IFCEVENTTYPE(");
 					if (GlobalId != null)
 					{
 						s = s + GlobalId.getStepParameter(false) + ",";

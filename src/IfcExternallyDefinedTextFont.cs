@@ -42,12 +42,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcExternallyDefinedTextFont.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcExternalReference.Ifc2x3, IfcExternalReference, IfcLightDistributionDataSourceSelect.Ifc2x3, IfcLightDistributionDataSourceSelect, IfcObjectReferenceSelect.Ifc2x3, IfcObjectReferenceSelect, IfcExternallyDefinedTextFont, IfcTextFontSelect.Ifc2x3, IfcTextFontSelect
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList dsp;
+				private ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet dsq;
+				private HashSet changeListeners;
 
-				private int dsr;
+				private int stepLineNumber;
 
 				protected internal IfcLabel.Ifc2x3 Location = null;
 
@@ -79,9 +79,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The listener set is null whenever there are no listeners, so this check
 					// stands in for an empty set.
-					if (this.dsq != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(this.dsq).iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this.dsr;
+					return this.stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -215,8 +215,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Drops listeners, the stored object list and all attributes. The step line
 					// number is kept.
-					this.dsq = null;
-					this.dsp = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.Location = null;
 					this.ItemReference = null;
 					this.Name = null;
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The exchange-file line has the form "#<number>=
 					// IFCEXTERNALLYDEFINEDTEXTFONT(location,reference,name);". For example, number
 					// 12 with no attributes set gives "#12= IFCEXTERNALLYDEFINEDTEXTFONT($,$,$);".
-					string text = new StringBuilder().append("#").append(this.dsr).append("= ").toString() + "IFCEXTERNALLYDEFINEDTEXTFONT(";
+					string text = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCEXTERNALLYDEFINEDTEXTFONT(";
 					if (this.Location != null)
 					{
 						// Each set attribute is written through its own getStepParameter(false)
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int e)
 				{
-					this.dsr = e;
+					this.stepLineNumber = e;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -343,19 +343,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other lines refer to this entity only by its number, for example "#12".
-					return new StringBuilder().append("#").append(this.dsr).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return this.dsp;
+					return this.objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList e)
 				{
-					this.dsp = e;
+					this.objectList = e;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -369,15 +369,15 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
 				{
-					bool flag = this.dsq == null;
+					bool flag = this.changeListeners == null;
 					if (flag)
 					{
 						// The set is created on first use with capacity 1 and load factor 1, since
 						// most objects have at most one listener. Adding the same listener twice
 						// has no effect.
-						this.dsq = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.dsq.add(ocl);
+					this.changeListeners.add(ocl);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -392,23 +392,23 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					bool flag = this.dsq != null;
+					bool flag = this.changeListeners != null;
 					if (flag)
 					{
 						// Once the last listener is removed the set is dropped back to null, which
 						// keeps the null-means-none rule that fireChangeEvent relies on.
-						this.dsq.remove(ocl);
-						bool flag2 = this.dsq.isEmpty();
+						this.changeListeners.remove(ocl);
+						bool flag2 = this.changeListeners.isEmpty();
 						if (flag2)
 						{
-							this.dsq = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.dsq = null;
+					this.changeListeners = null;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -507,12 +507,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcExternallyDefinedTextFont.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcExternalReference.Ifc4, IfcExternalReference, IfcLightDistributionDataSourceSelect.Ifc4, IfcLightDistributionDataSourceSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcExternallyDefinedTextFont, IfcTextFontSelect.Ifc4, IfcTextFontSelect
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList dss;
+				private ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet dst;
 
-				private int dsu;
+				private int stepLineNumber;
 
 				protected internal IfcURIReference.Ifc4 Location = null;
 
@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this.dsu;
+					return this.stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -682,7 +682,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Also clears the inverse relationship set. The step line number is kept.
 					this.dst = null;
-					this.dss = null;
+					this.objectList = null;
 					this.Location = null;
 					this.Identification = null;
 					this.Name = null;
@@ -806,7 +806,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same layout as the 2x3 line, with Identification in the second slot. For
 					// example, number 7 with only Name set gives "#7=
 					// IFCEXTERNALLYDEFINEDTEXTFONT($,$,<name>);".
-					string text = new StringBuilder().append("#").append(this.dsu).append("= ").toString() + "IFCEXTERNALLYDEFINEDTEXTFONT(";
+					string text = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCEXTERNALLYDEFINEDTEXTFONT(";
 					if (this.Location != null)
 					{
 						text = text + new StringBuilder().append(String.valueOf(((RootInterface)this.Location).getStepParameter(false))).append(",").toString();
@@ -837,7 +837,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int e)
 				{
-					this.dsu = e;
+					this.stepLineNumber = e;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -845,19 +845,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// A reference to this entity is just "#" followed by its number.
-					return new StringBuilder().append("#").append(this.dsu).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return this.dss;
+					return this.objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList e)
 				{
-					this.dss = e;
+					this.objectList = e;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]

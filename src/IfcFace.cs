@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcFace.Ifc2x3
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private java.util.ArrayList deps;
+				private java.util.ArrayList objectList;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFaceBound$Ifc2x3;>;")]
 				protected internal SET Bounds;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
@@ -56,8 +56,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
 				protected internal SET StyledByItem_Inverse;
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private java.util.HashSet ocls;
-				private int stepFileLinenumber;
+				private java.util.HashSet changeListeners;
+				private int stepLineNumber;
 
 				[LineNumberTable(new byte[] { 100, 136 }), MethodImpl(MethodImplOptions.NoInlining)]
 				public Instance()
@@ -67,9 +67,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 247, 136, 122, 39, 168 }), MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (ocls != null)
+					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = new java.util.ArrayList(ocls).iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return stepFileLinenumber;
+					return stepLineNumber;
 				}
 
 				[Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcFaceBound;>;)V")]
@@ -134,8 +134,8 @@ namespace com.solnero.ifctoolbox.ifc
 				// should not be used afterwards.
 				internal sealed override void reset()
 				{
-					ocls = null;
-					deps = null;
+					changeListeners = null;
+					objectList = null;
 					Bounds = null;
 					LayerAssignments_Inverse = null;
 					StyledByItem_Inverse = null;
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int linenumber)
 				{
-					stepFileLinenumber = linenumber;
+					stepLineNumber = linenumber;
 				}
 
 				[LineNumberTable(305), MethodImpl(MethodImplOptions.NoInlining)]
@@ -245,13 +245,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override java.util.ArrayList getStepParameters()
 				{
-					return deps;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(java.util.ArrayList deps)
 				{
-					this.deps = deps;
+					this.objectList = deps;
 				}
 
 				[LineNumberTable(new byte[] { 160, 216, 104, 113, 109 }), MethodImpl(MethodImplOptions.NoInlining)]
@@ -259,27 +259,27 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The set is created on first use with room for one entry, so faces that have
 					// no listeners keep it null.
-					if (ocls == null)
-						ocls = new java.util.HashSet(1, 1f);
-					ocls.add(ocl);
+					if (changeListeners == null)
+						changeListeners = new java.util.HashSet(1, 1f);
+					changeListeners.add(ocl);
 				}
 
 				[LineNumberTable(new byte[] { 160, 226, 136, 109, 109, 135 }), MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (ocls != null)
+					if (changeListeners != null)
 					{
-						ocls.remove(ocl);
+						changeListeners.remove(ocl);
 						// The set goes back to null once it is empty, which keeps the null check
 						// in fireChangeEvent the only cost when nobody listens.
-						if (ocls.isEmpty())
-							ocls = null;
+						if (changeListeners.isEmpty())
+							changeListeners = null;
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					ocls = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[] { 161, 1, 102, 104, 118 }), MethodImpl(MethodImplOptions.NoInlining)]
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcFace.Ifc4
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private java.util.ArrayList depz;
+				private java.util.ArrayList objectList;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFaceBound$Ifc4;>;")]
 				protected internal SET Bounds;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
@@ -440,8 +440,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTextureMap$Ifc4;>;")]
 				protected internal SET HasTextureMaps_Inverse;
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private java.util.HashSet ocpz;
-				private int stepFileLinenumber;
+				private java.util.HashSet changeListeners;
+				private int stepLineNumber;
 
 				[LineNumberTable(new byte[] { 161, 226, 136 }), MethodImpl(MethodImplOptions.NoInlining)]
 				public Instance()
@@ -453,9 +453,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 162, 188, 136, 122, 39, 168 }), MethodImpl(MethodImplOptions.NoInlining)]
 				virtual protected internal void fireChangeEvent()
 				{
-					if (ocpz != null)
+					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = new java.util.ArrayList(ocpz).iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
@@ -466,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return stepFileLinenumber;
+					return stepLineNumber;
 				}
 
 				[Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcFaceBound;>;)V")]
@@ -520,8 +520,8 @@ namespace com.solnero.ifctoolbox.ifc
 				// should not be used afterwards.
 				internal sealed override void reset()
 				{
-					ocpz = null;
-					depz = null;
+					changeListeners = null;
+					objectList = null;
 					Bounds = null;
 					LayerAssignment_Inverse = null;
 					StyledByItem_Inverse = null;
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int linenumber)
 				{
-					stepFileLinenumber = linenumber;
+					stepLineNumber = linenumber;
 				}
 
 				[LineNumberTable(758), MethodImpl(MethodImplOptions.NoInlining)]
@@ -650,13 +650,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override java.util.ArrayList getStepParameters()
 				{
-					return depz;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(java.util.ArrayList deps)
 				{
-					depz = deps;
+					objectList = deps;
 				}
 
 				[LineNumberTable(new byte[] {
@@ -666,9 +666,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The set is created on first use with room for one entry, so faces that have
 					// no listeners keep it null.
-					if (ocpz == null)
-						ocpz = new java.util.HashSet(1, 1f);
-					ocpz.add(ocl);
+					if (changeListeners == null)
+						changeListeners = new java.util.HashSet(1, 1f);
+					changeListeners.add(ocl);
 				}
 
 				[LineNumberTable(new byte[] {
@@ -676,19 +676,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (ocpz != null)
+					if (changeListeners != null)
 					{
-						ocpz.remove(ocl);
+						changeListeners.remove(ocl);
 						// The set goes back to null once it is empty, which keeps the null check
 						// in fireChangeEvent the only cost when nobody listens.
-						if (ocpz.isEmpty())
-							ocpz = null;
+						if (changeListeners.isEmpty())
+							changeListeners = null;
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					ocpz = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[] { 162, 198, 102, 104, 118 }), MethodImpl(MethodImplOptions.NoInlining)]

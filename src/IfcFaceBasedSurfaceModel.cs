@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// The line number is assigned through setStepLineNumber(int). It stays 0 until then, so the output
 				// starts "#0=".
-				private int __ifcModelLineNumber;
+				private int stepLineNumber;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet objectChangeListeners;
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return __ifcModelLineNumber;
+					return stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds the exchange-file line as "#<line number>=
 					// IFCFACEBASEDSURFACEMODEL(<faces>);". With line number 12 and no face set,
 					// the result is "#12= IFCFACEBASEDSURFACEMODEL($);".
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(__ifcModelLineNumber).append("= ").toString()), "IFCFACEBASEDSURFACEMODEL(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCFACEBASEDSURFACEMODEL(");
 					// A null face set is written as "$", the exchange-file mark for an unset
 					// attribute. An empty but non-null set goes through getStepParameter instead.
 					if (FbsmFaces != null)
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal override sealed void @setStepLineNumber(int ifcModelLineNumber)
 				{
-					__ifcModelLineNumber = ifcModelLineNumber;
+					stepLineNumber = ifcModelLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Other lines refer to this entity only by "#" and its line number, so line 12
 					// is written as "#12". The flag is not used here.
-					return new StringBuilder().append("#").append(__ifcModelLineNumber).toString();
+					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -693,7 +693,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcConnectedFaceSet$Ifc4;>;")]
 				protected internal SET FbsmFaces;
 
-				private int __ifcModelLineNumber;
+				private int stepLineNumber;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet objectChangeListeners;
@@ -740,7 +740,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return __ifcModelLineNumber;
+					return stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -941,7 +941,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same layout as in the Ifc2x3 variant. With line number 7 and no face set,
 					// this yields "#7= IFCFACEBASEDSURFACEMODEL($);".
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(__ifcModelLineNumber).append("= ").toString()), "IFCFACEBASEDSURFACEMODEL(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCFACEBASEDSURFACEMODEL(");
 					if (FbsmFaces != null)
 					{
 						text = String.instancehelper_concat(text, new StringBuilder().append(((RootInterface)FbsmFaces).getStepParameter(false)).toString());
@@ -955,7 +955,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal override sealed void @setStepLineNumber(int ifcModelLineNumber)
 				{
-					__ifcModelLineNumber = ifcModelLineNumber;
+					stepLineNumber = ifcModelLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -964,7 +964,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Written as a reference, "#" plus the line number, for example "#7". The flag
 					// is ignored.
-					return new StringBuilder().append("#").append(__ifcModelLineNumber).toString();
+					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]

@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Holds whatever list setStepParameters(ArrayList) stores and hands it back unchanged from getStepParameters().
                 // This class never reads its contents. reset() clears it.
                 [global::IKVM.Attributes.SignatureAttribute(@"Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private global::java.util.ArrayList seterArgList;
+                private global::java.util.ArrayList objectList;
                 
                 // Created lazily by addObjectChangeListener and set back to null when the last
                 // listener is removed. Null therefore means "no listeners", and every reader must
@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // back-references. The step number is kept.
                 internal sealed override void reset() {
                     changeListeners = null;
-                    seterArgList = null;
+                    objectList = null;
                     Bound = null;
                     Orientation = null;
                     LayerAssignments_Inverse = null;
@@ -338,12 +338,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal sealed override global::java.util.ArrayList getStepParameters() {
-                    return seterArgList;
+                    return objectList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal sealed override void setStepParameters(global::java.util.ArrayList e) {
-                    seterArgList = e;
+                    objectList = e;
                 }
                 
                 // The set starts with capacity 1 and load factor 1.0. HashSet ignores a listener
@@ -505,7 +505,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcFaceOuterBound.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcFaceBound.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcFaceBound, global::com.solnero.ifctoolbox.ifc.IfcTopologicalRepresentationItem.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcLayeredItem, global::com.solnero.ifctoolbox.ifc.IfcRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcTopologicalRepresentationItem, global::com.solnero.ifctoolbox.ifc.IfcFaceOuterBound {
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private global::java.util.ArrayList seterArgList;
+                private global::java.util.ArrayList objectList;
                 
                 // Null means no listeners. The set is created on first add and dropped when it
                 // becomes empty.
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Clears all references but keeps the step number.
                 internal sealed override void reset() {
                     changeListeners = null;
-                    seterArgList = null;
+                    objectList = null;
                     Bound = null;
                     Orientation = null;
                     LayerAssignment_Inverse = null;
@@ -775,12 +775,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal sealed override global::java.util.ArrayList getStepParameters() {
-                    return seterArgList;
+                    return objectList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute(@"(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal sealed override void setStepParameters(global::java.util.ArrayList e) {
-                    seterArgList = e;
+                    objectList = e;
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 				IfcSurfaceOrFaceSurface.Ifc2x3, IfcSurfaceOrFaceSurface
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList child_changeset;
+				private ArrayList objectList;
 
 				// Kept null while there are no listeners, so firing an event costs only a null
 				// check.
@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Number of this entity in the exchange file. It stays 0 until
 				// setStepLineNumber assigns one, and getStepLine and getStepParameter print it
 				// as is.
-				private int stepline;
+				private int stepLineNumber;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFaceBound$Ifc2x3;>;")]
 				protected internal SET Bounds;
@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return stepline;
+					return stepLineNumber;
 				}
 
 				[LineNumberTable(new byte[]
@@ -515,9 +515,9 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, without notifying anyone. The
-					// stepline number is kept.
+					// stepLineNumber number is kept.
 					change_listeners = null;
-					child_changeset = null;
+					objectList = null;
 					Bounds = (SET)null;
 					FaceSurface = (IfcSurface.Ifc2x3)null;
 					SameSense = (BOOLEAN)null;
@@ -654,7 +654,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Writes one exchange-file record. With stepline 12 and nothing set, the result is
+				// Writes one exchange-file record. With stepLineNumber 12 and nothing set, the result is
 				// "#12= IFCFACESURFACE($,$,$);".
 				[LineNumberTable(new byte[]
 				{
@@ -680,7 +680,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = new StringBuilder().append("#").append(stepline).append("= ").toString() + "IFCFACESURFACE(";
+					string text = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCFACESURFACE(";
 					checked
 					{
 						bool flag = Bounds != (SET)null;
@@ -710,28 +710,28 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int value)
 				{
-					stepline = value;
+					stepLineNumber = value;
 				}
 
-				// Always the reference "#stepline", whatever b is. With stepline 12 it returns
+				// Always the reference "#stepLineNumber", whatever b is. With stepLineNumber 12 it returns
 				// "#12".
 				[LineNumberTable(338)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b)
 				{
-					return new StringBuilder().append("#").append(stepline).toString();
+					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return child_changeset;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList value)
 				{
-					child_changeset = value;
+					objectList = value;
 				}
 
 				[LineNumberTable(new byte[]
@@ -789,7 +789,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Deep-copies the bounds set, the surface and the sense into a fresh instance. The
-				// copy has stepline 0, no listeners and no back-references. Its setters run before
+				// copy has stepLineNumber 0, no listeners and no back-references. Its setters run before
 				// any listener exists, so cloning raises no events.
 				[LineNumberTable(new byte[]
 				{
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// With stepline 12 this returns "IfcFaceSurface(#12)".
+				// With stepLineNumber 12 this returns "IfcFaceSurface(#12)".
 				[LineNumberTable(416)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string toString()
@@ -879,14 +879,14 @@ namespace com.solnero.ifctoolbox.ifc
 				IfcSurfaceOrFaceSurface.Ifc4, IfcSurfaceOrFaceSurface
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList child_changeset;
+				private ArrayList objectList;
 
 				// Kept null while there are no listeners, so firing an event costs only a null
 				// check.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet change_listeners;
 
-				private int stepline;
+				private int stepLineNumber;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFaceBound$Ifc4;>;")]
 				protected internal SET Bounds;
@@ -955,7 +955,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return stepline;
+					return stepLineNumber;
 				}
 
 				[LineNumberTable(new byte[]
@@ -1322,9 +1322,9 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, without notifying anyone. The
-					// stepline number is kept.
+					// stepLineNumber number is kept.
 					change_listeners = null;
-					child_changeset = null;
+					objectList = null;
 					Bounds = (SET)null;
 					FaceSurface = (IfcSurface.Ifc4)null;
 					SameSense = (BOOLEAN)null;
@@ -1489,7 +1489,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// With stepline 12 and nothing set, the result is "#12= IFCFACESURFACE($,$,$);".
+				// With stepLineNumber 12 and nothing set, the result is "#12= IFCFACESURFACE($,$,$);".
 				[LineNumberTable(new byte[]
 				{
 					162,
@@ -1514,7 +1514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = new StringBuilder().append("#").append(stepline).append("= ").toString() + "IFCFACESURFACE(";
+					string text = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCFACESURFACE(";
 					checked
 					{
 						bool flag = Bounds != (SET)null;
@@ -1541,27 +1541,27 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int value)
 				{
-					stepline = value;
+					stepLineNumber = value;
 				}
 
-				// Always "#stepline", whatever b is.
+				// Always "#stepLineNumber", whatever b is.
 				[LineNumberTable(845)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b)
 				{
-					return new StringBuilder().append("#").append(stepline).toString();
+					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return child_changeset;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList value)
 				{
-					child_changeset = value;
+					objectList = value;
 				}
 
 				[LineNumberTable(new byte[]
@@ -1618,7 +1618,7 @@ namespace com.solnero.ifctoolbox.ifc
 					change_listeners = null;
 				}
 
-				// Deep copy with stepline 0, no listeners and no back-references. Cloning raises
+				// Deep copy with stepLineNumber 0, no listeners and no back-references. Cloning raises
 				// no events.
 				[LineNumberTable(new byte[]
 				{

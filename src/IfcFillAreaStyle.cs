@@ -72,9 +72,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList _handleMap;
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet _objectchangelistener;
+				private global::java.util.HashSet changeListeners;
 				
-				private int _stepline;
+				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFillStyleSelect$Ifc2x3;>;")]
@@ -93,8 +93,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // Listeners are null until one is added and return to null once the last is
 				    // removed. Each one receives this object.
-				    if (this._objectchangelistener != null) {
-				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this._objectchangelistener).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
+				    if (this.changeListeners != null) {
+				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this.changeListeners).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
 				localObjectChangeListener.ifcModelObjectChange(this);
 				      }
 				    }
@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-				    return this._stepline;
+				    return this.stepLineNumber;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcFillStyleSelect;>;)V")]
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // Every reference is released, including listeners and the handle map, so the
 				    // object should not be written or used after this.
-				    this._objectchangelistener = null;this._handleMap = null;this.Name = null;this.FillStyles = null;
+				    this.changeListeners = null;this._handleMap = null;this.Name = null;this.FillStyles = null;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(227)]
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    // ModelorDraughting slot. With line 12 and nothing set the result is "#12=
 				    // IFCFILLAREASTYLE($,$);". Attribute order here must match setParameterList and
 				    // getParameterClasses.
-				    string str = new StringBuilder().Append("#").Append(this._stepline).Append("= ").ToString() + "IFCFILLAREASTYLE(";
+				    string str = new StringBuilder().Append("#").Append(this.stepLineNumber).Append("= ").ToString() + "IFCFILLAREASTYLE(";
 				    if (this.Name != null) str = str + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)) + ","; else
 				      str = str + "$,";
 				    // FillStyles is the last Ifc2x3 attribute, so no comma follows it. It is
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				sealed internal override void setStepLineNumber(int stepLine)
 				{
-				    this._stepline = stepLine;
+				    this.stepLineNumber = stepLine;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(308)]
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // Other records refer to this entity by its "#n" line number. The flag is
 				    // ignored.
-				    return new StringBuilder().Append("#").Append(this._stepline).ToString();
+				    return new StringBuilder().Append("#").Append(this.stepLineNumber).ToString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    // The listener set is created on first use with capacity 1 and load factor
 				    // 1.0, since most objects have few or no listeners. Adding the same listener
 				    // twice keeps one entry.
-				    if (this._objectchangelistener == null) { this._objectchangelistener = new global::java.util.HashSet(1, 1.0F); }this._objectchangelistener.add(ocl);
+				    if (this.changeListeners == null) { this.changeListeners = new global::java.util.HashSet(1, 1.0F); }this.changeListeners.add(ocl);
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 229, 136, 109, 109, 135})]
@@ -281,12 +281,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // The set is dropped when its last listener goes, so fireChangeEvent's null
 				    // check skips iteration entirely.
-				    if (this._objectchangelistener != null) { this._objectchangelistener.remove(ocl);if (this._objectchangelistener.isEmpty()) this._objectchangelistener = null; }
+				    if (this.changeListeners != null) { this.changeListeners.remove(ocl);if (this.changeListeners.isEmpty()) this.changeListeners = null; }
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-				    this._objectchangelistener = null;
+				    this.changeListeners = null;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, 4, 102, 104, 118, 104, 118})]
@@ -423,9 +423,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList _handleMap;
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet _objectchangelistener;
+				private global::java.util.HashSet changeListeners;
 				
-				private int _stepline;
+				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFillStyleSelect$Ifc4;>;")]
@@ -445,8 +445,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 				    // When no listener was ever added, or all were removed, nothing is iterated.
-				    if (this._objectchangelistener != null) {
-				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this._objectchangelistener).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
+				    if (this.changeListeners != null) {
+				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this.changeListeners).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
 				localObjectChangeListener.ifcModelObjectChange(this);
 				      }
 				    }
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-				    return this._stepline;
+				    return this.stepLineNumber;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcFillStyleSelect;>;)V")]
@@ -533,7 +533,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed internal override void reset()
 				{
 				    // This releases all references, including ModelorDraughting.
-				    this._objectchangelistener = null;this._handleMap = null;this.Name = null;this.FillStyles = null;this.ModelorDraughting = null;
+				    this.changeListeners = null;this._handleMap = null;this.Name = null;this.FillStyles = null;this.ModelorDraughting = null;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(688)]
@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    // the last. An unset attribute is written as "$", so with line 12 and nothing
 				    // set the result is "#12= IFCFILLAREASTYLE($,$,$);". Attribute order here must
 				    // match setParameterList and getParameterClasses.
-				    string str = new StringBuilder().Append("#").Append(this._stepline).Append("= ").ToString() + "IFCFILLAREASTYLE(";
+				    string str = new StringBuilder().Append("#").Append(this.stepLineNumber).Append("= ").ToString() + "IFCFILLAREASTYLE(";
 				    if (this.Name != null) str = str + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)) + ","; else
 				      str = str + "$,";
 				    // In Ifc4 a comma follows FillStyles because ModelorDraughting comes after it.
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				sealed internal override void setStepLineNumber(int stepLine)
 				{
-				    this._stepline = stepLine;
+				    this.stepLineNumber = stepLine;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(774)]
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 				    // Only the "#n" reference is returned, whatever the flag.
-				    return new StringBuilder().Append("#").Append(this._stepline).ToString();
+				    return new StringBuilder().Append("#").Append(this.stepLineNumber).ToString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // The set is created lazily and sized for a single listener. Duplicate
 				    // listeners are stored once.
-				    if (this._objectchangelistener == null) { this._objectchangelistener = new global::java.util.HashSet(1, 1.0F); }this._objectchangelistener.add(ocl);
+				    if (this.changeListeners == null) { this.changeListeners = new global::java.util.HashSet(1, 1.0F); }this.changeListeners.add(ocl);
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 183, 136, 109, 109, 135})]
@@ -635,12 +635,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // An empty listener set is replaced by null, which brings the object back to
 				    // its initial no-listener state.
-				    if (this._objectchangelistener != null) { this._objectchangelistener.remove(ocl);if (this._objectchangelistener.isEmpty()) this._objectchangelistener = null; }
+				    if (this.changeListeners != null) { this.changeListeners.remove(ocl);if (this.changeListeners.isEmpty()) this.changeListeners = null; }
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-				    this._objectchangelistener = null;
+				    this.changeListeners = null;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 214, 102, 104, 118, 104, 118, 104, 118})]

@@ -47,10 +47,10 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcFillAreaStyleTiles.Ifc2x3, ClassInterface_Ifc2x3, IfcFillAreaStyleTiles, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFillStyleSelect.Ifc2x3, IfcFillStyleSelect, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private ArrayList dxk;
+                private ArrayList objectList;
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private HashSet dxl;
-                private int dxm;
+                private HashSet changeListeners;
+                private int stepLineNumber;
                 protected internal IfcOneDirectionRepeatFactor.Ifc2x3 TilingPattern;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFillAreaStyleTileShapeSelect$Ifc2x3;>;")]
                 protected internal SET Tiles;
@@ -70,9 +70,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The set is null while no listener is registered, so an unobserved instance
                     // pays nothing here.
-                    if (this.dxl != null)
+                    if (this.changeListeners != null)
                     {
-                        Iterator iterator = new ArrayList(this.dxl).iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.dxm;
+                    return this.stepLineNumber;
                 }
 
                 public virtual IfcPositiveRatioMeasure.Ifc2x3 getTilingScale()
@@ -169,8 +169,8 @@ namespace com.solnero.ifctoolbox.ifc
                 // listener is added again.
                 internal override sealed void reset()
                 {
-                    this.dxl = null;
-                    this.dxk = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.TilingPattern = null;
                     this.Tiles = null;
                     this.TilingScale = null;
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // to 0 until assigned.
                 internal override sealed void setStepLineNumber(int e)
                 {
-                    this.dxm = e;
+                    this.stepLineNumber = e;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 0xa7, 0x7f, 11, 140, 0x68, 0x9f, 15, 140, 0x68, 0x9f, 15, 140, 0x68, 0x9f, 5, 
@@ -274,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // The line starts with "#", the number set through setStepLineNumber(int) and "= ". An
                     // instance numbered 12 with every attribute null writes "#12=
                     // IFCFILLAREASTYLETILES($,$,$);".
-                    string str = "#" + this.dxm + "= " + "IFCFILLAREASTYLETILES(";
+                    string str = "#" + this.stepLineNumber + "= " + "IFCFILLAREASTYLETILES(";
                     // Each null attribute is written as "$", so the line always holds three
                     // comma-separated parameters in the order pattern, tiles, scale.
                     if (this.TilingPattern != null)
@@ -313,19 +313,19 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Other entities refer to this one only as "#" plus its line number, so the
                     // flag is not used here. Number 12 gives "#12".
-                    return ("#" + this.dxm);
+                    return ("#" + this.stepLineNumber);
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal override sealed ArrayList getStepParameters()
                 {
-                    return this.dxk;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal override sealed void setStepParameters(ArrayList e)
                 {
-                    this.dxk = e;
+                    this.objectList = e;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 0xea, 0x68, 0x71, 0x6d })]
@@ -333,33 +333,33 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The set is created on the first listener. With capacity 1 and load factor
                     // 1.0, one listener fits without resizing.
-                    if (this.dxl == null)
+                    if (this.changeListeners == null)
                     {
-                        this.dxl = new HashSet(1, 1.0f);
+                        this.changeListeners = new HashSet(1, 1.0f);
                     }
                     // A HashSet ignores a listener that is already registered, so it is called
                     // once per event.
-                    this.dxl.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
 
                 [LineNumberTable(new byte[] { 160, 0xf4, 0x88, 0x6d, 0x6d, 0x87 }), MethodImpl(MethodImplOptions.NoInlining)]
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this.dxl != null)
+                    if (this.changeListeners != null)
                     {
-                        this.dxl.remove(ocl);
+                        this.changeListeners.remove(ocl);
                         // The set is dropped once it is empty, which keeps the null fast path in
                         // fireChangeEvent.
-                        if (this.dxl.isEmpty())
+                        if (this.changeListeners.isEmpty())
                         {
-                            this.dxl = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.dxl = null;
+                    this.changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[] { 0xa1, 0x13, 0x66, 0x68, 0x76, 0x68, 0x76, 0x68, 0x76 }), MethodImpl(MethodImplOptions.NoInlining)]
@@ -534,10 +534,10 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcFillAreaStyleTiles.Ifc4, ClassInterface_Ifc4, IfcFillAreaStyleTiles, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFillStyleSelect.Ifc4, IfcFillStyleSelect, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private ArrayList dxn;
+                private ArrayList objectList;
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private HashSet dxo;
-                private int dxp;
+                private HashSet changeListeners;
+                private int stepLineNumber;
                 [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcVector$Ifc4;>;")]
                 protected internal LIST TilingPattern;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
@@ -558,9 +558,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The listeners are iterated over a copy, so a listener may add or remove
                     // listeners during the callback.
-                    if (this.dxo != null)
+                    if (this.changeListeners != null)
                     {
-                        Iterator iterator = new ArrayList(this.dxo).iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.dxp;
+                    return this.stepLineNumber;
                 }
 
                 public virtual IfcPositiveRatioMeasure.Ifc4 getTilingScale()
@@ -657,8 +657,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 internal override sealed void reset()
                 {
-                    this.dxo = null;
-                    this.dxn = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.TilingPattern = null;
                     this.Tiles = null;
                     this.TilingScale = null;
@@ -740,7 +740,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The output format is the same as in the other version: "$" marks null, and
                     // there is no comma after the scale.
-                    string str = "#" + this.dxp + "= " + "IFCFILLAREASTYLETILES(";
+                    string str = "#" + this.stepLineNumber + "= " + "IFCFILLAREASTYLETILES(";
                     if (this.TilingPattern != null)
                     {
                         str = str + ((RootInterface) this.TilingPattern).getStepParameter(false) + ",";
@@ -772,25 +772,25 @@ namespace com.solnero.ifctoolbox.ifc
 
                 internal override sealed void setStepLineNumber(int e)
                 {
-                    this.dxp = e;
+                    this.stepLineNumber = e;
                 }
 
                 [LineNumberTable(0x387), MethodImpl(MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool b)
                 {
-                    return ("#" + this.dxp);
+                    return ("#" + this.stepLineNumber);
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal override sealed ArrayList getStepParameters()
                 {
-                    return this.dxn;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal override sealed void setStepParameters(ArrayList e)
                 {
-                    this.dxn = e;
+                    this.objectList = e;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0xa3, 0x2e, 0x68, 0x71, 0x6d })]
@@ -798,29 +798,29 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The set is created lazily with room for one listener. It is dropped again
                     // when the last one is removed.
-                    if (this.dxo == null)
+                    if (this.changeListeners == null)
                     {
-                        this.dxo = new HashSet(1, 1f);
+                        this.changeListeners = new HashSet(1, 1f);
                     }
-                    this.dxo.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
 
                 [LineNumberTable(new byte[] { 0xa3, 0x38, 0x88, 0x6d, 0x6d, 0x87 }), MethodImpl(MethodImplOptions.NoInlining)]
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this.dxo != null)
+                    if (this.changeListeners != null)
                     {
-                        this.dxo.remove(ocl);
-                        if (this.dxo.isEmpty())
+                        this.changeListeners.remove(ocl);
+                        if (this.changeListeners.isEmpty())
                         {
-                            this.dxo = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.dxo = null;
+                    this.changeListeners = null;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0xa3, 0x57, 0x66, 0x68, 0x76, 0x68, 0x76, 0x68, 0x76 })]

@@ -24,7 +24,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// Stays 0 until setStepLineNumber assigns a number.
 				/// </summary>
-				private int m_stepLineNumber;
+				private int stepLineNumber;
 				protected internal com.solnero.step.core.BOOLEAN RepeatS;
 				protected internal com.solnero.step.core.BOOLEAN RepeatT;
 				protected internal IfcCartesianTransformationOperator2D.Ifc2x3 TextureTransform;
@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				public override int getStepLineNumber() {
-					return this.m_stepLineNumber;
+					return this.stepLineNumber;
 				}
 
 				public virtual IfcCartesianTransformationOperator2D.Ifc2x3 getTextureTransform() {
@@ -168,7 +168,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					// A null attribute is written as "$". Every attribute but the last is followed
 					// by a comma. For example, line number 12 with all attributes null gives "#12=
 					// IFCIMAGETEXTURE($,$,$,$,$);".
-					string s = new StringBuilder().append("#").append(this.m_stepLineNumber).append("= ").toString() + "IFCIMAGETEXTURE(";
+					string s = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCIMAGETEXTURE(";
 					if (RepeatS != null) {
 						s = s + new StringBuilder().append(this.RepeatS.getStepParameter(false)).append(",").toString();
 					}
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				internal sealed override void setStepLineNumber(int number) {
-					this.m_stepLineNumber = number;
+					this.stepLineNumber = number;
 				}
 
 				/// <summary>
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// line number, so the number must be set before writing.
 				/// </summary>
 				public override string getStepParameter(bool b) {
-					return new StringBuilder().append("#").append(this.m_stepLineNumber).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				internal sealed override ArrayList getStepParameters() {
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			public class Instance : InternalAccessClass, IfcImageTexture.Ifc4 {
 				private ArrayList m_references;
 				private HashSet m_listeners;
-				private int m_stepLineNumber;
+				private int stepLineNumber;
 				protected internal com.solnero.step.core.BOOLEAN RepeatS;
 				protected internal com.solnero.step.core.BOOLEAN RepeatT;
 				protected internal IfcIdentifier.Ifc4 Mode;
@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				public override int getStepLineNumber() {
-					return this.m_stepLineNumber;
+					return this.stepLineNumber;
 				}
 
 				public virtual IfcCartesianTransformationOperator2D.Ifc4 getTextureTransform() {
@@ -493,7 +493,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				public override string getStepLine() {
 					// Same layout with six attributes. For example, line number 7 with all
 					// attributes null gives "#7= IFCIMAGETEXTURE($,$,$,$,$,$);".
-					string s = new StringBuilder().append("#").append(this.m_stepLineNumber).append("= ").toString() + "IFCIMAGETEXTURE(";
+					string s = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCIMAGETEXTURE(";
 					if (RepeatS != null) {
 						s = s + new StringBuilder().append(this.RepeatS.getStepParameter(false)).append(",").toString();
 					}
@@ -534,11 +534,11 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				internal sealed override void setStepLineNumber(int number) {
-					this.m_stepLineNumber = number;
+					this.stepLineNumber = number;
 				}
 
 				public override string getStepParameter(bool b) {
-					return new StringBuilder().append("#").append(this.m_stepLineNumber).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				internal sealed override ArrayList getStepParameters() {

@@ -53,10 +53,10 @@ namespace com.solnero.ifctoolbox.ifc {
             public class Instance
                 : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcIndexedColourMap.Ifc4 {
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private global::java.util.ArrayList enn;
+                private global::java.util.ArrayList objectList;
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private global::java.util.HashSet eno;
-                private int enp;
+                private global::java.util.HashSet changeListeners;
+                private int stepLineNumber;
                 internal protected global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet.Ifc4 MappedTo;
                 internal protected global::com.solnero.ifctoolbox.ifc.IfcSurfaceStyleShading.Ifc4 Overrides;
                 internal protected global::com.solnero.ifctoolbox.ifc.IfcColourRgbList.Ifc4 Colours;
@@ -92,8 +92,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.LineNumberTable(new byte[] {
                         161, 99, 136, 122, 39, 168})]
                 internal protected virtual void fireChangeEvent() {
-                    if (this.eno != null) {
-                        global::java.util.Iterator f = new global::java.util.ArrayList(this.eno).iterator();
+                    if (this.changeListeners != null) {
+                        global::java.util.Iterator f = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (f.hasNext())
                             ((global::com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                     }
@@ -108,7 +108,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return this.Overrides;
                 }
                 public override int getStepLineNumber() {
-                    return this.enp;
+                    return this.stepLineNumber;
                 }
                 // Null unsets the attribute. Otherwise checkType validates that every element is
                 // an INTEGER, and its result is what gets stored.
@@ -229,12 +229,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ColourIndex = (global::com.solnero.step.core.LIST)(object)f.@get(3);
                     this.e();
                 }
-                // Resets the object for reuse or release. Listeners, the enn list and all
+                // Resets the object for reuse or release. Listeners, the objectList list and all
                 // attributes are dropped. The step line number is left unchanged, and MappedTo's
                 // HasColours is not updated.
                 internal sealed override void reset() {
-                    this.eno = (global::java.util.HashSet)null;
-                    this.enn = (global::java.util.ArrayList)null;
+                    this.changeListeners = (global::java.util.HashSet)null;
+                    this.objectList = (global::java.util.ArrayList)null;
                     this.MappedTo = (global::com.solnero.ifctoolbox.ifc.IfcTessellatedFaceSet.Ifc4)null;
                     this.Overrides = (global::com.solnero.ifctoolbox.ifc.IfcSurfaceStyleShading.Ifc4)null;
                     this.Colours = (global::com.solnero.ifctoolbox.ifc.IfcColourRgbList.Ifc4)null;
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         159, 15, 140, 104, 159, 15, 140, 104, 159, 5,
                         108, 108})]
                 public override string getStepLine() {
-                    string f1 = "#" + this.enp + "= " + "IFCINDEXEDCOLOURMAP(";
+                    string f1 = "#" + this.stepLineNumber + "= " + "IFCINDEXEDCOLOURMAP(";
                     if (this.MappedTo != null)
                         f1 = f1 + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.MappedTo).getStepParameter(false)) + ",";
                     else
@@ -306,22 +306,22 @@ namespace com.solnero.ifctoolbox.ifc {
                     return f1 + ");";
                 }
                 internal sealed override void setStepLineNumber(int f) {
-                    this.enp = f;
+                    this.stepLineNumber = f;
                 }
                 // Always writes a reference of the form #n to this entity's line number. The flag
                 // argument is ignored, so a line number of 12 gives "#12".
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTable((ushort)413)]
                 public override string getStepParameter(bool b) {
-                    return new global::java.lang.StringBuilder().append((char)35).append(this.enp).toString();
+                    return new global::java.lang.StringBuilder().append((char)35).append(this.stepLineNumber).toString();
                 }
                 [IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal sealed override global::java.util.ArrayList getStepParameters() {
-                    return this.enn;
+                    return this.objectList;
                 }
                 [IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal sealed override void setStepParameters(global::java.util.ArrayList f) {
-                    this.enn = f;
+                    this.objectList = f;
                 }
                 // The listener set is created on first use with a capacity of 1, since most
                 // objects have at most one listener. Because it is a HashSet, adding the same
@@ -330,9 +330,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.LineNumberTable(new byte[] {
                         161, 68, 104, 113, 109})]
                 public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl) {
-                    if (this.eno == null)
-                        this.eno = new global::java.util.HashSet(1, 1f);
-                    this.eno.@add((object)ocl);
+                    if (this.changeListeners == null)
+                        this.changeListeners = new global::java.util.HashSet(1, 1f);
+                    this.changeListeners.@add((object)ocl);
                 }
                 // Once the last listener is removed, the set is released back to null, so
                 // fireChangeEvent can test for null alone.
@@ -340,14 +340,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.LineNumberTable(new byte[] {
                         161, 78, 136, 109, 109, 135})]
                 public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl) {
-                    if (this.eno != null) {
-                        this.eno.@remove((object)ocl);
-                        if (this.eno.isEmpty())
-                            this.eno = (global::java.util.HashSet)null;
+                    if (this.changeListeners != null) {
+                        this.changeListeners.@remove((object)ocl);
+                        if (this.changeListeners.isEmpty())
+                            this.changeListeners = (global::java.util.HashSet)null;
                     }
                 }
                 public override void removeAllObjectChangeListeners() {
-                    this.eno = (global::java.util.HashSet)null;
+                    this.changeListeners = (global::java.util.HashSet)null;
                 }
                 // Deep copy. Each attribute that is present is cloned and set through the setters.
                 // The clone's MappedTo is therefore a new face set, and the clone registers in

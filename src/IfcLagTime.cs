@@ -48,10 +48,10 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcLagTime.Ifc4, IfcSchedulingTime.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcLagTime, IfcSchedulingTime
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList esd;
+				private ArrayList objectList;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet ese;
-				private int esf;
+				private HashSet changeListeners;
+				private int stepLineNumber;
 				protected internal IfcLabel.Ifc4 Name;
 				protected internal IfcLabel.Ifc4 UserDefinedDataOrigin;
 				protected internal IfcTimeOrRatioSelect.Ifc4 LagValue;
@@ -64,9 +64,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.ese != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(this.ese).iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				public override int getStepLineNumber()
 				{
-					return this.esf;
+					return this.stepLineNumber;
 				}
 				public virtual IfcLabel.Ifc4 getUserDefinedDataOrigin()
 				{
@@ -165,8 +165,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				internal override void reset()
 				{
-					this.ese = null;
-					this.esd = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.Name = null;
 					this.DataOrigin = null;
 					this.UserDefinedDataOrigin = null;
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.esf).append("= ").toString()), "IFCLAGTIME(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCLAGTIME(");
 					if (this.Name != null)
 					{
 						text = String.instancehelper_concat(text, new StringBuilder().append(((com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)).append(",").toString());
@@ -264,47 +264,47 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				internal override void setStepLineNumber(int e)
 				{
-					this.esf = e;
+					this.stepLineNumber = e;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(333)]
 				public override string getStepParameter(bool b)
 				{
-					return new StringBuilder().append("#").append(this.esf).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				[return: Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal override ArrayList getStepParameters()
 				{
-					return this.esd;
+					return this.objectList;
 				}
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal override void setStepParameters(ArrayList e)
 				{
-					this.esd = e;
+					this.objectList = e;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.ese == null)
+					if (this.changeListeners == null)
 					{
-						this.ese = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.ese.add(ocl);
+					this.changeListeners.add(ocl);
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.ese != null)
+					if (this.changeListeners != null)
 					{
-						this.ese.remove(ocl);
-						if (this.ese.isEmpty())
+						this.changeListeners.remove(ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this.ese = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 				public override void removeAllObjectChangeListeners()
 				{
-					this.ese = null;
+					this.changeListeners = null;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override object clone()

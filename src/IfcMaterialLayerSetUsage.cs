@@ -68,12 +68,12 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcMaterialLayerSetUsage.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcMaterialLayerSetUsage, IfcMaterialSelect.Ifc2x3, IfcMaterialSelect
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList fbj;
+                private java.util.ArrayList objectList;
 
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet fbk;
+                private java.util.HashSet changeListeners;
 
-                private int fbl;
+                private int stepLineNumber;
 
                 protected internal IfcMaterialLayerSet.Ifc2x3 ForLayerSet;
 
@@ -91,8 +91,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent() {
                     // The listener set is null until the first listener is added and again after
                     // the last is removed, so a null check replaces an empty-set walk.
-                    if (this.fbk != null) {
-                        java.util.Iterator obj = new java.util.ArrayList(this.fbk).iterator();
+                    if (this.changeListeners != null) {
+                        java.util.Iterator obj = new java.util.ArrayList(this.changeListeners).iterator();
                         while (obj.hasNext()) {
                             ((ObjectChangeListener)obj.next()).ifcModelObjectChange(this);
                         }
@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 public override int getStepLineNumber() {
-                    return this.fbl;
+                    return this.stepLineNumber;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -198,8 +198,8 @@ namespace com.solnero.ifctoolbox.ifc
                 // Clears every field, including listeners and the parameter list; the line number
                 // is kept.
                 internal sealed override void reset() {
-                    this.fbk = null;
-                    this.fbj = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.ForLayerSet = null;
                     this.LayerSetDirection = null;
                     this.DirectionSense = null;
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // IFCMATERIALLAYERSETUSAGE($,$,$,$);" when the line number is 12 and no
                     // attribute is set. The attributes go out in the same order as getParameterTypes() and getParameterClasses()
                     // list them, and each null attribute is written as "$".
-                    java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(fbl).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
+                    java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
                     // Other entities are written by calling getStepParameter(false) on them, so
                     // they appear in their own parameter form (for this class, "#" followed by its
                     // line number), not as full records.
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Sets the number that getStepLine, getStepParameter and toString all print after
                 // "#".
                 internal sealed override void setStepLineNumber(int lineNumber) {
-                    this.fbl = lineNumber;
+                    this.stepLineNumber = lineNumber;
                 }
 
                 [LineNumberTable(332)]
@@ -295,30 +295,30 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b) {
                     // The flag is ignored; the parameter form is always "#" and the line number,
                     // for example "#12".
-                    return new java.lang.StringBuilder("#").append(this.fbl).toString();
+                    return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal sealed override java.util.ArrayList getStepParameters() {
-                    return this.fbj;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal sealed override void setStepParameters(java.util.ArrayList list) {
-                    this.fbj = list;
+                    this.objectList = list;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 243, 104, 113, 109 })]
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
-                    if (fbk == null)
+                    if (changeListeners == null)
                     {
                         // Initial capacity 1 with load factor 1 keeps a single listener cheap; the
                         // set grows on the second distinct add. Adding the same listener twice
                         // keeps one entry, so it is notified once.
-                        fbk = new java.util.HashSet(1, 1f);
+                        changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    fbk.add((object)ocl);
+                    changeListeners.add((object)ocl);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -329,19 +329,19 @@ namespace com.solnero.ifctoolbox.ifc
                 // Removing from a null set does nothing. Once the last listener goes, the set is
                 // dropped so that fireChangeEvent and addObjectChangeListener go back to the null
                 // state.
-                if ((fbk != null))
+                if ((changeListeners != null))
                 {
-                    fbk.remove((object)ocl);
-                    if (fbk.isEmpty())
+                    changeListeners.remove((object)ocl);
+                    if (changeListeners.isEmpty())
                     {
-                        fbk = null;
+                        changeListeners = null;
                     }
                 }
             }
 
                 // Dropping the set is enough; fireChangeEvent then notifies no one.
                 public override void removeAllObjectChangeListeners() {
-                    fbk = null;
+                    changeListeners = null;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -486,12 +486,12 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcMaterialLayerSetUsage.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcMaterialLayerSetUsage, IfcMaterialUsageDefinition.Ifc4, IfcMaterialSelect.Ifc4, IfcMaterialSelect, IfcMaterialUsageDefinition
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList fbm;
+                private java.util.ArrayList objectList;
 
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet fbn;
+                private java.util.HashSet changeListeners;
 
-                private int fbo;
+                private int stepLineNumber;
 
                 protected internal IfcMaterialLayerSet.Ifc4 ForLayerSet;
 
@@ -513,9 +513,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
                     // Null means no listeners, as in the older schema.
-                    if (fbn != null)
+                    if (changeListeners != null)
                     {
-                        java.util.Iterator obj = new java.util.ArrayList(fbn).iterator();
+                        java.util.Iterator obj = new java.util.ArrayList(changeListeners).iterator();
                         while (obj.hasNext())
                         {
                             ((ObjectChangeListener)obj.next()).ifcModelObjectChange(this);
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 public override int getStepLineNumber() {
-                    return fbo;
+                    return stepLineNumber;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -627,10 +627,10 @@ namespace com.solnero.ifctoolbox.ifc
                     this.ReferenceExtent = (IfcPositiveLengthMeasure.Ifc4)parameters.get(4);
                 }
 
-                // Also clears the inverse AssociatedTo set; the line number in fbo is kept.
+                // Also clears the inverse AssociatedTo set; the line number in stepLineNumber is kept.
                 internal sealed override void reset() {
-                    this.fbn = null;
-                    this.fbm = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.ForLayerSet = null;
                     this.LayerSetDirection = null;
                     this.DirectionSense = null;
@@ -713,7 +713,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
             public override string getStepLine()
             {
-                java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(fbo).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
+                java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
                 line.append(ForLayerSet != null
                     ? global::java.lang.String.valueOf((object)((com.solnero.step.core.RootInterface)ForLayerSet).getStepParameter(false)) + ","
                     : "$,");
@@ -735,34 +735,34 @@ namespace com.solnero.ifctoolbox.ifc
             }
 
                 internal sealed override void setStepLineNumber(int lineNumber) {
-                    fbo = lineNumber;
+                    stepLineNumber = lineNumber;
                 }
 
                 [LineNumberTable(808)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool b) {
                     // The flag is ignored here too; for line number 7 this returns "#7".
-                    return new java.lang.StringBuilder("#").append(fbo).toString();
+                    return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal sealed override java.util.ArrayList getStepParameters() {
-                    return fbm;
+                    return objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal sealed override void setStepParameters(java.util.ArrayList list) {
-                    fbm = list;
+                    objectList = list;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 207, 104, 113, 109 })]
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
-                    if (fbn == null)
+                    if (changeListeners == null)
                     {
-                        fbn = new java.util.HashSet(1, 1f);
+                        changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    fbn.add((object)ocl);
+                    changeListeners.add((object)ocl);
                 }
 
                 [LineNumberTable(new byte[] { 162, 217, 136, 109, 109, 135 })]
@@ -770,18 +770,18 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
                     // Same rule: the set never stays empty, it is either null or holds at least
                     // one listener.
-                    if (fbn != null)
+                    if (changeListeners != null)
                     {
-                        fbn.remove((object)ocl);
-                        if (fbn.isEmpty())
+                        changeListeners.remove((object)ocl);
+                        if (changeListeners.isEmpty())
                         {
-                            fbn = null;
+                            changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners() {
-                    fbn = null;
+                    changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[] { 162, 247, 102, 104, 118, 104, 118, 104, 

@@ -100,12 +100,12 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcMaterialProfile.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcMaterialDefinition.Ifc4, IfcMaterialDefinition, IfcMaterialSelect.Ifc4, IfcMaterialSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcMaterialProfile
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private ArrayList fby;
+                private ArrayList objectList;
 
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private HashSet fbz;
+                private HashSet changeListeners;
 
-                private int fca;
+                private int stepLineNumber;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociatesMaterial$Ifc4;>;")]
                 protected internal SET AssociatedTo_Inverse;
@@ -143,9 +143,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
-                    if (fbz !=  null)
+                    if (changeListeners !=  null)
                     {
-                        Iterator e = new ArrayList(fbz).iterator(); 
+                        Iterator e = new ArrayList(changeListeners).iterator(); 
                         while (e.hasNext())
                             ((ObjectChangeListener) e.next()).ifcModelObjectChange(this);
                     }
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // The number stays 0 until it is assigned by setStepLineNumber(int).
                 public override int getStepLineNumber()
                 {
-                    return fca;
+                    return stepLineNumber;
                 }
 
                 public virtual IfcMaterialProfileSet.Ifc4 getToMaterialProfileSet_Inverse()
@@ -312,8 +312,8 @@ namespace com.solnero.ifctoolbox.ifc
                 // left as it is.
                 internal sealed override void reset()
                 {
-                    fbz = null;
-                    fby = null;
+                    changeListeners = null;
+                    objectList = null;
                     Name = null;
                     Description = null;
                     Material = null;
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // IFCMATERIALPROFILE($,$,$,$,$,$);". With only Name set it is "#12=
                     // IFCMATERIALPROFILE(<name>,$,$,$,$,$);".
                     string str = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#")
-                                                                                                   .append(fca)
+                                                                                                   .append(stepLineNumber)
                                                                                                    .append("= ")
                                                                                                    .toString()),
                                                               "IFCMATERIALPROFILE(");
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // the reference written by getStepParameter.
                 internal sealed override void setStepLineNumber(int e)
                 {
-                    fca = e;
+                    stepLineNumber = e;
                 }
 
                 [LineNumberTable(471)]
@@ -538,19 +538,19 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // As a parameter of another entity, this object is written only as a reference
                     // to its own step number, for example "#12". The boolean argument is ignored.
-                    return new StringBuilder().append("#").append(fca).toString();
+                    return new StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal sealed override ArrayList getStepParameters()
                 {
-                    return fby;
+                    return objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal sealed override void setStepParameters(ArrayList e)
                 {
-                    fby = e;
+                    objectList = e;
                 }
 
                 [LineNumberTable(new byte[] {161, 126, 104, 113, 109})]
@@ -560,9 +560,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // The set is created lazily, with capacity 1 and load factor 1, so an entity
                     // without listeners carries no set. Adding the same listener twice keeps a
                     // single entry, so it is notified once per change.
-                    if (fbz == null)
-                        fbz = new HashSet(1, 1f);
-                    fbz.add(ocl);
+                    if (changeListeners == null)
+                        changeListeners = new HashSet(1, 1f);
+                    changeListeners.add(ocl);
                 }
 
                 [LineNumberTable(new byte[] {161, 136, 136, 109, 109, 135})]
@@ -571,17 +571,17 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Drops the set once it is empty, which returns the instance to the
                     // no-listener state that fireChangeEvent checks for.
-                    if (fbz != null)
+                    if (changeListeners != null)
                     {
-                        fbz.remove(ocl);
-                        if (fbz.isEmpty())
-                            fbz = null;
+                        changeListeners.remove(ocl);
+                        if (changeListeners.isEmpty())
+                            changeListeners = null;
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    fbz = null;
+                    changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[]

@@ -52,16 +52,16 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This list is set through setStepParameters(ArrayList), read back through getStepParameters() and dropped by reset().
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList fgu;
+				private ArrayList objectList;
 
 				// The listener set stays null while no listener is registered. It is created on
 				// the first add and set back to null when the last listener is removed.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet fgv;
+				private HashSet changeListeners;
 
 				// This is the entity number used as #n in getStepLine and getStepParameter. It
 				// stays 0 until setStepLineNumber(int) assigns it.
-				private int fgw;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
 
@@ -90,9 +90,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (fgv != null)
+					if (changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(fgv).iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override global::System.Int32 getStepLineNumber()
 				{
-					return fgw;
+					return stepLineNumber;
 				}
 
 				[LineNumberTable(new byte[] { 161, 167, 108, 104 })]
@@ -226,12 +226,12 @@ namespace com.solnero.ifctoolbox.ifc
 					Label = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)e.get(4);
 				}
 
-				// This drops listeners, the list, every attribute and both inverses, but fgw keeps
+				// This drops listeners, the list, every attribute and both inverses, but stepLineNumber keeps
 				// its value.
 				internal sealed override void reset()
 				{
-					fgv = null;
-					fgu = null;
+					changeListeners = null;
+					objectList = null;
 					ProfileType = null;
 					ProfileName = null;
 					ParentProfile = null;
@@ -321,12 +321,12 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// With fgw 12 and every attribute null, the line is #12=
+				// With stepLineNumber 12 and every attribute null, the line is #12=
 				// IFCMIRROREDPROFILEDEF($,$,$,*,$);
 				[LineNumberTable(new byte[] { 160, 171, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 140, 104, 159, 5, 108, 108 })]
 				public override string getStepLine()
 				{
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(fgw).append("= ").toString()), "IFCMIRROREDPROFILEDEF(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCMIRROREDPROFILEDEF(");
 					if (ProfileType != null)
 					{
 						// A present attribute is written untyped, with false, then a comma; an
@@ -371,62 +371,62 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int e)
 				{
-					fgw = e;
+					stepLineNumber = e;
 				}
 
 				[LineNumberTable(334)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b)
 				{
-					// This is always a reference to this entity, whatever b is. For example, fgw
+					// This is always a reference to this entity, whatever b is. For example, stepLineNumber
 					// 12 gives #12.
-					return new StringBuilder("#").append(fgw).toString();
+					return new StringBuilder("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return fgu;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList e)
 				{
-					fgu = e;
+					objectList = e;
 				}
 
 				[LineNumberTable(new byte[] { 160, 245, 104, 113, 109 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (fgv == null)
+					if (changeListeners == null)
 					{
 						// A capacity of 1 with load factor 1 fits the common single-listener case.
 						// A listener added twice is stored once.
-						fgv = new HashSet(1, 1f);
+						changeListeners = new HashSet(1, 1f);
 					}
-					fgv.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 				[LineNumberTable(new byte[] { 160, 255, 136, 109, 109, 135 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (fgv != null)
+					if (changeListeners != null)
 					{
-						fgv.remove(ocl);
+						changeListeners.remove(ocl);
 						// Setting the set back to null when it empties keeps the rule that null
 						// means no listeners.
-						if (fgv.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							fgv = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					fgv = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[] { 161, 29, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118 })]
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override object clone()
 				{
 					// Each non-null attribute is cloned and set through its setter. Inverses,
-					// listeners, the list and fgw are not carried over, so the copy keeps entity
+					// listeners, the list and stepLineNumber are not carried over, so the copy keeps entity
 					// number 0.
 					com.solnero.ifctoolbox.ifc.IfcMirroredProfileDef.Ifc4.Instance instance = new com.solnero.ifctoolbox.ifc.IfcMirroredProfileDef.Ifc4.Instance();
 					if (ProfileType != null)

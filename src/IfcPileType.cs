@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// the list through getStepParameters and setStepParameters and never reads it.
 				[Modifiers(Modifiers.Private)]
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList _cos;
+				private ArrayList objectList;
 
 				// Created only when the first listener is added and reset to null when the last
 				// one is removed, so a null set means there is no one to notify.
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void reset()
 				{
 					changeListeners = null;
-					_cos = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -995,13 +995,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return _cos;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList val)
 				{
-					_cos = val;
+					objectList = val;
 				}
 
 				// Duplicates are ignored by the HashSet. Its initial capacity of 1 keeps the

@@ -675,10 +675,10 @@ namespace com.solnero.ifctoolbox.ifc
 			new public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcPropertyEnumeration.Ifc4
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				global::java.util.ArrayList gep = default(global::java.util.ArrayList);
+				global::java.util.ArrayList objectList = default(global::java.util.ArrayList);
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				global::java.util.HashSet geq = default(global::java.util.HashSet);
+				global::java.util.HashSet changeListeners = default(global::java.util.HashSet);
 
 				int ger = default(int);
 
@@ -724,9 +724,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The listener set is null until the first listener is added and goes back to
 					// null once the last one is removed, so null means no one to notify.
-					if ((object)geq != null)
+					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator it = new global::java.util.ArrayList(geq).iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange(this);
@@ -885,8 +885,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Drops listeners and the internal list as well as every attribute, including
 					// the inverse reference set; the step line number is kept.
-					geq = null;
-					gep = null;
+					changeListeners = null;
+					objectList = null;
 					Name = null;
 					EnumerationValues = null;
 					Unit = null;
@@ -1023,13 +1023,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return gep;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					gep = e;
+					objectList = e;
 				}
 
 				/// <summary>
@@ -1039,14 +1039,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if ((object)geq == null)
+					if ((object)changeListeners == null)
 					{
 						// Created lazily with room for one listener and load factor 1.0, since
 						// most objects have few or no listeners. Adding the same listener twice
 						// keeps one entry.
-						geq = new global::java.util.HashSet(1, 1.0f);
+						changeListeners = new global::java.util.HashSet(1, 1.0f);
 					}
-					geq.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 				/// <summary>
@@ -1056,14 +1056,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if ((object)geq != null)
+					if ((object)changeListeners != null)
 					{
-						geq.remove(ocl);
+						changeListeners.remove(ocl);
 						// Dropping the empty set restores the null state that fireChangeEvent and
 						// addObjectChangeListener check for.
-						if (geq.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							geq = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -1073,7 +1073,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override void removeAllObjectChangeListeners()
 				{
-					geq = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[] {163, 59, 102, 104, 118, 104, 118, 104, 118})]

@@ -94,14 +94,14 @@ namespace com.solnero.ifctoolbox.ifc
                 // Holds whatever ArrayList is passed to setStepParameters(ArrayList) and is returned by getStepParameters(). This
                 // class only stores it and clears it in reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList gir;
+                private java.util.ArrayList objectList;
 
                 // Change listeners. The field is null whenever there are none.
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet gis;
+                private java.util.HashSet changeListeners;
 
                 // The entity line number written as "#n". It is 0 until setStepLineNumber(int) sets it.
-                private int git;
+                private int stepLineNumber;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET HasPropertySets;
@@ -238,8 +238,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The listener set is null when there are no listeners, so the usual case
                     // costs one check.
-                    if ((object)this.gis != null) {
-                        java.util.Iterator f = new java.util.ArrayList(this.gis).iterator();
+                    if ((object)this.changeListeners != null) {
+                        java.util.Iterator f = new java.util.ArrayList(this.changeListeners).iterator();
                         while (f.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                         }
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.git;
+                    return this.stepLineNumber;
                 }
 
                 public virtual IfcLabel.Ifc2x3 getTag()
@@ -484,11 +484,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 internal sealed override void reset()
                 {
-                    // Resets every field to null, including listeners, the list kept in gir and
-                    // all inverse collections. The line number in git is left unchanged. No
+                    // Resets every field to null, including listeners, the list kept in objectList and
+                    // all inverse collections. The line number in stepLineNumber is left unchanged. No
                     // property set is unlinked here.
-                    this.gis = null;
-                    this.gir = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.GlobalId = null;
                     this.OwnerHistory = null;
                     this.Name = null;
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Builds one entity line. Each unset attribute is written as "$", and only the
                     // last attribute has no trailing comma. With nothing set and line number 0,
                     // the result is "#0= IFCPUMPTYPE($,$,$,$,$,$,$,$,$,$);".
-                    object obj = new java.lang.StringBuilder().append("#").append(this.git).append("= ")
+                    object obj = new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ")
                         .toString();
                     obj = java.lang.String.instancehelper_concat((string)obj, "IFCPUMPTYPE(");
                     if ((object)this.GlobalId != null) {
@@ -696,7 +696,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The line number used by getStepLine, getStepParameter and toString. It is
                     // not copied by clone or by the copy constructor.
-                    this.git = f;
+                    this.stepLineNumber = f;
                 }
 
                 [LineNumberTable(579)]
@@ -705,51 +705,51 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The flag is ignored. A reference to this entity is always "#" followed by
                     // its line number, so it stays "#0" until setStepLineNumber(int) assigns the number.
-                    return new java.lang.StringBuilder().append("#").append(this.git).toString();
+                    return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal override sealed java.util.ArrayList getStepParameters()
                 {
-                    return this.gir;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal override sealed void setStepParameters(java.util.ArrayList f)
                 {
-                    this.gir = f;
+                    this.objectList = f;
                 }
 
                 [LineNumberTable(new byte[] { 161, 234, 104, 113, 109 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if ((object)this.gis == null) {
+                    if ((object)this.changeListeners == null) {
                         // The set is created on demand with capacity 1 and load factor 1, since
                         // most objects have one listener or none. As a set, it ignores a listener
                         // that is added twice.
-                        this.gis = new java.util.HashSet(1, 1f);
+                        this.changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    this.gis.add((object)ocl);
+                    this.changeListeners.add((object)ocl);
                 }
 
                 [LineNumberTable(new byte[] { 161, 244, 136, 109, 109, 135 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if ((object)this.gis != null) {
-                        this.gis.remove((object)ocl);
+                    if ((object)this.changeListeners != null) {
+                        this.changeListeners.remove((object)ocl);
                         // The emptied set goes back to null, so fireChangeEvent and a later add
                         // see the same state as a fresh object.
-                        if (this.gis.isEmpty()) {
-                            this.gis = null;
+                        if (this.changeListeners.isEmpty()) {
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.gis = null;
+                    this.changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[] { 162, 19, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118 })]
@@ -1342,14 +1342,14 @@ namespace com.solnero.ifctoolbox.ifc
                 // Holds whatever ArrayList is passed to setStepParameters(ArrayList) and is returned by getStepParameters(). This
                 // class only stores it and clears it in reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList giu;
+                private java.util.ArrayList objectList;
 
                 // Change listeners. The field is null whenever there are none.
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet giv;
+                private java.util.HashSet changeListeners;
 
                 // The entity line number written as "#n". It is 0 until setStepLineNumber(int) sets it.
-                private int giw;
+                private int stepLineNumber;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasPropertySets;
@@ -1493,8 +1493,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     // The listener set is null when there are no listeners.
-                    if ((object)this.giv != null) {
-                        java.util.Iterator f = new java.util.ArrayList(this.giv).iterator();
+                    if ((object)this.changeListeners != null) {
+                        java.util.Iterator f = new java.util.ArrayList(this.changeListeners).iterator();
                         while (f.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                         }
@@ -1534,7 +1534,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.giw;
+                    return this.stepLineNumber;
                 }
 
                 public virtual IfcLabel.Ifc4 getTag()
@@ -1733,11 +1733,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 internal sealed override void reset()
                 {
-                    // Resets every field to null, including listeners, the list kept in giu and
-                    // all inverse collections. The line number in giw is left unchanged. No
+                    // Resets every field to null, including listeners, the list kept in objectList and
+                    // all inverse collections. The line number in stepLineNumber is left unchanged. No
                     // property set is unlinked here.
-                    this.giv = null;
-                    this.giu = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.GlobalId = null;
                     this.OwnerHistory = null;
                     this.Name = null;
@@ -1898,7 +1898,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Builds one entity line in the same layout as Ifc2x3. With nothing set and
                     // line number 0, the result is "#0= IFCPUMPTYPE($,$,$,$,$,$,$,$,$,$);".
-                    object obj = new java.lang.StringBuilder().append("#").append(this.giw).append("= ")
+                    object obj = new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ")
                         .toString();
                     obj = java.lang.String.instancehelper_concat((string)obj, "IFCPUMPTYPE(");
                     if ((object)this.GlobalId != null) {
@@ -1978,7 +1978,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The line number used by getStepLine, getStepParameter and toString. It is
                     // not copied by clone or by the copy constructor.
-                    this.giw = f;
+                    this.stepLineNumber = f;
                 }
 
                 [LineNumberTable(1579)]
@@ -1987,51 +1987,51 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The flag is ignored. The reference is always "#" plus the number set by
                     // setStepLineNumber(int).
-                    return new java.lang.StringBuilder().append("#").append(this.giw).toString();
+                    return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal override sealed java.util.ArrayList getStepParameters()
                 {
-                    return this.giu;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal override sealed void setStepParameters(java.util.ArrayList f)
                 {
-                    this.giu = f;
+                    this.objectList = f;
                 }
 
                 [LineNumberTable(new byte[] { 165, 210, 104, 113, 109 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if ((object)this.giv == null) {
+                    if ((object)this.changeListeners == null) {
                         // The set is created on demand with capacity 1 and load factor 1, since
                         // most objects have one listener or none. A listener that is added twice
                         // is kept once.
-                        this.giv = new java.util.HashSet(1, 1f);
+                        this.changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    this.giv.add((object)ocl);
+                    this.changeListeners.add((object)ocl);
                 }
 
                 [LineNumberTable(new byte[] { 165, 220, 136, 109, 109, 135 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if ((object)this.giv != null) {
-                        this.giv.remove((object)ocl);
+                    if ((object)this.changeListeners != null) {
+                        this.changeListeners.remove((object)ocl);
                         // The emptied set goes back to null, so fireChangeEvent and a later add
                         // see the same state as a fresh object.
-                        if (this.giv.isEmpty()) {
-                            this.giv = null;
+                        if (this.changeListeners.isEmpty()) {
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.giv = null;
+                    this.changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[] { 165, 251, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118 })]

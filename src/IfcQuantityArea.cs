@@ -71,16 +71,16 @@ namespace com.solnero.ifctoolbox.ifc
                 // Raw attribute list kept as it was handed in through setStepParameters(ArrayList). It is returned
                 // as is by getStepParameters() and is not rebuilt from the typed fields.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList __attributes;
+                private java.util.ArrayList objectList;
                 
                 // Stays null until the first listener is added, and goes back to null once the
                 // last one is removed. Every reader must null-check it.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet listners;
+                private java.util.HashSet changeListeners;
                 
                 // STEP instance number used in "#n" references and in the line header. It stays 0
                 // until setStepLineNumber(int) assigns it.
-                private int __lineNumber;
+                private int stepLineNumber;
                 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
                 
@@ -113,8 +113,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent() {
                     // The set is null when no listener was ever added or all were removed, so this
                     // check is the "nobody to notify" case.
-                    if (this.listners != null) {
-                        for (java.util.Iterator it = new java.util.ArrayList(this.listners).iterator(); it.hasNext(); ) {
+                    if (this.changeListeners != null) {
+                        for (java.util.Iterator it = new java.util.ArrayList(this.changeListeners).iterator(); it.hasNext(); ) {
                             com.solnero.step.core.ObjectChangeListener listener = ((com.solnero.step.core.ObjectChangeListener)(it.next()));
                             listener.ifcModelObjectChange(this);
                         }
@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 public override int getStepLineNumber() {
-                    return this.__lineNumber;
+                    return this.stepLineNumber;
                 }
                 
                 public virtual com.solnero.ifctoolbox.ifc.IfcNamedUnit.Ifc2x3 getUnit() {
@@ -241,8 +241,8 @@ namespace com.solnero.ifctoolbox.ifc
                 // attributes and the inverse set. The line number is kept. After this the object
                 // writes as "IFCQUANTITYAREA($,$,$,$)".
                 internal sealed override void reset() {
-                    this.listners = null;
-                    this.__attributes = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.Name = null;
                     this.Description = null;
                     this.Unit = null;
@@ -333,9 +333,9 @@ namespace com.solnero.ifctoolbox.ifc
                         140, 104, 159, 5, 
                         108, 108})]
                 public override string getStepLine() {
-                    // The header relies on __lineNumber already being assigned. Before setStepLineNumber(int) it
+                    // The header relies on stepLineNumber already being assigned. Before setStepLineNumber(int) it
                     // prints "#0= ".
-                    string s = ("#" + this.__lineNumber + "= " + "IFCQUANTITYAREA(");
+                    string s = ("#" + this.stepLineNumber + "= " + "IFCQUANTITYAREA(");
                     if (this.Name != null) {
                         s += (this.Name.getStepParameter(false) + ",");
                     }
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Assigns the STEP instance number used by getStepLine, getStepParameter and
                 // toString. No change event fires.
                 internal sealed override void setStepLineNumber(int num) {
-                    this.__lineNumber = num;
+                    this.stepLineNumber = num;
                 }
                 
                 // As a parameter this entity is always written as a reference "#n" to its own
@@ -376,19 +376,19 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(309)]
                 public override string getStepParameter(bool b) {
-                    return ("#" + this.__lineNumber);
+                    return ("#" + this.stepLineNumber);
                 }
                 
                 // Returns the raw attribute list as stored, possibly null. It is not synchronized
                 // with the typed fields.
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal sealed override java.util.ArrayList getStepParameters() {
-                    return this.__attributes;
+                    return this.objectList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 internal sealed override void setStepParameters(java.util.ArrayList attributes) {
-                    this.__attributes = attributes;
+                    this.objectList = attributes;
                 }
                 
                 // The set is created lazily with room for one entry. Because it is a HashSet,
@@ -400,10 +400,10 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
                     // Creating the set here keeps instances without listeners free of an empty
                     // set.
-                    if (this.listners == null) {
-                        this.listners = new java.util.HashSet(1, 1F);
+                    if (this.changeListeners == null) {
+                        this.changeListeners = new java.util.HashSet(1, 1F);
                     }
-                    this.listners.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
                 
                 // Removing an unknown listener or calling with no listeners does nothing. Once the
@@ -414,17 +414,17 @@ namespace com.solnero.ifctoolbox.ifc
                         160, 230, 136, 109, 
                         109, 135})]
                 public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
-                    if (this.listners != null) {
-                        this.listners.remove(ocl);
-                        if (this.listners.isEmpty()) {
-                            this.listners = null;
+                    if (this.changeListeners != null) {
+                        this.changeListeners.remove(ocl);
+                        if (this.changeListeners.isEmpty()) {
+                            this.changeListeners = null;
                         }
                     }
                 }
                 
                 // Discards the whole set at once rather than removing listeners one by one.
                 public override void removeAllObjectChangeListeners() {
-                    this.listners = null;
+                    this.changeListeners = null;
                 }
                 
                 // Deep copy of the explicit attributes: each non-null attribute is cloned and set
@@ -624,14 +624,14 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcQuantityArea.Ifc4, java.lang.Cloneable.__Interface
             {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList __attributes;
+                private java.util.ArrayList objectList;
 
                 // Null when there are no listeners, as in the IFC2x3 variant. It is created on the
                 // first add and dropped when it becomes empty.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet listners;
+                private java.util.HashSet changeListeners;
 
-                private int __lineNumber;
+                private int stepLineNumber;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
 
@@ -664,10 +664,10 @@ namespace com.solnero.ifctoolbox.ifc
                     { 162, 196, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent()
                 {
-                    if (this.listners != null)
+                    if (this.changeListeners != null)
                     {
                         for (global::java.util.Iterator enumerator =
-                                 new global::java.util.ArrayList(this.listners).iterator();
+                                 new global::java.util.ArrayList(this.changeListeners).iterator();
                              enumerator.hasNext();)
                         {
                             var objectChangeListener =
@@ -695,7 +695,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.__lineNumber;
+                    return this.stepLineNumber;
                 }
 
                 public virtual com.solnero.ifctoolbox.ifc.IfcNamedUnit.Ifc4 getUnit()
@@ -828,8 +828,8 @@ namespace com.solnero.ifctoolbox.ifc
                 // line number. Afterwards the line is "IFCQUANTITYAREA($,$,$,$,$)".
                 internal override sealed void reset()
                 {
-                    this.listners = null;
-                    this.__attributes = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.Name = null;
                     this.Description = null;
                     this.Unit = null;
@@ -971,7 +971,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepLine()
                 {
                     string text = String.instancehelper_concat(
-                        String.newhelper("#" + this.__lineNumber + "= "),
+                        String.newhelper("#" + this.stepLineNumber + "= "),
                         "IFCQUANTITYAREA(");
                     if (this.Name != null)
                     {
@@ -1034,7 +1034,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Assigns the STEP instance number. No event fires.
                 internal override sealed void setStepLineNumber(int num)
                 {
-                    this.__lineNumber = num;
+                    this.stepLineNumber = num;
                 }
 
                 // Always written as a "#n" reference to this instance's line. The flag is ignored.
@@ -1042,13 +1042,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(766)]
                 public override string getStepParameter(bool b)
                 {
-                    return "#" + this.__lineNumber;
+                    return "#" + this.stepLineNumber;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 internal override sealed ArrayList getStepParameters()
                 {
-                    return this.__attributes;
+                    return this.objectList;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute(
@@ -1056,7 +1056,7 @@ namespace com.solnero.ifctoolbox.ifc
                 internal override sealed void setStepParameters(
                     ArrayList attributes)
                 {
-                    this.__attributes = attributes;
+                    this.objectList = attributes;
                 }
 
                 // Lazily creates a single-entry HashSet. A duplicate listener is stored once.
@@ -1066,12 +1066,12 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void addObjectChangeListener(
                     com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if (this.listners == null)
+                    if (this.changeListeners == null)
                     {
-                        this.listners = new HashSet(1, 1F);
+                        this.changeListeners = new HashSet(1, 1F);
                     }
 
-                    this.listners.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
 
                 // Does nothing when there are no listeners. The set is reset to null once it
@@ -1082,19 +1082,19 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void removeObjectChangeListener(
                     com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if (this.listners != null)
+                    if (this.changeListeners != null)
                     {
-                        this.listners.remove(ocl);
-                        if (this.listners.isEmpty())
+                        this.changeListeners.remove(ocl);
+                        if (this.changeListeners.isEmpty())
                         {
-                            this.listners = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.listners = null;
+                    this.changeListeners = null;
                 }
 
                 // Deep copy of all five explicit attributes, nulls skipped. The copy has line

@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Only stored and handed back by this class, and cleared by reset().
                 /// </summary>
-                private java.util.ArrayList stepClsUserObj;
+                private java.util.ArrayList objectList;
 
                 /// <summary>
                 /// Null whenever no listener is registered. fireChangeEvent relies on that.
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
                 internal sealed override void reset()
                 {
                     this.objChangeListeners = null;
-                    this.stepClsUserObj = null;
+                    this.objectList = null;
                     this.Degree = null;
                     this.ControlPointsList = null;
                     this.CurveForm = null;
@@ -542,12 +542,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 internal sealed override java.util.ArrayList getStepParameters()
                 {
-                    return this.stepClsUserObj;
+                    return this.objectList;
                 }
 
                 internal sealed override void setStepParameters(java.util.ArrayList arrayList)
                 {
-                    this.stepClsUserObj = arrayList;
+                    this.objectList = arrayList;
                 }
 
                 /// <summary>

@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc{
             {
                 private java.util.ArrayList _simpleReferenceChange = null;
                 
-                private java.util.HashSet _complexReferenceChange = null;
+                private java.util.HashSet changeListeners = null;
                 
                 private int _stepLineNumber = 0;
                 
@@ -172,9 +172,9 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
-                    if (this._complexReferenceChange != null)
+                    if (this.changeListeners != null)
                     {
-                        java.util.Iterator localIterator = new java.util.ArrayList(this._complexReferenceChange).iterator();
+                        java.util.Iterator localIterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (; localIterator.hasNext(); )
                         {
                             ObjectChangeListener localObjectChangeListener = (ObjectChangeListener)localIterator.next();
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// </summary>
                 internal sealed override void reset()
                 {
-                    this._complexReferenceChange = null;
+                    this.changeListeners = null;
                     this._simpleReferenceChange = null;
                     GlobalId = null;
                     OwnerHistory = null;
@@ -453,32 +453,32 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 public override void addObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this._complexReferenceChange == null)
+                    if (this.changeListeners == null)
                     {
                         // The capacity is 1 with load factor 1, because most objects have one
                         // listener. The set is created only when the first listener arrives.
-                        this._complexReferenceChange = new java.util.HashSet(1, 1f);
+                        this.changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    this._complexReferenceChange.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
                 
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this._complexReferenceChange != null)
+                    if (this.changeListeners != null)
                     {
-                        this._complexReferenceChange.remove(ocl);
+                        this.changeListeners.remove(ocl);
                         // The set is dropped once it is empty, so fireChangeEvent goes back to a
                         // single null check.
-                        if (this._complexReferenceChange.isEmpty())
+                        if (this.changeListeners.isEmpty())
                         {
-                            this._complexReferenceChange = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
                 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this._complexReferenceChange = null;
+                    this.changeListeners = null;
                 }
                 
                 /// <summary>
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc{
             {
                 private java.util.ArrayList _simpleReferenceChange = null;
                 
-                private java.util.HashSet _complexReferenceChange = null;
+                private java.util.HashSet changeListeners = null;
                 
                 private int _stepLineNumber = 0;
                 
@@ -842,9 +842,9 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
-                    if (this._complexReferenceChange != null)
+                    if (this.changeListeners != null)
                     {
-                        java.util.Iterator localIterator = new java.util.ArrayList(this._complexReferenceChange).iterator();
+                        java.util.Iterator localIterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (; localIterator.hasNext(); )
                         {
                             ObjectChangeListener localObjectChangeListener = (ObjectChangeListener)localIterator.next();
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// </summary>
                 internal sealed override void reset()
                 {
-                    this._complexReferenceChange = null;
+                    this.changeListeners = null;
                     this._simpleReferenceChange = null;
                     GlobalId = null;
                     OwnerHistory = null;
@@ -1124,32 +1124,32 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 public override void addObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this._complexReferenceChange == null)
+                    if (this.changeListeners == null)
                     {
                         // The capacity is 1 with load factor 1, because most objects have one
                         // listener. The set is created only when the first listener arrives.
-                        this._complexReferenceChange = new java.util.HashSet(1, 1f);
+                        this.changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    this._complexReferenceChange.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
                 
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this._complexReferenceChange != null)
+                    if (this.changeListeners != null)
                     {
-                        this._complexReferenceChange.remove(ocl);
+                        this.changeListeners.remove(ocl);
                         // The set is dropped once it is empty, so fireChangeEvent goes back to a
                         // single null check.
-                        if (this._complexReferenceChange.isEmpty())
+                        if (this.changeListeners.isEmpty())
                         {
-                            this._complexReferenceChange = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
                 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this._complexReferenceChange = null;
+                    this.changeListeners = null;
                 }
                 
                 /// <summary>

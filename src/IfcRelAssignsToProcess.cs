@@ -79,7 +79,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// Number written as "#n" in the exchange file. It is 0 until setStepLineNumber is
 			/// called.
 			/// </summary>
-			private int STEPp21LineNumber;
+			private int stepLineNumber;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Instance() { 
@@ -240,7 +240,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// </summary>
 			public override int getStepLineNumber() 
 			{
-				return STEPp21LineNumber;
+				return stepLineNumber;
 			}
 			/// <summary>
 			/// Scalar setters replace the value, then notify. A null argument clears the attribute,
@@ -480,7 +480,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override System.String getStepLine() 
 			{
-				string buf = new java.lang.StringBuilder("#").append(STEPp21LineNumber).append("= ").toString();
+				string buf = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString();
 				buf = string.Concat(buf, "IFCRELASSIGNSTOPROCESS(");
 				if (GlobalId != null) 
 				{
@@ -551,7 +551,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			}
 			internal sealed override void setStepLineNumber(int i)
 			{
-				STEPp21LineNumber = i;
+				stepLineNumber = i;
 			}
 			/// <summary>
 			/// A reference to this entity from another line is just "#n". The flag has no effect
@@ -560,7 +560,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override System.String getStepParameter(bool b) 
 			{
-				return new java.lang.StringBuilder("#").append(STEPp21LineNumber).toString();
+				return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 			}
 			internal sealed override java.util.ArrayList getStepParameters()
 			{
@@ -869,7 +869,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 			private java.util.ArrayList instancePutFields;
 			private java.util.HashSet _listeners;
-			private int STEPp21LineNumber;
+			private int stepLineNumber;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Instance() { 
@@ -996,7 +996,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			}
 			public override int getStepLineNumber() 
 			{
-				return STEPp21LineNumber;
+				return stepLineNumber;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual void setDescription(IfcText it) 
@@ -1201,7 +1201,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override System.String getStepLine() 
 			{
-				string buf = new java.lang.StringBuilder("#").append(STEPp21LineNumber).append("= ").toString();
+				string buf = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString();
 				buf = string.Concat(buf, "IFCRELASSIGNSTOPROCESS(");
 				if (GlobalId != null) 
 				{
@@ -1273,12 +1273,12 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			}
 			internal sealed override void setStepLineNumber(int i)
 			{
-				STEPp21LineNumber = i;
+				stepLineNumber = i;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override System.String getStepParameter(bool b) 
 			{
-				return new java.lang.StringBuilder("#").append(STEPp21LineNumber).toString();
+				return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 			}
 			internal sealed override java.util.ArrayList getStepParameters()
 			{

@@ -57,12 +57,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelAssociatesMaterial.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelAssociates.Ifc2x3, IfcRelAssociates, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelAssociatesMaterial
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList gxa;
+				private global::java.util.ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet gxb;
+				private global::java.util.HashSet changeListeners;
 
-				private int gxc;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
 
@@ -239,9 +239,9 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// Listeners are called in HashSet order, which is unspecified.
-					if (gxb != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(gxb).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return gxc;
+					return stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -498,8 +498,8 @@ namespace com.solnero.ifctoolbox.ifc
 				// links on other objects.
 				internal sealed override void reset()
 				{
-					gxb = null;
-					gxa = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// attribute is written as "$". Every attribute except the last gets a trailing
 					// comma, so the output for all-null attributes is "#12=
 					// IFCRELASSOCIATESMATERIAL($,$,$,$,$,$);".
-					string str = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(gxc).append("= ").toString()), "IFCRELASSOCIATESMATERIAL(");
+					string str = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCRELASSOCIATESMATERIAL(");
 					if (GlobalId != null)
 					{
 						str = global::java.lang.String.instancehelper_concat(str, new global::java.lang.StringBuilder().append(((global::com.solnero.step.core.RootInterface)GlobalId).getStepParameter(false)).append(",").toString());
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int f)
 				{
-					gxc = f;
+					stepLineNumber = f;
 				}
 
 				[LineNumberTable(349)]
@@ -672,19 +672,19 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A reference to this entity in other lines is just "#" plus its line number,
 					// for example "#12". The flag has no effect here.
-					return new global::java.lang.StringBuilder().append("#").append(gxc).toString();
+					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return gxa;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
-					gxa = f;
+					objectList = f;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -698,14 +698,14 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (gxb == null)
+					if (changeListeners == null)
 					{
 						// The listener set is created lazily with capacity 1 and load factor 1,
 						// since most objects have at most one listener. A HashSet ignores
 						// duplicate listeners.
-						gxb = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					gxb.add((object)ocl);
+					changeListeners.add((object)ocl);
 				}
 
 				[LineNumberTable(new byte[]
@@ -720,21 +720,21 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (gxb != null)
+					if (changeListeners != null)
 					{
-						gxb.remove((object)ocl);
+						changeListeners.remove((object)ocl);
 						// The set is dropped once it is empty, so fireChangeEvent returns cheaply
 						// and listeners do not stay referenced.
-						if (gxb.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							gxb = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					gxb = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[]
@@ -1073,12 +1073,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelAssociatesMaterial.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelAssociates.Ifc4, IfcRelAssociates, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, IfcRelAssociatesMaterial
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList gxd;
+				private global::java.util.ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet gxe;
+				private global::java.util.HashSet changeListeners;
 
-				private int gxf;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 
@@ -1263,9 +1263,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (gxe != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(gxe).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -1300,7 +1300,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return gxf;
+					return stepLineNumber;
 				}
 
 				[LineNumberTable(new byte[]
@@ -1555,8 +1555,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void reset()
 				{
-					gxe = null;
-					gxd = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1651,7 +1651,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string str = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(gxf).append("= ").toString()), "IFCRELASSOCIATESMATERIAL(");
+					string str = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCRELASSOCIATESMATERIAL(");
 					if (GlobalId != null)
 					{
 						str = global::java.lang.String.instancehelper_concat(str, new global::java.lang.StringBuilder().append(((global::com.solnero.step.core.RootInterface)GlobalId).getStepParameter(false)).append(",").toString());
@@ -1705,26 +1705,26 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int f)
 				{
-					gxf = f;
+					stepLineNumber = f;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(995)]
 				public override string getStepParameter(bool b)
 				{
-					return new global::java.lang.StringBuilder().append("#").append(gxf).toString();
+					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return gxd;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
-					gxd = f;
+					objectList = f;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1738,11 +1738,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (gxe == null)
+					if (changeListeners == null)
 					{
-						gxe = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					gxe.add((object)ocl);
+					changeListeners.add((object)ocl);
 				}
 
 				[LineNumberTable(new byte[]
@@ -1757,19 +1757,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (gxe != null)
+					if (changeListeners != null)
 					{
-						gxe.remove((object)ocl);
-						if (gxe.isEmpty())
+						changeListeners.remove((object)ocl);
+						if (changeListeners.isEmpty())
 						{
-							gxe = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					gxe = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[]

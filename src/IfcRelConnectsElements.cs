@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// back to null when the last one is removed, so fireChangeEvent only has to test
 				// for null.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet hashSet;
+				private HashSet changeListeners;
 
 				// Number used for the "#n" reference in the exchange file. It is 0 until
 				// setStepLineNumber is called.
@@ -183,9 +183,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.hashSet != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator =new ArrayList(this.hashSet).iterator();
+						Iterator iterator =new ArrayList(this.changeListeners).iterator();
 						while (((java.util.Iterator)iterator).hasNext())
 						{
 							((ObjectChangeListener)((java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// elements' back-reference sets are not touched.
 				internal sealed override void reset()
 				{
-					this.hashSet = null;
+					this.changeListeners = null;
 					this.arrayList = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
@@ -745,11 +745,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (this.hashSet == null)
+					if (this.changeListeners == null)
 					{
-						this.hashSet = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.hashSet.add(objectChangeListener);
+					this.changeListeners.add(objectChangeListener);
 				}
 
 				// The set is released once it becomes empty, keeping the rule that an empty set is
@@ -766,19 +766,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (this.hashSet != null)
+					if (this.changeListeners != null)
 					{
-						this.hashSet.remove(objectChangeListener);
-						if (this.hashSet.isEmpty())
+						this.changeListeners.remove(objectChangeListener);
+						if (this.changeListeners.isEmpty())
 						{
-							this.hashSet = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.hashSet = null;
+					this.changeListeners = null;
 				}
 
 				// The copy calls clone on every non-null attribute, including both elements, and
@@ -1083,7 +1083,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Change listeners. This is null whenever there are none, so fireChangeEvent only
 				// has to test for null.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet hashSet;
+				private HashSet changeListeners;
 
 				// Number used for the "#n" reference in the exchange file. It is 0 until it is
 				// assigned.
@@ -1169,9 +1169,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.hashSet != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(this.hashSet).iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (((java.util.Iterator)iterator).hasNext())
 						{
 							((ObjectChangeListener)((java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -1506,7 +1506,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// they are.
 				internal sealed override void reset()
 				{
-					this.hashSet = null;
+					this.changeListeners = null;
 					this.arrayList = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
@@ -1710,11 +1710,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (this.hashSet == null)
+					if (this.changeListeners == null)
 					{
-						this.hashSet = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.hashSet.add(objectChangeListener);
+					this.changeListeners.add(objectChangeListener);
 				}
 
 				// The set is released once it becomes empty, so an empty set is always represented
@@ -1731,19 +1731,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (this.hashSet != null)
+					if (this.changeListeners != null)
 					{
-						this.hashSet.remove(objectChangeListener);
-						if (this.hashSet.isEmpty())
+						this.changeListeners.remove(objectChangeListener);
+						if (this.changeListeners.isEmpty())
 						{
-							this.hashSet = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.hashSet = null;
+					this.changeListeners = null;
 				}
 
 				// Clones every non-null attribute, including both elements, and assigns the

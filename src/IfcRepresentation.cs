@@ -76,9 +76,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public class Instance : InternalAccessClass, IfcRepresentation.Ifc2x3, ClassInterface_Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentation
 			{
-				private global::java.util.ArrayList nonItemsAsSETs;
+				private global::java.util.ArrayList objectList;
 
-				private global::java.util.HashSet ocls;
+				private global::java.util.HashSet changeListeners;
 
 				private int linNum;
 
@@ -124,9 +124,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
-					if (ocls != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(ocls).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (((global::java.util.Iterator)iterator).hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)((global::java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -265,8 +265,8 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				internal override sealed void reset()
 				{
-					ocls = null;
-					nonItemsAsSETs = null;
+					changeListeners = null;
+					objectList = null;
 					ContextOfItems = null;
 					RepresentationIdentifier = null;
 					RepresentationType = null;
@@ -393,12 +393,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				internal override sealed global::java.util.ArrayList getStepParameters()
 				{
-					return nonItemsAsSETs;
+					return objectList;
 				}
 
 				internal override sealed void setStepParameters(global::java.util.ArrayList l)
 				{
-					nonItemsAsSETs = l;
+					objectList = l;
 				}
 
 				/// <summary>
@@ -407,30 +407,30 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocls == null)
+					if (changeListeners == null)
 					{
-						ocls = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					ocls.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocls != null)
+					if (changeListeners != null)
 					{
-						ocls.remove(ocl);
+						changeListeners.remove(ocl);
 						// Resetting to null when the set becomes empty keeps the null check in
 						// fireChangeEvent as the only test for having no listeners.
-						if (ocls.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							ocls = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					ocls = null;
+					changeListeners = null;
 				}
 
 				/// <summary>

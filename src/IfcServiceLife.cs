@@ -82,12 +82,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcServiceLife.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcControl.Ifc2x3, IfcControl, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcServiceLife
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList hsn;
+				private ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet hso;
+				private HashSet changeListeners;
 
-				private int hsp;
+				private int stepLineNumber;
 
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
 
@@ -143,9 +143,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.hso != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(this.hso).iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this.hsp;
+					return this.stepLineNumber;
 				}
 
 				[LineNumberTable(new byte[]
@@ -379,8 +379,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void reset()
 				{
-					this.hso = null;
-					this.hsn = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
 					this.Name = null;
@@ -596,7 +596,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.hsp).append("= ").toString()), "IFCSERVICELIFE(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCSERVICELIFE(");
 					if (this.GlobalId != null)
 					{
 						text = String.instancehelper_concat(text, new StringBuilder().append(((RootInterface)this.GlobalId).getStepParameter(false)).append(",").toString());
@@ -658,26 +658,26 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int i)
 				{
-					this.hsp = i;
+					this.stepLineNumber = i;
 				}
 
 				[LineNumberTable(473)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b)
 				{
-					return new StringBuilder().append("#").append(this.hsp).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override ArrayList getStepParameters()
 				{
-					return this.hsn;
+					return this.objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
-					this.hsn = arrayList;
+					this.objectList = arrayList;
 				}
 
 				[LineNumberTable(new byte[]
@@ -691,11 +691,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (this.hso == null)
+					if (this.changeListeners == null)
 					{
-						this.hso = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.hso.add(ocl);
+					this.changeListeners.add(ocl);
 				}
 
 				[LineNumberTable(new byte[]
@@ -710,19 +710,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (this.hso != null)
+					if (this.changeListeners != null)
 					{
-						this.hso.remove(ocl);
-						if (this.hso.isEmpty())
+						this.changeListeners.remove(ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this.hso = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.hso = null;
+					this.changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[]

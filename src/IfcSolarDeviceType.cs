@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Change listeners, created on the first add and reset to null once empty, so
 				// fireChangeEvent can skip the loop with a single null test.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet _ocll;
+				private global::java.util.HashSet changeListeners;
 
 				// Number written as "#n" in getStepLine and getStepParameter. It is set only
 				// through setStepLineNumber and stays 0 until then; clone does not copy it.
@@ -296,9 +296,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 162, 97, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (_ocll != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.HashSet)_ocll)).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.HashSet)changeListeners)).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -551,7 +551,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// sets. Property set back-links are not touched and the line number is kept.
 				internal override sealed void reset()
 				{
-					_ocll = null;
+					changeListeners = null;
 					_parent = null;
 					GlobalId = null;
 					OwnerHistory = null;
@@ -876,11 +876,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 162, 66, 104, 113, 109 })]
 				public override void addObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (_ocll == null)
+					if (changeListeners == null)
 					{
-						_ocll = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					((global::java.util.HashSet)_ocll).add((object)objectChangeListener);
+					((global::java.util.HashSet)changeListeners).add((object)objectChangeListener);
 				}
 
 				// Removing the last listener nulls the set, which restores the state of a fresh
@@ -889,19 +889,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 162, 76, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (_ocll != null)
+					if (changeListeners != null)
 					{
-						((global::java.util.HashSet)_ocll).remove((object)objectChangeListener);
-						if (((global::java.util.HashSet)_ocll).isEmpty())
+						((global::java.util.HashSet)changeListeners).remove((object)objectChangeListener);
+						if (((global::java.util.HashSet)changeListeners).isEmpty())
 						{
-							_ocll = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					_ocll = null;
+					changeListeners = null;
 				}
 
 				// Builds a new Instance and copies each non-null attribute through its public

@@ -59,7 +59,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 	public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcSoundProperties.Ifc2x3{
 		private java.util.ArrayList attributes;
 		/// <summary> all modified listeners of this object.  </summary>
-		private java.util.HashSet mmodifiedListeners;
+		private java.util.HashSet changeListeners;
 		/// <summary> the step line number of this object  </summary>
 		private int step_line;
 		protected internal com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -82,8 +82,8 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		/// registered, because the set is null.
 		/// </summary>
 		protected internal virtual void fireChangeEvent(){
-			if(mmodifiedListeners != null){
-				java.util.Iterator e = new java.util.ArrayList(mmodifiedListeners).iterator();
+			if(changeListeners != null){
+				java.util.Iterator e = new java.util.ArrayList(changeListeners).iterator();
 				while(e.hasNext()){
 					((com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);
 				}
@@ -312,7 +312,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		/// Drops every reference, including listeners, the attribute list and the inverse sets.
 		/// </summary>
 		internal sealed override void reset(){
-			this.mmodifiedListeners = null;
+			this.changeListeners = null;
 			this.attributes = null;
 			this.GlobalId = null;
 			this.OwnerHistory = null;
@@ -472,25 +472,25 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		/// 1.0) because most objects have few listeners.
 		/// </summary>
 		public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl){
-			if(this.mmodifiedListeners == null){
-				this.mmodifiedListeners = new java.util.HashSet(1, 1.0f);
+			if(this.changeListeners == null){
+				this.changeListeners = new java.util.HashSet(1, 1.0f);
 			}
-			this.mmodifiedListeners.add(ocl);
+			this.changeListeners.add(ocl);
 		}
 
 		/// <summary>
 		/// Drops the set when it becomes empty, so fireChangeEvent again sees null.
 		/// </summary>
 		public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl){
-			if(mmodifiedListeners != null){
-				this.mmodifiedListeners.remove(ocl);
-				if(this.mmodifiedListeners.isEmpty())
-					this.mmodifiedListeners = null;
+			if(changeListeners != null){
+				this.changeListeners.remove(ocl);
+				if(this.changeListeners.isEmpty())
+					this.changeListeners = null;
 			}
 		}
 
 		public override void removeAllObjectChangeListeners(){
-			this.mmodifiedListeners = null;
+			this.changeListeners = null;
 		}
 
 		/// <summary>

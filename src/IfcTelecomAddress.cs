@@ -105,7 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList jaw;
 
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet jax;
+				private global::java.util.HashSet changeListeners;
 
 				private int jay;
 
@@ -148,9 +148,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The listener set is created lazily and set back to null when it becomes
 					// empty. Null is therefore the normal "no listeners" state, not an error.
-					if (jax != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)jax)).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)changeListeners)).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)((((global::java.util.Iterator)iterator)).next())).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Resets every field to null, including the listeners and the inverse links.
 					// After this the entity sends no change events and writes all eight attributes
 					// as "$". The number returned by getStepLineNumber is left unchanged.
-					jax = null;
+					changeListeners = null;
 					jaw = null;
 					Purpose = null;
 					Description = null;
@@ -641,25 +641,25 @@ namespace com.solnero.ifctoolbox.ifc
 					// Creates the set on the first add, with capacity 1 and load factor 1. Most
 					// entities have at most one listener. Adding the same listener twice keeps a
 					// single entry, because the listeners are held in a set.
-					if (jax == null)
+					if (changeListeners == null)
 					{
-						jax = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					((global::java.util.AbstractCollection)jax).add(ocl);
+					((global::java.util.AbstractCollection)changeListeners).add(ocl);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 83, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (jax != null)
+					if (changeListeners != null)
 					{
-						((global::java.util.AbstractCollection)jax).remove(ocl);
+						((global::java.util.AbstractCollection)changeListeners).remove(ocl);
 						// Drops the empty set so the entity goes back to the null "no listeners"
 						// state that fireChangeEvent checks for.
-						if (((global::java.util.HashSet)jax).isEmpty())
+						if (((global::java.util.HashSet)changeListeners).isEmpty())
 						{
-							jax = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -668,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// added again.
 				public override void removeAllObjectChangeListeners()
 				{
-					jax = null;
+					changeListeners = null;
 				}
 
 				// Builds a new instance and sets each non-null attribute from a clone of the
@@ -1135,12 +1135,12 @@ namespace com.solnero.ifctoolbox.ifc
 				// created listener set, STEP number, and attribute fields. MessagingIDs is added,
 				// and WWWHomePageURL is an IfcURIReference.
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList jaz;
+				private global::java.util.ArrayList objectList;
 
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet jba;
+				private global::java.util.HashSet changeListeners;
 
-				private int jbb;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
 
@@ -1180,9 +1180,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 128, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (jba != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)jba)).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)changeListeners)).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)((((global::java.util.Iterator)iterator)).next())).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
@@ -1207,7 +1207,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return jbb;
+					return stepLineNumber;
 				}
 
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getUserDefinedPurpose()
@@ -1397,8 +1397,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// IFC4 reset. It also clears MessagingIDs and leaves the number returned by
 					// getStepLineNumber as it is.
-					jba = null;
-					jaz = null;
+					changeListeners = null;
+					objectList = null;
 					Purpose = null;
 					Description = null;
 					UserDefinedPurpose = null;
@@ -1488,7 +1488,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This is the IFC4 form of the STEP line. It has nine positions: the eight of
 					// the Ifc2x3 form plus MessagingIDs last. For example, an entity numbered 7
 					// with nothing set gives "#7= IFCTELECOMADDRESS($,$,$,$,$,$,$,$,$);".
-					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("#").append(jbb).append("= ");
+					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ");
 					string @string = ((global::java.lang.StringBuilder)stringBuilder).ToString() + "IFCTELECOMADDRESS(";
 					if (Purpose != null)
 					{
@@ -1570,7 +1570,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override void setStepLineNumber(int num)
 				{
-					jbb = num;
+					stepLineNumber = num;
 				}
 
 				// References to this entity are written as "#n" using the stored number.
@@ -1578,19 +1578,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1722)]
 				public override string getStepParameter(bool forInclude)
 				{
-					return new global::java.lang.StringBuilder("#").append(jbb).ToString();
+					return new global::java.lang.StringBuilder("#").append(stepLineNumber).ToString();
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return jaz;
+					return objectList;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				internal sealed override void setStepParameters(global::java.util.ArrayList arr)
 				{
-					jaz = arr;
+					objectList = arr;
 				}
 
 				// Same lazy set creation as the Ifc2x3 form. Duplicate listeners collapse to one
@@ -1599,11 +1599,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 97, 104, 113, 109 })]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (jba == null)
+					if (changeListeners == null)
 					{
-						jba = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					((global::java.util.AbstractCollection)jba).add(ocl);
+					((global::java.util.AbstractCollection)changeListeners).add(ocl);
 				}
 
 				// The emptied set is set back to null, which fireChangeEvent treats as having no
@@ -1612,19 +1612,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 107, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (jba != null)
+					if (changeListeners != null)
 					{
-						((global::java.util.AbstractCollection)jba).remove(ocl);
-						if (((global::java.util.HashSet)jba).isEmpty())
+						((global::java.util.AbstractCollection)changeListeners).remove(ocl);
+						if (((global::java.util.HashSet)changeListeners).isEmpty())
 						{
-							jba = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					jba = null;
+					changeListeners = null;
 				}
 
 				// Same approach as the Ifc2x3 clone, and it also clones MessagingIDs. The copy has
