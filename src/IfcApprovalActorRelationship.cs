@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 114, 136, 151, 151, 154, 191, 2 })]
-				private void e()
+				private void registerInverses()
 				{
 					// Registers this relationship in the approval's inverse Actors set. It is
 					// skipped when there is no approval or the approval does not report an Actors
@@ -187,7 +187,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Actor = iaari.getActor();
 					Approval = iaari.getApproval();
 					Role = iaari.getRole();
-					e();
+					registerInverses();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Actor = iasi;
 					Approval = iai;
 					Role = iari;
-					e();
+					registerInverses();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Actor = (IfcActorSelect.Ifc2x3)f.get(0);
 					Approval = (IfcApproval.Ifc2x3)f.get(1);
 					Role = (IfcActorRole.Ifc2x3)f.get(2);
-					e();
+					registerInverses();
 				}
 
 				internal sealed override void reset()

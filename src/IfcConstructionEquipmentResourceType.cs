@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// entry.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void a(IfcPropertySetDefinition.Ifc4 f)
+				private void linkDefinesType(IfcPropertySetDefinition.Ifc4 f)
 				{
 					if (((object)(f)) != null && ((InternalAccessClass)(f)).hasInverse("DefinesType") == true)
 					{
@@ -297,13 +297,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				/// <summary>
-				/// Applies a(IfcPropertySetDefinition.Ifc4) to each element of the collection, and
+				/// Applies linkDefinesType(IfcPropertySetDefinition.Ifc4) to each element of the collection, and
 				/// does nothing on null. An element that is not an IfcPropertySetDefinition.Ifc4
 				/// throws a cast exception partway through. The elements before it have already
 				/// been linked by then.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void a(java.util.Collection f)
+				private void linkDefinesType(java.util.Collection f)
 				{
 					if (((object)(f)) != null)
 					{
@@ -311,20 +311,20 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							IfcPropertySetDefinition.Ifc4 h = (IfcPropertySetDefinition.Ifc4)g.next();
-							a(h);
+							linkDefinesType(h);
 						}
 					}
 				}
 
 
 				/// <summary>
-				/// The reverse of a(IfcPropertySetDefinition.Ifc4): it takes this object out of the
+				/// The reverse of linkDefinesType(IfcPropertySetDefinition.Ifc4): it takes this object out of the
 				/// property set's DefinesType back-reference. It skips the removal when f is null,
 				/// when f lacks that attribute, or when the back-reference was never created. A
 				/// property set that was never linked is therefore left alone.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void b(IfcPropertySetDefinition.Ifc4 f)
+				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 f)
 				{
 					if (((object)(f)) != null && ((InternalAccessClass)(f)).hasInverse("DefinesType") == true && ((InternalAccessClass)(f)).getInverseValue("DefinesType") != null)
 					{
@@ -334,11 +334,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 				/// <summary>
-				/// Applies b(IfcPropertySetDefinition.Ifc4) to each element of the collection, and
+				/// Applies unlinkDefinesType(IfcPropertySetDefinition.Ifc4) to each element of the collection, and
 				/// does nothing on null.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void b(java.util.Collection f)
+				private void unlinkDefinesType(java.util.Collection f)
 				{
 					if (((object)(f)) != null)
 					{
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							IfcPropertySetDefinition.Ifc4 h = (IfcPropertySetDefinition.Ifc4)g.next();
-							b(h);
+							unlinkDefinesType(h);
 						}
 					}
 				}
@@ -356,11 +356,11 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Rebuilds the DefinesType back-references from the HasPropertySets field after a
 				/// bulk assignment. setParameters, the list loader and the copy constructor assign
 				/// fields directly and skip the setters, so without this call the property sets
-				/// would not point back to this object. Unlike a(IfcPropertySetDefinition.Ifc4), it
+				/// would not point back to this object. Unlike linkDefinesType(IfcPropertySetDefinition.Ifc4), it
 				/// has no null check on elements, so a null entry in HasPropertySets throws here.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void e()
+				private void linkAllDefinesType()
 				{
 					if (((object)(HasPropertySets)) != null)
 					{
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// This unlinks every property set in the old collection, including any that
 					// also appear in the new one; line 473 links those again.
-					b(HasPropertySets);
+					unlinkDefinesType(HasPropertySets);
 					if (((object)(set)) != null)
 					{
 						// Stores whatever CollectionUtils.checkType returns for the argument,
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						HasPropertySets = null;
 					}
-					a(HasPropertySets);
+					linkDefinesType(HasPropertySets);
 					fireChangeEvent();
 				}
 
@@ -606,14 +606,14 @@ namespace com.solnero.ifctoolbox.ifc
 					BaseCosts = ((IfcConstructionEquipmentResourceType)icerti).getBaseCosts();
 					BaseQuantity = ((IfcConstructionResourceType.Ifc4)icerti).getBaseQuantity();
 					PredefinedType = icerti.getPredefinedType();
-					e();
+					linkAllDefinesType();
 				}
 
 
 				/// <summary>
 				/// Assigns all twelve attributes directly: no setter runs, no type check is made
 				/// and no change event fires. The SET and LIST arguments are stored as given, not
-				/// copied, so the caller's collections become the model's. e() then links the
+				/// copied, so the caller's collections become the model's. linkAllDefinesType() then links the
 				/// property sets.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -631,7 +631,7 @@ namespace com.solnero.ifctoolbox.ifc
 					BaseCosts = list;
 					BaseQuantity = ipqi;
 					PredefinedType = icertei;
-					e();
+					linkAllDefinesType();
 				}
 
 
@@ -655,7 +655,7 @@ namespace com.solnero.ifctoolbox.ifc
 					BaseCosts = (LIST)f.get(9);
 					BaseQuantity = (IfcPhysicalQuantity.Ifc4)f.get(10);
 					PredefinedType = (IfcConstructionEquipmentResourceTypeEnum.Ifc4)f.get(11);
-					e();
+					linkAllDefinesType();
 				}
 
 
@@ -768,7 +768,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Returns the internal inverse SET itself, not a copy. Callers such as
-				/// a(IfcPropertySetDefinition.Ifc4) on other objects depend on this to add to it
+				/// linkDefinesType(IfcPropertySetDefinition.Ifc4) on other objects depend on this to add to it
 				/// directly. An unknown name throws a RuntimeException.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1159,7 +1159,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Creates the set on first use. The cast throws on an element of the wrong type
-				/// before anything changes. a(IfcPropertySetDefinition.Ifc4) then sets the
+				/// before anything changes. linkDefinesType(IfcPropertySetDefinition.Ifc4) then sets the
 				/// back-reference.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1170,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc
 						HasPropertySets = new SET();
 					}
 					HasPropertySets.add((IfcPropertySetDefinition.Ifc4)ipsd);
-					a((IfcPropertySetDefinition.Ifc4)ipsd);
+					linkDefinesType((IfcPropertySetDefinition.Ifc4)ipsd);
 					fireChangeEvent();
 				}
 
@@ -1189,7 +1189,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
 					HasPropertySets.addAll(c);
-					a(c);
+					linkDefinesType(c);
 					fireChangeEvent();
 				}
 
@@ -1203,7 +1203,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (((object)(HasPropertySets)) != null)
 					{
-						b(HasPropertySets);
+						unlinkDefinesType(HasPropertySets);
 						HasPropertySets.clear();
 						fireChangeEvent();
 					}
@@ -1220,7 +1220,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (((object)(HasPropertySets)) != null)
 					{
 						HasPropertySets.remove(ipsd);
-						b((IfcPropertySetDefinition.Ifc4)ipsd);
+						unlinkDefinesType((IfcPropertySetDefinition.Ifc4)ipsd);
 						fireChangeEvent();
 					}
 				}
@@ -1237,7 +1237,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
 						HasPropertySets.removeAll(c);
-						b(c);
+						unlinkDefinesType(c);
 						fireChangeEvent();
 					}
 				}

@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188})]
-				private void a(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
+				private void linkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
 				{
 					// Only a property set that answers true to hasInverse("DefinesType") takes the back
 					// link; a null entry is skipped quietly.
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc" +
 					"2x3;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 189, 131, 149, 7, 232, 69})]
-				private void a(global::java.util.Collection f)
+				private void linkDefinesType(global::java.util.Collection f)
 				{
 					// A null collection is allowed and links nothing, which lets callers pass the
 					// field straight in before it is ever filled.
@@ -179,14 +179,14 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 h = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) g.next();
-							a(h);
+							linkDefinesType(h);
 						}
 					}
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220})]
-				private void b(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
+				private void unlinkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
 				{
 					// Removing the back link needs an existing DefinesType set; when none exists
 					// there is nothing to undo and the call does nothing.
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc" +
 					"2x3;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 215, 131, 149, 7, 232, 69})]
-				private void b(global::java.util.Collection f)
+				private void unlinkDefinesType(global::java.util.Collection f)
 				{
 					// A null collection unlinks nothing, so clearing or replacing an unset field
 					// stays harmless.
@@ -210,14 +210,14 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 h = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) g.next();
-							b(h);
+							unlinkDefinesType(h);
 						}
 					}
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 95, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
-				private void e()
+				private void linkAllDefinesType()
 				{
 					// Rebuilds the DefinesType back links for every property set already stored in
 					// the field. It is called after bulk assignment, because those paths write the
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Detach this type from the property sets it holds now before the field is
 					// replaced, so none of them keeps this type in its DefinesType set after the
 					// swap.
-					b((global::java.util.Collection) HasPropertySets);
+					unlinkDefinesType((global::java.util.Collection) HasPropertySets);
 					if (set != null)
 					{
 						// checkType casts the set to hold Ifc2x3 property set definitions; its
@@ -355,7 +355,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					// Link the new property sets back to this type. This runs after the
 					// assignment, so a null argument links nothing.
-					a((global::java.util.Collection) HasPropertySets);
+					linkDefinesType((global::java.util.Collection) HasPropertySets);
 					fireChangeEvent();
 				}
 				
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ElementType = ((global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3) iefsdti).getElementType();
 					PredefinedType = iefsdti.getPredefinedType();
 					// The copied property sets are linked back to this new object as well.
-					e();
+					linkAllDefinesType();
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setParameters(com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 iguii, com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 iohi, com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili1, com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 iti, com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili2, com.solnero.step.core.SET @set, com.solnero.step.core.LIST list, com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili3, com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili4, com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3 iefsdtei)
 				{
 					// Assigns the fields directly. No change event fires and the collections are
-					// stored as given without a type check; only e() runs afterwards, to link the
+					// stored as given without a type check; only linkAllDefinesType() runs afterwards, to link the
 					// property sets.
 					GlobalId = iguii;
 					OwnerHistory = iohi;
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Tag = ili3;
 					ElementType = ili4;
 					PredefinedType = iefsdtei;
-					e();
+					linkAllDefinesType();
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -501,7 +501,7 @@ namespace com.solnero.ifctoolbox.ifc
 					PredefinedType = (com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3) f.get(9);
 					// Property sets set by position get the same back links as those set through
 					// the setters.
-					e();
+					linkAllDefinesType();
 				}
 				
 				internal sealed override void reset()
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 					HasPropertySets.add((com.solnero.step.core.CloneableObject) (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
 					// The back link is added after the element is stored; a null argument is
 					// stored but linked to nothing.
-					a((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
+					linkDefinesType((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
 					fireChangeEvent();
 				}
 				
@@ -925,7 +925,7 @@ namespace com.solnero.ifctoolbox.ifc
 					HasPropertySets.addAll(c);
 					// Only the incoming elements get linked, since those already in the set were
 					// linked when they were added.
-					a(c);
+					linkDefinesType(c);
 					fireChangeEvent();
 				}
 				
@@ -937,7 +937,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Unlinking has to happen before clear(), while the elements are still in
 						// the set to iterate over.
-						b((global::java.util.Collection) HasPropertySets);
+						unlinkDefinesType((global::java.util.Collection) HasPropertySets);
 						HasPropertySets.clear();
 						fireChangeEvent();
 					}
@@ -954,7 +954,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// The back link is removed even if the element was not in the set, so
 						// passing a foreign property set still drops this type from its
 						// DefinesType set.
-						b((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
+						unlinkDefinesType((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
 						fireChangeEvent();
 					}
 				}
@@ -971,7 +971,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// accepts any argument without error.
 						com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3>.Value);
 						HasPropertySets.removeAll(c);
-						b(c);
+						unlinkDefinesType(c);
 						fireChangeEvent();
 					}
 				}
@@ -1568,7 +1568,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188})]
-				private void a(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
+				private void linkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
 					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType"))
 					{
@@ -1584,7 +1584,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc" +
 					"4;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 165, 131, 149, 7, 232, 69})]
-				private void a(global::java.util.Collection f)
+				private void linkDefinesType(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -1592,14 +1592,14 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 h = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) g.next();
-							a(h);
+							linkDefinesType(h);
 						}
 					}
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220})]
-				private void b(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
+				private void unlinkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
 					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") != null)
 					{
@@ -1611,7 +1611,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc" +
 					"4;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 191, 131, 149, 7, 232, 69})]
-				private void b(global::java.util.Collection f)
+				private void unlinkDefinesType(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -1619,14 +1619,14 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 h = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) g.next();
-							b(h);
+							unlinkDefinesType(h);
 						}
 					}
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 71, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
-				private void e()
+				private void linkAllDefinesType()
 				{
 					if (HasPropertySets != null)
 					{
@@ -1740,7 +1740,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Detach this type from its present property sets before the field changes, as
 					// in the Ifc2x3 version.
-					b((global::java.util.Collection) HasPropertySets);
+					unlinkDefinesType((global::java.util.Collection) HasPropertySets);
 					if (set != null)
 					{
 						this.HasPropertySets = com.solnero.step.core.CollectionUtils.checkType(set, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
@@ -1750,7 +1750,7 @@ namespace com.solnero.ifctoolbox.ifc
 						this.HasPropertySets = null;
 					}
 					// Link the new sets back to this type; null links nothing.
-					a((global::java.util.Collection) HasPropertySets);
+					linkDefinesType((global::java.util.Collection) HasPropertySets);
 					fireChangeEvent();
 				}
 				
@@ -1839,7 +1839,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ElementType = ((global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4) iefsdti).getElementType();
 					PredefinedType = iefsdti.getPredefinedType();
 					// Links the copied property sets back to the new object.
-					e();
+					linkAllDefinesType();
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1864,7 +1864,7 @@ namespace com.solnero.ifctoolbox.ifc
 					PredefinedType = iefsdtei;
 					// Assigns directly without change events or type checks; only the back links
 					// are rebuilt.
-					e();
+					linkAllDefinesType();
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1884,7 +1884,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Tag = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4) f.get(7);
 					ElementType = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4) f.get(8);
 					PredefinedType = (com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc4) f.get(9);
-					e();
+					linkAllDefinesType();
 				}
 				
 				internal sealed override void reset()
@@ -2310,7 +2310,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					HasPropertySets.add((com.solnero.step.core.CloneableObject) (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
 					// Links the added property set back to this type after it is stored.
-					a((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
+					linkDefinesType((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
 					fireChangeEvent();
 				}
 				
@@ -2326,7 +2326,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
 					HasPropertySets.addAll(c);
-					a(c);
+					linkDefinesType(c);
 					fireChangeEvent();
 				}
 				
@@ -2337,7 +2337,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (HasPropertySets != null)
 					{
 						// Unlink before clearing, while the elements can still be iterated.
-						b((global::java.util.Collection) HasPropertySets);
+						unlinkDefinesType((global::java.util.Collection) HasPropertySets);
 						HasPropertySets.clear();
 						fireChangeEvent();
 					}
@@ -2351,7 +2351,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						HasPropertySets.remove((object) ipsd);
 						// The back link is dropped even if the element was not in the set.
-						b((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
+						unlinkDefinesType((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
 						fireChangeEvent();
 					}
 				}
@@ -2367,7 +2367,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// The check runs only when the set exists.
 						com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
 						HasPropertySets.removeAll(c);
-						b(c);
+						unlinkDefinesType(c);
 						fireChangeEvent();
 					}
 				}

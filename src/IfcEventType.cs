@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {163, 56, 131, 146, 146, 149, 188})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void a(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
+				private void linkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
 					// Adds this entity to f's DefinesType set, creating that set on first use. A
 					// null f is skipped, and so is any f whose hasInverse("DefinesType") returns false.
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {163, 71, 131, 149, 7, 232, 69})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void a(global::java.util.Collection f)
+				private void linkDefinesType(global::java.util.Collection f)
 				{
 					// A null collection is allowed and adds no links.
 					if (f != null)
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 h = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)g.next();
-							a(h);
+							linkDefinesType(h);
 						}
 					}
 				}
@@ -240,9 +240,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {163, 83, 131, 146, 146, 220})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void b(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
+				private void unlinkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
-					// This is the reverse of a(f). Nothing happens when f is null, when f's
+					// This is the reverse of linkDefinesType(f). Nothing happens when f is null, when f's
 					// hasInverse("DefinesType") returns false, or when f has no DefinesType set yet.
 					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType") != null)
 					{
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {163, 97, 131, 149, 7, 232, 69})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void b(global::java.util.Collection f)
+				private void unlinkDefinesType(global::java.util.Collection f)
 				{
 					// A null collection is allowed and removes no links.
 					if (f != null)
@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 h = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)g.next();
-							b(h);
+							unlinkDefinesType(h);
 						}
 					}
 				}
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, 219, 139, (byte)154, 146, 146, 149, 252, 56, 235, 76})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void e()
+				private void linkAllDefinesType()
 				{
 					// Walks the current HasPropertySets and links each entry back to this entity.
 					// This is the shared last step of every path that fills the field without a
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (f.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
-							// Unlike a(f), this loop has no null check on the element itself. It
+							// Unlike linkDefinesType(f), this loop has no null check on the element itself. It
 							// relies on HasPropertySets holding no null entries.
 							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(g = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)f.next())).hasInverse("DefinesType"))
 							{
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Old back-links are removed before the field is replaced. Otherwise property
 					// sets that are no longer listed would still name this entity under
 					// DefinesType.
-					b((global::java.util.Collection)HasPropertySets);
+					unlinkDefinesType((global::java.util.Collection)HasPropertySets);
 					if (@set != null)
 					{
 						// The incoming set goes through CollectionUtils.checkType for
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					// New back-links are added only after the field holds the new set. This step
 					// also runs when the set is null, and then adds nothing.
-					a((global::java.util.Collection)HasPropertySets);
+					linkDefinesType((global::java.util.Collection)HasPropertySets);
 					fireChangeEvent();
 				}
 
@@ -530,9 +530,9 @@ namespace com.solnero.ifctoolbox.ifc
 					this.EventTriggerType = (global::com.solnero.ifctoolbox.ifc.IfcEventTriggerTypeEnum.Ifc4)ieti.getEventTriggerType();
 					UserDefinedEventTriggerType = ieti.getUserDefinedEventTriggerType();
 					// The copy constructor sets fields without the setters, so no change event is
-					// fired. It then calls e() so the copied property sets also point back at this
+					// fired. It then calls linkAllDefinesType() so the copied property sets also point back at this
 					// new entity.
-					this.e();
+					this.linkAllDefinesType();
 				}
 
 				[global::IKVM.Attributes.Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc4;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcEventTypeEnum$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcEventTriggerTypeEnum$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;)V")]
@@ -553,9 +553,9 @@ namespace com.solnero.ifctoolbox.ifc
 					this.EventTriggerType = iettei;
 					UserDefinedEventTriggerType = ili3;
 					// Like positional loading, this writes fields directly, so listeners are not
-					// notified. Only e() runs afterwards, to add this entity to each property
+					// notified. Only linkAllDefinesType() runs afterwards, to add this entity to each property
 					// set's DefinesType set.
-					this.e();
+					this.linkAllDefinesType();
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)713)]
@@ -732,7 +732,7 @@ namespace com.solnero.ifctoolbox.ifc
 					((global::com.solnero.step.core.SET)HasPropertySets).add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
 					// The back-link is added after the element is stored, and listeners are told
 					// last, so they see both sides already linked.
-					a((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
+					linkDefinesType((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
 					fireChangeEvent();
 				}
 				
@@ -753,7 +753,7 @@ namespace com.solnero.ifctoolbox.ifc
 					((global::com.solnero.step.core.SET)HasPropertySets).addAll(c);
 					// Each element of c gets its DefinesType back-link, including any that were
 					// already present in HasPropertySets.
-					a(c);
+					linkDefinesType(c);
 					fireChangeEvent();
 				}
 				
@@ -767,7 +767,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Back-links are removed while the set still holds its elements. Clearing
 						// first would leave nothing to iterate, so the links would remain on the
 						// property sets.
-						b((global::java.util.Collection)HasPropertySets);
+						unlinkDefinesType((global::java.util.Collection)HasPropertySets);
 						((global::com.solnero.step.core.SET)HasPropertySets).clear();
 						fireChangeEvent();
 					}
@@ -782,7 +782,7 @@ namespace com.solnero.ifctoolbox.ifc
 						((global::com.solnero.step.core.SET)HasPropertySets).remove((object)ipsd);
 						// The back-link on ipsd is removed even if ipsd was not in the set.
 						// Listeners are notified whenever the set exists.
-						b((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
+						unlinkDefinesType((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
 						fireChangeEvent();
 					}
 				}
@@ -800,7 +800,7 @@ namespace com.solnero.ifctoolbox.ifc
 						((global::com.solnero.step.core.SET)HasPropertySets).removeAll(c);
 						// Every element of c is unlinked, whether or not removeAll actually found
 						// it in the set.
-						b(c);
+						unlinkDefinesType(c);
 						fireChangeEvent();
 					}
 				}
@@ -1196,7 +1196,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object getInverseValue(string s)
 				{
 					// Reads a named inverse set. It accepts the same nine names as the setter and
-					// throws on any other name, so callers must check hasInverse(s) first, as a(f) and hasInverse(f)
+					// throws on any other name, so callers must check hasInverse(s) first, as linkDefinesType(f) and hasInverse(f)
 					// do.
 					if (String.Equals(s, "HasAssignments"))
 					{
@@ -1435,7 +1435,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Positional loading ends by rebuilding the DefinesType back-links. The raw
 					// field writes above bypass the setters, so no links are made and no change
 					// event fires for them.
-					this.e();
+					this.linkAllDefinesType();
 				}
 			}
 		}

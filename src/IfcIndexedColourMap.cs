@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTable(new byte[] {
                         160, 218, 136, 151, 151, 154, 191, 2})]
-                private void e() {
+                private void registerInverses() {
                     // The b check asks the face set whether it supports the HasColours inverse
                     // before a reads or writes it. This class's own getInverseValue(string) throws for any name,
                     // so skipping the check on another type could raise a RuntimeException.
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.setColourIndex(list);
                 }
                 // Copy constructor. The references are shared with the source, not cloned, and no
-                // change event fires. e() then adds this new instance to the shared face set's
+                // change event fires. registerInverses() then adds this new instance to the shared face set's
                 // HasColours, so that face set ends up listing both maps. getColourIndex on the
                 // source already returns a new LIST, so the index list is not shared.
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // getColourIndex returns a fresh wrapper around the source's list, so later
                     // edits to this index list do not reach the source.
                     this.ColourIndex = iicmi.getColourIndex();
-                    this.e();
+                    this.registerInverses();
                 }
                 // Assigns all four fields directly, with no type check on the list and no change
                 // event. Any face set this map was linked to before is not removed from, so call
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Overrides = isssi;
                     this.Colours = icrli;
                     this.ColourIndex = list;
-                    this.e();
+                    this.registerInverses();
                 }
                 // Loads the attributes by position in STEP parameter order: 0 MappedTo, 1
                 // Overrides, 2 Colours, 3 ColourIndex. The list must hold at least four entries in
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Overrides = (global::com.solnero.ifctoolbox.ifc.IfcSurfaceStyleShading.Ifc4)(object)f.@get(1);
                     this.Colours = (global::com.solnero.ifctoolbox.ifc.IfcColourRgbList.Ifc4)(object)f.@get(2);
                     this.ColourIndex = (global::com.solnero.step.core.LIST)(object)f.@get(3);
-                    this.e();
+                    this.registerInverses();
                 }
                 // Resets the object for reuse or release. Listeners, the objectList list and all
                 // attributes are dropped. The step line number is left unchanged, and MappedTo's

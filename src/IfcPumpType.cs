@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void a(IfcPropertySetDefinition.Ifc2x3 f)
+                private void linkDefinesType(IfcPropertySetDefinition.Ifc2x3 f)
                 {
                     // Links only when the property set reports a DefinesType inverse through
                     // hasInverse(string). Calling getInverseValue(string) without that check could throw for an unknown
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;)V")]
                 [LineNumberTable(new byte[] { 162, 189, 131, 149, 7, 232, 69 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void a(java.util.Collection f)
+                private void linkDefinesType(java.util.Collection f)
                 {
                     // A null collection is allowed and links nothing, because setHasPropertySets
                     // passes null when the attribute is cleared.
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (g.hasNext()) {
                             IfcPropertySetDefinition.Ifc2x3 h = (IfcPropertySetDefinition.Ifc2x3)g.next();
 
-                            this.a(h);
+                            this.linkDefinesType(h);
                         }
                     }
 
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void b(IfcPropertySetDefinition.Ifc2x3 f)
+                private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 f)
                 {
                     // Removes the back link only if the inverse exists and has been created. A
                     // null argument or a set that has never been linked is ignored.
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;)V")]
                 [LineNumberTable(new byte[] { 162, 215, 131, 149, 7, 232, 69 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void b(java.util.Collection f)
+                private void unlinkDefinesType(java.util.Collection f)
                 {
                     // A null collection is allowed and unlinks nothing. This covers the first
                     // setHasPropertySets call, when no sets exist yet.
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (g.hasNext()) {
                             IfcPropertySetDefinition.Ifc2x3 h = (IfcPropertySetDefinition.Ifc2x3)g.next();
 
-                            this.b(h);
+                            this.unlinkDefinesType(h);
                         }
                     }
 
@@ -212,10 +212,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 95, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void e()
+                private void linkAllDefinesType()
                 {
                     // Re-creates the reverse links for the whole current set after a direct field
-                    // assignment. Unlike a(IfcPropertySetDefinition.Ifc2x3), it does not skip null
+                    // assignment. Unlike linkDefinesType(IfcPropertySetDefinition.Ifc2x3), it does not skip null
                     // elements, so a null entry throws.
                     if ((object)this.HasPropertySets != null) {
                         java.util.Iterator f = this.HasPropertySets.iterator();
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Drop this type from the reverse links of the old property sets before the
                     // field is replaced. If this step is skipped, those sets keep pointing back at
                     // a type that no longer lists them.
-                    this.b((java.util.Collection)this.HasPropertySets);
+                    this.unlinkDefinesType((java.util.Collection)this.HasPropertySets);
                     if ((object)@set != null) {
                         this.HasPropertySets = com.solnero.step.core.CollectionUtils.checkType(@set, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
                     }
@@ -337,8 +337,8 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = null;
                     }
                     // Add reverse links for the new sets only after the field is assigned. If the
-                    // argument was null, a(Collection) gets null and does nothing.
-                    this.a((java.util.Collection)this.HasPropertySets);
+                    // argument was null, linkDefinesType(Collection) gets null and does nothing.
+                    this.linkDefinesType((java.util.Collection)this.HasPropertySets);
                     this.fireChangeEvent();
                 }
 
@@ -430,9 +430,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // Copies the source by reference, except for the two collections. When the
                     // source is an Instance, its getters hand back new SET and LIST objects, so
                     // this type and the source do not share a collection. No listeners, inverse
-                    // attributes or line number are copied. e() then links this new type into each
+                    // attributes or line number are copied. linkAllDefinesType() then links this new type into each
                     // property set's DefinesType.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc2x3;>;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcPumpTypeEnum$Ifc2x3;)V")]
@@ -453,7 +453,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Like setParameterList(ArrayList), this assigns without casts or change events and links
                     // only the new property sets. Sets held before the call are not unlinked. The
                     // passed SET and LIST are stored as given, not copied.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
@@ -476,10 +476,10 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Tag = (IfcLabel.Ifc2x3)f.get(7);
                     this.ElementType = (IfcLabel.Ifc2x3)f.get(8);
                     this.PredefinedType = (IfcPumpTypeEnum.Ifc2x3)f.get(9);
-                    // Fields are assigned directly, so no change event fires. e() then adds this
+                    // Fields are assigned directly, so no change event fires. linkAllDefinesType() then adds this
                     // type to the DefinesType set of every listed property set, because the direct
                     // assignment skipped the linking done by setHasPropertySets.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 internal sealed override void reset()
@@ -841,7 +841,7 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = new com.solnero.step.core.SET();
                     }
                     this.HasPropertySets.add((com.solnero.step.core.CloneableObject)(IfcPropertySetDefinition.Ifc2x3)ipsd);
-                    this.a((IfcPropertySetDefinition.Ifc2x3)ipsd);
+                    this.linkDefinesType((IfcPropertySetDefinition.Ifc2x3)ipsd);
                     this.fireChangeEvent();
                 }
 
@@ -858,7 +858,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // this point.
                     com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
                     this.HasPropertySets.addAll(c);
-                    this.a(c);
+                    this.linkDefinesType(c);
                     this.fireChangeEvent();
                 }
 
@@ -869,7 +869,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((object)this.HasPropertySets != null) {
                         // Unlinks while the elements are still present. Clearing first would leave
                         // nothing to iterate, and the old back links would remain.
-                        this.b((java.util.Collection)this.HasPropertySets);
+                        this.unlinkDefinesType((java.util.Collection)this.HasPropertySets);
                         this.HasPropertySets.clear();
                         this.fireChangeEvent();
                     }
@@ -884,7 +884,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // already run.
                     if ((object)this.HasPropertySets != null) {
                         this.HasPropertySets.remove((object)ipsd);
-                        this.b((IfcPropertySetDefinition.Ifc2x3)ipsd);
+                        this.unlinkDefinesType((IfcPropertySetDefinition.Ifc2x3)ipsd);
                         this.fireChangeEvent();
                     }
                 }
@@ -899,7 +899,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // skipped.
                         com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
                         this.HasPropertySets.removeAll(c);
-                        this.b(c);
+                        this.unlinkDefinesType(c);
                         this.fireChangeEvent();
                     }
                 }
@@ -1407,7 +1407,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void a(IfcPropertySetDefinition.Ifc4 f)
+                private void linkDefinesType(IfcPropertySetDefinition.Ifc4 f)
                 {
                     // Links only when the property set reports a DefinesType inverse through
                     // hasInverse(string). Calling getInverseValue(string) without that check could throw for an unknown
@@ -1424,7 +1424,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
                 [LineNumberTable(new byte[] { 166, 165, 131, 149, 7, 232, 69 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void a(java.util.Collection f)
+                private void linkDefinesType(java.util.Collection f)
                 {
                     // A null collection is allowed and links nothing.
                     if ((object)f != null) {
@@ -1432,7 +1432,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (g.hasNext()) {
                             IfcPropertySetDefinition.Ifc4 h = (IfcPropertySetDefinition.Ifc4)g.next();
 
-                            this.a(h);
+                            this.linkDefinesType(h);
                         }
                     }
 
@@ -1440,7 +1440,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void b(IfcPropertySetDefinition.Ifc4 f)
+                private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 f)
                 {
                     // Removes the back link only if the inverse exists and has been created. A
                     // null argument or a set that has never been linked is ignored.
@@ -1453,7 +1453,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
                 [LineNumberTable(new byte[] { 166, 191, 131, 149, 7, 232, 69 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void b(java.util.Collection f)
+                private void unlinkDefinesType(java.util.Collection f)
                 {
                     // A null collection is allowed and unlinks nothing.
                     if ((object)f != null) {
@@ -1461,7 +1461,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (g.hasNext()) {
                             IfcPropertySetDefinition.Ifc4 h = (IfcPropertySetDefinition.Ifc4)g.next();
 
-                            this.b(h);
+                            this.unlinkDefinesType(h);
                         }
                     }
 
@@ -1469,7 +1469,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 165, 71, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void e()
+                private void linkAllDefinesType()
                 {
                     // Re-creates the reverse links for the whole current set after a direct field
                     // assignment. Null entries throw here, unlike in the single-element helper.
@@ -1583,7 +1583,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Drop this type from the reverse links of the old property sets before the
                     // field is replaced. If this step is skipped, those sets keep pointing back at
                     // a type that no longer lists them.
-                    this.b((java.util.Collection)this.HasPropertySets);
+                    this.unlinkDefinesType((java.util.Collection)this.HasPropertySets);
                     if ((object)@set != null) {
                         this.HasPropertySets = com.solnero.step.core.CollectionUtils.checkType(@set, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
                     }
@@ -1591,8 +1591,8 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = null;
                     }
                     // Add reverse links for the new sets only after the field is assigned. If the
-                    // argument was null, a(Collection) gets null and does nothing.
-                    this.a((java.util.Collection)this.HasPropertySets);
+                    // argument was null, linkDefinesType(Collection) gets null and does nothing.
+                    this.linkDefinesType((java.util.Collection)this.HasPropertySets);
                     this.fireChangeEvent();
                 }
 
@@ -1682,9 +1682,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // Copies the source by reference, except for the two collections. When the
                     // source is an Instance, its getters hand back new SET and LIST objects, so
                     // this type and the source do not share a collection. No listeners, inverse
-                    // attributes or line number are copied. e() then links this new type into each
+                    // attributes or line number are copied. linkAllDefinesType() then links this new type into each
                     // property set's DefinesType.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc4;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc4;>;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcPumpTypeEnum$Ifc4;)V")]
@@ -1705,7 +1705,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Like setParameterList(ArrayList), this assigns without casts or change events and links
                     // only the new property sets. Sets held before the call are not unlinked. The
                     // passed SET and LIST are stored as given, not copied.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
@@ -1725,10 +1725,10 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Tag = (IfcLabel.Ifc4)f.get(7);
                     this.ElementType = (IfcLabel.Ifc4)f.get(8);
                     this.PredefinedType = (IfcPumpTypeEnum.Ifc4)f.get(9);
-                    // Fields are assigned directly, so no change event fires. e() then adds this
+                    // Fields are assigned directly, so no change event fires. linkAllDefinesType() then adds this
                     // type to the DefinesType set of every listed property set, because the direct
                     // assignment skipped the linking done by setHasPropertySets.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 internal sealed override void reset()
@@ -2117,7 +2117,7 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = new com.solnero.step.core.SET();
                     }
                     this.HasPropertySets.add((com.solnero.step.core.CloneableObject)(IfcPropertySetDefinition.Ifc4)ipsd);
-                    this.a((IfcPropertySetDefinition.Ifc4)ipsd);
+                    this.linkDefinesType((IfcPropertySetDefinition.Ifc4)ipsd);
                     this.fireChangeEvent();
                 }
 
@@ -2133,7 +2133,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // is added or linked.
                     com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
                     this.HasPropertySets.addAll(c);
-                    this.a(c);
+                    this.linkDefinesType(c);
                     this.fireChangeEvent();
                 }
 
@@ -2144,7 +2144,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((object)this.HasPropertySets != null) {
                         // Unlinks while the elements are still present. Clearing first would leave
                         // nothing to iterate.
-                        this.b((java.util.Collection)this.HasPropertySets);
+                        this.unlinkDefinesType((java.util.Collection)this.HasPropertySets);
                         this.HasPropertySets.clear();
                         this.fireChangeEvent();
                     }
@@ -2157,7 +2157,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // When the set is null, nothing happens and no event fires.
                     if ((object)this.HasPropertySets != null) {
                         this.HasPropertySets.remove((object)ipsd);
-                        this.b((IfcPropertySetDefinition.Ifc4)ipsd);
+                        this.unlinkDefinesType((IfcPropertySetDefinition.Ifc4)ipsd);
                         this.fireChangeEvent();
                     }
                 }
@@ -2172,7 +2172,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // skipped.
                         com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
                         this.HasPropertySets.removeAll(c);
-                        this.b(c);
+                        this.unlinkDefinesType(c);
                         this.fireChangeEvent();
                     }
                 }

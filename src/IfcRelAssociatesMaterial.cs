@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 					149,
 					188
 				})]
-				private void a(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f)
+				private void linkAssociation(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f)
 				{
 					// The related object is linked back only if it declares an inverse
 					// "HasAssociations". Objects without that attribute are skipped silently. A
@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 					232,
 					69
 				})]
-				private void a(global::java.util.Collection f)
+				private void linkAssociations(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f2 = (global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)(object)iterator.next();
-							a(f2);
+							linkAssociation(f2);
 						}
 					}
 				}
@@ -150,7 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 					146,
 					220
 				})]
-				private void b(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f)
+				private void unlinkAssociation(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f)
 				{
 					// Unlinking needs the attribute to exist and the set to be non-null. Objects
 					// that were never linked are left alone.
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 					232,
 					69
 				})]
-				private void b(global::java.util.Collection f)
+				private void unlinkAssociations(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f2 = (global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)(object)iterator.next();
-							b(f2);
+							unlinkAssociation(f2);
 						}
 					}
 				}
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 					235,
 					76
 				})]
-				private void e()
+				private void linkInverses()
 				{
 					// This rebuilds reverse links from the fields after they were assigned
 					// directly, without the setters. It only adds links and never removes old
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old members are unlinked before the field is replaced, and the new
 					// members are linked afterwards. Swapping this order would leave back-links on
 					// objects that are no longer related.
-					b((global::java.util.Collection)RelatedObjects);
+					unlinkAssociations((global::java.util.Collection)RelatedObjects);
 					if (set != null)
 					{
 						// The incoming set is type-checked against IfcRoot.Ifc2x3 before it is
@@ -365,7 +365,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						RelatedObjects = null;
 					}
-					a((global::java.util.Collection)RelatedObjects);
+					linkAssociations((global::java.util.Collection)RelatedObjects);
 					fireChangeEvent();
 				}
 
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public Instance(IfcRelAssociatesMaterial.Ifc2x3 irami)
 				{
 					// The copy constructor shares the value objects with the source instead of
-					// cloning them. RelatedObjects is whatever getRelatedObjects returns, and e()
+					// cloning them. RelatedObjects is whatever getRelatedObjects returns, and linkInverses()
 					// then adds this new instance to each related object's reverse set alongside
 					// the source.
 					GlobalId = ((IfcRoot.Ifc2x3)irami).getGlobalId();
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Description = ((IfcRoot.Ifc2x3)irami).getDescription();
 					RelatedObjects = ((IfcRelAssociates.Ifc2x3)irami).getRelatedObjects();
 					RelatingMaterial = irami.getRelatingMaterial();
-					e();
+					linkInverses();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Description = iti;
 					RelatedObjects = set;
 					RelatingMaterial = imsi;
-					e();
+					linkInverses();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Description = (IfcText.Ifc2x3)(object)f.get(3);
 					RelatedObjects = (com.solnero.step.core.SET)(object)f.get(4);
 					RelatingMaterial = (IfcMaterialSelect.Ifc2x3)(object)f.get(5);
-					e();
+					linkInverses();
 				}
 
 				// Drops listeners, the cached list and all attributes without touching reverse
@@ -844,7 +844,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The argument must be an IfcRoot.Ifc2x3; other IfcRoot implementations fail
 					// at this cast before anything is stored.
 					RelatedObjects.add((com.solnero.step.core.CloneableObject)(IfcRoot.Ifc2x3)(object)ir);
-					a((IfcRoot.Ifc2x3)(object)ir);
+					linkAssociation((IfcRoot.Ifc2x3)(object)ir);
 					fireChangeEvent();
 				}
 
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// before any member is added.
 					com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcRoot.Ifc2x3>.Value);
 					RelatedObjects.addAll(c);
-					a(c);
+					linkAssociations(c);
 					fireChangeEvent();
 				}
 
@@ -892,7 +892,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Back-links are removed before the set is emptied, since afterwards the
 						// members could not be found. The field stays an empty set rather than
 						// null, and a null set fires no event.
-						b((global::java.util.Collection)RelatedObjects);
+						unlinkAssociations((global::java.util.Collection)RelatedObjects);
 						RelatedObjects.clear();
 						fireChangeEvent();
 					}
@@ -915,7 +915,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Nothing happens, and no event fires, when the set is null. Removing an
 						// object that is not a member still fires a change event.
 						RelatedObjects.remove((object)ir);
-						b((IfcRoot.Ifc2x3)(object)ir);
+						unlinkAssociation((IfcRoot.Ifc2x3)(object)ir);
 						fireChangeEvent();
 					}
 				}
@@ -939,7 +939,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Unlike the add path, the check here runs only when a set exists.
 						com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcRoot.Ifc2x3>.Value);
 						RelatedObjects.removeAll(c);
-						b(c);
+						unlinkAssociations(c);
 						fireChangeEvent();
 					}
 				}
@@ -1115,7 +1115,7 @@ namespace com.solnero.ifctoolbox.ifc
 					188
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				private void a(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
+				private void linkAssociation(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
 				{
 					// The Ifc4 variant relates IfcDefinitionSelect.Ifc4 objects instead of
 					// IfcRoot. The same back-link rule applies: the link is made only when the
@@ -1142,7 +1142,7 @@ namespace com.solnero.ifctoolbox.ifc
 					69
 				})]
 				[Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcDefinitionSelect$Ifc4;>;)V")]
-				private void a(global::java.util.Collection f)
+				private void linkAssociations(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -1150,7 +1150,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f2 = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4)(object)iterator.next();
-							a(f2);
+							linkAssociation(f2);
 						}
 					}
 				}
@@ -1165,7 +1165,7 @@ namespace com.solnero.ifctoolbox.ifc
 					146,
 					220
 				})]
-				private void b(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
+				private void unlinkAssociation(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
 				{
 					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations") && ((InternalAccessClass)(object)f).getInverseValue("HasAssociations") != null)
 					{
@@ -1185,7 +1185,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcDefinitionSelect$Ifc4;>;)V")]
-				private void b(global::java.util.Collection f)
+				private void unlinkAssociations(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -1193,7 +1193,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f2 = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4)(object)iterator.next();
-							b(f2);
+							unlinkAssociation(f2);
 						}
 					}
 				}
@@ -1219,7 +1219,7 @@ namespace com.solnero.ifctoolbox.ifc
 					2
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				private void e()
+				private void linkInverses()
 				{
 					if (RelatedObjects != null)
 					{
@@ -1376,7 +1376,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The same unlink, replace, relink order as in Ifc2x3, but members are
 					// type-checked against IfcDefinitionSelect.Ifc4.
-					b((global::java.util.Collection)RelatedObjects);
+					unlinkAssociations((global::java.util.Collection)RelatedObjects);
 					if (set != null)
 					{
 						RelatedObjects = com.solnero.step.core.CollectionUtils.checkType(set, ClassLiteral<IfcDefinitionSelect.Ifc4>.Value);
@@ -1385,7 +1385,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						RelatedObjects = null;
 					}
-					a((global::java.util.Collection)RelatedObjects);
+					linkAssociations((global::java.util.Collection)RelatedObjects);
 					fireChangeEvent();
 				}
 
@@ -1493,11 +1493,11 @@ namespace com.solnero.ifctoolbox.ifc
 					OwnerHistory = ((IfcRoot.Ifc4)irami).getOwnerHistory();
 					Name = ((IfcRoot.Ifc4)irami).getName();
 					Description = ((IfcRoot.Ifc4)irami).getDescription();
-					// The source's material gains an "AssociatedTo" link to this copy through e(),
+					// The source's material gains an "AssociatedTo" link to this copy through linkInverses(),
 					// in addition to the links on the related objects.
 					RelatedObjects = ((IfcRelAssociates.Ifc4)irami).getRelatedObjects();
 					RelatingMaterial = irami.getRelatingMaterial();
-					e();
+					linkInverses();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1520,11 +1520,11 @@ namespace com.solnero.ifctoolbox.ifc
 					OwnerHistory = iohi;
 					Name = ili;
 					Description = iti;
-					// Direct assignment, as in the Ifc2x3 variant. e() here also links the
+					// Direct assignment, as in the Ifc2x3 variant. linkInverses() here also links the
 					// material, but it never removes links from a previous material.
 					RelatedObjects = set;
 					RelatingMaterial = imsi;
-					e();
+					linkInverses();
 				}
 
 				[LineNumberTable(new byte[]
@@ -1550,7 +1550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Description = (IfcText.Ifc4)(object)f.get(3);
 					RelatedObjects = (com.solnero.step.core.SET)(object)f.get(4);
 					RelatingMaterial = (IfcMaterialSelect.Ifc4)(object)f.get(5);
-					e();
+					linkInverses();
 				}
 
 				internal sealed override void reset()
@@ -1871,7 +1871,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The argument must implement IfcDefinitionSelect.Ifc4, or this cast throws
 					// before the set changes.
 					RelatedObjects.add((com.solnero.step.core.CloneableObject)(IfcDefinitionSelect.Ifc4)(object)ids);
-					a((IfcDefinitionSelect.Ifc4)(object)ids);
+					linkAssociation((IfcDefinitionSelect.Ifc4)(object)ids);
 					fireChangeEvent();
 				}
 
@@ -1896,7 +1896,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcDefinitionSelect.Ifc4>.Value);
 					RelatedObjects.addAll(c);
-					a(c);
+					linkAssociations(c);
 					fireChangeEvent();
 				}
 
@@ -1914,7 +1914,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (RelatedObjects != null)
 					{
-						b((global::java.util.Collection)RelatedObjects);
+						unlinkAssociations((global::java.util.Collection)RelatedObjects);
 						RelatedObjects.clear();
 						fireChangeEvent();
 					}
@@ -1935,7 +1935,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (RelatedObjects != null)
 					{
 						RelatedObjects.remove((object)ids);
-						b((IfcDefinitionSelect.Ifc4)(object)ids);
+						unlinkAssociation((IfcDefinitionSelect.Ifc4)(object)ids);
 						fireChangeEvent();
 					}
 				}
@@ -1958,7 +1958,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcDefinitionSelect.Ifc4>.Value);
 						RelatedObjects.removeAll(c);
-						b(c);
+						unlinkAssociations(c);
 						fireChangeEvent();
 					}
 				}

@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 					191, 2
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				private void e()
+				private void registerInverses()
 				{
 					// The back-link is kept only when the time series answers true to
 					// hasInverse("DocumentedBy"). The set under that name is created on first use, so the
@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
 					instance = this;
 					referencedTimeSeries = this.ReferencedTimeSeries;
 					instance2 = instance;
-					// This mirrors e() on the new value, so a null argument leaves no back-link
+					// This mirrors registerInverses() on the new value, so a null argument leaves no back-link
 					// anywhere. Setting the same series again removes the link and then adds it
 					// back.
 					if (referencedTimeSeries != null && ((InternalAccessClass)(object)referencedTimeSeries).hasInverse("DocumentedBy"))
@@ -235,13 +235,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcTimeSeriesReferenceRelationship.Ifc2x3.Instance instance = this;
 					// This copies the references of the given relationship without raising a
-					// change event. e() then registers this new object in the same series'
+					// change event. registerInverses() then registers this new object in the same series'
 					// DocumentedBy set, so the series is documented by both objects.
 					this.ReferencedTimeSeries = itsrri.getReferencedTimeSeries();
 					// getTimeSeriesReferences on an Instance returns a new SET, so this object
 					// does not share its reference set with the source.
 					this.TimeSeriesReferences = itsrri.getTimeSeriesReferences();
-					this.e();
+					this.registerInverses();
 				}
 
 				[LineNumberTable(new byte[]
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// no event. It suits a freshly built object whose fields are still null.
 					this.ReferencedTimeSeries = itsi;
 					this.TimeSeriesReferences = @set;
-					this.e();
+					this.registerInverses();
 				}
 
 				[LineNumberTable(new byte[]
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// 1 is the reference set.
 					this.ReferencedTimeSeries = (IfcTimeSeries.Ifc2x3)f.get(0);
 					this.TimeSeriesReferences = (com.solnero.step.core.SET)f.get(1);
-					this.e();
+					this.registerInverses();
 				}
 
 				// This drops every link and listener without touching the time series'

@@ -45,12 +45,12 @@ namespace IfcToolbox.Tests
 		public void FrameFillsTheOtherBox()
 		{
 			GuidCompressionDemo demo = new GuidCompressionDemo();
-			GuidCompressionDemo.c(demo).setSelectedItem("3f2504e0-4f89-11d3-9a0c-0305e82c3301");
-			Assert.Equal(GuidCompressor.compressGuidString("3f2504e0-4f89-11d3-9a0c-0305e82c3301"), GuidCompressionDemo.a(demo).getSelectedItem());
-			GuidCompressionDemo.a(demo).setSelectedItem("0000000000000000000000");
-			Assert.Equal("00000000-0000-0000-0000-000000000000", GuidCompressionDemo.c(demo).getSelectedItem());
-			GuidCompressionDemo.c(demo).setSelectedItem("wrong");
-			Assert.Equal("### wrong input ###", GuidCompressionDemo.a(demo).getSelectedItem());
+			GuidCompressionDemo.accessUncompressedGuidComboBox(demo).setSelectedItem("3f2504e0-4f89-11d3-9a0c-0305e82c3301");
+			Assert.Equal(GuidCompressor.compressGuidString("3f2504e0-4f89-11d3-9a0c-0305e82c3301"), GuidCompressionDemo.accessCompressedGuidComboBox(demo).getSelectedItem());
+			GuidCompressionDemo.accessCompressedGuidComboBox(demo).setSelectedItem("0000000000000000000000");
+			Assert.Equal("00000000-0000-0000-0000-000000000000", GuidCompressionDemo.accessUncompressedGuidComboBox(demo).getSelectedItem());
+			GuidCompressionDemo.accessUncompressedGuidComboBox(demo).setSelectedItem("wrong");
+			Assert.Equal("### wrong input ###", GuidCompressionDemo.accessCompressedGuidComboBox(demo).getSelectedItem());
 		}
 	}
 }

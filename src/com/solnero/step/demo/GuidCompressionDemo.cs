@@ -4,14 +4,14 @@ namespace com.solnero.step.demo
 	[global::IKVM.Attributes.Implements(new string[] { "java.awt.event.ItemListener" })]
 	[global::IKVM.Attributes.EnclosingMethod("com.solnero.step.demo.GuidCompressionDemo", null, null)]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	internal sealed class sa : global::java.lang.Object, global::java.awt.@event.ItemListener, global::java.util.EventListener
+	internal sealed class UncompressedGuidListener : global::java.lang.Object, global::java.awt.@event.ItemListener, global::java.util.EventListener
 	{
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Synthetic)]
 		private global::com.solnero.step.demo.GuidCompressionDemo demo;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 143, 231, 160, 68 })]
-		internal sa(global::com.solnero.step.demo.GuidCompressionDemo guidCompressionDemo)
+		internal UncompressedGuidListener(global::com.solnero.step.demo.GuidCompressionDemo guidCompressionDemo)
 		{
 			this.demo = guidCompressionDemo;
 		}
@@ -24,10 +24,10 @@ namespace com.solnero.step.demo
 		})]
 		public void itemStateChanged(global::java.awt.@event.ItemEvent itemEvent)
 		{
-			global::com.solnero.step.demo.GuidCompressionDemo.a(this.demo).removeItemListener(global::com.solnero.step.demo.GuidCompressionDemo.b(this.demo));
+			global::com.solnero.step.demo.GuidCompressionDemo.accessCompressedGuidComboBox(this.demo).removeItemListener(global::com.solnero.step.demo.GuidCompressionDemo.accessCompressedGuidListener(this.demo));
 			try
 			{
-				global::com.solnero.step.demo.GuidCompressionDemo.a(this.demo).setSelectedItem(global::com.solnero.step.guidcompressor.GuidCompressor.compressGuidString((string)global::com.solnero.step.demo.GuidCompressionDemo.c(this.demo).getSelectedItem()));
+				global::com.solnero.step.demo.GuidCompressionDemo.accessCompressedGuidComboBox(this.demo).setSelectedItem(global::com.solnero.step.guidcompressor.GuidCompressor.compressGuidString((string)global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidComboBox(this.demo).getSelectedItem()));
             }
 			catch (global::System.Exception th)
 			{
@@ -36,10 +36,10 @@ namespace com.solnero.step.demo
 				{
 					throw;
 				}
-				global::com.solnero.step.demo.GuidCompressionDemo.a(this.demo).setSelectedItem("### wrong input ###");
+				global::com.solnero.step.demo.GuidCompressionDemo.accessCompressedGuidComboBox(this.demo).setSelectedItem("### wrong input ###");
 			}
 			// Reattaches the listener in every case that does not rethrow.
-			global::com.solnero.step.demo.GuidCompressionDemo.a(this.demo).addItemListener(global::com.solnero.step.demo.GuidCompressionDemo.b(this.demo));
+			global::com.solnero.step.demo.GuidCompressionDemo.accessCompressedGuidComboBox(this.demo).addItemListener(global::com.solnero.step.demo.GuidCompressionDemo.accessCompressedGuidListener(this.demo));
 		}
 	}
 
@@ -47,14 +47,14 @@ namespace com.solnero.step.demo
 	[global::IKVM.Attributes.Implements(new string[] { "java.awt.event.ItemListener" })]
 	[global::IKVM.Attributes.EnclosingMethod("com.solnero.step.demo.GuidCompressionDemo", null, null)]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	internal sealed class sb : global::java.lang.Object, global::java.awt.@event.ItemListener, global::java.util.EventListener
+	internal sealed class CompressedGuidListener : global::java.lang.Object, global::java.awt.@event.ItemListener, global::java.util.EventListener
 	{
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Synthetic)]
 		private global::com.solnero.step.demo.GuidCompressionDemo demo;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 143, 231, 160, 100 })]
-		internal sb(global::com.solnero.step.demo.GuidCompressionDemo guidCompressionDemo)
+		internal CompressedGuidListener(global::com.solnero.step.demo.GuidCompressionDemo guidCompressionDemo)
 		{
 			this.demo = guidCompressionDemo;
 		}
@@ -69,9 +69,9 @@ namespace com.solnero.step.demo
 		{
 			try
 			{
-				global::com.solnero.step.demo.GuidCompressionDemo.c(this.demo).removeItemListener(global::com.solnero.step.demo.GuidCompressionDemo.d(this.demo));
-				global::com.solnero.step.demo.GuidCompressionDemo.c(this.demo).setSelectedItem(global::com.solnero.step.guidcompressor.GuidCompressor.uncompressGuidString((string)global::com.solnero.step.demo.GuidCompressionDemo.a(this.demo).getSelectedItem()));
-				global::com.solnero.step.demo.GuidCompressionDemo.c(this.demo).addItemListener(global::com.solnero.step.demo.GuidCompressionDemo.d(this.demo));
+				global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidComboBox(this.demo).removeItemListener(global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidListener(this.demo));
+				global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidComboBox(this.demo).setSelectedItem(global::com.solnero.step.guidcompressor.GuidCompressor.uncompressGuidString((string)global::com.solnero.step.demo.GuidCompressionDemo.accessCompressedGuidComboBox(this.demo).getSelectedItem()));
+				global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidComboBox(this.demo).addItemListener(global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidListener(this.demo));
 			}
 			catch (global::System.Exception th)
 			{
@@ -81,9 +81,9 @@ namespace com.solnero.step.demo
 				}
 				// Detaches the listener again before writing the error text, because the try block
 				// may have failed before or after the detach was done.
-				global::com.solnero.step.demo.GuidCompressionDemo.c(this.demo).removeItemListener(global::com.solnero.step.demo.GuidCompressionDemo.d(this.demo));
-				global::com.solnero.step.demo.GuidCompressionDemo.c(this.demo).setSelectedItem("### wrong input ###");
-				global::com.solnero.step.demo.GuidCompressionDemo.c(this.demo).addItemListener(global::com.solnero.step.demo.GuidCompressionDemo.d(this.demo));
+				global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidComboBox(this.demo).removeItemListener(global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidListener(this.demo));
+				global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidComboBox(this.demo).setSelectedItem("### wrong input ###");
+				global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidComboBox(this.demo).addItemListener(global::com.solnero.step.demo.GuidCompressionDemo.accessUncompressedGuidListener(this.demo));
 			}
 		}
 	}
@@ -125,30 +125,30 @@ namespace com.solnero.step.demo
 			add(compressedGuidComboBox);
 			// Each listener removes the other box's listener while it writes there, so the two
 			// boxes do not fill each other in a loop.
-			uncompressedGuidListener = new sa(this);
-			compressedGuidListener = new sb(this);
+			uncompressedGuidListener = new UncompressedGuidListener(this);
+			compressedGuidListener = new CompressedGuidListener(this);
 			uncompressedGuidComboBox.addItemListener(uncompressedGuidListener);
 			compressedGuidComboBox.addItemListener(compressedGuidListener);
 			setSize(600, 100);
 			setVisible(true);
 		}
 
-		internal static global::javax.swing.JComboBox a(GuidCompressionDemo demo)
+		internal static global::javax.swing.JComboBox accessCompressedGuidComboBox(GuidCompressionDemo demo)
 		{
 			return demo.compressedGuidComboBox;
 		}
 
-		internal static global::java.awt.@event.ItemListener b(GuidCompressionDemo demo)
+		internal static global::java.awt.@event.ItemListener accessCompressedGuidListener(GuidCompressionDemo demo)
 		{
 			return demo.compressedGuidListener;
 		}
 
-		internal static global::javax.swing.JComboBox c(GuidCompressionDemo demo)
+		internal static global::javax.swing.JComboBox accessUncompressedGuidComboBox(GuidCompressionDemo demo)
 		{
 			return demo.uncompressedGuidComboBox;
 		}
 
-		internal static global::java.awt.@event.ItemListener d(GuidCompressionDemo demo)
+		internal static global::java.awt.@event.ItemListener accessUncompressedGuidListener(GuidCompressionDemo demo)
 		{
 			return demo.uncompressedGuidListener;
 		}

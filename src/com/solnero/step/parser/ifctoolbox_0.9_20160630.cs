@@ -47,7 +47,7 @@ namespace com.solnero.step.parser
         /// <summary>
         /// This gives code outside the class access to the private fireProgressEvent.
         /// </summary>
-        internal static void a(StepParser parser, ProgressEvent progressEvent)
+        internal static void accessFireProgressEvent(StepParser parser, ProgressEvent progressEvent)
         {
             parser.fireProgressEvent(progressEvent);
         }
@@ -57,7 +57,7 @@ namespace com.solnero.step.parser
         /// </summary>
         private void registerTokenManagerProgressListener()
         {
-            StepParserTokenManager.addStepParserProgressListener(new sh(this));
+            StepParserTokenManager.addStepParserProgressListener(new TokenManagerProgressListener(this));
         }
 
         /// <summary>

@@ -7,19 +7,19 @@ namespace com.solnero.step.parser
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.parser.util.StepParserProgressListener" })]
 	[global::IKVM.Attributes.EnclosingMethod("com.solnero.step.parser.StepParser", null, null)]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	internal sealed class sh : global::java.lang.Object, global::com.solnero.step.parser.util.StepParserProgressListener
+	internal sealed class TokenManagerProgressListener : global::java.lang.Object, global::com.solnero.step.parser.util.StepParserProgressListener
 	{
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Synthetic)]
 		private global::com.solnero.step.parser.StepParser parser;
 
-		internal sh(global::com.solnero.step.parser.StepParser stepParser)
+		internal TokenManagerProgressListener(global::com.solnero.step.parser.StepParser stepParser)
 		{
 			this.parser = stepParser;
 		}
 
 		public void progressActionPerformed(global::com.solnero.step.parser.util.ProgressEvent pe)
 		{
-			global::com.solnero.step.parser.StepParser.a(this.parser, pe);
+			global::com.solnero.step.parser.StepParser.accessFireProgressEvent(this.parser, pe);
 		}
 	}
 }
