@@ -5,28 +5,27 @@ using Xunit;
 
 namespace IfcToolbox.Tests
 {
-	// Each case holds an entity type written for its name range and one that existed before,
-	// read from STEP text and written back.
+	// Each case is read from STEP text and written back.
 	[Collection("StepParser")]
-	public class RangeRoundTripTests
+	public class RoundTripTests
 	{
 		[Theory]
-		// Range 1 (Ifc2x3): IfcDerivedUnitElement is new, IfcDerivedUnit existed.
+		// Ifc2x3: a derived unit and its element.
 		[InlineData("IFC2X3",
 			"#1= IFCSIUNIT(*,.LENGTHUNIT.,$,.METRE.);",
 			"#2= IFCDERIVEDUNITELEMENT(#1,2);",
 			"#3= IFCDERIVEDUNIT((#2),.USERDEFINED.,'Fl\\S\\dche');")]
-		// Range 2 (Ifc4): IfcDoor is new, IfcLocalPlacement existed.
+		// Ifc4: a door and its placement.
 		[InlineData("IFC4",
 			"#1= IFCDOOR('1hqIFTRjfV6AWq_bMtnZwI',$,'T\\S\\|r 1',$,$,#2,$,'T1',2.1,0.9,.DOOR.,.SINGLE_SWING_LEFT.,$);",
 			"#2= IFCLOCALPLACEMENT($,#3);",
 			"#3= IFCAXIS2PLACEMENT3D(#4,$,$);",
 			"#4= IFCCARTESIANPOINT((1.5,0.0,-0.25));")]
-		// Range 3 (Ifc2x3): IfcPostalAddress is new, IfcPerson existed.
+		// Ifc2x3: a person and a postal address.
 		[InlineData("IFC2X3",
 			"#1= IFCPOSTALADDRESS(.OFFICE.,$,$,'2. OG',('Hauptstr. 1','Hinterhaus'),$,'Berlin',$,'10115','DE');",
 			"#2= IFCPERSON('p1','M\\S\\|ller','Anna',('Maria'),$,$,$,(#1));")]
-		// Range 4 (Ifc4): IfcTriangulatedFaceSet is new, IfcStyledItem existed.
+		// Ifc4: a triangulated face set and its styled item.
 		[InlineData("IFC4",
 			"#1= IFCCARTESIANPOINTLIST3D(((0.0,0.0,0.0),(1.0,0.0,0.0),(0.0,1.0,0.0)));",
 			"#2= IFCTRIANGULATEDFACESET(#1,$,.T.,((1,2,3)),(1,2,3));",
@@ -50,7 +49,7 @@ namespace IfcToolbox.Tests
 			Assert.Equal(lines, data.Take(lines.Length));
 		}
 
-		// Faults a sweep mended; each case fails if its fault comes back.
+		// Faults that were mended; each case fails if its fault comes back.
 		[Theory]
 		// Enum attribute (its enum class must be a TypeInterface, or the parser drops it).
 		[InlineData("IFC2X3", "#1= IFCAIRTERMINALTYPE('2FCZDorxHDT8NI01kdXi8P',$,'Diffuser',$,$,$,$,$,$,.DIFFUSER.);")]
