@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
         /// </summary>
         [LineNumberTable(new byte[] { 19, 106 })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public IfcModel() : this((IfcModel.IfcSchema)null, false)
+        public IfcModel() : this(null, false)
         {
         }
 
@@ -595,7 +595,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // The parser's name map is copied into a new TreeMap, so the model owns its own sorted
             // map of entity numbers and stays intact after the parser is destructed a few lines
             // below.
-            numberedEntityInstances = new TreeMap((Map)parser.getEntityInstanceNameMap());
+            numberedEntityInstances = new TreeMap(parser.getEntityInstanceNameMap());
             // The cached type sets hold the old content, so they are dropped with it.
             clearTypeSetCache();
             file_description = parser.getFile_Description();
@@ -630,9 +630,9 @@ namespace com.solnero.ifctoolbox.ifcmodel
                     }
                     // The warning gives the entity's step number and class name together with the
                     // generated ID, so the replacement can be traced back to the source file.
-                    java.lang.System.err.println(new java.lang.StringBuilder().append("Warning: Scheme Violation - IfcRoot object #").append(((ClassInterface)ifcRoot).getStepLineNumber())
+                    java.lang.System.err.println(new java.lang.StringBuilder().append("Warning: Scheme Violation - IfcRoot object #").append(ifcRoot.getStepLineNumber())
                         .append(" ")
-                        .append(((RootInterface)ifcRoot).getClassName())
+                        .append(ifcRoot.getClassName())
                         .append(" contains no GUID. A new Global ID has been set: ")
                         .append(newIfcGloballyUniqueId)
                         .ToString());

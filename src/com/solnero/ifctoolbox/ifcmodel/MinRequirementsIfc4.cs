@@ -31,13 +31,13 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			IfcOrganization organization = new IfcOrganization.Ifc4.Instance(null, new IfcLabel.Ifc4("toolkit-vendor.example", true), null, null, null);
 			
 			objects.add(organization);
-			IfcPersonAndOrganization.Ifc4.Instance personAndOrganization = new IfcPersonAndOrganization.Ifc4.Instance((IfcPerson)person, (IfcOrganization)organization, null);
+			IfcPersonAndOrganization.Ifc4.Instance personAndOrganization = new IfcPersonAndOrganization.Ifc4.Instance(person, organization, null);
 			objects.add(personAndOrganization);
 			
-			IfcApplication.Ifc4.Instance application = new IfcApplication.Ifc4.Instance((IfcOrganization)organization, new IfcLabel.Ifc4("1.0", true), new IfcLabel.Ifc4("toolkit-vendor.example", true), new IfcIdentifier.Ifc4("toolkit-vendor.example", true));
+			IfcApplication.Ifc4.Instance application = new IfcApplication.Ifc4.Instance(organization, new IfcLabel.Ifc4("1.0", true), new IfcLabel.Ifc4("toolkit-vendor.example", true), new IfcIdentifier.Ifc4("toolkit-vendor.example", true));
 			objects.add(application);
 			
-			IfcOwnerHistory.Ifc4.Instance ownerHistory = new IfcOwnerHistory.Ifc4.Instance((IfcPersonAndOrganization)personAndOrganization, (IfcApplication)application, null, (IfcChangeActionEnum)new IfcChangeActionEnum.Ifc4(IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.ADDED), null, null, null, new IfcTimeStamp.Ifc4((int)(java.lang.System.currentTimeMillis() / 1000)));
+			IfcOwnerHistory.Ifc4.Instance ownerHistory = new IfcOwnerHistory.Ifc4.Instance(personAndOrganization, application, null, new IfcChangeActionEnum.Ifc4(IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.ADDED), null, null, null, new IfcTimeStamp.Ifc4((int)(java.lang.System.currentTimeMillis() / 1000)));
 			objects.add(ownerHistory);
 			
 			LIST cartesianPointCoordinates = new LIST();
@@ -48,10 +48,10 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			IfcCartesianPoint axisLocation = new IfcCartesianPoint.Ifc4.Instance(cartesianPointCoordinates);
 							
 			objects.add(axisLocation);
-			IfcAxis2Placement3D.Ifc4.Instance origo = new IfcAxis2Placement3D.Ifc4.Instance((IfcCartesianPoint)axisLocation, null, null);
+			IfcAxis2Placement3D.Ifc4.Instance origo = new IfcAxis2Placement3D.Ifc4.Instance(axisLocation, null, null);
 			objects.add(origo);
 			
-			IfcGeometricRepresentationContext.Ifc4.Instance repr = new IfcGeometricRepresentationContext.Ifc4.Instance(null, new IfcLabel.Ifc4("Model", true), new IfcDimensionCount.Ifc4((int)3), new DOUBLE(0.00001), (IfcAxis2Placement)origo, null);
+			IfcGeometricRepresentationContext.Ifc4.Instance repr = new IfcGeometricRepresentationContext.Ifc4.Instance(null, new IfcLabel.Ifc4("Model", true), new IfcDimensionCount.Ifc4(3), new DOUBLE(0.00001), origo, null);
 			
 			objects.add(repr);
 			SET set;
@@ -64,17 +64,17 @@ namespace com.solnero.ifctoolbox.ifcmodel
 				SET units = new SET();
 
 				{
-					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.LENGTHUNIT), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.METRE));
+					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.LENGTHUNIT), null, new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.METRE));
 					objects.add(siUnit);
 					units.add(siUnit);
 				}
 				{
-					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.PLANEANGLEUNIT), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.RADIAN));
+					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.PLANEANGLEUNIT), null, new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.RADIAN));
 					objects.add(siUnit);
 					units.add(siUnit);
 				}
 				{
-					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.TIMEUNIT), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.SECOND));
+					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.TIMEUNIT), null, new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.SECOND));
 					objects.add(siUnit);
 					units.add(siUnit);
 				}

@@ -188,7 +188,7 @@ namespace com.solnero.step.core
 							int num4 = b;
 							// Bytes 31..126 are written as the character itself. 31 is a control
 							// code, but it still passes this test.
-							if (((int)b & 255) >= 31 && (num4 & 255) <= 126)
+							if ((b & 255) >= 31 && (num4 & 255) <= 126)
 							{
 								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(ch2[0]).toString();
 							}
@@ -199,9 +199,9 @@ namespace com.solnero.step.core
 								global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate(1);
 								num4 = (sbyte)(num4 - 128);
 								byteBuffer.put((byte)num4);
-								((global::java.nio.Buffer)byteBuffer).rewind();
+                                byteBuffer.rewind();
 								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text).toString();
-								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append("\\S\\").append((object)charsetDecoder.decode(byteBuffer)).toString();
+								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append("\\S\\").append(charsetDecoder.decode(byteBuffer)).toString();
 							}
 							else
 							{
@@ -212,7 +212,7 @@ namespace com.solnero.step.core
 						}
 						if (num2 != 0)
 						{
-							((global::java.nio.Buffer)charBuffer).rewind();
+                            charBuffer.rewind();
 							if (num == 11)
 							{
 								text = "";
@@ -300,7 +300,7 @@ namespace com.solnero.step.core
 				}
 				else if (array[i] != '\\')
 				{
-					text = global::java.lang.String.instancehelper_concat(text, global::java.lang.String.newhelper(global::java.lang.Character.toChars((int)array[i])));
+					text = global::java.lang.String.instancehelper_concat(text, global::java.lang.String.newhelper(global::java.lang.Character.toChars(array[i])));
 				}
 				else
 				{
@@ -329,7 +329,7 @@ namespace com.solnero.step.core
 							bytes[0] = (byte)(b + 128);
 							global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate(bytes.Length);
 							byteBuffer.put(bytes);
-							((global::java.nio.Buffer)byteBuffer).rewind();
+                            byteBuffer.rewind();
 							text = global::java.lang.String.instancehelper_concat(text2, charsetDecoder5.decode(byteBuffer).toString());
 						}
 						else
@@ -345,7 +345,7 @@ namespace com.solnero.step.core
 						i++;
 						// Letters A..I map to part numbers 1..9. Any other letter gives 0, and the
 						// charset lookup then fails.
-						num2 = global::java.lang.String.instancehelper_indexOf("ABCDEFGHI", (int)array[i]) + 1;
+						num2 = global::java.lang.String.instancehelper_indexOf("ABCDEFGHI", array[i]) + 1;
 						charsetDecoder4 = global::java.nio.charset.Charset.forName(new global::java.lang.StringBuilder("ISO-8859-").append(num2).toString()).newDecoder();
 						num = 1;
 						i++;
@@ -428,7 +428,7 @@ namespace com.solnero.step.core
 				int num2 = (sbyte)array2[i];
 				byteBuffer.put((byte)num2);
 			}
-			((global::java.nio.Buffer)byteBuffer).rewind();
+            byteBuffer.rewind();
 			return byteBuffer;
 		}
 
@@ -484,8 +484,8 @@ namespace com.solnero.step.core
 					global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate(1);
 					int num2 = (sbyte)(num - 128);
 					byteBuffer.put((byte)num2);
-					((global::java.nio.Buffer)byteBuffer).rewind();
-					text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("\\S\\").append((object)charsetDecoder.decode(byteBuffer)).toString();
+                    byteBuffer.rewind();
+					text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("\\S\\").append(charsetDecoder.decode(byteBuffer)).toString();
 				}
 			}
 			return text;
@@ -550,7 +550,7 @@ namespace com.solnero.step.core
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 10, 130, 107, 104, 106 })]
 		public static string encode_8bit(char ch)
 		{
-			int ch2 = (int)ch;
+			int ch2 = ch;
 			if ((ch2 = global::java.lang.Character.codePointAt(new char[] { (char)ch2 }, 0)) > 255)
 			{
 				return null;

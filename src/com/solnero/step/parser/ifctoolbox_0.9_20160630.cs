@@ -108,7 +108,7 @@ namespace com.solnero.step.parser
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Klasse: ").append(ikvm.runtime.Util.getClassFromObject(instance).getName()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("STEP LINE NR ").append(((ClassInterface)instance).getStepLineNumber()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Parameter: ").append(parameters).toString());
-                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append((object)attributeTypes).toString());
+                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append(attributeTypes).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Index: ").append(index).toString());
                             }
                         }
@@ -133,7 +133,7 @@ namespace com.solnero.step.parser
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Klasse: ").append(ikvm.runtime.Util.getClassFromObject(instance).getName()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("STEP LINE NR ").append(((ClassInterface)instance).getStepLineNumber()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Parameter: ").append(parameters).toString());
-                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append((object)attributeTypes).toString());
+                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append(attributeTypes).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Index: ").append(index).toString());
                             }
                         }
@@ -241,7 +241,7 @@ namespace com.solnero.step.parser
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Klasse: ").append(ikvm.runtime.Util.getClassFromObject(instance).getName()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("STEP LINE NR ").append(((ClassInterface)instance).getStepLineNumber()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Parameter: ").append(parameters).toString());
-                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append((object)attributeTypes).toString());
+                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append(attributeTypes).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Index: ").append(index).toString());
                             }
                         }
@@ -265,7 +265,7 @@ namespace com.solnero.step.parser
                             else if (created is DOUBLE)
                             {
                                 DOUBLE typedDouble = (DOUBLE)this.objectFactory.createInstance(attributeTypes[index].ToUpper());
-                                typedDouble.setValue((double)integerValue.value);
+                                typedDouble.setValue(integerValue.value);
                                 parameters.set(index, typedDouble);
                                 // An INTEGER stored where the schema declares a REAL is accepted
                                 // as a warning, not an error. For example, 5 becomes 5.0.
@@ -286,7 +286,7 @@ namespace com.solnero.step.parser
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Klasse: ").append(ikvm.runtime.Util.getClassFromObject(instance).getName()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("STEP LINE NR ").append(((ClassInterface)instance).getStepLineNumber()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Parameter: ").append(parameters).toString());
-                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append((object)attributeTypes).toString());
+                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append(attributeTypes).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Index: ").append(index).toString());
                             }
                         }
@@ -311,7 +311,7 @@ namespace com.solnero.step.parser
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Klasse: ").append(ikvm.runtime.Util.getClassFromObject(instance).getName()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("STEP LINE NR ").append(((ClassInterface)instance).getStepLineNumber()).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Parameter: ").append(parameters).toString());
-                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append((object)attributeTypes).toString());
+                                java.lang.System.err.println(new java.lang.StringBuilder().append("ParameterListe: ").append(attributeTypes).toString());
                                 java.lang.System.err.println(new java.lang.StringBuilder().append("Index: ").append(index).toString());
                             }
                         }
@@ -345,7 +345,7 @@ namespace com.solnero.step.parser
                                 if (inlineNode.getParameter().get(0) is INTEGER && inlineObject is DOUBLE)
                                 {
                                     int intValue = ((INTEGER)inlineNode.getParameter().get(0)).getValue();
-                                    DOUBLE castValue = new DOUBLE((double)intValue);
+                                    DOUBLE castValue = new DOUBLE(intValue);
                                     ((TypeInterface)inlineObject).setValue(castValue);
                                     java.lang.System.err.println(new java.lang.StringBuilder().append("Warning: Scheme Violation - STEP file contains an INTEGER value, but according EXPRESS scheme a REAL value was expected. INTEGER value was cast to REAL value. STEP OBJECT #").append(((ClassInterface)instance).getStepLineNumber()).toString());
                                 }
@@ -543,14 +543,14 @@ namespace com.solnero.step.parser
                                 }
                                 else if (created is DOUBLE)
                                 {
-                                    ((DOUBLE)created).setValue((double)integerValue.value);
+                                    ((DOUBLE)created).setValue(integerValue.value);
                                     // There is no entity instance here, so the node's own line
                                     // number identifies the record.
-                                    java.lang.System.err.println(new java.lang.StringBuilder().append("Warning: Scheme Violation - STEP file contains an INTEGER value, but according EXPRESS scheme a REAL value was expected. INTEGER value was cast to REAL value. STEP OBJECT #").append((object)node.getLineNumber()).toString());
+                                    java.lang.System.err.println(new java.lang.StringBuilder().append("Warning: Scheme Violation - STEP file contains an INTEGER value, but according EXPRESS scheme a REAL value was expected. INTEGER value was cast to REAL value. STEP OBJECT #").append(node.getLineNumber()).toString());
                                 }
                                 else
                                 {
-                                    String message = new java.lang.StringBuilder().append("Error: Scheme Violation - Creating instance of INTEGER value failed, because according EXPRESS scheme a ").append(ikvm.runtime.Util.getClassFromObject(created).getSimpleName()).append(" value was exprected.STEP OBJECT #").append((object)node.getLineNumber()).toString();
+                                    String message = new java.lang.StringBuilder().append("Error: Scheme Violation - Creating instance of INTEGER value failed, because according EXPRESS scheme a ").append(ikvm.runtime.Util.getClassFromObject(created).getSimpleName()).append(" value was exprected.STEP OBJECT #").append(node.getLineNumber()).toString();
                                     throw new java.lang.Exception(message);
                                 }
                                 // Reached only for INTEGER or DOUBLE, because the other case
@@ -706,9 +706,9 @@ namespace com.solnero.step.parser
             // The header objects must be initialized while the header factory from the constructor
             // is still active. The schema name they carry is needed to choose the schema-specific
             // factory below.
-            this.initializeObject((InternalAccessClassInterface)(this.fileDescription = StepParserTokenManager.getFile_Description()));
-            this.initializeObject((InternalAccessClassInterface)(this.fileName = StepParserTokenManager.getFile_Name()));
-            this.initializeObject((InternalAccessClassInterface)(this.fileSchema = StepParserTokenManager.getFile_Schema()));
+            this.initializeObject(this.fileDescription = StepParserTokenManager.getFile_Description());
+            this.initializeObject(this.fileName = StepParserTokenManager.getFile_Name());
+            this.initializeObject(this.fileSchema = StepParserTokenManager.getFile_Schema());
             // Only the first schema identifier chooses the factory. An empty identifier list
             // throws out of this method before any entity is initialized.
             String schemaName = ((SchemaName)this.fileSchema.getschemaIdentifiers().get(0)).getDecodedValue();

@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.demo.steplineviewer
 				{
 					// The cast assumes every object is a RootInterface; a failed cast or line is
 					// caught just below like any other error.
-					defaultListModel.addElement(((RootInterface)classInterface).getStepLine());
+					defaultListModel.addElement(classInterface.getStepLine());
 				}
 				catch (global::System.Exception x)
 				{
@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.demo.steplineviewer
 		public DemoStepLineViewer()
 			: base("IFC STEP LINE Demo Viewer")
 		{
-			((Window)this).setSize(800, 600);
+            this.setSize(800, 600);
 			// Closing the window ends the whole process.
 			setDefaultCloseOperation(JFrame.EXIT_ON_CLOSE);
 			JMenuBar jMenuBar = new JMenuBar();
@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.demo.steplineviewer
 			// Under BorderLayout, add with no constraint places the pane in CENTER, so the list
 			// fills the frame.
 			add(new JScrollPane(entityList));
-			((Window)this).setVisible(true);
+            this.setVisible(true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 
 		private void readIfc2x3Project()
 		{
-			SET setFork = ((IfcObjectDefinition.Ifc2x3)(IfcProject.Ifc2x3)project).getIsDecomposedBy_Inverse();
+			SET setFork = ((IfcProject.Ifc2x3)project).getIsDecomposedBy_Inverse();
 			if (setFork != null)
 			{
 				Iterator relatedObjects = setFork.iterator();

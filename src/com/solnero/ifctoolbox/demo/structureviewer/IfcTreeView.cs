@@ -108,7 +108,7 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 				{
 					IfcRoot root = (IfcRoot)userObject;
 					string name = root.getName() == null ? "" : root.getName().getDecodedValue() + " ";
-					return name + "(" + ((RootInterface)root).getClassName() + ")";
+					return name + "(" + root.getClassName() + ")";
 				}
 				return base.convertValueToText(value, selected, expanded, leaf, row, hasFocus);
 			}

@@ -121,7 +121,7 @@ namespace com.solnero.step.parser.generated
 			progress = 0;
 			// Integer division happens before the cast: 250 lines gives 2.0 and 99 lines gives
 			// 0.0, so small files report progress on every instance.
-			lnrStepPercent = (double)((lnr = urlfc.getLineNumberCount()) / 100L);
+			lnrStepPercent = (lnr = urlfc.getLineNumberCount()) / 100L;
 			// Sized by line count so that a file with one entity per line fills the map without
 			// rehashing; the key is each entity's line number.
 			classList = new java.util.HashMap((int)lnr + 1);
@@ -146,7 +146,7 @@ namespace com.solnero.step.parser.generated
 			bufferedReader.close();
 			// Same integer division as the cached variant: 1234 lines gives 12.0 instances per
 			// percent step.
-			lnrStepPercent = (double)(lnr / 100L);
+			lnrStepPercent = lnr / 100L;
 			classList = new java.util.HashMap((int)lnr + 1);
 			parse(new java.io.BufferedReader(new java.io.FileReader(f)));
 			return classList;

@@ -34,7 +34,7 @@ namespace com.solnero.step.parser.util
 
 		public override string toString()
 		{
-			return new java.lang.StringBuilder().append("#").append((object)lineNr).toString();
+			return new java.lang.StringBuilder().append("#").append(lineNr).toString();
 		}
 	}
 }

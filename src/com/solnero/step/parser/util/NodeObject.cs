@@ -124,7 +124,7 @@ namespace com.solnero.step.parser.util
 
 		public override string toString()
 		{
-			return new java.lang.StringBuilder().append("#").append((object)lineNumber).append("=").append(className).append((object)parameter).toString();
+			return new java.lang.StringBuilder().append("#").append(lineNumber).append("=").append(className).append(parameter).toString();
 		}
 	}
 }
