@@ -21,20 +21,6 @@ namespace com.solnero.ifctoolbox.ifc
         // setValue(object), not here.
         void setValue(string str);
     }
-
-    [global::IKVM.Attributes.ImplementsAttribute(new string[] {
-            "com.solnero.step.core.CloneableObject",
-            "com.solnero.step.core.RootInterface"})]
-    [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public partial interface IfcConstraintEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
-    {
-        void setValue(object obj);
-
-        [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
-        global::java.lang.Enum getValue();
-
-        void setValue(string str);
-    }
 }
 
 #pragma warning restore

@@ -1,0 +1,16 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+    /// <summary>
+    /// Enumeration wrapper with the same setValue overloads and untyped getValue as the other Enum
+    /// interfaces.
+    /// </summary>
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
+    [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+    public partial interface IfcGlobalOrLocalEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    {
+        void setValue(object obj);
+        [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
+        global::java.lang.Enum getValue();
+        void setValue(string str);
+    }
+}
