@@ -42,10 +42,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IfcGuidHashMap(com.solnero.ifctoolbox.ifcmodel.IfcModel im, bool b)
 		{
-			// The flag is first turned into an int before it is tested, which gives the same
-			// result as testing b directly.
-			int addListener = (b ? 1 : 0);
-			if (addListener != 0)
+			if (b)
 			{
 				// The listener is added before the objects are loaded. Anything added while the
 				// load runs may reach the map twice, which is harmless because put simply
@@ -212,11 +209,11 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			java.util.Iterator iterator = c.iterator();
 			while (iterator.hasNext())
 			{
-				string text = (string)iterator.next();
+				string id = (string)iterator.next();
 				com.solnero.step.core.ClassInterface classInterface;
 				// IDs that cannot be found are left out of the result rather than mapped to null,
 				// so the result can have fewer entries than the input.
-				if ((classInterface = this.getIfcObjectByID(text)) != null)
+				if ((classInterface = this.getIfcObjectByID(id)) != null)
 				{
 					// The key is taken from the stored object again, not copied from the caller's
 					// string; this cast holds because only IfcRoot objects are ever put into the

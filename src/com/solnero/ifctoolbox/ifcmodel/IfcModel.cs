@@ -181,11 +181,10 @@ namespace com.solnero.ifctoolbox.ifcmodel
                     hashMap = new HashMap();
                     _typeCache = new SoftReference(hashMap);
                 }
-                HashMap hashMap2 = (HashMap)_typeCache.get();
-                hashMap = hashMap2;
+                hashMap = (HashMap)_typeCache.get();
                 // A cache hit returns a clone of the cached set, so callers can change the result
                 // without corrupting the cache.
-                if (hashMap2 != null && hashMap.get(c) != null)
+                if (hashMap != null && hashMap.get(c) != null)
                 {
                     return (Collection)((HashSet)hashMap.get(c)).clone();
                 }
@@ -233,16 +232,15 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // getCollection returns a new set even when nothing matches, so the empty case falls
             // through to return null.
             Collection collection = getCollection(ClassLiteral<IfcProject>.Value);
-            Collection collection2 = collection;
-            if (collection != null && collection2.size() > 0)
+            if (collection != null && collection.size() > 0)
             {
                 // More than one project is treated as invalid input rather than one being picked.
-                if (collection2.size() > 1)
+                if (collection.size() > 1)
                 {
                     string message = "More than one IfcProject detected!";
                     throw new IllegalArgumentException(message);
                 }
-                return (IfcProject)collection2.iterator().next();
+                return (IfcProject)collection.iterator().next();
             }
             return null;
         }
@@ -365,7 +363,6 @@ namespace com.solnero.ifctoolbox.ifcmodel
         {
             // Every field is reset before the real values are assigned. Only the cache flag, the
             // instance map, the factory provider and, when given, the schema end up non-null.
-            int num = typeCacheEnabled ? 1 : 0;
             stepParserProgressListenerPool = null;
             ifcModelListenerPool = null;
             _typeCache = null;
@@ -375,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
             file_description = null;
             file_schema = null;
             ifcObjectFactoryProvider = new IfcObjectFactoryProvider();
-            _typeCacheEnabled = (num > 0);
+            _typeCacheEnabled = typeCacheEnabled;
             numberedEntityInstances = new TreeMap();
             // A null schema leaves file_schema null, and the first added object of a known schema
             // then sets it.
@@ -426,39 +423,38 @@ namespace com.solnero.ifctoolbox.ifcmodel
                 return;
             }
             Iterator iterator;
-            // The event type selects the callback: 0 objects added, 1 objects removed, 2 content
-            // changed, 4 one object added, 5 one object removed. Any other type notifies no one.
+            // The event type selects the callback. Any other type notifies no one.
             switch (_imie.getType())
             {
-            case 2:
+            case IfcModelEvent.MODEL_FUNDAMENTAL_CHANGE:
                 iterator = ifcModelListenerPool.iterator();
                 while (iterator.hasNext())
                 {
                     ((IfcModelListener)iterator.next()).modelContentChanged();
                 }
                 break;
-            case 0:
+            case IfcModelEvent.OBJECTS_ADDED:
                 iterator = ifcModelListenerPool.iterator();
                 while (iterator.hasNext())
                 {
                     ((IfcModelListener)iterator.next()).modelObjectsAdded(_imie.getObjects());
                 }
                 break;
-            case 1:
+            case IfcModelEvent.OBJECTS_REMOVED:
                 iterator = ifcModelListenerPool.iterator();
                 while (iterator.hasNext())
                 {
                     ((IfcModelListener)iterator.next()).modelObjectsRemoved(_imie.getObjects());
                 }
                 break;
-            case 4:
+            case IfcModelEvent.OBJECT_ADDED:
                 iterator = ifcModelListenerPool.iterator();
                 while (iterator.hasNext())
                 {
                     ((IfcModelListener)iterator.next()).modelObjectAdded(_imie.getObject());
                 }
                 break;
-            case 5:
+            case IfcModelEvent.OBJECT_REMOVED:
                 iterator = ifcModelListenerPool.iterator();
                 while (iterator.hasNext())
                 {
@@ -514,7 +510,6 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // Nothing happens when the cache is off, was never created, or was collected. In those
             // cases there is no cached set that could go stale, and the next getCollection simply
             // rescans.
-            int num = add ? 1 : 0;
             if (!_typeCacheEnabled)
             {
                 return;
@@ -539,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
                 // queried get no set here and are built on first lookup.
                 if ((hashSet = (HashSet)hashMap.get(@class)) != null)
                 {
-                    if (num > 0)
+                    if (add)
                     {
                         // These are sets, so adding an instance twice or removing one that is
                         // absent leaves them unchanged.
@@ -644,9 +639,9 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // A final progress event with a blank message is sent after parsing and GUID repair
             // are done.
             notifyStepParserProgressListener(new ProgressEvent(0, " "));
-            // Event type 2 tells model listeners that the whole content changed, not just single
-            // objects.
-            notifyIfcUpdateModelListeners(new IfcModelEvent(2));
+            // MODEL_FUNDAMENTAL_CHANGE tells model listeners that the whole content changed, not
+            // just single objects.
+            notifyIfcUpdateModelListeners(new IfcModelEvent(IfcModelEvent.MODEL_FUNDAMENTAL_CHANGE));
         }
 
         /// <summary>
@@ -691,20 +686,20 @@ namespace com.solnero.ifctoolbox.ifcmodel
             autoSetFileSchema(ci);
             // The new entity gets the highest number in use plus one. For example, with entities
             // #1, #2 and #7 present it becomes #8; gaps left by removals are never reused.
-            int num = _getHighestStepEntityInstanceNumberIndex() + 1;
+            int entityNumber = _getHighestStepEntityInstanceNumberIndex() + 1;
             // The object's own step number is written to match its map key. removeObject relies on
             // that stored number to find the entry again.
             ifcObjectFactoryProvider.getInternalAccess(getFile_SchemaString())
-                                    .setStepLineNumber((InternalAccessClassInterface)ci, num);
+                                    .setStepLineNumber((InternalAccessClassInterface)ci, entityNumber);
             // put replaces any entry under the same key, but the key is always one above the
             // current maximum, so nothing is overwritten.
-            numberedEntityInstances.put(Integer.valueOf(num), ci);
+            numberedEntityInstances.put(Integer.valueOf(entityNumber), ci);
             if (_typeCacheEnabled)
             {
                 updateTypeCache(ci, true);
             }
-            // Event type 4 reports a single added object.
-            notifyIfcUpdateModelListeners(new IfcModelEvent(4, ci));
+            // OBJECT_ADDED reports a single added object.
+            notifyIfcUpdateModelListeners(new IfcModelEvent(IfcModelEvent.OBJECT_ADDED, ci));
         }
 
         /// <summary>
@@ -729,18 +724,18 @@ namespace com.solnero.ifctoolbox.ifcmodel
                 // The schema is auto-set for every element, but only the first object of a known
                 // schema can change it while none is set.
                 autoSetFileSchema(ci);
-                int num = _getHighestStepEntityInstanceNumberIndex() + 1;
+                int entityNumber = _getHighestStepEntityInstanceNumberIndex() + 1;
                 ifcObjectFactoryProvider.getInternalAccess(getFile_SchemaString())
-                                        .setStepLineNumber((InternalAccessClassInterface)ci, num);
-                numberedEntityInstances.put(Integer.valueOf(num), ci);
+                                        .setStepLineNumber((InternalAccessClassInterface)ci, entityNumber);
+                numberedEntityInstances.put(Integer.valueOf(entityNumber), ci);
                 if (_typeCacheEnabled)
                 {
                     updateTypeCache(ci, true);
                 }
             }
-            // Listeners receive one bulk event (type 0) carrying the whole input collection, not
-            // one event per object.
-            notifyIfcUpdateModelListeners(new IfcModelEvent(0, c));
+            // Listeners receive one bulk OBJECTS_ADDED event carrying the whole input collection,
+            // not one event per object.
+            notifyIfcUpdateModelListeners(new IfcModelEvent(IfcModelEvent.OBJECTS_ADDED, c));
         }
 
 
@@ -800,15 +795,15 @@ namespace com.solnero.ifctoolbox.ifcmodel
             {
                 if (file_schema.getschemaIdentifiers() != null && file_schema.getschemaIdentifiers().size() > 0)
                 {
-                    string text;
+                    string schemaName;
                     // IFC2X3 is tested before IFC4. The two prefixes do not overlap, so either
                     // order gives the same result.
-                    if ((text = ((SchemaName)file_schema.getschemaIdentifiers().get(0)).getDecodedValue()).ToUpper().StartsWith("IFC2X3", StringComparison.Ordinal))
+                    if ((schemaName = ((SchemaName)file_schema.getschemaIdentifiers().get(0)).getDecodedValue()).ToUpper().StartsWith("IFC2X3", StringComparison.Ordinal))
                     {
                         MinRequirementsIfc2x3.checkAndSetMinimumRequirements(this);
                         return;
                     }
-                    if (text.ToUpper().StartsWith("IFC4", StringComparison.Ordinal))
+                    if (schemaName.ToUpper().StartsWith("IFC4", StringComparison.Ordinal))
                     {
                         MinRequirementsIfc4.checkAndSetMinimumRequirements(this);
                         return;
@@ -866,12 +861,11 @@ namespace com.solnero.ifctoolbox.ifcmodel
             while (iterator.hasNext())
             {
                 object value = iterator.next();
-                object obj = value;
                 if (value is IfcRoot)
                 {
                     // GUIDs are compared on their decoded value with exact, case-sensitive
                     // equality.
-                    if (((IfcRoot)obj).getGlobalId().getDecodedValue().Equals(str))
+                    if (((IfcRoot)value).getGlobalId().getDecodedValue().Equals(str))
                     {
                         return true;
                     }
@@ -949,14 +943,13 @@ namespace com.solnero.ifctoolbox.ifcmodel
             while (iterator.hasNext())
             {
                 object value = iterator.next();
-                object obj = value;
                 if (value is IfcRoot)
                 {
-                    if (((IfcRoot)obj).getGlobalId().getDecodedValue().Equals(str))
+                    if (((IfcRoot)value).getGlobalId().getDecodedValue().Equals(str))
                     {
                         // The first match in iteration order is returned. Without the cache that
                         // order is ascending entity number.
-                        return (IfcRoot)obj;
+                        return (IfcRoot)value;
                     }
                 }
             }
@@ -994,12 +987,11 @@ namespace com.solnero.ifctoolbox.ifcmodel
             while (iterator.hasNext())
             {
                 object value = iterator.next();
-                object obj = value;
                 // Only GUIDs that were asked for are collected. If several objects share a GUID,
                 // the last one visited wins the map entry.
-                if (value is IfcRoot && c.contains(((IfcRoot)obj).getGlobalId().getDecodedValue()))
+                if (value is IfcRoot && c.contains(((IfcRoot)value).getGlobalId().getDecodedValue()))
                 {
-                    hashMap.put(((IfcRoot)obj).getGlobalId().getDecodedValue(), (IfcRoot)obj);
+                    hashMap.put(((IfcRoot)value).getGlobalId().getDecodedValue(), (IfcRoot)value);
                 }
             }
             // This removes the found GUIDs from the caller's collection, so the argument is
@@ -1050,8 +1042,8 @@ namespace com.solnero.ifctoolbox.ifcmodel
             {
                 updateTypeCache(ci, false);
             }
-            // Event type 5 reports a single removed object.
-            notifyIfcUpdateModelListeners(new IfcModelEvent(5, ci));
+            // OBJECT_REMOVED reports a single removed object.
+            notifyIfcUpdateModelListeners(new IfcModelEvent(IfcModelEvent.OBJECT_REMOVED, ci));
         }
 
 
@@ -1078,8 +1070,8 @@ namespace com.solnero.ifctoolbox.ifcmodel
                     updateTypeCache(ci, false);
                 }
             }
-            // One bulk event of type 1 is sent after all removals.
-            notifyIfcUpdateModelListeners(new IfcModelEvent(1, c));
+            // One bulk OBJECTS_REMOVED event is sent after all removals.
+            notifyIfcUpdateModelListeners(new IfcModelEvent(IfcModelEvent.OBJECTS_REMOVED, c));
         }
 
 
@@ -1099,9 +1091,9 @@ namespace com.solnero.ifctoolbox.ifcmodel
             if (imis != null)
             {
                 file_schema = new File_Schema();
-                LIST lIST;
-                (lIST = new LIST()).add(new SchemaName(imis.ToString(), true));
-                file_schema.setschemaIdentifiers(lIST);
+                LIST identifiers;
+                (identifiers = new LIST()).add(new SchemaName(imis.ToString(), true));
+                file_schema.setschemaIdentifiers(identifiers);
             }
         }
         /// <summary>
@@ -1174,11 +1166,10 @@ namespace com.solnero.ifctoolbox.ifcmodel
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setTypeCacheEnabled(bool typeCacheEnabled)
         {
-            int num = typeCacheEnabled ? 1 : 0;
-            _typeCacheEnabled = (num > 0);
+            _typeCacheEnabled = typeCacheEnabled;
             // Turning the cache off clears the soft reference, so the cached sets can be
             // collected. Turning it back on starts with an empty cache built on demand.
-            if (num == 0 && _typeCache != null)
+            if (!typeCacheEnabled && _typeCache != null)
             {
                 _typeCache.clear();
             }
@@ -1389,9 +1380,9 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // A new map is created instead of clearing the old one, so collections handed out
             // earlier by getObjects still show the old content.
             numberedEntityInstances = new TreeMap();
-            // Clearing is reported as a whole-content change (type 2). The header fields,
-            // including the schema, are kept.
-            notifyIfcUpdateModelListeners(new IfcModelEvent(2));
+            // Clearing is reported as a whole-content change (MODEL_FUNDAMENTAL_CHANGE). The header
+            // fields, including the schema, are kept.
+            notifyIfcUpdateModelListeners(new IfcModelEvent(IfcModelEvent.MODEL_FUNDAMENTAL_CHANGE));
         }
 
         /// <summary>
@@ -1448,10 +1439,10 @@ namespace com.solnero.ifctoolbox.ifcmodel
         {
             // The zip from the URL is first loaded into a file cache, and the parser then reads
             // the cached content.
-            URLFileCache uRLFileCache;
-            (uRLFileCache = new URLFileCache()).loadZipFile(url);
+            URLFileCache cache;
+            (cache = new URLFileCache()).loadZipFile(url);
             StepParser stepParser;
-            (stepParser = makeNewStepParser()).readStepFile(uRLFileCache);
+            (stepParser = makeNewStepParser()).readStepFile(cache);
             notifyIfcModelUpdate(stepParser);
         }
 
@@ -1472,10 +1463,10 @@ namespace com.solnero.ifctoolbox.ifcmodel
         {
             // The stream is read into the cache before parsing starts. The caller still owns the
             // stream.
-            URLFileCache uRLFileCache;
-            (uRLFileCache = new URLFileCache()).loadZipFile(@is);
+            URLFileCache cache;
+            (cache = new URLFileCache()).loadZipFile(@is);
             StepParser stepParser;
-            (stepParser = makeNewStepParser()).readStepFile(uRLFileCache);
+            (stepParser = makeNewStepParser()).readStepFile(cache);
             notifyIfcModelUpdate(stepParser);
         }
 
@@ -1514,10 +1505,10 @@ namespace com.solnero.ifctoolbox.ifcmodel
         public virtual void readStepFile(URL url)
         {
             // The plain STEP content from the URL is cached before parsing.
-            URLFileCache uRLFileCache;
-            (uRLFileCache = new URLFileCache()).loadStepFile(url);
+            URLFileCache cache;
+            (cache = new URLFileCache()).loadStepFile(url);
             StepParser stepParser;
-            (stepParser = makeNewStepParser()).readStepFile(uRLFileCache);
+            (stepParser = makeNewStepParser()).readStepFile(cache);
             notifyIfcModelUpdate(stepParser);
         }
 
@@ -1537,10 +1528,10 @@ namespace com.solnero.ifctoolbox.ifcmodel
         public virtual void readStepFile(InputStream @is)
         {
             // The stream is cached first and then parsed like any other cached file.
-            URLFileCache uRLFileCache;
-            (uRLFileCache = new URLFileCache()).loadStepFile(@is);
+            URLFileCache cache;
+            (cache = new URLFileCache()).loadStepFile(@is);
             StepParser stepParser;
-            (stepParser = makeNewStepParser()).readStepFile(uRLFileCache);
+            (stepParser = makeNewStepParser()).readStepFile(cache);
             notifyIfcModelUpdate(stepParser);
         }
 

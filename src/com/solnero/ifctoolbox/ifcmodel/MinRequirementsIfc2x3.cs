@@ -131,67 +131,67 @@ namespace com.solnero.ifctoolbox.ifcmodel
             }
             // Every created object is collected here and added to the model in one call at the
             // end, so listeners see a single batch.
-            ArrayList arrayList = new ArrayList();
-            IfcPerson.Ifc2x3.Instance value = new IfcPerson.Ifc2x3.Instance(null, new IfcLabel.Ifc2x3("unknown", true), new IfcLabel.Ifc2x3("user", true), null, null, null, null, null);
-            arrayList.add(value);
-            IfcOrganization.Ifc2x3.Instance value2 = new IfcOrganization.Ifc2x3.Instance(null, new IfcLabel.Ifc2x3("vendor.example", true), null, null, null);
-            arrayList.add(value2);
+            ArrayList objects = new ArrayList();
+            IfcPerson.Ifc2x3.Instance person = new IfcPerson.Ifc2x3.Instance(null, new IfcLabel.Ifc2x3("unknown", true), new IfcLabel.Ifc2x3("user", true), null, null, null, null, null);
+            objects.add(person);
+            IfcOrganization.Ifc2x3.Instance organization = new IfcOrganization.Ifc2x3.Instance(null, new IfcLabel.Ifc2x3("vendor.example", true), null, null, null);
+            objects.add(organization);
             // Person and organization are combined because the owner history references the pair,
             // not each alone.
-            IfcPersonAndOrganization.Ifc2x3.Instance value3 = new IfcPersonAndOrganization.Ifc2x3.Instance(value, value2, null);
-            arrayList.add(value3);
-            IfcApplication.Ifc2x3.Instance value4 = new IfcApplication.Ifc2x3.Instance(value2, new IfcLabel.Ifc2x3("1.0", true), new IfcLabel.Ifc2x3("vendor.example", true), new IfcIdentifier.Ifc2x3("vendor.example", true));
-            arrayList.add(value4);
+            IfcPersonAndOrganization.Ifc2x3.Instance personAndOrganization = new IfcPersonAndOrganization.Ifc2x3.Instance(person, organization, null);
+            objects.add(personAndOrganization);
+            IfcApplication.Ifc2x3.Instance application = new IfcApplication.Ifc2x3.Instance(organization, new IfcLabel.Ifc2x3("1.0", true), new IfcLabel.Ifc2x3("vendor.example", true), new IfcIdentifier.Ifc2x3("vendor.example", true));
+            objects.add(application);
             // The timestamp is in whole seconds; dividing milliseconds by 1000 and casting to int
             // keeps it in range until early 2038, after which the cast overflows.
-            IfcOwnerHistory.Ifc2x3.Instance value5 = new IfcOwnerHistory.Ifc2x3.Instance(value3, value4, null, new IfcChangeActionEnum.Ifc2x3(IfcChangeActionEnum.Ifc2x3.IfcChangeActionEnum_internal.ADDED), null, null, null, new IfcTimeStamp.Ifc2x3((int)(java.lang.System.currentTimeMillis() / 1000L)));
-            arrayList.add(value5);
+            IfcOwnerHistory.Ifc2x3.Instance ownerHistory = new IfcOwnerHistory.Ifc2x3.Instance(personAndOrganization, application, null, new IfcChangeActionEnum.Ifc2x3(IfcChangeActionEnum.Ifc2x3.IfcChangeActionEnum_internal.ADDED), null, null, null, new IfcTimeStamp.Ifc2x3((int)(java.lang.System.currentTimeMillis() / 1000L)));
+            objects.add(ownerHistory);
             // Origin point (0, 0, 0), shared by the representation context and both local
             // placements via the same axis placement.
-            LIST list;
-            (list = new LIST()).add(new IfcLengthMeasure.Ifc2x3(0.0));
-            list.add(new IfcLengthMeasure.Ifc2x3(0.0));
-            list.add(new IfcLengthMeasure.Ifc2x3(0.0));
-            IfcCartesianPoint.Ifc2x3.Instance value6 = new IfcCartesianPoint.Ifc2x3.Instance(list);
-            arrayList.add(value6);
-            IfcAxis2Placement3D.Ifc2x3.Instance value7 = new IfcAxis2Placement3D.Ifc2x3.Instance(value6, null, null);
-            arrayList.add(value7);
+            LIST coordinates;
+            (coordinates = new LIST()).add(new IfcLengthMeasure.Ifc2x3(0.0));
+            coordinates.add(new IfcLengthMeasure.Ifc2x3(0.0));
+            coordinates.add(new IfcLengthMeasure.Ifc2x3(0.0));
+            IfcCartesianPoint.Ifc2x3.Instance axisLocation = new IfcCartesianPoint.Ifc2x3.Instance(coordinates);
+            objects.add(axisLocation);
+            IfcAxis2Placement3D.Ifc2x3.Instance origin = new IfcAxis2Placement3D.Ifc2x3.Instance(axisLocation, null, null);
+            objects.add(origin);
             // Three-dimensional model context with precision 1E-05.
-            IfcGeometricRepresentationContext.Ifc2x3.Instance value8 = new IfcGeometricRepresentationContext.Ifc2x3.Instance(null, new IfcLabel.Ifc2x3("Model", true), new IfcDimensionCount.Ifc2x3(3), new DOUBLE(1E-05), value7, null);
-            arrayList.add(value8);
+            IfcGeometricRepresentationContext.Ifc2x3.Instance context = new IfcGeometricRepresentationContext.Ifc2x3.Instance(null, new IfcLabel.Ifc2x3("Model", true), new IfcDimensionCount.Ifc2x3(3), new DOUBLE(1E-05), origin, null);
+            objects.add(context);
             // The project's representation contexts; the context is also in the object list so it
             // is written out itself.
-            SET set;
-            (set = new SET()).add(value8);
+            SET contexts;
+            (contexts = new SET()).add(context);
             // The SI units go into the object list as well, so each is written as an entity of
             // its own that the unit assignment references.
-            SET set2;
-            (set2 = new SET()).add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.LENGTHUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.METRE)));
-            set2.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.PLANEANGLEUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.RADIAN)));
-            set2.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.TIMEUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.SECOND)));
-            arrayList.addAll(set2);
-            IfcUnitAssignment.Ifc2x3.Instance value9 = new IfcUnitAssignment.Ifc2x3.Instance(set2);
-            arrayList.add(value9);
+            SET units;
+            (units = new SET()).add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.LENGTHUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.METRE)));
+            units.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.PLANEANGLEUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.RADIAN)));
+            units.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.TIMEUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.SECOND)));
+            objects.addAll(units);
+            IfcUnitAssignment.Ifc2x3.Instance unitAssignment = new IfcUnitAssignment.Ifc2x3.Instance(units);
+            objects.add(unitAssignment);
             // Each rooted object gets a fresh global id from the model.
-            IfcProject.Ifc2x3.Instance value10 = new IfcProject.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, new IfcLabel.Ifc2x3("Default Project", true), new IfcText.Ifc2x3("Description of Default Project", true), null, null, null, set, value9);
-            arrayList.add(value10);
+            IfcProject.Ifc2x3.Instance project = new IfcProject.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), ownerHistory, new IfcLabel.Ifc2x3("Default Project", true), new IfcText.Ifc2x3("Description of Default Project", true), null, null, null, contexts, unitAssignment);
+            objects.add(project);
             // Building and storey share one placement with no parent, so both sit at the origin.
-            IfcLocalPlacement.Ifc2x3.Instance value11 = new IfcLocalPlacement.Ifc2x3.Instance(null, value7);
-            arrayList.add(value11);
-            IfcBuilding.Ifc2x3.Instance value12 = new IfcBuilding.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, new IfcLabel.Ifc2x3("Default Building", true), new IfcText.Ifc2x3("Description", true), null, value11, null, null, new IfcElementCompositionEnum.Ifc2x3(IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal.ELEMENT), null, null, null);
-            arrayList.add(value12);
-            IfcBuildingStorey.Ifc2x3.Instance value13 = new IfcBuildingStorey.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, new IfcLabel.Ifc2x3("Default Building Storey", true), new IfcText.Ifc2x3("Description", true), null, value11, null, null, new IfcElementCompositionEnum.Ifc2x3(IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal.ELEMENT), null);
-            arrayList.add(value13);
+            IfcLocalPlacement.Ifc2x3.Instance localPlacement = new IfcLocalPlacement.Ifc2x3.Instance(null, origin);
+            objects.add(localPlacement);
+            IfcBuilding.Ifc2x3.Instance building = new IfcBuilding.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), ownerHistory, new IfcLabel.Ifc2x3("Default Building", true), new IfcText.Ifc2x3("Description", true), null, localPlacement, null, null, new IfcElementCompositionEnum.Ifc2x3(IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal.ELEMENT), null, null, null);
+            objects.add(building);
+            IfcBuildingStorey.Ifc2x3.Instance buildingStorey = new IfcBuildingStorey.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), ownerHistory, new IfcLabel.Ifc2x3("Default Building Storey", true), new IfcText.Ifc2x3("Description", true), null, localPlacement, null, null, new IfcElementCompositionEnum.Ifc2x3(IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal.ELEMENT), null);
+            objects.add(buildingStorey);
             // The first relation places the building under the project; the set is then replaced,
             // so the second relation places the storey under the building.
-            SET set3;
-            (set3 = new SET()).add(value12);
-            IfcRelAggregates.Ifc2x3.Instance value14 = new IfcRelAggregates.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, null, null, value10, set3);
-            arrayList.add(value14);
-            (set3 = new SET()).add(value13);
-            value14 = new IfcRelAggregates.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, null, null, value12, set3);
-            arrayList.add(value14);
-            im.addObjects(arrayList);
+            SET relatedObjects;
+            (relatedObjects = new SET()).add(building);
+            IfcRelAggregates.Ifc2x3.Instance relAggregates = new IfcRelAggregates.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), ownerHistory, null, null, project, relatedObjects);
+            objects.add(relAggregates);
+            (relatedObjects = new SET()).add(buildingStorey);
+            relAggregates = new IfcRelAggregates.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), ownerHistory, null, null, building, relatedObjects);
+            objects.add(relAggregates);
+            im.addObjects(objects);
         }
     }
 }

@@ -21,69 +21,69 @@ namespace com.solnero.step.core
 			global::java.nio.charset.CharsetEncoder charsetEncoder10 = global::java.nio.charset.Charset.forName("UTF-16BE").newEncoder();
 			// Current part encoder. It starts as ISO-8859-1, so with no \P directive written yet
 			// the input is read as part 1.
-			global::java.nio.charset.CharsetEncoder charsetEncoder11 = charsetEncoder;
+			global::java.nio.charset.CharsetEncoder partEncoder = charsetEncoder;
 			// Mode 1 from the start means characters of ISO-8859-1 need no leading \PA\.
-			int num = 1;
-			// text holds the prefix still to be written before the next escaped unit; text2 holds
-			// the terminator owed by an open \X run.
-			string text = "";
-			string text2 = "";
-			string text3 = global::java.lang.String.newhelper();
+			int mode = 1;
+			// prefix holds what is still to be written before the next escaped unit; terminator
+			// holds the \X0\ owed by an open \X run.
+			string prefix = "";
+			string terminator = "";
+			string output = global::java.lang.String.newhelper();
 			char[] array = global::java.lang.String.instancehelper_toCharArray(str);
 			int i = -1;
 			while (i < array.Length - 1)
 			{
-				int num2 = 0;
+				int needsX2 = 0;
 				i++;
-				int num3;
+				int codePoint;
 				// A code point above 65535 is a surrogate pair. It is written as one 8-digit \X4\
 				// unit, and the low surrogate is skipped below.
-				if ((num3 = global::java.lang.Character.codePointAt(array, i)) > 65535)
+				if ((codePoint = global::java.lang.Character.codePointAt(array, i)) > 65535)
 				{
 					// Already in a \X4\ run, so no new directive and no \X0\ in between.
-					if (num == 12)
+					if (mode == 12)
 					{
-						text = "";
+						prefix = "";
 					}
 					else
 					{
-						num = 12;
+						mode = 12;
 						// Writes the pending \X0\ first, so a \X2\ run is closed before \X4\
 						// opens.
-						text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-						text = "\\X4\\";
-						text2 = "\\X0\\";
+						output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+						prefix = "\\X4\\";
+						terminator = "\\X0\\";
 					}
-					text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text).toString();
+					output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(prefix).toString();
 					// Example: U+1F600 is written as 0001F600.
-					text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(global::java.lang.String.format("%1$08X", new object[] { global::java.lang.Integer.valueOf(num3) })).toString();
+					output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(global::java.lang.String.format("%1$08X", new object[] { global::java.lang.Integer.valueOf(codePoint) })).toString();
 					// Skips the low surrogate that codePointAt has already read.
 					i++;
 				}
-				else if (array[i] == 39)
+				else if (array[i] == '\'')
 				{
 					// An open \X run is closed first; mode 10 makes the next character choose
 					// its part again.
-					if (num > 9)
+					if (mode > 9)
 					{
-						text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-						text2 = "";
-						num = 10;
+						output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+						terminator = "";
+						mode = 10;
 					}
 					// A single quote is doubled, so "it's" becomes "it''s".
-					text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append("''").toString();
+					output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append("''").toString();
 				}
 				else if (array[i] == '\\')
 				{
-					if (num > 9)
+					if (mode > 9)
 					{
-						text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-						text2 = "";
-						num = 10;
+						output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+						terminator = "";
+						mode = 10;
 					}
 					// A backslash is doubled so that it cannot be read as the start of a
 					// directive.
-					text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append("\\\\").toString();
+					output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append("\\\\").toString();
 				}
 				else
 				{
@@ -91,152 +91,149 @@ namespace com.solnero.step.core
 					{
 					    char[] c_to_str = new char[] { array[i] };
 
-					    char[] ch2 = c_to_str;
 					    global::java.nio.CharBuffer charBuffer = global::java.nio.CharBuffer.wrap(c_to_str);
 						// Stays in the current part while it can still encode the character, so
 						// the output does not switch back and forth between parts. In \X modes
-						// (num above 9) the parts are checked again from part 1.
-						if (num <= 9 && charsetEncoder11.canEncode(ch2[0]))
+						// (mode above 9) the parts are checked again from part 1.
+						if (mode <= 9 && partEncoder.canEncode(c_to_str[0]))
 						{
-							text = "";
+							prefix = "";
 						}
-						else if (charsetEncoder.canEncode(ch2[0]))
+						else if (charsetEncoder.canEncode(c_to_str[0]))
 						{
-							num = 1;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							// The \P directive goes into text, not text3. It is written only when
+							mode = 1;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							// The \P directive goes into prefix, not output. It is written only when
 							// a \S\ byte follows, so a part switch for a plain ASCII character
 							// leaves no trace in the output.
-							text = "\\PA\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder;
+							prefix = "\\PA\\";
+							terminator = "";
+							partEncoder = charsetEncoder;
 						}
-						else if (charsetEncoder2.canEncode(ch2[0]))
+						else if (charsetEncoder2.canEncode(c_to_str[0]))
 						{
-							num = 2;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							text = "\\PB\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder2;
+							mode = 2;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							prefix = "\\PB\\";
+							terminator = "";
+							partEncoder = charsetEncoder2;
 						}
-						else if (charsetEncoder3.canEncode(ch2[0]))
+						else if (charsetEncoder3.canEncode(c_to_str[0]))
 						{
-							num = 3;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							text = "\\PC\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder3;
+							mode = 3;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							prefix = "\\PC\\";
+							terminator = "";
+							partEncoder = charsetEncoder3;
 						}
-						else if (charsetEncoder4.canEncode(ch2[0]))
+						else if (charsetEncoder4.canEncode(c_to_str[0]))
 						{
-							num = 4;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							text = "\\PD\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder4;
+							mode = 4;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							prefix = "\\PD\\";
+							terminator = "";
+							partEncoder = charsetEncoder4;
 						}
-						else if (charsetEncoder5.canEncode(ch2[0]))
+						else if (charsetEncoder5.canEncode(c_to_str[0]))
 						{
-							num = 5;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							text = "\\PE\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder5;
+							mode = 5;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							prefix = "\\PE\\";
+							terminator = "";
+							partEncoder = charsetEncoder5;
 						}
-						else if (charsetEncoder6.canEncode(ch2[0]))
+						else if (charsetEncoder6.canEncode(c_to_str[0]))
 						{
-							num = 6;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							text = "\\PF\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder6;
+							mode = 6;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							prefix = "\\PF\\";
+							terminator = "";
+							partEncoder = charsetEncoder6;
 						}
-						else if (charsetEncoder7.canEncode(ch2[0]))
+						else if (charsetEncoder7.canEncode(c_to_str[0]))
 						{
-							num = 7;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							text = "\\PG\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder7;
+							mode = 7;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							prefix = "\\PG\\";
+							terminator = "";
+							partEncoder = charsetEncoder7;
 						}
-						else if (charsetEncoder8.canEncode(ch2[0]))
+						else if (charsetEncoder8.canEncode(c_to_str[0]))
 						{
-							num = 8;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							text = "\\PH\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder8;
+							mode = 8;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							prefix = "\\PH\\";
+							terminator = "";
+							partEncoder = charsetEncoder8;
 						}
-						else if (charsetEncoder9.canEncode(ch2[0]))
+						else if (charsetEncoder9.canEncode(c_to_str[0]))
 						{
-							num = 9;
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-							text = "\\PI\\";
-							text2 = "";
-							charsetEncoder11 = charsetEncoder9;
+							mode = 9;
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+							prefix = "\\PI\\";
+							terminator = "";
+							partEncoder = charsetEncoder9;
 						}
 						else
 						{
 							// No ISO-8859 part 1..9 can encode the character, so it falls through
 							// to a \X2\ run.
-							num2 = 1;
+							needsX2 = 1;
 						}
-						if (num2 == 0 && num <= 9)
+						if (needsX2 == 0 && mode <= 9)
 						{
 							// The single byte this character encodes to in the chosen part.
-							sbyte b = (sbyte)charsetEncoder11.encode(charBuffer).get();
-							int num4 = b;
+							int encodedByte = (sbyte)partEncoder.encode(charBuffer).get();
 							// Bytes 31..126 are written as the character itself. 31 is a control
 							// code, but it still passes this test.
-							if ((b & 255) >= 31 && (num4 & 255) <= 126)
+							if ((encodedByte & 255) >= 31 && (encodedByte & 255) <= 126)
 							{
-								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(ch2[0]).toString();
+								output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(c_to_str[0]).toString();
 							}
-							else if ((num4 & 255) >= 160 && (num4 & 255) <= 254)
+							else if ((encodedByte & 255) >= 160 && (encodedByte & 255) <= 254)
 							{
 								// Example: byte 0xE9 becomes 0x69, which ISO-8859-1 reads as 'i',
 								// giving \S\i.
 								global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate(1);
-								num4 = (sbyte)(num4 - 128);
-								byteBuffer.put((byte)num4);
+								encodedByte = (sbyte)(encodedByte - 128);
+								byteBuffer.put((byte)encodedByte);
                                 byteBuffer.rewind();
-								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text).toString();
-								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append("\\S\\").append(charsetDecoder.decode(byteBuffer)).toString();
+								output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(prefix).toString();
+								output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append("\\S\\").append(charsetDecoder.decode(byteBuffer)).toString();
 							}
 							else
 							{
 								// Bytes 127..159 cannot be written as a direct character or with
 								// \S\, so they go to \X2\.
-								num2 = 1;
+								needsX2 = 1;
 							}
 						}
-						if (num2 != 0)
+						if (needsX2 != 0)
 						{
                             charBuffer.rewind();
-							if (num == 11)
+							if (mode == 11)
 							{
-								text = "";
+								prefix = "";
 							}
 							else
 							{
-								num = 11;
-								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-								// Replaces text, which may still hold the prefix of an earlier
+								mode = 11;
+								output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
+								// Replaces prefix, which may still hold the prefix of an earlier
 								// unit.
-								text = "\\X2\\";
-								text2 = "\\X0\\";
-								charsetEncoder11 = charsetEncoder10;
+								prefix = "\\X2\\";
+								terminator = "\\X0\\";
+								partEncoder = charsetEncoder10;
 							}
-							global::java.nio.ByteBuffer byteBuffer2 = charsetEncoder11.encode(charBuffer);
-							text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text).toString();
-							byte[] array2;
+							global::java.nio.ByteBuffer byteBuffer2 = partEncoder.encode(charBuffer);
+							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(prefix).toString();
+							byte[] bytes;
 							// Reads the whole backing array. A single BMP character gives exactly
 							// 2 bytes, so this is 4 hex digits.
-							int num5 = (array2 = byteBuffer2.array()).Length;
-							for (num3 = 0; num3 < num5; num3++)
+							int byteCount = (bytes = byteBuffer2.array()).Length;
+							for (int j = 0; j < byteCount; j++)
 							{
-								num2 = (sbyte)array2[num3];
-								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(global::java.lang.String.format("%1$02X", new object[] { global::java.lang.Byte.valueOf((byte)num2) })).toString();
+								output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(global::java.lang.String.format("%1$02X", new object[] { global::java.lang.Byte.valueOf(bytes[j]) })).toString();
 							}
 							continue;
 						}
@@ -247,15 +244,13 @@ namespace com.solnero.step.core
 						// The character is skipped after printing the trace, so it is missing from
 						// the output.
 						global::java.nio.charset.CharacterCodingException ex2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.nio.charset.CharacterCodingException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
-						global::java.nio.charset.CharacterCodingException ex3 = ex2;
-						global::java.lang.Throwable.instancehelper_printStackTrace(ex3);
+						global::java.lang.Throwable.instancehelper_printStackTrace(ex2);
 						continue;
 					}
 				}
 			}
 			// Closes an \X run that is still open at the end of the input.
-			string text4 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-			return text4;
+			return new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -277,67 +272,62 @@ namespace com.solnero.step.core
 			global::java.nio.charset.CharsetDecoder charsetDecoder = global::java.nio.charset.Charset.forName("ISO-8859-1").newDecoder();
 			global::java.nio.charset.CharsetDecoder charsetDecoder2 = global::java.nio.charset.Charset.forName("UTF-16BE").newDecoder();
 			global::java.nio.charset.CharsetDecoder charsetDecoder3 = global::java.nio.charset.Charset.forName("UTF-32").newDecoder();
-			global::java.nio.charset.CharsetDecoder charsetDecoder4 = null;
-			int num = 0;
-			string text = global::java.lang.String.newhelper();
+			global::java.nio.charset.CharsetDecoder partDecoder = null;
+			int partSeen = 0;
+			string output = global::java.lang.String.newhelper();
 			char[] array = global::java.lang.String.instancehelper_toCharArray(str);
 			int i = -1;
 			while (i < array.Length - 1)
 			{
 				i++;
-				int num2 = global::java.lang.Character.codePointAt(array, i);
+				int codePoint = global::java.lang.Character.codePointAt(array, i);
 				// Valid escaped text is printable ASCII only.
-				if (num2 < 32 || num2 > 126)
+				if (codePoint < 32 || codePoint > 126)
 				{
 					throw new global::java.nio.charset.CharacterCodingException();
 				}
-				if (array[i] == 39)
+				if (array[i] == '\'')
 				{
-					text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("'").toString();
+					output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append("'").toString();
 					// Skips the second quote of a doubled pair. A lone quote also loses the
 					// character that follows it.
 					i++;
 				}
 				else if (array[i] != '\\')
 				{
-					text = global::java.lang.String.instancehelper_concat(text, global::java.lang.String.newhelper(global::java.lang.Character.toChars(array[i])));
+					output = global::java.lang.String.instancehelper_concat(output, global::java.lang.String.newhelper(global::java.lang.Character.toChars(array[i])));
 				}
 				else
 				{
 					i++;
 					if (array[i] == '\\')
 					{
-						text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("\\").toString();
+						output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append("\\").toString();
 					}
 					else if (array[i] == 'S')
 					{
 						i++;
 						// After a \P directive, the \S\ byte plus 128 is decoded in that part.
 						// Before one, it is read as ISO-8859-1, which is code point plus 128.
-						if (num != 0)
+						if (partSeen != 0)
 						{
-							string text2 = text;
-							global::java.nio.charset.CharsetDecoder charsetDecoder5 = charsetDecoder4;
-                            char[] arrayChar = array;
                             // Together with the earlier increment, this steps over the closing
                             // backslash of \S\ to reach the payload character.
                             i++;
 							byte[] bytes;
 							// getBytes uses the platform default charset. The payload is printable
 							// ASCII, so the first byte equals the character.
-							sbyte b = (sbyte)(bytes = global::java.lang.String.instancehelper_getBytes(new global::java.lang.StringBuilder().append(arrayChar[i]).toString()))[0];
+							sbyte b = (sbyte)(bytes = global::java.lang.String.instancehelper_getBytes(new global::java.lang.StringBuilder().append(array[i]).toString()))[0];
 							bytes[0] = (byte)(b + 128);
 							global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate(bytes.Length);
 							byteBuffer.put(bytes);
                             byteBuffer.rewind();
-							text = global::java.lang.String.instancehelper_concat(text2, charsetDecoder5.decode(byteBuffer).toString());
+							output = global::java.lang.String.instancehelper_concat(output, partDecoder.decode(byteBuffer).toString());
 						}
 						else
 						{
-							string text3 = text;
-							char[] array2 = array;
                             i++;
-                            text = global::java.lang.String.instancehelper_concat(text3, global::java.lang.String.newhelper(global::java.lang.Character.toChars(global::java.lang.Character.codePointAt(array2, i) + 128)));
+                            output = global::java.lang.String.instancehelper_concat(output, global::java.lang.String.newhelper(global::java.lang.Character.toChars(global::java.lang.Character.codePointAt(array, i) + 128)));
 						}
 					}
 					else if (array[i] == 'P')
@@ -345,9 +335,9 @@ namespace com.solnero.step.core
 						i++;
 						// Letters A..I map to part numbers 1..9. Any other letter gives 0, and the
 						// charset lookup then fails.
-						num2 = global::java.lang.String.instancehelper_indexOf("ABCDEFGHI", array[i]) + 1;
-						charsetDecoder4 = global::java.nio.charset.Charset.forName(new global::java.lang.StringBuilder("ISO-8859-").append(num2).toString()).newDecoder();
-						num = 1;
+						int part = global::java.lang.String.instancehelper_indexOf("ABCDEFGHI", array[i]) + 1;
+						partDecoder = global::java.nio.charset.Charset.forName(new global::java.lang.StringBuilder("ISO-8859-").append(part).toString()).newDecoder();
+						partSeen = 1;
 						i++;
 					}
 					else if (array[i] == 'X')
@@ -356,11 +346,9 @@ namespace com.solnero.step.core
 						// \X\hh is one ISO-8859-1 byte given as two hex digits.
 						if (array[i] == '\\')
 						{
-							int[] array3 = new int[1];
-							int num3 = 0;
-							char[] arrayChar;
-							array3[num3] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append((arrayChar = array)[++i]).append(arrayChar[++i]).toString()).intValue();
-							text = global::java.lang.String.instancehelper_concat(text, charsetDecoder.decode(global::com.solnero.step.core.StringConverter.toByteBuffer(array3)).toString());
+							int[] hexBytes = new int[1];
+							hexBytes[0] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append(array[++i]).append(array[++i]).toString()).intValue();
+							output = global::java.lang.String.instancehelper_concat(output, charsetDecoder.decode(global::com.solnero.step.core.StringConverter.toByteBuffer(hexBytes)).toString());
 						}
 						else if (array[i] == '2')
 						{
@@ -370,13 +358,10 @@ namespace com.solnero.step.core
 								// Each \X2\ unit is 4 hex digits decoded as UTF-16BE. The loop
 								// repeats until the next character is a backslash, the start of
 								// \X0\.
-								int[] array4 = new int[2];
-								char[] arrayChar;
-								array4[0] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append((arrayChar = array)[++i]).append(arrayChar[++i]).toString()).intValue();
-								int[] array5 = array4;
-								int num4 = 1;
-								array5[num4] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append((arrayChar = array)[++i]).append(arrayChar[++i]).toString()).intValue();
-								text = global::java.lang.String.instancehelper_concat(text, charsetDecoder2.decode(global::com.solnero.step.core.StringConverter.toByteBuffer(array4)).toString());
+								int[] hexBytes = new int[2];
+								hexBytes[0] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append(array[++i]).append(array[++i]).toString()).intValue();
+								hexBytes[1] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append(array[++i]).append(array[++i]).toString()).intValue();
+								output = global::java.lang.String.instancehelper_concat(output, charsetDecoder2.decode(global::com.solnero.step.core.StringConverter.toByteBuffer(hexBytes)).toString());
 							}
 							while (array[i + 1] != '\\');
 							// Steps past \X0\ (4 characters), so the loop's next increment lands
@@ -390,22 +375,12 @@ namespace com.solnero.step.core
 							{
 								// Each \X4\ unit is 8 hex digits decoded as UTF-32, big-endian
 								// when no byte order mark is present.
-								int[] array6 = new int[4];
-								char[] arrayChar;
-								array6[0] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append((arrayChar = array)[++i]).append(arrayChar[++i]).toString()).intValue();
-								int[] array7 = array6;
-								int num5 = 1;
-								char[] arrayChar2;
-								array7[num5] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append((arrayChar2 = array)[++i]).append(arrayChar2[++i]).toString()).intValue();
-								int[] array8 = array6;
-								int num6 = 2;
-								char[] arrayChar3;
-								array8[num6] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append((arrayChar3 = array)[++i]).append(arrayChar3[++i]).toString()).intValue();
-								int[] array9 = array6;
-								int num7 = 3;
-								char[] arrayChar4;
-								array9[num7] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append((arrayChar4 = array)[++i]).append(arrayChar4[++i]).toString()).intValue();
-								text = global::java.lang.String.instancehelper_concat(text, charsetDecoder3.decode(global::com.solnero.step.core.StringConverter.toByteBuffer(array6)).toString());
+								int[] hexBytes = new int[4];
+								hexBytes[0] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append(array[++i]).append(array[++i]).toString()).intValue();
+								hexBytes[1] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append(array[++i]).append(array[++i]).toString()).intValue();
+								hexBytes[2] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append(array[++i]).append(array[++i]).toString()).intValue();
+								hexBytes[3] = global::java.lang.Integer.decode(new global::java.lang.StringBuilder("0x").append(array[++i]).append(array[++i]).toString()).intValue();
+								output = global::java.lang.String.instancehelper_concat(output, charsetDecoder3.decode(global::com.solnero.step.core.StringConverter.toByteBuffer(hexBytes)).toString());
 							}
 							while (array[i + 1] != '\\');
 							i += 4;
@@ -413,7 +388,7 @@ namespace com.solnero.step.core
 					}
 				}
 			}
-			return text;
+			return output;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -421,11 +396,10 @@ namespace com.solnero.step.core
 		private static global::java.nio.ByteBuffer toByteBuffer(int[] array)
 		{
 			global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate(array.Length);
-			int[] array2;
-			int num = (array2 = array).Length;
+			int num = array.Length;
 			for (int i = 0; i < num; i++)
 			{
-				int num2 = (sbyte)array2[i];
+				int num2 = (sbyte)array[i];
 				byteBuffer.put((byte)num2);
 			}
             byteBuffer.rewind();
@@ -466,24 +440,23 @@ namespace com.solnero.step.core
 				j++;
 			    char[] ch = new char[] { array[j] };
 
-			    char[] ch2 = ch;
 				global::java.nio.CharBuffer charBuffer = global::java.nio.CharBuffer.wrap(ch);
 				// A character that part i cannot encode makes encode throw
 				// CharacterCodingException, which is passed to the caller.
-				int num = (sbyte)charsetEncoder.encode(charBuffer).get();
-				if ((num & 255) >= 31 && (num & 255) <= 126)
+				int encodedByte = (sbyte)charsetEncoder.encode(charBuffer).get();
+				if ((encodedByte & 255) >= 31 && (encodedByte & 255) <= 126)
 				{
-					if (ch2[0] == '\'' || ch2[0] == '\\')
+					if (ch[0] == '\'' || ch[0] == '\\')
 					{
-						text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(ch2[0]).toString();
+						text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(ch[0]).toString();
 					}
-					text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(ch2[0]).toString();
+					text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(ch[0]).toString();
 				}
-				else if ((num & 255) >= 160 && (num & 255) <= 254)
+				else if ((encodedByte & 255) >= 160 && (encodedByte & 255) <= 254)
 				{
 					global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate(1);
-					int num2 = (sbyte)(num - 128);
-					byteBuffer.put((byte)num2);
+					int shiftedByte = (sbyte)(encodedByte - 128);
+					byteBuffer.put((byte)shiftedByte);
                     byteBuffer.rewind();
 					text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("\\S\\").append(charsetDecoder.decode(byteBuffer)).toString();
 				}
@@ -536,12 +509,12 @@ namespace com.solnero.step.core
 			while (i < array.Length - 1)
 			{
 				i++;
-				int num;
-				if ((num = global::java.lang.Character.codePointAt(array, i)) > 65535)
+				int codePoint;
+				if ((codePoint = global::java.lang.Character.codePointAt(array, i)) > 65535)
 				{
 					i++;
 				}
-				text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(global::java.lang.String.format("%1$08X", new object[] { global::java.lang.Integer.valueOf(num) })).toString();
+				text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(global::java.lang.String.format("%1$08X", new object[] { global::java.lang.Integer.valueOf(codePoint) })).toString();
 			}
 			return new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("\\X0\\").toString();
 		}
@@ -550,12 +523,12 @@ namespace com.solnero.step.core
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 10, 130, 107, 104, 106 })]
 		public static string encode_8bit(char ch)
 		{
-			int ch2 = ch;
-			if ((ch2 = global::java.lang.Character.codePointAt(new char[] { (char)ch2 }, 0)) > 255)
+			int codePoint;
+			if ((codePoint = global::java.lang.Character.codePointAt(new char[] { ch }, 0)) > 255)
 			{
 				return null;
 			}
-			return new global::java.lang.StringBuilder("\\X\\").append(global::java.lang.String.format("%1$02X", new object[] { global::java.lang.Integer.valueOf(ch2) })).toString();
+			return new global::java.lang.StringBuilder("\\X\\").append(global::java.lang.String.format("%1$02X", new object[] { global::java.lang.Integer.valueOf(codePoint) })).toString();
 		}
 	}
 }

@@ -68,12 +68,12 @@ namespace com.solnero.step.guidcompressor
 			{
 				throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder().append("not a compressed GUID: ").append(compressedGuid).toString());
 			}
-			string text = compressedGuid.Trim();
+			string trimmed = compressedGuid.Trim();
 			ulong high = 0uL;
 			ulong low = 0uL;
 			for (int i = 0; i < 22; i++)
 			{
-				int value = BASE64_CHARS.IndexOf(text[i]);
+				int value = BASE64_CHARS.IndexOf(trimmed[i]);
 				if (value < 0 || (i == 0 && value > 3))
 				{
 					throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder().append("not a compressed GUID: ").append(compressedGuid).toString());

@@ -93,14 +93,14 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 		/// </summary>
 		private void addStructureElement(IfcObjectDefinition element, DefaultMutableTreeNode parentNode)
 		{
-			DefaultMutableTreeNode defaultMutableTreeNode = new DefaultMutableTreeNode(element);
+			DefaultMutableTreeNode elementNode = new DefaultMutableTreeNode(element);
 			visitedObjects.add(element);
 			// A storey is not added to its parent here; attachStoreyNodes adds it later in
 			// elevation order. Its subtree is still built under the detached node.
 			if (element is IfcBuildingStorey)
 			{
 				IfcBuildingStorey ifcBuildingStorey = (IfcBuildingStorey)element;
-				storeyNodes.put(ifcBuildingStorey, new StoreyNodes(defaultMutableTreeNode, parentNode));
+				storeyNodes.put(ifcBuildingStorey, new StoreyNodes(elementNode, parentNode));
 			}
 			else if (element is IfcSpace)
 			{
@@ -109,28 +109,29 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 				{
 					spaceGroupNodes.put(parentNode.getUserObject(), new DefaultMutableTreeNode("Space"));
 				}
-				DefaultMutableTreeNode defaultMutableTreeNode2 = (DefaultMutableTreeNode)spaceGroupNodes.get(parentNode.getUserObject());
-				defaultMutableTreeNode2.add(defaultMutableTreeNode);
+				DefaultMutableTreeNode spaceGroupNode = (DefaultMutableTreeNode)spaceGroupNodes.get(parentNode.getUserObject());
+				spaceGroupNode.add(elementNode);
 				// DefaultMutableTreeNode.add first removes the child from its current parent.
 				// Adding the group again for each space therefore moves it to the end, and the
 				// parent never holds two copies.
-				parentNode.add(defaultMutableTreeNode2);
+				parentNode.add(spaceGroupNode);
 			}
 			else
 			{
-				parentNode.add(defaultMutableTreeNode);
+				parentNode.add(elementNode);
 			}
 			// Keyed by canonical class name, so the type groups appear in class-name order.
-			// treeMap holds the group node and hashMap the sorted products for each key.
-			TreeMap treeMap = new TreeMap();
-			HashMap hashMap = new HashMap();
+			// typeGroupNodes holds the group node and productsByType the sorted products for each
+			// key.
+			TreeMap typeGroupNodes = new TreeMap();
+			HashMap productsByType = new HashMap();
 			if (element is IfcObjectDefinition.Ifc2x3)
 			{
-				addSpatialChildren((IfcObjectDefinition.Ifc2x3)element, defaultMutableTreeNode);
+				addSpatialChildren((IfcObjectDefinition.Ifc2x3)element, elementNode);
 			}
 			else if (element is IfcObjectDefinition.Ifc4)
 			{
-				addSpatialChildren((IfcObjectDefinition.Ifc4)element, defaultMutableTreeNode);
+				addSpatialChildren((IfcObjectDefinition.Ifc4)element, elementNode);
 			}
 			else
 			{
@@ -155,8 +156,8 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 							if (relatedElement is IfcProduct)
 							{
 								IfcProduct ifcProduct = (IfcProduct)relatedElement;
-								string text = ((Object)ifcProduct).getClass().getCanonicalName();
-								if (!treeMap.containsKey(text))
+								string typeName = ((Object)ifcProduct).getClass().getCanonicalName();
+								if (!typeGroupNodes.containsKey(typeName))
 								{
 									// Label is the simple type name without its "Ifc" prefix, e.g.
 									// "<package>.IfcWall" becomes "Wall".
@@ -164,40 +165,40 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 										((Object)ifcProduct).getClass().getName().Replace(
 											((Object)ifcProduct).getClass().getPackage().getName() + ".Ifc", "")
 										);
-									treeMap.put(text, node_Object);
+									typeGroupNodes.put(typeName, node_Object);
 								}
-								if (!hashMap.containsKey(text))
+								if (!productsByType.containsKey(typeName))
 								{
 									// Products are sorted by name and GlobalId. Two products with
 									// the same name and GlobalId are collapsed into one entry.
-									hashMap.put(text, new TreeSet(new ObjectDefinitionComparator()));
+									productsByType.put(typeName, new TreeSet(new ObjectDefinitionComparator()));
 								}
-								((TreeSet)hashMap.get(text)).add(ifcProduct);
+								((TreeSet)productsByType.get(typeName)).add(ifcProduct);
 							}
 						}
 					}
 				}
-				iterator = treeMap.keySet().iterator();
+				iterator = typeGroupNodes.keySet().iterator();
 				while (iterator.hasNext())
 				{
-					string text = (string)iterator.next();
-					defaultMutableTreeNode.add((DefaultMutableTreeNode)treeMap.get(text));
-					Iterator iterator4 = ((TreeSet)hashMap.get(text)).iterator();
-					while (iterator4.hasNext())
+					string typeName = (string)iterator.next();
+					elementNode.add((DefaultMutableTreeNode)typeGroupNodes.get(typeName));
+					Iterator productIterator = ((TreeSet)productsByType.get(typeName)).iterator();
+					while (productIterator.hasNext())
 					{
-						IfcObjectDefinition objectDefinition = (IfcObjectDefinition)iterator4.next();
+						IfcObjectDefinition objectDefinition = (IfcObjectDefinition)productIterator.next();
 						visitedObjects.add(objectDefinition);
-						DefaultMutableTreeNode defaultMutableTreeNode3 = new DefaultMutableTreeNode(objectDefinition);
-						((DefaultMutableTreeNode)treeMap.get(text)).add(defaultMutableTreeNode3);
+						DefaultMutableTreeNode productNode = new DefaultMutableTreeNode(objectDefinition);
+						((DefaultMutableTreeNode)typeGroupNodes.get(typeName)).add(productNode);
 						// Only the direct decomposition of a contained product is shown, as
 						// leaves, with no further recursion.
 						if (objectDefinition is IfcObjectDefinition.Ifc2x3)
 						{
-							addDecomposingObjects((IfcObjectDefinition.Ifc2x3)objectDefinition, defaultMutableTreeNode3);
+							addDecomposingObjects((IfcObjectDefinition.Ifc2x3)objectDefinition, productNode);
 						}
 						else if (objectDefinition is IfcObjectDefinition.Ifc4)
 						{
-							addDecomposingObjects((IfcObjectDefinition.Ifc4)objectDefinition, defaultMutableTreeNode3);
+							addDecomposingObjects((IfcObjectDefinition.Ifc4)objectDefinition, productNode);
 						}
 						else
 						{
@@ -349,39 +350,39 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 		{
 			if (treeBasedByClasses)
 			{
-				DefaultMutableTreeNode defaultMutableTreeNode = new DefaultMutableTreeNode("not in spatial structure");
-				TreeMap treeMap = new TreeMap();
+				DefaultMutableTreeNode notInStructureNode = new DefaultMutableTreeNode("not in spatial structure");
+				TreeMap productsByType = new TreeMap();
 				Iterator iterator = model.getCollection(ClassLiteral<IfcProduct>.Value).iterator();
 				while (iterator.hasNext())
 				{
 					IfcProduct ifcProduct = (IfcProduct)iterator.next();
 					if (!visitedObjects.contains(ifcProduct) && !(ifcProduct is IfcOpeningElement))
 					{
-						string text = ((Object)ifcProduct).getClass().getName().Replace(
+						string typeLabel = ((Object)ifcProduct).getClass().getName().Replace(
 							((Object)ifcProduct).getClass().getPackage().getName() + ".Ifc", "");
-						if (!treeMap.containsKey(text))
+						if (!productsByType.containsKey(typeLabel))
 						{
-							treeMap.put(text, new TreeSet(new ObjectDefinitionComparator()));
+							productsByType.put(typeLabel, new TreeSet(new ObjectDefinitionComparator()));
 						}
-						((TreeSet)treeMap.get(text)).add(ifcProduct);
+						((TreeSet)productsByType.get(typeLabel)).add(ifcProduct);
 					}
 				}
-				iterator = treeMap.keySet().iterator();
+				iterator = productsByType.keySet().iterator();
 				while (iterator.hasNext())
 				{
-					string text = (string)iterator.next();
-					DefaultMutableTreeNode defaultMutableTreeNode2 = new DefaultMutableTreeNode(text);
-					defaultMutableTreeNode.add(defaultMutableTreeNode2);
-					Iterator iterator2 = ((TreeSet)treeMap.get(text)).iterator();
+					string typeLabel = (string)iterator.next();
+					DefaultMutableTreeNode typeNode = new DefaultMutableTreeNode(typeLabel);
+					notInStructureNode.add(typeNode);
+					Iterator iterator2 = ((TreeSet)productsByType.get(typeLabel)).iterator();
 					while (iterator2.hasNext())
 					{
-						IfcObjectDefinition ifcProduct2 = (IfcObjectDefinition)iterator2.next();
-						defaultMutableTreeNode2.add(new DefaultMutableTreeNode(ifcProduct2));
+						IfcObjectDefinition product = (IfcObjectDefinition)iterator2.next();
+						typeNode.add(new DefaultMutableTreeNode(product));
 					}
 				}
-				if (defaultMutableTreeNode.getChildCount() > 0)
+				if (notInStructureNode.getChildCount() > 0)
 				{
-					rootNode.add(defaultMutableTreeNode);
+					rootNode.add(notInStructureNode);
 				}
 			}
 			return rootNode;
@@ -400,40 +401,39 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 
 			public int compare(object o1, object o2)
 			{
-				IfcBuildingStorey ifcBuildingStorey = (IfcBuildingStorey)o1;
-				IfcBuildingStorey ifcBuildingStorey2 = (IfcBuildingStorey)o2;
-				IfcBuildingStorey ifcBuildingStorey3 = ifcBuildingStorey;
-				double num = double.MinValue;
-				if (ifcBuildingStorey3.getElevation() != null)
+				IfcBuildingStorey leftStorey = (IfcBuildingStorey)o1;
+				IfcBuildingStorey rightStorey = (IfcBuildingStorey)o2;
+				double leftElevation = double.MinValue;
+				if (leftStorey.getElevation() != null)
 				{
-					num = ifcBuildingStorey3.getElevation().getValue();
+					leftElevation = leftStorey.getElevation().getValue();
 				}
-				double num2 = double.MinValue;
-				if (ifcBuildingStorey2.getElevation() != null)
+				double rightElevation = double.MinValue;
+				if (rightStorey.getElevation() != null)
 				{
-					num2 = ifcBuildingStorey2.getElevation().getValue();
+					rightElevation = rightStorey.getElevation().getValue();
 				}
 				// The lower elevation returns 1, which puts higher storeys first.
-				if (num < num2)
+				if (leftElevation < rightElevation)
 				{
 					return 1;
 				}
-				if (num == num2)
+				if (leftElevation == rightElevation)
 				{
 					string left = "";
 					string right = "";
-					if (ifcBuildingStorey3.getName() != null)
+					if (leftStorey.getName() != null)
 					{
-						left = ifcBuildingStorey3.getName().getDecodedValue();
+						left = leftStorey.getName().getDecodedValue();
 					}
-					if (ifcBuildingStorey2.getName() != null)
+					if (rightStorey.getName() != null)
 					{
-						right = ifcBuildingStorey2.getName().getDecodedValue();
+						right = rightStorey.getName().getDecodedValue();
 					}
 					// The GlobalId keeps storeys that share an elevation and a name from comparing
 					// equal. Without it, the TreeMap would keep only one of them.
-					left = left + " - " + ifcBuildingStorey3.getGlobalId().getDecodedValue();
-					right = right + " - " + ifcBuildingStorey2.getGlobalId().getDecodedValue();
+					left = left + " - " + leftStorey.getGlobalId().getDecodedValue();
+					right = right + " - " + rightStorey.getGlobalId().getDecodedValue();
 					return string.CompareOrdinal(left, right);
 				}
 				return -1;
@@ -452,22 +452,21 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 			/// </summary>
 			public int compare(object o1, object o2)
 			{
-				IfcObjectDefinition ifcObjectDefinition = (IfcObjectDefinition)o1;
-				IfcObjectDefinition ifcObjectDefinition2 = (IfcObjectDefinition)o2;
-				IfcObjectDefinition ifcObjectDefinition3 = ifcObjectDefinition;
-				string str = "";
-				string str2 = "";
-				if (ifcObjectDefinition3.getName() != null)
+				IfcObjectDefinition leftDefinition = (IfcObjectDefinition)o1;
+				IfcObjectDefinition rightDefinition = (IfcObjectDefinition)o2;
+				string left = "";
+				string right = "";
+				if (leftDefinition.getName() != null)
 				{
-					str = ifcObjectDefinition3.getName().getDecodedValue();
+					left = leftDefinition.getName().getDecodedValue();
 				}
-				if (ifcObjectDefinition2.getName() != null)
+				if (rightDefinition.getName() != null)
 				{
-					str2 = ifcObjectDefinition2.getName().getDecodedValue();
+					right = rightDefinition.getName().getDecodedValue();
 				}
-				str = str + " - " + ifcObjectDefinition3.getGlobalId().getDecodedValue();
-				str2 = str2 + " - " + ifcObjectDefinition2.getGlobalId().getDecodedValue();
-				return string.CompareOrdinal(str, str2);
+				left = left + " - " + leftDefinition.getGlobalId().getDecodedValue();
+				right = right + " - " + rightDefinition.getGlobalId().getDecodedValue();
+				return string.CompareOrdinal(left, right);
 			}
 		}
 

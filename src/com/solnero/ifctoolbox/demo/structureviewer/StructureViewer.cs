@@ -150,8 +150,7 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
         internal static void openFile(StructureViewer frame)
         {
             JFileChooser fileChooser = new JFileChooser();
-            StructureViewer stwc = frame;
-            if (fileChooser.showOpenDialog(stwc) == javax.swing.JFileChooser.APPROVE_OPTION)
+            if (fileChooser.showOpenDialog(frame) == javax.swing.JFileChooser.APPROVE_OPTION)
             {
                 java.io.File file = fileChooser.getSelectedFile();
                 // Each open starts from a fresh model so entities from a previously loaded file

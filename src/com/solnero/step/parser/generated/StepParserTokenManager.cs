@@ -134,11 +134,10 @@ namespace com.solnero.step.parser.generated
 			objectFactory = (objectFactoryProvider = ofpi).getHeaderObjectFactory();
 			internalAccess = objectFactoryProvider.getHeaderInternalAccess();
 			progress = 0;
-			java.io.File file = f;
 			lnr = 0;
 			// The file is read twice, once here to count lines for the progress step and again for
 			// parsing.
-			java.io.BufferedReader bufferedReader = new java.io.BufferedReader(new java.io.FileReader(file));
+			java.io.BufferedReader bufferedReader = new java.io.BufferedReader(new java.io.FileReader(f));
 			while (bufferedReader.readLine() != null)
 			{
 				lnr++;
@@ -471,8 +470,8 @@ namespace com.solnero.step.parser.generated
 		}
 
 		/// <summary>
-		/// Reads one entity's parameters into the shared nodeObject until the terminating semicolon
-		/// (kind 15); closing parentheses of the outer list are not consumed as stops.
+		/// Reads one entity's parameters into the shared nodeObject until the terminating
+		/// SEMICOLON; closing parentheses of the outer list are not consumed as stops.
 		/// </summary>
 		private static void parseParameters()
 		{
@@ -482,58 +481,58 @@ namespace com.solnero.step.parser.generated
 				Token nextToken = getNextToken();
 				switch (nextToken.kind)
 				{
-					// Kind 31 is an instance reference such as "#45"; only the digits are kept so
-					// it can be resolved against classList keys later.
-					case 31:
+					// An instance reference such as "#45"; only the digits are kept so it can be
+					// resolved against classList keys later.
+					case StepParserConstants.__Fields.ENTITY_INSTANCE_NAME:
 						nodeObject.addParameter(new com.solnero.step.parser.util.InstanceLineNrReference(nextToken.image.Replace("#", "")));
 						break;
 					// A keyword inside the parameters is a typed value such as IFCLABEL('x'), read as
 					// parseValue reads one nested in a list, so that a typed aggregate such as
 					// IFCCOMPLEXNUMBER((1.,2.)) keeps its list.
-					case 25:
+					case StepParserConstants.__Fields.STANDARD_KEYWORD:
 						nodeObject.addParameter(parseValue(nextToken));
 						break;
-					// Both "$" (kind 20) and "*" (kind 21) are stored as null, so the unset and
+					// Both "$" (DOLLAR) and "*" (STAR) are stored as null, so the unset and
 					// derived markers cannot be told apart afterwards.
-					case 28:
+					case StepParserConstants.__Fields.REAL:
 						nodeObject.addParameter(new com.solnero.step.core.DOUBLE(java.lang.Double.parseDouble(nextToken.image)));
 						break;
-					case 20:
+					case StepParserConstants.__Fields.DOLLAR:
 						nodeObject.addParameter(null);
 						break;
-					case 21:
+					case StepParserConstants.__Fields.STAR:
 						nodeObject.addParameter(null);
 						break;
-					case 9:
+					case StepParserConstants.__Fields.LPAREN:
 						{
 							com.solnero.step.core.LIST list = new com.solnero.step.core.LIST();
 							nodeObject.addParameter(list);
-							while ((nextToken = getNextToken()).kind != 10)
+							while ((nextToken = getNextToken()).kind != StepParserConstants.__Fields.RPAREN)
 							{
-								if (nextToken.kind != 17)
+								if (nextToken.kind != StepParserConstants.__Fields.COMMA)
 								{
 									list.add(parseValue(nextToken));
 								}
 							}
 							break;
 						}
-					case 15:
+					case StepParserConstants.__Fields.SEMICOLON:
 						done = true;
 						break;
-					case 30:
-						// Kind 30 strings keep their inner text only: "'abc'" becomes "abc";
+					case StepParserConstants.__Fields.STRING:
+						// Strings keep their inner text only: "'abc'" becomes "abc";
 						// escapes are left in place for STRING to decode.
 						nodeObject.addParameter(new com.solnero.step.core.STRING(nextToken.image.Substring(1, nextToken.image.Length - 2), false));
 						break;
-					case 34:
+					case StepParserConstants.__Fields.BINARY:
 						nodeObject.addParameter(new com.solnero.step.core.BINARY(nextToken.image.Substring(1, nextToken.image.Length - 2)));
 						break;
-					case 27:
+					case StepParserConstants.__Fields.INTEGER:
 						nodeObject.addParameter(new com.solnero.step.core.INTEGER(java.lang.Integer.parseInt(nextToken.image)));
 						break;
 					// ".T.", ".F." and ".U." become LOGICAL values; any other dotted word becomes
 					// an enumeration with all dots removed, ".ELEMENT." giving "ELEMENT".
-					case 32:
+					case StepParserConstants.__Fields.ENUMERATION:
 						if (nextToken.image == ".T.")
 						{
 							nodeObject.addParameter(new com.solnero.step.core.LOGICAL("T"));
@@ -568,49 +567,49 @@ namespace com.solnero.step.parser.generated
 				Token nextToken = getNextToken();
 				switch (nextToken.kind)
 				{
-					case 15:
+					case StepParserConstants.__Fields.SEMICOLON:
 						done = true;
 						break;
-					case 25:
+					case StepParserConstants.__Fields.STANDARD_KEYWORD:
 						nodeObject.addKeyword(nextToken.image);
 						// Drops the parenthesis that follows each keyword.
 						getNextToken();
 						break;
-					case 31:
+					case StepParserConstants.__Fields.ENTITY_INSTANCE_NAME:
 						nodeObject.addParameter(new com.solnero.step.parser.util.InstanceLineNrReference(nextToken.image.Replace("#", "")));
 						break;
-					case 9:
+					case StepParserConstants.__Fields.LPAREN:
 						{
 							com.solnero.step.core.LIST list = new com.solnero.step.core.LIST();
 							nodeObject.addParameter(list);
-							while ((nextToken = getNextToken()).kind != 10)
+							while ((nextToken = getNextToken()).kind != StepParserConstants.__Fields.RPAREN)
 							{
-								if (nextToken.kind != 17)
+								if (nextToken.kind != StepParserConstants.__Fields.COMMA)
 								{
 									list.add(parseValue(nextToken));
 								}
 							}
 							break;
 						}
-					case 28:
+					case StepParserConstants.__Fields.REAL:
 						nodeObject.addParameter(new com.solnero.step.core.DOUBLE(java.lang.Double.parseDouble(nextToken.image)));
 						break;
-					case 20:
+					case StepParserConstants.__Fields.DOLLAR:
 						nodeObject.addParameter(null);
 						break;
-					case 21:
+					case StepParserConstants.__Fields.STAR:
 						nodeObject.addParameter(null);
 						break;
-					case 30:
+					case StepParserConstants.__Fields.STRING:
 						nodeObject.addParameter(new com.solnero.step.core.STRING(nextToken.image.Substring(1, nextToken.image.Length - 2), false));
 						break;
-					case 34:
+					case StepParserConstants.__Fields.BINARY:
 						nodeObject.addParameter(new com.solnero.step.core.BINARY(nextToken.image.Substring(1, nextToken.image.Length - 2)));
 						break;
-					case 27:
+					case StepParserConstants.__Fields.INTEGER:
 						nodeObject.addParameter(new com.solnero.step.core.INTEGER(java.lang.Integer.parseInt(nextToken.image)));
 						break;
-					case 32:
+					case StepParserConstants.__Fields.ENUMERATION:
 						if (nextToken.image == ".T.")
 						{
 							nodeObject.addParameter(new com.solnero.step.core.LOGICAL("T"));
@@ -688,48 +687,48 @@ namespace com.solnero.step.parser.generated
 		{
 			switch (t.kind)
 			{
-				case 20:
-				case 21:
+				case StepParserConstants.__Fields.DOLLAR:
+				case StepParserConstants.__Fields.STAR:
 					return null;
-				case 25:
+				case StepParserConstants.__Fields.STANDARD_KEYWORD:
 					{
 						com.solnero.step.parser.util.NodeObject typedValue = new com.solnero.step.parser.util.NodeObject();
 						typedValue.setClassName(t.image);
 						// Skips the opening parenthesis after the type keyword before reading its
 						// contents.
 						getNextToken();
-						while ((t = getNextToken()).kind != 10)
+						while ((t = getNextToken()).kind != StepParserConstants.__Fields.RPAREN)
 						{
-							if (t.kind != 17)
+							if (t.kind != StepParserConstants.__Fields.COMMA)
 							{
 								typedValue.addParameter(parseValue(t));
 							}
 						}
 						return typedValue;
 					}
-				case 31:
+				case StepParserConstants.__Fields.ENTITY_INSTANCE_NAME:
 					return new com.solnero.step.parser.util.InstanceLineNrReference(t.image.Replace("#", ""));
-				case 34:
+				case StepParserConstants.__Fields.BINARY:
 					return new com.solnero.step.core.BINARY(t.image.Substring(1, t.image.Length - 2));
-				case 27:
+				case StepParserConstants.__Fields.INTEGER:
 					return new com.solnero.step.core.INTEGER(java.lang.Integer.parseInt(t.image));
-				case 28:
+				case StepParserConstants.__Fields.REAL:
 					return new com.solnero.step.core.DOUBLE(java.lang.Double.parseDouble(t.image));
-				case 30:
+				case StepParserConstants.__Fields.STRING:
 					return new com.solnero.step.core.STRING(t.image.Substring(1, t.image.Length - 2), false);
-				case 9:
+				case StepParserConstants.__Fields.LPAREN:
 					{
 						com.solnero.step.core.LIST list = new com.solnero.step.core.LIST();
-						while ((t = getNextToken()).kind != 10)
+						while ((t = getNextToken()).kind != StepParserConstants.__Fields.RPAREN)
 						{
-							if (t.kind != 17)
+							if (t.kind != StepParserConstants.__Fields.COMMA)
 							{
 								list.add(parseValue(t));
 							}
 						}
 						return list;
 					}
-				case 32:
+				case StepParserConstants.__Fields.ENUMERATION:
 					if (t.image == ".T.")
 					{
 						return new com.solnero.step.core.LOGICAL("T");
@@ -1775,21 +1774,20 @@ namespace com.solnero.step.parser.generated
 
 		protected internal static Token jjFillToken()
 		{
-			string text = literalImages[jjmatchedKind];
-			string text2 = text;
-			text2 = ((text != null) ? text2 : SimpleCharStream.GetImage());
-			int line = SimpleCharStream.getBeginLine();
-			int column = SimpleCharStream.getBeginColumn();
-			int line2 = SimpleCharStream.getEndLine();
-			int column2 = SimpleCharStream.getEndColumn();
+			string im = literalImages[jjmatchedKind];
+			string curTokenImage = (im != null) ? im : SimpleCharStream.GetImage();
+			int beginLine = SimpleCharStream.getBeginLine();
+			int beginColumn = SimpleCharStream.getBeginColumn();
+			int endLine = SimpleCharStream.getEndLine();
+			int endColumn = SimpleCharStream.getEndColumn();
 			Token obj;
-			(obj = Token.newToken(jjmatchedKind, text2)).beginLine = line;
-			obj.endLine = line2;
-			obj.beginColumn = column;
+			(obj = Token.newToken(jjmatchedKind, curTokenImage)).beginLine = beginLine;
+			obj.endLine = endLine;
+			obj.beginColumn = beginColumn;
 			// jjFillToken: literal kinds take their text from literalImages; kinds with a null
 			// entry take the matched source text, so parameter tokens carry their own spelling in
 			// image.
-			obj.endColumn = column2;
+			obj.endColumn = endColumn;
 			return obj;
 		}
 
@@ -1808,9 +1806,9 @@ namespace com.solnero.step.parser.generated
 				charStream.ReInit(br);
 				ReInit(charStream);
 			}
-			// Kind 0 is the end-of-input token produced when BeginToken throws, which ends the
+			// EOF is the end-of-input token produced when BeginToken throws, which ends the
 			// loop.
-			for (Token token = getNextToken(); token.kind != 0; token = getNextToken())
+			for (Token token = getNextToken(); token.kind != StepParserConstants.__Fields.EOF; token = getNextToken())
 			{
 				if (token.image.StartsWith("HEADER", System.StringComparison.Ordinal))
 				{
@@ -1863,7 +1861,7 @@ namespace com.solnero.step.parser.generated
 					getNextToken();
 					// An opening parenthesis directly after "=" marks a complex instance made of
 					// several keyword groups instead of one class name.
-					if ((token = getNextToken()).kind == 9)
+					if ((token = getNextToken()).kind == StepParserConstants.__Fields.LPAREN)
 					{
 						parseComplexParameters();
 					}
