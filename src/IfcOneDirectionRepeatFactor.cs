@@ -224,13 +224,11 @@ namespace com.solnero.ifctoolbox.ifc
 					bool result;
 					if (result = global::java.lang.String.instancehelper_equals(text, "LayerAssignments"))
 					{
-						bool result2 = true;
-						return result2;
+						return true;
 					}
 					if (result = global::java.lang.String.instancehelper_equals(text, "StyledByItem"))
 					{
-						bool result2 = true;
-						return result2;
+						return true;
 					}
 					return result;
 				}

@@ -89,17 +89,17 @@ namespace com.solnero.step.core
 				{
 					try
 					{
-					    char[] c_to_str = new char[] { array[i] };
+					    char[] chars = new char[] { array[i] };
 
-					    global::java.nio.CharBuffer charBuffer = global::java.nio.CharBuffer.wrap(c_to_str);
+					    global::java.nio.CharBuffer charBuffer = global::java.nio.CharBuffer.wrap(chars);
 						// Stays in the current part while it can still encode the character, so
 						// the output does not switch back and forth between parts. In \X modes
 						// (mode above 9) the parts are checked again from part 1.
-						if (mode <= 9 && partEncoder.canEncode(c_to_str[0]))
+						if (mode <= 9 && partEncoder.canEncode(chars[0]))
 						{
 							prefix = "";
 						}
-						else if (charsetEncoder.canEncode(c_to_str[0]))
+						else if (charsetEncoder.canEncode(chars[0]))
 						{
 							mode = 1;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -110,7 +110,7 @@ namespace com.solnero.step.core
 							terminator = "";
 							partEncoder = charsetEncoder;
 						}
-						else if (charsetEncoder2.canEncode(c_to_str[0]))
+						else if (charsetEncoder2.canEncode(chars[0]))
 						{
 							mode = 2;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -118,7 +118,7 @@ namespace com.solnero.step.core
 							terminator = "";
 							partEncoder = charsetEncoder2;
 						}
-						else if (charsetEncoder3.canEncode(c_to_str[0]))
+						else if (charsetEncoder3.canEncode(chars[0]))
 						{
 							mode = 3;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -126,7 +126,7 @@ namespace com.solnero.step.core
 							terminator = "";
 							partEncoder = charsetEncoder3;
 						}
-						else if (charsetEncoder4.canEncode(c_to_str[0]))
+						else if (charsetEncoder4.canEncode(chars[0]))
 						{
 							mode = 4;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -134,7 +134,7 @@ namespace com.solnero.step.core
 							terminator = "";
 							partEncoder = charsetEncoder4;
 						}
-						else if (charsetEncoder5.canEncode(c_to_str[0]))
+						else if (charsetEncoder5.canEncode(chars[0]))
 						{
 							mode = 5;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -142,7 +142,7 @@ namespace com.solnero.step.core
 							terminator = "";
 							partEncoder = charsetEncoder5;
 						}
-						else if (charsetEncoder6.canEncode(c_to_str[0]))
+						else if (charsetEncoder6.canEncode(chars[0]))
 						{
 							mode = 6;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -150,7 +150,7 @@ namespace com.solnero.step.core
 							terminator = "";
 							partEncoder = charsetEncoder6;
 						}
-						else if (charsetEncoder7.canEncode(c_to_str[0]))
+						else if (charsetEncoder7.canEncode(chars[0]))
 						{
 							mode = 7;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -158,7 +158,7 @@ namespace com.solnero.step.core
 							terminator = "";
 							partEncoder = charsetEncoder7;
 						}
-						else if (charsetEncoder8.canEncode(c_to_str[0]))
+						else if (charsetEncoder8.canEncode(chars[0]))
 						{
 							mode = 8;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -166,7 +166,7 @@ namespace com.solnero.step.core
 							terminator = "";
 							partEncoder = charsetEncoder8;
 						}
-						else if (charsetEncoder9.canEncode(c_to_str[0]))
+						else if (charsetEncoder9.canEncode(chars[0]))
 						{
 							mode = 9;
 							output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(terminator).toString();
@@ -188,7 +188,7 @@ namespace com.solnero.step.core
 							// code, but it still passes this test.
 							if ((encodedByte & 255) >= 31 && (encodedByte & 255) <= 126)
 							{
-								output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(c_to_str[0]).toString();
+								output = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(output)).append(chars[0]).toString();
 							}
 							else if ((encodedByte & 255) >= 160 && (encodedByte & 255) <= 254)
 							{
