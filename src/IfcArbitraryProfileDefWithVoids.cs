@@ -54,12 +54,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcArbitraryProfileDefWithVoids.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcArbitraryClosedProfileDef.Ifc2x3, IfcArbitraryClosedProfileDef, IfcProfileDef.Ifc2x3, IfcProfileDef, IfcArbitraryProfileDefWithVoids
 			{
 				[SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList __objectexportstepLineattributes;
+				private global::java.util.ArrayList objectList;
 				// Stays null while no listener is registered; fireChangeEvent relies on that.
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet __changeeventlisteners;
-				// Stays 0 until a(int) assigns a number.
-				private int __steplineNumber;
+				private global::java.util.HashSet changeListeners;
+				// Stays 0 until setStepLineNumber(int) assigns a number.
+				private int stepLineNumber;
 				protected internal IfcLabel.Ifc2x3 ProfileName;
 				protected internal IfcCurve.Ifc2x3 OuterCurve;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc2x3;>;")]
@@ -77,9 +77,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (__changeeventlisteners != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(__changeeventlisteners).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return __steplineNumber;
+					return stepLineNumber;
 				}
 
 				// Elements are checked against IfcCurve.Ifc2x3, and the field takes the checkType
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					ProfileType = (IfcProfileTypeEnum.Ifc2x3)e.get(0);
 					ProfileName = (IfcLabel.Ifc2x3)e.get(1);
@@ -214,10 +214,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Resets every reference, listeners and attribute list included, without firing an
 				// event. The step line number is kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					__changeeventlisteners = null;
-					__objectexportstepLineattributes = null;
+					changeListeners = null;
+					objectList = null;
 					ProfileType = null;
 					ProfileName = null;
 					OuterCurve = null;
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// RuntimeException.
 				[LineNumberTable(271)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string inverseattributename, object setcollection)
+				internal sealed override void setInverseValue(string inverseattributename, object setcollection)
 				{
 					string str = "Unknown inverse attribute: " + inverseattributename;
 					throw new java.lang.RuntimeException(str);
@@ -237,22 +237,22 @@ namespace com.solnero.ifctoolbox.ifc
 				// Rejects every name, for the same reason as the setter above.
 				[LineNumberTable(279)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseattributename)
+				internal sealed override object getInverseValue(string inverseattributename)
 				{
 					string str = "Unknown inverse attribute: " + inverseattributename;
 					throw new java.lang.RuntimeException(str);
 				}
 
 				// Reports no attribute as inverse, matching the two methods above.
-				internal sealed override global::System.Boolean b(string attributename)
+				internal sealed override global::System.Boolean hasInverse(string attributename)
 				{
 					return false;
 				}
 
 				// Type names of the four attributes, in the same order as the list read by
-				// a(ArrayList) and the fields of getStepLine.
+				// setParameterList(ArrayList) and the fields of getStepLine.
 				[LineNumberTable(299)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -263,10 +263,10 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Class objects for the same four positions as b().
+				// Class objects for the same four positions as getParameterTypes().
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(307)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -290,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = "#" + __steplineNumber + "= " + "IFCARBITRARYPROFILEDEFWITHVOIDS(";
+					string text = "#" + stepLineNumber + "= " + "IFCARBITRARYPROFILEDEFWITHVOIDS(";
 					if (ProfileType != null)
 					{
 						text = text + ((com.solnero.step.core.RootInterface)ProfileType).getStepParameter(false) + ",";
@@ -329,9 +329,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Sets the number used by getStepLine, getStepParameter and toString. It is 0
 				// until this is called.
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
-					__steplineNumber = number;
+					stepLineNumber = number;
 				}
 
 				// Other lines refer to this object only by its line number, whatever association
@@ -340,22 +340,22 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(global::System.Boolean association)
 				{
-					return "#" + __steplineNumber;
+					return "#" + stepLineNumber;
 				}
 
-				// Returns the stored attribute list as it is. It is null until b(ArrayList) stores
-				// one, and again after a().
+				// Returns the stored attribute list as it is. It is null until setStepParameters(ArrayList) stores
+				// one, and again after reset().
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return __objectexportstepLineattributes;
+					return objectList;
 				}
 
 				// Stores the list reference as given.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList attribs)
+				internal sealed override void setStepParameters(global::java.util.ArrayList attribs)
 				{
-					__objectexportstepLineattributes = attribs;
+					objectList = attribs;
 				}
 
 				// Capacity 1 with load factor 1 keeps the set small for the usual single listener.
@@ -364,11 +364,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (__changeeventlisteners == null)
+					if (changeListeners == null)
 					{
-						__changeeventlisteners = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					__changeeventlisteners.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 				// Drops the set when the last listener leaves, returning to the null state
@@ -381,12 +381,12 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (__changeeventlisteners != null)
+					if (changeListeners != null)
 					{
-						__changeeventlisteners.remove(ocl);
-						if (__changeeventlisteners.isEmpty())
+						changeListeners.remove(ocl);
+						if (changeListeners.isEmpty())
 						{
-							__changeeventlisteners = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Discards all listeners at once without notifying them.
 				public override void removeAllObjectChangeListeners()
 				{
-					__changeeventlisteners = null;
+					changeListeners = null;
 				}
 
 				// The copy starts with no listeners and step line number 0, so the setter events
@@ -651,16 +651,16 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcArbitraryProfileDefWithVoids.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcArbitraryClosedProfileDef.Ifc4, IfcArbitraryClosedProfileDef, IfcProfileDef.Ifc4, IfcProfileDef, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcArbitraryProfileDefWithVoids
 			{
 				[SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList __objectexportstepLineattributes;
+				private global::java.util.ArrayList objectList;
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet __changeeventlisteners;
-				// Stays 0 until a(int) assigns a number.
-				private int __steplineNumber;
+				private global::java.util.HashSet changeListeners;
+				// Stays 0 until setStepLineNumber(int) assigns a number.
+				private int stepLineNumber;
 				protected internal IfcLabel.Ifc4 ProfileName;
 				protected internal IfcCurve.Ifc4 OuterCurve;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET InnerCurves;
-				// Inverse links are filled only through a(string, object). getStepLine does not
+				// Inverse links are filled only through setInverseValue(string, object). getStepLine does not
 				// write them, and neither clone nor the copy constructor takes them over.
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasExternalReference_Inverse;
@@ -679,9 +679,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (__changeeventlisteners != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(__changeeventlisteners).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -706,7 +706,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return __steplineNumber;
+					return stepLineNumber;
 				}
 
 				// Same as the Ifc2x3 version, with elements checked against IfcCurve.Ifc4.
@@ -792,7 +792,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					ProfileType = (IfcProfileTypeEnum.Ifc4)e.get(0);
 					ProfileName = (IfcLabel.Ifc4)e.get(1);
@@ -801,10 +801,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Like the Ifc2x3 reset, and it also drops both inverse links.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					__changeeventlisteners = null;
-					__objectexportstepLineattributes = null;
+					changeListeners = null;
+					objectList = null;
 					ProfileType = null;
 					ProfileName = null;
 					OuterCurve = null;
@@ -821,7 +821,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 166, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string inverseattributename, object setcollection)
+				internal sealed override void setInverseValue(string inverseattributename, object setcollection)
 				{
 					bool flag = inverseattributename.Equals("HasExternalReference");
 					if (flag)
@@ -846,7 +846,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 179, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string inverseattributename)
+				internal sealed override object getInverseValue(string inverseattributename)
 				{
 					bool flag = inverseattributename.Equals("HasExternalReference");
 					if (flag)
@@ -862,14 +862,14 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(str);
 				}
 
-				// True for exactly the two names a(string, object) accepts, so a caller can test a
+				// True for exactly the two names setInverseValue(string, object) accepts, so a caller can test a
 				// name before passing it there.
 				[LineNumberTable(new byte[]
 				{
 					162, 191, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override global::System.Boolean b(string attributename)
+				internal sealed override global::System.Boolean hasInverse(string attributename)
 				{
 					bool flag = attributename.Equals("HasExternalReference");
 					if (flag)
@@ -885,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(833)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -898,7 +898,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(841)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -919,7 +919,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = "#" + __steplineNumber + "= " + "IFCARBITRARYPROFILEDEFWITHVOIDS(";
+					string text = "#" + stepLineNumber + "= " + "IFCARBITRARYPROFILEDEFWITHVOIDS(";
 					if (ProfileType != null)
 					{
 						text = text + ((com.solnero.step.core.RootInterface)ProfileType).getStepParameter(false) + ",";
@@ -955,39 +955,39 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int number)
+				internal sealed override void setStepLineNumber(int number)
 				{
-					__steplineNumber = number;
+					stepLineNumber = number;
 				}
 
 				[LineNumberTable(896)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(global::System.Boolean association)
 				{
-					return "#" + __steplineNumber;
+					return "#" + stepLineNumber;
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return __objectexportstepLineattributes;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList attribs)
+				internal sealed override void setStepParameters(global::java.util.ArrayList attribs)
 				{
-					__objectexportstepLineattributes = attribs;
+					objectList = attribs;
 				}
 
 				[LineNumberTable(new byte[]{ 163, 39, 104, 113, 109 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (__changeeventlisteners == null)
+					if (changeListeners == null)
 					{
-						__changeeventlisteners = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					__changeeventlisteners.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 				[LineNumberTable(new byte[]
@@ -997,19 +997,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (__changeeventlisteners != null)
+					if (changeListeners != null)
 					{
-						__changeeventlisteners.remove(ocl);
-						if (__changeeventlisteners.isEmpty())
+						changeListeners.remove(ocl);
+						if (changeListeners.isEmpty())
 						{
-							__changeeventlisteners = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					__changeeventlisteners = null;
+					changeListeners = null;
 				}
 
 				// Same as the Ifc2x3 clone. The inverse links stay null in the copy.

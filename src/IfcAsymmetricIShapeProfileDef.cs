@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 192, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 147})]
 				
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)(object)parameters.@get(0);
 					ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(object)parameters.@get(1);
 					Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3)(object)parameters.@get(2);
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					CentreOfGravityInY = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)(object)parameters.@get(11);
 				}
 				
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					changeListeners = null;
 					cloneableObjects = null;
 					ProfileType = null;
@@ -312,35 +312,35 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(347)]
 				
-				internal sealed override void a(global::System.String name, object value) {
+				internal sealed override void setInverseValue(global::System.String name, object value) {
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(355)]
 				
-				internal sealed override object a(global::System.String name) {
+				internal sealed override object getInverseValue(global::System.String name) {
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				internal sealed override bool b(global::System.String name) {
+				internal sealed override bool hasInverse(global::System.String name) {
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(375)]
 				
-				internal sealed override global::System.String[] b() {
+				internal sealed override global::System.String[] getParameterTypes() {
 					return new global::System.String[]{"IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(383)]
 				
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value};
 				}
 				
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					stepLineNumber = lineNumber;
 				}
 				
@@ -426,13 +426,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				
-				internal sealed override void b(global::java.util.ArrayList objects) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
 					cloneableObjects = objects;
 				}
 				
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge() {
 					return getProfileName();
 				}
 				
@@ -543,7 +543,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n16c1a2490ee65b6c52001360() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getOverallDepthBridge() {
 					return getOverallDepth();
 				}
 				
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge() {
 					return getProfileType();
 				}
 				
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nd4dcbe27b92f81e536ed9e15() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getFlangeThicknessBridge() {
 					return getFlangeThickness();
 				}
 				
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n6288ddee3d7f11fd55b1510e() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopFlangeThicknessBridge() {
 					return getTopFlangeThickness();
 				}
 				
@@ -579,7 +579,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nc6190c27d92e6db95a488732() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopFlangeWidthBridge() {
 					return getTopFlangeWidth();
 				}
 				
@@ -588,7 +588,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n847f316438fcb6dd962c24da() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getWebThicknessBridge() {
 					return getWebThickness();
 				}
 				
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __na2762dbd91a94764bcd54aba() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getOverallWidthBridge() {
 					return getOverallWidth();
 				}
 				
@@ -606,7 +606,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPositionBridge() {
 					return getPosition();
 				}
 				
@@ -614,122 +614,122 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.Ifc2x3.Instance instance) {
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getOverallDepth() {
-					return __n16c1a2490ee65b6c52001360();
+					return getOverallDepthBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getTopFlangeThickness() {
-					return __n6288ddee3d7f11fd55b1510e();
+					return getTopFlangeThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getTopFlangeWidth() {
-					return __nc6190c27d92e6db95a488732();
+					return getTopFlangeWidthBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getWebThickness() {
-					return __n847f316438fcb6dd962c24da();
+					return getWebThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getFlangeThickness() {
-					return __nd4dcbe27b92f81e536ed9e15();
+					return getFlangeThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getOverallDepth() {
-					return __n16c1a2490ee65b6c52001360();
+					return getOverallDepthBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getOverallWidth() {
-					return __na2762dbd91a94764bcd54aba();
+					return getOverallWidthBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getWebThickness() {
-					return __n847f316438fcb6dd962c24da();
+					return getWebThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 			}
 		}
@@ -1051,7 +1051,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 36, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 115, 115, 147})]
 				
-				internal sealed override void a(global::java.util.ArrayList parameters) {
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
 					ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)(object)parameters.@get(0);
 					ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(object)parameters.@get(1);
 					Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4)(object)parameters.@get(2);
@@ -1069,7 +1069,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					TopFlangeSlope = (global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4)(object)parameters.@get(14);
 				}
 				
-				internal sealed override void a() {
+				internal sealed override void reset() {
 					changeListeners = null;
 					cloneableObjects = null;
 					ProfileType = null;
@@ -1094,7 +1094,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 86, 109, 109, 109, 141})]
 				
-				internal sealed override void a(global::System.String name, object value) {
+				internal sealed override void setInverseValue(global::System.String name, object value) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference")) {
 						HasExternalReference_Inverse = (global::com.solnero.step.core.SET)value;
 						return;
@@ -1104,14 +1104,14 @@ namespace com.solnero.ifctoolbox.ifc {
 						return;
 					}
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 99, 109, 103, 109, 103})]
 				
-				internal sealed override object a(global::System.String name) {
+				internal sealed override object getInverseValue(global::System.String name) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference")) {
 						return HasExternalReference_Inverse;
 					}
@@ -1119,14 +1119,14 @@ namespace com.solnero.ifctoolbox.ifc {
 						return HasProperties_Inverse;
 					}
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 111, 109, 98, 109, 98})]
 				
-				internal sealed override bool b(global::System.String name) {
+				internal sealed override bool hasInverse(global::System.String name) {
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReference")) {
 						return true;
 					}
@@ -1138,14 +1138,14 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.LineNumberTableAttribute(1265)]
 				
-				internal sealed override global::System.String[] b() {
+				internal sealed override global::System.String[] getParameterTypes() {
 					return new global::System.String[]{"IfcProfileTypeEnum", "IfcLabel", "IfcAxis2Placement2D", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcNonNegativeLengthMeasure", "IfcPlaneAngleMeasure", "IfcNonNegativeLengthMeasure", "IfcPlaneAngleMeasure"};
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1273)]
 				
-				internal sealed override global::java.lang.Class[] c() {
+				internal sealed override global::java.lang.Class[] getParameterClasses() {
 					return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value};
 				}
 				
@@ -1233,7 +1233,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				
-				internal sealed override void a(int lineNumber) {
+				internal sealed override void setStepLineNumber(int lineNumber) {
 					stepLineNumber = lineNumber;
 				}
 				
@@ -1246,13 +1246,13 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				
-				internal sealed override global::java.util.ArrayList d() {
+				internal sealed override global::java.util.ArrayList getStepParameters() {
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				
-				internal sealed override void b(global::java.util.ArrayList objects) {
+				internal sealed override void setStepParameters(global::java.util.ArrayList objects) {
 					cloneableObjects = objects;
 				}
 				
@@ -1405,7 +1405,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nc6190c27d92e6db95a488732() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopFlangeWidthBridge() {
 					return getTopFlangeWidth();
 				}
 				
@@ -1414,7 +1414,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge() {
 					return getProfileName();
 				}
 				
@@ -1423,7 +1423,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n6288ddee3d7f11fd55b1510e() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopFlangeThicknessBridge() {
 					return getTopFlangeThickness();
 				}
 				
@@ -1432,7 +1432,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n847f316438fcb6dd962c24da() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getWebThicknessBridge() {
 					return getWebThickness();
 				}
 				
@@ -1441,7 +1441,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge() {
 					return getProfileType();
 				}
 				
@@ -1450,7 +1450,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n16c1a2490ee65b6c52001360() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getOverallDepthBridge() {
 					return getOverallDepth();
 				}
 				
@@ -1459,7 +1459,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPositionBridge() {
 					return getPosition();
 				}
 				
@@ -1467,80 +1467,80 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.Ifc4.Instance instance) {
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getOverallDepth() {
-					return __n16c1a2490ee65b6c52001360();
+					return getOverallDepthBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getTopFlangeThickness() {
-					return __n6288ddee3d7f11fd55b1510e();
+					return getTopFlangeThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getTopFlangeWidth() {
-					return __nc6190c27d92e6db95a488732();
+					return getTopFlangeWidthBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getWebThickness() {
-					return __n847f316438fcb6dd962c24da();
+					return getWebThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 			}
 		}

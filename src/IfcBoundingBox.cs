@@ -48,13 +48,13 @@ namespace com.solnero.ifctoolbox.ifc
 
             /// <summary>
             /// Ifc2x3 bounding box. It holds a corner and three dimensions, keeps inverse link
-            /// sets, and writes itself as one exchange-file line numbered by step_line_nr.
+            /// sets, and writes itself as one exchange-file line numbered by stepLineNumber.
             /// </summary>
             public class Instance : InternalAccessClass, IfcBoundingBox.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcBoundingBox, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
             {
 
                 private global::java.util.ArrayList 
-                    vftblAllAttributesArrayList;
+                    objectList;
 
                 /// <summary>
                 /// This field is created lazily and set back to null when the last listener is
@@ -62,9 +62,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// that case.
                 /// </summary>
                 private global::java.util.HashSet 
-                    vftblObjectChangeListenerHashSet;
+                    changeListeners;
 
-                private int step_line_nr;
+                private int stepLineNumber;
 
                 protected internal IfcCartesianPoint.Ifc2x3 Corner;
 
@@ -85,9 +85,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
 				protected internal virtual void fireChangeEvent()
                 {
-                    if (vftblObjectChangeListenerHashSet != null)
+                    if (changeListeners != null)
                     {
-                        global::java.util.Iterator it = new global::java.util.ArrayList(vftblObjectChangeListenerHashSet).iterator();
+                        global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ObjectChangeListener ocli = 
@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return step_line_nr;
+                    return stepLineNumber;
                 }
 
                 public virtual IfcPositiveLengthMeasure.Ifc2x3 getXDim()
@@ -206,10 +206,10 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 /// <summary>
                 /// The list must hold at least four entries, in the order Corner, XDim, YDim, ZDim.
-                /// This is the same order that b() and c() describe. Fewer entries make get throw,
+                /// This is the same order that getParameterTypes() and getParameterClasses() describe. Fewer entries make get throw,
                 /// and a wrongly typed entry makes the cast throw.
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList al)
+                internal sealed override void setParameterList(global::java.util.ArrayList al)
                 {
                     Corner = (IfcCartesianPoint.Ifc2x3) al.get(0);
                     XDim = (IfcPositiveLengthMeasure.Ifc2x3) al.get(1);
@@ -221,10 +221,10 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops every reference this object holds, including listeners and inverse sets.
                 /// The line number is kept.
                 /// </summary>
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
-                    vftblObjectChangeListenerHashSet = null;
-                    vftblAllAttributesArrayList = null;
+                    changeListeners = null;
+                    objectList = null;
                     Corner = null;
                     XDim = null;
                     YDim = null;
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// (plural here; Ifc4 uses "LayerAssignment") and "StyledByItem" are accepted. Any
                 /// other name throws a RuntimeException, and a non-SET value fails the cast.
                 /// </summary>
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     if (s.Equals("LayerAssignments"))
                     {
@@ -260,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Reads an inverse set by the same names as the setter above. This returns the
                 /// stored reference itself, not a copy, and it throws for unknown names.
                 /// </summary>
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     if (s.Equals("LayerAssignments"))
                     {
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Tests a name without throwing. It accepts exactly the two names the methods
                 /// above accept.
                 /// </summary>
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     if (s.Equals("LayerAssignments"))
                     {
@@ -293,20 +293,20 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Type names of the four explicit attributes, in the same order that a(ArrayList)
+                /// Type names of the four explicit attributes, in the same order that setParameterList(ArrayList)
                 /// reads them.
                 /// </summary>
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcCartesianPoint", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
                 }
 
                 /// <summary>
-                /// The runtime classes matching b(), one per attribute and in the same order. The
+                /// The runtime classes matching getParameterTypes(), one per attribute and in the same order. The
                 /// corner entry names the concrete Instance class, while the dimensions name the
                 /// interface.
                 /// </summary>
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]
                     {
@@ -339,12 +339,12 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 /// <summary>
                 /// Each missing attribute is written as "$". Only the last one has no trailing
-                /// comma. With step_line_nr 12 and all four fields null, the result is "#12=
+                /// comma. With stepLineNumber 12 and all four fields null, the result is "#12=
                 /// IFCBOUNDINGBOX($,$,$,$);".
                 /// </summary>
                 public override string getStepLine()
                 {
-                    string line = "#" + step_line_nr + "= " + "IFCBOUNDINGBOX(";
+                    string line = "#" + stepLineNumber + "= " + "IFCBOUNDINGBOX(";
                     if (Corner != null)
                         line += Corner.getStepParameter(false) + ",";
                     else
@@ -371,9 +371,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Sets the number used by getStepLine, getStepParameter and toString. Until it is
                 /// set, it stays 0 and the box refers to itself as "#0".
                 /// </summary>
-                internal sealed override void a(int nr)
+                internal sealed override void setStepLineNumber(int nr)
                 {
-                    this.step_line_nr = nr;
+                    this.stepLineNumber = nr;
                 }
                 
 
@@ -385,18 +385,18 @@ namespace com.solnero.ifctoolbox.ifc
                     // (this parameter is a dummy)  
                     bool dummy)
                 {
-                    return "#" + step_line_nr;
+                    return "#" + stepLineNumber;
                 }
                 
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
-                    return vftblAllAttributesArrayList;
+                    return objectList;
                 }
                 
-                internal sealed override void b(global::java.util.ArrayList al)
+                internal sealed override void setStepParameters(global::java.util.ArrayList al)
                 {
-                    vftblAllAttributesArrayList = al;
+                    objectList = al;
                 }
                 
                 public override void addObjectChangeListener(
@@ -404,30 +404,30 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Capacity 1 with load factor 1 keeps the set small, since most objects have
                     // one listener or none. Adding the same listener twice keeps a single entry.
-                    if (vftblObjectChangeListenerHashSet == null)
-                        vftblObjectChangeListenerHashSet = 
+                    if (changeListeners == null)
+                        changeListeners = 
                             new global::java.util.HashSet(1, 1f);
-                    vftblObjectChangeListenerHashSet.add(ocl);
+                    changeListeners.add(ocl);
                 }
                 
                 public override void removeObjectChangeListener(
                     ObjectChangeListener ocl)
                 {
-                    if (vftblObjectChangeListenerHashSet != null)
+                    if (changeListeners != null)
                     {
-                        vftblObjectChangeListenerHashSet.remove(ocl);
+                        changeListeners.remove(ocl);
                         // Setting the field back to null keeps the "null means empty" rule that
                         // fireChangeEvent relies on.
-                        if (vftblObjectChangeListenerHashSet.isEmpty())
+                        if (changeListeners.isEmpty())
                         {
-                            vftblObjectChangeListenerHashSet = null;
+                            changeListeners = null;
                         }
                     }
                 }
                 
                 public override void removeAllObjectChangeListeners()
                 {
-                    vftblObjectChangeListenerHashSet = null;
+                    changeListeners = null;
                 }
                 
                 /// <summary>
@@ -504,15 +504,15 @@ namespace com.solnero.ifctoolbox.ifc
             {
 
                 private global::java.util.ArrayList 
-                    vftblAllAttributesArrayList;
+                    objectList;
 
                 /// <summary>
                 /// Lazily created and set back to null when empty. Null means no listeners.
                 /// </summary>
                 private global::java.util.HashSet 
-                    vftblObjectChangeListenerHashSet;
+                    changeListeners;
 
-                private int step_line_nr;
+                private int stepLineNumber;
 
                 protected internal IfcCartesianPoint.Ifc4 Corner;
 
@@ -533,9 +533,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
 				protected internal virtual void fireChangeEvent()
                 {
-                    if (vftblObjectChangeListenerHashSet != null)
+                    if (changeListeners != null)
                     {
-                        global::java.util.Iterator it = new global::java.util.ArrayList(vftblObjectChangeListenerHashSet).iterator();
+                        global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ObjectChangeListener ocli = 
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return step_line_nr;
+                    return stepLineNumber;
                 }
 
                 public virtual IfcPositiveLengthMeasure.Ifc4 getXDim()
@@ -645,10 +645,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 /// <summary>
-                /// Expects four or more entries in the order Corner, XDim, YDim, ZDim, matching b()
-                /// and c().
+                /// Expects four or more entries in the order Corner, XDim, YDim, ZDim, matching getParameterTypes()
+                /// and getParameterClasses().
                 /// </summary>
-                internal sealed override void a(global::java.util.ArrayList al)
+                internal sealed override void setParameterList(global::java.util.ArrayList al)
                 {
                     Corner = (IfcCartesianPoint.Ifc4) al.get(0);
                     XDim = (IfcPositiveLengthMeasure.Ifc4) al.get(1);
@@ -656,10 +656,10 @@ namespace com.solnero.ifctoolbox.ifc
                     ZDim = (IfcPositiveLengthMeasure.Ifc4) al.get(3);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
-                    vftblObjectChangeListenerHashSet = null;
-                    vftblAllAttributesArrayList = null;
+                    changeListeners = null;
+                    objectList = null;
                     Corner = null;
                     XDim = null;
                     YDim = null;
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Accepts only "LayerAssignment" (singular, unlike Ifc2x3) and "StyledByItem".
                 /// Other names throw a RuntimeException.
                 /// </summary>
-                internal sealed override void a(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     if (s.Equals("LayerAssignment"))
                     {
@@ -693,7 +693,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Returns the stored set itself, not a copy. Unknown names throw.
                 /// </summary>
-                internal sealed override object a(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     if (s.Equals("LayerAssignment"))
                     {
@@ -711,7 +711,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Tests a name without throwing. It accepts the same two names as above.
                 /// </summary>
-                internal sealed override bool b(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     if (s.Equals("LayerAssignment"))
                     {
@@ -724,12 +724,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcCartesianPoint", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
                 }
 
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[]
                     {
@@ -764,7 +764,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 public override string getStepLine()
                 {
-                    string line = "#" + step_line_nr + "= " + "IFCBOUNDINGBOX(";
+                    string line = "#" + stepLineNumber + "= " + "IFCBOUNDINGBOX(";
                     if (Corner != null)
                         line += Corner.getStepParameter(false) + ",";
                     else
@@ -791,9 +791,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// This number is used by getStepLine, getStepParameter and toString. It is 0 until
                 /// set.
                 /// </summary>
-                internal sealed override void a(int nr)
+                internal sealed override void setStepLineNumber(int nr)
                 {
-                    this.step_line_nr = nr;
+                    this.stepLineNumber = nr;
                 }
                 
 
@@ -804,18 +804,18 @@ namespace com.solnero.ifctoolbox.ifc
                     // (this parameter is a dummy)  
                     bool dummy)
                 {
-                    return "#" + step_line_nr;
+                    return "#" + stepLineNumber;
                 }
                 
 
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
-                    return vftblAllAttributesArrayList;
+                    return objectList;
                 }
                 
-                internal sealed override void b(global::java.util.ArrayList al)
+                internal sealed override void setStepParameters(global::java.util.ArrayList al)
                 {
-                    vftblAllAttributesArrayList = al;
+                    objectList = al;
                 }
                 
                 public override void addObjectChangeListener(
@@ -823,29 +823,29 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The small initial capacity suits the usual zero or one listener. Duplicates
                     // are kept only once.
-                    if (vftblObjectChangeListenerHashSet == null)
-                        vftblObjectChangeListenerHashSet = 
+                    if (changeListeners == null)
+                        changeListeners = 
                             new global::java.util.HashSet(1, 1f);
-                    vftblObjectChangeListenerHashSet.add(ocl);
+                    changeListeners.add(ocl);
                 }
                 
                 public override void removeObjectChangeListener(
                     ObjectChangeListener ocl)
                 {
-                    if (vftblObjectChangeListenerHashSet != null)
+                    if (changeListeners != null)
                     {
-                        vftblObjectChangeListenerHashSet.remove(ocl);
+                        changeListeners.remove(ocl);
                         // Going back to null keeps the "null means no listeners" rule.
-                        if (vftblObjectChangeListenerHashSet.isEmpty())
+                        if (changeListeners.isEmpty())
                         {
-                            vftblObjectChangeListenerHashSet = null;
+                            changeListeners = null;
                         }
                     }
                 }
                 
                 public override void removeAllObjectChangeListeners()
                 {
-                    vftblObjectChangeListenerHashSet = null;
+                    changeListeners = null;
                 }
                 
                 /// <summary>

@@ -29,9 +29,9 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef, global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcProfileDef, global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bal;
+				private global::java.util.ArrayList objectList;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet bam;
+				private global::java.util.HashSet changeListeners;
 				private int ban;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve.Ifc2x3 Curve;
@@ -49,9 +49,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 235, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.bam != null)
+					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bam).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 127, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// Rebuilds the attributes from a positional list in the same order that
 					// getStepLine writes them. The list must hold at least four entries. Each
@@ -169,10 +169,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference this object holds, including its listeners, so nothing is
 				// notified afterwards.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					this.bam = null;
-					this.bal = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.ProfileType = null;
 					this.ProfileName = null;
 					this.Curve = null;
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(202)]
-				internal sealed override void a(global::System.String e, object f)
+				internal sealed override void setInverseValue(global::System.String e, object f)
 				{
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -189,29 +189,29 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(210)]
-				internal sealed override object a(global::System.String e)
+				internal sealed override object getInverseValue(global::System.String e)
 				{
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				// Reports that no name is an inverse attribute of this version.
-				internal sealed override bool b(global::System.String e)
+				internal sealed override bool hasInverse(global::System.String e)
 				{
 					return false;
 				}
 
 				// Attribute type names, in the same positional order as getStepLine and
-				// a(ArrayList).
+				// setParameterList(ArrayList).
 				[global::IKVM.Attributes.LineNumberTable(230)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new global::System.String[] { "IfcProfileTypeEnum", "IfcLabel", "IfcBoundedCurve", "IfcPositiveLengthMeasure" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(238)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value };
 				}
@@ -220,13 +220,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 132, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
 				public override string getStepLine()
 				{
-					// The line starts with the number this object was given through a(int), so it
+					// The line starts with the number this object was given through setStepLineNumber(int), so it
 					// must be set before writing. With number 12 and all four attributes unset,
 					// the result is "#12= IFCCENTERLINEPROFILEDEF($,$,$,$);".
 					global::System.String stepLine = "#" + this.ban + "= " + "IFCCENTERLINEPROFILEDEF(";
 					// Attributes are written in schema order: profile type, name, curve,
-					// thickness. This order must match the indices read in a(ArrayList) and the
-					// names returned by b(). An unset attribute is written as "$".
+					// thickness. This order must match the indices read in setParameterList(ArrayList) and the
+					// names returned by getParameterTypes(). An unset attribute is written as "$".
 					if (this.ProfileType != null)
 					{
 						stepLine = stepLine + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.ProfileType).getStepParameter(false)) + ",";
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					this.ban = e;
 				}
@@ -276,17 +276,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Returns the stored reference list as is, not a copy. It is null until
-				// b(ArrayList) sets it.
+				// setStepParameters(ArrayList) sets it.
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return this.bal;
+					return this.objectList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					this.bal = e;
+					this.objectList = e;
 				}
 
 				// The set is created lazily with room for one entry. A listener that is already
@@ -295,11 +295,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 204, 104, 113, 109 })]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bam == null)
+					if (this.changeListeners == null)
 					{
-						this.bam = new global::java.util.HashSet(1, 1f);
+						this.changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					this.bam.add((object)ocl);
+					this.changeListeners.add((object)ocl);
 				}
 
 				// The set is released when its last listener is removed, so fireChangeEvent skips
@@ -308,19 +308,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 214, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bam != null)
+					if (this.changeListeners != null)
 					{
-						this.bam.remove((object)ocl);
-						if (this.bam.isEmpty())
+						this.changeListeners.remove((object)ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this.bam = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.bam = null;
+					this.changeListeners = null;
 				}
 
 				// Deep-copies each non-null attribute into a new instance. The copy has no
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge()
 				{
 					return this.getProfileName();
 				}
@@ -376,7 +376,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nac5b43b5f3acab232684392f()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getThicknessBridge()
 				{
 					return this.getThickness();
 				}
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge()
 				{
 					return this.getProfileType();
 				}
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve __n5ba21164d0751b014efe2bb1()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve getCurveBridge()
 				{
 					return this.getCurve();
 				}
@@ -404,62 +404,62 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.Ifc2x3.Instance instance)
 				{
 					global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getCurve()
 				{
-					return this.__n5ba21164d0751b014efe2bb1();
+					return this.getCurveBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getCurve()
 				{
-					return this.__n5ba21164d0751b014efe2bb1();
+					return this.getCurveBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getThickness()
 				{
-					return this.__nac5b43b5f3acab232684392f();
+					return this.getThicknessBridge();
 				}
 			}
 
@@ -478,10 +478,10 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef, global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProfileDef, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bao;
+				private global::java.util.ArrayList objectList;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet bap;
-				private int baq;
+				private global::java.util.HashSet changeListeners;
+				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve.Ifc4 Curve;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 Thickness;
@@ -500,9 +500,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 142, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.bap != null)
+					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bap).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this.baq;
+					return this.stepLineNumber;
 				}
 
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getThickness()
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 210, 114, 114, 114, 146 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// Reads the four attributes by index 0 to 3, matching getStepLine. Entries
 					// must be null or Ifc4 variants, or the cast throws.
@@ -613,10 +613,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Also clears both inverse sets along with the attributes and listeners.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					this.bap = null;
-					this.bao = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.ProfileType = null;
 					this.ProfileName = null;
 					this.Curve = null;
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 238, 109, 109, 109, 141 })]
-				internal sealed override void a(global::System.String e, object f)
+				internal sealed override void setInverseValue(global::System.String e, object f)
 				{
 					if (e.Equals((object)"HasExternalReference"))
 					{
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 251, 109, 103, 109, 103 })]
-				internal sealed override object a(global::System.String e)
+				internal sealed override object getInverseValue(global::System.String e)
 				{
 					if (e.Equals((object)"HasExternalReference"))
 					{
@@ -661,7 +661,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 7, 109, 98, 109, 98 })]
-				internal sealed override bool b(global::System.String e)
+				internal sealed override bool hasInverse(global::System.String e)
 				{
 					if (e.Equals((object)"HasExternalReference"))
 					{
@@ -675,14 +675,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(649)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new global::System.String[] { "IfcProfileTypeEnum", "IfcLabel", "IfcBoundedCurve", "IfcPositiveLengthMeasure" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(657)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value };
 				}
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same layout as the Ifc2x3 line. For example, number 7 with only a thickness
 					// gives "#7= IFCCENTERLINEPROFILEDEF($,$,$,<thickness>);". Inverse sets are
 					// never written.
-					global::System.String stepLine = "#" + this.baq + "= " + "IFCCENTERLINEPROFILEDEF(";
+					global::System.String stepLine = "#" + this.stepLineNumber + "= " + "IFCCENTERLINEPROFILEDEF(";
 					if (this.ProfileType != null)
 					{
 						stepLine = stepLine + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.ProfileType).getStepParameter(false)) + ",";
@@ -730,58 +730,58 @@ namespace com.solnero.ifctoolbox.ifc
 					return stepLine + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
-					this.baq = e;
+					this.stepLineNumber = e;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(712)]
 				public override string getStepParameter(bool b)
 				{
-					return "#" + this.baq;
+					return "#" + this.stepLineNumber;
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return this.bao;
+					return this.objectList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					this.bao = e;
+					this.objectList = e;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 111, 104, 113, 109 })]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bap == null)
+					if (this.changeListeners == null)
 					{
-						this.bap = new global::java.util.HashSet(1, 1f);
+						this.changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					this.bap.add((object)ocl);
+					this.changeListeners.add((object)ocl);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 121, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.bap != null)
+					if (this.changeListeners != null)
 					{
-						this.bap.remove((object)ocl);
-						if (this.bap.isEmpty())
+						this.changeListeners.remove((object)ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this.bap = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.bap = null;
+					this.changeListeners = null;
 				}
 
 				// The copy gets cloned attributes only. Inverse sets, listeners and the line
@@ -850,7 +850,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge()
 				{
 					return this.getProfileName();
 				}
@@ -859,7 +859,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nac5b43b5f3acab232684392f()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getThicknessBridge()
 				{
 					return this.getThickness();
 				}
@@ -868,7 +868,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge()
 				{
 					return this.getProfileType();
 				}
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve __n5ba21164d0751b014efe2bb1()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve getCurveBridge()
 				{
 					return this.getCurve();
 				}
@@ -886,62 +886,62 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getCurve()
 				{
-					return this.__n5ba21164d0751b014efe2bb1();
+					return this.getCurveBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getCurve()
 				{
-					return this.__n5ba21164d0751b014efe2bb1();
+					return this.getCurveBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getThickness()
 				{
-					return this.__nac5b43b5f3acab232684392f();
+					return this.getThicknessBridge();
 				}
 			}
 

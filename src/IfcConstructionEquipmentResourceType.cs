@@ -240,8 +240,8 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance
 				: InternalAccessClass,  IfcConstructionEquipmentResourceType.Ifc4
 			{
-				private global::java.util.ArrayList bou;
-				private global::java.util.HashSet bov;
+				private global::java.util.ArrayList objectList;
+				private global::java.util.HashSet changeListeners;
 				private int bow = 0;
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId = default(IfcGloballyUniqueId.Ifc4);
 				protected internal IfcOwnerHistory.Ifc4 OwnerHistory = default(IfcOwnerHistory.Ifc4);
@@ -283,27 +283,27 @@ namespace com.solnero.ifctoolbox.ifc
 				/// entry.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void a(IfcPropertySetDefinition.Ifc4 f)
+				private void linkDefinesType(IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (((object)(f)) != null && ((InternalAccessClass)(f)).b("DefinesType") == true)
+					if (((object)(f)) != null && ((InternalAccessClass)(f)).hasInverse("DefinesType") == true)
 					{
-						if (((InternalAccessClass)(f)).a("DefinesType") == null)
+						if (((InternalAccessClass)(f)).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(f)).a("DefinesType", new SET());
+							((InternalAccessClass)(f)).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)(f)).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)(f)).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
 
 				/// <summary>
-				/// Applies a(IfcPropertySetDefinition.Ifc4) to each element of the collection, and
+				/// Applies linkDefinesType(IfcPropertySetDefinition.Ifc4) to each element of the collection, and
 				/// does nothing on null. An element that is not an IfcPropertySetDefinition.Ifc4
 				/// throws a cast exception partway through. The elements before it have already
 				/// been linked by then.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void a(java.util.Collection f)
+				private void linkDefinesType(java.util.Collection f)
 				{
 					if (((object)(f)) != null)
 					{
@@ -311,34 +311,34 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							IfcPropertySetDefinition.Ifc4 h = (IfcPropertySetDefinition.Ifc4)g.next();
-							a(h);
+							linkDefinesType(h);
 						}
 					}
 				}
 
 
 				/// <summary>
-				/// The reverse of a(IfcPropertySetDefinition.Ifc4): it takes this object out of the
+				/// The reverse of linkDefinesType(IfcPropertySetDefinition.Ifc4): it takes this object out of the
 				/// property set's DefinesType back-reference. It skips the removal when f is null,
 				/// when f lacks that attribute, or when the back-reference was never created. A
 				/// property set that was never linked is therefore left alone.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void b(IfcPropertySetDefinition.Ifc4 f)
+				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (((object)(f)) != null && ((InternalAccessClass)(f)).b("DefinesType") == true && ((InternalAccessClass)(f)).a("DefinesType") != null)
+					if (((object)(f)) != null && ((InternalAccessClass)(f)).hasInverse("DefinesType") == true && ((InternalAccessClass)(f)).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(f)).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)(f)).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
 
 				/// <summary>
-				/// Applies b(IfcPropertySetDefinition.Ifc4) to each element of the collection, and
+				/// Applies unlinkDefinesType(IfcPropertySetDefinition.Ifc4) to each element of the collection, and
 				/// does nothing on null.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void b(java.util.Collection f)
+				private void unlinkDefinesType(java.util.Collection f)
 				{
 					if (((object)(f)) != null)
 					{
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							IfcPropertySetDefinition.Ifc4 h = (IfcPropertySetDefinition.Ifc4)g.next();
-							b(h);
+							unlinkDefinesType(h);
 						}
 					}
 				}
@@ -356,11 +356,11 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Rebuilds the DefinesType back-references from the HasPropertySets field after a
 				/// bulk assignment. setParameters, the list loader and the copy constructor assign
 				/// fields directly and skip the setters, so without this call the property sets
-				/// would not point back to this object. Unlike a(IfcPropertySetDefinition.Ifc4), it
+				/// would not point back to this object. Unlike linkDefinesType(IfcPropertySetDefinition.Ifc4), it
 				/// has no null check on elements, so a null entry in HasPropertySets throws here.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				private void e()
+				private void linkAllDefinesType()
 				{
 					if (((object)(HasPropertySets)) != null)
 					{
@@ -368,13 +368,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (f.hasNext())
 						{
 							IfcPropertySetDefinition g = (IfcPropertySetDefinition)f.next();
-							if (((InternalAccessClass)(g)).b("DefinesType") == true)
+							if (((InternalAccessClass)(g)).hasInverse("DefinesType") == true)
 							{
-								if (((InternalAccessClass)(g)).a("DefinesType") == null)
+								if (((InternalAccessClass)(g)).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(g)).a("DefinesType", new SET());
+									((InternalAccessClass)(g)).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(g)).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)(g)).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -383,14 +383,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Notifies every registered listener, passing this object. When no listener has
-				/// ever been added, bov is null and the call costs nothing.
+				/// ever been added, changeListeners is null and the call costs nothing.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (((object)(bov)) != null)
+					if (((object)(changeListeners)) != null)
 					{
-						java.util.Iterator f = new java.util.ArrayList(bov).iterator();
+						java.util.Iterator f = new java.util.ArrayList(changeListeners).iterator();
 						while (f.hasNext())
 						{
 							((ObjectChangeListener)f.next()).ifcModelObjectChange(this);
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// This unlinks every property set in the old collection, including any that
 					// also appear in the new one; line 473 links those again.
-					b(HasPropertySets);
+					unlinkDefinesType(HasPropertySets);
 					if (((object)(set)) != null)
 					{
 						// Stores whatever CollectionUtils.checkType returns for the argument,
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						HasPropertySets = null;
 					}
-					a(HasPropertySets);
+					linkDefinesType(HasPropertySets);
 					fireChangeEvent();
 				}
 
@@ -606,14 +606,14 @@ namespace com.solnero.ifctoolbox.ifc
 					BaseCosts = ((IfcConstructionEquipmentResourceType)icerti).getBaseCosts();
 					BaseQuantity = ((IfcConstructionResourceType.Ifc4)icerti).getBaseQuantity();
 					PredefinedType = icerti.getPredefinedType();
-					e();
+					linkAllDefinesType();
 				}
 
 
 				/// <summary>
 				/// Assigns all twelve attributes directly: no setter runs, no type check is made
 				/// and no change event fires. The SET and LIST arguments are stored as given, not
-				/// copied, so the caller's collections become the model's. e() then links the
+				/// copied, so the caller's collections become the model's. linkAllDefinesType() then links the
 				/// property sets.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -631,7 +631,7 @@ namespace com.solnero.ifctoolbox.ifc
 					BaseCosts = list;
 					BaseQuantity = ipqi;
 					PredefinedType = icertei;
-					e();
+					linkAllDefinesType();
 				}
 
 
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// through and leaves earlier fields assigned. No change event fires here.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList f)
+				internal sealed override void setParameterList(java.util.ArrayList f)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)f.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)f.get(1);
@@ -655,18 +655,18 @@ namespace com.solnero.ifctoolbox.ifc
 					BaseCosts = (LIST)f.get(9);
 					BaseQuantity = (IfcPhysicalQuantity.Ifc4)f.get(10);
 					PredefinedType = (IfcConstructionEquipmentResourceTypeEnum.Ifc4)f.get(11);
-					e();
+					linkAllDefinesType();
 				}
 
 
 				/// <summary>
-				/// Drops every attribute, listener and inverse reference, along with bou. It does
+				/// Drops every attribute, listener and inverse reference, along with objectList. It does
 				/// not unlink the property sets' DefinesType back-references to this object.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					bov = null;
-					bou = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -693,11 +693,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Stores a whole inverse set by name. The name must be one of the nine that
-				/// b(string) reports as true, or a RuntimeException is thrown. The SET is stored as
+				/// hasInverse(string) reports as true, or a RuntimeException is thrown. The SET is stored as
 				/// given, not copied.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -768,11 +768,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Returns the internal inverse SET itself, not a copy. Callers such as
-				/// a(IfcPropertySetDefinition.Ifc4) on other objects depend on this to add to it
+				/// linkDefinesType(IfcPropertySetDefinition.Ifc4) on other objects depend on this to add to it
 				/// directly. An unknown name throws a RuntimeException.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -816,10 +816,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Reports whether the name is one of this type's inverse attributes. This check
-				/// comes before the a(string) calls, which would throw on unknown names.
+				/// comes before the getInverseValue(string) calls, which would throw on unknown names.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					if (global::java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -863,9 +863,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// STEP type names of the twelve explicit attributes. They are in the same order as
-				/// the list read by a(ArrayList) and the parameters written by getStepLine.
+				/// the list read by setParameterList(ArrayList) and the parameters written by getStepLine.
 				/// </summary>
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcIdentifier","SET<IfcPropertySetDefinition>","IfcIdentifier","IfcText","IfcLabel","LIST<IfcAppliedValue>","IfcPhysicalQuantity","IfcConstructionEquipmentResourceTypeEnum" };
 				}
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// OwnerHistory instance class, and entry 10 is the base quantity interface, not
 				/// its Ifc4 form.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<SET>.Value, global::ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<LIST>.Value, global::ikvm.@internal.ClassLiteral<IfcPhysicalQuantity>.Value, global::ikvm.@internal.ClassLiteral<IfcConstructionEquipmentResourceTypeEnum.Ifc4>.Value };
 				}
@@ -998,7 +998,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Sets the STEP line number used by getStepLine, getStepParameter and toString.
 				/// Until it is set, the number is 0.
 				/// </summary>
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					bow = f;
 				}
@@ -1015,15 +1015,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return bou;
+					return objectList;
 				}
 
 
-				internal sealed override void b(java.util.ArrayList f)
+				internal sealed override void setStepParameters(java.util.ArrayList f)
 				{
-					bou = f;
+					objectList = f;
 				}
 
 
@@ -1035,27 +1035,27 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (((object)(bov)) == null)
+					if (((object)(changeListeners)) == null)
 					{
-						bov = new global::java.util.HashSet(1, 1F);
+						changeListeners = new global::java.util.HashSet(1, 1F);
 					}
-					bov.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 
 				/// <summary>
-				/// Sets bov back to null once the last listener is gone, so fireChangeEvent can
+				/// Sets changeListeners back to null once the last listener is gone, so fireChangeEvent can
 				/// skip the loop again.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (((object)(bov)) != null)
+					if (((object)(changeListeners)) != null)
 					{
-						bov.remove(ocl);
-						if (bov.isEmpty())
+						changeListeners.remove(ocl);
+						if (changeListeners.isEmpty())
 						{
-							bov = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -1063,7 +1063,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override void removeAllObjectChangeListeners()
 				{
-					bov = null;
+					changeListeners = null;
 				}
 
 
@@ -1159,7 +1159,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Creates the set on first use. The cast throws on an element of the wrong type
-				/// before anything changes. a(IfcPropertySetDefinition.Ifc4) then sets the
+				/// before anything changes. linkDefinesType(IfcPropertySetDefinition.Ifc4) then sets the
 				/// back-reference.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1170,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc
 						HasPropertySets = new SET();
 					}
 					HasPropertySets.add((IfcPropertySetDefinition.Ifc4)ipsd);
-					a((IfcPropertySetDefinition.Ifc4)ipsd);
+					linkDefinesType((IfcPropertySetDefinition.Ifc4)ipsd);
 					fireChangeEvent();
 				}
 
@@ -1189,7 +1189,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
 					HasPropertySets.addAll(c);
-					a(c);
+					linkDefinesType(c);
 					fireChangeEvent();
 				}
 
@@ -1203,7 +1203,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (((object)(HasPropertySets)) != null)
 					{
-						b(HasPropertySets);
+						unlinkDefinesType(HasPropertySets);
 						HasPropertySets.clear();
 						fireChangeEvent();
 					}
@@ -1220,14 +1220,14 @@ namespace com.solnero.ifctoolbox.ifc
 					if (((object)(HasPropertySets)) != null)
 					{
 						HasPropertySets.remove(ipsd);
-						b((IfcPropertySetDefinition.Ifc4)ipsd);
+						unlinkDefinesType((IfcPropertySetDefinition.Ifc4)ipsd);
 						fireChangeEvent();
 					}
 				}
 
 
 				/// <summary>
-				/// removeAll runs before b(c), so property sets that were never members also lose
+				/// removeAll runs before hasInverse(c), so property sets that were never members also lose
 				/// this object from their back-reference.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1237,7 +1237,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
 						HasPropertySets.removeAll(c);
-						b(c);
+						unlinkDefinesType(c);
 						fireChangeEvent();
 					}
 				}

@@ -69,12 +69,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResource.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResource, global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcConstructionResource, global::com.solnero.ifctoolbox.ifc.IfcResource.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcResource
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bpi;
+				private global::java.util.ArrayList objectList;
 				
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet bpj;
+				private global::java.util.HashSet changeListeners;
 				
-				private int bpk;
+				private int stepLineNumber;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
 				
@@ -128,8 +128,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 161, 200, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (bpj != null) {
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(bpj).iterator();
+					if (changeListeners != null) {
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.ifctoolbox.ifc.IfcObject)this);
 						}
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return bpk;
+					return stepLineNumber;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 191, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)e.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)e.get(1);
@@ -334,12 +334,12 @@ namespace com.solnero.ifctoolbox.ifc
 					UsageRatio = (global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure.Ifc2x3)e.get(10);
 				}
 				
-				// This drops every reference the object holds, including the listener set, the bpi
+				// This drops every reference the object holds, including the listener set, the objectList
 				// list and all inverse links. Afterwards no change events reach former listeners.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					bpj = null;
-					bpi = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 237, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						HasAssignments_Inverse = (global::com.solnero.step.core.SET)f;
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 2, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						return HasAssignments_Inverse;
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 22, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						return true;
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(416)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// There are eleven type names in attribute order. Entries 2, 4 and 6 all read
 					// "IfcLabel" for Name, ObjectType and ResourceGroup. Only the position tells
@@ -453,9 +453,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(424)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// These classes are parallel to b(), one per attribute, in the same order.
+					// These classes are parallel to getParameterTypes(), one per attribute, in the same order.
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure.Ifc2x3>.Value };
 				}
 				
@@ -464,11 +464,11 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// The line starts with the entity reference and keyword, then lists the
-					// attributes in the same order as the constructor, a(ArrayList) and b(). With
+					// attributes in the same order as the constructor, setParameterList(ArrayList) and getParameterTypes(). With
 					// line number 12 and every attribute null, the result is "#12=
 					// IFCCONSTRUCTIONMATERIALRESOURCE($,$,$,$,$,$,$,$,$,$,$);", which has eleven
 					// placeholders.
-					string text = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(bpk).append("= ").toString(), "IFCCONSTRUCTIONMATERIALRESOURCE(");
+					string text = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString(), "IFCCONSTRUCTIONMATERIALRESOURCE(");
 					// An unset attribute is written as "$", so the line always has eleven
 					// positions and readers can match attributes by index.
 					if (GlobalId != null) {
@@ -535,28 +535,28 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This sets the entity number used in "#n" references, in getStepLine and in
 				// toString. It fires no change event.
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
-					bpk = e;
+					stepLineNumber = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(514)]
 				public override string getStepParameter(bool b)
 				{
-					return new global::java.lang.StringBuilder().append("#").append(bpk).toString();
+					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return bpi;
+					return objectList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					bpi = e;
+					objectList = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -566,10 +566,10 @@ namespace com.solnero.ifctoolbox.ifc
 					// The set is created only on first registration, with a small initial
 					// capacity. A listener that is added twice is held once, because this is a
 					// HashSet.
-					if (bpj == null) {
-						bpj = new global::java.util.HashSet(1, 1f);
+					if (changeListeners == null) {
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					bpj.add((object)ocl);
+					changeListeners.add((object)ocl);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -578,17 +578,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The set is dropped again when its last listener leaves. This keeps null as
 					// the only "no listeners" state that fireChangeEvent checks.
-					if (bpj != null) {
-						bpj.remove((object)ocl);
-						if (bpj.isEmpty()) {
-							bpj = null;
+					if (changeListeners != null) {
+						changeListeners.remove((object)ocl);
+						if (changeListeners.isEmpty()) {
+							changeListeners = null;
 						}
 					}
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-					bpj = null;
+					changeListeners = null;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1002,12 +1002,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResource.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResource, global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcConstructionResource, global::com.solnero.ifctoolbox.ifc.IfcResource.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcResource, global::com.solnero.ifctoolbox.ifc.IfcResourceSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceSelect
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList bpl;
+				private global::java.util.ArrayList objectList;
 				
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private global::java.util.HashSet bpm;
 				
-				private int bpn;
+				private int stepLineNumber;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 				
@@ -1114,7 +1114,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return bpn;
+					return stepLineNumber;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1268,7 +1268,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 164, 43, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)e.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)e.get(1);
@@ -1283,12 +1283,12 @@ namespace com.solnero.ifctoolbox.ifc
 					PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResourceTypeEnum.Ifc4)e.get(10);
 				}
 				
-				// All attributes, the twelve inverse links, the bpl list and the listener set are
+				// All attributes, the twelve inverse links, the objectList list and the listener set are
 				// released.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					bpm = null;
-					bpl = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1316,7 +1316,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 95, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						HasAssignments_Inverse = (global::com.solnero.step.core.SET)f;
@@ -1372,7 +1372,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 128, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						return HasAssignments_Inverse;
@@ -1416,7 +1416,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 160, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments")) {
 						return true;
@@ -1458,7 +1458,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(1334)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Entries 3 and 6 are both "IfcText", for Description and LongDescription, and
 					// only their position separates them.
@@ -1467,7 +1467,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1342)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResourceTypeEnum.Ifc4>.Value };
 				}
@@ -1481,7 +1481,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// With line number 7 and nothing set, the result is "#7=
 					// IFCCONSTRUCTIONMATERIALRESOURCE($,$,$,$,$,$,$,$,$,$,$);".
-					string text = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(bpn).append("= ").toString(), "IFCCONSTRUCTIONMATERIALRESOURCE(");
+					string text = global::java.lang.String.instancehelper_concat(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString(), "IFCCONSTRUCTIONMATERIALRESOURCE(");
 					if (GlobalId != null) {
 						text = global::java.lang.String.instancehelper_concat(text, new global::java.lang.StringBuilder().append(((global::com.solnero.step.core.RootInterface)GlobalId).getStepParameter(false)).append(",").toString());
 					} else {
@@ -1540,28 +1540,28 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(text, ");");
 				}
 				
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
-					bpn = e;
+					stepLineNumber = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(1432)]
 				public override string getStepParameter(bool b)
 				{
-					return new global::java.lang.StringBuilder().append("#").append(bpn).toString();
+					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return bpl;
+					return objectList;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					bpl = e;
+					objectList = e;
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -154,16 +154,16 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
                 private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    // Only a property set whose b("DefinesType") is true gets this type added
+                    // Only a property set whose hasInverse("DefinesType") is true gets this type added
                     // under "DefinesType"; a null property set is skipped.
-                    if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
                     {
                         var access = (InternalAccessClass)propertySet;
                         // The "DefinesType" set is created on first use, so the add below never
                         // works on null.
-                        if (access.a("DefinesType") == null)
-                            access.a("DefinesType", new SET());
-                        ((SET)access.a("DefinesType")).add(this);
+                        if (access.getInverseValue("DefinesType") == null)
+                            access.setInverseValue("DefinesType", new SET());
+                        ((SET)access.getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -185,9 +185,9 @@ namespace com.solnero.ifctoolbox.ifc
                 private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
                     // Removal is skipped when the property set is null, answers false to
-                    // b("DefinesType"), or holds no "DefinesType" set yet.
-                    if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
-                        ((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+                    // hasInverse("DefinesType"), or holds no "DefinesType" set yet.
+                    if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
+                        ((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -217,11 +217,11 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
                             var access = (InternalAccessClass)propertySet;
-                            if (access.b("DefinesType"))
+                            if (access.hasInverse("DefinesType"))
                             {
-                                if (access.a("DefinesType") == null)
-                                    access.a("DefinesType", new SET());
-                                ((SET)access.a("DefinesType")).add(this);
+                                if (access.getInverseValue("DefinesType") == null)
+                                    access.setInverseValue("DefinesType", new SET());
+                                ((SET)access.getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -438,13 +438,13 @@ namespace com.solnero.ifctoolbox.ifc
                     initDefinesTypeInverses();
                 }
 
-                // Reads the ten attributes by position 0 to 9, in the order that b() and c() list
+                // Reads the ten attributes by position 0 to 9, in the order that getParameterTypes() and getParameterClasses() list
                 // their types; the list must hold at least ten entries and each entry must match
                 // its cast.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(j.util.ArrayList parameters)
+                internal sealed override void setParameterList(j.util.ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Resets every attribute, inverse set, listener set and the cloneableObjects list
                 // to null. Property sets that list this type under "DefinesType" keep that entry.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (attributeName.Equals("HasAssignments"))
                     {
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // other name throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -535,11 +535,11 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
                 }
 
-                // Answers true for exactly the names that a(string) and a(string, object) accept,
+                // Answers true for exactly the names that getInverseValue(string) and setInverseValue(string, object) accept,
                 // so callers can test before calling them without an exception.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                         return true;
@@ -557,13 +557,13 @@ namespace com.solnero.ifctoolbox.ifc
                 // Type names of the ten attributes in written order; the fifth is IfcLabel here
                 // but IfcIdentifier in the Ifc4 form.
                 [LineNumberTable(486)]
-                internal sealed override string[] b() => new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCooledBeamTypeEnum"};
+                internal sealed override string[] getParameterTypes() => new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCooledBeamTypeEnum"};
 
-                // Classes of the ten attributes, index for index with b(); owner history uses the
+                // Classes of the ten attributes, index for index with getParameterTypes(); owner history uses the
                 // Instance class, not the interface.
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(494)]
-                internal sealed override j.lang.Class[] c() => new j.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcCooledBeamTypeEnum.Ifc2x3>.Value};
+                internal sealed override j.lang.Class[] getParameterClasses() => new j.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcCooledBeamTypeEnum.Ifc2x3>.Value};
 
                 // Writes one line as "#n= IFCCOOLEDBEAMTYPE(a1,...,a10);" with "$" for each null
                 // attribute. For line 12 with only GlobalId set this gives "#12=
@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(f, ");");
                 }
 
-                internal sealed override void a(int lineNumber) => this.stepLineNumber = lineNumber;
+                internal sealed override void setStepLineNumber(int lineNumber) => this.stepLineNumber = lineNumber;
 
                 // Other lines refer to this object by its line number, for example "#12"; the flag
                 // is ignored.
@@ -627,10 +627,10 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b) => new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override j.util.ArrayList d() => this.cloneableObjects;
+                internal sealed override j.util.ArrayList getStepParameters() => this.cloneableObjects;
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(j.util.ArrayList objects) => this.cloneableObjects = objects;
+                internal sealed override void setStepParameters(j.util.ArrayList objects) => this.cloneableObjects = objects;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 234, 104, 113, 109 })]
@@ -910,193 +910,193 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86() => getGlobalId();
+                public virtual IfcGloballyUniqueId getGlobalIdBridge() => getGlobalId();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323() => getName();
+                public virtual IfcLabel getNameBridge() => getName();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29() => getTag();
+                public virtual IfcLabel getTagBridge() => getTag();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa() => getElementType();
+                public virtual IfcLabel getElementTypeBridge() => getElementType();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcCooledBeamTypeEnum __n11a75f38a6a1c3d07fa32bf4() => getPredefinedType();
+                public virtual IfcCooledBeamTypeEnum getPredefinedTypeBridge() => getPredefinedType();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419() => getDescription();
+                public virtual IfcText getDescriptionBridge() => getDescription();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff() => getOwnerHistory();
+                public virtual IfcOwnerHistory getOwnerHistoryBridge() => getOwnerHistory();
 
                 // Lets an instance be passed where a java.lang.Cloneable is expected.
                 [HideFromJava]
-                public static implicit operator j.lang.Cloneable(IfcCooledBeamType.Ifc2x3.Instance f) => new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = f };
+                public static implicit operator j.lang.Cloneable(IfcCooledBeamType.Ifc2x3.Instance f) => new global::java.lang.Cloneable { __ref = f };
 
                 // Each base interface's getters are routed to the same methods, so every view of
                 // the object returns the same fields.
                 [HideFromJava]
-                IfcText IfcCooledBeamType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcCooledBeamType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcCooledBeamType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcCooledBeamType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcCooledBeamType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcCooledBeamType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcCooledBeamType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcCooledBeamType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcCooledBeamTypeEnum IfcCooledBeamType.getPredefinedType() => __n11a75f38a6a1c3d07fa32bf4();
+                IfcCooledBeamTypeEnum IfcCooledBeamType.getPredefinedType() => getPredefinedTypeBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcCooledBeamType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcDistributionElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcDistributionElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcDistributionElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcDistributionElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcDistributionElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcDistributionElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcDistributionElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcDistributionElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcDistributionElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcObjectDefinition.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcObjectDefinition.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcObjectDefinition.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcObjectDefinition.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcRoot.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcRoot.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcRoot.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcRoot.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcRoot.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcRoot.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcRoot.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcRoot.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcTypeObject.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcTypeObject.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcTypeObject.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcTypeObject.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeObject.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcTypeObject.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcTypeObject.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcTypeObject.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcTypeProduct.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcTypeProduct.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeProduct.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcTypeProduct.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeProduct.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcTypeProduct.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcDistributionFlowElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcDistributionFlowElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcDistributionFlowElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcDistributionFlowElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcDistributionFlowElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcEnergyConversionDeviceType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcEnergyConversionDeviceType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcEnergyConversionDeviceType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcEnergyConversionDeviceType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcEnergyConversionDeviceType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcEnergyConversionDeviceType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcEnergyConversionDeviceType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcEnergyConversionDeviceType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcEnergyConversionDeviceType.getTag() => getTagBridge();
             }
         }
 
@@ -1182,16 +1182,16 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
                 private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    // Only a property set whose b("DefinesType") is true gets this type added
+                    // Only a property set whose hasInverse("DefinesType") is true gets this type added
                     // under "DefinesType"; a null property set is skipped.
-                    if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
                     {
                         var access = (InternalAccessClass)propertySet;
                         // The "DefinesType" set is created on first use, so the add below never
                         // works on null.
-                        if (access.a("DefinesType") == null)
-                            access.a("DefinesType", new SET());
-                        ((SET)access.a("DefinesType")).add(this);
+                        if (access.getInverseValue("DefinesType") == null)
+                            access.setInverseValue("DefinesType", new SET());
+                        ((SET)access.getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -1213,9 +1213,9 @@ namespace com.solnero.ifctoolbox.ifc
                 private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
                     // Removal is skipped when the property set is null, answers false to
-                    // b("DefinesType"), or holds no "DefinesType" set yet.
-                    if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
-                        ((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+                    // hasInverse("DefinesType"), or holds no "DefinesType" set yet.
+                    if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
+                        ((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1245,11 +1245,11 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             IfcPropertySetDefinition propertySet = (IfcPropertySetDefinition)iterator.next();
                             var access = (InternalAccessClass)propertySet;
-                            if (access.b("DefinesType"))
+                            if (access.hasInverse("DefinesType"))
                             {
-                                if (access.a("DefinesType") == null)
-                                    access.a("DefinesType", new SET());
-                                ((SET)access.a("DefinesType")).add(this);
+                                if (access.getInverseValue("DefinesType") == null)
+                                    access.setInverseValue("DefinesType", new SET());
+                                ((SET)access.getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1466,13 +1466,13 @@ namespace com.solnero.ifctoolbox.ifc
                     initDefinesTypeInverses();
                 }
 
-                // Reads the ten attributes by position 0 to 9, in the order that b() and c() list
+                // Reads the ten attributes by position 0 to 9, in the order that getParameterTypes() and getParameterClasses() list
                 // their types; the list must hold at least ten entries and each entry must match
                 // its cast.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(j.util.ArrayList parameters)
+                internal sealed override void setParameterList(j.util.ArrayList parameters)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1489,7 +1489,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Resets every attribute, inverse set, listener set and the cloneableObjects list
                 // to null. Property sets that list this type under "DefinesType" keep that entry.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -1518,7 +1518,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (attributeName.Equals("HasAssignments"))
                     {
@@ -1572,7 +1572,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // other name throws.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -1595,11 +1595,11 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + attributeName);
                 }
 
-                // Answers true for exactly the names that a(string) and a(string, object) accept,
+                // Answers true for exactly the names that getInverseValue(string) and setInverseValue(string, object) accept,
                 // so callers can test before calling them without an exception.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (attributeName.Equals("HasAssignments"))
                         return true;
@@ -1625,13 +1625,13 @@ namespace com.solnero.ifctoolbox.ifc
                 // Type names of the ten attributes in written order; the fifth is IfcIdentifier
                 // here but IfcLabel in the Ifc2x3 form.
                 [LineNumberTable(1486)]
-                internal sealed override string[] b() => new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCooledBeamTypeEnum"};
+                internal sealed override string[] getParameterTypes() => new[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCooledBeamTypeEnum"};
 
-                // Classes of the ten attributes, index for index with b(); owner history uses the
+                // Classes of the ten attributes, index for index with getParameterTypes(); owner history uses the
                 // Instance class, not the interface.
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(1494)]
-                internal sealed override j.lang.Class[] c() => new j.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcCooledBeamTypeEnum.Ifc4>.Value};
+                internal sealed override j.lang.Class[] getParameterClasses() => new j.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcCooledBeamTypeEnum.Ifc4>.Value};
 
                 // Writes one line as "#n= IFCCOOLEDBEAMTYPE(a1,...,a10);" with "$" for each null
                 // attribute. For line 12 with only GlobalId set this gives "#12=
@@ -1686,7 +1686,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return string.Concat(f, ");");
                 }
 
-                internal sealed override void a(int lineNumber) => this.stepLineNumber = lineNumber;
+                internal sealed override void setStepLineNumber(int lineNumber) => this.stepLineNumber = lineNumber;
 
                 // Other lines refer to this object by its line number, for example "#12"; the flag
                 // is ignored.
@@ -1695,10 +1695,10 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b) => new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override j.util.ArrayList d() => this.cloneableObjects;
+                internal sealed override j.util.ArrayList getStepParameters() => this.cloneableObjects;
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(j.util.ArrayList objects) => this.cloneableObjects = objects;
+                internal sealed override void setStepParameters(j.util.ArrayList objects) => this.cloneableObjects = objects;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 165, 210, 104, 113, 109 })]
@@ -2018,193 +2018,193 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86() => getGlobalId();
+                public virtual IfcGloballyUniqueId getGlobalIdBridge() => getGlobalId();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323() => getName();
+                public virtual IfcLabel getNameBridge() => getName();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29() => getTag();
+                public virtual IfcLabel getTagBridge() => getTag();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa() => getElementType();
+                public virtual IfcLabel getElementTypeBridge() => getElementType();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcCooledBeamTypeEnum __n11a75f38a6a1c3d07fa32bf4() => getPredefinedType();
+                public virtual IfcCooledBeamTypeEnum getPredefinedTypeBridge() => getPredefinedType();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419() => getDescription();
+                public virtual IfcText getDescriptionBridge() => getDescription();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff() => getOwnerHistory();
+                public virtual IfcOwnerHistory getOwnerHistoryBridge() => getOwnerHistory();
 
                 // Lets an instance be passed where a java.lang.Cloneable is expected.
                 [HideFromJava]
-                public static implicit operator j.lang.Cloneable(IfcCooledBeamType.Ifc4.Instance f) => new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = f };
+                public static implicit operator j.lang.Cloneable(IfcCooledBeamType.Ifc4.Instance f) => new global::java.lang.Cloneable { __ref = f };
 
                 // Each base interface's getters are routed to the same methods, so every view of
                 // the object returns the same fields.
                 [HideFromJava]
-                IfcText IfcCooledBeamType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcCooledBeamType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcCooledBeamType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcCooledBeamType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcCooledBeamType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcCooledBeamType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcCooledBeamType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcCooledBeamType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcCooledBeamTypeEnum IfcCooledBeamType.getPredefinedType() => __n11a75f38a6a1c3d07fa32bf4();
+                IfcCooledBeamTypeEnum IfcCooledBeamType.getPredefinedType() => getPredefinedTypeBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcCooledBeamType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcDistributionElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcDistributionElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcDistributionElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcDistributionElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcDistributionElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcDistributionElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcDistributionElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcDistributionElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcDistributionElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcObjectDefinition.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcObjectDefinition.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcObjectDefinition.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcObjectDefinition.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcRoot.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcRoot.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcRoot.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcRoot.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcRoot.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcRoot.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcRoot.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcRoot.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcTypeObject.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcTypeObject.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcTypeObject.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcTypeObject.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeObject.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcTypeObject.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcTypeObject.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcTypeObject.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcTypeProduct.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcTypeProduct.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeProduct.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcTypeProduct.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeProduct.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcTypeProduct.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcDistributionFlowElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcDistributionFlowElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcDistributionFlowElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcDistributionFlowElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcDistributionFlowElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcEnergyConversionDeviceType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcEnergyConversionDeviceType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcEnergyConversionDeviceType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcEnergyConversionDeviceType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcEnergyConversionDeviceType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcEnergyConversionDeviceType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcEnergyConversionDeviceType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcEnergyConversionDeviceType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcEnergyConversionDeviceType.getTag() => getTagBridge();
             }
         }
     }

@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
 
-                // Stays 0 until a(int) assigns it. getStepLine, getStepParameter and toString all
+                // Stays 0 until setStepLineNumber(int) assigns it. getStepLine, getStepParameter and toString all
                 // use it.
                 private int stepLineNumber;
 
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // new instance has no listeners yet, so none are delivered.
                     com.solnero.ifctoolbox.ifc.IfcCostSchedule.Ifc2x3.Instance e = this;
                     // The setter order matches the order of the attributes in the exchange line
-                    // and in the parameter list read by a(ArrayList).
+                    // and in the parameter list read by setParameterList(ArrayList).
                     this.setGlobalId(igui);
                     this.setOwnerHistory(ioh);
                     this.setName(il1);
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 53, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 147 })]
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a (global::java.util.ArrayList e)
+                internal sealed override void setParameterList (global::java.util.ArrayList e)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)(object)e.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)(object)e.get(1);
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops every reference held by this object, including listeners, the parameter
                 // list and all inverse sets. The step line number is left as it was.
-                internal sealed override void a ()
+                internal sealed override void reset ()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 103, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a (string e, object f)
+                internal sealed override void setInverseValue (string e, object f)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -471,13 +471,13 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string g = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(g);
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 124, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a (string e)
+                internal sealed override object getInverseValue (string e)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -504,13 +504,13 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.Controls_Inverse;
                     }
                     string f = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(f);
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 144, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b (string e)
+                internal sealed override bool hasInverse (string e)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -540,14 +540,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(538)]
-                internal sealed override string[] b ()
+                internal sealed override string[] getParameterTypes ()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcActorSelect", "IfcActorSelect", "IfcDateTimeSelect", "IfcLabel", "SET<IfcActorSelect>", "IfcDateTimeSelect", "IfcIdentifier", "IfcCostScheduleTypeEnum" };
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(546)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c ()
+                internal sealed override global::java.lang.Class[] getParameterClasses ()
                 {
                     return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum.Ifc2x3>.Value };
                 }
@@ -556,7 +556,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 184, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108 })]
                 public override string getStepLine()
                 {
-                    // The "#n" prefix uses stepLineNumber, which stays 0 until a(int) assigns it.
+                    // The "#n" prefix uses stepLineNumber, which stays 0 until setStepLineNumber(int) assigns it.
                     string e = new global::java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString() + "IFCCOSTSCHEDULE(";
                     if ((object)this.GlobalId != null)
                     {
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Sets the step line number used by getStepLine, getStepParameter and toString.
-                internal sealed override void a (int e)
+                internal sealed override void setStepLineNumber (int e)
                 {
                     this.stepLineNumber = e;
                 }
@@ -685,13 +685,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d ()
+                internal sealed override global::java.util.ArrayList getStepParameters ()
                 {
                     return this.parameterObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b (global::java.util.ArrayList e)
+                internal sealed override void setStepParameters (global::java.util.ArrayList e)
                 {
                     this.parameterObjects = e;
                 }
@@ -997,7 +997,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     // The synthetic forwarders below widen the schema-specific return types to the
                     // shared interface types. The explicit interface members further down route
@@ -1009,7 +1009,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -1018,7 +1018,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n974621d94122c175d1e68077()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getStatusBridge()
                 {
                     return this.getStatus();
                 }
@@ -1027,7 +1027,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
                 {
                     return this.getObjectType();
                 }
@@ -1036,7 +1036,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -1045,7 +1045,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -1054,7 +1054,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -1063,158 +1063,158 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCostSchedule.Ifc2x3.Instance e)
                 {
                     global::java.lang.Cloneable f;
-                    f.__n419d09ce27d40ccf8a2fb2a7 = e;
+                    f.__ref = e;
                     return f;
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcControl.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcControl.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcControl.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcControl.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcControl.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcCostSchedule.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcCostSchedule.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcCostSchedule.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum com.solnero.ifctoolbox.ifc.IfcCostSchedule.getPredefinedType ()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getStatus ()
                 {
-                    return this.__n974621d94122c175d1e68077();
+                    return this.getStatusBridge();
                 }
             }
 
@@ -1501,7 +1501,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 1, 114, 114, 114, 114, 114, 114, 114, 114, 114, 147 })]
-                internal sealed override void a (global::java.util.ArrayList e)
+                internal sealed override void setParameterList (global::java.util.ArrayList e)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)e.get(0);
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)e.get(1);
@@ -1517,7 +1517,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Releases all held references, including the twelve IFC4 inverse sets. The step
                 // line number is kept.
-                internal sealed override void a ()
+                internal sealed override void reset ()
                 {
                     this.changeListeners = null;
                     this.parameterObjects = null;
@@ -1547,7 +1547,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 51, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-                internal sealed override void a (string e, object f)
+                internal sealed override void setInverseValue (string e, object f)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -1610,13 +1610,13 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string g = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(g);
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 84, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-                internal sealed override object a (string e)
+                internal sealed override object getInverseValue (string e)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -1667,13 +1667,13 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.Controls_Inverse;
                     }
                     string f = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(f);
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 116, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-                internal sealed override bool b (string e)
+                internal sealed override bool hasInverse (string e)
                 {
                     if (global::java.lang.String.instancehelper_equals(e, (object)"HasAssignments"))
                     {
@@ -1727,14 +1727,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1546)]
-                internal sealed override string[] b ()
+                internal sealed override string[] getParameterTypes ()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier", "IfcCostScheduleTypeEnum", "IfcLabel", "IfcDateTime", "IfcDateTime" };
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1554)]
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c ()
+                internal sealed override global::java.lang.Class[] getParameterClasses ()
                 {
                     return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4>.Value };
                 }
@@ -1830,7 +1830,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return e + ");";
                 }
 
-                internal sealed override void a (int e)
+                internal sealed override void setStepLineNumber (int e)
                 {
                     this.stepLineNumber = e;
                 }
@@ -1843,13 +1843,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d ()
+                internal sealed override global::java.util.ArrayList getStepParameters ()
                 {
                     return this.parameterObjects;
                 }
 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b (global::java.util.ArrayList e)
+                internal sealed override void setStepParameters (global::java.util.ArrayList e)
                 {
                     this.parameterObjects = e;
                 }
@@ -2113,7 +2113,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -2122,7 +2122,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -2131,7 +2131,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n974621d94122c175d1e68077()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getStatusBridge()
                 {
                     return this.getStatus();
                 }
@@ -2140,7 +2140,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
                 {
                     return this.getObjectType();
                 }
@@ -2149,7 +2149,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -2158,7 +2158,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -2167,7 +2167,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2177,158 +2177,158 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCostSchedule.Ifc4.Instance e)
                 {
                     global::java.lang.Cloneable f;
-                    f.__n419d09ce27d40ccf8a2fb2a7 = e;
+                    f.__ref = e;
                     return f;
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcControl.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcControl.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcControl.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcControl.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcControl.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcCostSchedule.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcCostSchedule.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcCostSchedule.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum com.solnero.ifctoolbox.ifc.IfcCostSchedule.getPredefinedType ()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getStatus ()
                 {
-                    return this.__n974621d94122c175d1e68077();
+                    return this.getStatusBridge();
                 }
             }
 

@@ -65,13 +65,13 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType
             {
-                // Set and read through b(ArrayList) and d(). This class only stores the list and
+                // Set and read through setStepParameters(ArrayList) and getStepParameters(). This class only stores the list and
                 // never changes it.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjects;
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
-                // Zero until a(int) assigns a number. getStepLine and getStepParameter emit it as
+                // Zero until setStepLineNumber(int) assigns a number. getStepLine and getStepParameter emit it as
                 // "#n", so it must be set before writing, or every reference reads "#0".
                 private int stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -90,7 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
                 // The inverse sets below are never filled by this class's setters. They are
-                // assigned from outside through a(string, object) and read back through a(string).
+                // assigned from outside through setInverseValue(string, object) and read back through getInverseValue(string).
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -113,16 +113,16 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 definition)
                 {
-                    // b(string) reports whether the definition has the named inverse, so
+                    // hasInverse(string) reports whether the definition has the named inverse, so
                     // definitions without DefinesType are skipped instead of hitting the
-                    // unknown-attribute exception in a(string).
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+                    // unknown-attribute exception in getInverseValue(string).
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
                     {
                         // The inverse set is created lazily on the definition, the first time any
                         // type links to it.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null)
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", (object)new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 
@@ -149,8 +149,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 definition)
                 {
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)
-                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).remove((object)this);
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
+                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove((object)this);
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;)V")]
@@ -181,11 +181,11 @@ namespace com.solnero.ifctoolbox.ifc
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition;
                             // Casts to the version-neutral interface rather than the Ifc2x3 one,
                             // so elements loaded from a file are not type-checked at this point.
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", (object)new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0));
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1));
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Resets every attribute, inverse set, listener set and stored list to null.
                 // stepLineNumber is left unchanged. No back-links are removed and no event fires.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = (global::java.util.HashSet)null;
                     this.cloneableObjects = (global::java.util.ArrayList)null;
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         this.HasAssignments_Inverse = (com.solnero.step.core.SET)value;
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         return true;
@@ -490,14 +490,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[10]{ "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCurtainWallTypeEnum" };
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(494)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[10]{ global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc2x3>.Value };
                 }
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return str2;
                 }
                 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -566,13 +566,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }
@@ -867,7 +867,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -885,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
@@ -894,7 +894,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
@@ -903,7 +903,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -912,7 +912,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -921,7 +921,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -930,224 +930,224 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.Ifc2x3.Instance f)
                 {
                     global::java.lang.Cloneable cloneable = new global::java.lang.Cloneable();
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = f;
+                    cloneable.__ref = f;
                     return cloneable;
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }
@@ -1170,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private global::java.util.ArrayList cloneableObjects;
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private global::java.util.HashSet changeListeners;
-                // Zero until a(int) assigns it. The written line and every "#n" reference to this
+                // Zero until setStepLineNumber(int) assigns it. The written line and every "#n" reference to this
                 // entity use it.
                 private int stepLineNumber;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -1178,7 +1178,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
                 // IfcIdentifier here, where Ifc2x3 uses IfcLabel. Values of the wrong type fail
-                // the cast in setApplicableOccurrence and a(ArrayList).
+                // the cast in setApplicableOccurrence and setParameterList(ArrayList).
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
                 // Each member should also hold this entity in its DefinesType inverse set. The
                 // collection methods maintain that link.
@@ -1188,7 +1188,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.LIST RepresentationMaps;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
-                // Inverse sets are filled only through a(string, object). The accepted names are
+                // Inverse sets are filled only through setInverseValue(string, object). The accepted names are
                 // listed there.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -1220,11 +1220,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void addDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
                 {
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType"))
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") == null)
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType", (object)new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
                 }
                 
@@ -1248,8 +1248,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 private void removeDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 definition)
                 {
-                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType") != null)
-                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).a("DefinesType")).remove((object)this);
+                    if (definition != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
+                        ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove((object)this);
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
@@ -1278,11 +1278,11 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition;
-                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
-                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", (object)new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", (object)new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1487,7 +1487,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0));
                     this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1));
@@ -1504,7 +1504,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Clears every field except stepLineNumber. Back-links held by property set
                 // definitions stay in place.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = (global::java.util.HashSet)null;
                     this.cloneableObjects = (global::java.util.ArrayList)null;
@@ -1531,7 +1531,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         this.HasAssignments_Inverse = (com.solnero.step.core.SET)value;
@@ -1557,7 +1557,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         return this.HasAssignments_Inverse;
@@ -1582,7 +1582,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                         return true;
@@ -1607,14 +1607,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[10]{ "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCurtainWallTypeEnum" };
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1494)]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[10]{ global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc4>.Value };
                 }
@@ -1668,7 +1668,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return str2;
                 }
                 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1681,13 +1681,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }
@@ -2013,7 +2013,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -2022,7 +2022,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -2031,7 +2031,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
@@ -2040,7 +2040,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
@@ -2049,7 +2049,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -2058,7 +2058,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -2067,7 +2067,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2076,224 +2076,224 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.Ifc4.Instance f)
                 {
                     global::java.lang.Cloneable cloneable = new global::java.lang.Cloneable();
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = f;
+                    cloneable.__ref = f;
                     return cloneable;
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }

@@ -96,13 +96,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;)V")]
                 private void addTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass) (object) propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass) (object) propertySet).a("DefinesType", new SET());
+                            ((InternalAccessClass) (object) propertySet).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).add(this);
+                        ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -123,9 +123,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;)V")]
                 private void removeTypeInverse(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).b("DefinesType") && ((InternalAccessClass) (object) propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).hasInverse("DefinesType") && ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).remove(this);
+                        ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -151,13 +151,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySet;
-                            if (((InternalAccessClass) (object) (propertySet = (IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass) (object) (propertySet = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass) (object) propertySet).a("DefinesType") == null)
+                                if (((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass) (object) propertySet).a("DefinesType", new SET());
+                                    ((InternalAccessClass) (object) propertySet).setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).add(this);
+                                ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList values)
+                internal sealed override void setParameterList(ArrayList values)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) values.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3) values.get(1);
@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.restoreTypeInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneObjects = null;
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.ObjectTypeOf_Inverse = null;
                 }
 
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -415,11 +415,11 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -442,11 +442,11 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ObjectTypeOf_Inverse;
                     }
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -601,7 +601,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(line, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -612,13 +612,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.cloneObjects = objects;
                 }
@@ -893,7 +893,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public new virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -903,7 +903,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __n3fe39774389178b1af975323()
+                public new virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -913,7 +913,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public new virtual IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
@@ -923,7 +923,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public new virtual IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
@@ -933,7 +933,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcDistributionChamberElementTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public new virtual IfcDistributionChamberElementTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -943,7 +943,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcText __n9c1d95dab28db20229aea419()
+                public new virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -953,7 +953,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public new virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -963,260 +963,260 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcDistributionChamberElementType.Ifc2x3.Instance instance)
                 {
                     Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = (CloneableObject) instance;
+                    cloneable.__ref = (CloneableObject) instance;
                     return cloneable;
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionChamberElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionChamberElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionChamberElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcDistributionChamberElementTypeEnum IfcDistributionChamberElementType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }
@@ -1275,13 +1275,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;)V")]
                 private void addTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass) (object) propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass) (object) propertySet).a("DefinesType", new SET());
+                            ((InternalAccessClass) (object) propertySet).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).add(this);
+                        ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -1302,9 +1302,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;)V")]
                 private void removeTypeInverse(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).b("DefinesType") && ((InternalAccessClass) (object) propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass) (object) propertySet).hasInverse("DefinesType") && ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).remove(this);
+                        ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -1330,13 +1330,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySet;
-                            if (((InternalAccessClass) (object) (propertySet = (IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass) (object) (propertySet = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass) (object) propertySet).a("DefinesType") == null)
+                                if (((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass) (object) propertySet).a("DefinesType", new SET());
+                                    ((InternalAccessClass) (object) propertySet).setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET) ((InternalAccessClass) (object) propertySet).a("DefinesType")).add(this);
+                                ((SET) ((InternalAccessClass) (object) propertySet).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1531,7 +1531,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList values)
+                internal sealed override void setParameterList(ArrayList values)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4) values.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4) values.get(1);
@@ -1546,7 +1546,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.restoreTypeInverses();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneObjects = null;
@@ -1571,7 +1571,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.ReferencedBy_Inverse = null;
                 }
 
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1619,11 +1619,11 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1662,11 +1662,11 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ReferencedBy_Inverse;
                     }
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1707,7 +1707,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -1718,7 +1718,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -1840,7 +1840,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return String.instancehelper_concat(line, ");");
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1851,13 +1851,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.cloneObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.cloneObjects = objects;
                 }
@@ -2171,7 +2171,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public new virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -2181,7 +2181,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __n3fe39774389178b1af975323()
+                public new virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -2191,7 +2191,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public new virtual IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
@@ -2201,7 +2201,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public new virtual IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
@@ -2211,7 +2211,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcDistributionChamberElementTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public new virtual IfcDistributionChamberElementTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -2221,7 +2221,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcText __n9c1d95dab28db20229aea419()
+                public new virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -2231,7 +2231,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public new virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2242,260 +2242,260 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcDistributionChamberElementType.Ifc4.Instance instance)
                 {
                     Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = (CloneableObject) instance;
+                    cloneable.__ref = (CloneableObject) instance;
                     return cloneable;
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionChamberElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionChamberElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionChamberElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcDistributionChamberElementTypeEnum IfcDistributionChamberElementType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }

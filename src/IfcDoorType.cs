@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 "com.solnero.ifctoolbox.ifc.IfcDoorType$Ifc4"})]
             [SourceFile("SourceFile")]
             public class Instance : InternalAccessClass, IfcDoorType.Ifc4, ClassInterface_Ifc4 {
-                // Only read and written through d() and b(ArrayList), and cleared by a(); nothing
+                // Only read and written through getStepParameters() and setStepParameters(ArrayList), and cleared by reset(); nothing
                 // else here touches it.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneReferences;
@@ -167,11 +167,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private java.util.HashSet changeListeners;
                 
-                // Stays 0 until a(int) assigns the line number used in every "#n" reference.
+                // Stays 0 until setStepLineNumber(int) assigns the line number used in every "#n" reference.
                 private int stepLineNumber;
                 
-                // Attributes, in the order shared by the constructor, setParameters, a(ArrayList),
-                // b(), c() and getStepLine. Changing the order in one place requires the same
+                // Attributes, in the order shared by the constructor, setParameters, setParameterList(ArrayList),
+                // getParameterTypes(), getParameterClasses() and getStepLine. Changing the order in one place requires the same
                 // change in all of them.
                 protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
                 
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 protected internal IfcLabel.Ifc4 UserDefinedOperationType;
                 
-                // Inverse links are filled only through a(string, object) by name, and are read
+                // Inverse links are filled only through setInverseValue(string, object) by name, and are read
                 // back as new SET objects by the getters.
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -245,11 +245,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void addDefinesTypeReference(IfcPropertySetDefinition.Ifc4 propertySet) {
                     if ((propertySet != null) 
-                                && ((InternalAccessClass)(propertySet)).b("DefinesType")) {
-                        if (((InternalAccessClass)(propertySet)).a("DefinesType") == null) {
-                            ((InternalAccessClass)(propertySet)).a("DefinesType", new com.solnero.step.core.SET());
+                                && ((InternalAccessClass)(propertySet)).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)(propertySet)).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)(propertySet)).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(propertySet)).a("DefinesType")).add(((com.solnero.step.core.CloneableObject)(this)));
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(propertySet)).getInverseValue("DefinesType")).add(((com.solnero.step.core.CloneableObject)(this)));
                     }
                 }
                 
@@ -274,9 +274,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 private void removeDefinesTypeReference(IfcPropertySetDefinition.Ifc4 propertySet) {
                     if (((propertySet != null) 
-                                && ((InternalAccessClass)(propertySet)).b("DefinesType")) 
-                                && (((InternalAccessClass)(propertySet)).a("DefinesType") != null)) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(propertySet)).a("DefinesType")).remove(this);
+                                && ((InternalAccessClass)(propertySet)).hasInverse("DefinesType")) 
+                                && (((InternalAccessClass)(propertySet)).getInverseValue("DefinesType") != null)) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(propertySet)).getInverseValue("DefinesType")).remove(this);
                     }
                 }
                 
@@ -306,11 +306,11 @@ namespace com.solnero.ifctoolbox.ifc {
                         for (
                         ; iterator.hasNext(); ) {
                             IfcPropertySetDefinition propertySet;
-                            if (((InternalAccessClass)(object)(propertySet = ((IfcPropertySetDefinition)(iterator.next())))).b("DefinesType")) {
-                                if (((InternalAccessClass)(object)(propertySet)).a("DefinesType") == null) {
-                                    ((InternalAccessClass)(object)(propertySet)).a("DefinesType", new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(propertySet = ((IfcPropertySetDefinition)(iterator.next())))).hasInverse("DefinesType")) {
+                                if (((InternalAccessClass)(object)(propertySet)).getInverseValue("DefinesType") == null) {
+                                    ((InternalAccessClass)(object)(propertySet)).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)(propertySet)).a("DefinesType")).add(((com.solnero.step.core.CloneableObject)(this)));
+                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)(propertySet)).getInverseValue("DefinesType")).add(((com.solnero.step.core.CloneableObject)(this)));
                             }
                         }
                     }
@@ -597,8 +597,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.restoreDefinesTypeReferences();
                 }
                 
-                // Fills the attributes by position, with indices 0 to 12 in the same order as b()
-                // and c(). A list shorter than thirteen entries fails on get, and a value of the
+                // Fills the attributes by position, with indices 0 to 12 in the same order as getParameterTypes()
+                // and getParameterClasses(). A list shorter than thirteen entries fails on get, and a value of the
                 // wrong type at an index fails its cast. Collections are stored as given and no
                 // change event fires; back-links are rebuilt at the end.
                 [LineNumberTable( new byte[] {
@@ -606,7 +606,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         114, 114, 115, 115, 115, 115, 104})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     this.GlobalId = ((IfcGloballyUniqueId.Ifc4)(parameters.get(0)));
                     this.OwnerHistory = ((IfcOwnerHistory.Ifc4)(parameters.get(1)));
                     this.Name = ((IfcLabel.Ifc4)(parameters.get(2)));
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // Drops every reference, including listeners, clone references and all nine
                 // inverse sets. The step number is kept. DefinesType links held by property sets
                 // are not removed.
-                internal sealed override void a() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.cloneReferences = null;
                     this.GlobalId = null;
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         161, 211, 109, 109, 109, 109, 109, 109, 109,
                         109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     if (name.Equals("HasAssignments")) {
                         this.HasAssignments_Inverse = ((com.solnero.step.core.SET)(value));
                         return;
@@ -702,7 +702,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         161, 238, 109, 103, 109, 103, 109, 103, 109,
                         103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name) {
+                internal sealed override object getInverseValue(string name) {
                     if (name.Equals("HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -738,7 +738,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         162, 8, 109, 98, 109, 98, 109, 98, 109,
                         98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name) {
+                internal sealed override bool hasInverse(string name) {
                     if (name.Equals("HasAssignments")) {
                         return true;
                     }
@@ -770,7 +770,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [LineNumberTable(679)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcGloballyUniqueId", 
                             "IfcOwnerHistory", 
@@ -789,7 +789,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(687)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override java.lang.Class[] c() {
+                internal sealed override java.lang.Class[] getParameterClasses() {
                     return new java.lang.Class[] {
                             ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, 
                             ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, 
@@ -901,7 +901,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // The only place the step number is set. Both getStepLine and getStepParameter
                 // depend on it being assigned before output.
-                internal sealed override void a(int lineNumber) {
+                internal sealed override void setStepLineNumber(int lineNumber) {
                     this.stepLineNumber = lineNumber;
                 }
                 
@@ -912,12 +912,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
+                internal sealed override java.util.ArrayList getStepParameters() {
                     return this.cloneReferences;
                 }
                 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList references) {
+                internal sealed override void setStepParameters(java.util.ArrayList references) {
                     this.cloneReferences = references;
                 }
                 
@@ -1264,7 +1264,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86() {
+                public virtual IfcGloballyUniqueId getGlobalIdBridge() {
                     return this.getGlobalId();
                 }
                 
@@ -1272,7 +1272,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323() {
+                public virtual IfcLabel getNameBridge() {
                     return this.getName();
                 }
                 
@@ -1280,7 +1280,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcIdentifier __nb14db53aba05d57e5b0f90f2() {
+                public virtual IfcIdentifier getApplicableOccurrenceBridge() {
                     return this.getApplicableOccurrence();
                 }
                 
@@ -1288,7 +1288,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29() {
+                public virtual IfcLabel getTagBridge() {
                     return this.getTag();
                 }
                 
@@ -1296,7 +1296,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa() {
+                public virtual IfcLabel getElementTypeBridge() {
                     return this.getElementType();
                 }
                 
@@ -1304,7 +1304,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcDoorTypeEnum __n11a75f38a6a1c3d07fa32bf4() {
+                public virtual IfcDoorTypeEnum getPredefinedTypeBridge() {
                     return this.getPredefinedType();
                 }
                 
@@ -1312,7 +1312,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419() {
+                public virtual IfcText getDescriptionBridge() {
                     return this.getDescription();
                 }
                 
@@ -1320,7 +1320,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff() {
+                public virtual IfcOwnerHistory getOwnerHistoryBridge() {
                     return this.getOwnerHistory();
                 }
                 
@@ -1328,7 +1328,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n4228cdc3689464f31592e204() {
+                public virtual IfcLabel getUserDefinedOperationTypeBridge() {
                     return this.getUserDefinedOperationType();
                 }
                 
@@ -1336,7 +1336,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcDoorTypeOperationEnum __n2d3ccd829baa1efab10f22a4() {
+                public virtual IfcDoorTypeOperationEnum getOperationTypeBridge() {
                     return this.getOperationType();
                 }
                 
@@ -1345,7 +1345,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [HideFromJava]
                 public static implicit operator java.lang.Cloneable(Instance f) {
                     java.lang.Cloneable g;
-                    g.__n419d09ce27d40ccf8a2fb2a7 = f;
+                    g.__ref = f;
                     return g;
                 }
                 
@@ -1354,197 +1354,197 @@ namespace com.solnero.ifctoolbox.ifc {
                 // is viewed through.
                 [HideFromJava]
                 IfcText IfcBuildingElementType.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getElementType() {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcBuildingElementType.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcBuildingElementType.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getTag() {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType() {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag() {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag() {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [HideFromJava]
                 IfcIdentifier IfcDoorType.getApplicableOccurrence() {
-                    return this.__nb14db53aba05d57e5b0f90f2();
+                    return this.getApplicableOccurrenceBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcDoorType.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcDoorType.getElementType() {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDoorType.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcDoorType.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcDoorTypeOperationEnum IfcDoorType.getOperationType() {
-                    return this.__n2d3ccd829baa1efab10f22a4();
+                    return this.getOperationTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcDoorType.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcDoorTypeEnum IfcDoorType.getPredefinedType() {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcDoorType.getTag() {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcDoorType.getUserDefinedOperationType() {
-                    return this.__n4228cdc3689464f31592e204();
+                    return this.getUserDefinedOperationTypeBridge();
                 }
             }
         }

@@ -97,9 +97,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList interfaces;
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet ocl_Renamed_Field;
+				private global::java.util.HashSet changeListeners;
 				
-				private int line_Renamed_Field;
+				private int stepLineNumber;
 				
 				protected internal com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
 				
@@ -149,19 +149,19 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188})]
-				private void a(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
+				private void linkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
 				{
-					// Only a property set that answers true to b("DefinesType") takes the back
+					// Only a property set that answers true to hasInverse("DefinesType") takes the back
 					// link; a null entry is skipped quietly.
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).b("DefinesType"))
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType"))
 					{
 						// The reverse set is created on first use, so a property set never linked
 						// before starts with an empty SET holding only this type.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType", new com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 					}
 				}
 				
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc" +
 					"2x3;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 189, 131, 149, 7, 232, 69})]
-				private void a(global::java.util.Collection f)
+				private void linkDefinesType(global::java.util.Collection f)
 				{
 					// A null collection is allowed and links nothing, which lets callers pass the
 					// field straight in before it is ever filled.
@@ -179,20 +179,20 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 h = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) g.next();
-							a(h);
+							linkDefinesType(h);
 						}
 					}
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220})]
-				private void b(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
+				private void unlinkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 f)
 				{
 					// Removing the back link needs an existing DefinesType set; when none exists
 					// there is nothing to undo and the call does nothing.
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType") != null)
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc" +
 					"2x3;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 215, 131, 149, 7, 232, 69})]
-				private void b(global::java.util.Collection f)
+				private void unlinkDefinesType(global::java.util.Collection f)
 				{
 					// A null collection unlinks nothing, so clearing or replacing an unset field
 					// stays harmless.
@@ -210,14 +210,14 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 h = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) g.next();
-							b(h);
+							unlinkDefinesType(h);
 						}
 					}
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 95, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
-				private void e()
+				private void linkAllDefinesType()
 				{
 					// Rebuilds the DefinesType back links for every property set already stored in
 					// the field. It is called after bulk assignment, because those paths write the
@@ -230,13 +230,13 @@ namespace com.solnero.ifctoolbox.ifc
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
 							// Each entry is cast to the common property set type and to
 							// InternalAccessClass, so every stored element has to support both.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (g = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) f.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (g = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) f.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType", new com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+								((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -251,9 +251,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// With no listeners the field stays null, so this null check is what keeps
 					// unwatched objects from paying for notification.
-					if (ocl_Renamed_Field != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator f = new global::java.util.ArrayList(ocl_Renamed_Field).iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(changeListeners).iterator();
 						while (f.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) f.next()).ifcModelObjectChange(this);
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return this.line_Renamed_Field;
+					return this.stepLineNumber;
 				}
 				
 				public virtual com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getTag()
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Detach this type from the property sets it holds now before the field is
 					// replaced, so none of them keeps this type in its DefinesType set after the
 					// swap.
-					b((global::java.util.Collection) HasPropertySets);
+					unlinkDefinesType((global::java.util.Collection) HasPropertySets);
 					if (set != null)
 					{
 						// checkType casts the set to hold Ifc2x3 property set definitions; its
@@ -355,7 +355,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					// Link the new property sets back to this type. This runs after the
 					// assignment, so a null argument links nothing.
-					a((global::java.util.Collection) HasPropertySets);
+					linkDefinesType((global::java.util.Collection) HasPropertySets);
 					fireChangeEvent();
 				}
 				
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ElementType = ((global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3) iefsdti).getElementType();
 					PredefinedType = iefsdti.getPredefinedType();
 					// The copied property sets are linked back to this new object as well.
-					e();
+					linkAllDefinesType();
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setParameters(com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 iguii, com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 iohi, com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili1, com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 iti, com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili2, com.solnero.step.core.SET @set, com.solnero.step.core.LIST list, com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili3, com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili4, com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3 iefsdtei)
 				{
 					// Assigns the fields directly. No change event fires and the collections are
-					// stored as given without a type check; only e() runs afterwards, to link the
+					// stored as given without a type check; only linkAllDefinesType() runs afterwards, to link the
 					// property sets.
 					GlobalId = iguii;
 					OwnerHistory = iohi;
@@ -476,13 +476,13 @@ namespace com.solnero.ifctoolbox.ifc
 					Tag = ili3;
 					ElementType = ili4;
 					PredefinedType = iefsdtei;
-					e();
+					linkAllDefinesType();
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					// The list is read by position in schema attribute order, indices 0 to 9. It
 					// must hold exactly this layout, with nulls for absent values, or a cast fails
@@ -501,14 +501,14 @@ namespace com.solnero.ifctoolbox.ifc
 					PredefinedType = (com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3) f.get(9);
 					// Property sets set by position get the same back links as those set through
 					// the setters.
-					e();
+					linkAllDefinesType();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the interfaces list, every attribute and every inverse set.
 					// Nothing is unlinked from the property sets first.
-					ocl_Renamed_Field = null;
+					changeListeners = null;
 					interfaces = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void a(global::System.String f, object g)
+				internal sealed override void setInverseValue(global::System.String f, object g)
 				{
 					// Inverse attribute names are matched exactly, case included. Any other name
 					// throws, so callers must use only the five names listed here.
@@ -565,7 +565,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(global::System.String f)
+				internal sealed override object getInverseValue(global::System.String f)
 				{
 					// Gives the raw inverse set stored in the field, not a copy, so the caller can
 					// change it in place. The public getters return copies instead.
@@ -597,10 +597,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(global::System.String f)
+				internal sealed override bool hasInverse(global::System.String f)
 				{
 					// Reports whether the name is one of this type's inverse attributes. Other
-					// classes check this before calling the a(String) overloads, so the names must
+					// classes check this before calling the getInverseValue(String) overloads, so the names must
 					// match those methods exactly.
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x1E6)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// Schema type names of the ten explicit attributes in file order. Both
 					// ApplicableOccurrence at index 4 and Tag and ElementType at 7 and 8 are
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x1EE)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// Runtime classes in the same order as the names above. Index 1 names the
 					// concrete OwnerHistory Instance class, not the interface.
@@ -650,7 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Writes the record as "#<line>= IFCELECTRICFLOWSTORAGEDEVICETYPE(...);". For
 					// example, line 42 with only GlobalId set gives "#42=
 					// IFCELECTRICFLOWSTORAGEDEVICETYPE('<id>',$,$,$,$,$,$,$,$,$);".
-					global::System.String f = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(line_Renamed_Field).append("= ").toString()), "IFCELECTRICFLOWSTORAGEDEVICETYPE(");
+					global::System.String f = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCELECTRICFLOWSTORAGEDEVICETYPE(");
 					if (GlobalId != null)
 					{
 						// A present attribute writes its own parameter text followed by a comma;
@@ -740,11 +740,11 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(f, ");");
 				}
 				
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
 					// Sets the number that getStepLine, getStepParameter and toString print. It is
 					// 0 until this is called.
-					this.line_Renamed_Field = f;
+					this.stepLineNumber = f;
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -753,17 +753,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Other records refer to this one by its line number, for example "#42". The
 					// flag is ignored.
-					return new java.lang.StringBuilder("#").append(line_Renamed_Field).toString();
+					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return interfaces;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					interfaces = f;
 				}
@@ -772,35 +772,35 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 234, 104, 113, 109})]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocl_Renamed_Field == null)
+					if (changeListeners == null)
 					{
 						// Capacity 1 with load factor 1 keeps the set small, since most objects
 						// have at most one listener. Adding the same listener twice keeps one
 						// entry.
-						ocl_Renamed_Field = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					ocl_Renamed_Field.add((object) ocl);
+					changeListeners.add((object) ocl);
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 244, 136, 109, 109, 135})]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocl_Renamed_Field != null)
+					if (changeListeners != null)
 					{
-						ocl_Renamed_Field.remove((object) ocl);
+						changeListeners.remove((object) ocl);
 						// An empty listener set is set back to null, which restores the cheap path
 						// in fireChangeEvent.
-						if (ocl_Renamed_Field.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							ocl_Renamed_Field = null;
+							changeListeners = null;
 						}
 					}
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-					ocl_Renamed_Field = null;
+					changeListeners = null;
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 					HasPropertySets.add((com.solnero.step.core.CloneableObject) (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
 					// The back link is added after the element is stored; a null argument is
 					// stored but linked to nothing.
-					a((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
+					linkDefinesType((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
 					fireChangeEvent();
 				}
 				
@@ -925,7 +925,7 @@ namespace com.solnero.ifctoolbox.ifc
 					HasPropertySets.addAll(c);
 					// Only the incoming elements get linked, since those already in the set were
 					// linked when they were added.
-					a(c);
+					linkDefinesType(c);
 					fireChangeEvent();
 				}
 				
@@ -937,7 +937,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Unlinking has to happen before clear(), while the elements are still in
 						// the set to iterate over.
-						b((global::java.util.Collection) HasPropertySets);
+						unlinkDefinesType((global::java.util.Collection) HasPropertySets);
 						HasPropertySets.clear();
 						fireChangeEvent();
 					}
@@ -954,7 +954,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// The back link is removed even if the element was not in the set, so
 						// passing a foreign property set still drops this type from its
 						// DefinesType set.
-						b((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
+						unlinkDefinesType((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3) ipsd);
 						fireChangeEvent();
 					}
 				}
@@ -971,7 +971,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// accepts any argument without error.
 						com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3>.Value);
 						HasPropertySets.removeAll(c);
-						b(c);
+						unlinkDefinesType(c);
 						fireChangeEvent();
 					}
 				}
@@ -1064,8 +1064,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 1, 104, 110})]
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{
-					// Gives a copy; the inverse set itself is changed only through the a(String,
-					// object) path, or in place through the set a(String) returns.
+					// Gives a copy; the inverse set itself is changed only through the setInverseValue(String,
+					// object) path, or in place through the set getInverseValue(String) returns.
 					if (HasAssignments_Inverse != null)
 					{
 						return new com.solnero.step.core.SET((global::java.util.ArrayList) HasAssignments_Inverse);
@@ -1501,9 +1501,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList interfaces;
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet ocl_Renamed_Field;
+				private global::java.util.HashSet changeListeners;
 				
-				private int line_Renamed_Field;
+				private int stepLineNumber;
 				
 				protected internal com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 				
@@ -1514,7 +1514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
 				
 				// In Ifc4 ApplicableOccurrence is an IfcIdentifier, not an IfcLabel; the
-				// constructor, setParameters, a(ArrayList) and clone all use this type.
+				// constructor, setParameters, setParameterList(ArrayList) and clone all use this type.
 				protected internal com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$If" +
@@ -1568,15 +1568,15 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188})]
-				private void a(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
+				private void linkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).b("DefinesType"))
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType", new com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 					}
 				}
 				
@@ -1584,7 +1584,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc" +
 					"4;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 165, 131, 149, 7, 232, 69})]
-				private void a(global::java.util.Collection f)
+				private void linkDefinesType(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -1592,18 +1592,18 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 h = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) g.next();
-							a(h);
+							linkDefinesType(h);
 						}
 					}
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220})]
-				private void b(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
+				private void unlinkDefinesType(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType") != null)
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).a("DefinesType")).remove(this);
+						((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) f).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
@@ -1611,7 +1611,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc" +
 					"4;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 191, 131, 149, 7, 232, 69})]
-				private void b(global::java.util.Collection f)
+				private void unlinkDefinesType(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -1619,14 +1619,14 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 h = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) g.next();
-							b(h);
+							unlinkDefinesType(h);
 						}
 					}
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 71, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
-				private void e()
+				private void linkAllDefinesType()
 				{
 					if (HasPropertySets != null)
 					{
@@ -1634,13 +1634,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (f.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (g = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) f.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (g = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) f.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType", new com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+								((com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -1650,9 +1650,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 241, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (ocl_Renamed_Field != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator f = new global::java.util.ArrayList(ocl_Renamed_Field).iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(changeListeners).iterator();
 						while (f.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) f.next()).ifcModelObjectChange(this);
@@ -1692,7 +1692,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-					return this.line_Renamed_Field;
+					return this.stepLineNumber;
 				}
 				
 				public virtual com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getTag()
@@ -1740,7 +1740,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Detach this type from its present property sets before the field changes, as
 					// in the Ifc2x3 version.
-					b((global::java.util.Collection) HasPropertySets);
+					unlinkDefinesType((global::java.util.Collection) HasPropertySets);
 					if (set != null)
 					{
 						this.HasPropertySets = com.solnero.step.core.CollectionUtils.checkType(set, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
@@ -1750,7 +1750,7 @@ namespace com.solnero.ifctoolbox.ifc
 						this.HasPropertySets = null;
 					}
 					// Link the new sets back to this type; null links nothing.
-					a((global::java.util.Collection) HasPropertySets);
+					linkDefinesType((global::java.util.Collection) HasPropertySets);
 					fireChangeEvent();
 				}
 				
@@ -1839,7 +1839,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ElementType = ((global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4) iefsdti).getElementType();
 					PredefinedType = iefsdti.getPredefinedType();
 					// Links the copied property sets back to the new object.
-					e();
+					linkAllDefinesType();
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1864,13 +1864,13 @@ namespace com.solnero.ifctoolbox.ifc
 					PredefinedType = iefsdtei;
 					// Assigns directly without change events or type checks; only the back links
 					// are rebuilt.
-					e();
+					linkAllDefinesType();
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					// Reads the positional layout 0 to 9 in schema order; index 4 must hold an
 					// IfcIdentifier.Ifc4.
@@ -1884,12 +1884,12 @@ namespace com.solnero.ifctoolbox.ifc
 					Tag = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4) f.get(7);
 					ElementType = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4) f.get(8);
 					PredefinedType = (com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc4) f.get(9);
-					e();
+					linkAllDefinesType();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					ocl_Renamed_Field = null;
+					changeListeners = null;
 					interfaces = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
@@ -1914,7 +1914,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override void a(global::System.String f, object g)
+				internal sealed override void setInverseValue(global::System.String f, object g)
 				{
 					// Ifc4 has nine inverse names. Nests, IsNestedBy, HasContext, Types and
 					// ReferencedBy exist only in this version, and an unknown name throws.
@@ -1968,7 +1968,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override object a(global::System.String f)
+				internal sealed override object getInverseValue(global::System.String f)
 				{
 					// Gives the stored inverse set, not a copy.
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
@@ -2013,9 +2013,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override bool b(global::System.String f)
+				internal sealed override bool hasInverse(global::System.String f)
 				{
-					// Must list exactly the names accepted by the two a(String...) overloads
+					// Must list exactly the names accepted by setInverseValue and getInverseValue
 					// above.
 					if (java.lang.String.instancehelper_equals(f, "HasAssignments"))
 					{
@@ -2057,7 +2057,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x5CE)]
-				internal sealed override global::System.String[] b()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					// Index 4 is IfcIdentifier in this schema; the other names match the Ifc2x3
 					// list.
@@ -2066,7 +2066,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x5D6)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc4>.Value };
 				}
@@ -2077,7 +2077,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same record layout as the Ifc2x3 version: ten attributes, "$" for each
 					// absent one, no comma after the last.
-					global::System.String f = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(line_Renamed_Field).append("= ").toString()), "IFCELECTRICFLOWSTORAGEDEVICETYPE(");
+					global::System.String f = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString()), "IFCELECTRICFLOWSTORAGEDEVICETYPE(");
 					if (GlobalId != null)
 					{
 						f = java.lang.String.instancehelper_concat(f, new java.lang.StringBuilder(java.lang.String.valueOf((object) ((com.solnero.step.core.RootInterface) GlobalId).getStepParameter(false))).append(",").toString());
@@ -2162,26 +2162,26 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(f, ");");
 				}
 				
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
-					this.line_Renamed_Field = f;
+					this.stepLineNumber = f;
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort) 0x62B)]
 				public override global::System.String getStepParameter(bool b)
 				{
-					return new java.lang.StringBuilder("#").append(line_Renamed_Field).toString();
+					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return interfaces;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
 					interfaces = f;
 				}
@@ -2190,32 +2190,32 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 210, 104, 113, 109})]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocl_Renamed_Field == null)
+					if (changeListeners == null)
 					{
 						// Sized for a single listener; duplicates collapse.
-						ocl_Renamed_Field = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					ocl_Renamed_Field.add((object) ocl);
+					changeListeners.add((object) ocl);
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 220, 136, 109, 109, 135})]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (ocl_Renamed_Field != null)
+					if (changeListeners != null)
 					{
-						ocl_Renamed_Field.remove((object) ocl);
+						changeListeners.remove((object) ocl);
 						// Going back to null keeps fireChangeEvent cheap.
-						if (ocl_Renamed_Field.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							ocl_Renamed_Field = null;
+							changeListeners = null;
 						}
 					}
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-					ocl_Renamed_Field = null;
+					changeListeners = null;
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -2310,7 +2310,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					HasPropertySets.add((com.solnero.step.core.CloneableObject) (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
 					// Links the added property set back to this type after it is stored.
-					a((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
+					linkDefinesType((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
 					fireChangeEvent();
 				}
 				
@@ -2326,7 +2326,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
 					HasPropertySets.addAll(c);
-					a(c);
+					linkDefinesType(c);
 					fireChangeEvent();
 				}
 				
@@ -2337,7 +2337,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (HasPropertySets != null)
 					{
 						// Unlink before clearing, while the elements can still be iterated.
-						b((global::java.util.Collection) HasPropertySets);
+						unlinkDefinesType((global::java.util.Collection) HasPropertySets);
 						HasPropertySets.clear();
 						fireChangeEvent();
 					}
@@ -2351,7 +2351,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						HasPropertySets.remove((object) ipsd);
 						// The back link is dropped even if the element was not in the set.
-						b((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
+						unlinkDefinesType((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4) ipsd);
 						fireChangeEvent();
 					}
 				}
@@ -2367,7 +2367,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// The check runs only when the set exists.
 						com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
 						HasPropertySets.removeAll(c);
-						b(c);
+						unlinkDefinesType(c);
 						fireChangeEvent();
 					}
 				}

@@ -129,18 +129,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcEventType.Ifc4
 			{
-				// Holds whatever list b(arraylist) stored. d() returns it, and a() clears it.
+				// Holds whatever list hasInverse(arraylist) stored. getStepParameters() returns it, and reset() clears it.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList drb;
+				private global::java.util.ArrayList objectList;
 				
 				// Change listeners. This is null while none are registered, and fireChangeEvent
 				// relies on that.
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet drc;
+				private global::java.util.HashSet changeListeners;
 
-				// The STEP line number, used for "#n" references. It stays 0 until a(int) is
+				// The STEP line number, used for "#n" references. It stays 0 until setStepLineNumber(int) is
 				// called.
-				private int drd;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 UserDefinedEventTriggerType;
 
-				// The inverse sets below are stored through a(s, obj) by name and are never
+				// The inverse sets below are stored through setInverseValue(s, obj) by name and are never
 				// written to the STEP line.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
@@ -204,26 +204,26 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {163, 56, 131, 146, 146, 149, 188})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void a(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
+				private void linkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
 					// Adds this entity to f's DefinesType set, creating that set on first use. A
-					// null f is skipped, and so is any f whose b("DefinesType") returns false.
-					if ((f != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("DefinesType"))
+					// null f is skipped, and so is any f whose hasInverse("DefinesType") returns false.
+					if ((f != null) && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("DefinesType"))
 					{
 						// The DefinesType set on the property set is created lazily. A null value
 						// here means no type has been linked yet, not an error.
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 					}
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {163, 71, 131, 149, 7, 232, 69})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void a(global::java.util.Collection f)
+				private void linkDefinesType(global::java.util.Collection f)
 				{
 					// A null collection is allowed and adds no links.
 					if (f != null)
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 h = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)g.next();
-							a(h);
+							linkDefinesType(h);
 						}
 					}
 				}
@@ -240,20 +240,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {163, 83, 131, 146, 146, 220})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void b(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
+				private void unlinkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
 				{
-					// This is the reverse of a(f). Nothing happens when f is null, when f's
-					// b("DefinesType") returns false, or when f has no DefinesType set yet.
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType") != null)
+					// This is the reverse of linkDefinesType(f). Nothing happens when f is null, when f's
+					// hasInverse("DefinesType") returns false, or when f has no DefinesType set yet.
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {163, 97, 131, 149, 7, 232, 69})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void b(global::java.util.Collection f)
+				private void unlinkDefinesType(global::java.util.Collection f)
 				{
 					// A null collection is allowed and removes no links.
 					if (f != null)
@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (g.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 h = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)g.next();
-							b(h);
+							unlinkDefinesType(h);
 						}
 					}
 				}
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, 219, 139, (byte)154, 146, 146, 149, 252, 56, 235, 76})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				private void e()
+				private void linkAllDefinesType()
 				{
 					// Walks the current HasPropertySets and links each entry back to this entity.
 					// This is the shared last step of every path that fills the field without a
@@ -281,15 +281,15 @@ namespace com.solnero.ifctoolbox.ifc
 						while (f.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition g;
-							// Unlike a(f), this loop has no null check on the element itself. It
+							// Unlike linkDefinesType(f), this loop has no null check on the element itself. It
 							// relies on HasPropertySets holding no null entries.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(g = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)f.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(g = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)(object)f.next())).hasInverse("DefinesType"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).getInverseValue("DefinesType") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).setInverseValue("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).a("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(this));
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)g).getInverseValue("DefinesType")).add((global::com.solnero.step.core.CloneableObject)(this));
 							}
 						}
 					}
@@ -299,11 +299,11 @@ namespace com.solnero.ifctoolbox.ifc
 [MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// With no listener ever registered, drc is null and changes cost nothing. The
+					// With no listener ever registered, changeListeners is null and changes cost nothing. The
 					// iteration order of listeners is not defined.
-					if (drc != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator f = new global::java.util.ArrayList(drc).iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(changeListeners).iterator();
 						while (f.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)f.next()).ifcModelObjectChange(this);
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Old back-links are removed before the field is replaced. Otherwise property
 					// sets that are no longer listed would still name this entity under
 					// DefinesType.
-					b((global::java.util.Collection)HasPropertySets);
+					unlinkDefinesType((global::java.util.Collection)HasPropertySets);
 					if (@set != null)
 					{
 						// The incoming set goes through CollectionUtils.checkType for
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					// New back-links are added only after the field holds the new set. This step
 					// also runs when the set is null, and then adds nothing.
-					a((global::java.util.Collection)HasPropertySets);
+					linkDefinesType((global::java.util.Collection)HasPropertySets);
 					fireChangeEvent();
 				}
 
@@ -530,9 +530,9 @@ namespace com.solnero.ifctoolbox.ifc
 					this.EventTriggerType = (global::com.solnero.ifctoolbox.ifc.IfcEventTriggerTypeEnum.Ifc4)ieti.getEventTriggerType();
 					UserDefinedEventTriggerType = ieti.getUserDefinedEventTriggerType();
 					// The copy constructor sets fields without the setters, so no change event is
-					// fired. It then calls e() so the copied property sets also point back at this
+					// fired. It then calls linkAllDefinesType() so the copied property sets also point back at this
 					// new entity.
-					this.e();
+					this.linkAllDefinesType();
 				}
 
 				[global::IKVM.Attributes.Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc4;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcEventTypeEnum$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcEventTriggerTypeEnum$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;)V")]
@@ -553,9 +553,9 @@ namespace com.solnero.ifctoolbox.ifc
 					this.EventTriggerType = iettei;
 					UserDefinedEventTriggerType = ili3;
 					// Like positional loading, this writes fields directly, so listeners are not
-					// notified. Only e() runs afterwards, to add this entity to each property
+					// notified. Only linkAllDefinesType() runs afterwards, to add this entity to each property
 					// set's DefinesType set.
-					this.e();
+					this.linkAllDefinesType();
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)713)]
@@ -564,29 +564,29 @@ namespace com.solnero.ifctoolbox.ifc
 					// References to this entity from other STEP lines use only "#" plus its line
 					// number, never its attribute values. The forSTEPFile flag does not change the
 					// output.
-					return "#" + drd;
+					return "#" + stepLineNumber;
 				}
 
 				public override int getStepLineNumber() {
-					return this.drd;
+					return this.stepLineNumber;
 				}
 
 				// Sets the number used by getStepParameter, getStepLine and toString. It must be
 				// assigned before writing, or every reference reads "#0".
-				internal sealed override void a(int i) {
-					this.drd = i;
+				internal sealed override void setStepLineNumber(int i) {
+					this.stepLineNumber = i;
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d() {
-					return drb;
+				internal sealed override global::java.util.ArrayList getStepParameters() {
+					return objectList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					// Stores the list by reference, with no copy.
-					drb = arraylist;
+					objectList = arraylist;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 112, 104, 113, 109 })]
@@ -595,27 +595,27 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The listener set is created on the first add with capacity 1, because most
 					// entities have one listener or none.
-					if (drc == null)
+					if (changeListeners == null)
 					{
-						drc = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
 					// Listeners are held in a hash set, so adding the same listener twice
 					// registers it once.
-					drc.add((object)ocl);
+					changeListeners.add((object)ocl);
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 122, 136, 109, 109, 135})]
 [MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (drc != null)
+					if (changeListeners != null)
 					{
-						drc.remove((object)ocl);
+						changeListeners.remove((object)ocl);
 						// An empty listener set is released and set back to null. This matches the
 						// null checks in fireChangeEvent and addObjectChangeListener.
-						if (drc.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							drc = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops all listeners at once. A later add creates a fresh set.
 				public override void removeAllObjectChangeListeners()
 				{
-					drc = null;
+					changeListeners = null;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, (byte)153, 102, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118, 104, (byte)118})]
@@ -732,7 +732,7 @@ namespace com.solnero.ifctoolbox.ifc
 					((global::com.solnero.step.core.SET)HasPropertySets).add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
 					// The back-link is added after the element is stored, and listeners are told
 					// last, so they see both sides already linked.
-					a((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
+					linkDefinesType((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
 					fireChangeEvent();
 				}
 				
@@ -753,7 +753,7 @@ namespace com.solnero.ifctoolbox.ifc
 					((global::com.solnero.step.core.SET)HasPropertySets).addAll(c);
 					// Each element of c gets its DefinesType back-link, including any that were
 					// already present in HasPropertySets.
-					a(c);
+					linkDefinesType(c);
 					fireChangeEvent();
 				}
 				
@@ -767,7 +767,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Back-links are removed while the set still holds its elements. Clearing
 						// first would leave nothing to iterate, so the links would remain on the
 						// property sets.
-						b((global::java.util.Collection)HasPropertySets);
+						unlinkDefinesType((global::java.util.Collection)HasPropertySets);
 						((global::com.solnero.step.core.SET)HasPropertySets).clear();
 						fireChangeEvent();
 					}
@@ -782,7 +782,7 @@ namespace com.solnero.ifctoolbox.ifc
 						((global::com.solnero.step.core.SET)HasPropertySets).remove((object)ipsd);
 						// The back-link on ipsd is removed even if ipsd was not in the set.
 						// Listeners are notified whenever the set exists.
-						b((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
+						unlinkDefinesType((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)(object)ipsd);
 						fireChangeEvent();
 					}
 				}
@@ -800,7 +800,7 @@ namespace com.solnero.ifctoolbox.ifc
 						((global::com.solnero.step.core.SET)HasPropertySets).removeAll(c);
 						// Every element of c is unlinked, whether or not removeAll actually found
 						// it in the set.
-						b(c);
+						unlinkDefinesType(c);
 						fireChangeEvent();
 					}
 				}
@@ -812,7 +812,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Like every inverse getter below, this returns a new SET over the stored
 					// inverse, or null if none has been recorded. The stored inverse is filled
-					// through a(s, obj).
+					// through setInverseValue(s, obj).
 					if (HasAssignments_Inverse != null)
 					{
 						return new global::com.solnero.step.core.SET((global::java.util.ArrayList)HasAssignments_Inverse);
@@ -1107,12 +1107,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Drops every reference held by this entity: listeners, the list kept by
-				// b(arraylist), all twelve explicit attributes and all nine inverse sets. The step
-				// line number in drd is kept.
-				internal sealed override void a()
+				// hasInverse(arraylist), all twelve explicit attributes and all nine inverse sets. The step
+				// line number in stepLineNumber is kept.
+				internal sealed override void reset()
 				{
-					drc = null;
-					drb = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1138,7 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, (byte)142, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, (byte)141})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					// Stores a named inverse set. Only the nine names below are accepted; any
 					// other name throws a RuntimeException naming the attribute.
@@ -1193,10 +1193,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, (byte)169, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Reads a named inverse set. It accepts the same nine names as the setter and
-					// throws on any other name, so callers must check b(s) first, as a(f) and b(f)
+					// throws on any other name, so callers must check hasInverse(s) first, as linkDefinesType(f) and hasInverse(f)
 					// do.
 					if (String.Equals(s, "HasAssignments"))
 					{
@@ -1240,10 +1240,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, (byte)195, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					// Returns true only for the nine inverse attribute names this entity stores.
-					// Property-set code uses this check before calling a(s) or a(s, obj).
+					// Property-set code uses this check before calling getInverseValue(s) or setInverseValue(s, obj).
 					if (String.Equals(s, "HasAssignments"))
 					{
 						return true;
@@ -1284,7 +1284,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)610)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the twelve explicit attributes, in STEP order. Entries 5 and 6
 					// and entries 8 and 12 share a name, so position, not name, picks the
@@ -1294,9 +1294,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)618)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// These are runtime classes for the same twelve positions as b(). OwnerHistory
+					// These are runtime classes for the same twelve positions as getParameterTypes(). OwnerHistory
 					// uses its concrete Instance class, while the others use the Ifc4 interface
 					// types.
 					return new java.lang.Class[] {ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcEventTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcEventTriggerTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value};
@@ -1309,7 +1309,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds one STEP data line, for example "#12=
 					// IFCEVENTTYPE('abc',#3,$,...,$);". Null attributes are written as "$", and
 					// attributes are separated by commas.
-					string s = (("#" + drd + "= ") + "IFCEVENTTYPE(");
+					string s = (("#" + stepLineNumber + "= ") + "IFCEVENTTYPE(");
 					if (GlobalId != null)
 					{
 						s = s + GlobalId.getStepParameter(false) + ",";
@@ -1416,10 +1416,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, 91, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 115, 115, 104})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					// Indices 0 to 11 follow the attribute order written by getStepLine and listed
-					// by b() and c(). Reordering any one of the four breaks the round trip.
+					// by getParameterTypes() and getParameterClasses(). Reordering any one of the four breaks the round trip.
 					GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)(object)arraylist.get(0);
 					OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)(object)arraylist.get(1);
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)(object)arraylist.get(2);
@@ -1435,7 +1435,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Positional loading ends by rebuilding the DefinesType back-links. The raw
 					// field writes above bypass the setters, so no links are made and no change
 					// event fires for them.
-					this.e();
+					this.linkAllDefinesType();
 				}
 			}
 		}

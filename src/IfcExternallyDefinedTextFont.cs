@@ -42,12 +42,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcExternallyDefinedTextFont.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcExternalReference.Ifc2x3, IfcExternalReference, IfcLightDistributionDataSourceSelect.Ifc2x3, IfcLightDistributionDataSourceSelect, IfcObjectReferenceSelect.Ifc2x3, IfcObjectReferenceSelect, IfcExternallyDefinedTextFont, IfcTextFontSelect.Ifc2x3, IfcTextFontSelect
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList dsp;
+				private ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet dsq;
+				private HashSet changeListeners;
 
-				private int dsr;
+				private int stepLineNumber;
 
 				protected internal IfcLabel.Ifc2x3 Location = null;
 
@@ -79,9 +79,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The listener set is null whenever there are no listeners, so this check
 					// stands in for an empty set.
-					if (this.dsq != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(this.dsq).iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this.dsr;
+					return this.stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -200,10 +200,10 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// The list is read by position. Index 0 is Location, 1 is ItemReference and 2
-					// is Name, the same order that b() and c() report. Fewer than three entries
+					// is Name, the same order that getParameterTypes() and getParameterClasses() report. Fewer than three entries
 					// throws, and an element of the wrong type fails its cast. No change event is
 					// fired here.
 					this.Location = (IfcLabel.Ifc2x3)e.get(0);
@@ -211,12 +211,12 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Name = (IfcLabel.Ifc2x3)e.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners, the stored object list and all attributes. The step line
 					// number is kept.
-					this.dsq = null;
-					this.dsp = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.Location = null;
 					this.ItemReference = null;
 					this.Name = null;
@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(139)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// The 2x3 entity declares no inverse attributes, so every name is rejected.
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
@@ -233,23 +233,23 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(147)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
 					throw new RuntimeException(text);
 				}
 
 				// No inverse attribute is known under any name in this schema version.
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
 
 				[LineNumberTable(167)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Type names of the three attributes, in the same order as they are written on
-					// the exchange line and read by a(ArrayList).
+					// the exchange line and read by setParameterList(ArrayList).
 					return new string[]
 					{
 						"IfcLabel",
@@ -260,10 +260,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(175)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Runtime classes of the three attributes, in the same order as b(). Keep both
-					// lists in step with a(ArrayList) and getStepLine.
+					// Runtime classes of the three attributes, in the same order as getParameterTypes(). Keep both
+					// lists in step with setParameterList(ArrayList) and getStepLine.
 					return new Class[]
 					{
 						ClassLiteral<IfcLabel.Ifc2x3>.Value,
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The exchange-file line has the form "#<number>=
 					// IFCEXTERNALLYDEFINEDTEXTFONT(location,reference,name);". For example, number
 					// 12 with no attributes set gives "#12= IFCEXTERNALLYDEFINEDTEXTFONT($,$,$);".
-					string text = new StringBuilder().append("#").append(this.dsr).append("= ").toString() + "IFCEXTERNALLYDEFINEDTEXTFONT(";
+					string text = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCEXTERNALLYDEFINEDTEXTFONT(";
 					if (this.Location != null)
 					{
 						// Each set attribute is written through its own getStepParameter(false)
@@ -333,9 +333,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
-					this.dsr = e;
+					this.stepLineNumber = e;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -343,19 +343,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other lines refer to this entity only by its number, for example "#12".
-					return new StringBuilder().append("#").append(this.dsr).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
-					return this.dsp;
+					return this.objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
-					this.dsp = e;
+					this.objectList = e;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -369,15 +369,15 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
 				{
-					bool flag = this.dsq == null;
+					bool flag = this.changeListeners == null;
 					if (flag)
 					{
 						// The set is created on first use with capacity 1 and load factor 1, since
 						// most objects have at most one listener. Adding the same listener twice
 						// has no effect.
-						this.dsq = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.dsq.add(ocl);
+					this.changeListeners.add(ocl);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -392,23 +392,23 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					bool flag = this.dsq != null;
+					bool flag = this.changeListeners != null;
 					if (flag)
 					{
 						// Once the last listener is removed the set is dropped back to null, which
 						// keeps the null-means-none rule that fireChangeEvent relies on.
-						this.dsq.remove(ocl);
-						bool flag2 = this.dsq.isEmpty();
+						this.changeListeners.remove(ocl);
+						bool flag2 = this.changeListeners.isEmpty();
 						if (flag2)
 						{
-							this.dsq = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.dsq = null;
+					this.changeListeners = null;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(302)]
 				public override string toString()
 				{
-					// Shows only the step line number, which is 0 until a(int) assigns one.
+					// Shows only the step line number, which is 0 until setStepLineNumber(int) assigns one.
 					return new StringBuilder().append("IfcExternallyDefinedTextFont(#").append(((ClassInterface)this).getStepLineNumber()).append(")").toString();
 				}
 
@@ -507,12 +507,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcExternallyDefinedTextFont.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcExternalReference.Ifc4, IfcExternalReference, IfcLightDistributionDataSourceSelect.Ifc4, IfcLightDistributionDataSourceSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcExternallyDefinedTextFont, IfcTextFontSelect.Ifc4, IfcTextFontSelect
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList dss;
+				private ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet dst;
 
-				private int dsu;
+				private int stepLineNumber;
 
 				protected internal IfcURIReference.Ifc4 Location = null;
 
@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this.dsu;
+					return this.stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -668,21 +668,21 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void a(ArrayList e)
+				internal sealed override void setParameterList(ArrayList e)
 				{
 					// The list is read by position. Index 0 is Location, 1 is Identification and 2
-					// is Name, matching b() and c(). Fewer than three entries throws, and an
+					// is Name, matching getParameterTypes() and getParameterClasses(). Fewer than three entries throws, and an
 					// element of the wrong type fails its cast. No listeners are notified.
 					this.Location = (IfcURIReference.Ifc4)e.get(0);
 					this.Identification = (IfcIdentifier.Ifc4)e.get(1);
 					this.Name = (IfcLabel.Ifc4)e.get(2);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Also clears the inverse relationship set. The step line number is kept.
 					this.dst = null;
-					this.dss = null;
+					this.objectList = null;
 					this.Location = null;
 					this.Identification = null;
 					this.Name = null;
@@ -697,7 +697,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// The only inverse attribute accepted is "ExternalReferenceForResources". The
 					// value is cast to SET without further checks, and any other name throws.
@@ -721,7 +721,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// Returns the stored set itself rather than a copy. Any other name throws.
 					bool flag = String.instancehelper_equals(e, "ExternalReferenceForResources");
@@ -746,7 +746,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// True only for the single inverse attribute name this schema defines.
 					bool flag = String.instancehelper_equals(e, "ExternalReferenceForResources");
@@ -754,7 +754,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(527)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Attribute type names in write order. In this schema the first slot is a URI
 					// reference rather than a label.
@@ -768,9 +768,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(535)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Attribute classes in the same order as b() and a(ArrayList).
+					// Attribute classes in the same order as getParameterTypes() and setParameterList(ArrayList).
 					return new Class[]
 					{
 						ClassLiteral<IfcURIReference.Ifc4>.Value,
@@ -806,7 +806,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same layout as the 2x3 line, with Identification in the second slot. For
 					// example, number 7 with only Name set gives "#7=
 					// IFCEXTERNALLYDEFINEDTEXTFONT($,$,<name>);".
-					string text = new StringBuilder().append("#").append(this.dsu).append("= ").toString() + "IFCEXTERNALLYDEFINEDTEXTFONT(";
+					string text = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCEXTERNALLYDEFINEDTEXTFONT(";
 					if (this.Location != null)
 					{
 						text = text + new StringBuilder().append(String.valueOf(((RootInterface)this.Location).getStepParameter(false))).append(",").toString();
@@ -835,9 +835,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
-					this.dsu = e;
+					this.stepLineNumber = e;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -845,19 +845,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// A reference to this entity is just "#" followed by its number.
-					return new StringBuilder().append("#").append(this.dsu).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
-					return this.dss;
+					return this.objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList e)
+				internal sealed override void setStepParameters(ArrayList e)
 				{
-					this.dss = e;
+					this.objectList = e;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -92,9 +92,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcConnectedFaceSet$Ifc2x3;>;")]
 				protected internal SET FbsmFaces;
 
-				// The line number is assigned through a(int). It stays 0 until then, so the output
+				// The line number is assigned through setStepLineNumber(int). It stays 0 until then, so the output
 				// starts "#0=".
-				private int __ifcModelLineNumber;
+				private int stepLineNumber;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet objectChangeListeners;
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return __ifcModelLineNumber;
+					return stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -218,14 +218,14 @@ namespace com.solnero.ifctoolbox.ifc
 					80,
 					146
 				})]
-				internal override sealed void a(ArrayList arrayList)
+				internal override sealed void setParameterList(ArrayList arrayList)
 				{
 					// Attribute values arrive positionally, and index 0 is the face set. The value
 					// is cast to SET with no element-type check and no change event.
 					FbsmFaces = (SET)arrayList.get(0);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Drops every reference held by this entity, including listeners and inverse
 					// sets. Afterwards getters return null and no change events are delivered.
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string text, object newValue)
+				internal override sealed void setInverseValue(string text, object newValue)
 				{
 					// Accepts only the inverse names "LayerAssignments" and "StyledByItem". Any
 					// other name throws, so a caller's names must match these strings exactly.
@@ -274,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object @a(string text)
+				internal override sealed object @getInverseValue(string text)
 				{
 					// Lookup by inverse name, using the same two names as the setter above. An
 					// unknown name throws rather than returning null.
@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool @b(string text)
+				internal override sealed bool @hasInverse(string text)
 				{
 					// True only for the two inverse names this Ifc2x3 entity stores. This must
 					// stay in step with the setter and getter above.
@@ -308,10 +308,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(257)]
-				internal override sealed string[] @b()
+				internal override sealed string[] @getParameterTypes()
 				{
 					// One entry per explicit attribute, in attribute order. The single entry here
-					// must stay in step with c() and with the index read in a(ArrayList).
+					// must stay in step with getParameterClasses() and with the index read in setParameterList(ArrayList).
 					return new string[]
 					{
 						"SET<IfcConnectedFaceSet>"
@@ -320,9 +320,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(265)]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
-					// Parallel to b(): entry 0 is the runtime class of attribute 0, the face set.
+					// Parallel to getParameterTypes(): entry 0 is the runtime class of attribute 0, the face set.
 					return new Class[]
 					{
 						ClassLiteral<SET>.Value
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Builds the exchange-file line as "#<line number>=
 					// IFCFACEBASEDSURFACEMODEL(<faces>);". With line number 12 and no face set,
 					// the result is "#12= IFCFACEBASEDSURFACEMODEL($);".
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(__ifcModelLineNumber).append("= ").toString()), "IFCFACEBASEDSURFACEMODEL(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCFACEBASEDSURFACEMODEL(");
 					// A null face set is written as "$", the exchange-file mark for an unset
 					// attribute. An empty but non-null set goes through getStepParameter instead.
 					if (FbsmFaces != null)
@@ -362,9 +362,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void @a(int ifcModelLineNumber)
+				internal override sealed void @setStepLineNumber(int ifcModelLineNumber)
 				{
-					__ifcModelLineNumber = ifcModelLineNumber;
+					stepLineNumber = ifcModelLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -373,17 +373,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Other lines refer to this entity only by "#" and its line number, so line 12
 					// is written as "#12". The flag is not used here.
-					return new StringBuilder().append("#").append(__ifcModelLineNumber).toString();
+					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList @d()
+				internal override sealed ArrayList @getStepParameters()
 				{
 					return allAttrValues;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void @b(ArrayList arrayList)
+				internal override sealed void @setStepParameters(ArrayList arrayList)
 				{
 					allAttrValues = arrayList;
 				}
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual SET getStyledByItem_Inverse()
 				{
-					// The inverse set is filled from outside through a(string, object). It stays
+					// The inverse set is filled from outside through setInverseValue(string, object). It stays
 					// null until then.
 					if (StyledByItem_Inverse != null)
 					{
@@ -693,7 +693,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcConnectedFaceSet$Ifc4;>;")]
 				protected internal SET FbsmFaces;
 
-				private int __ifcModelLineNumber;
+				private int stepLineNumber;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet objectChangeListeners;
@@ -740,7 +740,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return __ifcModelLineNumber;
+					return stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -814,14 +814,14 @@ namespace com.solnero.ifctoolbox.ifc
 					12,
 					146
 				})]
-				internal override sealed void a(ArrayList arrayList)
+				internal override sealed void setParameterList(ArrayList arrayList)
 				{
 					// Index 0 is the face set. It is stored without an element-type check and
 					// without notifying listeners.
 					FbsmFaces = (SET)arrayList.get(0);
 				}
 
-				internal override sealed void a()
+				internal override sealed void reset()
 				{
 					// Releases listeners, attribute values, faces and both inverse sets. Later
 					// reads return null.
@@ -842,7 +842,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string text, object newValue)
+				internal override sealed void setInverseValue(string text, object newValue)
 				{
 					// In this schema variant the layer inverse is keyed "LayerAssignment",
 					// singular. A caller passing "LayerAssignments" gets the unknown-attribute
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object @a(string text)
+				internal override sealed object @getInverseValue(string text)
 				{
 					// Uses the same singular "LayerAssignment" key as the setter above. An unknown
 					// name throws.
@@ -897,7 +897,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool @b(string text)
+				internal override sealed bool @hasInverse(string text)
 				{
 					// True only for "LayerAssignment" and "StyledByItem". This must stay in step
 					// with the setter and getter above.
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(701)]
-				internal override sealed string[] @b()
+				internal override sealed string[] @getParameterTypes()
 				{
 					return new string[]
 					{
@@ -915,7 +915,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(709)]
-				internal override sealed Class[] c()
+				internal override sealed Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -941,7 +941,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same layout as in the Ifc2x3 variant. With line number 7 and no face set,
 					// this yields "#7= IFCFACEBASEDSURFACEMODEL($);".
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(__ifcModelLineNumber).append("= ").toString()), "IFCFACEBASEDSURFACEMODEL(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCFACEBASEDSURFACEMODEL(");
 					if (FbsmFaces != null)
 					{
 						text = String.instancehelper_concat(text, new StringBuilder().append(((RootInterface)FbsmFaces).getStepParameter(false)).toString());
@@ -953,9 +953,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal override sealed void @a(int ifcModelLineNumber)
+				internal override sealed void @setStepLineNumber(int ifcModelLineNumber)
 				{
-					__ifcModelLineNumber = ifcModelLineNumber;
+					stepLineNumber = ifcModelLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -964,17 +964,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Written as a reference, "#" plus the line number, for example "#7". The flag
 					// is ignored.
-					return new StringBuilder().append("#").append(__ifcModelLineNumber).toString();
+					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList @d()
+				internal override sealed ArrayList @getStepParameters()
 				{
 					return allAttrValues;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void @b(ArrayList arrayList)
+				internal override sealed void @setStepParameters(ArrayList arrayList)
 				{
 					allAttrValues = arrayList;
 				}
@@ -1071,7 +1071,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual SET getFbsmFaces()
 				{
-					// Returns null when no faces were ever set or added, and also after a(); a
+					// Returns null when no faces were ever set or added, and also after reset(); a
 					// cleared set stays non-null and empty.
 					if (FbsmFaces != null)
 					{

@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 188, 114, 114, 114, 114, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					// The list is read by position and must hold seven entries in the order Name,
 					// TensionFailureX, TensionFailureY, TensionFailureZ, CompressionFailureX,
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 					CompressionFailureZ = (IfcForceMeasure.Ifc2x3)arrayList.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including listeners, so that afterwards the object
 					// holds no attributes and fires nothing.
@@ -298,31 +298,31 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)333)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// This entity has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
 					java.lang.StringBuilder builder = new java.lang.StringBuilder("Unknown inverse attribute: ");
 					builder.append(text);
 					string text2 = builder.toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text2);
 				}
 
 				[LineNumberTable((ushort)341)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Reading an inverse attribute always throws, since none exist for this
 					// entity.
 					java.lang.StringBuilder builder = new java.lang.StringBuilder("Unknown inverse attribute: ");
 					builder.append(text);
 					string text2 = builder.toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// Returns false for every name, consistent with the inverse accessors above,
 					// which always throw.
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)361)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Seven type names in the same attribute order used by getStepLine and by the
 					// positional list loader. Reordering either one without the other mismatches
@@ -349,7 +349,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)369)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Parallel to the name array above: index i holds the 2x3 type for attribute
 					// i, so both arrays must keep the same length and order.
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text3, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Stores the number that getStepLine and getStepParameter write after "#". It
 					// stays 0 until this is called.
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored list itself, not a copy, so changes made through it are
 					// visible here.
@@ -478,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					cloneableObjects = arrayList;
 				}
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __ndc942ee9b07c5c9ac17a8707()
+				public virtual IfcForceMeasure getTensionFailureZBridge()
 				{
 					// Returns the narrowed getter's value through the general return type. The
 					// explicit interface members below route to it.
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n1f672a219d19c2e26f5ddc16()
+				public virtual IfcForceMeasure getCompressionFailureXBridge()
 				{
 					return getCompressionFailureX();
 				}
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __nd9926cd19dda4bfe690a3575()
+				public virtual IfcForceMeasure getTensionFailureXBridge()
 				{
 					return getTensionFailureX();
 				}
@@ -621,7 +621,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n94fe31d0b4cdf5cee58ba742()
+				public virtual IfcForceMeasure getCompressionFailureYBridge()
 				{
 					return getCompressionFailureY();
 				}
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n988c54d7099df239db8dc37b()
+				public virtual IfcForceMeasure getTensionFailureYBridge()
 				{
 					return getTensionFailureY();
 				}
@@ -639,7 +639,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __ne412ce373720820a4c0c14f3()
+				public virtual IfcForceMeasure getCompressionFailureZBridge()
 				{
 					return getCompressionFailureZ();
 				}
@@ -648,56 +648,56 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcFailureConnectionCondition.Ifc2x3.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureX()
 				{
-					return __n1f672a219d19c2e26f5ddc16();
+					return getCompressionFailureXBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureY()
 				{
-					return __n94fe31d0b4cdf5cee58ba742();
+					return getCompressionFailureYBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureZ()
 				{
-					return __ne412ce373720820a4c0c14f3();
+					return getCompressionFailureZBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFailureConnectionCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureX()
 				{
-					return __nd9926cd19dda4bfe690a3575();
+					return getTensionFailureXBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureY()
 				{
-					return __n988c54d7099df239db8dc37b();
+					return getTensionFailureYBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureZ()
 				{
-					return __ndc942ee9b07c5c9ac17a8707();
+					return getTensionFailureZBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcStructuralConnectionCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 			}
 		}
@@ -927,7 +927,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 163, 0, 114, 114, 114, 114, 114, 114, 146 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					// The list is read by position and must hold seven entries in the order Name,
 					// TensionFailureX, TensionFailureY, TensionFailureZ, CompressionFailureX,
@@ -943,7 +943,7 @@ namespace com.solnero.ifctoolbox.ifc
 					CompressionFailureZ = (IfcForceMeasure.Ifc4)arrayList.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears every reference, including listeners, so that afterwards the object
 					// holds no attributes and fires nothing.
@@ -960,31 +960,31 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)913)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// This entity has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
 					java.lang.StringBuilder builder = new java.lang.StringBuilder("Unknown inverse attribute: ");
 					builder.append(text);
 					string text2 = builder.toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text2);
 				}
 
 				[LineNumberTable((ushort)921)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Reading an inverse attribute always throws, since none exist for this
 					// entity.
 					java.lang.StringBuilder builder = new java.lang.StringBuilder("Unknown inverse attribute: ");
 					builder.append(text);
 					string text2 = builder.toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text2);
 				}
 
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// Returns false for every name, consistent with the inverse accessors above,
 					// which always throw.
@@ -992,7 +992,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)941)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Seven type names in the same attribute order used by getStepLine and by the
 					// positional list loader. Reordering either one without the other mismatches
@@ -1011,7 +1011,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)949)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// Parallel to the name array above: index i holds the Ifc4 type for attribute
 					// i, so both arrays must keep the same length and order.
@@ -1114,7 +1114,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(text3, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Stores the number that getStepLine and getStepParameter write after "#". It
 					// stays 0 until this is called.
@@ -1132,7 +1132,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					// Returns the stored list itself, not a copy, so changes made through it are
 					// visible here.
@@ -1140,7 +1140,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList arrayList)
+				internal sealed override void setStepParameters(java.util.ArrayList arrayList)
 				{
 					cloneableObjects = arrayList;
 				}
@@ -1245,7 +1245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __ndc942ee9b07c5c9ac17a8707()
+				public virtual IfcForceMeasure getTensionFailureZBridge()
 				{
 					return getTensionFailureZ();
 				}
@@ -1254,7 +1254,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1263,7 +1263,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n1f672a219d19c2e26f5ddc16()
+				public virtual IfcForceMeasure getCompressionFailureXBridge()
 				{
 					return getCompressionFailureX();
 				}
@@ -1272,7 +1272,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __nd9926cd19dda4bfe690a3575()
+				public virtual IfcForceMeasure getTensionFailureXBridge()
 				{
 					return getTensionFailureX();
 				}
@@ -1281,7 +1281,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n94fe31d0b4cdf5cee58ba742()
+				public virtual IfcForceMeasure getCompressionFailureYBridge()
 				{
 					return getCompressionFailureY();
 				}
@@ -1290,7 +1290,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n988c54d7099df239db8dc37b()
+				public virtual IfcForceMeasure getTensionFailureYBridge()
 				{
 					return getTensionFailureY();
 				}
@@ -1299,7 +1299,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __ne412ce373720820a4c0c14f3()
+				public virtual IfcForceMeasure getCompressionFailureZBridge()
 				{
 					return getCompressionFailureZ();
 				}
@@ -1308,56 +1308,56 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcFailureConnectionCondition.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureX()
 				{
-					return __n1f672a219d19c2e26f5ddc16();
+					return getCompressionFailureXBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureY()
 				{
-					return __n94fe31d0b4cdf5cee58ba742();
+					return getCompressionFailureYBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureZ()
 				{
-					return __ne412ce373720820a4c0c14f3();
+					return getCompressionFailureZBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFailureConnectionCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureX()
 				{
-					return __nd9926cd19dda4bfe690a3575();
+					return getTensionFailureXBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureY()
 				{
-					return __n988c54d7099df239db8dc37b();
+					return getTensionFailureYBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureZ()
 				{
-					return __ndc942ee9b07c5c9ac17a8707();
+					return getTensionFailureZBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcStructuralConnectionCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 			}
 		}

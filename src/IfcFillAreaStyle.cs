@@ -72,9 +72,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList _handleMap;
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet _objectchangelistener;
+				private global::java.util.HashSet changeListeners;
 				
-				private int _stepline;
+				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFillStyleSelect$Ifc2x3;>;")]
@@ -93,8 +93,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // Listeners are null until one is added and return to null once the last is
 				    // removed. Each one receives this object.
-				    if (this._objectchangelistener != null) {
-				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this._objectchangelistener).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
+				    if (this.changeListeners != null) {
+				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this.changeListeners).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
 				localObjectChangeListener.ifcModelObjectChange(this);
 				      }
 				    }
@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-				    return this._stepline;
+				    return this.stepLineNumber;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcFillStyleSelect;>;)V")]
@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed internal override void setParameterList(global::java.util.ArrayList parameters)
 				{
 				    // Index 0 is Name and index 1 is FillStyles, the same order as
-				    // getAttributeTypes and getStepLine. These are plain field writes with casts,
+				    // getParameterClasses and getStepLine. These are plain field writes with casts,
 				    // so no type check on the set and no change event. A label from the other
 				    // schema throws here.
 				    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(0));this.FillStyles = ((global::com.solnero.step.core.SET)parameters.get(1));
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // Every reference is released, including listeners and the handle map, so the
 				    // object should not be written or used after this.
-				    this._objectchangelistener = null;this._handleMap = null;this.Name = null;this.FillStyles = null;
+				    this.changeListeners = null;this._handleMap = null;this.Name = null;this.FillStyles = null;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(227)]
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(263)]
-				sealed internal override global::java.lang.Class[] getAttributeTypes()
+				sealed internal override global::java.lang.Class[] getParameterClasses()
 				{
 				    // The label class is the Ifc2x3 variant, which is the same type setParameterList
 				    // casts index 0 to.
@@ -228,8 +228,8 @@ namespace com.solnero.ifctoolbox.ifc
 				    // The Ifc2x3 record has only two attributes, Name and FillStyles, and no
 				    // ModelorDraughting slot. With line 12 and nothing set the result is "#12=
 				    // IFCFILLAREASTYLE($,$);". Attribute order here must match setParameterList and
-				    // getAttributeTypes.
-				    string str = new StringBuilder().Append("#").Append(this._stepline).Append("= ").ToString() + "IFCFILLAREASTYLE(";
+				    // getParameterClasses.
+				    string str = new StringBuilder().Append("#").Append(this.stepLineNumber).Append("= ").ToString() + "IFCFILLAREASTYLE(";
 				    if (this.Name != null) str = str + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)) + ","; else
 				      str = str + "$,";
 				    // FillStyles is the last Ifc2x3 attribute, so no comma follows it. It is
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				sealed internal override void setStepLineNumber(int stepLine)
 				{
-				    this._stepline = stepLine;
+				    this.stepLineNumber = stepLine;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(308)]
@@ -250,17 +250,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // Other records refer to this entity by its "#n" line number. The flag is
 				    // ignored.
-				    return new StringBuilder().Append("#").Append(this._stepline).ToString();
+				    return new StringBuilder().Append("#").Append(this.stepLineNumber).ToString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				sealed internal override global::java.util.ArrayList getList()
+				sealed internal override global::java.util.ArrayList getStepParameters()
 				{
 				    return this._handleMap;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				sealed internal override void setList(global::java.util.ArrayList handleMap)
+				sealed internal override void setStepParameters(global::java.util.ArrayList handleMap)
 				{
 				    this._handleMap = handleMap;
 				}
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    // The listener set is created on first use with capacity 1 and load factor
 				    // 1.0, since most objects have few or no listeners. Adding the same listener
 				    // twice keeps one entry.
-				    if (this._objectchangelistener == null) { this._objectchangelistener = new global::java.util.HashSet(1, 1.0F); }this._objectchangelistener.add(ocl);
+				    if (this.changeListeners == null) { this.changeListeners = new global::java.util.HashSet(1, 1.0F); }this.changeListeners.add(ocl);
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 229, 136, 109, 109, 135})]
@@ -281,12 +281,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // The set is dropped when its last listener goes, so fireChangeEvent's null
 				    // check skips iteration entirely.
-				    if (this._objectchangelistener != null) { this._objectchangelistener.remove(ocl);if (this._objectchangelistener.isEmpty()) this._objectchangelistener = null; }
+				    if (this.changeListeners != null) { this.changeListeners.remove(ocl);if (this.changeListeners.isEmpty()) this.changeListeners = null; }
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-				    this._objectchangelistener = null;
+				    this.changeListeners = null;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {161, 4, 102, 104, 118, 104, 118})]
@@ -423,9 +423,9 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList _handleMap;
 				
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet _objectchangelistener;
+				private global::java.util.HashSet changeListeners;
 				
-				private int _stepline;
+				private int stepLineNumber;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFillStyleSelect$Ifc4;>;")]
@@ -445,8 +445,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 				    // When no listener was ever added, or all were removed, nothing is iterated.
-				    if (this._objectchangelistener != null) {
-				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this._objectchangelistener).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
+				    if (this.changeListeners != null) {
+				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this.changeListeners).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
 				localObjectChangeListener.ifcModelObjectChange(this);
 				      }
 				    }
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				public override int getStepLineNumber()
 				{
-				    return this._stepline;
+				    return this.stepLineNumber;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcFillStyleSelect;>;)V")]
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed internal override void setParameterList(global::java.util.ArrayList parameters)
 				{
 				    // Indexes 0, 1 and 2 are Name, FillStyles and ModelorDraughting, in the order
-				    // of getAttributeTypes and getStepLine. The fields are assigned directly, so
+				    // of getParameterClasses and getStepLine. The fields are assigned directly, so
 				    // no listener is notified and the set is not type-checked.
 				    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0));this.FillStyles = ((global::com.solnero.step.core.SET)parameters.get(1));this.ModelorDraughting = ((global::com.solnero.step.core.BOOLEAN)parameters.get(2));
 				}
@@ -533,7 +533,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed internal override void reset()
 				{
 				    // This releases all references, including ModelorDraughting.
-				    this._objectchangelistener = null;this._handleMap = null;this.Name = null;this.FillStyles = null;this.ModelorDraughting = null;
+				    this.changeListeners = null;this._handleMap = null;this.Name = null;this.FillStyles = null;this.ModelorDraughting = null;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(688)]
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(724)]
-				sealed internal override global::java.lang.Class[] getAttributeTypes()
+				sealed internal override global::java.lang.Class[] getParameterClasses()
 				{
 				    // Classes are listed in the same order as parameters indexes 0 to 2 in
 				    // setParameterList.
@@ -583,8 +583,8 @@ namespace com.solnero.ifctoolbox.ifc
 				    // The Ifc4 record carries three attributes, each followed by a comma except
 				    // the last. An unset attribute is written as "$", so with line 12 and nothing
 				    // set the result is "#12= IFCFILLAREASTYLE($,$,$);". Attribute order here must
-				    // match setParameterList and getAttributeTypes.
-				    string str = new StringBuilder().Append("#").Append(this._stepline).Append("= ").ToString() + "IFCFILLAREASTYLE(";
+				    // match setParameterList and getParameterClasses.
+				    string str = new StringBuilder().Append("#").Append(this.stepLineNumber).Append("= ").ToString() + "IFCFILLAREASTYLE(";
 				    if (this.Name != null) str = str + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)) + ","; else
 				      str = str + "$,";
 				    // In Ifc4 a comma follows FillStyles because ModelorDraughting comes after it.
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				sealed internal override void setStepLineNumber(int stepLine)
 				{
-				    this._stepline = stepLine;
+				    this.stepLineNumber = stepLine;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(774)]
@@ -605,17 +605,17 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 				    // Only the "#n" reference is returned, whatever the flag.
-				    return new StringBuilder().Append("#").Append(this._stepline).ToString();
+				    return new StringBuilder().Append("#").Append(this.stepLineNumber).ToString();
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				sealed internal override global::java.util.ArrayList getList()
+				sealed internal override global::java.util.ArrayList getStepParameters()
 				{
 				    return this._handleMap;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				sealed internal override void setList(global::java.util.ArrayList handleMap)
+				sealed internal override void setStepParameters(global::java.util.ArrayList handleMap)
 				{
 				    this._handleMap = handleMap;
 				}
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // The set is created lazily and sized for a single listener. Duplicate
 				    // listeners are stored once.
-				    if (this._objectchangelistener == null) { this._objectchangelistener = new global::java.util.HashSet(1, 1.0F); }this._objectchangelistener.add(ocl);
+				    if (this.changeListeners == null) { this.changeListeners = new global::java.util.HashSet(1, 1.0F); }this.changeListeners.add(ocl);
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 183, 136, 109, 109, 135})]
@@ -635,12 +635,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // An empty listener set is replaced by null, which brings the object back to
 				    // its initial no-listener state.
-				    if (this._objectchangelistener != null) { this._objectchangelistener.remove(ocl);if (this._objectchangelistener.isEmpty()) this._objectchangelistener = null; }
+				    if (this.changeListeners != null) { this.changeListeners.remove(ocl);if (this.changeListeners.isEmpty()) this.changeListeners = null; }
 				}
 				
 				public override void removeAllObjectChangeListeners()
 				{
-				    this._objectchangelistener = null;
+				    this.changeListeners = null;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 214, 102, 104, 118, 104, 118, 104, 118})]

@@ -47,10 +47,10 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcFillAreaStyleTiles.Ifc2x3, ClassInterface_Ifc2x3, IfcFillAreaStyleTiles, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFillStyleSelect.Ifc2x3, IfcFillStyleSelect, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private ArrayList dxk;
+                private ArrayList objectList;
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private HashSet dxl;
-                private int dxm;
+                private HashSet changeListeners;
+                private int stepLineNumber;
                 protected internal IfcOneDirectionRepeatFactor.Ifc2x3 TilingPattern;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcFillAreaStyleTileShapeSelect$Ifc2x3;>;")]
                 protected internal SET Tiles;
@@ -70,9 +70,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The set is null while no listener is registered, so an unobserved instance
                     // pays nothing here.
-                    if (this.dxl != null)
+                    if (this.changeListeners != null)
                     {
-                        Iterator iterator = new ArrayList(this.dxl).iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.dxm;
+                    return this.stepLineNumber;
                 }
 
                 public virtual IfcPositiveRatioMeasure.Ifc2x3 getTilingScale()
@@ -154,9 +154,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 0x54, 0x72, 0x72, 0x92 }), Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void a(ArrayList e)
+                internal override sealed void setParameterList(ArrayList e)
                 {
-                    // The positions must match b() and c(): 0 is the tiling pattern, 1 the tile
+                    // The positions must match getParameterTypes() and getParameterClasses(): 0 is the tiling pattern, 1 the tile
                     // set, 2 the scale. Setting fields directly skips the type checks and fires no
                     // change event.
                     this.TilingPattern = (IfcOneDirectionRepeatFactor.Ifc2x3) e.get(0);
@@ -164,13 +164,13 @@ namespace com.solnero.ifctoolbox.ifc
                     this.TilingScale = (IfcPositiveRatioMeasure.Ifc2x3) e.get(2);
                 }
 
-                // Drops every reference, including listeners, the list from b(ArrayList) and both
+                // Drops every reference, including listeners, the list from setStepParameters(ArrayList) and both
                 // inverse sets. Afterwards the getters return null and no events are fired until a
                 // listener is added again.
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
-                    this.dxl = null;
-                    this.dxk = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.TilingPattern = null;
                     this.Tiles = null;
                     this.TilingScale = null;
@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 110, 0x6d, 0x6d, 0x6d, 0x8d })]
-                internal override sealed void a(string e, object f)
+                internal override sealed void setInverseValue(string e, object f)
                 {
                     if (e.Equals("LayerAssignments"))
                     {
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 0x7b, 0x6d, 0x67, 0x6d, 0x67 })]
-                internal override sealed object a(string e)
+                internal override sealed object getInverseValue(string e)
                 {
                     object obj2;
                     if (e.Equals("LayerAssignments"))
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 160, 0x87, 0x6d, 0x62, 0x6d, 0x62 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed bool b(string e)
+                internal override sealed bool hasInverse(string e)
                 {
                     bool flag;
                     if (e.Equals("LayerAssignments"))
@@ -234,13 +234,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(0x109)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[] { "IfcOneDirectionRepeatFactor", "SET<IfcFillAreaStyleTileShapeSelect>", "IfcPositiveRatioMeasure" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(0x111)]
-                internal override sealed Class[] c()
+                internal override sealed Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<IfcOneDirectionRepeatFactor.Ifc2x3.Instance>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcPositiveRatioMeasure.Ifc2x3>.Value };
                 }
@@ -262,19 +262,19 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number used by getStepLine, getStepParameter and toString. It defaults
                 // to 0 until assigned.
-                internal override sealed void a(int e)
+                internal override sealed void setStepLineNumber(int e)
                 {
-                    this.dxm = e;
+                    this.stepLineNumber = e;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 0xa7, 0x7f, 11, 140, 0x68, 0x9f, 15, 140, 0x68, 0x9f, 15, 140, 0x68, 0x9f, 5, 
                     0x6c, 0x6c})]
                 public override string getStepLine()
                 {
-                    // The line starts with "#", the number set through a(int) and "= ". An
+                    // The line starts with "#", the number set through setStepLineNumber(int) and "= ". An
                     // instance numbered 12 with every attribute null writes "#12=
                     // IFCFILLAREASTYLETILES($,$,$);".
-                    string str = "#" + this.dxm + "= " + "IFCFILLAREASTYLETILES(";
+                    string str = "#" + this.stepLineNumber + "= " + "IFCFILLAREASTYLETILES(";
                     // Each null attribute is written as "$", so the line always holds three
                     // comma-separated parameters in the order pattern, tiles, scale.
                     if (this.TilingPattern != null)
@@ -313,19 +313,19 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Other entities refer to this one only as "#" plus its line number, so the
                     // flag is not used here. Number 12 gives "#12".
-                    return ("#" + this.dxm);
+                    return ("#" + this.stepLineNumber);
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
-                    return this.dxk;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList e)
+                internal override sealed void setStepParameters(ArrayList e)
                 {
-                    this.dxk = e;
+                    this.objectList = e;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 160, 0xea, 0x68, 0x71, 0x6d })]
@@ -333,33 +333,33 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The set is created on the first listener. With capacity 1 and load factor
                     // 1.0, one listener fits without resizing.
-                    if (this.dxl == null)
+                    if (this.changeListeners == null)
                     {
-                        this.dxl = new HashSet(1, 1.0f);
+                        this.changeListeners = new HashSet(1, 1.0f);
                     }
                     // A HashSet ignores a listener that is already registered, so it is called
                     // once per event.
-                    this.dxl.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
 
                 [LineNumberTable(new byte[] { 160, 0xf4, 0x88, 0x6d, 0x6d, 0x87 }), MethodImpl(MethodImplOptions.NoInlining)]
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this.dxl != null)
+                    if (this.changeListeners != null)
                     {
-                        this.dxl.remove(ocl);
+                        this.changeListeners.remove(ocl);
                         // The set is dropped once it is empty, which keeps the null fast path in
                         // fireChangeEvent.
-                        if (this.dxl.isEmpty())
+                        if (this.changeListeners.isEmpty())
                         {
-                            this.dxl = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.dxl = null;
+                    this.changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[] { 0xa1, 0x13, 0x66, 0x68, 0x76, 0x68, 0x76, 0x68, 0x76 }), MethodImpl(MethodImplOptions.NoInlining)]
@@ -534,10 +534,10 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcFillAreaStyleTiles.Ifc4, ClassInterface_Ifc4, IfcFillAreaStyleTiles, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFillStyleSelect.Ifc4, IfcFillStyleSelect, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private ArrayList dxn;
+                private ArrayList objectList;
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private HashSet dxo;
-                private int dxp;
+                private HashSet changeListeners;
+                private int stepLineNumber;
                 [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcVector$Ifc4;>;")]
                 protected internal LIST TilingPattern;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
@@ -558,9 +558,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The listeners are iterated over a copy, so a listener may add or remove
                     // listeners during the callback.
-                    if (this.dxo != null)
+                    if (this.changeListeners != null)
                     {
-                        Iterator iterator = new ArrayList(this.dxo).iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.dxp;
+                    return this.stepLineNumber;
                 }
 
                 public virtual IfcPositiveRatioMeasure.Ifc4 getTilingScale()
@@ -646,19 +646,19 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[] { 0xa2, 0x98, 0x72, 0x72, 0x92 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(ArrayList e)
+                internal override sealed void setParameterList(ArrayList e)
                 {
                     // Position 0 is a LIST of vectors here, not a single object. The order must
-                    // match b() and c().
+                    // match getParameterTypes() and getParameterClasses().
                     this.TilingPattern = (LIST) e.get(0);
                     this.Tiles = (SET) e.get(1);
                     this.TilingScale = (IfcPositiveRatioMeasure.Ifc4) e.get(2);
                 }
 
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
-                    this.dxo = null;
-                    this.dxn = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.TilingPattern = null;
                     this.Tiles = null;
                     this.TilingScale = null;
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 0xa2, 0xb2, 0x6d, 0x6d, 0x6d, 0x8d }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string e, object f)
+                internal override sealed void setInverseValue(string e, object f)
                 {
                     if (e.Equals("LayerAssignment"))
                     {
@@ -684,7 +684,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 0xa2, 0xbf, 0x6d, 0x67, 0x6d, 0x67 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed object a(string e)
+                internal override sealed object getInverseValue(string e)
                 {
                     object obj2;
                     if (e.Equals("LayerAssignment"))
@@ -703,7 +703,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0xa2, 0xcb, 0x6d, 0x62, 0x6d, 0x62 })]
-                internal override sealed bool b(string e)
+                internal override sealed bool hasInverse(string e)
                 {
                     bool flag;
                     if (e.Equals("LayerAssignment"))
@@ -722,14 +722,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(0x34d)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
-                    // Same order as c() and a(ArrayList): pattern list, tile set, scale.
+                    // Same order as getParameterClasses() and setParameterList(ArrayList): pattern list, tile set, scale.
                     return new string[] { "LIST<IfcVector>", "SET<IfcStyledItem>", "IfcPositiveRatioMeasure" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(0x355)]
-                internal override sealed Class[] c()
+                internal override sealed Class[] getParameterClasses()
                 {
                     return new Class[] { ClassLiteral<LIST>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcPositiveRatioMeasure.Ifc4>.Value };
                 }
@@ -740,7 +740,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The output format is the same as in the other version: "$" marks null, and
                     // there is no comma after the scale.
-                    string str = "#" + this.dxp + "= " + "IFCFILLAREASTYLETILES(";
+                    string str = "#" + this.stepLineNumber + "= " + "IFCFILLAREASTYLETILES(";
                     if (this.TilingPattern != null)
                     {
                         str = str + ((RootInterface) this.TilingPattern).getStepParameter(false) + ",";
@@ -770,27 +770,27 @@ namespace com.solnero.ifctoolbox.ifc
                     return (str + ");");
                 }
 
-                internal override sealed void a(int e)
+                internal override sealed void setStepLineNumber(int e)
                 {
-                    this.dxp = e;
+                    this.stepLineNumber = e;
                 }
 
                 [LineNumberTable(0x387), MethodImpl(MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool b)
                 {
-                    return ("#" + this.dxp);
+                    return ("#" + this.stepLineNumber);
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
-                    return this.dxn;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(ArrayList e)
+                internal override sealed void setStepParameters(ArrayList e)
                 {
-                    this.dxn = e;
+                    this.objectList = e;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0xa3, 0x2e, 0x68, 0x71, 0x6d })]
@@ -798,29 +798,29 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The set is created lazily with room for one listener. It is dropped again
                     // when the last one is removed.
-                    if (this.dxo == null)
+                    if (this.changeListeners == null)
                     {
-                        this.dxo = new HashSet(1, 1f);
+                        this.changeListeners = new HashSet(1, 1f);
                     }
-                    this.dxo.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
 
                 [LineNumberTable(new byte[] { 0xa3, 0x38, 0x88, 0x6d, 0x6d, 0x87 }), MethodImpl(MethodImplOptions.NoInlining)]
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this.dxo != null)
+                    if (this.changeListeners != null)
                     {
-                        this.dxo.remove(ocl);
-                        if (this.dxo.isEmpty())
+                        this.changeListeners.remove(ocl);
+                        if (this.changeListeners.isEmpty())
                         {
-                            this.dxo = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.dxo = null;
+                    this.changeListeners = null;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0xa3, 0x57, 0x66, 0x68, 0x76, 0x68, 0x76, 0x68, 0x76 })]

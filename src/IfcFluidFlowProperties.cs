@@ -179,15 +179,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcFluidFlowProperties.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFluidFlowProperties, IfcPropertySetDefinition.Ifc2x3, IfcPropertySetDefinition, IfcPropertyDefinition.Ifc2x3, IfcPropertyDefinition, IfcRoot.Ifc2x3, IfcRoot
 			{
-				// Holds CloneableObject entries for cloning. It is null until b(ArrayList) stores
-				// a list and again after a() resets the object.
+				// Holds CloneableObject entries for cloning. It is null until setStepParameters(ArrayList) stores
+				// a list and again after reset() resets the object.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneObjectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private HashSet HashSet_ObjectChangeListener_;
 
-				// The line number of this object in the STEP file. It is 0 until a(int) assigns
+				// The line number of this object in the STEP file. It is 0 until setStepLineNumber(int) assigns
 				// one.
 				private int stepLineNumber;
 
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcPressureMeasure.Ifc2x3 PressureSingleValue;
 
-				// The three inverse sets are filled only through a(string, object). They stay null
+				// The three inverse sets are filled only through setInverseValue(string, object). They stay null
 				// until then.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc2x3;>;")]
 				protected internal SET HasAssociations_Inverse;
@@ -245,187 +245,187 @@ namespace com.solnero.ifctoolbox.ifc
 					// The explicit interface members all route through the public delegating
 					// methods below. That way every interface view of this object returns the same
 					// field.
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcPositiveRatioMeasure IfcFluidFlowProperties.getFlowConditionSingleValue()
 				{
-					return this.__n1f80bd236d7f89d3b0a96e94();
+					return this.getFlowConditionSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getFlowConditionTimeSeries()
 				{
-					return this.__na0f18b3c07cd4e033ebcbf44();
+					return this.getFlowConditionTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcDerivedMeasureValue IfcFluidFlowProperties.getFlowrateSingleValue()
 				{
-					return this.__n315a8b98026813f55b8d2d65();
+					return this.getFlowrateSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getFlowrateTimeSeries()
 				{
-					return this.__n8a34ee9438f53231271c578a();
+					return this.getFlowrateTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcMaterial IfcFluidFlowProperties.getFluid()
 				{
-					return this.__na033901e638ea0b613e22027();
+					return this.getFluidBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcGloballyUniqueId IfcFluidFlowProperties.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcFluidFlowProperties.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcOwnerHistory IfcFluidFlowProperties.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcPressureMeasure IfcFluidFlowProperties.getPressureSingleValue()
 				{
-					return this.__n7a2f31a10f149584302497f5();
+					return this.getPressureSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getPressureTimeSeries()
 				{
-					return this.__nb0b61c8101c68d7ef9005dea();
+					return this.getPressureTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcPropertySourceEnum IfcFluidFlowProperties.getPropertySource()
 				{
-					return this.__n61d5632fe9f6f9e3858ccbf8();
+					return this.getPropertySourceBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcThermodynamicTemperatureMeasure IfcFluidFlowProperties.getTemperatureSingleValue()
 				{
-					return this.__nea9a9ad18556b238adaaa7e0();
+					return this.getTemperatureSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getTemperatureTimeSeries()
 				{
-					return this.__n3f7518de2978d3b4c56a2955();
+					return this.getTemperatureTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcFluidFlowProperties.getUserDefinedPropertySource()
 				{
-					return this.__n826ce0cb29f6269b397c9b6c();
+					return this.getUserDefinedPropertySourceBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLinearVelocityMeasure IfcFluidFlowProperties.getVelocitySingleValue()
 				{
-					return this.__na8782811413c15f75d02cbe6();
+					return this.getVelocitySingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getVelocityTimeSeries()
 				{
-					return this.__nf7d8607b98f4147e3d8732ea();
+					return this.getVelocityTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcThermodynamicTemperatureMeasure IfcFluidFlowProperties.getWetBulbTemperatureSingleValue()
 				{
-					return this.__nae27f6e4c5b8d92f501d1d19();
+					return this.getWetBulbTemperatureSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getWetBulbTemperatureTimeSeries()
 				{
-					return this.__n6550baa549b425a2c9f7e4dc();
+					return this.getWetBulbTemperatureTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcText IfcPropertyDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcGloballyUniqueId IfcPropertyDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcPropertyDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcOwnerHistory IfcPropertyDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcText IfcPropertySetDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcGloballyUniqueId IfcPropertySetDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcPropertySetDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcOwnerHistory IfcPropertySetDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[LineNumberTable(new byte[]
@@ -992,10 +992,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					// Restores all attributes from a list indexed 0 to 18. The index order must
-					// match the order in b(), c(), getStepLine and the 19-argument constructor, or
+					// match the order in getParameterTypes(), getParameterClasses(), getStepLine and the 19-argument constructor, or
 					// values land in the wrong field or fail the cast. A shorter list throws from
 					// get.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
@@ -1019,7 +1019,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.PressureSingleValue = (IfcPressureMeasure.Ifc2x3)arrayList.get(18);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Resets the object to an empty state. It drops listeners, the clone list,
 					// every attribute and all three inverse sets. stepLineNumber is left
@@ -1062,7 +1062,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string s, object o)
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					// Stores an inverse relation by its attribute name, matched exactly and
 					// case-sensitively. Any other name throws a RuntimeException instead of being
@@ -1098,7 +1098,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Reads an inverse relation by name. It returns null if that relation was
 					// never stored, and it throws for a name that is not one of the three.
@@ -1130,7 +1130,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					// Checks whether a name is one of the three inverse attributes. Unlike the two
 					// methods above, it returns false for an unknown name rather than throwing.
@@ -1138,7 +1138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable((ushort)786)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Lists the type name of each attribute in STEP order, one entry per
 					// attribute. Repeated names such as "IfcTimeSeries" are expected, because
@@ -1170,9 +1170,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)794)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// Gives the runtime class of each attribute, in the same order as b(). Some
+					// Gives the runtime class of each attribute, in the same order as getParameterTypes(). Some
 					// entries name the Instance class and others the interface, so the element
 					// kinds are not uniform.
 					return new Class[]
@@ -1453,7 +1453,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					// This sets the number used by getStepLine, getStepParameter and toString. It
 					// must be set before export, because every reference to this object depends on
@@ -1466,12 +1466,12 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool isSelectType)
 				{
 					// Other lines refer to this object by its line number, as in "#12". The result
-					// is "#0" until a(int) has assigned a number.
+					// is "#0" until setStepLineNumber(int) has assigned a number.
 					return "#" + this.stepLineNumber;
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					// The list kept for cloning is stored and returned as is, without copying, so
 					// changes to it by the caller show up here.
@@ -1479,7 +1479,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
 					this.cloneObjectList = arrayList;
 				}
@@ -1746,7 +1746,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcTimeSeries __n6550baa549b425a2c9f7e4dc()
+				public virtual IfcTimeSeries getWetBulbTemperatureTimeSeriesBridge()
 				{
 					// Returns the schema-specific getter's result under the broader interface
 					// type. Each of these methods only delegates.
@@ -1757,7 +1757,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcTimeSeries __n3f7518de2978d3b4c56a2955()
+				public virtual IfcTimeSeries getTemperatureTimeSeriesBridge()
 				{
 					return this.getTemperatureTimeSeries();
 				}
@@ -1766,7 +1766,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLinearVelocityMeasure __na8782811413c15f75d02cbe6()
+				public virtual IfcLinearVelocityMeasure getVelocitySingleValueBridge()
 				{
 					return this.getVelocitySingleValue();
 				}
@@ -1775,7 +1775,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcMaterial __na033901e638ea0b613e22027()
+				public virtual IfcMaterial getFluidBridge()
 				{
 					return this.getFluid();
 				}
@@ -1784,14 +1784,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1800,14 +1800,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcPropertySourceEnum __n61d5632fe9f6f9e3858ccbf8()
+				public virtual IfcPropertySourceEnum getPropertySourceBridge()
 				{
 					return this.getPropertySource();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcThermodynamicTemperatureMeasure __nae27f6e4c5b8d92f501d1d19()
+				public virtual IfcThermodynamicTemperatureMeasure getWetBulbTemperatureSingleValueBridge()
 				{
 					return this.getWetBulbTemperatureSingleValue();
 				}
@@ -1816,14 +1816,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcThermodynamicTemperatureMeasure __nea9a9ad18556b238adaaa7e0()
+				public virtual IfcThermodynamicTemperatureMeasure getTemperatureSingleValueBridge()
 				{
 					return this.getTemperatureSingleValue();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcPressureMeasure __n7a2f31a10f149584302497f5()
+				public virtual IfcPressureMeasure getPressureSingleValueBridge()
 				{
 					return this.getPressureSingleValue();
 				}
@@ -1832,7 +1832,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcTimeSeries __n8a34ee9438f53231271c578a()
+				public virtual IfcTimeSeries getFlowrateTimeSeriesBridge()
 				{
 					return this.getFlowrateTimeSeries();
 				}
@@ -1841,7 +1841,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n826ce0cb29f6269b397c9b6c()
+				public virtual IfcLabel getUserDefinedPropertySourceBridge()
 				{
 					return this.getUserDefinedPropertySource();
 				}
@@ -1850,14 +1850,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcTimeSeries __nf7d8607b98f4147e3d8732ea()
+				public virtual IfcTimeSeries getVelocityTimeSeriesBridge()
 				{
 					return this.getVelocityTimeSeries();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcTimeSeries __na0f18b3c07cd4e033ebcbf44()
+				public virtual IfcTimeSeries getFlowConditionTimeSeriesBridge()
 				{
 					return this.getFlowConditionTimeSeries();
 				}
@@ -1866,7 +1866,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1875,14 +1875,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1), MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcPositiveRatioMeasure __n1f80bd236d7f89d3b0a96e94()
+				public virtual IfcPositiveRatioMeasure getFlowConditionSingleValueBridge()
 				{
 					return this.getFlowConditionSingleValue();
 				}
@@ -1891,7 +1891,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcTimeSeries __nb0b61c8101c68d7ef9005dea()
+				public virtual IfcTimeSeries getPressureTimeSeriesBridge()
 				{
 					return this.getPressureTimeSeries();
 				}
@@ -1900,7 +1900,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcDerivedMeasureValue __n315a8b98026813f55b8d2d65()
+				public virtual IfcDerivedMeasureValue getFlowrateSingleValueBridge()
 				{
 					return this.getFlowrateSingleValue();
 				}

@@ -250,10 +250,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 157, 114, 114, 114, 114, 114, 146 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList ie)
+                internal sealed override void setParameterList(java.util.ArrayList ie)
                 {
                     // The list is read by position. Indexes 0 to 5 must match the order returned
-                    // by b() and c(), or a cast fails with a ClassCastException. A list shorter
+                    // by getParameterTypes() and getParameterClasses(), or a cast fails with a ClassCastException. A list shorter
                     // than six entries throws on get. Unlike the setters, this fires no change
                     // event.
                     ContextIdentifier = (IfcLabel.Ifc2x3)ie.get(0);
@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This clears every field except stepLineNumber, which keeps its value. Listeners
                 // are dropped without being notified.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 160, 189, 109, 109, 109, 141 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string @string, object ie)
+                internal sealed override void setInverseValue(string @string, object ie)
                 {
                     // Only "RepresentationsInContext" and "HasSubContexts" are accepted. Any other
                     // name, including null, ends in a RuntimeException instead of being ignored.
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
                         if (!java.lang.String.instancehelper_equals(@string, "HasSubContexts"))
                         {
                             var throwable = new java.lang.StringBuilder("Unknown inverse attribute: ").append(@string).toString();
-                            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                            java.lang.Throwable.__suppressFillInStackTrace();
                             throw new java.lang.RuntimeException(throwable);
                         }
                         HasSubContexts_Inverse = (SET)ie;
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 160, 202, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string @string)
+                internal sealed override object getInverseValue(string @string)
                 {
                     checked
                     {
@@ -320,19 +320,19 @@ namespace com.solnero.ifctoolbox.ifc
                             return HasSubContexts_Inverse;
                         }
                         var throwable = new java.lang.StringBuilder("Unknown inverse attribute: ").append(@string).toString();
-                        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                        java.lang.Throwable.__suppressFillInStackTrace();
                         throw new java.lang.RuntimeException(throwable);
                     }
                 }
 
                 [LineNumberTable(new byte[] { 160, 214, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string @string)
+                internal sealed override bool hasInverse(string @string)
                 {
                     checked
                     {
-                        // This returns true only for the two inverse names that a(string, object)
-                        // and a(string) accept.
+                        // This returns true only for the two inverse names that setInverseValue(string, object)
+                        // and getInverseValue(string) accept.
                         if (java.lang.String.instancehelper_equals(@string, "RepresentationsInContext"))
                         {
                             return true;
@@ -342,9 +342,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(344)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // These are type names in the same positional order that a(ArrayList) and
+                    // These are type names in the same positional order that setParameterList(ArrayList) and
                     // getStepLine use. Keep all three in step when an attribute is added or moved.
                     return new string[6]
                     {
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(352)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // The last entry names the concrete IfcDirection.Ifc2x3.Instance class, while
                     // the others name interface types.
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override void a(int ie)
+                internal sealed override void setStepLineNumber(int ie)
                 {
                     stepLineNumber = ie;
                 }
@@ -476,13 +476,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList ie)
+                internal sealed override void setStepParameters(java.util.ArrayList ie)
                 {
                     cloneableObjects = ie;
                 }
@@ -609,7 +609,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n2e5aa846d352ccf621773194()
+                public virtual IfcLabel getContextTypeBridge()
                 {
                     return getContextType();
                 }
@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcDimensionCount __n34433d9a0113451aeca27653()
+                public virtual IfcDimensionCount getCoordinateSpaceDimensionBridge()
                 {
                     return getCoordinateSpaceDimension();
                 }
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcLabel __n5c8e23adc055fb95378fe585()
+                public virtual IfcLabel getContextIdentifierBridge()
                 {
                     return getContextIdentifier();
                 }
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcAxis2Placement __nd62d1973da461a0b84339283()
+                public virtual IfcAxis2Placement getWorldCoordinateSystemBridge()
                 {
                     return getWorldCoordinateSystem();
                 }
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcDirection __n61ae7b9d70a05d1678faab5f()
+                public virtual IfcDirection getTrueNorthBridge()
                 {
                     return getTrueNorth();
                 }
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance instance)
                 {
                     java.lang.Cloneable result;
-                    result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    result.__ref = instance;
                     return result;
                 }
 
@@ -666,43 +666,43 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcLabel IfcGeometricRepresentationContext.getContextIdentifier()
                 {
-                    return __n5c8e23adc055fb95378fe585();
+                    return getContextIdentifierBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcGeometricRepresentationContext.getContextType()
                 {
-                    return __n2e5aa846d352ccf621773194();
+                    return getContextTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcDimensionCount IfcGeometricRepresentationContext.getCoordinateSpaceDimension()
                 {
-                    return __n34433d9a0113451aeca27653();
+                    return getCoordinateSpaceDimensionBridge();
                 }
 
                 [HideFromJava]
                 IfcDirection IfcGeometricRepresentationContext.getTrueNorth()
                 {
-                    return __n61ae7b9d70a05d1678faab5f();
+                    return getTrueNorthBridge();
                 }
 
                 [HideFromJava]
                 IfcAxis2Placement IfcGeometricRepresentationContext.getWorldCoordinateSystem()
                 {
-                    return __nd62d1973da461a0b84339283();
+                    return getWorldCoordinateSystemBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRepresentationContext.getContextIdentifier()
                 {
-                    return __n5c8e23adc055fb95378fe585();
+                    return getContextIdentifierBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRepresentationContext.getContextType()
                 {
-                    return __n2e5aa846d352ccf621773194();
+                    return getContextTypeBridge();
                 }
             }
         }
@@ -910,10 +910,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 162, 204, 114, 114, 114, 114, 114, 146 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList ie)
+                internal sealed override void setParameterList(java.util.ArrayList ie)
                 {
                     // The list is read by position. Indexes 0 to 5 must match the order returned
-                    // by b() and c(), or a cast fails with a ClassCastException. A list shorter
+                    // by getParameterTypes() and getParameterClasses(), or a cast fails with a ClassCastException. A list shorter
                     // than six entries throws on get. Unlike the setters, this fires no change
                     // event.
                     ContextIdentifier = (IfcLabel.Ifc4)ie.get(0);
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // This clears every field except stepLineNumber, which keeps its value. Listeners
                 // are dropped without being notified.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -942,7 +942,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 236, 109, 109, 109, 141 })]
-                internal sealed override void a(string @string, object ie)
+                internal sealed override void setInverseValue(string @string, object ie)
                 {
                     // Only "RepresentationsInContext" and "HasSubContexts" are accepted. Any other
                     // name, including null, ends in a RuntimeException.
@@ -955,7 +955,7 @@ namespace com.solnero.ifctoolbox.ifc
                         if (!java.lang.String.instancehelper_equals(@string, "HasSubContexts"))
                         {
                             var throwable = new java.lang.StringBuilder("Unknown inverse attribute: ").append(@string).toString();
-                            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                            java.lang.Throwable.__suppressFillInStackTrace();
                             throw new java.lang.RuntimeException(throwable);
                         }
                         HasSubContexts_Inverse = (SET)ie;
@@ -964,7 +964,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 249, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string @string)
+                internal sealed override object getInverseValue(string @string)
                 {
                     checked
                     {
@@ -979,14 +979,14 @@ namespace com.solnero.ifctoolbox.ifc
                             return HasSubContexts_Inverse;
                         }
                         var throwable = new java.lang.StringBuilder("Unknown inverse attribute: ").append(@string).toString();
-                        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                        java.lang.Throwable.__suppressFillInStackTrace();
                         throw new java.lang.RuntimeException(throwable);
                     }
                 }
 
                 [LineNumberTable(new byte[] { 163, 5, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string @string)
+                internal sealed override bool hasInverse(string @string)
                 {
                     checked
                     {
@@ -1000,9 +1000,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(903)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // These are type names in the same positional order that a(ArrayList) and
+                    // These are type names in the same positional order that setParameterList(ArrayList) and
                     // getStepLine use. Keep all three in step when an attribute is added or moved.
                     return new string[6]
                     {
@@ -1017,7 +1017,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(911)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     // The last entry names the concrete IfcDirection.Ifc4.Instance class, while
                     // the others name interface types.
@@ -1119,7 +1119,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                internal sealed override void a(int ie)
+                internal sealed override void setStepLineNumber(int ie)
                 {
                     stepLineNumber = ie;
                 }
@@ -1133,13 +1133,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList ie)
+                internal sealed override void setStepParameters(java.util.ArrayList ie)
                 {
                     cloneableObjects = ie;
                 }
@@ -1261,7 +1261,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [LineNumberTable(1)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcLabel __n2e5aa846d352ccf621773194()
+                public virtual IfcLabel getContextTypeBridge()
                 {
                     return getContextType();
                 }
@@ -1270,7 +1270,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcDimensionCount __n34433d9a0113451aeca27653()
+                public virtual IfcDimensionCount getCoordinateSpaceDimensionBridge()
                 {
                     return getCoordinateSpaceDimension();
                 }
@@ -1279,7 +1279,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n5c8e23adc055fb95378fe585()
+                public virtual IfcLabel getContextIdentifierBridge()
                 {
                     return getContextIdentifier();
                 }
@@ -1288,7 +1288,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcAxis2Placement __nd62d1973da461a0b84339283()
+                public virtual IfcAxis2Placement getWorldCoordinateSystemBridge()
                 {
                     return getWorldCoordinateSystem();
                 }
@@ -1297,7 +1297,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
-                public virtual IfcDirection __n61ae7b9d70a05d1678faab5f()
+                public virtual IfcDirection getTrueNorthBridge()
                 {
                     return getTrueNorth();
                 }
@@ -1306,7 +1306,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance instance)
                 {
                     java.lang.Cloneable result;
-                    result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    result.__ref = instance;
                     return result;
                 }
 
@@ -1315,43 +1315,43 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcLabel IfcGeometricRepresentationContext.getContextIdentifier()
                 {
-                    return __n5c8e23adc055fb95378fe585();
+                    return getContextIdentifierBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcGeometricRepresentationContext.getContextType()
                 {
-                    return __n2e5aa846d352ccf621773194();
+                    return getContextTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcDimensionCount IfcGeometricRepresentationContext.getCoordinateSpaceDimension()
                 {
-                    return __n34433d9a0113451aeca27653();
+                    return getCoordinateSpaceDimensionBridge();
                 }
 
                 [HideFromJava]
                 IfcDirection IfcGeometricRepresentationContext.getTrueNorth()
                 {
-                    return __n61ae7b9d70a05d1678faab5f();
+                    return getTrueNorthBridge();
                 }
 
                 [HideFromJava]
                 IfcAxis2Placement IfcGeometricRepresentationContext.getWorldCoordinateSystem()
                 {
-                    return __nd62d1973da461a0b84339283();
+                    return getWorldCoordinateSystemBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRepresentationContext.getContextIdentifier()
                 {
-                    return __n5c8e23adc055fb95378fe585();
+                    return getContextIdentifierBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRepresentationContext.getContextType()
                 {
-                    return __n2e5aa846d352ccf621773194();
+                    return getContextTypeBridge();
                 }
             }
         }

@@ -175,10 +175,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 155, 114, 114, 114, 114, 114, 146 })]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arraylist)
 				{
 					// Fills the fields by position from a parsed parameter list, using index 0 to
-					// 5 in the order given by b() and c(). The list must hold at least six entries
+					// 5 in the order given by getParameterTypes() and getParameterClasses(). The list must hold at least six entries
 					// or get throws. Each element must be of the matching Ifc2x3 type or the cast
 					// fails. No change event is fired here, unlike the setters.
 					Material = (global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3)((object)arraylist.@get(0));
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference, including listeners and the cloneable list. After this
 				// the object writes all parameters as "$" and notifies no one. stepLineNumber is
 				// kept.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// IFCHYGROSCOPICMATERIALPROPERTIES(a,b,c,d,e,f);". The six parameters are
 					// written in the fixed order Material, Upper, Lower,
 					// IsothermalMoistureCapacity, VaporPermeability, MoistureDiffusivity. That
-					// order matches b(), c() and a(ArrayList), so all four must change together.
+					// order matches getParameterTypes(), getParameterClasses() and setParameterList(ArrayList), so all four must change together.
 					// For example, a record numbered 12 with no attributes set gives "#12=
 					// IFCHYGROSCOPICMATERIALPROPERTIES($,$,$,$,$,$);".
 					string text = (("#" + stepLineNumber) + "= ") + "IFCHYGROSCOPICMATERIALPROPERTIES(";
@@ -317,33 +317,33 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)298)]
-				internal sealed override void a(string s, object obj)
+				internal sealed override void setInverseValue(string s, object obj)
 				{
 					// Any inverse attribute name is rejected, because none exist for this entity.
 					string text = "Unknown inverse attribute: " + s;
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text);
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)306)]
-				internal sealed override object a(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					// Reading an inverse attribute always throws, for the same reason.
 					string text = "Unknown inverse attribute: " + s;
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text);
 				}
 				
 				// This entity declares no inverse attributes, so every name is reported as
 				// unknown.
-				internal sealed override bool b(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)326)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Declared type names of the six parameters in file order. The two
 					// IfcPositiveRatioMeasure entries are the upper and lower resistance factors,
@@ -353,16 +353,16 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort)334)]
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
-					// Runtime classes for the same six parameters, index for index with b(). Only
+					// Runtime classes for the same six parameters, index for index with getParameterTypes(). Only
 					// the material slot names the concrete Instance class, since the others name
 					// the measure interfaces.
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIsothermalMoistureCapacityMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcVaporPermeabilityMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure.Ifc2x3>.Value };
 				}
 
 				// Sets the number used in "#n" both for this line and for references to it.
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
@@ -377,13 +377,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return cloneableObjects;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arraylist)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arraylist)
 				{
 					cloneableObjects = arraylist;
 				}
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Wraps this instance in the Cloneable value type so it can be passed where
 					// java.lang.Cloneable is expected.
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = value;
+					result.__ref = value;
 					return result;
 				}
 				
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcVaporPermeabilityMeasure __nc6497839b32b4a12a3693405()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcVaporPermeabilityMeasure getVaporPermeabilityBridge()
 				{
 					// Bridge that returns the value under the wider interface type, so callers of
 					// the base interface reach the same field as the Ifc2x3 getter.
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure __n7ede752b26a3bd6d527529ac()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure getLowerVaporResistanceFactorBridge()
 				{
 					return getLowerVaporResistanceFactor();
 				}
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure __n7fb10f91e1cbd862383b8177()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure getUpperVaporResistanceFactorBridge()
 				{
 					return getUpperVaporResistanceFactor();
 				}
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcMaterial __n9d68fdf8f6bc24cc07a74113()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcMaterial getMaterialBridge()
 				{
 					return getMaterial();
 				}
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcIsothermalMoistureCapacityMeasure __nd655e69fddfdd5a86fd63b18()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcIsothermalMoistureCapacityMeasure getIsothermalMoistureCapacityBridge()
 				{
 					return getIsothermalMoistureCapacity();
 				}
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure __n569058b1efe9b5e7c274971c()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure getMoistureDiffusivityBridge()
 				{
 					return getMoistureDiffusivity();
 				}
@@ -540,32 +540,32 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Explicit base-interface getter, routed through the bridge so both interface
 					// views return the same field.
-					return __nd655e69fddfdd5a86fd63b18();
+					return getIsothermalMoistureCapacityBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getLowerVaporResistanceFactor()
 				{
-					return __n7ede752b26a3bd6d527529ac();
+					return getLowerVaporResistanceFactorBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcMaterial global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getMaterial()
 				{
-					return __n9d68fdf8f6bc24cc07a74113();
+					return getMaterialBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getMoistureDiffusivity()
 				{
-					return __n569058b1efe9b5e7c274971c();
+					return getMoistureDiffusivityBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getUpperVaporResistanceFactor()
 				{
-					return __n7fb10f91e1cbd862383b8177();
+					return getUpperVaporResistanceFactorBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcVaporPermeabilityMeasure global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getVaporPermeability()
 				{
-					return __nc6497839b32b4a12a3693405();
+					return getVaporPermeabilityBridge();
 				}
 			}
 		}

@@ -24,7 +24,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// Stays 0 until setStepLineNumber assigns a number.
 				/// </summary>
-				private int m_stepLineNumber;
+				private int stepLineNumber;
 				protected internal com.solnero.step.core.BOOLEAN RepeatS;
 				protected internal com.solnero.step.core.BOOLEAN RepeatT;
 				protected internal IfcCartesianTransformationOperator2D.Ifc2x3 TextureTransform;
@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				public override int getStepLineNumber() {
-					return this.m_stepLineNumber;
+					return this.stepLineNumber;
 				}
 
 				public virtual IfcCartesianTransformationOperator2D.Ifc2x3 getTextureTransform() {
@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// The positions must match the order in getParameterTypes, getAttributeTypes
+				/// The positions must match the order in getParameterTypes, getParameterClasses
 				/// and getStepLine. A list with fewer than five entries, or an entry of another
 				/// type, makes the get or the cast throw. Values are stored directly, so no change
 				/// event fires.
@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// The transform entry names the Instance class, while the other entries name
 				/// interfaces or value types.
 				/// </summary>
-				internal sealed override Class[] getAttributeTypes() {
+				internal sealed override Class[] getParameterClasses() {
 					return new Class[] { ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<IfcSurfaceTextureEnum.Ifc2x3>.Value, ClassLiteral<IfcCartesianTransformationOperator2D.Ifc2x3.Instance>.Value, ClassLiteral<IfcIdentifier.Ifc2x3>.Value };
 				}
 
@@ -168,7 +168,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					// A null attribute is written as "$". Every attribute but the last is followed
 					// by a comma. For example, line number 12 with all attributes null gives "#12=
 					// IFCIMAGETEXTURE($,$,$,$,$);".
-					string s = new StringBuilder().append("#").append(this.m_stepLineNumber).append("= ").toString() + "IFCIMAGETEXTURE(";
+					string s = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCIMAGETEXTURE(";
 					if (RepeatS != null) {
 						s = s + new StringBuilder().append(this.RepeatS.getStepParameter(false)).append(",").toString();
 					}
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				internal sealed override void setStepLineNumber(int number) {
-					this.m_stepLineNumber = number;
+					this.stepLineNumber = number;
 				}
 
 				/// <summary>
@@ -211,14 +211,14 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// line number, so the number must be set before writing.
 				/// </summary>
 				public override string getStepParameter(bool b) {
-					return new StringBuilder().append("#").append(this.m_stepLineNumber).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList getList() {
+				internal sealed override ArrayList getStepParameters() {
 					return m_references;
 				}
 
-				internal sealed override void setList(ArrayList references) {
+				internal sealed override void setStepParameters(ArrayList references) {
 					m_references = references;
 				}
 
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			public class Instance : InternalAccessClass, IfcImageTexture.Ifc4 {
 				private ArrayList m_references;
 				private HashSet m_listeners;
-				private int m_stepLineNumber;
+				private int stepLineNumber;
 				protected internal com.solnero.step.core.BOOLEAN RepeatS;
 				protected internal com.solnero.step.core.BOOLEAN RepeatT;
 				protected internal IfcIdentifier.Ifc4 Mode;
@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				public override int getStepLineNumber() {
-					return this.m_stepLineNumber;
+					return this.stepLineNumber;
 				}
 
 				public virtual IfcCartesianTransformationOperator2D.Ifc4 getTextureTransform() {
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// The positions must match the order in getParameterTypes, getAttributeTypes
+				/// The positions must match the order in getParameterTypes, getParameterClasses
 				/// and getStepLine, six entries in all. Values go straight into the fields. The
 				/// LIST at index 4 is not type-checked and no change event fires.
 				/// </summary>
@@ -486,14 +486,14 @@ namespace com.solnero.ifctoolbox.ifc {
 					return new string[] { "BOOLEAN", "BOOLEAN", "IfcIdentifier", "IfcCartesianTransformationOperator2D", "LIST<IfcIdentifier>", "IfcURIReference" };
 				}
 
-				internal sealed override Class[] getAttributeTypes() {
+				internal sealed override Class[] getParameterClasses() {
 					return new Class[] { ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<IfcCartesianTransformationOperator2D.Ifc4.Instance>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcURIReference.Ifc4>.Value };
 				}
 
 				public override string getStepLine() {
 					// Same layout with six attributes. For example, line number 7 with all
 					// attributes null gives "#7= IFCIMAGETEXTURE($,$,$,$,$,$);".
-					string s = new StringBuilder().append("#").append(this.m_stepLineNumber).append("= ").toString() + "IFCIMAGETEXTURE(";
+					string s = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCIMAGETEXTURE(";
 					if (RepeatS != null) {
 						s = s + new StringBuilder().append(this.RepeatS.getStepParameter(false)).append(",").toString();
 					}
@@ -534,18 +534,18 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				internal sealed override void setStepLineNumber(int number) {
-					this.m_stepLineNumber = number;
+					this.stepLineNumber = number;
 				}
 
 				public override string getStepParameter(bool b) {
-					return new StringBuilder().append("#").append(this.m_stepLineNumber).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList getList() {
+				internal sealed override ArrayList getStepParameters() {
 					return m_references;
 				}
 
-				internal sealed override void setList(ArrayList references) {
+				internal sealed override void setStepParameters(ArrayList references) {
 					m_references = references;
 				}
 

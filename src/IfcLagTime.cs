@@ -48,10 +48,10 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcLagTime.Ifc4, IfcSchedulingTime.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcLagTime, IfcSchedulingTime
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList esd;
+				private ArrayList objectList;
 				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet ese;
-				private int esf;
+				private HashSet changeListeners;
+				private int stepLineNumber;
 				protected internal IfcLabel.Ifc4 Name;
 				protected internal IfcLabel.Ifc4 UserDefinedDataOrigin;
 				protected internal IfcTimeOrRatioSelect.Ifc4 LagValue;
@@ -64,9 +64,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.ese != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(this.ese).iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				public override int getStepLineNumber()
 				{
-					return this.esf;
+					return this.stepLineNumber;
 				}
 				public virtual IfcLabel.Ifc4 getUserDefinedDataOrigin()
 				{
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void a(ArrayList e)
+				internal override void setParameterList(ArrayList e)
 				{
 					this.Name = (IfcLabel.Ifc4)e.get(0);
 					this.DataOrigin = (IfcDataOriginEnum.Ifc4)e.get(1);
@@ -163,10 +163,10 @@ namespace com.solnero.ifctoolbox.ifc
 					this.LagValue = (IfcTimeOrRatioSelect.Ifc4)e.get(3);
 					this.DurationType = (IfcTaskDurationEnum.Ifc4)e.get(4);
 				}
-				internal override void a()
+				internal override void reset()
 				{
-					this.ese = null;
-					this.esd = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.Name = null;
 					this.DataOrigin = null;
 					this.UserDefinedDataOrigin = null;
@@ -174,25 +174,25 @@ namespace com.solnero.ifctoolbox.ifc
 					this.DurationType = null;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(237)]
-				internal override void a(string e, object f)
+				internal override void setInverseValue(string e, object f)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(245)]
-				internal override object a(string e)
+				internal override object getInverseValue(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
-				internal override bool b(string e)
+				internal override bool hasInverse(string e)
 				{
 					return false;
 				}
 				[LineNumberTable(265)]
-				internal override string[] b()
+				internal override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[return: Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(273)]
-				internal override Class[] c()
+				internal override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.esf).append("= ").toString()), "IFCLAGTIME(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCLAGTIME(");
 					if (this.Name != null)
 					{
 						text = String.instancehelper_concat(text, new StringBuilder().append(((com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)).append(",").toString());
@@ -262,49 +262,49 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return String.instancehelper_concat(text, ");");
 				}
-				internal override void a(int e)
+				internal override void setStepLineNumber(int e)
 				{
-					this.esf = e;
+					this.stepLineNumber = e;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(333)]
 				public override string getStepParameter(bool b)
 				{
-					return new StringBuilder().append("#").append(this.esf).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 				[return: Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override ArrayList d()
+				internal override ArrayList getStepParameters()
 				{
-					return this.esd;
+					return this.objectList;
 				}
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override void b(ArrayList e)
+				internal override void setStepParameters(ArrayList e)
 				{
-					this.esd = e;
+					this.objectList = e;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.ese == null)
+					if (this.changeListeners == null)
 					{
-						this.ese = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.ese.add(ocl);
+					this.changeListeners.add(ocl);
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (this.ese != null)
+					if (this.changeListeners != null)
 					{
-						this.ese.remove(ocl);
-						if (this.ese.isEmpty())
+						this.changeListeners.remove(ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this.ese = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 				public override void removeAllObjectChangeListeners()
 				{
-					this.ese = null;
+					this.changeListeners = null;
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override object clone()
@@ -343,74 +343,74 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), LineNumberTable(1)]
-				public virtual IfcLabel __ncdb7bd8861678a102df7c175()
+				public virtual IfcLabel getUserDefinedDataOriginBridge()
 				{
 					return this.getUserDefinedDataOrigin();
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), LineNumberTable(1)]
-				public virtual IfcTimeOrRatioSelect __ndd5ce9f129cd850fc25a9eae()
+				public virtual IfcTimeOrRatioSelect getLagValueBridge()
 				{
 					return this.getLagValue();
 				}
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), LineNumberTable(1)]
-				public virtual IfcDataOriginEnum __n72546b911391bb704664cdcc()
+				public virtual IfcDataOriginEnum getDataOriginBridge()
 				{
 					return this.getDataOrigin();
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), LineNumberTable(1)]
-				public virtual IfcTaskDurationEnum __na0a0d8f435a396279994c453()
+				public virtual IfcTaskDurationEnum getDurationTypeBridge()
 				{
 					return this.getDurationType();
 				}
 				[HideFromJava]
 				public static implicit operator Cloneable(IfcLagTime.Ifc4.Instance e)
 				{
-					return new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = e };
+					return new global::java.lang.Cloneable { __ref = e };
 				}
 				[HideFromJava]
 				IfcDataOriginEnum IfcLagTime.getDataOrigin()
 				{
-					return this.__n72546b911391bb704664cdcc();
+					return this.getDataOriginBridge();
 				}
 				[HideFromJava]
 				IfcTaskDurationEnum IfcLagTime.getDurationType()
 				{
-					return this.__na0a0d8f435a396279994c453();
+					return this.getDurationTypeBridge();
 				}
 				[HideFromJava]
 				IfcTimeOrRatioSelect IfcLagTime.getLagValue()
 				{
-					return this.__ndd5ce9f129cd850fc25a9eae();
+					return this.getLagValueBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcLagTime.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcLagTime.getUserDefinedDataOrigin()
 				{
-					return this.__ncdb7bd8861678a102df7c175();
+					return this.getUserDefinedDataOriginBridge();
 				}
 				[HideFromJava]
 				IfcDataOriginEnum IfcSchedulingTime.getDataOrigin()
 				{
-					return this.__n72546b911391bb704664cdcc();
+					return this.getDataOriginBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcSchedulingTime.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcSchedulingTime.getUserDefinedDataOrigin()
 				{
-					return this.__ncdb7bd8861678a102df7c175();
+					return this.getUserDefinedDataOriginBridge();
 				}
 			}
 		}

@@ -68,12 +68,12 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcMaterialLayerSetUsage.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcMaterialLayerSetUsage, IfcMaterialSelect.Ifc2x3, IfcMaterialSelect
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList fbj;
+                private java.util.ArrayList objectList;
 
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet fbk;
+                private java.util.HashSet changeListeners;
 
-                private int fbl;
+                private int stepLineNumber;
 
                 protected internal IfcMaterialLayerSet.Ifc2x3 ForLayerSet;
 
@@ -91,8 +91,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent() {
                     // The listener set is null until the first listener is added and again after
                     // the last is removed, so a null check replaces an empty-set walk.
-                    if (this.fbk != null) {
-                        java.util.Iterator obj = new java.util.ArrayList(this.fbk).iterator();
+                    if (this.changeListeners != null) {
+                        java.util.Iterator obj = new java.util.ArrayList(this.changeListeners).iterator();
                         while (obj.hasNext()) {
                             ((ObjectChangeListener)obj.next()).ifcModelObjectChange(this);
                         }
@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 public override int getStepLineNumber() {
-                    return this.fbl;
+                    return this.stepLineNumber;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -184,9 +184,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 102, 114, 114, 114, 146 })]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     // Takes the parsed attribute values by position, so the list must follow the
-                    // order given by b() and c(). A list with fewer than four items makes get
+                    // order given by getParameterTypes() and getParameterClasses(). A list with fewer than four items makes get
                     // throw IndexOutOfBoundsException. An item of the wrong type fails the cast.
                     // Fields are assigned directly, so no change event fires while loading.
                     this.ForLayerSet = (IfcMaterialLayerSet.Ifc2x3)parameters.get(0);
@@ -197,9 +197,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Clears every field, including listeners and the parameter list; the line number
                 // is kept.
-                internal sealed override void a() {
-                    this.fbk = null;
-                    this.fbj = null;
+                internal sealed override void reset() {
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.ForLayerSet = null;
                     this.LayerSetDirection = null;
                     this.DirectionSense = null;
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(241)]
-                internal sealed override void a(string attributeName, object component) {
+                internal sealed override void setInverseValue(string attributeName, object component) {
                     // This entity has no inverse attributes in the older schema, so any name is
                     // rejected with a RuntimeException.
                     var str = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
@@ -217,21 +217,21 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(249)]
-                internal sealed override object a(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     var str = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
                     throw new java.lang.RuntimeException(str);
                 }
 
                 // Always false here, matching the two methods above that reject every inverse
                 // name.
-                internal sealed override bool b(string attributeName) {
+                internal sealed override bool hasInverse(string attributeName) {
                     return false;
                 }
 
                 [LineNumberTable(269)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Type names of the four attributes in file order; their count and order must
-                    // match c() and the positional load in a(ArrayList).
+                    // match getParameterClasses() and the positional load in setParameterList(ArrayList).
                     return new string[4] {
                         "IfcMaterialLayerSet",
                         "IfcLayerSetDirectionEnum",
@@ -242,8 +242,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(277)]
-                internal sealed override java.lang.Class[] c() {
-                    // Expected classes of the four attributes, index for index with b().
+                internal sealed override java.lang.Class[] getParameterClasses() {
+                    // Expected classes of the four attributes, index for index with getParameterTypes().
                     return new java.lang.Class[4] {
                         ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerSet.Ifc2x3.Instance>.Value,
                         ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLayerSetDirectionEnum.Ifc2x3>.Value,
@@ -261,9 +261,9 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepLine() {
                     // Builds one exchange-file record, for example "#12=
                     // IFCMATERIALLAYERSETUSAGE($,$,$,$);" when the line number is 12 and no
-                    // attribute is set. The attributes go out in the same order as b() and c()
+                    // attribute is set. The attributes go out in the same order as getParameterTypes() and getParameterClasses()
                     // list them, and each null attribute is written as "$".
-                    java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(fbl).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
+                    java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
                     // Other entities are written by calling getStepParameter(false) on them, so
                     // they appear in their own parameter form (for this class, "#" followed by its
                     // line number), not as full records.
@@ -286,8 +286,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number that getStepLine, getStepParameter and toString all print after
                 // "#".
-                internal sealed override void a(int lineNumber) {
-                    this.fbl = lineNumber;
+                internal sealed override void setStepLineNumber(int lineNumber) {
+                    this.stepLineNumber = lineNumber;
                 }
 
                 [LineNumberTable(332)]
@@ -295,30 +295,30 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b) {
                     // The flag is ignored; the parameter form is always "#" and the line number,
                     // for example "#12".
-                    return new java.lang.StringBuilder("#").append(this.fbl).toString();
+                    return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
-                    return this.fbj;
+                internal sealed override java.util.ArrayList getStepParameters() {
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
-                    this.fbj = list;
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
+                    this.objectList = list;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 243, 104, 113, 109 })]
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
-                    if (fbk == null)
+                    if (changeListeners == null)
                     {
                         // Initial capacity 1 with load factor 1 keeps a single listener cheap; the
                         // set grows on the second distinct add. Adding the same listener twice
                         // keeps one entry, so it is notified once.
-                        fbk = new java.util.HashSet(1, 1f);
+                        changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    fbk.add((object)ocl);
+                    changeListeners.add((object)ocl);
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -329,19 +329,19 @@ namespace com.solnero.ifctoolbox.ifc
                 // Removing from a null set does nothing. Once the last listener goes, the set is
                 // dropped so that fireChangeEvent and addObjectChangeListener go back to the null
                 // state.
-                if ((fbk != null))
+                if ((changeListeners != null))
                 {
-                    fbk.remove((object)ocl);
-                    if (fbk.isEmpty())
+                    changeListeners.remove((object)ocl);
+                    if (changeListeners.isEmpty())
                     {
-                        fbk = null;
+                        changeListeners = null;
                     }
                 }
             }
 
                 // Dropping the set is enough; fireChangeEvent then notifies no one.
                 public override void removeAllObjectChangeListeners() {
-                    fbk = null;
+                    changeListeners = null;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLayerSetDirectionEnum __na5473c8f896ec3638fd75fc0() {
+                public virtual IfcLayerSetDirectionEnum getLayerSetDirectionBridge() {
                 	return this.getLayerSetDirection();
                 }
 
@@ -399,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcDirectionSenseEnum __nb1784dcf19510ec5895b46f0() {
+                public virtual IfcDirectionSenseEnum getDirectionSenseBridge() {
                 	return this.getDirectionSense();
                 }
 
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcMaterialLayerSet __nd03011cb7a4eac22d7bb4267() {
+                public virtual IfcMaterialLayerSet getForLayerSetBridge() {
                 	return this.getForLayerSet();
                 }
 
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcLengthMeasure __n76ce6e47fb3fc490a9d66be3() {
+                public virtual IfcLengthMeasure getOffsetFromReferenceLineBridge() {
                 	return this.getOffsetFromReferenceLine();
                 }
 
@@ -425,29 +425,29 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcMaterialLayerSetUsage.Ifc2x3.Instance instance)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = instance; return result;
+                result.__ref = instance; return result;
             }
 
-                // The base interface getter goes through __nb1784dcf19510ec5895b46f0, which calls
+                // The base interface getter goes through getDirectionSenseBridge, which calls
                 // the virtual getDirectionSense, so an override of that getter also applies here.
                 [HideFromJava]
                 IfcDirectionSenseEnum IfcMaterialLayerSetUsage.getDirectionSense() {
-                    return this.__nb1784dcf19510ec5895b46f0();
+                    return this.getDirectionSenseBridge();
                 }
 
                 [HideFromJava]
                 IfcMaterialLayerSet IfcMaterialLayerSetUsage.getForLayerSet() {
-                    return this.__nd03011cb7a4eac22d7bb4267();
+                    return this.getForLayerSetBridge();
                 }
 
                 [HideFromJava]
                 IfcLayerSetDirectionEnum IfcMaterialLayerSetUsage.getLayerSetDirection() {
-                    return this.__na5473c8f896ec3638fd75fc0();
+                    return this.getLayerSetDirectionBridge();
                 }
 
                 [HideFromJava]
                 IfcLengthMeasure IfcMaterialLayerSetUsage.getOffsetFromReferenceLine() {
-                    return this.__n76ce6e47fb3fc490a9d66be3();
+                    return this.getOffsetFromReferenceLineBridge();
                 }
             }
         }
@@ -486,12 +486,12 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcMaterialLayerSetUsage.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcMaterialLayerSetUsage, IfcMaterialUsageDefinition.Ifc4, IfcMaterialSelect.Ifc4, IfcMaterialSelect, IfcMaterialUsageDefinition
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList fbm;
+                private java.util.ArrayList objectList;
 
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet fbn;
+                private java.util.HashSet changeListeners;
 
-                private int fbo;
+                private int stepLineNumber;
 
                 protected internal IfcMaterialLayerSet.Ifc4 ForLayerSet;
 
@@ -513,9 +513,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
                     // Null means no listeners, as in the older schema.
-                    if (fbn != null)
+                    if (changeListeners != null)
                     {
-                        java.util.Iterator obj = new java.util.ArrayList(fbn).iterator();
+                        java.util.Iterator obj = new java.util.ArrayList(changeListeners).iterator();
                         while (obj.hasNext())
                         {
                             ((ObjectChangeListener)obj.next()).ifcModelObjectChange(this);
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 public override int getStepLineNumber() {
-                    return fbo;
+                    return stepLineNumber;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 162, 50, 114, 114, 114, 114, 146 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(java.util.ArrayList parameters) {
                     // Same positional load as the older schema with a fifth item, the reference
                     // extent, at index 4. A list of only four items throws at this line after the
                     // first four fields are already set.
@@ -627,10 +627,10 @@ namespace com.solnero.ifctoolbox.ifc
                     this.ReferenceExtent = (IfcPositiveLengthMeasure.Ifc4)parameters.get(4);
                 }
 
-                // Also clears the inverse AssociatedTo set; the line number in fbo is kept.
-                internal sealed override void a() {
-                    this.fbn = null;
-                    this.fbm = null;
+                // Also clears the inverse AssociatedTo set; the line number in stepLineNumber is kept.
+                internal sealed override void reset() {
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.ForLayerSet = null;
                     this.LayerSetDirection = null;
                     this.DirectionSense = null;
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 79, 109, 141 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object component) {
+                internal sealed override void setInverseValue(string attributeName, object component) {
                     // The only inverse attribute accepted is the exact, case-sensitive name
                     // "AssociatedTo"; any other name throws a RuntimeException.
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"AssociatedTo"))
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 90, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"AssociatedTo"))
                     {
                         return AssociatedTo_Inverse;
@@ -668,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 100, 109, 98 })]
-                internal sealed override bool b(string attributeName) {
+                internal sealed override bool hasInverse(string attributeName) {
                     // Must stay in step with the two methods above: true only for the one name
                     // they accept.
                     if (java.lang.String.instancehelper_equals(attributeName, (object)"AssociatedTo"))
@@ -679,9 +679,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(740)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     // Five type names in file order, the older four plus the reference extent;
-                    // must match c() and a(ArrayList).
+                    // must match getParameterClasses() and setParameterList(ArrayList).
                     return new string[5] {
                         "IfcMaterialLayerSet",
                         "IfcLayerSetDirectionEnum",
@@ -693,8 +693,8 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(748)]
-                internal sealed override java.lang.Class[] c() {
-                    // Expected classes of the five attributes, index for index with b().
+                internal sealed override java.lang.Class[] getParameterClasses() {
+                    // Expected classes of the five attributes, index for index with getParameterTypes().
                     return new java.lang.Class[5] {
                         ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerSet.Ifc4.Instance>.Value,
                         ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLayerSetDirectionEnum.Ifc4>.Value,
@@ -713,7 +713,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
             public override string getStepLine()
             {
-                java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(fbo).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
+                java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").append("IFCMATERIALLAYERSETUSAGE(");
                 line.append(ForLayerSet != null
                     ? global::java.lang.String.valueOf((object)((com.solnero.step.core.RootInterface)ForLayerSet).getStepParameter(false)) + ","
                     : "$,");
@@ -734,35 +734,35 @@ namespace com.solnero.ifctoolbox.ifc
                 return line.append(");").toString();
             }
 
-                internal sealed override void a(int lineNumber) {
-                    fbo = lineNumber;
+                internal sealed override void setStepLineNumber(int lineNumber) {
+                    stepLineNumber = lineNumber;
                 }
 
                 [LineNumberTable(808)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool b) {
                     // The flag is ignored here too; for line number 7 this returns "#7".
-                    return new java.lang.StringBuilder("#").append(fbo).toString();
+                    return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
-                    return fbm;
+                internal sealed override java.util.ArrayList getStepParameters() {
+                    return objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList list) {
-                    fbm = list;
+                internal sealed override void setStepParameters(java.util.ArrayList list) {
+                    objectList = list;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 207, 104, 113, 109 })]
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
-                    if (fbn == null)
+                    if (changeListeners == null)
                     {
-                        fbn = new java.util.HashSet(1, 1f);
+                        changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    fbn.add((object)ocl);
+                    changeListeners.add((object)ocl);
                 }
 
                 [LineNumberTable(new byte[] { 162, 217, 136, 109, 109, 135 })]
@@ -770,18 +770,18 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
                     // Same rule: the set never stays empty, it is either null or holds at least
                     // one listener.
-                    if (fbn != null)
+                    if (changeListeners != null)
                     {
-                        fbn.remove((object)ocl);
-                        if (fbn.isEmpty())
+                        changeListeners.remove((object)ocl);
+                        if (changeListeners.isEmpty())
                         {
-                            fbn = null;
+                            changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners() {
-                    fbn = null;
+                    changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[] { 162, 247, 102, 104, 118, 104, 118, 104, 
@@ -847,7 +847,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [LineNumberTable(1)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcLayerSetDirectionEnum __na5473c8f896ec3638fd75fc0() {
+                public virtual IfcLayerSetDirectionEnum getLayerSetDirectionBridge() {
                 	return this.getLayerSetDirection();
                 }
 
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcDirectionSenseEnum __nb1784dcf19510ec5895b46f0() {
+                public virtual IfcDirectionSenseEnum getDirectionSenseBridge() {
                 	return this.getDirectionSense();
                 }
 
@@ -863,7 +863,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
-                public virtual IfcMaterialLayerSet __nd03011cb7a4eac22d7bb4267() {
+                public virtual IfcMaterialLayerSet getForLayerSetBridge() {
                 	return this.getForLayerSet();
                 }
 
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcLengthMeasure __n76ce6e47fb3fc490a9d66be3() {
+                public virtual IfcLengthMeasure getOffsetFromReferenceLineBridge() {
                 	return this.getOffsetFromReferenceLine();
                 }
 
@@ -879,29 +879,29 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcMaterialLayerSetUsage.Ifc4.Instance instance)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = instance; return result;
+                result.__ref = instance; return result;
             }
 
                 // Routed through the same bridge method, so overrides of getDirectionSense are
                 // honoured.
                 [HideFromJava]
                 IfcDirectionSenseEnum IfcMaterialLayerSetUsage.getDirectionSense() {
-                    return this.__nb1784dcf19510ec5895b46f0();
+                    return this.getDirectionSenseBridge();
                 }
 
                 [HideFromJava]
                 IfcMaterialLayerSet IfcMaterialLayerSetUsage.getForLayerSet() {
-                    return this.__nd03011cb7a4eac22d7bb4267();
+                    return this.getForLayerSetBridge();
                 }
 
                 [HideFromJava]
                 IfcLayerSetDirectionEnum IfcMaterialLayerSetUsage.getLayerSetDirection() {
-                    return this.__na5473c8f896ec3638fd75fc0();
+                    return this.getLayerSetDirectionBridge();
                 }
 
                 [HideFromJava]
                 IfcLengthMeasure IfcMaterialLayerSetUsage.getOffsetFromReferenceLine() {
-                    return this.__n76ce6e47fb3fc490a9d66be3();
+                    return this.getOffsetFromReferenceLineBridge();
                 }
             }
         }

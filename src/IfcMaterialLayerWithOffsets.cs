@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ToMaterialLayerSet_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -349,12 +349,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void setList(ArrayList objects)
+				internal sealed override void setStepParameters(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -515,7 +515,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// IFCMATERIALLAYERWITHOFFSETS($,$,$,$,$,$,$,$,$);".
 					string str = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCMATERIALLAYERWITHOFFSETS(";
 					// Attributes are written in schema order, and a null one is written as "$".
-					// This order must match setParameterList and getAttributeTypes, or a file
+					// This order must match setParameterList and getParameterClasses, or a file
 					// written here will read back with its values shifted.
 					if (this.Material != null)
 					{
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -645,14 +645,14 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Index i here describes slot i in setParameterList. The first slot names the
 				/// concrete IfcMaterial.Ifc4.Instance class, while the others name interfaces.
 				/// </summary>
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[] { ClassLiteral<IfcMaterial.Ifc4.Instance>.Value, ClassLiteral<IfcNonNegativeLengthMeasure.Ifc4>.Value, ClassLiteral<IfcLogical.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcNormalisedRatioMeasure.Ifc4>.Value, ClassLiteral<IfcLayerSetDirectionEnum.Ifc4>.Value, ClassLiteral<LIST>.Value };
 				}
 
 				internal sealed override string[] getParameterTypes()
 				{
-					// These type names are the schema names that go with getAttributeTypes, in
+					// These type names are the schema names that go with getParameterClasses, in
 					// the same order.
 					return new string[] { "IfcMaterial", "IfcNonNegativeLengthMeasure", "IfcLogical", "IfcLabel", "IfcText", "IfcLabel", "IfcNormalisedRatioMeasure", "IfcLayerSetDirectionEnum", "LIST<IfcLengthMeasure>" };
 				}
@@ -797,7 +797,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerWithOffsets.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

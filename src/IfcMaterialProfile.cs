@@ -100,12 +100,12 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : InternalAccessClass, IfcMaterialProfile.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcMaterialDefinition.Ifc4, IfcMaterialDefinition, IfcMaterialSelect.Ifc4, IfcMaterialSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcMaterialProfile
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private ArrayList fby;
+                private ArrayList objectList;
 
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private HashSet fbz;
+                private HashSet changeListeners;
 
-                private int fca;
+                private int stepLineNumber;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociatesMaterial$Ifc4;>;")]
                 protected internal SET AssociatedTo_Inverse;
@@ -143,9 +143,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
-                    if (fbz !=  null)
+                    if (changeListeners !=  null)
                     {
-                        Iterator e = new ArrayList(fbz).iterator(); 
+                        Iterator e = new ArrayList(changeListeners).iterator(); 
                         while (e.hasNext())
                             ((ObjectChangeListener) e.next()).ifcModelObjectChange(this);
                     }
@@ -181,10 +181,10 @@ namespace com.solnero.ifctoolbox.ifc
                     return Profile;
                 }
 
-                // The number stays 0 until it is assigned by a(int).
+                // The number stays 0 until it is assigned by setStepLineNumber(int).
                 public override int getStepLineNumber()
                 {
-                    return fca;
+                    return stepLineNumber;
                 }
 
                 public virtual IfcMaterialProfileSet.Ifc4 getToMaterialProfileSet_Inverse()
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {160, 197, 114, 114, 114, 114, 114, 146})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(ArrayList e)
+                internal sealed override void setParameterList(ArrayList e)
                 {
                     Name = (IfcLabel.Ifc4) e.get(0);
                     Description = (IfcText.Ifc4) e.get(1);
@@ -310,10 +310,10 @@ namespace com.solnero.ifctoolbox.ifc
                 // Releases every reference held by the instance: the listeners, the list returned
                 // by d, the six attributes and the four inverse relationships. The step number is
                 // left as it is.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
-                    fbz = null;
-                    fby = null;
+                    changeListeners = null;
+                    objectList = null;
                     Name = null;
                     Description = null;
                     Material = null;
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // profile set, so a value of another type throws InvalidCastException.
                 [LineNumberTable(new byte[] {160, 231, 109, 109, 109, 109, 109, 109, 109, 141})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string e, object f)
+                internal sealed override void setInverseValue(string e, object f)
                 {
                     if (String.instancehelper_equals(e, "AssociatedTo"))
                     {
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] {160, 248, 109, 103, 109, 103, 109, 103, 109, 103})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string e)
+                internal sealed override object getInverseValue(string e)
                 {
                     // Reads an inverse relationship by the same four names that the setter above
                     // accepts. An unknown name throws instead of returning null, so a null result
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] {161, 8, 109, 98, 109, 98, 109, 98, 109, 98})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string e)
+                internal sealed override bool hasInverse(string e)
                 {
                     // Returns true exactly for the four names that the two methods above accept
                     // without throwing. All three lists must be changed together.
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(398)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     // Gives the type names of the six attributes in declaration order. Category
                     // and Name share the same type, which is why "IfcLabel" appears twice.
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(406)]
                 [Signature("()[Ljava/lang/Class<*>;")]
-                internal sealed override Class[] c()
+                internal sealed override Class[] getParameterClasses()
                 {
                     // Gives the classes of the six attributes in the same positions as the names
                     // above. Material and Profile use their Instance classes, while the others use
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // IFCMATERIALPROFILE($,$,$,$,$,$);". With only Name set it is "#12=
                     // IFCMATERIALPROFILE(<name>,$,$,$,$,$);".
                     string str = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#")
-                                                                                                   .append(fca)
+                                                                                                   .append(stepLineNumber)
                                                                                                    .append("= ")
                                                                                                    .toString()),
                                                               "IFCMATERIALPROFILE(");
@@ -527,9 +527,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number that is used both as the "#n" identifier in getStepLine and as
                 // the reference written by getStepParameter.
-                internal sealed override void a(int e)
+                internal sealed override void setStepLineNumber(int e)
                 {
-                    fca = e;
+                    stepLineNumber = e;
                 }
 
                 [LineNumberTable(471)]
@@ -538,19 +538,19 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // As a parameter of another entity, this object is written only as a reference
                     // to its own step number, for example "#12". The boolean argument is ignored.
-                    return new StringBuilder().append("#").append(fca).toString();
+                    return new StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
-                    return fby;
+                    return objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList e)
+                internal sealed override void setStepParameters(ArrayList e)
                 {
-                    fby = e;
+                    objectList = e;
                 }
 
                 [LineNumberTable(new byte[] {161, 126, 104, 113, 109})]
@@ -560,9 +560,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // The set is created lazily, with capacity 1 and load factor 1, so an entity
                     // without listeners carries no set. Adding the same listener twice keeps a
                     // single entry, so it is notified once per change.
-                    if (fbz == null)
-                        fbz = new HashSet(1, 1f);
-                    fbz.add(ocl);
+                    if (changeListeners == null)
+                        changeListeners = new HashSet(1, 1f);
+                    changeListeners.add(ocl);
                 }
 
                 [LineNumberTable(new byte[] {161, 136, 136, 109, 109, 135})]
@@ -571,17 +571,17 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Drops the set once it is empty, which returns the instance to the
                     // no-listener state that fireChangeEvent checks for.
-                    if (fbz != null)
+                    if (changeListeners != null)
                     {
-                        fbz.remove(ocl);
-                        if (fbz.isEmpty())
-                            fbz = null;
+                        changeListeners.remove(ocl);
+                        if (changeListeners.isEmpty())
+                            changeListeners = null;
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    fbz = null;
+                    changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[]
@@ -690,7 +690,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcNormalisedRatioMeasure __nae34066de560bf98ea4ed142()
+                public virtual IfcNormalisedRatioMeasure getPriorityBridge()
                 {
                     return getPriority();
                 }
@@ -699,7 +699,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -708,7 +708,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcMaterial __n9d68fdf8f6bc24cc07a74113()
+                public virtual IfcMaterial getMaterialBridge()
                 {
                     return getMaterial();
                 }
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -726,7 +726,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcLabel __n345883750683c873a7b161ca()
+                public virtual IfcLabel getCategoryBridge()
                 {
                     return getCategory();
                 }
@@ -735,7 +735,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcMaterialProfileSet __nc36655e593f3b2fed1927872()
+                public virtual IfcMaterialProfileSet getToMaterialProfileSet_InverseBridge()
                 {
                     return getToMaterialProfileSet_Inverse();
                 }
@@ -744,7 +744,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcProfileDef __n4323fc562d9c03a286ea0d80()
+                public virtual IfcProfileDef getProfileBridge()
                 {
                     return getProfile();
                 }
@@ -754,37 +754,37 @@ namespace com.solnero.ifctoolbox.ifc
                 // what callers see through the base interface.
                 IfcLabel IfcMaterialProfile.getCategory()
                 {
-                    return __n345883750683c873a7b161ca();
+                    return getCategoryBridge();
                 }
 
                 IfcText IfcMaterialProfile.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 IfcMaterial IfcMaterialProfile.getMaterial()
                 {
-                    return __n9d68fdf8f6bc24cc07a74113();
+                    return getMaterialBridge();
                 }
 
                 IfcLabel IfcMaterialProfile.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 IfcNormalisedRatioMeasure IfcMaterialProfile.getPriority()
                 {
-                    return __nae34066de560bf98ea4ed142();
+                    return getPriorityBridge();
                 }
 
                 IfcProfileDef IfcMaterialProfile.getProfile()
                 {
-                    return __n4323fc562d9c03a286ea0d80();
+                    return getProfileBridge();
                 }
 
                 IfcMaterialProfileSet IfcMaterialProfile.getToMaterialProfileSet_Inverse()
                 {
-                    return __nc36655e593f3b2fed1927872();
+                    return getToMaterialProfileSet_InverseBridge();
                 }
             }
         }

@@ -340,11 +340,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 206, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					// Fills the attributes from parsed record values by fixed position, 0 through
 					// 10. The list must hold at least eleven entries in the same order that
-					// getStepLine writes and b() and c() describe. A shorter list fails on get,
+					// getStepLine writes and getParameterTypes() and getParameterClasses() describe. A shorter list fails on get,
 					// and a value of the wrong type fails on the cast. No change event fires here.
 					Name = (IfcLabel.Ifc2x3)(object)values.@get(0);
 					Description = (IfcText.Ifc2x3)(object)values.@get(1);
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 					UserDefinedQualifier = (IfcLabel.Ifc2x3)(object)values.@get(10);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops every reference held by this object, including listeners, cached
 					// parameter values and back-reference sets. After this the object writes all
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 252, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Stores a back-reference set under its inverse attribute name. Only these six
 					// names are accepted. Any other name throws a RuntimeException whose text
@@ -420,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc
 							string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 							// Runs right before the throw on an unknown name. Keep the call and
 							// the throw together.
-							Throwable.__n350b49d78442d68bfb57f494();
+							Throwable.__suppressFillInStackTrace();
 							throw new RuntimeException(text);
 						}
 						IsAggregatedIn_Inverse = (SET)value;
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 17, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// Returns the raw stored set, not a copy. This is unlike the public
 					// get..._Inverse accessors, so callers here share the instance. An unknown
@@ -459,13 +459,13 @@ namespace com.solnero.ifctoolbox.ifc
 						return IsAggregatedIn_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
 				[LineNumberTable(new byte[] { 161, 37, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					bool result;
 					// Reports whether a name is one of this entity's six inverse attributes. It
@@ -499,10 +499,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(431)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Holds the declared type name of each positional attribute. Index i must
-					// match index i in c() and in a(ArrayList). The array length of 11 is the
+					// match index i in getParameterClasses() and in setParameterList(ArrayList). The array length of 11 is the
 					// attribute count.
 					return new string[11]
 					{
@@ -513,9 +513,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(439)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
-					// Holds the runtime classes for the same eleven positions as b(). Positions 7
+					// Holds the runtime classes for the same eleven positions as getParameterTypes(). Positions 7
 					// and 8 name the concrete metric instance class rather than the interface.
 					return new java.lang.Class[11]
 					{
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Builds one exchange-file record of the form "#<line>=
 					// IFCOBJECTIVE(a,b,...,k);" with exactly eleven positional fields in the order
-					// read by a(ArrayList). An unset field is written as "$". For example, line 42
+					// read by setParameterList(ArrayList). An unset field is written as "$". For example, line 42
 					// with only Name set gives "#42= IFCOBJECTIVE(<name>,$,$,$,$,$,$,$,$,$,$);".
 					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCOBJECTIVE(");
 					text = ((Name == null) ? String.instancehelper_concat(text, "$,") : String.instancehelper_concat(text, new StringBuilder().append(String.valueOf(((RootInterface)Name).getStepParameter(false))).append(",").toString()));
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// Assigns the number that getStepLine and getStepParameter use. It must be set
 					// before writing, or references point at "#0".
@@ -570,13 +570,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList values)
+				internal sealed override void setStepParameters(ArrayList values)
 				{
 					parameterObjects = values;
 				}
@@ -763,7 +763,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcActorSelect __nfe7108768f67bc6751dd9360()
+				public virtual IfcActorSelect getCreatingActorBridge()
 				{
 					// Routes through the virtual getter, so a subclass override of
 					// getCreatingActor is what the explicit interface members below return.
@@ -774,7 +774,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n758dca91f271c9a527bcf71b()
+				public virtual IfcLabel getConstraintSourceBridge()
 				{
 					return getConstraintSource();
 				}
@@ -783,7 +783,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -792,7 +792,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcObjectiveEnum __nc5cd6f6f47089bcc388a2075()
+				public virtual IfcObjectiveEnum getObjectiveQualifierBridge()
 				{
 					return getObjectiveQualifier();
 				}
@@ -801,7 +801,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcConstraintEnum __n653a2c23b761dc5cea6f7c6f()
+				public virtual IfcConstraintEnum getConstraintGradeBridge()
 				{
 					return getConstraintGrade();
 				}
@@ -819,7 +819,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __nfc3d1c1b74e121441b44467b()
+				public virtual IfcLabel getUserDefinedQualifierBridge()
 				{
 					return getUserDefinedQualifier();
 				}
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n941c41365a5769428e8131a1()
+				public virtual IfcLabel getUserDefinedGradeBridge()
 				{
 					return getUserDefinedGrade();
 				}
@@ -839,92 +839,92 @@ namespace com.solnero.ifctoolbox.ifc
 					Cloneable result;
 					// Wraps this instance in the Cloneable value so it can be passed where that
 					// type is expected. The wrapped reference is the same object, not a copy.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
 				[HideFromJava]
 				IfcConstraintEnum IfcConstraint.getConstraintGrade()
 				{
-					return __n653a2c23b761dc5cea6f7c6f();
+					return getConstraintGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getConstraintSource()
 				{
-					return __n758dca91f271c9a527bcf71b();
+					return getConstraintSourceBridge();
 				}
 
 				[HideFromJava]
 				IfcActorSelect IfcConstraint.getCreatingActor()
 				{
-					return __nfe7108768f67bc6751dd9360();
+					return getCreatingActorBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcConstraint.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getUserDefinedGrade()
 				{
-					return __n941c41365a5769428e8131a1();
+					return getUserDefinedGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcConstraintEnum IfcObjective.getConstraintGrade()
 				{
-					return __n653a2c23b761dc5cea6f7c6f();
+					return getConstraintGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getConstraintSource()
 				{
-					return __n758dca91f271c9a527bcf71b();
+					return getConstraintSourceBridge();
 				}
 
 				[HideFromJava]
 				IfcActorSelect IfcObjective.getCreatingActor()
 				{
-					return __nfe7108768f67bc6751dd9360();
+					return getCreatingActorBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjective.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcObjectiveEnum IfcObjective.getObjectiveQualifier()
 				{
-					return __nc5cd6f6f47089bcc388a2075();
+					return getObjectiveQualifierBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getUserDefinedGrade()
 				{
-					return __n941c41365a5769428e8131a1();
+					return getUserDefinedGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getUserDefinedQualifier()
 				{
-					return __nfc3d1c1b74e121441b44467b();
+					return getUserDefinedQualifierBridge();
 				}
 			}
 		}
@@ -1226,11 +1226,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 164, 41, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 147 })]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					// Uses the same positional contract as getStepLine, with index 7 holding the
 					// benchmark LIST and index 8 the logical aggregator. Changing the order here
-					// without changing b(), c() and getStepLine breaks round-tripping.
+					// without changing getParameterTypes(), getParameterClasses() and getStepLine breaks round-tripping.
 					Name = (IfcLabel.Ifc4)(object)values.@get(0);
 					Description = (IfcText.Ifc4)(object)values.@get(1);
 					ConstraintGrade = (IfcConstraintEnum.Ifc4)(object)values.@get(2);
@@ -1244,7 +1244,7 @@ namespace com.solnero.ifctoolbox.ifc
 					UserDefinedQualifier = (IfcLabel.Ifc4)(object)values.@get(10);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Clears the same set of references as the other schema. LogicalAggregator and
 					// the two inverse sets are the fields that differ from it.
@@ -1267,7 +1267,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 164, 83, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// This schema has only two inverse attributes. Names valid in the other
 					// schema, such as "ClassifiedAs", throw here.
@@ -1280,7 +1280,7 @@ namespace com.solnero.ifctoolbox.ifc
 						if (!String.instancehelper_equals(attributeName, (object)"PropertiesForConstraint"))
 						{
 							string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-							Throwable.__n350b49d78442d68bfb57f494();
+							Throwable.__suppressFillInStackTrace();
 							throw new RuntimeException(text);
 						}
 						PropertiesForConstraint_Inverse = (SET)value;
@@ -1289,7 +1289,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 96, 109, 103, 109, 103 })]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, (object)"HasExternalReferences"))
 					{
@@ -1300,13 +1300,13 @@ namespace com.solnero.ifctoolbox.ifc
 						return PropertiesForConstraint_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 108, 109, 98, 109, 98 })]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// Returns false for every name except these two, including the inverse names
 					// of the other schema.
@@ -1322,10 +1322,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1262)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Position 7 is a list type here, so entry i still has to line up with c() and
-					// a(ArrayList).
+					// Position 7 is a list type here, so entry i still has to line up with getParameterClasses() and
+					// setParameterList(ArrayList).
 					return new string[11]
 					{
 						"IfcLabel", "IfcText", "IfcConstraintEnum", "IfcLabel", "IfcActorSelect", "IfcDateTime", "IfcLabel", "LIST<IfcConstraint>", "IfcLogicalOperatorEnum", "IfcObjectiveEnum",
@@ -1335,7 +1335,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(1270)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					// LIST is raw here, so the element type is not carried by this array. Element
 					// checking happens in setBenchmarkValues and addAllBenchmarkValues.
@@ -1367,7 +1367,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1380,13 +1380,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList values)
+				internal sealed override void setStepParameters(ArrayList values)
 				{
 					parameterObjects = values;
 				}
@@ -1607,7 +1607,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcActorSelect __nfe7108768f67bc6751dd9360()
+				public virtual IfcActorSelect getCreatingActorBridge()
 				{
 					return getCreatingActor();
 				}
@@ -1616,7 +1616,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n758dca91f271c9a527bcf71b()
+				public virtual IfcLabel getConstraintSourceBridge()
 				{
 					return getConstraintSource();
 				}
@@ -1625,7 +1625,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1634,7 +1634,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcObjectiveEnum __nc5cd6f6f47089bcc388a2075()
+				public virtual IfcObjectiveEnum getObjectiveQualifierBridge()
 				{
 					return getObjectiveQualifier();
 				}
@@ -1643,7 +1643,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -1652,7 +1652,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcConstraintEnum __n653a2c23b761dc5cea6f7c6f()
+				public virtual IfcConstraintEnum getConstraintGradeBridge()
 				{
 					return getConstraintGrade();
 				}
@@ -1661,7 +1661,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __nfc3d1c1b74e121441b44467b()
+				public virtual IfcLabel getUserDefinedQualifierBridge()
 				{
 					return getUserDefinedQualifier();
 				}
@@ -1670,7 +1670,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
-				public virtual IfcLabel __n941c41365a5769428e8131a1()
+				public virtual IfcLabel getUserDefinedGradeBridge()
 				{
 					return getUserDefinedGrade();
 				}
@@ -1679,92 +1679,92 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
 				[HideFromJava]
 				IfcConstraintEnum IfcConstraint.getConstraintGrade()
 				{
-					return __n653a2c23b761dc5cea6f7c6f();
+					return getConstraintGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getConstraintSource()
 				{
-					return __n758dca91f271c9a527bcf71b();
+					return getConstraintSourceBridge();
 				}
 
 				[HideFromJava]
 				IfcActorSelect IfcConstraint.getCreatingActor()
 				{
-					return __nfe7108768f67bc6751dd9360();
+					return getCreatingActorBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcConstraint.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getUserDefinedGrade()
 				{
-					return __n941c41365a5769428e8131a1();
+					return getUserDefinedGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcConstraintEnum IfcObjective.getConstraintGrade()
 				{
-					return __n653a2c23b761dc5cea6f7c6f();
+					return getConstraintGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getConstraintSource()
 				{
-					return __n758dca91f271c9a527bcf71b();
+					return getConstraintSourceBridge();
 				}
 
 				[HideFromJava]
 				IfcActorSelect IfcObjective.getCreatingActor()
 				{
-					return __nfe7108768f67bc6751dd9360();
+					return getCreatingActorBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjective.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcObjectiveEnum IfcObjective.getObjectiveQualifier()
 				{
-					return __nc5cd6f6f47089bcc388a2075();
+					return getObjectiveQualifierBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getUserDefinedGrade()
 				{
-					return __n941c41365a5769428e8131a1();
+					return getUserDefinedGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getUserDefinedQualifier()
 				{
-					return __nfc3d1c1b74e121441b44467b();
+					return getUserDefinedQualifierBridge();
 				}
 			}
 		}

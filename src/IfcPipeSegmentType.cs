@@ -150,20 +150,20 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Adds this type to the property set's DefinesType set. It runs only when the
-                // property set answers b("DefinesType") as true, and it creates that set on first
+                // property set answers hasInverse("DefinesType") as true, and it creates that set on first
                 // use. A null argument does nothing.
                 [LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void linkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
                         // The set is created lazily, so a freshly made property set holding null
                         // there still gets linked.
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -183,14 +183,14 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                // The opposite of linkDefinesType. It does nothing for null, when b("DefinesType")
+                // The opposite of linkDefinesType. It does nothing for null, when hasInverse("DefinesType")
                 // is false, or when no DefinesType set exists yet. It never creates one.
                 [LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove(this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -222,13 +222,13 @@ namespace com.solnero.ifctoolbox.ifc
                             IfcPropertySetDefinition item;
                             // The same b, then create, then add sequence as linkDefinesType, but
                             // applied in place to the field's members.
-                            if (((InternalAccessClass)(object)(item = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(object)(item = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)item).a("DefinesType") == null)
+                                if (((InternalAccessClass)(object)item).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)item).a("DefinesType", new SET());
+                                    ((InternalAccessClass)(object)item).setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET)((InternalAccessClass)(object)item).a("DefinesType")).add(this);
+                                ((SET)((InternalAccessClass)(object)item).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Tag, 8 ElementType, 9 PredefinedType. The list must hold at least ten entries in
                 // this order, otherwise get or the casts throw.
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(ArrayList values)
+                internal sealed override void setParameterList(ArrayList values)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)values.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)values.get(1);
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Clears every reference, including listeners, cloned objects and all inverse
                 // sets. stepLineNumber is kept. Nothing is unlinked from property sets before
                 // HasPropertySets is dropped.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.clonedObjects = null;
@@ -507,9 +507,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets an inverse set by attribute name. The names are the schema names without
                 // the "_Inverse" suffix. An unknown name throws a RuntimeException, so callers
-                // check it first with b(string).
+                // check it first with hasInverse(string).
                 [LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -539,14 +539,14 @@ namespace com.solnero.ifctoolbox.ifc
                     // The message carries the rejected name, for example "Unknown inverse
                     // attribute: Foo".
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
                 // Reads an inverse set by name. It returns null for a known but unset attribute
                 // and throws for an unknown name.
                 [LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -569,15 +569,15 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ObjectTypeOf_Inverse;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
-                // Returns true for exactly the five names that a(string) and a(string, object)
+                // Returns true for exactly the five names that getInverseValue(string) and setInverseValue(string, object)
                 // accept. It lets callers test a name without an exception, as linkDefinesType
                 // does before touching DefinesType.
                 [LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -604,19 +604,19 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                // The type names per attribute in the same order as a(ArrayList) and getStepLine.
+                // The type names per attribute in the same order as setParameterList(ArrayList) and getStepLine.
                 // IfcLabel appears at positions 2, 4, 7 and 8.
                 [LineNumberTable(486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPipeSegmentTypeEnum" };
                 }
 
-                // Expected classes per attribute in the same order as b(). OwnerHistory is given
+                // Expected classes per attribute in the same order as getParameterTypes(). OwnerHistory is given
                 // as the concrete Instance class, while the other entries are interfaces or SET
                 // and LIST.
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(494)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcPipeSegmentTypeEnum.Ifc2x3>.Value };
                 }
@@ -632,8 +632,8 @@ namespace com.solnero.ifctoolbox.ifc
                     // Builds one STEP line in the form "#<n>= IFCPIPESEGMENTTYPE(a1,...,a10);".
                     // With stepLineNumber 12 and every attribute null the result is "#12=
                     // IFCPIPESEGMENTTYPE($,$,$,$,$,$,$,$,$,$);". The attributes are written in the
-                    // same order as the indices in a(ArrayList), the names in b() and the classes
-                    // in c(), so all four must be changed together.
+                    // same order as the indices in setParameterList(ArrayList), the names in getParameterTypes() and the classes
+                    // in getParameterClasses(), so all four must be changed together.
                     string line = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCPIPESEGMENTTYPE(");
                     if (this.GlobalId != null)
                     {
@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Stores the number later used by getStepLine and getStepParameter. It should be
                 // assigned before writing, or the output refers to #0.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -740,16 +740,16 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
                 }
 
-                // Returns the list stored through b(ArrayList), which is null until it is set and
-                // after a() clears it.
+                // Returns the list stored through setStepParameters(ArrayList), which is null until it is set and
+                // after reset() clears it.
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.clonedObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.clonedObjects = objects;
                 }
@@ -1020,7 +1020,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // The inverse getters also return copies, or null when unset. The sets themselves
-                // are only replaced through a(string, object).
+                // are only replaced through setInverseValue(string, object).
                 [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;"), LineNumberTable(new byte[] { 164, 1, 104, 110 }), MethodImpl(MethodImplOptions.NoInlining)]
                 public virtual SET getHasAssignments_Inverse()
                 {
@@ -1074,43 +1074,43 @@ namespace com.solnero.ifctoolbox.ifc
                 // Exposes the typed getter under the general interface return type. The explicit
                 // interface methods below all route through these members.
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcPipeSegmentTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcPipeSegmentTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -1121,7 +1121,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcPipeSegmentType.Ifc2x3.Instance instance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 
@@ -1130,289 +1130,289 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcFlowSegmentType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcFlowSegmentType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcFlowSegmentType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcPipeSegmentType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcPipeSegmentType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcPipeSegmentType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcPipeSegmentTypeEnum IfcPipeSegmentType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }
@@ -1496,13 +1496,13 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void linkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType"))
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType"))
                     {
-                        if (((InternalAccessClass)(object)propertySet).a("DefinesType") == null)
+                        if (((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") == null)
                         {
-                            ((InternalAccessClass)(object)propertySet).a("DefinesType", new SET());
+                            ((InternalAccessClass)(object)propertySet).setInverseValue("DefinesType", new SET());
                         }
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).add(this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).add(this);
                     }
                 }
 
@@ -1525,9 +1525,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220 }), MethodImpl(MethodImplOptions.NoInlining)]
                 private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 propertySet)
                 {
-                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).b("DefinesType") && ((InternalAccessClass)(object)propertySet).a("DefinesType") != null)
+                    if (propertySet != null && ((InternalAccessClass)(object)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType") != null)
                     {
-                        ((SET)((InternalAccessClass)(object)propertySet).a("DefinesType")).remove(this);
+                        ((SET)((InternalAccessClass)(object)propertySet).getInverseValue("DefinesType")).remove(this);
                     }
                 }
 
@@ -1556,13 +1556,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition item;
-                            if (((InternalAccessClass)(object)(item = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((InternalAccessClass)(object)(item = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)(object)item).a("DefinesType") == null)
+                                if (((InternalAccessClass)(object)item).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)(object)item).a("DefinesType", new SET());
+                                    ((InternalAccessClass)(object)item).setInverseValue("DefinesType", new SET());
                                 }
-                                ((SET)((InternalAccessClass)(object)item).a("DefinesType")).add(this);
+                                ((SET)((InternalAccessClass)(object)item).getInverseValue("DefinesType")).add(this);
                             }
                         }
                     }
@@ -1771,7 +1771,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Same positional contract as in Ifc2x3, except that index 4 must be an
                 // IfcIdentifier.Ifc4.
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(ArrayList values)
+                internal sealed override void setParameterList(ArrayList values)
                 {
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)values.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)values.get(1);
@@ -1788,7 +1788,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Ifc4 version: nulls all fields and the nine inverse sets, while stepLineNumber
                 // is kept.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.listeners = null;
                     this.clonedObjects = null;
@@ -1816,7 +1816,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // The Ifc4 list has nine inverse names, including Nests, IsNestedBy, HasContext,
                 // Types and ReferencedBy. An unknown name throws.
                 [LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1864,14 +1864,14 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
                 // Returns the named Ifc4 inverse set, or null when it is unset. An unknown name
                 // throws.
                 [LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1910,14 +1910,14 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ReferencedBy_Inverse;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
-                // Accepts the same nine names as the Ifc4 a(string) methods and returns false
+                // Accepts the same nine names as the Ifc4 getInverseValue(string) methods and returns false
                 // otherwise.
                 [LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
                     {
@@ -1961,15 +1961,15 @@ namespace com.solnero.ifctoolbox.ifc
                 // Position 4 is IfcIdentifier here, which is the one entry that differs from the
                 // Ifc2x3 list.
                 [LineNumberTable(1486)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPipeSegmentTypeEnum" };
                 }
 
-                // Position 4 is IfcIdentifier.Ifc4. The order must stay aligned with b() and
-                // a(ArrayList).
+                // Position 4 is IfcIdentifier.Ifc4. The order must stay aligned with getParameterTypes() and
+                // setParameterList(ArrayList).
                 [Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(1494)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcPipeSegmentTypeEnum.Ifc4>.Value };
                 }
@@ -2072,7 +2072,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Ifc4 counterpart: stores the line number used in the STEP output.
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -2084,13 +2084,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList d()
+                internal sealed override ArrayList getStepParameters()
                 {
                     return this.clonedObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(ArrayList objects)
+                internal sealed override void setStepParameters(ArrayList objects)
                 {
                     this.clonedObjects = objects;
                 }
@@ -2423,43 +2423,43 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcPipeSegmentTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcPipeSegmentTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2468,296 +2468,296 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcPipeSegmentType.Ifc4.Instance instance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcFlowSegmentType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcFlowSegmentType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcFlowSegmentType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcPipeSegmentType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcPipeSegmentType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcPipeSegmentType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcPipeSegmentTypeEnum IfcPipeSegmentType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }

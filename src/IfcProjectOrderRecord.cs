@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 247, 114, 114, 114, 114, 114, 114, 146 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList paramArrayList)
+                internal sealed override void setParameterList(java.util.ArrayList paramArrayList)
                 {
                     GlobalId = ((IfcGloballyUniqueId.Ifc2x3)paramArrayList.get(0));
                     OwnerHistory = ((IfcOwnerHistory.Ifc2x3)paramArrayList.get(1));
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference the instance holds, including listeners, the cloneable
                 // list and all inverse sets. Nothing is notified. After this call the getters
                 // return null and getStepLine writes "$" for every attribute.
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     cloneableObjects = null;
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 161, 29, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(string paramString, object paramObject)
+                internal sealed override void setInverseValue(string paramString, object paramObject)
                 {
                     switch (paramString)
                     {
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 161, 50, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object a(string paramString)
+                internal sealed override object getInverseValue(string paramString)
                 {
                     switch (paramString)
                     {
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(new byte[] { 161, 70, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 }), MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string paramString)
+                internal sealed override bool hasInverse(string paramString)
                 {
                     switch (paramString)
                     {
@@ -352,14 +352,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(464)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "LIST<IfcRelAssignsToProjectOrder>", "IfcProjectOrderRecordTypeEnum" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(472)]
-                internal sealed override java.lang.Class[] c()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<com.solnero.ifctoolbox.ifc.IfcProjectOrderRecordTypeEnum.Ifc2x3>.Value };
                 }
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Each record is written as one line of the form "#<line number>=
                     // IFCPROJECTORDERRECORD(" followed by seven attributes separated by commas and
                     // closed by ");". The attribute order is fixed and must match the constructor,
-                    // setParameters and the type list returned by b().
+                    // setParameters and the type list returned by getParameterTypes().
                     var str1 = new java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCPROJECTORDERRECORD(";
                     if (GlobalId != null)
                     {
@@ -440,13 +440,13 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Sets the number used in "#n" by getStepLine, getStepParameter and toString. It
                 // should be unique within a file.
-                internal sealed override void a(int paramInt)
+                internal sealed override void setStepLineNumber(int paramInt)
                 {
                     stepLineNumber = paramInt;
                 }
 
                 // Any other record that points to this one refers to it by its line reference
-                // alone, "#<line number>". The line number has to be assigned through a(int)
+                // alone, "#<line number>". The line number has to be assigned through setStepLineNumber(int)
                 // before writing, or every reference reads "#0".
                 [LineNumberTable(542), MethodImpl(MethodImplOptions.NoInlining)]
                 public override string getStepParameter(bool paramBoolean)
@@ -455,13 +455,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return cloneableObjects;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList paramArrayList)
+                internal sealed override void setStepParameters(java.util.ArrayList paramArrayList)
                 {
                     cloneableObjects = paramArrayList;
                 }
@@ -674,37 +674,37 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual IfcLabel getObjectTypeBridge()
                 {
                     return getObjectType();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcProjectOrderRecordTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcProjectOrderRecordTypeEnum getPredefinedTypeBridge()
                 {
                     return getPredefinedType();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -713,151 +713,151 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance paramInstance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = paramInstance;
+                    cloneable.__ref = paramInstance;
                     return cloneable;
                 }
 
                 [HideFromJava]
                 IfcText IfcControl.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcControl.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcControl.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcControl.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcControl.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObject.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcProjectOrderRecord.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcProjectOrderRecord.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcProjectOrderRecord.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcProjectOrderRecord.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcProjectOrderRecord.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJava]
                 IfcProjectOrderRecordTypeEnum IfcProjectOrderRecord.getPredefinedType()
                 {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
             }
         }

@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {160, 138, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// The reader passes the attributes in file order: index 0 is Name, 1 is
 					// EnumerationValues, 2 is Unit. A list shorter than three items or an item of
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// @brief Sets all attributes of this instance to <i>null</i>.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners and the internal list as well as every attribute; the step
 					// line number is kept.
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)275)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// This IFC2X3 entity has no inverse attributes, so every name is rejected.
 					string g = "Unknown inverse attribute: " + e;
@@ -308,14 +308,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)283)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					// This IFC2X3 entity has no inverse attributes, so every name is rejected.
 					string f = "Unknown inverse attribute: " + e;
 					throw new global::java.lang.RuntimeException(f);
 				}
 
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					return false;
 				}
@@ -324,10 +324,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// @brief Utility method to query the names of attributes of this entity.
 				/// </summary>
 				[LineNumberTable((ushort)303)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Names are given in the same order as the record's attributes and as the
-					// types returned by c().
+					// types returned by getParameterClasses().
 					return new string[]{"IfcLabel", "LIST<IfcValue>", "IfcUnit"};
 				}
 
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)311)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.step.core.LIST>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3>.Value};
 				}
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return e + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					// Sets the number used for "#n" in this entity's record and in references to
 					// it.
@@ -408,13 +408,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return gem;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
 					gem = e;
 				}
@@ -675,10 +675,10 @@ namespace com.solnero.ifctoolbox.ifc
 			new public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcPropertyEnumeration.Ifc4
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				global::java.util.ArrayList gep = default(global::java.util.ArrayList);
+				global::java.util.ArrayList objectList = default(global::java.util.ArrayList);
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				global::java.util.HashSet geq = default(global::java.util.HashSet);
+				global::java.util.HashSet changeListeners = default(global::java.util.HashSet);
 
 				int ger = default(int);
 
@@ -724,9 +724,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The listener set is null until the first listener is added and goes back to
 					// null once the last one is removed, so null means no one to notify.
-					if ((object)geq != null)
+					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator it = new global::java.util.ArrayList(geq).iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange(this);
@@ -868,7 +868,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {162, 131, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// The reader passes the attributes in file order: index 0 is Name, 1 is
 					// EnumerationValues, 2 is Unit. A list shorter than three items or an item of
@@ -881,12 +881,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// @brief Sets all attributes of this instance to <i>null</i>.
 				/// </summary>
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Drops listeners and the internal list as well as every attribute, including
 					// the inverse reference set; the step line number is kept.
-					geq = null;
-					gep = null;
+					changeListeners = null;
+					objectList = null;
 					Name = null;
 					EnumerationValues = null;
 					Unit = null;
@@ -895,7 +895,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {162, 156, 109, 141})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string e, object f)
+				internal sealed override void setInverseValue(string e, object f)
 				{
 					// HasExternalReferences is the only inverse attribute accepted; any other name
 					// throws.
@@ -910,7 +910,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {162, 167, 109, 103})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string e)
+				internal sealed override object getInverseValue(string e)
 				{
 					if (global::java.lang.String.instancehelper_equals(e, "HasExternalReferences"))
 					{
@@ -922,7 +922,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] {162, 177, 109, 98})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string e)
+				internal sealed override bool hasInverse(string e)
 				{
 					// Reports true only for HasExternalReferences, matching the names accepted by
 					// the inverse getter and setter.
@@ -937,10 +937,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// @brief Utility method to query the names of attributes of this entity.
 				/// </summary>
 				[LineNumberTable((ushort)817)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Names are given in the same order as the record's attributes and as the
-					// types returned by c().
+					// types returned by getParameterClasses().
 					return new string[]{"IfcLabel", "LIST<IfcValue>", "IfcUnit"};
 				}
 
@@ -949,7 +949,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)825)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]{ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.step.core.LIST>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcUnit.Ifc4>.Value};
 				}
@@ -996,7 +996,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return e + ");";
 				}
 
-				internal sealed override void a(int e)
+				internal sealed override void setStepLineNumber(int e)
 				{
 					// Sets the number used for "#n" in this entity's record and in references to
 					// it.
@@ -1021,15 +1021,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return gep;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList e)
+				internal sealed override void setStepParameters(global::java.util.ArrayList e)
 				{
-					gep = e;
+					objectList = e;
 				}
 
 				/// <summary>
@@ -1039,14 +1039,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if ((object)geq == null)
+					if ((object)changeListeners == null)
 					{
 						// Created lazily with room for one listener and load factor 1.0, since
 						// most objects have few or no listeners. Adding the same listener twice
 						// keeps one entry.
-						geq = new global::java.util.HashSet(1, 1.0f);
+						changeListeners = new global::java.util.HashSet(1, 1.0f);
 					}
-					geq.add(ocl);
+					changeListeners.add(ocl);
 				}
 
 				/// <summary>
@@ -1056,14 +1056,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if ((object)geq != null)
+					if ((object)changeListeners != null)
 					{
-						geq.remove(ocl);
+						changeListeners.remove(ocl);
 						// Dropping the empty set restores the null state that fireChangeEvent and
 						// addObjectChangeListener check for.
-						if (geq.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							geq = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -1073,7 +1073,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override void removeAllObjectChangeListeners()
 				{
-					geq = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[] {163, 59, 102, 104, 118, 104, 118, 104, 118})]

@@ -91,17 +91,17 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public partial class Instance : InternalAccessClass, IfcPumpType.Ifc2x3
             {
-                // Holds whatever ArrayList is passed to b(ArrayList) and is returned by d(). This
-                // class only stores it and clears it in a().
+                // Holds whatever ArrayList is passed to setStepParameters(ArrayList) and is returned by getStepParameters(). This
+                // class only stores it and clears it in reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList gir;
+                private java.util.ArrayList objectList;
 
                 // Change listeners. The field is null whenever there are none.
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet gis;
+                private java.util.HashSet changeListeners;
 
-                // The entity line number written as "#n". It is 0 until a(int) sets it.
-                private int git;
+                // The entity line number written as "#n". It is 0 until setStepLineNumber(int) sets it.
+                private int stepLineNumber;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET HasPropertySets;
@@ -147,17 +147,17 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 174, 131, 146, 146, 149, 188 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void a(IfcPropertySetDefinition.Ifc2x3 f)
+                private void linkDefinesType(IfcPropertySetDefinition.Ifc2x3 f)
                 {
                     // Links only when the property set reports a DefinesType inverse through
-                    // b(string). Calling a(string) without that check could throw for an unknown
+                    // hasInverse(string). Calling getInverseValue(string) without that check could throw for an unknown
                     // name. The set is created lazily on first use. Adding the same type twice
                     // relies on SET to reject duplicates.
-                    if (f != null && ((InternalAccessClass)(object)f).b("DefinesType")) {
-                        if (((InternalAccessClass)(object)f).a("DefinesType") == null) {
-                            ((InternalAccessClass)(object)f).a("DefinesType", new com.solnero.step.core.SET());
+                    if (f != null && ((InternalAccessClass)(object)f).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)(object)f).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)(object)f).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
 
                 }
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;)V")]
                 [LineNumberTable(new byte[] { 162, 189, 131, 149, 7, 232, 69 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void a(java.util.Collection f)
+                private void linkDefinesType(java.util.Collection f)
                 {
                     // A null collection is allowed and links nothing, because setHasPropertySets
                     // passes null when the attribute is cleared.
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (g.hasNext()) {
                             IfcPropertySetDefinition.Ifc2x3 h = (IfcPropertySetDefinition.Ifc2x3)g.next();
 
-                            this.a(h);
+                            this.linkDefinesType(h);
                         }
                     }
 
@@ -182,12 +182,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 201, 131, 146, 146, 220 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void b(IfcPropertySetDefinition.Ifc2x3 f)
+                private void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 f)
                 {
                     // Removes the back link only if the inverse exists and has been created. A
                     // null argument or a set that has never been linked is ignored.
-                    if (f != null && ((InternalAccessClass)(object)f).b("DefinesType") && ((InternalAccessClass)(object)f).a("DefinesType") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("DefinesType")).remove((object)this);
+                    if (f != null && ((InternalAccessClass)(object)f).hasInverse("DefinesType") && ((InternalAccessClass)(object)f).getInverseValue("DefinesType") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("DefinesType")).remove((object)this);
                     }
 
                 }
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;)V")]
                 [LineNumberTable(new byte[] { 162, 215, 131, 149, 7, 232, 69 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void b(java.util.Collection f)
+                private void unlinkDefinesType(java.util.Collection f)
                 {
                     // A null collection is allowed and unlinks nothing. This covers the first
                     // setHasPropertySets call, when no sets exist yet.
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (g.hasNext()) {
                             IfcPropertySetDefinition.Ifc2x3 h = (IfcPropertySetDefinition.Ifc2x3)g.next();
 
-                            this.b(h);
+                            this.unlinkDefinesType(h);
                         }
                     }
 
@@ -212,20 +212,20 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 95, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void e()
+                private void linkAllDefinesType()
                 {
                     // Re-creates the reverse links for the whole current set after a direct field
-                    // assignment. Unlike a(IfcPropertySetDefinition.Ifc2x3), it does not skip null
+                    // assignment. Unlike linkDefinesType(IfcPropertySetDefinition.Ifc2x3), it does not skip null
                     // elements, so a null entry throws.
                     if ((object)this.HasPropertySets != null) {
                         java.util.Iterator f = this.HasPropertySets.iterator();
                         while (f.hasNext()) {
                             IfcPropertySetDefinition g;
-                            if (((InternalAccessClass)(object)(g = (IfcPropertySetDefinition)f.next())).b("DefinesType")) {
-                                if (((InternalAccessClass)(object)g).a("DefinesType") == null) {
-                                    ((InternalAccessClass)(object)g).a("DefinesType", new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(g = (IfcPropertySetDefinition)f.next())).hasInverse("DefinesType")) {
+                                if (((InternalAccessClass)(object)g).getInverseValue("DefinesType") == null) {
+                                    ((InternalAccessClass)(object)g).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)g).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -238,8 +238,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The listener set is null when there are no listeners, so the usual case
                     // costs one check.
-                    if ((object)this.gis != null) {
-                        java.util.Iterator f = new java.util.ArrayList(this.gis).iterator();
+                    if ((object)this.changeListeners != null) {
+                        java.util.Iterator f = new java.util.ArrayList(this.changeListeners).iterator();
                         while (f.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                         }
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.git;
+                    return this.stepLineNumber;
                 }
 
                 public virtual IfcLabel.Ifc2x3 getTag()
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Drop this type from the reverse links of the old property sets before the
                     // field is replaced. If this step is skipped, those sets keep pointing back at
                     // a type that no longer lists them.
-                    this.b((java.util.Collection)this.HasPropertySets);
+                    this.unlinkDefinesType((java.util.Collection)this.HasPropertySets);
                     if ((object)@set != null) {
                         this.HasPropertySets = com.solnero.step.core.CollectionUtils.checkType(@set, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
                     }
@@ -337,8 +337,8 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = null;
                     }
                     // Add reverse links for the new sets only after the field is assigned. If the
-                    // argument was null, a(Collection) gets null and does nothing.
-                    this.a((java.util.Collection)this.HasPropertySets);
+                    // argument was null, linkDefinesType(Collection) gets null and does nothing.
+                    this.linkDefinesType((java.util.Collection)this.HasPropertySets);
                     this.fireChangeEvent();
                 }
 
@@ -430,9 +430,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // Copies the source by reference, except for the two collections. When the
                     // source is an Instance, its getters hand back new SET and LIST objects, so
                     // this type and the source do not share a collection. No listeners, inverse
-                    // attributes or line number are copied. e() then links this new type into each
+                    // attributes or line number are copied. linkAllDefinesType() then links this new type into each
                     // property set's DefinesType.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc2x3;>;Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc2x3;>;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcPumpTypeEnum$Ifc2x3;)V")]
@@ -450,21 +450,21 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Tag = ili3;
                     this.ElementType = ili4;
                     this.PredefinedType = iptei;
-                    // Like a(ArrayList), this assigns without casts or change events and links
+                    // Like setParameterList(ArrayList), this assigns without casts or change events and links
                     // only the new property sets. Sets held before the call are not unlinked. The
                     // passed SET and LIST are stored as given, not copied.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList f)
+                internal sealed override void setParameterList(java.util.ArrayList f)
                 {
                     // Fills the ten attributes by position: 0 GlobalId, 1 OwnerHistory, 2 Name, 3
                     // Description, 4 ApplicableOccurrence, 5 HasPropertySets, 6
                     // RepresentationMaps, 7 Tag, 8 ElementType, 9 PredefinedType. This order must
-                    // match b(), c() and the parameter order written by getStepLine. A shorter
+                    // match getParameterTypes(), getParameterClasses() and the parameter order written by getStepLine. A shorter
                     // list throws from get, and an element of the wrong type throws on the cast.
                     this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)f.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)f.get(1);
@@ -476,19 +476,19 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Tag = (IfcLabel.Ifc2x3)f.get(7);
                     this.ElementType = (IfcLabel.Ifc2x3)f.get(8);
                     this.PredefinedType = (IfcPumpTypeEnum.Ifc2x3)f.get(9);
-                    // Fields are assigned directly, so no change event fires. e() then adds this
+                    // Fields are assigned directly, so no change event fires. linkAllDefinesType() then adds this
                     // type to the DefinesType set of every listed property set, because the direct
                     // assignment skipped the linking done by setHasPropertySets.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
-                    // Resets every field to null, including listeners, the list kept in gir and
-                    // all inverse collections. The line number in git is left unchanged. No
+                    // Resets every field to null, including listeners, the list kept in objectList and
+                    // all inverse collections. The line number in stepLineNumber is left unchanged. No
                     // property set is unlinked here.
-                    this.gis = null;
-                    this.gir = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.GlobalId = null;
                     this.OwnerHistory = null;
                     this.Name = null;
@@ -508,10 +508,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string f, object g)
+                internal override sealed void setInverseValue(string f, object g)
                 {
                     // Stores an inverse collection by its attribute name without the "_Inverse"
-                    // suffix. Any other name throws a RuntimeException, so callers check b(string)
+                    // suffix. Any other name throws a RuntimeException, so callers check hasInverse(string)
                     // first.
                     if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         this.HasAssignments_Inverse = (com.solnero.step.core.SET)g;
@@ -536,10 +536,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed object a(string f)
+                internal override sealed object getInverseValue(string f)
                 {
                     // Returns the stored inverse itself, not a copy. The value is null until
-                    // a(string, object) has set it. An unknown name throws.
+                    // setInverseValue(string, object) has set it. An unknown name throws.
                     if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         return this.HasAssignments_Inverse;
                     }
@@ -563,10 +563,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed bool b(string f)
+                internal override sealed bool hasInverse(string f)
                 {
-                    // This is the non-throwing check for the same five names that a(string) and
-                    // a(string, object) accept. Any other name, DefinesType included, gives false.
+                    // This is the non-throwing check for the same five names that getInverseValue(string) and
+                    // setInverseValue(string, object) accept. Any other name, DefinesType included, gives false.
                     if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         return true;
                     }
@@ -588,9 +588,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(486)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
-                    // Schema type names of the ten attributes, in the same order as a(ArrayList)
+                    // Schema type names of the ten attributes, in the same order as setParameterList(ArrayList)
                     // and getStepLine. The two "IfcLabel" entries at positions 2 and 4 are
                     // separate attributes.
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPumpTypeEnum" };
@@ -598,9 +598,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(494)]
-                internal override sealed java.lang.Class[] c()
+                internal override sealed java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime classes of the ten attributes, indexed like b(). Position 1 names
+                    // Runtime classes of the ten attributes, indexed like getParameterTypes(). Position 1 names
                     // the concrete Instance class rather than the interface.
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcPumpTypeEnum.Ifc2x3>.Value };
                 }
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Builds one entity line. Each unset attribute is written as "$", and only the
                     // last attribute has no trailing comma. With nothing set and line number 0,
                     // the result is "#0= IFCPUMPTYPE($,$,$,$,$,$,$,$,$,$);".
-                    object obj = new java.lang.StringBuilder().append("#").append(this.git).append("= ")
+                    object obj = new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ")
                         .toString();
                     obj = java.lang.String.instancehelper_concat((string)obj, "IFCPUMPTYPE(");
                     if ((object)this.GlobalId != null) {
@@ -692,11 +692,11 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat((string)obj, ");");
                 }
 
-                internal override sealed void a(int f)
+                internal override sealed void setStepLineNumber(int f)
                 {
                     // The line number used by getStepLine, getStepParameter and toString. It is
                     // not copied by clone or by the copy constructor.
-                    this.git = f;
+                    this.stepLineNumber = f;
                 }
 
                 [LineNumberTable(579)]
@@ -704,52 +704,52 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b)
                 {
                     // The flag is ignored. A reference to this entity is always "#" followed by
-                    // its line number, so it stays "#0" until a(int) assigns the number.
-                    return new java.lang.StringBuilder().append("#").append(this.git).toString();
+                    // its line number, so it stays "#0" until setStepLineNumber(int) assigns the number.
+                    return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed java.util.ArrayList d()
+                internal override sealed java.util.ArrayList getStepParameters()
                 {
-                    return this.gir;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(java.util.ArrayList f)
+                internal override sealed void setStepParameters(java.util.ArrayList f)
                 {
-                    this.gir = f;
+                    this.objectList = f;
                 }
 
                 [LineNumberTable(new byte[] { 161, 234, 104, 113, 109 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if ((object)this.gis == null) {
+                    if ((object)this.changeListeners == null) {
                         // The set is created on demand with capacity 1 and load factor 1, since
                         // most objects have one listener or none. As a set, it ignores a listener
                         // that is added twice.
-                        this.gis = new java.util.HashSet(1, 1f);
+                        this.changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    this.gis.add((object)ocl);
+                    this.changeListeners.add((object)ocl);
                 }
 
                 [LineNumberTable(new byte[] { 161, 244, 136, 109, 109, 135 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if ((object)this.gis != null) {
-                        this.gis.remove((object)ocl);
+                    if ((object)this.changeListeners != null) {
+                        this.changeListeners.remove((object)ocl);
                         // The emptied set goes back to null, so fireChangeEvent and a later add
                         // see the same state as a fresh object.
-                        if (this.gis.isEmpty()) {
-                            this.gis = null;
+                        if (this.changeListeners.isEmpty()) {
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.gis = null;
+                    this.changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[] { 162, 19, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118 })]
@@ -841,7 +841,7 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = new com.solnero.step.core.SET();
                     }
                     this.HasPropertySets.add((com.solnero.step.core.CloneableObject)(IfcPropertySetDefinition.Ifc2x3)ipsd);
-                    this.a((IfcPropertySetDefinition.Ifc2x3)ipsd);
+                    this.linkDefinesType((IfcPropertySetDefinition.Ifc2x3)ipsd);
                     this.fireChangeEvent();
                 }
 
@@ -858,7 +858,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // this point.
                     com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
                     this.HasPropertySets.addAll(c);
-                    this.a(c);
+                    this.linkDefinesType(c);
                     this.fireChangeEvent();
                 }
 
@@ -869,7 +869,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((object)this.HasPropertySets != null) {
                         // Unlinks while the elements are still present. Clearing first would leave
                         // nothing to iterate, and the old back links would remain.
-                        this.b((java.util.Collection)this.HasPropertySets);
+                        this.unlinkDefinesType((java.util.Collection)this.HasPropertySets);
                         this.HasPropertySets.clear();
                         this.fireChangeEvent();
                     }
@@ -884,7 +884,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // already run.
                     if ((object)this.HasPropertySets != null) {
                         this.HasPropertySets.remove((object)ipsd);
-                        this.b((IfcPropertySetDefinition.Ifc2x3)ipsd);
+                        this.unlinkDefinesType((IfcPropertySetDefinition.Ifc2x3)ipsd);
                         this.fireChangeEvent();
                     }
                 }
@@ -899,7 +899,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // skipped.
                         com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcPropertySetDefinition.Ifc2x3>.Value);
                         this.HasPropertySets.removeAll(c);
-                        this.b(c);
+                        this.unlinkDefinesType(c);
                         this.fireChangeEvent();
                     }
                 }
@@ -986,7 +986,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)this.HasAssignments_Inverse != null) {
                         // All inverse getters return a copy or null. Null means the inverse has
-                        // never been set through a(string, object).
+                        // never been set through setInverseValue(string, object).
                         return new com.solnero.step.core.SET((java.util.ArrayList)this.HasAssignments_Inverse);
                     }
                     return null;
@@ -1339,17 +1339,17 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public partial class Instance : InternalAccessClass, IfcPumpType.Ifc4
             {
-                // Holds whatever ArrayList is passed to b(ArrayList) and is returned by d(). This
-                // class only stores it and clears it in a().
+                // Holds whatever ArrayList is passed to setStepParameters(ArrayList) and is returned by getStepParameters(). This
+                // class only stores it and clears it in reset().
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList giu;
+                private java.util.ArrayList objectList;
 
                 // Change listeners. The field is null whenever there are none.
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet giv;
+                private java.util.HashSet changeListeners;
 
-                // The entity line number written as "#n". It is 0 until a(int) sets it.
-                private int giw;
+                // The entity line number written as "#n". It is 0 until setStepLineNumber(int) sets it.
+                private int stepLineNumber;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasPropertySets;
@@ -1407,16 +1407,16 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 166, 150, 131, 146, 146, 149, 188 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void a(IfcPropertySetDefinition.Ifc4 f)
+                private void linkDefinesType(IfcPropertySetDefinition.Ifc4 f)
                 {
                     // Links only when the property set reports a DefinesType inverse through
-                    // b(string). Calling a(string) without that check could throw for an unknown
+                    // hasInverse(string). Calling getInverseValue(string) without that check could throw for an unknown
                     // name. The set is created lazily on first use.
-                    if (f != null && ((InternalAccessClass)(object)f).b("DefinesType")) {
-                        if (((InternalAccessClass)(object)f).a("DefinesType") == null) {
-                            ((InternalAccessClass)(object)f).a("DefinesType", new com.solnero.step.core.SET());
+                    if (f != null && ((InternalAccessClass)(object)f).hasInverse("DefinesType")) {
+                        if (((InternalAccessClass)(object)f).getInverseValue("DefinesType") == null) {
+                            ((InternalAccessClass)(object)f).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                         }
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                     }
 
                 }
@@ -1424,7 +1424,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
                 [LineNumberTable(new byte[] { 166, 165, 131, 149, 7, 232, 69 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void a(java.util.Collection f)
+                private void linkDefinesType(java.util.Collection f)
                 {
                     // A null collection is allowed and links nothing.
                     if ((object)f != null) {
@@ -1432,7 +1432,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (g.hasNext()) {
                             IfcPropertySetDefinition.Ifc4 h = (IfcPropertySetDefinition.Ifc4)g.next();
 
-                            this.a(h);
+                            this.linkDefinesType(h);
                         }
                     }
 
@@ -1440,12 +1440,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 166, 177, 131, 146, 146, 220 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void b(IfcPropertySetDefinition.Ifc4 f)
+                private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 f)
                 {
                     // Removes the back link only if the inverse exists and has been created. A
                     // null argument or a set that has never been linked is ignored.
-                    if (f != null && ((InternalAccessClass)(object)f).b("DefinesType") && ((InternalAccessClass)(object)f).a("DefinesType") != null) {
-                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("DefinesType")).remove((object)this);
+                    if (f != null && ((InternalAccessClass)(object)f).hasInverse("DefinesType") && ((InternalAccessClass)(object)f).getInverseValue("DefinesType") != null) {
+                        ((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("DefinesType")).remove((object)this);
                     }
 
                 }
@@ -1453,7 +1453,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
                 [LineNumberTable(new byte[] { 166, 191, 131, 149, 7, 232, 69 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void b(java.util.Collection f)
+                private void unlinkDefinesType(java.util.Collection f)
                 {
                     // A null collection is allowed and unlinks nothing.
                     if ((object)f != null) {
@@ -1461,7 +1461,7 @@ namespace com.solnero.ifctoolbox.ifc
                         while (g.hasNext()) {
                             IfcPropertySetDefinition.Ifc4 h = (IfcPropertySetDefinition.Ifc4)g.next();
 
-                            this.b(h);
+                            this.unlinkDefinesType(h);
                         }
                     }
 
@@ -1469,7 +1469,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 165, 71, 139, 154, 146, 146, 149, 252, 56, 235, 76 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                private void e()
+                private void linkAllDefinesType()
                 {
                     // Re-creates the reverse links for the whole current set after a direct field
                     // assignment. Null entries throw here, unlike in the single-element helper.
@@ -1477,11 +1477,11 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator f = this.HasPropertySets.iterator();
                         while (f.hasNext()) {
                             IfcPropertySetDefinition g;
-                            if (((InternalAccessClass)(object)(g = (IfcPropertySetDefinition)f.next())).b("DefinesType")) {
-                                if (((InternalAccessClass)(object)g).a("DefinesType") == null) {
-                                    ((InternalAccessClass)(object)g).a("DefinesType", new com.solnero.step.core.SET());
+                            if (((InternalAccessClass)(object)(g = (IfcPropertySetDefinition)f.next())).hasInverse("DefinesType")) {
+                                if (((InternalAccessClass)(object)g).getInverseValue("DefinesType") == null) {
+                                    ((InternalAccessClass)(object)g).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)g).a("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)(object)g).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1493,8 +1493,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     // The listener set is null when there are no listeners.
-                    if ((object)this.giv != null) {
-                        java.util.Iterator f = new java.util.ArrayList(this.giv).iterator();
+                    if ((object)this.changeListeners != null) {
+                        java.util.Iterator f = new java.util.ArrayList(this.changeListeners).iterator();
                         while (f.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                         }
@@ -1534,7 +1534,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.giw;
+                    return this.stepLineNumber;
                 }
 
                 public virtual IfcLabel.Ifc4 getTag()
@@ -1583,7 +1583,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Drop this type from the reverse links of the old property sets before the
                     // field is replaced. If this step is skipped, those sets keep pointing back at
                     // a type that no longer lists them.
-                    this.b((java.util.Collection)this.HasPropertySets);
+                    this.unlinkDefinesType((java.util.Collection)this.HasPropertySets);
                     if ((object)@set != null) {
                         this.HasPropertySets = com.solnero.step.core.CollectionUtils.checkType(@set, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
                     }
@@ -1591,8 +1591,8 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = null;
                     }
                     // Add reverse links for the new sets only after the field is assigned. If the
-                    // argument was null, a(Collection) gets null and does nothing.
-                    this.a((java.util.Collection)this.HasPropertySets);
+                    // argument was null, linkDefinesType(Collection) gets null and does nothing.
+                    this.linkDefinesType((java.util.Collection)this.HasPropertySets);
                     this.fireChangeEvent();
                 }
 
@@ -1682,9 +1682,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // Copies the source by reference, except for the two collections. When the
                     // source is an Instance, its getters hand back new SET and LIST objects, so
                     // this type and the source do not share a collection. No listeners, inverse
-                    // attributes or line number are copied. e() then links this new type into each
+                    // attributes or line number are copied. linkAllDefinesType() then links this new type into each
                     // property set's DefinesType.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc4;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc4;>;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcPumpTypeEnum$Ifc4;)V")]
@@ -1702,18 +1702,18 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Tag = ili2;
                     this.ElementType = ili3;
                     this.PredefinedType = iptei;
-                    // Like a(ArrayList), this assigns without casts or change events and links
+                    // Like setParameterList(ArrayList), this assigns without casts or change events and links
                     // only the new property sets. Sets held before the call are not unlinked. The
                     // passed SET and LIST are stored as given, not copied.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [LineNumberTable(new byte[] { 164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void a(java.util.ArrayList f)
+                internal sealed override void setParameterList(java.util.ArrayList f)
                 {
-                    // Fills the ten attributes by position, in the same order as b(), c() and
+                    // Fills the ten attributes by position, in the same order as getParameterTypes(), getParameterClasses() and
                     // getStepLine. Index 4 must hold an IfcIdentifier.Ifc4 here, not a label.
                     this.GlobalId = (IfcGloballyUniqueId.Ifc4)f.get(0);
                     this.OwnerHistory = (IfcOwnerHistory.Ifc4)f.get(1);
@@ -1725,19 +1725,19 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Tag = (IfcLabel.Ifc4)f.get(7);
                     this.ElementType = (IfcLabel.Ifc4)f.get(8);
                     this.PredefinedType = (IfcPumpTypeEnum.Ifc4)f.get(9);
-                    // Fields are assigned directly, so no change event fires. e() then adds this
+                    // Fields are assigned directly, so no change event fires. linkAllDefinesType() then adds this
                     // type to the DefinesType set of every listed property set, because the direct
                     // assignment skipped the linking done by setHasPropertySets.
-                    this.e();
+                    this.linkAllDefinesType();
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
-                    // Resets every field to null, including listeners, the list kept in giu and
-                    // all inverse collections. The line number in giw is left unchanged. No
+                    // Resets every field to null, including listeners, the list kept in objectList and
+                    // all inverse collections. The line number in stepLineNumber is left unchanged. No
                     // property set is unlinked here.
-                    this.giv = null;
-                    this.giu = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.GlobalId = null;
                     this.OwnerHistory = null;
                     this.Name = null;
@@ -1761,7 +1761,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed void a(string f, object g)
+                internal override sealed void setInverseValue(string f, object g)
                 {
                     // Ifc4 names its inverses differently from Ifc2x3: it has Nests, IsNestedBy,
                     // HasContext, Types and ReferencedBy, and no ObjectTypeOf. Names are matched
@@ -1801,7 +1801,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed object a(string f)
+                internal override sealed object getInverseValue(string f)
                 {
                     // Returns the stored inverse itself, not a copy. The value is null until it
                     // has been set. An unknown name throws.
@@ -1840,10 +1840,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal override sealed bool b(string f)
+                internal override sealed bool hasInverse(string f)
                 {
                     // This is the non-throwing check for the same nine names that the Ifc4
-                    // a(string) and a(string, object) accept.
+                    // getInverseValue(string) and setInverseValue(string, object) accept.
                     if (java.lang.String.instancehelper_equals(f, "HasAssignments")) {
                         return true;
                     }
@@ -1877,7 +1877,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(1486)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     // Same order as the Ifc2x3 list, except that position 4 is IfcIdentifier.
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcPumpTypeEnum" };
@@ -1885,9 +1885,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(1494)]
-                internal override sealed java.lang.Class[] c()
+                internal override sealed java.lang.Class[] getParameterClasses()
                 {
-                    // Runtime classes of the ten attributes, indexed like b(). Position 1 names
+                    // Runtime classes of the ten attributes, indexed like getParameterTypes(). Position 1 names
                     // the concrete Instance class.
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcPumpTypeEnum.Ifc4>.Value };
                 }
@@ -1898,7 +1898,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Builds one entity line in the same layout as Ifc2x3. With nothing set and
                     // line number 0, the result is "#0= IFCPUMPTYPE($,$,$,$,$,$,$,$,$,$);".
-                    object obj = new java.lang.StringBuilder().append("#").append(this.giw).append("= ")
+                    object obj = new java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ")
                         .toString();
                     obj = java.lang.String.instancehelper_concat((string)obj, "IFCPUMPTYPE(");
                     if ((object)this.GlobalId != null) {
@@ -1974,11 +1974,11 @@ namespace com.solnero.ifctoolbox.ifc
                     return java.lang.String.instancehelper_concat((string)obj, ");");
                 }
 
-                internal override sealed void a(int f)
+                internal override sealed void setStepLineNumber(int f)
                 {
                     // The line number used by getStepLine, getStepParameter and toString. It is
                     // not copied by clone or by the copy constructor.
-                    this.giw = f;
+                    this.stepLineNumber = f;
                 }
 
                 [LineNumberTable(1579)]
@@ -1986,52 +1986,52 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepParameter(bool b)
                 {
                     // The flag is ignored. The reference is always "#" plus the number set by
-                    // a(int).
-                    return new java.lang.StringBuilder().append("#").append(this.giw).toString();
+                    // setStepLineNumber(int).
+                    return new java.lang.StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed java.util.ArrayList d()
+                internal override sealed java.util.ArrayList getStepParameters()
                 {
-                    return this.giu;
+                    return this.objectList;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(java.util.ArrayList f)
+                internal override sealed void setStepParameters(java.util.ArrayList f)
                 {
-                    this.giu = f;
+                    this.objectList = f;
                 }
 
                 [LineNumberTable(new byte[] { 165, 210, 104, 113, 109 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if ((object)this.giv == null) {
+                    if ((object)this.changeListeners == null) {
                         // The set is created on demand with capacity 1 and load factor 1, since
                         // most objects have one listener or none. A listener that is added twice
                         // is kept once.
-                        this.giv = new java.util.HashSet(1, 1f);
+                        this.changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    this.giv.add((object)ocl);
+                    this.changeListeners.add((object)ocl);
                 }
 
                 [LineNumberTable(new byte[] { 165, 220, 136, 109, 109, 135 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if ((object)this.giv != null) {
-                        this.giv.remove((object)ocl);
+                    if ((object)this.changeListeners != null) {
+                        this.changeListeners.remove((object)ocl);
                         // The emptied set goes back to null, so fireChangeEvent and a later add
                         // see the same state as a fresh object.
-                        if (this.giv.isEmpty()) {
-                            this.giv = null;
+                        if (this.changeListeners.isEmpty()) {
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.giv = null;
+                    this.changeListeners = null;
                 }
 
                 [LineNumberTable(new byte[] { 165, 251, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118 })]
@@ -2117,7 +2117,7 @@ namespace com.solnero.ifctoolbox.ifc
                         this.HasPropertySets = new com.solnero.step.core.SET();
                     }
                     this.HasPropertySets.add((com.solnero.step.core.CloneableObject)(IfcPropertySetDefinition.Ifc4)ipsd);
-                    this.a((IfcPropertySetDefinition.Ifc4)ipsd);
+                    this.linkDefinesType((IfcPropertySetDefinition.Ifc4)ipsd);
                     this.fireChangeEvent();
                 }
 
@@ -2133,7 +2133,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // is added or linked.
                     com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
                     this.HasPropertySets.addAll(c);
-                    this.a(c);
+                    this.linkDefinesType(c);
                     this.fireChangeEvent();
                 }
 
@@ -2144,7 +2144,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((object)this.HasPropertySets != null) {
                         // Unlinks while the elements are still present. Clearing first would leave
                         // nothing to iterate.
-                        this.b((java.util.Collection)this.HasPropertySets);
+                        this.unlinkDefinesType((java.util.Collection)this.HasPropertySets);
                         this.HasPropertySets.clear();
                         this.fireChangeEvent();
                     }
@@ -2157,7 +2157,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // When the set is null, nothing happens and no event fires.
                     if ((object)this.HasPropertySets != null) {
                         this.HasPropertySets.remove((object)ipsd);
-                        this.b((IfcPropertySetDefinition.Ifc4)ipsd);
+                        this.unlinkDefinesType((IfcPropertySetDefinition.Ifc4)ipsd);
                         this.fireChangeEvent();
                     }
                 }
@@ -2172,7 +2172,7 @@ namespace com.solnero.ifctoolbox.ifc
                         // skipped.
                         com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcPropertySetDefinition.Ifc4>.Value);
                         this.HasPropertySets.removeAll(c);
-                        this.b(c);
+                        this.unlinkDefinesType(c);
                         this.fireChangeEvent();
                     }
                 }

@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Returns the same constant as getValue, typed as java.lang.Enum so it can satisfy
 				// the interface method.
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				Cloneable __result;
 				// Wraps this object so it can be passed where a Cloneable value is expected.
-				__result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				__result.__ref = A_0;
 				return __result;
 			}
 
@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Fulfils the interface's getValue, whose result is typed as java.lang.Enum, by
 				// passing the call on.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]
@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcPumpTypeEnum_internal[] allValues;
 
 				[SpecialName]
-				public static void gje()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Returns the constant typed as java.lang.Enum for the interface.
 				return this.getValue();
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc4 A_0)
 			{
 				Cloneable __result;
-				__result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				__result.__ref = A_0;
 				return __result;
 			}
 
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 			java.lang.Enum IfcPumpTypeEnum.getValue()
 			{
 				// Fulfils the interface's getValue by passing the call on.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcPumpTypeEnum_internal[] allValues;
 
 				[SpecialName]
-				public static void gjo()
+				public static void ensureInitialized()
 				{
 				}
 

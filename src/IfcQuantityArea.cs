@@ -68,19 +68,19 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
             public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcQuantityArea.Ifc2x3, java.lang.Cloneable.__Interface
             {
-                // Raw attribute list kept as it was handed in through b(ArrayList). It is returned
-                // as is by d() and is not rebuilt from the typed fields.
+                // Raw attribute list kept as it was handed in through setStepParameters(ArrayList). It is returned
+                // as is by getStepParameters() and is not rebuilt from the typed fields.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList __attributes;
+                private java.util.ArrayList objectList;
                 
                 // Stays null until the first listener is added, and goes back to null once the
                 // last one is removed. Every reader must null-check it.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet listners;
+                private java.util.HashSet changeListeners;
                 
                 // STEP instance number used in "#n" references and in the line header. It stays 0
-                // until a(int) assigns it.
-                private int __lineNumber;
+                // until setStepLineNumber(int) assigns it.
+                private int stepLineNumber;
                 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
                 
@@ -90,14 +90,14 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 protected internal com.solnero.ifctoolbox.ifc.IfcAreaMeasure.Ifc2x3 AreaValue;
                 
-                // Inverse relation set, filled only through a(String, Object) with the name
+                // Inverse relation set, filled only through setInverseValue(String, Object) with the name
                 // "PartOfComplex". Null means it was never assigned, which is not the same as an
                 // empty set.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPhysicalComplexQuantity$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET PartOfComplex_Inverse;
                 
                 // Leaves every attribute null. Used by clone() and by code that fills attributes
-                // afterwards through a(ArrayList) or setParameters.
+                // afterwards through setParameterList(ArrayList) or setParameters.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         76, 136})]
@@ -113,8 +113,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent() {
                     // The set is null when no listener was ever added or all were removed, so this
                     // check is the "nobody to notify" case.
-                    if (this.listners != null) {
-                        for (java.util.Iterator it = new java.util.ArrayList(this.listners).iterator(); it.hasNext(); ) {
+                    if (this.changeListeners != null) {
+                        for (java.util.Iterator it = new java.util.ArrayList(this.changeListeners).iterator(); it.hasNext(); ) {
                             com.solnero.step.core.ObjectChangeListener listener = ((com.solnero.step.core.ObjectChangeListener)(it.next()));
                             listener.ifcModelObjectChange(this);
                         }
@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 public override int getStepLineNumber() {
-                    return this.__lineNumber;
+                    return this.stepLineNumber;
                 }
                 
                 public virtual com.solnero.ifctoolbox.ifc.IfcNamedUnit.Ifc2x3 getUnit() {
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 70, 114, 114, 
                         114, 146})]
-                internal sealed override void a(java.util.ArrayList attributes) {
+                internal sealed override void setParameterList(java.util.ArrayList attributes) {
                     // A null entry is accepted and stays null, which getStepLine writes back as
                     // "$".
                     this.Name = ((com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)(attributes.get(0)));
@@ -240,9 +240,9 @@ namespace com.solnero.ifctoolbox.ifc
                 // Drops every reference held by this instance: listeners, the raw list, the
                 // attributes and the inverse set. The line number is kept. After this the object
                 // writes as "IFCQUANTITYAREA($,$,$,$)".
-                internal sealed override void a() {
-                    this.listners = null;
-                    this.__attributes = null;
+                internal sealed override void reset() {
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.Name = null;
                     this.Description = null;
                     this.Unit = null;
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 97, 109, 141})]
-                internal sealed override void a(string fieldName, object value) {
+                internal sealed override void setInverseValue(string fieldName, object value) {
                     // java.lang.String equality is used so a null fieldName does not match and
                     // falls through to the exception.
                     if (java.lang.String.instancehelper_equals(fieldName, "PartOfComplex")) {
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 108, 109, 103})]
-                internal sealed override object a(string fieldName) {
+                internal sealed override object getInverseValue(string fieldName) {
                     if (java.lang.String.instancehelper_equals(fieldName, "PartOfComplex")) {
                         return this.PartOfComplex_Inverse;
                     }
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 118, 109, 98})]
-                internal sealed override bool b(string fieldName) {
+                internal sealed override bool hasInverse(string fieldName) {
                     if (java.lang.String.instancehelper_equals(fieldName, "PartOfComplex")) {
                         return true;
                     }
@@ -296,10 +296,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Schema type names of the explicit attributes, in the same positional order that
-                // a(ArrayList) reads and getStepLine writes. Keep all three in step when the
+                // setParameterList(ArrayList) reads and getStepLine writes. Keep all three in step when the
                 // attribute list changes.
                 [global::IKVM.Attributes.LineNumberTableAttribute(246)]
-                internal sealed override string[] b() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] {
                             "IfcLabel",
                             "IfcText",
@@ -307,12 +307,12 @@ namespace com.solnero.ifctoolbox.ifc
                             "IfcAreaMeasure"};
                 }
                 
-                // Runtime classes matching b() position by position. Unit is listed as the root
+                // Runtime classes matching getParameterTypes() position by position. Unit is listed as the root
                 // IfcNamedUnit rather than a version-specific type, while the other three
                 // positions use the IFC2x3 types.
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(254)]
-                internal sealed override global::java.lang.Class[] c() {
+                internal sealed override global::java.lang.Class[] getParameterClasses() {
                     return new global::java.lang.Class[] {
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
                             ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value,
@@ -333,9 +333,9 @@ namespace com.solnero.ifctoolbox.ifc
                         140, 104, 159, 5, 
                         108, 108})]
                 public override string getStepLine() {
-                    // The header relies on __lineNumber already being assigned. Before a(int) it
+                    // The header relies on stepLineNumber already being assigned. Before setStepLineNumber(int) it
                     // prints "#0= ".
-                    string s = ("#" + this.__lineNumber + "= " + "IFCQUANTITYAREA(");
+                    string s = ("#" + this.stepLineNumber + "= " + "IFCQUANTITYAREA(");
                     if (this.Name != null) {
                         s += (this.Name.getStepParameter(false) + ",");
                     }
@@ -367,8 +367,8 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 // Assigns the STEP instance number used by getStepLine, getStepParameter and
                 // toString. No change event fires.
-                internal sealed override void a(int num) {
-                    this.__lineNumber = num;
+                internal sealed override void setStepLineNumber(int num) {
+                    this.stepLineNumber = num;
                 }
                 
                 // As a parameter this entity is always written as a reference "#n" to its own
@@ -376,19 +376,19 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(309)]
                 public override string getStepParameter(bool b) {
-                    return ("#" + this.__lineNumber);
+                    return ("#" + this.stepLineNumber);
                 }
                 
                 // Returns the raw attribute list as stored, possibly null. It is not synchronized
                 // with the typed fields.
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override java.util.ArrayList d() {
-                    return this.__attributes;
+                internal sealed override java.util.ArrayList getStepParameters() {
+                    return this.objectList;
                 }
                 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(java.util.ArrayList attributes) {
-                    this.__attributes = attributes;
+                internal sealed override void setStepParameters(java.util.ArrayList attributes) {
+                    this.objectList = attributes;
                 }
                 
                 // The set is created lazily with room for one entry. Because it is a HashSet,
@@ -400,10 +400,10 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void addObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
                     // Creating the set here keeps instances without listeners free of an empty
                     // set.
-                    if (this.listners == null) {
-                        this.listners = new java.util.HashSet(1, 1F);
+                    if (this.changeListeners == null) {
+                        this.changeListeners = new java.util.HashSet(1, 1F);
                     }
-                    this.listners.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
                 
                 // Removing an unknown listener or calling with no listeners does nothing. Once the
@@ -414,17 +414,17 @@ namespace com.solnero.ifctoolbox.ifc
                         160, 230, 136, 109, 
                         109, 135})]
                 public override void removeObjectChangeListener(com.solnero.step.core.ObjectChangeListener ocl) {
-                    if (this.listners != null) {
-                        this.listners.remove(ocl);
-                        if (this.listners.isEmpty()) {
-                            this.listners = null;
+                    if (this.changeListeners != null) {
+                        this.changeListeners.remove(ocl);
+                        if (this.changeListeners.isEmpty()) {
+                            this.changeListeners = null;
                         }
                     }
                 }
                 
                 // Discards the whole set at once rather than removing listeners one by one.
                 public override void removeAllObjectChangeListeners() {
-                    this.listners = null;
+                    this.changeListeners = null;
                 }
                 
                 // Deep copy of the explicit attributes: each non-null attribute is cloned and set
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance val)
                 {
                     java.lang.Cloneable ret_val = default(java.lang.Cloneable);
-                    ret_val.__n419d09ce27d40ccf8a2fb2a7 = val;
+                    ret_val.__ref = val;
                     return ret_val;
                 }
                 
@@ -624,14 +624,14 @@ namespace com.solnero.ifctoolbox.ifc
             public class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcQuantityArea.Ifc4, java.lang.Cloneable.__Interface
             {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private java.util.ArrayList __attributes;
+                private java.util.ArrayList objectList;
 
                 // Null when there are no listeners, as in the IFC2x3 variant. It is created on the
                 // first add and dropped when it becomes empty.
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-                private java.util.HashSet listners;
+                private java.util.HashSet changeListeners;
 
-                private int __lineNumber;
+                private int stepLineNumber;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
 
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Formula;
 
-                // Inverse set filled only through a(String, Object) with the name
+                // Inverse set filled only through setInverseValue(String, Object) with the name
                 // "HasExternalReferences". Null means it was never assigned.
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasExternalReferences_Inverse;
@@ -664,10 +664,10 @@ namespace com.solnero.ifctoolbox.ifc
                     { 162, 196, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent()
                 {
-                    if (this.listners != null)
+                    if (this.changeListeners != null)
                     {
                         for (global::java.util.Iterator enumerator =
-                                 new global::java.util.ArrayList(this.listners).iterator();
+                                 new global::java.util.ArrayList(this.changeListeners).iterator();
                              enumerator.hasNext();)
                         {
                             var objectChangeListener =
@@ -695,7 +695,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 public override int getStepLineNumber()
                 {
-                    return this.__lineNumber;
+                    return this.stepLineNumber;
                 }
 
                 public virtual com.solnero.ifctoolbox.ifc.IfcNamedUnit.Ifc4 getUnit()
@@ -815,7 +815,7 @@ namespace com.solnero.ifctoolbox.ifc
                     "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 1, 114, 114, 114, 114, 146 })]
-                internal sealed override void a(java.util.ArrayList attributes)
+                internal sealed override void setParameterList(java.util.ArrayList attributes)
                 {
                     this.Name = (IfcLabel.Ifc4)attributes.get(0);
                     this.Description = (IfcText.Ifc4)attributes.get(1);
@@ -826,10 +826,10 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Drops all references, including Formula and both inverse sets, and keeps the
                 // line number. Afterwards the line is "IFCQUANTITYAREA($,$,$,$,$)".
-                internal override sealed void a()
+                internal override sealed void reset()
                 {
-                    this.listners = null;
-                    this.__attributes = null;
+                    this.changeListeners = null;
+                    this.objectList = null;
                     this.Name = null;
                     this.Description = null;
                     this.Unit = null;
@@ -845,7 +845,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 31, 109, 109, 109, 141 })]
-                internal override sealed void a(string fieldName, object value)
+                internal override sealed void setInverseValue(string fieldName, object value)
                 {
                     if (String.instancehelper_equals(fieldName,
                             "HasExternalReferences"))
@@ -875,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 44, 109, 103, 109, 103 })]
-                internal override sealed object a(string fieldName)
+                internal override sealed object getInverseValue(string fieldName)
                 {
                     object result;
                     if (String.instancehelper_equals(fieldName,
@@ -906,7 +906,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 56, 109, 98, 109, 98 })]
-                internal override sealed bool b(string fieldName)
+                internal override sealed bool hasInverse(string fieldName)
                 {
                     bool value;
                     if (String.instancehelper_equals(fieldName,
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Type names in positional order. Index 4 repeats "IfcLabel" because Formula
                 // shares the label type with Name at index 0.
                 [global::IKVM.Attributes.LineNumberTableAttribute(698)]
-                internal override sealed string[] b()
+                internal override sealed string[] getParameterTypes()
                 {
                     return new string[]
                     {
@@ -938,11 +938,11 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
 
-                // Runtime classes matching b() by position. Unit uses the root IfcNamedUnit type
+                // Runtime classes matching getParameterTypes() by position. Unit uses the root IfcNamedUnit type
                 // while the other positions use IFC4 types.
                 [global::IKVM.Attributes.LineNumberTableAttribute(706)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal override sealed Class[] c()
+                internal override sealed Class[] getParameterClasses()
                 {
                     return new Class[]
                     {
@@ -971,7 +971,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public override string getStepLine()
                 {
                     string text = String.instancehelper_concat(
-                        String.newhelper("#" + this.__lineNumber + "= "),
+                        String.newhelper("#" + this.stepLineNumber + "= "),
                         "IFCQUANTITYAREA(");
                     if (this.Name != null)
                     {
@@ -1032,9 +1032,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Assigns the STEP instance number. No event fires.
-                internal override sealed void a(int num)
+                internal override sealed void setStepLineNumber(int num)
                 {
-                    this.__lineNumber = num;
+                    this.stepLineNumber = num;
                 }
 
                 // Always written as a "#n" reference to this instance's line. The flag is ignored.
@@ -1042,21 +1042,21 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(766)]
                 public override string getStepParameter(bool b)
                 {
-                    return "#" + this.__lineNumber;
+                    return "#" + this.stepLineNumber;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal override sealed ArrayList d()
+                internal override sealed ArrayList getStepParameters()
                 {
-                    return this.__attributes;
+                    return this.objectList;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute(
                     "(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal override sealed void b(
+                internal override sealed void setStepParameters(
                     ArrayList attributes)
                 {
-                    this.__attributes = attributes;
+                    this.objectList = attributes;
                 }
 
                 // Lazily creates a single-entry HashSet. A duplicate listener is stored once.
@@ -1066,12 +1066,12 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void addObjectChangeListener(
                     com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if (this.listners == null)
+                    if (this.changeListeners == null)
                     {
-                        this.listners = new HashSet(1, 1F);
+                        this.changeListeners = new HashSet(1, 1F);
                     }
 
-                    this.listners.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
 
                 // Does nothing when there are no listeners. The set is reset to null once it
@@ -1082,19 +1082,19 @@ namespace com.solnero.ifctoolbox.ifc
                 public override void removeObjectChangeListener(
                     com.solnero.step.core.ObjectChangeListener ocl)
                 {
-                    if (this.listners != null)
+                    if (this.changeListeners != null)
                     {
-                        this.listners.remove(ocl);
-                        if (this.listners.isEmpty())
+                        this.changeListeners.remove(ocl);
+                        if (this.changeListeners.isEmpty())
                         {
-                            this.listners = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this.listners = null;
+                    this.changeListeners = null;
                 }
 
                 // Deep copy of all five explicit attributes, nulls skipped. The copy has line
@@ -1256,7 +1256,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance val)
                 {
                     java.lang.Cloneable ret_val = default(java.lang.Cloneable);
-                    ret_val.__n419d09ce27d40ccf8a2fb2a7 = val;
+                    ret_val.__ref = val;
                     return ret_val;
                 }
 

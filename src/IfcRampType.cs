@@ -189,15 +189,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// A back-link is written only when the property set reports DefinesType as one
 					// of its known inverse names. A null argument or an unknown name leaves it
 					// untouched.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The inverse SET is created lazily on first use, so a property set that
 						// no type ever referenced keeps a null DefinesType.
-						if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)propertySet).a("DefinesType", new SET());
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).add(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -224,9 +224,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal needs the same name check plus a non-null inverse collection.
 					// Otherwise nothing happens, so removing an unlinked set is harmless.
-					if (propertySet != null && ((InternalAccessClass)propertySet).b("DefinesType") && ((InternalAccessClass)propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") && ((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -265,13 +265,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ifcPropertySetDefinition;
 							// The cast here fails for elements that are not
 							// IfcPropertySetDefinition.
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 115, 104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameter positions 0 to 9 follow the STEP attribute order of IFCRAMPTYPE.
 					// Reordering them would put values in the wrong fields. Fewer than ten entries
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkHasPropertySets();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Every reference is cleared, listeners and inverse sets included. Back-links
 					// stored on property sets are left in place.
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 109, 109, 109, 109, 109, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					// Names are compared with ==. For C# strings this compares values, so any
 					// string equal to "HasAssignments" matches.
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103, 109, 103, 109, 103, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					// The stored inverse SET itself is returned here, not a copy, so callers can
 					// modify it. The same nine names are accepted as in the setter.
@@ -686,7 +686,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98, 109, 98, 109, 98, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					// This must list the same nine names as the two methods above. A name missing
 					// here would never be queried by the link helpers.
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(574)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Ten type names, one per STEP parameter, in the same order as the fields
 					// written by getStepLine.
@@ -703,7 +703,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(582)]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					// These classes line up index by index with the names above and with the
 					// parameter list read at indices 0 to 9. OwnerHistory is given as the concrete
@@ -742,7 +742,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					// The STEP line number is set from outside and used in getStepLine,
 					// getStepParameter and toString. It stays 0 until it is assigned.
@@ -759,13 +759,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					parameterObjects = parameters;
 				}
@@ -1161,7 +1161,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					// Each bridge method forwards to the typed getter, so that the base-interface
 					// return types resolve to the Ifc4 fields.
@@ -1172,7 +1172,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1181,7 +1181,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcIdentifier __nb14db53aba05d57e5b0f90f2()
+				public virtual IfcIdentifier getApplicableOccurrenceBridge()
 				{
 					return getApplicableOccurrence();
 				}
@@ -1190,7 +1190,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __nb13d28711248a4951ab04c29()
+				public virtual IfcLabel getTagBridge()
 				{
 					return getTag();
 				}
@@ -1199,7 +1199,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+				public virtual IfcLabel getElementTypeBridge()
 				{
 					return getElementType();
 				}
@@ -1208,7 +1208,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcRampTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcRampTypeEnum getPredefinedTypeBridge()
 				{
 					return getPredefinedType();
 				}
@@ -1217,7 +1217,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -1226,7 +1226,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -1236,223 +1236,223 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The explicit interface implementations all go through the bridges, so every
 					// view of this object reads the same fields.
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcBuildingElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcBuildingElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeProduct.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcIdentifier IfcRampType.getApplicableOccurrence()
 				{
-					return __nb14db53aba05d57e5b0f90f2();
+					return getApplicableOccurrenceBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRampType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRampType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRampType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRampType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRampType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcRampTypeEnum IfcRampType.getPredefinedType()
 				{
-					return __n11a75f38a6a1c3d07fa32bf4();
+					return getPredefinedTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRampType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 			}
 		}

@@ -45,8 +45,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed class IfcReinforcingMeshTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal _USERDEFINED;
-				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal _NOTDEFINED;
+				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal userDefined;
+				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal notDefined;
 				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal[] _values;
 
 				[LineNumberTable(1)]
@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._USERDEFINED;
+						return IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.userDefined;
 					}
 				}
 				
@@ -84,7 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._NOTDEFINED;
+						return IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.notDefined;
 					}
 				}
 				
@@ -101,12 +101,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Declaration order fixes the ordinals and must match the array built just
 					// after.
-					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._USERDEFINED = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal("USERDEFINED", 0);
-					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._NOTDEFINED = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal("NOTDEFINED", 1);
+					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.userDefined = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal("USERDEFINED", 0);
+					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.notDefined = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal("NOTDEFINED", 1);
 					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._values = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal[]
 					{
-						IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._USERDEFINED,
-						IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._NOTDEFINED
+						IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.userDefined,
+						IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.notDefined
 					};
 				}
 			}
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			// Widens the typed value to java.lang.Enum for the interface's getValue.
 			[MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcReinforcingMeshTypeEnum.Ifc4 _this)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				result.__ref = _this;
 				return result;
 			}
             
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			global::java.lang.Enum IfcReinforcingMeshTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 	}

@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc{
             {
                 private java.util.ArrayList _simpleReferenceChange = null;
                 
-                private java.util.HashSet _complexReferenceChange = null;
+                private java.util.HashSet changeListeners = null;
                 
                 private int _stepLineNumber = 0;
                 
@@ -172,9 +172,9 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
-                    if (this._complexReferenceChange != null)
+                    if (this.changeListeners != null)
                     {
-                        java.util.Iterator localIterator = new java.util.ArrayList(this._complexReferenceChange).iterator();
+                        java.util.Iterator localIterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (; localIterator.hasNext(); )
                         {
                             ObjectChangeListener localObjectChangeListener = (ObjectChangeListener)localIterator.next();
@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 /// <summary>
                 /// The list holds the attributes in file order, indices 0 to 6. That is the same
-                /// order as getParameterTypes, getAttributeTypes and getStepLine, and all four must change
+                /// order as getParameterTypes, getParameterClasses and getStepLine, and all four must change
                 /// together. The set is stored as given, without the element type check that
                 /// setRelatedObjects does.
                 /// </summary>
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// </summary>
                 internal sealed override void reset()
                 {
-                    this._complexReferenceChange = null;
+                    this.changeListeners = null;
                     this._simpleReferenceChange = null;
                     GlobalId = null;
                     OwnerHistory = null;
@@ -405,7 +405,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcGroup" };
                 }
                 
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcObjectTypeEnum.Ifc2x3>.Value, ClassLiteral<IfcGroup.Ifc2x3.Instance>.Value };
                 }
@@ -441,44 +441,44 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new StringBuilder().append("#").append(_stepLineNumber).toString();
                 }
                 
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this._simpleReferenceChange;
                 }
                 
-                internal sealed override void setList(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     this._simpleReferenceChange = list;
                 }
                 
                 public override void addObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this._complexReferenceChange == null)
+                    if (this.changeListeners == null)
                     {
                         // The capacity is 1 with load factor 1, because most objects have one
                         // listener. The set is created only when the first listener arrives.
-                        this._complexReferenceChange = new java.util.HashSet(1, 1f);
+                        this.changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    this._complexReferenceChange.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
                 
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this._complexReferenceChange != null)
+                    if (this.changeListeners != null)
                     {
-                        this._complexReferenceChange.remove(ocl);
+                        this.changeListeners.remove(ocl);
                         // The set is dropped once it is empty, so fireChangeEvent goes back to a
                         // single null check.
-                        if (this._complexReferenceChange.isEmpty())
+                        if (this.changeListeners.isEmpty())
                         {
-                            this._complexReferenceChange = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
                 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this._complexReferenceChange = null;
+                    this.changeListeners = null;
                 }
                 
                 /// <summary>
@@ -723,7 +723,7 @@ namespace com.solnero.ifctoolbox.ifc{
             {
                 private java.util.ArrayList _simpleReferenceChange = null;
                 
-                private java.util.HashSet _complexReferenceChange = null;
+                private java.util.HashSet changeListeners = null;
                 
                 private int _stepLineNumber = 0;
                 
@@ -842,9 +842,9 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
-                    if (this._complexReferenceChange != null)
+                    if (this.changeListeners != null)
                     {
-                        java.util.Iterator localIterator = new java.util.ArrayList(this._complexReferenceChange).iterator();
+                        java.util.Iterator localIterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (; localIterator.hasNext(); )
                         {
                             ObjectChangeListener localObjectChangeListener = (ObjectChangeListener)localIterator.next();
@@ -1010,7 +1010,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 /// <summary>
                 /// The list holds the attributes in file order, indices 0 to 6. That is the same
-                /// order as getParameterTypes, getAttributeTypes and getStepLine, and all four must change
+                /// order as getParameterTypes, getParameterClasses and getStepLine, and all four must change
                 /// together. The set is stored as given, without the element type check that
                 /// setRelatedObjects does.
                 /// </summary>
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// </summary>
                 internal sealed override void reset()
                 {
-                    this._complexReferenceChange = null;
+                    this.changeListeners = null;
                     this._simpleReferenceChange = null;
                     GlobalId = null;
                     OwnerHistory = null;
@@ -1076,7 +1076,7 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcGroup" };
                 }
                 
-                internal sealed override java.lang.Class[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getParameterClasses()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcObjectTypeEnum.Ifc4>.Value, ClassLiteral<IfcGroup.Ifc4.Instance>.Value };
                 }
@@ -1112,44 +1112,44 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new StringBuilder().append("#").append(_stepLineNumber).toString();
                 }
                 
-                internal sealed override java.util.ArrayList getList()
+                internal sealed override java.util.ArrayList getStepParameters()
                 {
                     return this._simpleReferenceChange;
                 }
                 
-                internal sealed override void setList(java.util.ArrayList list)
+                internal sealed override void setStepParameters(java.util.ArrayList list)
                 {
                     this._simpleReferenceChange = list;
                 }
                 
                 public override void addObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this._complexReferenceChange == null)
+                    if (this.changeListeners == null)
                     {
                         // The capacity is 1 with load factor 1, because most objects have one
                         // listener. The set is created only when the first listener arrives.
-                        this._complexReferenceChange = new java.util.HashSet(1, 1f);
+                        this.changeListeners = new java.util.HashSet(1, 1f);
                     }
-                    this._complexReferenceChange.add(ocl);
+                    this.changeListeners.add(ocl);
                 }
                 
                 public override void removeObjectChangeListener(ObjectChangeListener ocl)
                 {
-                    if (this._complexReferenceChange != null)
+                    if (this.changeListeners != null)
                     {
-                        this._complexReferenceChange.remove(ocl);
+                        this.changeListeners.remove(ocl);
                         // The set is dropped once it is empty, so fireChangeEvent goes back to a
                         // single null check.
-                        if (this._complexReferenceChange.isEmpty())
+                        if (this.changeListeners.isEmpty())
                         {
-                            this._complexReferenceChange = null;
+                            this.changeListeners = null;
                         }
                     }
                 }
                 
                 public override void removeAllObjectChangeListeners()
                 {
-                    this._complexReferenceChange = null;
+                    this.changeListeners = null;
                 }
                 
                 /// <summary>

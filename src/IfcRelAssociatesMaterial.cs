@@ -57,12 +57,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelAssociatesMaterial.Ifc2x3, ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelAssociates.Ifc2x3, IfcRelAssociates, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelAssociatesMaterial
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList gxa;
+				private global::java.util.ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet gxb;
+				private global::java.util.HashSet changeListeners;
 
-				private int gxc;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
 
@@ -98,20 +98,20 @@ namespace com.solnero.ifctoolbox.ifc
 					149,
 					188
 				})]
-				private void a(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f)
+				private void linkAssociation(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f)
 				{
 					// The related object is linked back only if it declares an inverse
 					// "HasAssociations". Objects without that attribute are skipped silently. A
 					// null argument does nothing.
-					if (f != null && ((InternalAccessClass)(object)f).b("HasAssociations"))
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations"))
 					{
 						// The reverse set starts out null and is created on first use. Without
 						// this step, add would be called on null.
-						if (((InternalAccessClass)(object)f).a("HasAssociations") == null)
+						if (((InternalAccessClass)(object)f).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)(object)f).a("HasAssociations", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)f).setInverseValue("HasAssociations", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 					232,
 					69
 				})]
-				private void a(global::java.util.Collection f)
+				private void linkAssociations(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f2 = (global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)(object)iterator.next();
-							a(f2);
+							linkAssociation(f2);
 						}
 					}
 				}
@@ -150,13 +150,13 @@ namespace com.solnero.ifctoolbox.ifc
 					146,
 					220
 				})]
-				private void b(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f)
+				private void unlinkAssociation(global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f)
 				{
 					// Unlinking needs the attribute to exist and the set to be non-null. Objects
 					// that were never linked are left alone.
-					if (f != null && ((InternalAccessClass)(object)f).b("HasAssociations") && ((InternalAccessClass)(object)f).a("HasAssociations") != null)
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations") && ((InternalAccessClass)(object)f).getInverseValue("HasAssociations") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasAssociations")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasAssociations")).remove((object)this);
 					}
 				}
 
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 					232,
 					69
 				})]
-				private void b(global::java.util.Collection f)
+				private void unlinkAssociations(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 f2 = (global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)(object)iterator.next();
-							b(f2);
+							unlinkAssociation(f2);
 						}
 					}
 				}
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 					235,
 					76
 				})]
-				private void e()
+				private void linkInverses()
 				{
 					// This rebuilds reverse links from the fields after they were assigned
 					// directly, without the setters. It only adds links and never removes old
@@ -214,13 +214,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Unlike the single-object helper, this loop casts every element
 							// without a null check, so a null element in RelatedObjects throws
 							// here.
-							if (((InternalAccessClass)(object)(ifcRoot = (global::com.solnero.ifctoolbox.ifc.IfcRoot)(object)iterator.next())).b("HasAssociations"))
+							if (((InternalAccessClass)(object)(ifcRoot = (global::com.solnero.ifctoolbox.ifc.IfcRoot)(object)iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((InternalAccessClass)(object)ifcRoot).a("HasAssociations") == null)
+								if (((InternalAccessClass)(object)ifcRoot).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)(object)ifcRoot).a("HasAssociations", new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)ifcRoot).setInverseValue("HasAssociations", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcRoot).a("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcRoot).getInverseValue("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -239,9 +239,9 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// Listeners are called in HashSet order, which is unspecified.
-					if (gxb != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(gxb).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return gxc;
+					return stepLineNumber;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old members are unlinked before the field is replaced, and the new
 					// members are linked afterwards. Swapping this order would leave back-links on
 					// objects that are no longer related.
-					b((global::java.util.Collection)RelatedObjects);
+					unlinkAssociations((global::java.util.Collection)RelatedObjects);
 					if (set != null)
 					{
 						// The incoming set is type-checked against IfcRoot.Ifc2x3 before it is
@@ -365,7 +365,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						RelatedObjects = null;
 					}
-					a((global::java.util.Collection)RelatedObjects);
+					linkAssociations((global::java.util.Collection)RelatedObjects);
 					fireChangeEvent();
 				}
 
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public Instance(IfcRelAssociatesMaterial.Ifc2x3 irami)
 				{
 					// The copy constructor shares the value objects with the source instead of
-					// cloning them. RelatedObjects is whatever getRelatedObjects returns, and e()
+					// cloning them. RelatedObjects is whatever getRelatedObjects returns, and linkInverses()
 					// then adds this new instance to each related object's reverse set alongside
 					// the source.
 					GlobalId = ((IfcRoot.Ifc2x3)irami).getGlobalId();
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Description = ((IfcRoot.Ifc2x3)irami).getDescription();
 					RelatedObjects = ((IfcRelAssociates.Ifc2x3)irami).getRelatedObjects();
 					RelatingMaterial = irami.getRelatingMaterial();
-					e();
+					linkInverses();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Description = iti;
 					RelatedObjects = set;
 					RelatingMaterial = imsi;
-					e();
+					linkInverses();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -479,9 +479,9 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
-					// The list order must match the attribute order given by b() and c():
+					// The list order must match the attribute order given by getParameterTypes() and getParameterClasses():
 					// GlobalId, OwnerHistory, Name, Description, RelatedObjects, RelatingMaterial.
 					// Indexes 0 to 5 are read, so a shorter list throws, and an element of the
 					// wrong type fails its cast.
@@ -491,15 +491,15 @@ namespace com.solnero.ifctoolbox.ifc
 					Description = (IfcText.Ifc2x3)(object)f.get(3);
 					RelatedObjects = (com.solnero.step.core.SET)(object)f.get(4);
 					RelatingMaterial = (IfcMaterialSelect.Ifc2x3)(object)f.get(5);
-					e();
+					linkInverses();
 				}
 
 				// Drops listeners, the cached list and all attributes without touching reverse
 				// links on other objects.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					gxb = null;
-					gxa = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -510,10 +510,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(233)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					// This relationship has no inverse attributes of its own. That is why
-					// b(string) returns false for every name, and why reading or writing one by
+					// hasInverse(string) returns false for every name, and why reading or writing one by
 					// name always throws.
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -521,22 +521,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(241)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(276)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Declared types per attribute position, in the same order as the parameter
-					// list read by a(ArrayList) and written by getStepLine.
+					// list read by setParameterList(ArrayList) and written by getStepLine.
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(284)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// The OwnerHistory slot names the concrete Instance class, unlike the other
 					// slots, which name schema interfaces.
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// attribute is written as "$". Every attribute except the last gets a trailing
 					// comma, so the output for all-null attributes is "#12=
 					// IFCRELASSOCIATESMATERIAL($,$,$,$,$,$);".
-					string str = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(gxc).append("= ").toString()), "IFCRELASSOCIATESMATERIAL(");
+					string str = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCRELASSOCIATESMATERIAL(");
 					if (GlobalId != null)
 					{
 						str = global::java.lang.String.instancehelper_concat(str, new global::java.lang.StringBuilder().append(((global::com.solnero.step.core.RootInterface)GlobalId).getStepParameter(false)).append(",").toString());
@@ -661,9 +661,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
-					gxc = f;
+					stepLineNumber = f;
 				}
 
 				[LineNumberTable(349)]
@@ -672,19 +672,19 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A reference to this entity in other lines is just "#" plus its line number,
 					// for example "#12". The flag has no effect here.
-					return new global::java.lang.StringBuilder().append("#").append(gxc).toString();
+					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return gxa;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
-					gxa = f;
+					objectList = f;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -698,14 +698,14 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (gxb == null)
+					if (changeListeners == null)
 					{
 						// The listener set is created lazily with capacity 1 and load factor 1,
 						// since most objects have at most one listener. A HashSet ignores
 						// duplicate listeners.
-						gxb = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					gxb.add((object)ocl);
+					changeListeners.add((object)ocl);
 				}
 
 				[LineNumberTable(new byte[]
@@ -720,21 +720,21 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (gxb != null)
+					if (changeListeners != null)
 					{
-						gxb.remove((object)ocl);
+						changeListeners.remove((object)ocl);
 						// The set is dropped once it is empty, so fireChangeEvent returns cheaply
 						// and listeners do not stay referenced.
-						if (gxb.isEmpty())
+						if (changeListeners.isEmpty())
 						{
-							gxb = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					gxb = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[]
@@ -844,7 +844,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The argument must be an IfcRoot.Ifc2x3; other IfcRoot implementations fail
 					// at this cast before anything is stored.
 					RelatedObjects.add((com.solnero.step.core.CloneableObject)(IfcRoot.Ifc2x3)(object)ir);
-					a((IfcRoot.Ifc2x3)(object)ir);
+					linkAssociation((IfcRoot.Ifc2x3)(object)ir);
 					fireChangeEvent();
 				}
 
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// before any member is added.
 					com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcRoot.Ifc2x3>.Value);
 					RelatedObjects.addAll(c);
-					a(c);
+					linkAssociations(c);
 					fireChangeEvent();
 				}
 
@@ -892,7 +892,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Back-links are removed before the set is emptied, since afterwards the
 						// members could not be found. The field stays an empty set rather than
 						// null, and a null set fires no event.
-						b((global::java.util.Collection)RelatedObjects);
+						unlinkAssociations((global::java.util.Collection)RelatedObjects);
 						RelatedObjects.clear();
 						fireChangeEvent();
 					}
@@ -915,7 +915,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Nothing happens, and no event fires, when the set is null. Removing an
 						// object that is not a member still fires a change event.
 						RelatedObjects.remove((object)ir);
-						b((IfcRoot.Ifc2x3)(object)ir);
+						unlinkAssociation((IfcRoot.Ifc2x3)(object)ir);
 						fireChangeEvent();
 					}
 				}
@@ -939,7 +939,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Unlike the add path, the check here runs only when a set exists.
 						com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcRoot.Ifc2x3>.Value);
 						RelatedObjects.removeAll(c);
-						b(c);
+						unlinkAssociations(c);
 						fireChangeEvent();
 					}
 				}
@@ -1073,12 +1073,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelAssociatesMaterial.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelAssociates.Ifc4, IfcRelAssociates, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, IfcRelAssociatesMaterial
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList gxd;
+				private global::java.util.ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet gxe;
+				private global::java.util.HashSet changeListeners;
 
-				private int gxf;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
 
@@ -1115,18 +1115,18 @@ namespace com.solnero.ifctoolbox.ifc
 					188
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				private void a(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
+				private void linkAssociation(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
 				{
 					// The Ifc4 variant relates IfcDefinitionSelect.Ifc4 objects instead of
 					// IfcRoot. The same back-link rule applies: the link is made only when the
 					// object declares "HasAssociations".
-					if (f != null && ((InternalAccessClass)(object)f).b("HasAssociations"))
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations"))
 					{
-						if (((InternalAccessClass)(object)f).a("HasAssociations") == null)
+						if (((InternalAccessClass)(object)f).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)(object)f).a("HasAssociations", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)f).setInverseValue("HasAssociations", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1142,7 +1142,7 @@ namespace com.solnero.ifctoolbox.ifc
 					69
 				})]
 				[Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcDefinitionSelect$Ifc4;>;)V")]
-				private void a(global::java.util.Collection f)
+				private void linkAssociations(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -1150,7 +1150,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f2 = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4)(object)iterator.next();
-							a(f2);
+							linkAssociation(f2);
 						}
 					}
 				}
@@ -1165,11 +1165,11 @@ namespace com.solnero.ifctoolbox.ifc
 					146,
 					220
 				})]
-				private void b(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
+				private void unlinkAssociation(global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f)
 				{
-					if (f != null && ((InternalAccessClass)(object)f).b("HasAssociations") && ((InternalAccessClass)(object)f).a("HasAssociations") != null)
+					if (f != null && ((InternalAccessClass)(object)f).hasInverse("HasAssociations") && ((InternalAccessClass)(object)f).getInverseValue("HasAssociations") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).a("HasAssociations")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)f).getInverseValue("HasAssociations")).remove((object)this);
 					}
 				}
 
@@ -1185,7 +1185,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcDefinitionSelect$Ifc4;>;)V")]
-				private void b(global::java.util.Collection f)
+				private void unlinkAssociations(global::java.util.Collection f)
 				{
 					if (f != null)
 					{
@@ -1193,7 +1193,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4 f2 = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4)(object)iterator.next();
-							b(f2);
+							unlinkAssociation(f2);
 						}
 					}
 				}
@@ -1219,7 +1219,7 @@ namespace com.solnero.ifctoolbox.ifc
 					2
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				private void e()
+				private void linkInverses()
 				{
 					if (RelatedObjects != null)
 					{
@@ -1227,13 +1227,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect ifcDefinitionSelect;
-							if (((InternalAccessClass)(object)(ifcDefinitionSelect = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect)(object)iterator.next())).b("HasAssociations"))
+							if (((InternalAccessClass)(object)(ifcDefinitionSelect = (global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect)(object)iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((InternalAccessClass)(object)ifcDefinitionSelect).a("HasAssociations") == null)
+								if (((InternalAccessClass)(object)ifcDefinitionSelect).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)(object)ifcDefinitionSelect).a("HasAssociations", new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)ifcDefinitionSelect).setInverseValue("HasAssociations", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcDefinitionSelect).a("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)ifcDefinitionSelect).getInverseValue("HasAssociations")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -1241,13 +1241,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// current; the Ifc2x3 variant tracks back-links on related objects only. The
 					// material is added only if it reports that it has this inverse attribute, and
 					// the set is created lazily on first use.
-					if (RelatingMaterial != null && ((InternalAccessClass)(object)RelatingMaterial).b("AssociatedTo"))
+					if (RelatingMaterial != null && ((InternalAccessClass)(object)RelatingMaterial).hasInverse("AssociatedTo"))
 					{
-						if (((InternalAccessClass)(object)RelatingMaterial).a("AssociatedTo") == null)
+						if (((InternalAccessClass)(object)RelatingMaterial).getInverseValue("AssociatedTo") == null)
 						{
-							((InternalAccessClass)(object)RelatingMaterial).a("AssociatedTo", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)RelatingMaterial).setInverseValue("AssociatedTo", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingMaterial).a("AssociatedTo")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingMaterial).getInverseValue("AssociatedTo")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1263,9 +1263,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (gxe != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(gxe).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -1300,7 +1300,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return gxf;
+					return stepLineNumber;
 				}
 
 				[LineNumberTable(new byte[]
@@ -1376,7 +1376,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The same unlink, replace, relink order as in Ifc2x3, but members are
 					// type-checked against IfcDefinitionSelect.Ifc4.
-					b((global::java.util.Collection)RelatedObjects);
+					unlinkAssociations((global::java.util.Collection)RelatedObjects);
 					if (set != null)
 					{
 						RelatedObjects = com.solnero.step.core.CollectionUtils.checkType(set, ClassLiteral<IfcDefinitionSelect.Ifc4>.Value);
@@ -1385,7 +1385,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						RelatedObjects = null;
 					}
-					a((global::java.util.Collection)RelatedObjects);
+					linkAssociations((global::java.util.Collection)RelatedObjects);
 					fireChangeEvent();
 				}
 
@@ -1425,9 +1425,9 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance instance = this;
 					IfcMaterialSelect.Ifc4 ifc = RelatingMaterial;
 					Instance instance2 = instance;
-					if (ifc != null && ((InternalAccessClass)(object)ifc).b("AssociatedTo") && ((InternalAccessClass)(object)ifc).a("AssociatedTo") != null)
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("AssociatedTo") && ((InternalAccessClass)(object)ifc).getInverseValue("AssociatedTo") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).a("AssociatedTo")).remove((object)instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("AssociatedTo")).remove((object)instance2);
 					}
 					// The field is assigned between the unlink of the old value and the link of
 					// the new value. Moving this line before the removal step would leave a stale
@@ -1436,13 +1436,13 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance instance3 = this;
 					ifc = RelatingMaterial;
 					instance2 = instance3;
-					if (ifc != null && ((InternalAccessClass)(object)ifc).b("AssociatedTo"))
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("AssociatedTo"))
 					{
-						if (((InternalAccessClass)(object)ifc).a("AssociatedTo") == null)
+						if (((InternalAccessClass)(object)ifc).getInverseValue("AssociatedTo") == null)
 						{
-							((InternalAccessClass)(object)ifc).a("AssociatedTo", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)ifc).setInverseValue("AssociatedTo", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).a("AssociatedTo")).add((com.solnero.step.core.CloneableObject)instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("AssociatedTo")).add((com.solnero.step.core.CloneableObject)instance2);
 					}
 					// Listeners are notified only after both back-links have been updated, so a
 					// listener always sees a consistent pair of forward and reverse links.
@@ -1493,11 +1493,11 @@ namespace com.solnero.ifctoolbox.ifc
 					OwnerHistory = ((IfcRoot.Ifc4)irami).getOwnerHistory();
 					Name = ((IfcRoot.Ifc4)irami).getName();
 					Description = ((IfcRoot.Ifc4)irami).getDescription();
-					// The source's material gains an "AssociatedTo" link to this copy through e(),
+					// The source's material gains an "AssociatedTo" link to this copy through linkInverses(),
 					// in addition to the links on the related objects.
 					RelatedObjects = ((IfcRelAssociates.Ifc4)irami).getRelatedObjects();
 					RelatingMaterial = irami.getRelatingMaterial();
-					e();
+					linkInverses();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1520,11 +1520,11 @@ namespace com.solnero.ifctoolbox.ifc
 					OwnerHistory = iohi;
 					Name = ili;
 					Description = iti;
-					// Direct assignment, as in the Ifc2x3 variant. e() here also links the
+					// Direct assignment, as in the Ifc2x3 variant. linkInverses() here also links the
 					// material, but it never removes links from a previous material.
 					RelatedObjects = set;
 					RelatingMaterial = imsi;
-					e();
+					linkInverses();
 				}
 
 				[LineNumberTable(new byte[]
@@ -1541,22 +1541,22 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
-					// Index order must match b() and c() for the Ifc4 attributes.
+					// Index order must match getParameterTypes() and getParameterClasses() for the Ifc4 attributes.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)f.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)f.get(1);
 					Name = (IfcLabel.Ifc4)(object)f.get(2);
 					Description = (IfcText.Ifc4)(object)f.get(3);
 					RelatedObjects = (com.solnero.step.core.SET)(object)f.get(4);
 					RelatingMaterial = (IfcMaterialSelect.Ifc4)(object)f.get(5);
-					e();
+					linkInverses();
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					gxe = null;
-					gxd = null;
+					changeListeners = null;
+					objectList = null;
 					GlobalId = null;
 					OwnerHistory = null;
 					Name = null;
@@ -1567,7 +1567,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(868)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -1575,19 +1575,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(876)]
-				internal sealed override object a(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool b(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
 				[LineNumberTable(922)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1602,7 +1602,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(930)]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1651,7 +1651,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string str = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(gxf).append("= ").toString()), "IFCRELASSOCIATESMATERIAL(");
+					string str = global::java.lang.String.instancehelper_concat(global::java.lang.String.newhelper(new global::java.lang.StringBuilder().append("#").append(stepLineNumber).append("= ").toString()), "IFCRELASSOCIATESMATERIAL(");
 					if (GlobalId != null)
 					{
 						str = global::java.lang.String.instancehelper_concat(str, new global::java.lang.StringBuilder().append(((global::com.solnero.step.core.RootInterface)GlobalId).getStepParameter(false)).append(",").toString());
@@ -1703,28 +1703,28 @@ namespace com.solnero.ifctoolbox.ifc
 					return global::java.lang.String.instancehelper_concat(str, ");");
 				}
 
-				internal sealed override void a(int f)
+				internal sealed override void setStepLineNumber(int f)
 				{
-					gxf = f;
+					stepLineNumber = f;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(995)]
 				public override string getStepParameter(bool b)
 				{
-					return new global::java.lang.StringBuilder().append("#").append(gxf).toString();
+					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return gxd;
+					return objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList f)
+				internal sealed override void setStepParameters(global::java.util.ArrayList f)
 				{
-					gxd = f;
+					objectList = f;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1738,11 +1738,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (gxe == null)
+					if (changeListeners == null)
 					{
-						gxe = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					gxe.add((object)ocl);
+					changeListeners.add((object)ocl);
 				}
 
 				[LineNumberTable(new byte[]
@@ -1757,19 +1757,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (gxe != null)
+					if (changeListeners != null)
 					{
-						gxe.remove((object)ocl);
-						if (gxe.isEmpty())
+						changeListeners.remove((object)ocl);
+						if (changeListeners.isEmpty())
 						{
-							gxe = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					gxe = null;
+					changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[]
@@ -1871,7 +1871,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The argument must implement IfcDefinitionSelect.Ifc4, or this cast throws
 					// before the set changes.
 					RelatedObjects.add((com.solnero.step.core.CloneableObject)(IfcDefinitionSelect.Ifc4)(object)ids);
-					a((IfcDefinitionSelect.Ifc4)(object)ids);
+					linkAssociation((IfcDefinitionSelect.Ifc4)(object)ids);
 					fireChangeEvent();
 				}
 
@@ -1896,7 +1896,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcDefinitionSelect.Ifc4>.Value);
 					RelatedObjects.addAll(c);
-					a(c);
+					linkAssociations(c);
 					fireChangeEvent();
 				}
 
@@ -1914,7 +1914,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (RelatedObjects != null)
 					{
-						b((global::java.util.Collection)RelatedObjects);
+						unlinkAssociations((global::java.util.Collection)RelatedObjects);
 						RelatedObjects.clear();
 						fireChangeEvent();
 					}
@@ -1935,7 +1935,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (RelatedObjects != null)
 					{
 						RelatedObjects.remove((object)ids);
-						b((IfcDefinitionSelect.Ifc4)(object)ids);
+						unlinkAssociation((IfcDefinitionSelect.Ifc4)(object)ids);
 						fireChangeEvent();
 					}
 				}
@@ -1958,7 +1958,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						com.solnero.step.core.CollectionUtils.checkType(c, ClassLiteral<IfcDefinitionSelect.Ifc4>.Value);
 						RelatedObjects.removeAll(c);
-						b(c);
+						unlinkAssociations(c);
 						fireChangeEvent();
 					}
 				}

@@ -84,7 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelConnectsElements.Ifc2x3, IfcRelConnects.Ifc2x3, IfcRelConnects, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnectsElements
 			{
 				// Parameter list handed in through setParameterList and returned unchanged by
-				// getList; reset drops it.
+				// getStepParameters; reset drops it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList arrayList;
 
@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// back to null when the last one is removed, so fireChangeEvent only has to test
 				// for null.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet hashSet;
+				private HashSet changeListeners;
 
 				// Number used for the "#n" reference in the exchange file. It is 0 until
 				// setStepLineNumber is called.
@@ -183,9 +183,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.hashSet != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator =new ArrayList(this.hashSet).iterator();
+						Iterator iterator =new ArrayList(this.changeListeners).iterator();
 						while (((java.util.Iterator)iterator).hasNext())
 						{
 							((ObjectChangeListener)((java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// elements' back-reference sets are not touched.
 				internal sealed override void reset()
 				{
-					this.hashSet = null;
+					this.changeListeners = null;
 					this.arrayList = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
@@ -587,7 +587,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// version-neutral interfaces.
 				[LineNumberTable((ushort)353)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -721,13 +721,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.arrayList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList arrayList2)
+				internal sealed override void setStepParameters(ArrayList arrayList2)
 				{
 					this.arrayList = arrayList2;
 				}
@@ -745,11 +745,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (this.hashSet == null)
+					if (this.changeListeners == null)
 					{
-						this.hashSet = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.hashSet.add(objectChangeListener);
+					this.changeListeners.add(objectChangeListener);
 				}
 
 				// The set is released once it becomes empty, keeping the rule that an empty set is
@@ -766,19 +766,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (this.hashSet != null)
+					if (this.changeListeners != null)
 					{
-						this.hashSet.remove(objectChangeListener);
-						if (this.hashSet.isEmpty())
+						this.changeListeners.remove(objectChangeListener);
+						if (this.changeListeners.isEmpty())
 						{
-							this.hashSet = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.hashSet = null;
+					this.changeListeners = null;
 				}
 
 				// The copy calls clone on every non-null attribute, including both elements, and
@@ -859,7 +859,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable((ushort)1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -868,7 +868,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcConnectionGeometry __n15cbed39622ba4f0ca52d8d3()
+				public virtual IfcConnectionGeometry getConnectionGeometryBridge()
 				{
 					return this.getConnectionGeometry();
 				}
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -886,7 +886,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable((ushort)1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcElement __n39bbf75970ec47647fa3b3c6()
+				public virtual IfcElement getRelatedElementBridge()
 				{
 					return this.getRelatedElement();
 				}
@@ -895,7 +895,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcElement __n94a8dc128b962e8a1a82035c()
+				public virtual IfcElement getRelatingElementBridge()
 				{
 					return this.getRelatingElement();
 				}
@@ -904,7 +904,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
@@ -913,7 +913,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -928,115 +928,115 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcRelConnects.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelConnects.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelConnects.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelConnects.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRelationship.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelationship.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelationship.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelationship.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcConnectionGeometry IfcRelConnectsElements.getConnectionGeometry()
 				{
-					return this.__n15cbed39622ba4f0ca52d8d3();
+					return this.getConnectionGeometryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRelConnectsElements.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelConnectsElements.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelConnectsElements.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelConnectsElements.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcElement IfcRelConnectsElements.getRelatedElement()
 				{
-					return this.__n39bbf75970ec47647fa3b3c6();
+					return this.getRelatedElementBridge();
 				}
 
 				[HideFromJava]
 				IfcElement IfcRelConnectsElements.getRelatingElement()
 				{
-					return this.__n94a8dc128b962e8a1a82035c();
+					return this.getRelatingElementBridge();
 				}
 			}
 		}
@@ -1076,14 +1076,14 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelConnectsElements.Ifc4, IfcRelConnects.Ifc4, IfcRelConnects, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnectsElements
 			{
 				// Parameter list handed in through setParameterList and returned unchanged by
-				// getList.
+				// getStepParameters.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList arrayList;
 
 				// Change listeners. This is null whenever there are none, so fireChangeEvent only
 				// has to test for null.
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet hashSet;
+				private HashSet changeListeners;
 
 				// Number used for the "#n" reference in the exchange file. It is 0 until it is
 				// assigned.
@@ -1169,9 +1169,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.hashSet != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(this.hashSet).iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (((java.util.Iterator)iterator).hasNext())
 						{
 							((ObjectChangeListener)((java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -1506,7 +1506,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// they are.
 				internal sealed override void reset()
 				{
-					this.hashSet = null;
+					this.changeListeners = null;
 					this.arrayList = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
@@ -1557,7 +1557,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)983)]
-				internal sealed override Class[] getAttributeTypes()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -1686,13 +1686,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getList()
+				internal sealed override ArrayList getStepParameters()
 				{
 					return this.arrayList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setList(ArrayList arrayList2)
+				internal sealed override void setStepParameters(ArrayList arrayList2)
 				{
 					this.arrayList = arrayList2;
 				}
@@ -1710,11 +1710,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public override void addObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (this.hashSet == null)
+					if (this.changeListeners == null)
 					{
-						this.hashSet = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.hashSet.add(objectChangeListener);
+					this.changeListeners.add(objectChangeListener);
 				}
 
 				// The set is released once it becomes empty, so an empty set is always represented
@@ -1731,19 +1731,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener objectChangeListener)
 				{
-					if (this.hashSet != null)
+					if (this.changeListeners != null)
 					{
-						this.hashSet.remove(objectChangeListener);
-						if (this.hashSet.isEmpty())
+						this.changeListeners.remove(objectChangeListener);
+						if (this.changeListeners.isEmpty())
 						{
-							this.hashSet = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.hashSet = null;
+					this.changeListeners = null;
 				}
 
 				// Clones every non-null attribute, including both elements, and assigns the
@@ -1822,7 +1822,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable((ushort)1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1831,7 +1831,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcConnectionGeometry __n15cbed39622ba4f0ca52d8d3()
+				public virtual IfcConnectionGeometry getConnectionGeometryBridge()
 				{
 					return this.getConnectionGeometry();
 				}
@@ -1840,7 +1840,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1849,7 +1849,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcElement __n39bbf75970ec47647fa3b3c6()
+				public virtual IfcElement getRelatedElementBridge()
 				{
 					return this.getRelatedElement();
 				}
@@ -1858,7 +1858,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable((ushort)1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcElement __n94a8dc128b962e8a1a82035c()
+				public virtual IfcElement getRelatingElementBridge()
 				{
 					return this.getRelatingElement();
 				}
@@ -1867,7 +1867,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
@@ -1876,7 +1876,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -1890,115 +1890,115 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcRelConnects.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelConnects.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelConnects.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelConnects.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRelationship.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelationship.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelationship.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelationship.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcConnectionGeometry IfcRelConnectsElements.getConnectionGeometry()
 				{
-					return this.__n15cbed39622ba4f0ca52d8d3();
+					return this.getConnectionGeometryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRelConnectsElements.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelConnectsElements.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelConnectsElements.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelConnectsElements.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcElement IfcRelConnectsElements.getRelatedElement()
 				{
-					return this.__n39bbf75970ec47647fa3b3c6();
+					return this.getRelatedElementBridge();
 				}
 
 				[HideFromJava]
 				IfcElement IfcRelConnectsElements.getRelatingElement()
 				{
-					return this.__n94a8dc128b962e8a1a82035c();
+					return this.getRelatingElementBridge();
 				}
 			}
 		}

@@ -82,12 +82,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcServiceLife.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcControl.Ifc2x3, IfcControl, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcServiceLife
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private ArrayList hsn;
+				private ArrayList objectList;
 
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private HashSet hso;
+				private HashSet changeListeners;
 
-				private int hsp;
+				private int stepLineNumber;
 
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
 
@@ -143,9 +143,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (this.hso != null)
+					if (this.changeListeners != null)
 					{
-						Iterator iterator = new ArrayList(this.hso).iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return this.hsp;
+					return this.stepLineNumber;
 				}
 
 				[LineNumberTable(new byte[]
@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -377,10 +377,10 @@ namespace com.solnero.ifctoolbox.ifc
 					this.ServiceLifeDuration = (IfcTimeMeasure.Ifc2x3)arrayList.get(6);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
-					this.hso = null;
-					this.hsn = null;
+					this.changeListeners = null;
+					this.objectList = null;
 					this.GlobalId = null;
 					this.OwnerHistory = null;
 					this.Name = null;
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object o)
+				internal sealed override void setInverseValue(string attributeName, object o)
 				{
 					if (String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -516,13 +516,13 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return String.instancehelper_equals(attributeName, "HasAssignments") || String.instancehelper_equals(attributeName, "IsDecomposedBy") || String.instancehelper_equals(attributeName, "Decomposes") || String.instancehelper_equals(attributeName, "HasAssociations") || String.instancehelper_equals(attributeName, "IsDefinedBy") || String.instancehelper_equals(attributeName, "Controls");
 				}
 
 				[LineNumberTable(395)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -538,7 +538,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(403)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
 					return new Class[]
 					{
@@ -596,7 +596,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.hsp).append("= ").toString()), "IFCSERVICELIFE(");
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString()), "IFCSERVICELIFE(");
 					if (this.GlobalId != null)
 					{
 						text = String.instancehelper_concat(text, new StringBuilder().append(((RootInterface)this.GlobalId).getStepParameter(false)).append(",").toString());
@@ -656,28 +656,28 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void a(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
-					this.hsp = i;
+					this.stepLineNumber = i;
 				}
 
 				[LineNumberTable(473)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepParameter(bool b)
 				{
-					return new StringBuilder().append("#").append(this.hsp).toString();
+					return new StringBuilder().append("#").append(this.stepLineNumber).toString();
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList d()
+				internal sealed override ArrayList getStepParameters()
 				{
-					return this.hsn;
+					return this.objectList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList arrayList)
+				internal sealed override void setStepParameters(ArrayList arrayList)
 				{
-					this.hsn = arrayList;
+					this.objectList = arrayList;
 				}
 
 				[LineNumberTable(new byte[]
@@ -691,11 +691,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void addObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (this.hso == null)
+					if (this.changeListeners == null)
 					{
-						this.hso = new HashSet(1, 1f);
+						this.changeListeners = new HashSet(1, 1f);
 					}
-					this.hso.add(ocl);
+					this.changeListeners.add(ocl);
 				}
 
 				[LineNumberTable(new byte[]
@@ -710,19 +710,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override void removeObjectChangeListener(ObjectChangeListener ocl)
 				{
-					if (this.hso != null)
+					if (this.changeListeners != null)
 					{
-						this.hso.remove(ocl);
-						if (this.hso.isEmpty())
+						this.changeListeners.remove(ocl);
+						if (this.changeListeners.isEmpty())
 						{
-							this.hso = null;
+							this.changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					this.hso = null;
+					this.changeListeners = null;
 				}
 
 				[LineNumberTable(new byte[]

@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::IKVM.Attributes.LineNumberTable(1)]
-		public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+		public virtual global::java.lang.Enum getValueBridge()
 		{
 			// Returns the same constant as the typed getValue, widened to java.lang.Enum.
 			return this.getValue();
@@ -34,16 +34,16 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			global::java.lang.Cloneable result;
 			// The wrapper only stores the reference; no copy of the value is made.
-			result.__n419d09ce27d40ccf8a2fb2a7=instance;
+			result.__ref=instance;
 			return result;
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcSpaceHeaterTypeEnum.getValue()
 		{
-			// The interface getValue is routed through __nb129fa9544914a1db8f5f131, which returns
+			// The interface getValue is routed through getValueBridge, which returns
 			// the typed getValue below, so both give the same constant.
-			return this.__nb129fa9544914a1db8f5f131();
+			return this.getValueBridge();
 		}
 		
 		[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSpaceHeaterTypeEnum$Ifc4$IfcSpaceHeaterTypeEnum_internal;>;")]
@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void staticInit()
+			public static void ensureInitialized()
 			{
 			}
 			
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::IKVM.Attributes.LineNumberTable(1)]
-		public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+		public virtual global::java.lang.Enum getValueBridge()
 		{
 			// Returns the same constant as the typed getValue, widened to java.lang.Enum.
 			return this.getValue();
@@ -256,16 +256,16 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			global::java.lang.Cloneable result;
 			// The wrapper only stores the reference; no copy of the value is made.
-			result.__n419d09ce27d40ccf8a2fb2a7=instance;
+			result.__ref=instance;
 			return result;
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcSpaceHeaterTypeEnum.getValue()
 		{
-			// The interface getValue is routed through __nb129fa9544914a1db8f5f131, which returns
+			// The interface getValue is routed through getValueBridge, which returns
 			// the typed getValue below, so both give the same constant.
-			return this.__nb129fa9544914a1db8f5f131();
+			return this.getValueBridge();
 		}
 		
 		[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSpaceHeaterTypeEnum$Ifc2x3$IfcSpaceHeaterTypeEnum_internal;>;")]
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void staticInit()
+			public static void ensureInitialized()
 			{
 			}
 			

@@ -144,8 +144,8 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcSpatialZoneType.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcSpatialElementType.Ifc4, IfcSpatialElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcSpatialZoneType {
-				// This field holds the working list exposed through d() and b(ArrayList). This
-				// class never fills it, and a() resets it to null.
+				// This field holds the working list exposed through getStepParameters() and setStepParameters(ArrayList). This
+				// class never fills it, and reset() resets it to null.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneList;
 
@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet changeListeners;
 
 				// This number is written after "#" in both the entity line and every reference to
-				// this entity. It stays 0 until assigned by a(int).
+				// this entity. It stays 0 until assigned by setStepLineNumber(int).
 				private int stepLineNumber = 0;
 
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcSpatialZoneTypeEnum.Ifc4 PredefinedType;
 
 				// These inverse sets are stored here but filled only by other objects through
-				// a(string, object).
+				// setInverseValue(string, object).
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
 
 				// This creates an instance with every attribute null and step line number 0. The
-				// parsing path fills it later through a(ArrayList) and a(int).
+				// parsing path fills it later through setParameterList(ArrayList) and setStepLineNumber(int).
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					160,
@@ -238,11 +238,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// does so when the property set accepts "DefinesType" as an inverse name
 					// through b, and it creates that set lazily on first use. A null argument is
 					// ignored.
-					if (ifc4 != null && ((InternalAccessClass) (object) ifc4).b("DefinesType")) {
-						if (((InternalAccessClass) (object) ifc4).a("DefinesType") == null) {
-							((InternalAccessClass) (object) ifc4).a("DefinesType", (object) new com.solnero.step.core.SET());
+					if (ifc4 != null && ((InternalAccessClass) (object) ifc4).hasInverse("DefinesType")) {
+						if (((InternalAccessClass) (object) ifc4).getInverseValue("DefinesType") == null) {
+							((InternalAccessClass) (object) ifc4).setInverseValue("DefinesType", (object) new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc4).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc4).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 					}
 				}
 
@@ -280,8 +280,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// This is the counterpart of addDefinesType. It only acts when the property
 					// set accepts "DefinesType" and already has a set for it, so it never creates
 					// an empty inverse set.
-					if ((ifc4 != null && ((InternalAccessClass) (object) ifc4).b("DefinesType")) && (((InternalAccessClass) (object) ifc4).a("DefinesType") != null)) {
-						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc4).a("DefinesType")).remove((object) this);
+					if ((ifc4 != null && ((InternalAccessClass) (object) ifc4).hasInverse("DefinesType")) && (((InternalAccessClass) (object) ifc4).getInverseValue("DefinesType") != null)) {
+						((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc4).getInverseValue("DefinesType")).remove((object) this);
 					}
 				}
 
@@ -323,17 +323,17 @@ namespace com.solnero.ifctoolbox.ifc
 				private void linkPropertySets() {
 					// This rebuilds the DefinesType back-links for every current property set. The
 					// paths that assign HasPropertySets directly call it: the copy constructor,
-					// setParameters and a(ArrayList). Unlike addDefinesType, it has no null check
+					// setParameters and setParameterList(ArrayList). Unlike addDefinesType, it has no null check
 					// on an element, so a null member would fail at the b call.
 					if (this.HasPropertySets != null) {
 						Iterator iterator = this.HasPropertySets.iterator();
 						while (iterator.hasNext()) {
 							IfcPropertySetDefinition ifc;
-							if (((InternalAccessClass) (object) (ifc = (IfcPropertySetDefinition) iterator.next())).b("DefinesType")) {
-								if (((InternalAccessClass) (object) ifc).a("DefinesType") == null) {
-									((InternalAccessClass) (object) ifc).a("DefinesType", (object) new com.solnero.step.core.SET());
+							if (((InternalAccessClass) (object) (ifc = (IfcPropertySetDefinition) iterator.next())).hasInverse("DefinesType")) {
+								if (((InternalAccessClass) (object) ifc).getInverseValue("DefinesType") == null) {
+									((InternalAccessClass) (object) ifc).setInverseValue("DefinesType", (object) new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+								((com.solnero.step.core.SET) ((InternalAccessClass) (object) ifc).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
 							}
 						}
 					}
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.PredefinedType = iszti.getPredefinedType();
 					this.LongName = iszti.getLongName();
 					// Only the forward links from the copied property sets are restored here.
-					// Inverse fields stay null until something assigns them through a(string,
+					// Inverse fields stay null until something assigns them through setInverseValue(string,
 					// object).
 					this.linkPropertySets();
 				}
@@ -700,9 +700,9 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal override sealed void a(ArrayList parameters) {
-					// The indices 0 to 10 follow the attribute order used in getStepLine, b() and
-					// c(). A list shorter than 11 entries fails on get, and an entry of the wrong
+				internal override sealed void setParameterList(ArrayList parameters) {
+					// The indices 0 to 10 follow the attribute order used in getStepLine, getParameterTypes() and
+					// getParameterClasses(). A list shorter than 11 entries fails on get, and an entry of the wrong
 					// kind fails on its cast.
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4) parameters.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4) parameters.get(1);
@@ -720,7 +720,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.linkPropertySets();
 				}
 
-				internal override sealed void a() {
+				internal override sealed void reset() {
 					// This drops every reference held by the instance, including listeners, the
 					// clone list and all inverse sets. Property sets that were linked keep this
 					// object in their DefinesType sets, because no removeDefinesType pass happens
@@ -772,7 +772,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal override sealed void a(string text, object obj) {
+				internal override sealed void setInverseValue(string text, object obj) {
 					// This stores an inverse set by its attribute name, without the "_Inverse"
 					// suffix. The name match uses Java string equality and is case sensitive. An
 					// unknown name throws a RuntimeException that names it.
@@ -812,7 +812,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// ReferencedBy is rejected.
 					if (!java.lang.String.instancehelper_equals(text, "ReferencedBy")) {
 						string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new RuntimeException(text2);
 					}
 					this.ReferencedBy_Inverse = (com.solnero.step.core.SET) obj;
@@ -841,7 +841,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal override sealed object a(string text) {
+				internal override sealed object getInverseValue(string text) {
 					// This returns the stored inverse set itself, not a copy, so callers such as
 					// addDefinesType on other objects can change it in place. The public
 					// get…_Inverse methods return copies instead.
@@ -873,7 +873,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ReferencedBy_Inverse;
 					}
 					string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text2);
 				}
 
@@ -900,18 +900,18 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal override sealed bool b(string text) {
+				internal override sealed bool hasInverse(string text) {
 					// The names accepted here must stay the same as those handled by both
-					// a(string) overloads. Other objects call this before reading or writing an
+					// getInverseValue(string) overloads. Other objects call this before reading or writing an
 					// inverse.
 					return java.lang.String.instancehelper_equals(text, "HasAssignments") || java.lang.String.instancehelper_equals(text, "Nests") || java.lang.String.instancehelper_equals(text, "IsNestedBy") || java.lang.String.instancehelper_equals(text, "HasContext") || java.lang.String.instancehelper_equals(text, "IsDecomposedBy") || java.lang.String.instancehelper_equals(text, "Decomposes") || java.lang.String.instancehelper_equals(text, "HasAssociations") || java.lang.String.instancehelper_equals(text, "Types") || java.lang.String.instancehelper_equals(text, "ReferencedBy");
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(609)]
-				internal override sealed string[] b() {
+				internal override sealed string[] getParameterTypes() {
 					// These are the declared type names of the eleven explicit attributes, in
-					// exchange-line order. The list must stay index-aligned with c() and
-					// a(ArrayList).
+					// exchange-line order. The list must stay index-aligned with getParameterClasses() and
+					// setParameterList(ArrayList).
 					return new string[] {
 						"IfcGloballyUniqueId",
 						"IfcOwnerHistory",
@@ -929,8 +929,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(617)]
-				internal override sealed Class[] c() {
-					// These are the runtime classes matching b() position by position. The
+				internal override sealed Class[] getParameterClasses() {
+					// These are the runtime classes matching getParameterTypes() position by position. The
 					// collection attributes are listed by their raw SET and LIST classes, so
 					// member types are not shown here.
 					return new Class[] {
@@ -1073,7 +1073,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This sets the number used by both getStepLine and getStepParameter. It stays 0
 				// until assigned.
-				internal override sealed void a(int number) {
+				internal override sealed void setStepLineNumber(int number) {
 					this.stepLineNumber = number;
 				}
 
@@ -1086,12 +1086,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d() {
+				internal override sealed ArrayList getStepParameters() {
 					return this.cloneList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void b(ArrayList al) {
+				internal override sealed void setStepParameters(ArrayList al) {
 					this.cloneList = al;
 				}
 
@@ -1462,7 +1462,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse() {
 					// Each inverse getter returns a copy or null. The stored set can only be
-					// replaced through a(string, object).
+					// replaced through setInverseValue(string, object).
 					if (this.HasAssignments_Inverse != null) {
 						return new com.solnero.step.core.SET(this.HasAssignments_Inverse);
 					}
@@ -1593,7 +1593,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					// This bridge method is reached from the explicit interface getters below. It
 					// returns the Ifc4 field typed as the base IfcGloballyUniqueId.
@@ -1604,7 +1604,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1613,7 +1613,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcIdentifier __nb14db53aba05d57e5b0f90f2()
+				public virtual IfcIdentifier getApplicableOccurrenceBridge()
 				{
 					return this.getApplicableOccurrence();
 				}
@@ -1622,7 +1622,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcLabel __nb13d28711248a4951ab04c29()
+				public virtual IfcLabel getTagBridge()
 				{
 					return this.getTag();
 				}
@@ -1631,7 +1631,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcLabel __n77876c0344b78f8b45ccc0d6()
+				public virtual IfcLabel getLongNameBridge()
 				{
 					return this.getLongName();
 				}
@@ -1640,7 +1640,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+				public virtual IfcLabel getElementTypeBridge()
 				{
 					return this.getElementType();
 				}
@@ -1649,7 +1649,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcSpatialZoneTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcSpatialZoneTypeEnum getPredefinedTypeBridge()
 				{
 					return this.getPredefinedType();
 				}
@@ -1658,7 +1658,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1667,7 +1667,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -1678,7 +1678,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This lets an Instance be used wherever the Cloneable wrapper struct is
 					// expected. The wrapper holds this same instance.
 					Cloneable cloneable = default(Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -1688,145 +1688,145 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				IfcIdentifier IfcSpatialElementType.getApplicableOccurrence()
 				{
-					return this.__nb14db53aba05d57e5b0f90f2();
+					return this.getApplicableOccurrenceBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcText IfcSpatialElementType.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcSpatialElementType.getElementType()
 				{
-					return this.__n4a69899a2a6334c9241b20fa();
+					return this.getElementTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcGloballyUniqueId IfcSpatialElementType.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcSpatialElementType.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcOwnerHistory IfcSpatialElementType.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcSpatialElementType.getTag()
 				{
-					return this.__nb13d28711248a4951ab04c29();
+					return this.getTagBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcText IfcTypeObject.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcGloballyUniqueId IfcTypeObject.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcTypeObject.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcOwnerHistory IfcTypeObject.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcText IfcTypeProduct.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcTypeProduct.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcTypeProduct.getTag()
 				{
-					return this.__nb13d28711248a4951ab04c29();
+					return this.getTagBridge();
 				}
 
 				// This explicit implementation satisfies the non-Ifc4 IfcSpatialZoneType interface
@@ -1834,55 +1834,55 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				IfcIdentifier IfcSpatialZoneType.getApplicableOccurrence()
 				{
-					return this.__nb14db53aba05d57e5b0f90f2();
+					return this.getApplicableOccurrenceBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcText IfcSpatialZoneType.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcSpatialZoneType.getElementType()
 				{
-					return this.__n4a69899a2a6334c9241b20fa();
+					return this.getElementTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcGloballyUniqueId IfcSpatialZoneType.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcSpatialZoneType.getLongName()
 				{
-					return this.__n77876c0344b78f8b45ccc0d6();
+					return this.getLongNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcSpatialZoneType.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcOwnerHistory IfcSpatialZoneType.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcSpatialZoneTypeEnum IfcSpatialZoneType.getPredefinedType()
 				{
-					return this.__n11a75f38a6a1c3d07fa32bf4();
+					return this.getPredefinedTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcLabel IfcSpatialZoneType.getTag()
 				{
-					return this.__nb13d28711248a4951ab04c29();
+					return this.getTagBridge();
 				}
 			}
 		}

@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
                     this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Purpose = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(9);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                     {
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                 else
                                                 {
                                                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                                                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                    global::java.lang.Throwable.__suppressFillInStackTrace();
                                                     throw new global::java.lang.RuntimeException(message);
                                                 }
                                             }
@@ -442,7 +442,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                     {
@@ -493,7 +493,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                 else
                                                 {
                                                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                                                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                    global::java.lang.Throwable.__suppressFillInStackTrace();
                                                     throw new global::java.lang.RuntimeException(message);
                                                 }
                                             }
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                     {
@@ -568,14 +568,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(506)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcLoadGroupTypeEnum", "IfcActionTypeEnum", "IfcActionSourceTypeEnum", "IfcRatioMeasure", "IfcLabel" };
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(514)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcActionTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcRatioMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value };
                 }
@@ -677,7 +677,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLine + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -690,13 +690,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum __n02833f78366f296093646cd1()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum getActionTypeBridge()
                 {
                     return this.getActionType();
                 }
@@ -866,7 +866,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -875,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure __n3118744221c72842f45dc9bd()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure getCoefficientBridge()
                 {
                     return this.getCoefficient();
                 }
@@ -884,7 +884,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n8ef460ba6c9c76c132a798fb()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getPurposeBridge()
                 {
                     return this.getPurpose();
                 }
@@ -893,7 +893,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
                 {
                     return this.getObjectType();
                 }
@@ -902,7 +902,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -911,7 +911,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -920,7 +920,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -929,7 +929,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum __n178a591173be2ed2a18d8b3f()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum getActionSourceBridge()
                 {
                     return this.getActionSource();
                 }
@@ -938,7 +938,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -947,176 +947,176 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.Ifc2x3.Instance instance)
                 {
                     java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcGroup.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcGroup.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcGroup.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcGroup.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcGroup.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getActionSource()
                 {
-                    return this.__n178a591173be2ed2a18d8b3f();
+                    return this.getActionSourceBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcActionTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getActionType()
                 {
-                    return this.__n02833f78366f296093646cd1();
+                    return this.getActionTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcRatioMeasure com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getCoefficient()
                 {
-                    return this.__n3118744221c72842f45dc9bd();
+                    return this.getCoefficientBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getPurpose()
                 {
-                    return this.__n8ef460ba6c9c76c132a798fb();
+                    return this.getPurposeBridge();
                 }
             }
         }
@@ -1415,7 +1415,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void a(global::java.util.ArrayList parameters)
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
                 {
                     this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
                     this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -1429,7 +1429,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.Purpose = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(9);
                 }
 
-                internal sealed override void a()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.cloneableObjects = null;
@@ -1460,7 +1460,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override void a(string attributeName, object value)
+                internal sealed override void setInverseValue(string attributeName, object value)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                     {
@@ -1561,7 +1561,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                                         else
                                                                         {
                                                                             string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                                                                            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                                            global::java.lang.Throwable.__suppressFillInStackTrace();
                                                                             throw new global::java.lang.RuntimeException(message);
                                                                         }
                                                                     }
@@ -1580,7 +1580,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override object a(string attributeName)
+                internal sealed override object getInverseValue(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                     {
@@ -1667,7 +1667,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                                         else
                                                                         {
                                                                             string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                                                                            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                                            global::java.lang.Throwable.__suppressFillInStackTrace();
                                                                             throw new global::java.lang.RuntimeException(message);
                                                                         }
                                                                     }
@@ -1686,7 +1686,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                internal sealed override bool b(string attributeName)
+                internal sealed override bool hasInverse(string attributeName)
                 {
                     if (global::java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
                     {
@@ -1790,14 +1790,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(1397)]
-                internal sealed override string[] b()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "IfcLoadGroupTypeEnum", "IfcActionTypeEnum", "IfcActionSourceTypeEnum", "IfcRatioMeasure", "IfcLabel" };
                 }
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(1405)]
                 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-                internal sealed override global::java.lang.Class[] c()
+                internal sealed override global::java.lang.Class[] getParameterClasses()
                 {
                     return new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcActionTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcRatioMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value };
                 }
@@ -1899,7 +1899,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return stepLine + ");";
                 }
 
-                internal sealed override void a(int lineNumber)
+                internal sealed override void setStepLineNumber(int lineNumber)
                 {
                     this.stepLineNumber = lineNumber;
                 }
@@ -1912,13 +1912,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList d()
+                internal sealed override global::java.util.ArrayList getStepParameters()
                 {
                     return this.cloneableObjects;
                 }
 
                 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void b(global::java.util.ArrayList objects)
+                internal sealed override void setStepParameters(global::java.util.ArrayList objects)
                 {
                     this.cloneableObjects = objects;
                 }
@@ -2123,7 +2123,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum __n02833f78366f296093646cd1()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum getActionTypeBridge()
                 {
                     return this.getActionType();
                 }
@@ -2132,7 +2132,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -2141,7 +2141,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure __n3118744221c72842f45dc9bd()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure getCoefficientBridge()
                 {
                     return this.getCoefficient();
                 }
@@ -2150,7 +2150,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n8ef460ba6c9c76c132a798fb()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getPurposeBridge()
                 {
                     return this.getPurpose();
                 }
@@ -2159,7 +2159,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
                 {
                     return this.getObjectType();
                 }
@@ -2168,7 +2168,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -2177,7 +2177,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -2186,7 +2186,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -2195,7 +2195,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum __n178a591173be2ed2a18d8b3f()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum getActionSourceBridge()
                 {
                     return this.getActionSource();
                 }
@@ -2204,7 +2204,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2213,176 +2213,176 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.Ifc4.Instance instance)
                 {
                     java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcGroup.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcGroup.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcGroup.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcGroup.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcGroup.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getActionSource()
                 {
-                    return this.__n178a591173be2ed2a18d8b3f();
+                    return this.getActionSourceBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcActionTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getActionType()
                 {
-                    return this.__n02833f78366f296093646cd1();
+                    return this.getActionTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcRatioMeasure com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getCoefficient()
                 {
-                    return this.__n3118744221c72842f45dc9bd();
+                    return this.getCoefficientBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getPurpose()
                 {
-                    return this.__n8ef460ba6c9c76c132a798fb();
+                    return this.getPurposeBridge();
                 }
             }
         }

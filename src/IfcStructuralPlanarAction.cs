@@ -130,29 +130,29 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void connectInverseReferences()
 				{
-					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).b("PlacesObject"))
+					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass)ObjectPlacement).a("PlacesObject") == null)
+						if (((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass)ObjectPlacement).a("PlacesObject", new com.solnero.step.core.SET());
+							((InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ObjectPlacement).a("PlacesObject")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).@add(this);
 					}
-					if (Representation != null && ((InternalAccessClass)Representation).b("ShapeOfProduct"))
+					if (Representation != null && ((InternalAccessClass)Representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)Representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)Representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)Representation).a("ShapeOfProduct")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).@add(this);
 					}
-					if (CausedBy != null && ((InternalAccessClass)CausedBy).b("Causes"))
+					if (CausedBy != null && ((InternalAccessClass)CausedBy).hasInverse("Causes"))
 					{
-						if (((InternalAccessClass)CausedBy).a("Causes") == null)
+						if (((InternalAccessClass)CausedBy).getInverseValue("Causes") == null)
 						{
-							((InternalAccessClass)CausedBy).a("Causes", new com.solnero.step.core.SET());
+							((InternalAccessClass)CausedBy).setInverseValue("Causes", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)CausedBy).a("Causes")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)CausedBy).getInverseValue("Causes")).@add(this);
 					}
 				}
 				
@@ -279,21 +279,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc2x3.Instance self = this;
 					IfcStructuralReaction.Ifc2x3 reaction = CausedBy;
 					IfcStructuralPlanarAction.Ifc2x3.Instance target = self;
-					if (reaction != null && ((InternalAccessClass)reaction).b("Causes") && ((InternalAccessClass)reaction).a("Causes") != null)
+					if (reaction != null && ((InternalAccessClass)reaction).hasInverse("Causes") && ((InternalAccessClass)reaction).getInverseValue("Causes") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)reaction).a("Causes")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)reaction).getInverseValue("Causes")).@remove(target);
 					}
 					CausedBy = (IfcStructuralReaction.Ifc2x3)isr;
 					IfcStructuralPlanarAction.Ifc2x3.Instance current = this;
 					reaction = CausedBy;
 					target = current;
-					if (reaction != null && ((InternalAccessClass)reaction).b("Causes"))
+					if (reaction != null && ((InternalAccessClass)reaction).hasInverse("Causes"))
 					{
-						if (((InternalAccessClass)reaction).a("Causes") == null)
+						if (((InternalAccessClass)reaction).getInverseValue("Causes") == null)
 						{
-							((InternalAccessClass)reaction).a("Causes", new com.solnero.step.core.SET());
+							((InternalAccessClass)reaction).setInverseValue("Causes", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)reaction).a("Causes")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)reaction).getInverseValue("Causes")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -400,21 +400,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc2x3.Instance self = this;
 					IfcObjectPlacement.Ifc2x3 placement = ObjectPlacement;
 					IfcStructuralPlanarAction.Ifc2x3.Instance target = self;
-					if (placement != null && ((InternalAccessClass)placement).b("PlacesObject") && ((InternalAccessClass)placement).a("PlacesObject") != null)
+					if (placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject") && ((InternalAccessClass)placement).getInverseValue("PlacesObject") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)placement).a("PlacesObject")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).@remove(target);
 					}
 					ObjectPlacement = (IfcObjectPlacement.Ifc2x3)iop;
 					IfcStructuralPlanarAction.Ifc2x3.Instance current = this;
 					placement = ObjectPlacement;
 					target = current;
-					if (placement != null && ((InternalAccessClass)placement).b("PlacesObject"))
+					if (placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass)placement).a("PlacesObject") == null)
+						if (((InternalAccessClass)placement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass)placement).a("PlacesObject", new com.solnero.step.core.SET());
+							((InternalAccessClass)placement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)placement).a("PlacesObject")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -493,21 +493,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc2x3.Instance self = this;
 					IfcProductRepresentation.Ifc2x3 representation = Representation;
 					IfcStructuralPlanarAction.Ifc2x3.Instance target = self;
-					if (representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct") && ((InternalAccessClass)representation).a("ShapeOfProduct") != null)
+					if (representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct") && ((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)representation).a("ShapeOfProduct")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).@remove(target);
 					}
 					Representation = (IfcProductRepresentation.Ifc2x3)ipr;
 					IfcStructuralPlanarAction.Ifc2x3.Instance current = this;
 					representation = Representation;
 					target = current;
-					if (representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct"))
+					if (representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((InternalAccessClass)representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)representation).a("ShapeOfProduct")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -641,7 +641,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.@get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.@get(1);
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
 					connectInverseReferences();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					linkedObjects = null;
@@ -703,7 +703,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -741,7 +741,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -765,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -796,7 +796,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return AssignedToStructuralItem_Inverse;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -820,7 +820,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -854,7 +854,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(502)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -875,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(510)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -1054,7 +1054,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1067,13 +1067,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					linkedObjects = list;
 				}
@@ -1347,7 +1347,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
@@ -1356,7 +1356,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcStructuralLoad __nf6c1fc27b215ad2546317384()
+				public virtual IfcStructuralLoad getAppliedLoadBridge()
 				{
 					return this.getAppliedLoad();
 				}
@@ -1365,7 +1365,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGlobalOrLocalEnum __nff4a43250315c433d76ec9f5()
+				public virtual IfcGlobalOrLocalEnum getGlobalOrLocalBridge()
 				{
 					return this.getGlobalOrLocal();
 				}
@@ -1374,7 +1374,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1383,7 +1383,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+				public virtual IfcLabel getObjectTypeBridge()
 				{
 					return this.getObjectType();
 				}
@@ -1392,7 +1392,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1401,7 +1401,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProductRepresentation __n6f53f224a9a8b557b5cb747a()
+				public virtual IfcProductRepresentation getRepresentationBridge()
 				{
 					return this.getRepresentation();
 				}
@@ -1410,7 +1410,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcObjectPlacement __n6f2a2a11ca4e16e5f6e2d880()
+				public virtual IfcObjectPlacement getObjectPlacementBridge()
 				{
 					return this.getObjectPlacement();
 				}
@@ -1419,7 +1419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -1428,7 +1428,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProjectedOrTrueLengthEnum __n547aa581ba8e43d9f48bd63c()
+				public virtual IfcProjectedOrTrueLengthEnum getProjectedOrTrueBridge()
 				{
 					return this.getProjectedOrTrue();
 				}
@@ -1437,296 +1437,296 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcStructuralPlanarAction.Ifc2x3.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcObject.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObject.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObject.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObject.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcObject.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcProduct.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcProduct.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcProduct.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcProduct.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcProduct.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcProduct.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcProduct.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralActivity.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralActivity.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralActivity.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralActivity.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralActivity.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralActivity.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralActivity.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralActivity.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralActivity.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralPlanarAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralPlanarAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralPlanarAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralPlanarAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralPlanarAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralPlanarAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralPlanarAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralPlanarAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProjectedOrTrueLengthEnum IfcStructuralPlanarAction.getProjectedOrTrue()
 				{
-					return this.__n547aa581ba8e43d9f48bd63c();
+					return this.getProjectedOrTrueBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralPlanarAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 			}
 		}
@@ -1825,21 +1825,21 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void connectInverseReferences()
 				{
-					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).b("PlacesObject"))
+					if (ObjectPlacement != null && ((InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass)ObjectPlacement).a("PlacesObject") == null)
+						if (((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass)ObjectPlacement).a("PlacesObject", new com.solnero.step.core.SET());
+							((InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ObjectPlacement).a("PlacesObject")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).@add(this);
 					}
-					if (Representation != null && ((InternalAccessClass)Representation).b("ShapeOfProduct"))
+					if (Representation != null && ((InternalAccessClass)Representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)Representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)Representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)Representation).a("ShapeOfProduct")).@add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).@add(this);
 					}
 				}
 				
@@ -2041,21 +2041,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc4.Instance self = this;
 					IfcObjectPlacement.Ifc4 placement = ObjectPlacement;
 					IfcStructuralPlanarAction.Ifc4.Instance target = self;
-					if (placement != null && ((InternalAccessClass)placement).b("PlacesObject") && ((InternalAccessClass)placement).a("PlacesObject") != null)
+					if (placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject") && ((InternalAccessClass)placement).getInverseValue("PlacesObject") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)placement).a("PlacesObject")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).@remove(target);
 					}
 					ObjectPlacement = (IfcObjectPlacement.Ifc4)iop;
 					IfcStructuralPlanarAction.Ifc4.Instance current = this;
 					placement = ObjectPlacement;
 					target = current;
-					if (placement != null && ((InternalAccessClass)placement).b("PlacesObject"))
+					if (placement != null && ((InternalAccessClass)placement).hasInverse("PlacesObject"))
 					{
-						if (((InternalAccessClass)placement).a("PlacesObject") == null)
+						if (((InternalAccessClass)placement).getInverseValue("PlacesObject") == null)
 						{
-							((InternalAccessClass)placement).a("PlacesObject", new com.solnero.step.core.SET());
+							((InternalAccessClass)placement).setInverseValue("PlacesObject", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)placement).a("PlacesObject")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)placement).getInverseValue("PlacesObject")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -2148,21 +2148,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralPlanarAction.Ifc4.Instance self = this;
 					IfcProductRepresentation.Ifc4 representation = Representation;
 					IfcStructuralPlanarAction.Ifc4.Instance target = self;
-					if (representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct") && ((InternalAccessClass)representation).a("ShapeOfProduct") != null)
+					if (representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct") && ((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)representation).a("ShapeOfProduct")).@remove(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).@remove(target);
 					}
 					Representation = (IfcProductRepresentation.Ifc4)ipr;
 					IfcStructuralPlanarAction.Ifc4.Instance current = this;
 					representation = Representation;
 					target = current;
-					if (representation != null && ((InternalAccessClass)representation).b("ShapeOfProduct"))
+					if (representation != null && ((InternalAccessClass)representation).hasInverse("ShapeOfProduct"))
 					{
-						if (((InternalAccessClass)representation).a("ShapeOfProduct") == null)
+						if (((InternalAccessClass)representation).getInverseValue("ShapeOfProduct") == null)
 						{
-							((InternalAccessClass)representation).a("ShapeOfProduct", new com.solnero.step.core.SET());
+							((InternalAccessClass)representation).setInverseValue("ShapeOfProduct", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)representation).a("ShapeOfProduct")).@add(target);
+						((com.solnero.step.core.SET)((InternalAccessClass)representation).getInverseValue("ShapeOfProduct")).@add(target);
 					}
 					fireChangeEvent();
 				}
@@ -2296,7 +2296,7 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void a(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.@get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.@get(1);
@@ -2313,7 +2313,7 @@ namespace com.solnero.ifctoolbox.ifc
 					connectInverseReferences();
 				}
 				
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					linkedObjects = null;
@@ -2376,7 +2376,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void a(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2444,7 +2444,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -2480,7 +2480,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object a(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2535,7 +2535,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return AssignedToStructuralItem_Inverse;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -2571,7 +2571,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool b(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -2629,7 +2629,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable(1504)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2650,7 +2650,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1512)]
-				internal sealed override java.lang.Class[] c()
+				internal sealed override java.lang.Class[] getParameterClasses()
 				{
 					return new java.lang.Class[]
 					{
@@ -2829,7 +2829,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat(line, ");");
 				}
 				
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -2842,13 +2842,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList d()
+				internal sealed override java.util.ArrayList getStepParameters()
 				{
 					return linkedObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(java.util.ArrayList list)
+				internal sealed override void setStepParameters(java.util.ArrayList list)
 				{
 					linkedObjects = list;
 				}
@@ -3238,7 +3238,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
@@ -3247,7 +3247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcStructuralLoad __nf6c1fc27b215ad2546317384()
+				public virtual IfcStructuralLoad getAppliedLoadBridge()
 				{
 					return this.getAppliedLoad();
 				}
@@ -3256,7 +3256,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGlobalOrLocalEnum __nff4a43250315c433d76ec9f5()
+				public virtual IfcGlobalOrLocalEnum getGlobalOrLocalBridge()
 				{
 					return this.getGlobalOrLocal();
 				}
@@ -3265,7 +3265,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -3274,7 +3274,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+				public virtual IfcLabel getObjectTypeBridge()
 				{
 					return this.getObjectType();
 				}
@@ -3283,7 +3283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcStructuralSurfaceActivityTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcStructuralSurfaceActivityTypeEnum getPredefinedTypeBridge()
 				{
 					return this.getPredefinedType();
 				}
@@ -3292,7 +3292,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -3301,7 +3301,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProductRepresentation __n6f53f224a9a8b557b5cb747a()
+				public virtual IfcProductRepresentation getRepresentationBridge()
 				{
 					return this.getRepresentation();
 				}
@@ -3310,7 +3310,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcObjectPlacement __n6f2a2a11ca4e16e5f6e2d880()
+				public virtual IfcObjectPlacement getObjectPlacementBridge()
 				{
 					return this.getObjectPlacement();
 				}
@@ -3319,7 +3319,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -3328,7 +3328,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProjectedOrTrueLengthEnum __n547aa581ba8e43d9f48bd63c()
+				public virtual IfcProjectedOrTrueLengthEnum getProjectedOrTrueBridge()
 				{
 					return this.getProjectedOrTrue();
 				}
@@ -3337,362 +3337,362 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcStructuralPlanarAction.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralPlanarAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralPlanarAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralPlanarAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralPlanarAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralPlanarAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralPlanarAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralPlanarAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralPlanarAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProjectedOrTrueLengthEnum IfcStructuralPlanarAction.getProjectedOrTrue()
 				{
-					return this.__n547aa581ba8e43d9f48bd63c();
+					return this.getProjectedOrTrueBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralPlanarAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcObject.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObject.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObject.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObject.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcObject.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcProduct.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcProduct.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcProduct.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcProduct.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcProduct.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcProduct.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcProduct.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralActivity.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralActivity.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralActivity.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralActivity.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralActivity.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralActivity.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralActivity.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralActivity.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralActivity.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralSurfaceAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralSurfaceAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralSurfaceAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralSurfaceAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralSurfaceAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralSurfaceAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralSurfaceAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralSurfaceAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralSurfaceActivityTypeEnum IfcStructuralSurfaceAction.getPredefinedType()
 				{
-					return this.__n11a75f38a6a1c3d07fa32bf4();
+					return this.getPredefinedTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcProjectedOrTrueLengthEnum IfcStructuralSurfaceAction.getProjectedOrTrue()
 				{
-					return this.__n547aa581ba8e43d9f48bd63c();
+					return this.getProjectedOrTrueBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralSurfaceAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 			}
 

@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters are read by position: 0 is SweptCurve, 1 is Position, 2 is
 					// ExtrudedDirection and 3 is Depth. A shorter list fails on get, and an
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference the object holds, including listeners, parameters and
 				// inverse sets. The STEP line number is kept, and no change event fires.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterObjects = null;
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 112, 109, 109, 109, 141
 				})]
-				internal sealed override void a(string attributeName, object inverseSet)
+				internal sealed override void setInverseValue(string attributeName, object inverseSet)
 				{
 					// Only "LayerAssignments" and "StyledByItem" are accepted here. The Ifc4 class
 					// spells the first name "LayerAssignment", so a name that is valid for one
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new RuntimeException(message);
 					}
 				}
@@ -262,10 +262,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					160, 125, 109, 103, 109, 103
 				})]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
-					// The names accepted here must stay the same as those in a(string, object) and
-					// b(string); an unknown name throws rather than returning null.
+					// The names accepted here must stay the same as those in setInverseValue(string, object) and
+					// hasInverse(string); an unknown name throws rather than returning null.
 					if (java.lang.String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
 						return this.LayerAssignments_Inverse;
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -284,18 +284,18 @@ namespace com.solnero.ifctoolbox.ifc
 					160, 137, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// This reports true for exactly the names that a(string) and a(string, object)
+					// This reports true for exactly the names that getInverseValue(string) and setInverseValue(string, object)
 					// accept without throwing.
 					return java.lang.String.instancehelper_equals(attributeName, "LayerAssignments") || java.lang.String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(267)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The four type names line up one for one with the parameter positions read by
-					// a(ArrayList) and written by getStepLine.
+					// setParameterList(ArrayList) and written by getStepLine.
 					return new string[4]
 					{
 						"IfcProfileDef",
@@ -307,9 +307,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(275)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The four classes follow the same parameter order as b(), one entry per
+					// The four classes follow the same parameter order as getParameterTypes(), one entry per
 					// position.
 					return new Class[4]
 					{
@@ -334,8 +334,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// result is "#42= IFCSURFACEOFLINEAREXTRUSION($,$,$,$);".
 					object obj = java.lang.String.instancehelper_concat(java.lang.String.newhelper(new StringBuilder().append('#').append(this.stepLineNumber).append("= ").toString()), "IFCSURFACEOFLINEAREXTRUSION(");
 					// Attributes are written in the fixed order SweptCurve, Position,
-					// ExtrudedDirection, Depth, which must match the order used by a(ArrayList)
-					// and by b() and c(). An unset attribute is written as "$" so the later values
+					// ExtrudedDirection, Depth, which must match the order used by setParameterList(ArrayList)
+					// and by getParameterTypes() and getParameterClasses(). An unset attribute is written as "$" so the later values
 					// keep their positions.
 					if (this.SweptCurve != null)
 					{
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat((string)obj, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -392,16 +392,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					// The list is stored by reference, not copied, so later changes to it by the
-					// caller show through d().
+					// caller show through getStepParameters().
 					this.parameterObjects = parameters;
 				}
 
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcDirection __n81f22d4402a6b1ed576fc914()
+				public virtual IfcDirection getExtrudedDirectionBridge()
 				{
 					return this.getExtrudedDirection();
 				}
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcProfileDef __nd00843e5034e382a4dcd6973()
+				public virtual IfcProfileDef getSweptCurveBridge()
 				{
 					return this.getSweptCurve();
 				}
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLengthMeasure __n7f0e3d8683a79cab56612751()
+				public virtual IfcLengthMeasure getDepthBridge()
 				{
 					return this.getDepth();
 				}
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcAxis2Placement3D __nc6a22decbeb87a93e50fb505()
+				public virtual IfcAxis2Placement3D getPositionBridge()
 				{
 					return this.getPosition();
 				}
@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -568,37 +568,37 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcLengthMeasure IfcSurfaceOfLinearExtrusion.getDepth()
 				{
-					return this.__n7f0e3d8683a79cab56612751();
+					return this.getDepthBridge();
 				}
 
 				[HideFromJava]
 				IfcDirection IfcSurfaceOfLinearExtrusion.getExtrudedDirection()
 				{
-					return this.__n81f22d4402a6b1ed576fc914();
+					return this.getExtrudedDirectionBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSurfaceOfLinearExtrusion.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSurfaceOfLinearExtrusion.getSweptCurve()
 				{
-					return this.__nd00843e5034e382a4dcd6973();
+					return this.getSweptCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSweptSurface.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSweptSurface.getSweptCurve()
 				{
-					return this.__nd00843e5034e382a4dcd6973();
+					return this.getSweptCurveBridge();
 				}
 			}
 		}
@@ -773,7 +773,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters are read by position: 0 is SweptCurve, 1 is Position, 2 is
 					// ExtrudedDirection and 3 is Depth. A shorter list or a wrong element type
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This drops every reference the object holds, including listeners, parameters and
 				// inverse sets. The STEP line number is kept, and no change event fires.
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterObjects = null;
@@ -803,7 +803,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 56, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void a(string attributeName, object inverseSet)
+				internal sealed override void setInverseValue(string attributeName, object inverseSet)
 				{
 					// The Ifc4 class uses "LayerAssignment", in the singular, while the Ifc2x3
 					// class uses "LayerAssignments"; any other name throws a RuntimeException.
@@ -818,7 +818,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new RuntimeException(message);
 					}
 				}
@@ -828,10 +828,10 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 69, 109, 103, 109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object a(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
-					// The names accepted here must stay the same as those in a(string, object) and
-					// b(string); an unknown name throws.
+					// The names accepted here must stay the same as those in setInverseValue(string, object) and
+					// hasInverse(string); an unknown name throws.
 					if (java.lang.String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
 						return this.LayerAssignment_Inverse;
@@ -841,7 +841,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -850,18 +850,18 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 81, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool b(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
-					// This reports true for exactly the names that a(string) and a(string, object)
+					// This reports true for exactly the names that getInverseValue(string) and setInverseValue(string, object)
 					// accept without throwing.
 					return java.lang.String.instancehelper_equals(attributeName, "LayerAssignment") || java.lang.String.instancehelper_equals(attributeName, "StyledByItem");
 				}
 
 				[LineNumberTable(723)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The four type names line up one for one with the parameter positions read by
-					// a(ArrayList) and written by getStepLine.
+					// setParameterList(ArrayList) and written by getStepLine.
 					return new string[4]
 					{
 						"IfcProfileDef",
@@ -873,9 +873,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(731)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] c()
+				internal sealed override Class[] getParameterClasses()
 				{
-					// The four classes follow the same parameter order as b(), one entry per
+					// The four classes follow the same parameter order as getParameterTypes(), one entry per
 					// position.
 					return new Class[4]
 					{
@@ -931,7 +931,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return java.lang.String.instancehelper_concat((string)obj, ");");
 				}
 
-				internal sealed override void a(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					this.stepLineNumber = lineNumber;
 				}
@@ -946,16 +946,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed ArrayList d()
+				internal override sealed ArrayList getStepParameters()
 				{
 					return this.parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(ArrayList parameters)
+				internal sealed override void setStepParameters(ArrayList parameters)
 				{
 					// The list is stored by reference, not copied, so later changes to it by the
-					// caller show through d().
+					// caller show through getStepParameters().
 					this.parameterObjects = parameters;
 				}
 
@@ -1076,7 +1076,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcDirection __n81f22d4402a6b1ed576fc914()
+				public virtual IfcDirection getExtrudedDirectionBridge()
 				{
 					return this.getExtrudedDirection();
 				}
@@ -1085,7 +1085,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcProfileDef __nd00843e5034e382a4dcd6973()
+				public virtual IfcProfileDef getSweptCurveBridge()
 				{
 					return this.getSweptCurve();
 				}
@@ -1094,7 +1094,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLengthMeasure __n7f0e3d8683a79cab56612751()
+				public virtual IfcLengthMeasure getDepthBridge()
 				{
 					return this.getDepth();
 				}
@@ -1103,7 +1103,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcAxis2Placement3D __nc6a22decbeb87a93e50fb505()
+				public virtual IfcAxis2Placement3D getPositionBridge()
 				{
 					return this.getPosition();
 				}
@@ -1112,7 +1112,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -1122,37 +1122,37 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcLengthMeasure IfcSurfaceOfLinearExtrusion.getDepth()
 				{
-					return this.__n7f0e3d8683a79cab56612751();
+					return this.getDepthBridge();
 				}
 
 				[HideFromJava]
 				IfcDirection IfcSurfaceOfLinearExtrusion.getExtrudedDirection()
 				{
-					return this.__n81f22d4402a6b1ed576fc914();
+					return this.getExtrudedDirectionBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSurfaceOfLinearExtrusion.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSurfaceOfLinearExtrusion.getSweptCurve()
 				{
-					return this.__nd00843e5034e382a4dcd6973();
+					return this.getSweptCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSweptSurface.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSweptSurface.getSweptCurve()
 				{
-					return this.__nd00843e5034e382a4dcd6973();
+					return this.getSweptCurveBridge();
 				}
 			}
 		}

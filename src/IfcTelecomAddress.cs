@@ -105,7 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.ArrayList jaw;
 
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet jax;
+				private global::java.util.HashSet changeListeners;
 
 				private int jay;
 
@@ -148,9 +148,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The listener set is created lazily and set back to null when it becomes
 					// empty. Null is therefore the normal "no listeners" state, not an error.
-					if (jax != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)jax)).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)changeListeners)).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)((((global::java.util.Iterator)iterator)).next())).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
@@ -406,10 +406,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 144, 114, 114, 114, 114, 114, 114, 114, 146 })]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// Slot positions 0 to 7 must match the attribute order used in getStepLine and
-					// the type names returned by b() and c(). A mismatch causes a
+					// the type names returned by getParameterTypes() and getParameterClasses(). A mismatch causes a
 					// ClassCastException or silently swaps attributes. The fields are assigned
 					// directly, so no change event fires while the entity is being filled.
 					Purpose = (global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc2x3)e.get(0);
@@ -424,12 +424,12 @@ namespace com.solnero.ifctoolbox.ifc
 					WWWHomePageURL = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)e.get(7);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// Resets every field to null, including the listeners and the inverse links.
 					// After this the entity sends no change events and writes all eight attributes
 					// as "$". The number returned by getStepLineNumber is left unchanged.
-					jax = null;
+					changeListeners = null;
 					jaw = null;
 					Purpose = null;
 					Description = null;
@@ -445,7 +445,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 180, 109, 109, 109, 141 })]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					// Inverse attributes are set by name. Only "OfPerson" and "OfOrganization" are
 					// accepted; any other name throws a RuntimeException that includes that name.
@@ -461,14 +461,14 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text);
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new global::java.lang.RuntimeException(((global::java.lang.StringBuilder)stringBuilder).ToString());
 					}
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 193, 109, 103, 109, 103 })]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					// Reads an inverse attribute by name. It returns the stored SET itself, not a
 					// copy, unlike getOfPerson_Inverse. An unknown name throws.
@@ -481,16 +481,16 @@ namespace com.solnero.ifctoolbox.ifc
 						return OfOrganization_Inverse;
 					}
 					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(((global::java.lang.StringBuilder)stringBuilder).ToString());
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 205, 109, 98, 109, 98 })]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					// Reports whether a name is one of the two inverse attributes accepted by
-					// a(string, object). Keep this list in step with that method.
+					// setInverseValue(string, object). Keep this list in step with that method.
 					if (text.Equals("OfPerson"))
 					{
 						return true;
@@ -503,16 +503,16 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(591)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The i-th name here describes the i-th slot read by a(ArrayList) and written
+					// The i-th name here describes the i-th slot read by setParameterList(ArrayList) and written
 					// by getStepLine. Keep all three in the same order.
 					return new string[] { "IfcAddressTypeEnum", "IfcText", "IfcLabel", "LIST<IfcLabel>", "LIST<IfcLabel>", "IfcLabel", "LIST<IfcLabel>", "IfcLabel" };
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(599)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// This holds the runtime classes for the same eight slots. The list slots can
 					// only be checked as LIST, because the element type is not visible here.
@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Builds one STEP data line of the form "#<n>= IFCTELECOMADDRESS(a,b,...);".
-					// The line number is the value given to a(int), and each attribute is written
+					// The line number is the value given to setStepLineNumber(int), and each attribute is written
 					// in schema order: Purpose, Description, UserDefinedPurpose, TelephoneNumbers,
 					// FacsimileNumbers, PagerNumber, ElectronicMailAddresses, WWWHomePageURL. For
 					// example, number 42 with only Purpose set gives "#42=
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Stores the STEP line number. It is used for the "#n" prefix in getStepLine, for
 				// references in getStepParameter, and for getStepLineNumber.
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
 					jay = num;
 				}
@@ -623,13 +623,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Returns the stored ArrayList itself, not a copy.
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
 					return jaw;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arr)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arr)
 				{
 					jaw = arr;
 				}
@@ -641,25 +641,25 @@ namespace com.solnero.ifctoolbox.ifc
 					// Creates the set on the first add, with capacity 1 and load factor 1. Most
 					// entities have at most one listener. Adding the same listener twice keeps a
 					// single entry, because the listeners are held in a set.
-					if (jax == null)
+					if (changeListeners == null)
 					{
-						jax = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					((global::java.util.AbstractCollection)jax).add(ocl);
+					((global::java.util.AbstractCollection)changeListeners).add(ocl);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 83, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (jax != null)
+					if (changeListeners != null)
 					{
-						((global::java.util.AbstractCollection)jax).remove(ocl);
+						((global::java.util.AbstractCollection)changeListeners).remove(ocl);
 						// Drops the empty set so the entity goes back to the null "no listeners"
 						// state that fireChangeEvent checks for.
-						if (((global::java.util.HashSet)jax).isEmpty())
+						if (((global::java.util.HashSet)changeListeners).isEmpty())
 						{
-							jax = null;
+							changeListeners = null;
 						}
 					}
 				}
@@ -668,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// added again.
 				public override void removeAllObjectChangeListeners()
 				{
-					jax = null;
+					changeListeners = null;
 				}
 
 				// Builds a new instance and sets each non-null attribute from a clone of the
@@ -1022,7 +1022,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -1135,12 +1135,12 @@ namespace com.solnero.ifctoolbox.ifc
 				// created listener set, STEP number, and attribute fields. MessagingIDs is added,
 				// and WWWHomePageURL is an IfcURIReference.
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				private global::java.util.ArrayList jaz;
+				private global::java.util.ArrayList objectList;
 
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
-				private global::java.util.HashSet jba;
+				private global::java.util.HashSet changeListeners;
 
-				private int jbb;
+				private int stepLineNumber;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
 
@@ -1180,9 +1180,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 128, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					if (jba != null)
+					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)jba)).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)changeListeners)).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)((((global::java.util.Iterator)iterator)).next())).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
@@ -1207,7 +1207,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				public override int getStepLineNumber()
 				{
-					return jbb;
+					return stepLineNumber;
 				}
 
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getUserDefinedPurpose()
@@ -1378,10 +1378,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 161, 114, 114, 114, 114, 114, 114, 114, 114, 146 })]
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void a(global::java.util.ArrayList e)
+				internal sealed override void setParameterList(global::java.util.ArrayList e)
 				{
 					// Positions 0 to 8 follow the IFC4 attribute order, with MessagingIDs at index
-					// 8. They must stay in step with b(), c() and getStepLine.
+					// 8. They must stay in step with getParameterTypes(), getParameterClasses() and getStepLine.
 					Purpose = (global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc4)e.get(0);
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)e.get(1);
 					UserDefinedPurpose = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)e.get(2);
@@ -1393,12 +1393,12 @@ namespace com.solnero.ifctoolbox.ifc
 					MessagingIDs = (global::com.solnero.step.core.LIST)e.get(8);
 				}
 
-				internal sealed override void a()
+				internal sealed override void reset()
 				{
 					// IFC4 reset. It also clears MessagingIDs and leaves the number returned by
 					// getStepLineNumber as it is.
-					jba = null;
-					jaz = null;
+					changeListeners = null;
+					objectList = null;
 					Purpose = null;
 					Description = null;
 					UserDefinedPurpose = null;
@@ -1414,7 +1414,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 199, 109, 109, 109, 141 })]
-				internal sealed override void a(string text, object obj)
+				internal sealed override void setInverseValue(string text, object obj)
 				{
 					if (text.Equals("OfPerson"))
 					{
@@ -1427,14 +1427,14 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text);
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new global::java.lang.RuntimeException(((global::java.lang.StringBuilder)stringBuilder).ToString());
 					}
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 212, 109, 103, 109, 103 })]
-				internal sealed override object a(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					if (text.Equals("OfPerson"))
 					{
@@ -1445,13 +1445,13 @@ namespace com.solnero.ifctoolbox.ifc
 						return OfOrganization_Inverse;
 					}
 					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(((global::java.lang.StringBuilder)stringBuilder).ToString());
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 224, 109, 98, 109, 98 })]
-				internal sealed override bool b(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					if (text.Equals("OfPerson"))
 					{
@@ -1465,7 +1465,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1634)]
-				internal sealed override string[] b()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The IFC4 slot names add a ninth entry for MessagingIDs. WWWHomePageURL is an
 					// IfcURIReference here, not an IfcLabel.
@@ -1474,10 +1474,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1642)]
 				[global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] c()
+				internal sealed override global::java.lang.Class[] getParameterClasses()
 				{
 					// These are the runtime classes for the nine IFC4 slots, in the same order as
-					// b().
+					// getParameterTypes().
 					return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcURIReference.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value };
 				}
 
@@ -1488,7 +1488,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This is the IFC4 form of the STEP line. It has nine positions: the eight of
 					// the Ifc2x3 form plus MessagingIDs last. For example, an entity numbered 7
 					// with nothing set gives "#7= IFCTELECOMADDRESS($,$,$,$,$,$,$,$,$);".
-					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("#").append(jbb).append("= ");
+					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ");
 					string @string = ((global::java.lang.StringBuilder)stringBuilder).ToString() + "IFCTELECOMADDRESS(";
 					if (Purpose != null)
 					{
@@ -1568,9 +1568,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return @string + ");";
 				}
 
-				internal sealed override void a(int num)
+				internal sealed override void setStepLineNumber(int num)
 				{
-					jbb = num;
+					stepLineNumber = num;
 				}
 
 				// References to this entity are written as "#n" using the stored number.
@@ -1578,19 +1578,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1722)]
 				public override string getStepParameter(bool forInclude)
 				{
-					return new global::java.lang.StringBuilder("#").append(jbb).ToString();
+					return new global::java.lang.StringBuilder("#").append(stepLineNumber).ToString();
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList d()
+				internal sealed override global::java.util.ArrayList getStepParameters()
 				{
-					return jaz;
+					return objectList;
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void b(global::java.util.ArrayList arr)
+				internal sealed override void setStepParameters(global::java.util.ArrayList arr)
 				{
-					jaz = arr;
+					objectList = arr;
 				}
 
 				// Same lazy set creation as the Ifc2x3 form. Duplicate listeners collapse to one
@@ -1599,11 +1599,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 97, 104, 113, 109 })]
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (jba == null)
+					if (changeListeners == null)
 					{
-						jba = new global::java.util.HashSet(1, 1f);
+						changeListeners = new global::java.util.HashSet(1, 1f);
 					}
-					((global::java.util.AbstractCollection)jba).add(ocl);
+					((global::java.util.AbstractCollection)changeListeners).add(ocl);
 				}
 
 				// The emptied set is set back to null, which fireChangeEvent treats as having no
@@ -1612,19 +1612,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 166, 107, 136, 109, 109, 135 })]
 				public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if (jba != null)
+					if (changeListeners != null)
 					{
-						((global::java.util.AbstractCollection)jba).remove(ocl);
-						if (((global::java.util.HashSet)jba).isEmpty())
+						((global::java.util.AbstractCollection)changeListeners).remove(ocl);
+						if (((global::java.util.HashSet)changeListeners).isEmpty())
 						{
-							jba = null;
+							changeListeners = null;
 						}
 					}
 				}
 
 				public override void removeAllObjectChangeListeners()
 				{
-					jba = null;
+					changeListeners = null;
 				}
 
 				// Same approach as the Ifc2x3 clone, and it also clones MessagingIDs. The copy has
@@ -2102,7 +2102,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

@@ -357,7 +357,7 @@ CentreOfGravityInX = iplmi7;
 114, 114, 114, 114, 114, 
 114, 115, 147
 })]
-internal sealed override void a(java.util.ArrayList parameters)
+internal sealed override void setParameterList(java.util.ArrayList parameters)
 {
 ProfileType = (IfcProfileTypeEnum.Ifc2x3) parameters.get(0);
 ProfileName = (IfcLabel.Ifc2x3) parameters.get(1);
@@ -372,7 +372,7 @@ FlangeSlope = (IfcPlaneAngleMeasure.Ifc2x3) parameters.get(9);
 CentreOfGravityInX = (IfcPositiveLengthMeasure.Ifc2x3) parameters.get(10);
 }
 
-internal sealed override void a()
+internal sealed override void reset()
 {
 listeners = null;
 cloneableObjects = null;
@@ -391,36 +391,36 @@ CentreOfGravityInX = null;
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute(405)]
-internal sealed override void a(string name, object value)
+internal sealed override void setInverseValue(string name, object value)
 {
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute(413)]
-internal sealed override object a(string name)
+internal sealed override object getInverseValue(string name)
 {
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 
-internal sealed override bool b(string name)
+internal sealed override bool hasInverse(string name)
 {
 return false;
 }
 
 [global::IKVM.Attributes.LineNumberTableAttribute(433)]
-internal sealed override string[] b()
+internal sealed override string[] getParameterTypes()
 {
 return new string[]{"IfcProfileTypeEnum","IfcLabel","IfcAxis2Placement2D","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPlaneAngleMeasure","IfcPositiveLengthMeasure"};
 }
 
 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTableAttribute(441)]
-internal sealed override java.lang.Class[] c()
+internal sealed override java.lang.Class[] getParameterClasses()
 {
 return new java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value};
 }
@@ -533,7 +533,7 @@ stepLine = java.lang.String.instancehelper_concat(stepLine, "$");
 return java.lang.String.instancehelper_concat(stepLine, ");");
 }
 
-internal sealed override void a(int lineNumber)
+internal sealed override void setStepLineNumber(int lineNumber)
 {
 stepLineNumber = lineNumber;
 }
@@ -546,13 +546,13 @@ return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 }
 
 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList d()
+internal sealed override java.util.ArrayList getStepParameters()
 {
 return cloneableObjects;
 }
 
 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void b(java.util.ArrayList objects)
+internal sealed override void setStepParameters(java.util.ArrayList objects)
 {
 cloneableObjects = objects;
 }
@@ -684,7 +684,7 @@ return CentreOfGravityInX;
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcLabel __n29169dce44754e5c312ae395()
+public virtual IfcLabel getProfileNameBridge()
 {
 return getProfileName();
 }
@@ -693,7 +693,7 @@ return getProfileName();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+public virtual IfcProfileTypeEnum getProfileTypeBridge()
 {
 return getProfileType();
 }
@@ -702,7 +702,7 @@ return getProfileType();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __nd4dcbe27b92f81e536ed9e15()
+public virtual IfcPositiveLengthMeasure getFlangeThicknessBridge()
 {
 return getFlangeThickness();
 }
@@ -711,7 +711,7 @@ return getFlangeThickness();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPlaneAngleMeasure __n1fe9a3d7f63a11c6c0fce192()
+public virtual IfcPlaneAngleMeasure getFlangeSlopeBridge()
 {
 return getFlangeSlope();
 }
@@ -720,7 +720,7 @@ return getFlangeSlope();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n847f316438fcb6dd962c24da()
+public virtual IfcPositiveLengthMeasure getWebThicknessBridge()
 {
 return getWebThickness();
 }
@@ -729,7 +729,7 @@ return getWebThickness();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n7f0e3d8683a79cab56612751()
+public virtual IfcPositiveLengthMeasure getDepthBridge()
 {
 return getDepth();
 }
@@ -738,7 +738,7 @@ return getDepth();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505()
+public virtual IfcAxis2Placement2D getPositionBridge()
 {
 return getPosition();
 }
@@ -747,7 +747,7 @@ return getPosition();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n63cd806aaedf0861809d38a2()
+public virtual IfcPositiveLengthMeasure getFlangeWidthBridge()
 {
 return getFlangeWidth();
 }
@@ -756,86 +756,86 @@ return getFlangeWidth();
 public static implicit operator global::java.lang.Cloneable(IfcUShapeProfileDef.Ifc2x3.Instance instance)
 {
 java.lang.Cloneable result;
-result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+result.__ref = instance;
 return result;
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcAxis2Placement2D IfcParameterizedProfileDef.getPosition()
 {
-return __nc6a22decbeb87a93e50fb505();
+return getPositionBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcParameterizedProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcParameterizedProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getDepth()
 {
-return __n7f0e3d8683a79cab56612751();
+return getDepthBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPlaneAngleMeasure IfcUShapeProfileDef.getFlangeSlope()
 {
-return __n1fe9a3d7f63a11c6c0fce192();
+return getFlangeSlopeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getFlangeThickness()
 {
-return __nd4dcbe27b92f81e536ed9e15();
+return getFlangeThicknessBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getFlangeWidth()
 {
-return __n63cd806aaedf0861809d38a2();
+return getFlangeWidthBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcAxis2Placement2D IfcUShapeProfileDef.getPosition()
 {
-return __nc6a22decbeb87a93e50fb505();
+return getPositionBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcUShapeProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcUShapeProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getWebThickness()
 {
-return __n847f316438fcb6dd962c24da();
+return getWebThicknessBridge();
 }
 }
 }
@@ -1146,7 +1146,7 @@ FlangeSlope = ipami;
 114, 114, 114, 114, 114, 
 114, 147
 })]
-internal sealed override void a(java.util.ArrayList parameters)
+internal sealed override void setParameterList(java.util.ArrayList parameters)
 {
 ProfileType = (IfcProfileTypeEnum.Ifc4) parameters.get(0);
 ProfileName = (IfcLabel.Ifc4) parameters.get(1);
@@ -1160,7 +1160,7 @@ EdgeRadius = (IfcNonNegativeLengthMeasure.Ifc4) parameters.get(8);
 FlangeSlope = (IfcPlaneAngleMeasure.Ifc4) parameters.get(9);
 }
 
-internal sealed override void a()
+internal sealed override void reset()
 {
 listeners = null;
 cloneableObjects = null;
@@ -1184,7 +1184,7 @@ HasProperties_Inverse = null;
 164, 9, 109, 109, 109, 
 141
 })]
-internal sealed override void a(string name, object value)
+internal sealed override void setInverseValue(string name, object value)
 {
 if (java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 {
@@ -1195,7 +1195,7 @@ else
 if (!java.lang.String.instancehelper_equals(name, "HasProperties"))
 {
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 HasProperties_Inverse = (com.solnero.step.core.SET) value;
@@ -1208,7 +1208,7 @@ HasProperties_Inverse = (com.solnero.step.core.SET) value;
 164, 22, 109, 103, 109, 
 103
 })]
-internal sealed override object a(string name)
+internal sealed override object getInverseValue(string name)
 {
 if (java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 {
@@ -1219,7 +1219,7 @@ if (java.lang.String.instancehelper_equals(name, "HasProperties"))
 return HasProperties_Inverse;
 }
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 
@@ -1229,7 +1229,7 @@ throw new java.lang.RuntimeException(message);
 164, 34, 109, 98, 109, 
 98
 })]
-internal sealed override bool b(string name)
+internal sealed override bool hasInverse(string name)
 {
 if (!java.lang.String.instancehelper_equals(name, "HasExternalReference"))
 {
@@ -1242,14 +1242,14 @@ return true;
 }
 
 [global::IKVM.Attributes.LineNumberTableAttribute(1188)]
-internal sealed override string[] b()
+internal sealed override string[] getParameterTypes()
 {
 return new string[]{"IfcProfileTypeEnum","IfcLabel","IfcAxis2Placement2D","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcPositiveLengthMeasure","IfcNonNegativeLengthMeasure","IfcNonNegativeLengthMeasure","IfcPlaneAngleMeasure"};
 }
 
 [global::IKVM.Attributes.SignatureAttribute("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTableAttribute(1196)]
-internal sealed override java.lang.Class[] c()
+internal sealed override java.lang.Class[] getParameterClasses()
 {
 return new java.lang.Class[]{ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value};
 }
@@ -1354,7 +1354,7 @@ stepLine = java.lang.String.instancehelper_concat(stepLine, "$");
 return java.lang.String.instancehelper_concat(stepLine, ");");
 }
 
-internal sealed override void a(int lineNumber)
+internal sealed override void setStepLineNumber(int lineNumber)
 {
 stepLineNumber = lineNumber;
 }
@@ -1367,13 +1367,13 @@ return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 }
 
 [global::IKVM.Attributes.SignatureAttribute("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList d()
+internal sealed override java.util.ArrayList getStepParameters()
 {
 return cloneableObjects;
 }
 
 [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void b(java.util.ArrayList objects)
+internal sealed override void setStepParameters(java.util.ArrayList objects)
 {
 cloneableObjects = objects;
 }
@@ -1526,7 +1526,7 @@ return null;
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcLabel __n29169dce44754e5c312ae395()
+public virtual IfcLabel getProfileNameBridge()
 {
 return getProfileName();
 }
@@ -1535,7 +1535,7 @@ return getProfileName();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+public virtual IfcProfileTypeEnum getProfileTypeBridge()
 {
 return getProfileType();
 }
@@ -1544,7 +1544,7 @@ return getProfileType();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __nd4dcbe27b92f81e536ed9e15()
+public virtual IfcPositiveLengthMeasure getFlangeThicknessBridge()
 {
 return getFlangeThickness();
 }
@@ -1553,7 +1553,7 @@ return getFlangeThickness();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPlaneAngleMeasure __n1fe9a3d7f63a11c6c0fce192()
+public virtual IfcPlaneAngleMeasure getFlangeSlopeBridge()
 {
 return getFlangeSlope();
 }
@@ -1562,7 +1562,7 @@ return getFlangeSlope();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n847f316438fcb6dd962c24da()
+public virtual IfcPositiveLengthMeasure getWebThicknessBridge()
 {
 return getWebThickness();
 }
@@ -1571,7 +1571,7 @@ return getWebThickness();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n7f0e3d8683a79cab56612751()
+public virtual IfcPositiveLengthMeasure getDepthBridge()
 {
 return getDepth();
 }
@@ -1580,7 +1580,7 @@ return getDepth();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505()
+public virtual IfcAxis2Placement2D getPositionBridge()
 {
 return getPosition();
 }
@@ -1589,7 +1589,7 @@ return getPosition();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n63cd806aaedf0861809d38a2()
+public virtual IfcPositiveLengthMeasure getFlangeWidthBridge()
 {
 return getFlangeWidth();
 }
@@ -1598,86 +1598,86 @@ return getFlangeWidth();
 public static implicit operator global::java.lang.Cloneable(IfcUShapeProfileDef.Ifc4.Instance instance)
 {
 java.lang.Cloneable result;
-result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+result.__ref = instance;
 return result;
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcAxis2Placement2D IfcParameterizedProfileDef.getPosition()
 {
-return __nc6a22decbeb87a93e50fb505();
+return getPositionBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcParameterizedProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcParameterizedProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getDepth()
 {
-return __n7f0e3d8683a79cab56612751();
+return getDepthBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPlaneAngleMeasure IfcUShapeProfileDef.getFlangeSlope()
 {
-return __n1fe9a3d7f63a11c6c0fce192();
+return getFlangeSlopeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getFlangeThickness()
 {
-return __nd4dcbe27b92f81e536ed9e15();
+return getFlangeThicknessBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getFlangeWidth()
 {
-return __n63cd806aaedf0861809d38a2();
+return getFlangeWidthBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcAxis2Placement2D IfcUShapeProfileDef.getPosition()
 {
-return __nc6a22decbeb87a93e50fb505();
+return getPositionBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcUShapeProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcUShapeProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getWebThickness()
 {
-return __n847f316438fcb6dd962c24da();
+return getWebThicknessBridge();
 }
 }
 }
